@@ -1,0 +1,13 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Galrarix.B
+{
+    public class ucListBoxItem : ListBoxItem
+    {
+        static ucListBoxItem()
+        {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(ucListBoxItem), new FrameworkPropertyMetadata(typeof(ucListBoxItem)));
+        }
+    }
+}

@@ -1,0 +1,56 @@
+/*
+ * Represents a point-shaped datum target and reads its single location from the native library.
+ * The PointCoordinates getter passes the target's tag directly, receives a Point3d through an out
+ * parameter, and throws NXException on a nonzero status, so only a successfully read point is
+ * returned.
+ */
+using System.Runtime.InteropServices;
+using NXOpen;
+using NXOpen.Utilities;
+
+namespace NXOpen.Annotations
+{
+    /// <summary>
+    /// Drafting point datum target
+    /// </summary>
+    public class DraftingPointTarget : DraftingDatumTarget, IPointTarget, INXObject
+    {
+        #region Internal Constructor
+
+        protected internal DraftingPointTarget () {}
+
+        internal void initialize()
+        {
+            base.initialize();
+        }
+
+        #endregion
+
+        #region Implementation
+
+        [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint="XJA_IPOINT_TARGET_get_point_coordinates", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [System.Security.SuppressUnmanagedCodeSecurity()]
+        static extern int JA_IPOINT_TARGET_get_point_coordinates
+        (
+            Tag ipointTarget,
+            out Point3d pointCoordinates
+        );
+
+        /// <summary>
+        /// Returns the coordinates of this point target
+        /// </summary>
+        /// <returns>The point coordinates</returns>
+        /// <since>NX5.0.0</since>
+        public Point3d PointCoordinates
+        {
+            get
+            {
+                // Each read is a new native call, so the value reflects the target at that moment
+                // and is not cached here.
+                Point3d pointCoordinates;JAM.StartCall();JAM.SetLicenseContext();int response = JA_IPOINT_TARGET_get_point_coordinates(Tag, out pointCoordinates);if (response != 0) {throw NXException.Create(response);}return pointCoordinates;
+            }
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,30 @@
+using NXOpen.Utilities;
+using NXOpen;
+using NXOpen.Assemblies;
+using NXOpen.Annotations;
+using NXOpen.Drawings;
+using NXOpen.GeometricUtilities;
+using NXOpen.VectorArithmetic;
+using NXOpen.Preferences;
+using NXOpen.Motion;
+using NXOpen.MenuBar;
+using NXOpen.XmlTagProgram;
+using NXOpen.NXGateway;
+using NXOpen.Weld;
+namespace NXOpen.Annotations
+{
+    /// <summary>
+    /// Adds no members; all behaviour is inherited from OrdinateMargin.
+    /// </summary>
+    public class HorizontalOrdinateMargin : OrdinateMargin
+    {
+        protected internal HorizontalOrdinateMargin() { }
+        /// <summary>
+        /// Forwards to the base initialize and does no setup of its own.
+        /// </summary>
+        internal void initialize()
+        {
+            base.initialize();
+        }
+    }
+}

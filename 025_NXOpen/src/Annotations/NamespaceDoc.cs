@@ -1,0 +1,17 @@
+/*
+ * Carries the namespace summary for Annotations; the class itself has no members or behaviour.
+ */
+using NXOpen.Utilities;
+
+namespace NXOpen.Annotations
+{
+    /// <summary>
+    /// The Annotations namespace contains classes used to create and edit annotations.
+    /// </summary>
+    class NamespaceDoc
+    {
+        public NamespaceDoc()
+        {
+        }
+    }
+}

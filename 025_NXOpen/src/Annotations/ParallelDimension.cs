@@ -1,0 +1,30 @@
+/*
+ * Declares the parallel dimension type, which adds nothing to BaseParallelDimension: only this
+ * assembly or subclasses can construct it, and initialize just defers to the base.
+ */
+#region Using directives
+
+
+using NXOpen.Utilities;
+using NXOpen;
+
+#endregion
+
+namespace NXOpen.Annotations
+{
+    /// <summary>
+    /// Used for creating associative parallel dimensions
+    /// </summary>
+    /// <remarks><useraccess>Public</useraccess></remarks>
+    public class ParallelDimension : BaseParallelDimension
+    {
+        #region Non-Public Methods (those marked internal can be called from NXOpen.UF)
+        protected internal ParallelDimension () {}
+        internal void initialize()
+        {
+            base.initialize();
+        }
+
+        #endregion
+    } //ParallelDimension
+}

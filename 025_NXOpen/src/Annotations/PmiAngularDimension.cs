@@ -1,0 +1,20 @@
+/*
+ * Declares an angular dimension type over BaseAngularDimension that adds only construction and
+ * forwarding initialization.
+ */
+namespace NXOpen.Annotations
+{
+    using NXOpen;
+
+    public class PmiAngularDimension : BaseAngularDimension
+    {
+        protected internal PmiAngularDimension()
+        {
+        }
+
+        internal void initialize()
+        {
+            base.initialize();
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using NXOpen.Utilities;
+using System;
+
+namespace NXOpen.Annotations
+{
+    /// <summary>
+    /// Represents a string attribute value. Use 
+    /// 'NXOpen.Annotations.PmiAttributeManager.CreateAttributeValueStringBuilder' 
+    /// to create an instance of this class. Only use this if attribute value type is 
+    /// 'NXOpen.Annotations.AttributeValueType.String'.<br /> 
+    /// <br>Created in NX11.0.0. </br>
+    /// </summary>
+    /// 
+    /// <remarks>
+    /// @since NX11.0.0
+    /// </remarks>
+    public class PmiAttributeValueString : PmiAttributeValue
+    {
+        /// <summary>
+        /// Only the library creates this wrapper; it adds nothing to PmiAttributeValue beyond its
+        /// own type.
+        /// </summary>
+        protected internal PmiAttributeValueString() { }
+
+        /// <summary>
+        /// Initialization is left entirely to the base class.
+        /// </summary>
+        internal void initialize()
+        {
+            base.initialize();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace NXOpen.Appearance
+{
+    /// <summary>
+    /// NamespaceDoc 
+    /// </summary>
+    internal class NamespaceDoc
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace NXOpen.Assemblies.ProductInterface
+{
+    /// <summary>
+    /// Empty holder that gives the namespace a place for its documentation.
+    /// </summary>
+    class NamespaceDoc
+    {
+    }
+}

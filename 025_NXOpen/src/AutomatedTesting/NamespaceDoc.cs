@@ -1,0 +1,14 @@
+namespace NXOpen.AutomatedTesting
+{
+    /// <summary>
+    /// Summary description for NamespaceDoc.
+    /// </summary>
+    class NamespaceDoc
+    {
+        /// <summary>Default Constructor
+        /// </summary>
+        public NamespaceDoc()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace NXOpen.CAE
+{
+    /// <summary>
+    /// Absolute = 0 is the default-initialized choice.
+    /// </summary>
+    public enum CaeElementAssociatedDataUtilsOrientationCsys
+    {
+        Absolute = 0,
+        Nodal = 1
+    }
+}

@@ -1,0 +1,6 @@
+namespace NXOpen.CAE.Connections{
+    /// <summary>
+    /// Placeholder type for namespace-level documentation only.
+    /// </summary>
+    class NamespaceDoc{}
+}

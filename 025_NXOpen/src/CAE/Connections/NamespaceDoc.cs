@@ -1,0 +1,7 @@
+namespace NXOpen.CAE.Connections
+{
+    /// <exclude />
+    class NamespaceDoc
+    {
+    }
+}

@@ -1,0 +1,21 @@
+namespace NXOpen.CAE.Connections
+{
+    /// <summary>
+    /// Values are fixed numbers that scripts pass across; keep them stable and add new kinds at the
+    /// end.
+    /// </summary>
+    public enum SeamWeldMcfType
+    {
+        Other = 0,
+        YJoint = 1,
+        OverlapWeld = 2,
+        CornerWeld = 3,
+        ButtJoint = 4,
+        EdgeWeld = 5,
+        DoubleCornerWeld = 6,
+        CruciformJoint = 7,
+        KJoint = 8,
+        IWeld = 9,
+        SplitIWeld = 10
+    }
+}

@@ -1,0 +1,20 @@
+using System.Security;
+using NXOpen;
+using NXOpen.Utilities;
+namespace NXOpen.CAE
+{
+    /// <summary>
+    /// This wrapper only initializes its base. It adds no members or native calls.
+    /// </summary>
+    public class LaminateDrapingOrientation : NXObject
+    {
+        protected internal LaminateDrapingOrientation()
+        {
+        }
+
+        internal void initialize()
+        {
+            base.initialize();
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace NXOpen.CAE
+{
+    using NXOpen;
+    using NXOpen.Utilities;
+
+    /// <summary>
+    /// Operation subtype with no members of its own; it inherits Rename from its base.
+    /// </summary>
+    public class ModelAndLoadPreProcessTbl : ModelAndLoadPreProcessOperation
+    {
+        protected internal ModelAndLoadPreProcessTbl()
+        {
+        }
+
+        internal void initialize()
+        {
+            base.initialize();
+        }
+    }
+}

@@ -1,0 +1,41 @@
+namespace NXOpen.CAE {
+  /// <summary>
+  /// Wraps a native selection method that yields the mesh elements related to a selection; the
+  /// native object is released through FreeResource.
+  /// </summary>
+  public class RelatedElemMethod : SelectionMethod {
+    [global::System.Runtime.InteropServices.DllImport("libfemg", EntryPoint = "XJA_RELATED_ELEM_METHOD_dispose", CharSet=global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    private static extern int JA_RELATED_ELEM_METHOD_dispose(global::System.IntPtr self);
+    [global::System.Runtime.InteropServices.DllImport("libfemg", EntryPoint = "XJA_RELATED_ELEM_METHOD_get_elements", CharSet=global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [global::System.Security.SuppressUnmanagedCodeSecurity]
+    private static extern int JA_RELATED_ELEM_METHOD_get_elements(global::System.IntPtr self, out int numElements, out global::System.IntPtr elements);
+    protected internal RelatedElemMethod(global::System.IntPtr ptr) : base(ptr) {
+    }
+
+    internal new void initialize() {
+      base.initialize();
+    }
+
+    /// <summary>
+    /// Releases the native selection method; a nonzero status becomes an NXException, so disposal
+    /// can throw.
+    /// </summary>
+    protected override void FreeResource() {
+      global::NXOpen.Utilities.JAM.StartCall();
+      int result = JA_RELATED_ELEM_METHOD_dispose(this.Handle);
+      if (result != 0) throw global::NXOpen.NXException.Create(result);
+    }
+
+    public global::NXOpen.CAE.FEElement[] GetElements() {
+      global::NXOpen.Utilities.JAM.StartCall();
+      int num_elements;
+      global::System.IntPtr elements = global::System.IntPtr.Zero;
+      // The count and buffer are only used after the status check, since a failed call throws
+      // before conversion.
+      int __result = JA_RELATED_ELEM_METHOD_get_elements(this.Handle, out num_elements, out elements);
+      if (__result != 0) throw global::NXOpen.NXException.Create(__result);
+      return ((global::NXOpen.CAE.FEElement[])(global::NXOpen.Utilities.JAM.ToObjectArray(typeof(global::NXOpen.CAE.FEElement), num_elements, elements)));
+    }
+  }
+}

@@ -1,0 +1,98 @@
+using System;
+
+namespace NXOpen.CAE {
+    /// <summary>Builder for NXOpen.CAE.ModelAndLoadPreProcessFanNoiseSegmentation.</summary>
+#if SUPPRESS_CA1707 || SUPPRESS_CA1716 || SUPPRESS_CA1720 || SUPPRESS_CA1724 || SUPPRESS_CA1763
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces")]
+#endif //SUPPRESS_CA1707 || SUPPRESS_CA1716 || SUPPRESS_CA1720 || SUPPRESS_CA1724 || SUPPRESS_CA1763
+	public class ModelAndLoadPreProcessFanNoiseSegmentationBuilder : NXOpen.CAE.ModelAndLoadPreProcessOperationBuilder {
+        /// <summary>Rotation Axis of Fan</summary>
+#if SUPPRESS_CA1707 || SUPPRESS_CA1716 || SUPPRESS_CA1720 || SUPPRESS_CA1724 || SUPPRESS_CA1763
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1707:IdentifiersShouldNotContainUnderscores")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1716:IdentifiersShouldNotMatchKeywords")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifierContainsTypeName")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1763:DoNotLetPublicTypesMatchNamespaces")]
+#endif//SUPPRESS_CA1707 || SUPPRESS_CA1716 || SUPPRESS_CA1720 || SUPPRESS_CA1724 || SUPPRESS_CA1763
+        public NXOpen.CoordinateSystem FanRotationAxis
+        {
+            get
+            {
+                NXOpen.Utilities.JAM.StartCall();
+                Tag output;
+                int s = JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_FAN_NOISE_SEGMENTATION_BUILDER_get_FanRotationAxis(NXOpen.Utilities.JAM.Lookup(Tag), out output);
+                if (s != 0)
+                    throw NXException.Create(s);
+                return (NXOpen.CoordinateSystem)NXOpen.Utilities.NXObjectManager.Get(output);
+            }
+            set
+            {
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.CoordinateSystem input = value;
+                int s = JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_FAN_NOISE_SEGMENTATION_BUILDER_set_FanRotationAxis(NXOpen.Utilities.JAM.Lookup(Tag), (input == null) ? (Tag)0 : input.Tag);
+                if (s != 0)
+                    throw NXException.Create(s);
+            }
+        }
+        /// <summary>Maximum computation frequency</summary>
+#if SUPPRESS_CA1707 || SUPPRESS_CA1716 || SUPPRESS_CA1720 || SUPPRESS_CA1724 || SUPPRESS_CA1763
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1707:IdentifiersShouldNotContainUnderscores")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1716:IdentifiersShouldNotMatchKeywords")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifierContainsTypeName")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1763:DoNotLetPublicTypesMatchNamespaces")]
+#endif//SUPPRESS_CA1707 || SUPPRESS_CA1716 || SUPPRESS_CA1720 || SUPPRESS_CA1724 || SUPPRESS_CA1763
+        public NXOpen.Expression MaxComputationFreq
+        {
+            get
+            {
+                NXOpen.Utilities.JAM.StartCall();
+                System.IntPtr maxComputationFreq;
+                int s = JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_FAN_NOISE_SEGMENTATION_BUILDER_get_MaxComputationFreq(NXOpen.Utilities.JAM.Lookup(Tag), out maxComputationFreq);
+                if (s != 0)
+                    throw NXException.Create(s);
+                return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(maxComputationFreq));
+            }
+        }
+        /// <summary>Speed of Sound</summary>
+#if SUPPRESS_CA1707 || SUPPRESS_CA1716 || SUPPRESS_CA1720 || SUPPRESS_CA1724 || SUPPRESS_CA1763
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1707:IdentifiersShouldNotContainUnderscores")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1716:IdentifiersShouldNotMatchKeywords")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifierContainsTypeName")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces")]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1763:DoNotLetPublicTypesMatchNamespaces")]
+#endif//SUPPRESS_CA1707 || SUPPRESS_CA1716 || SUPPRESS_CA1720 || SUPPRESS_CA1724 || SUPPRESS_CA1763
+        public NXOpen.Expression SoundSpeed
+        {
+            get
+            {
+                NXOpen.Utilities.JAM.StartCall();
+                System.IntPtr soundSpeed;
+                int s = JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_FAN_NOISE_SEGMENTATION_BUILDER_get_SoundSpeed(NXOpen.Utilities.JAM.Lookup(Tag), out soundSpeed);
+                if (s != 0)
+                    throw NXException.Create(s);
+                return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(soundSpeed));
+            }
+        }
+        [System.Runtime.InteropServices.DllImport("libcaemlpp", EntryPoint = "XJA_CAE_MODEL_AND_LOAD_PRE_PROCESS_FAN_NOISE_SEGMENTATION_BUILDER_get_FanRotationAxis", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = false)]
+        [System.Security.SuppressUnmanagedCodeSecurity]
+        static extern int JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_FAN_NOISE_SEGMENTATION_BUILDER_get_FanRotationAxis(System.IntPtr builder, out Tag fanRotationAxis);
+
+        [System.Runtime.InteropServices.DllImport("libcaemlpp", EntryPoint = "XJA_CAE_MODEL_AND_LOAD_PRE_PROCESS_FAN_NOISE_SEGMENTATION_BUILDER_set_FanRotationAxis", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = false)]
+        [System.Security.SuppressUnmanagedCodeSecurity]
+        static extern int JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_FAN_NOISE_SEGMENTATION_BUILDER_set_FanRotationAxis(System.IntPtr builder, Tag fanRotationAxis);
+
+        [System.Runtime.InteropServices.DllImport("libcaemlpp", EntryPoint = "XJA_CAE_MODEL_AND_LOAD_PRE_PROCESS_FAN_NOISE_SEGMENTATION_BUILDER_get_MaxComputationFreq", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = false)]
+        [System.Security.SuppressUnmanagedCodeSecurity]
+        static extern int JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_FAN_NOISE_SEGMENTATION_BUILDER_get_MaxComputationFreq(System.IntPtr builder, out System.IntPtr maxComputationFreq);
+
+        [System.Runtime.InteropServices.DllImport("libcaemlpp", EntryPoint = "XJA_CAE_MODEL_AND_LOAD_PRE_PROCESS_FAN_NOISE_SEGMENTATION_BUILDER_get_SoundSpeed", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = false)]
+        [System.Security.SuppressUnmanagedCodeSecurity]
+        static extern int JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_FAN_NOISE_SEGMENTATION_BUILDER_get_SoundSpeed(System.IntPtr builder, out System.IntPtr soundSpeed);
+        protected internal ModelAndLoadPreProcessFanNoiseSegmentationBuilder(){}
+        internal void initialize()
+        {
+            base.initialize();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+/*
+ * Open duct recipe mesh adding nothing to Mesh; setup only defers to the base.
+ */
+using NXOpen.Utilities;
+namespace NXOpen.CAE
+{
+    // This file provides the C# wrapper methods.
+    public  class RecipeOpenDuctMesh :  Mesh
+    {
+        protected internal RecipeOpenDuctMesh() {}
+        internal void initialize()
+        {
+            base.initialize();
+        }
+    }
+}

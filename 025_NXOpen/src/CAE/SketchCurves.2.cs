@@ -1,0 +1,17 @@
+namespace NXOpen.CAE
+{
+    /// <summary>
+    /// Handle type with no members of its own, returned by SketchCurvesCollection.
+    /// </summary>
+    public class SketchCurves : NXObject
+    {
+        protected internal SketchCurves()
+        {
+        }
+
+        internal void initialize()
+        {
+            base.initialize();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace NXOpen.CAE.Xyplot
+{
+    /// <summary>
+    /// Exposes only Delete.
+    /// </summary>
+    public interface IDeletableModel
+    {
+        void Delete();
+    }
+}

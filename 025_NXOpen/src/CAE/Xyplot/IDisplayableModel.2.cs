@@ -1,0 +1,10 @@
+namespace NXOpen.CAE.Xyplot
+{
+    /// <summary>
+    /// Exposes only UpdateDisplay.
+    /// </summary>
+    public interface IDisplayableModel
+    {
+        void UpdateDisplay();
+    }
+}

@@ -1,0 +1,20 @@
+namespace NXOpen.CAE.Xyplot
+{
+    /// <summary>
+    /// None is 0, and CenterLine is the last value at 10.
+    /// </summary>
+    public enum PointMarker
+    {
+        None = 0,
+        Plus = 1,
+        Dot = 2,
+        Asterisk = 3,
+        Circle = 4,
+        Poundsign = 5,
+        Cross = 6,
+        Square = 7,
+        Triangle = 8,
+        Diamond = 9,
+        CenterLine = 10
+    }
+}

@@ -1,0 +1,6 @@
+namespace NXOpen.CAM
+{
+public partial class MillMethodBuilder : MethodBuilder
+{
+}
+}

@@ -1,0 +1,9 @@
+namespace NXOpen.CAM
+{
+    /// <summary>
+    /// Holds no members or behaviour.
+    /// </summary>
+    internal class NamespaceDoc
+    {
+    }
+}

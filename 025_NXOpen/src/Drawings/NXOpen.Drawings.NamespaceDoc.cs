@@ -1,0 +1,7 @@
+namespace NXOpen.Drawings
+{
+    /// <summary>
+    /// Empty class that only carries documentation for the namespace.
+    /// </summary>
+    class NamespaceDoc {}
+}

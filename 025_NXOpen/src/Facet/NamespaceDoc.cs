@@ -1,0 +1,9 @@
+namespace NXOpen.Facet
+{
+    /// <summary>
+    /// Represents Facet library of NX.
+    /// </summary>
+    class NamespaceDoc
+    {
+    }
+}

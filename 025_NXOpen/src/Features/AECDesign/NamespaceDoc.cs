@@ -1,0 +1,9 @@
+/*
+ * An internal class with no members, so it holds no behaviour.
+ */
+namespace NXOpen.Features.AECDesign
+{
+    internal class NamespaceDoc
+    {
+    }
+}

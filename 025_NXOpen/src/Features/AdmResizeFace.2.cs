@@ -1,0 +1,14 @@
+namespace NXOpen.Features
+{
+    public class AdmResizeFace : BodyFeature
+    {
+        protected internal AdmResizeFace()
+        {
+        }
+
+        internal void initialize()
+        {
+            base.initialize();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace NXOpen.Features
+{
+    /// <summary>
+    /// Feature with no members of its own; construction and setup come entirely from the base
+    /// class.
+    /// </summary>
+    public class ChangeShellThickness : BodyFeature
+    {
+        protected internal ChangeShellThickness() {
+        }
+
+        internal void initialize()
+        {
+            base.initialize();
+        }
+    }
+}

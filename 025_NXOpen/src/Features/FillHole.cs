@@ -1,0 +1,17 @@
+/*
+ * Marks fill-hole features as a BodyFeature subclass that adds no members.
+ */
+namespace NXOpen.Features
+{
+    public class FillHole : BodyFeature
+    {
+        protected internal FillHole()
+        {
+        }
+
+        internal override void initialize()
+        {
+            base.initialize();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+/*
+ * Wraps a body feature, adding no members beyond BodyFeature's own.
+ */
+namespace NXOpen.Features
+{
+    public class MorphMesh : BodyFeature
+    {
+        protected internal MorphMesh()
+        {
+        }
+
+        internal void initialize()
+        {
+            base.initialize();
+        }
+    }
+}

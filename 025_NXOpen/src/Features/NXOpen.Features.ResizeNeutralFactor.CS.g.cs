@@ -1,0 +1,42 @@
+using NXOpen;
+using NXOpen.Assemblies;
+using NXOpen.Drawings;
+using NXOpen.GeometricUtilities;
+using NXOpen.Layer;
+using NXOpen.Preferences;
+using NXOpen.Utilities;
+using NXOpen.Routing;
+
+namespace NXOpen.Features
+{
+    /// <summary>
+    /// Represents a <see cref="NXOpen.Features.ResizeNeutralFactor"/>
+    /// 
+    /// <para>
+    /// This class is an <see cref="NXOpen.INXObject"/>
+    /// 
+    /// This class is an <see cref="NXOpen.Features.Feature"/>
+    /// </para>
+    /// 
+    /// <para>
+    /// To obtain an instance of this class, refer to <see cref="NXOpen.Features.ResizeFaceBuilder"/>
+    /// </para>
+    /// 
+    /// <para>
+    /// Created by: Features.ResizeFaceBuilder.Commit
+    /// </para>
+    /// </summary>
+
+    public  class ResizeNeutralFactor : NXOpen.Features.Feature
+    {
+        protected internal ResizeNeutralFactor() : base()
+        {
+            
+        }
+
+        internal new void initialize()
+        {
+            base.initialize();
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using NXOpen.Utilities;
+namespace NXOpen.Features
+{
+    using JAM = NXOpen.Utilities.JAM;
+    using NXOpen.GeometricUtilities;
+
+    /// <summary>
+    /// Feature object produced by the offset-move-curve builder; it adds no members beyond
+    /// BodyFeature.
+    /// </summary>
+    public class OffsetMoveCurve : BodyFeature
+    {
+
+        #region Internal Properties
+        // Internal constructor is required if class may be .NET subclassed since subclassing requires dual constructors
+        protected internal OffsetMoveCurve() : base() {}
+
+        internal void initialize()
+        {
+            base.initialize();
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,22 @@
+/*
+ * Managed wrapper for a replace-face body feature, adding only base initialization.
+ */
+namespace NXOpen.Features
+{
+    using NXOpen;
+    using NXOpen.Utilities;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Security;
+
+    public class ReplaceFace : BodyFeature
+    {
+        protected internal ReplaceFace()
+        {
+        }
+
+        internal void initialize()
+        {
+            base.initialize();
+        }
+    }
+}

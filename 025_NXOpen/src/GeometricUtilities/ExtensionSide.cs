@@ -1,0 +1,10 @@
+namespace NXOpen.GeometricUtilities
+{
+	public enum ExtensionSide
+	{
+		StartEnd,
+		Start,
+		End,
+		Symmetric
+	}
+}

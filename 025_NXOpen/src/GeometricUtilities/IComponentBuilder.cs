@@ -1,0 +1,10 @@
+/*
+ * Single-method contract: Validate returns a bool for the implementing builder.
+ */
+namespace NXOpen.GeometricUtilities
+{
+	public interface IComponentBuilder
+	{
+		bool Validate();
+	}
+}

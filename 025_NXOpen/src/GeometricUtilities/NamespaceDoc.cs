@@ -1,0 +1,7 @@
+/*
+ * Declares an empty internal class, with no members, in this namespace.
+ */
+namespace NXOpen.GeometricUtilities
+{
+    class NamespaceDoc { }
+}

@@ -1,0 +1,335 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Security;
+using NXOpen.Utilities;
+
+namespace NXOpen.GeometricUtilities
+{
+    ///<summary>
+    ///Represents a object list of TwoExpressionsCollectorSet objects.
+    ///</summary>
+    public class TwoExpressionsCollectorSetList : TaggedObject
+    {
+        #region Externals
+
+        /// <summary>
+        /// Each overload binds a separately named native export, so the entry points stay distinct
+        /// even though the managed names are shared.
+        /// </summary>
+        [DllImport ("libpart", EntryPoint="X0JA_OBJECT_LIST_append", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_append (Tag objectList, int nItems, Tag[] objects);
+
+        [DllImport ("libpart", EntryPoint="X1JA_OBJECT_LIST_append", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_append (Tag objectList, Tag @object);
+
+        /// <summary>
+        /// This call and the find calls below take the list's Tag directly, while the later group
+        /// uses the pointer from JAM.Lookup; keep each signature matched to its export.
+        /// </summary>
+        [DllImport ("libpart", EntryPoint="XJA_OBJECT_LIST_clear_index", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_clear_index (Tag objectList, int deleteIdx);
+
+        [DllImport ("libpart", EntryPoint="XJA_OBJECT_LIST_find_index", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_find_index (Tag objectList, Tag obj, out int index);
+
+        [DllImport ("libpart", EntryPoint="XJA_OBJECT_LIST_find_item", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_find_item (Tag objectList, int index, out Tag obj);
+
+        [DllImport ("libpart", EntryPoint="X6JA_OBJECT_LIST_erase", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_erase (IntPtr objectList, int index);
+
+        [DllImport ("libpart", EntryPoint="X7JA_OBJECT_LIST_erase", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_erase (IntPtr objectList, int index, ObjectList.DeleteOption deleteOption);
+
+        [DllImport ("libpart", EntryPoint="X8JA_OBJECT_LIST_erase", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_erase (IntPtr objectList, Tag obj);
+
+        [DllImport ("libpart", EntryPoint="X9JA_OBJECT_LIST_erase", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_erase (IntPtr objectList, Tag obj, ObjectList.DeleteOption deleteOption);
+
+        [DllImport ("libpart", EntryPoint="X10JA_OBJECT_LIST_clear", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_clear (IntPtr objectList);
+
+        [DllImport ("libpart", EntryPoint="X11JA_OBJECT_LIST_clear", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_clear (IntPtr objectList, ObjectList.DeleteOption deleteOption);
+
+        [DllImport ("libpart", EntryPoint="XJA_OBJECT_LIST_get_contents", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_get_contents (IntPtr objectList, out int numObjects, out IntPtr objects);
+
+        [DllImport ("libpart", EntryPoint="XJA_OBJECT_LIST_set_contents", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_set_contents (IntPtr objectList, int numObjects, Tag[] objects);
+
+        [DllImport ("libpart", EntryPoint="X14JA_OBJECT_LIST_swap", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_swap (IntPtr objectList, int index1, int index2);
+
+        [DllImport ("libpart", EntryPoint="X15JA_OBJECT_LIST_swap_objects", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_swap_objects (IntPtr objectList, Tag object1, Tag object2);
+
+        [DllImport ("libpart", EntryPoint="XJA_OBJECT_LIST_insert", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_insert (IntPtr objectList, int location, Tag @object);
+
+        [DllImport ("libpart", EntryPoint="XJA_OBJECT_LIST_move_to_top", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_move_to_top (IntPtr objectList, int index);
+
+        [DllImport ("libpart", EntryPoint="XJA_OBJECT_LIST_move_to_bottom", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_move_to_bottom (IntPtr objectList, int index);
+
+        [DllImport ("libpart", EntryPoint="XJA_OBJECT_LIST_get_length", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+        [SuppressUnmanagedCodeSecurity]
+        extern static int JA_OBJECT_LIST_get_length (IntPtr self, out int length);
+
+        #endregion
+
+        /// <summary>
+        /// Instances are created by the wrapper layer, not by scripts, which is why the constructor
+        /// is not public.
+        /// </summary>
+        protected internal TwoExpressionsCollectorSetList() { }
+        /// <summary>
+        /// Hides the base initialize with new and only forwards to it.
+        /// </summary>
+        internal new void initialize()
+        {
+            base.initialize();
+        }
+
+        /// <summary>
+        /// Appends an object to the end of ojbect list
+        /// </summary>
+        public void Append(TwoExpressionsCollectorSet[] objects)
+        {
+            // Every wrapper calls JAM.StartCall first and turns a nonzero status into an
+            // NXException.
+            JAM.StartCall();
+            // A null array throws NullReferenceException on objects.Length before the native call.
+            // An empty array sends a count of 0.
+            int __jam_status = JA_OBJECT_LIST_append (this.Tag, objects.Length, JAM.ToTagArray (objects));
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+        }
+        /// <summary>
+        /// Appends an object to the end of ojbect list
+        /// </summary>
+        public void Append(TwoExpressionsCollectorSet @object)
+        {
+            JAM.StartCall();
+            // A null set is sent as Tag.Null instead of being rejected.
+            int __jam_status = JA_OBJECT_LIST_append (this.Tag, @object == null ? Tag.Null : @object.Tag);
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+        }
+        /// <summary>
+        /// Sets object to NULL at index. Add item will replace the NULL item
+        /// </summary>
+        public void ClearIndex(int deleteIdx)
+        {
+            JAM.StartCall();
+            // Sets the slot to NULL without removing it, so Length and the positions of later
+            // items do not change.
+            int __jam_status = JA_OBJECT_LIST_clear_index (this.Tag, deleteIdx);
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+        }
+        /// <summary>
+        /// Find the index of an item in the list
+        /// </summary>
+        public int FindIndex(TwoExpressionsCollectorSet obj)
+        {
+            JAM.StartCall();
+            int index;
+            // A null argument searches for Tag.Null, and the index is returned as the native side
+            // gives it.
+            int __jam_status = JA_OBJECT_LIST_find_index (this.Tag, obj == null ? Tag.Null : obj.Tag, out index);
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+  
+            return index;
+        }
+        /// <summary>
+        /// Find an item based on index in the list.  Returns NULL if there is no item at that index.
+        /// </summary>
+        public TwoExpressionsCollectorSet FindItem(int index)
+        {
+            JAM.StartCall();
+            Tag obj;
+            // An empty slot comes back as Tag.Null with a zero status, so the result is null
+            // rather than an exception.
+            int __jam_status = JA_OBJECT_LIST_find_item (this.Tag, index, out obj);
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+  
+            // The cast requires the returned object to be a TwoExpressionsCollectorSet; any other
+            // type throws InvalidCastException.
+            return (TwoExpressionsCollectorSet)NXObjectManager.Get (obj);
+        }
+
+        /// <summary>
+        /// Erase the specified TwoExpressionsCollectorSet from the list
+        /// </summary>
+        public void Erase(int index)
+        {
+            JAM.StartCall();
+            // Removes the entry at index; the DeleteOption overload below also chooses what
+            // happens to the removed object.
+            int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), index);
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+        }
+        /// <summary>
+        /// Erase the specified TwoExpressionsCollectorSet from the list
+        /// </summary>
+        public void Erase(int index, ObjectList.DeleteOption deleteOption)
+        {
+            JAM.StartCall();
+            int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), index, deleteOption);
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+        }
+        /// <summary>
+        /// Erase the specified TwoExpressionsCollectorSet from the list
+        /// </summary>
+        public void Erase(TwoExpressionsCollectorSet obj)
+        {
+            JAM.StartCall();
+            // A null set is passed as Tag.Null.
+            int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), obj == null ? Tag.Null : obj.Tag);
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+        }
+        /// <summary>
+        /// Erase the specified TwoExpressionsCollectorSet from the list
+        /// </summary>
+        public void Erase(TwoExpressionsCollectorSet obj, ObjectList.DeleteOption deleteOption)
+        {
+            JAM.StartCall();
+            int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), obj == null ? Tag.Null : obj.Tag, deleteOption);
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+        }
+
+        /// <summary>
+        /// Sets list to empty
+        /// </summary>
+        public void Clear()
+        {
+            JAM.StartCall();
+            // Empties the list with no DeleteOption; the overload below passes one through
+            // unchanged.
+            int __jam_status = JA_OBJECT_LIST_clear (JAM.Lookup(this.Tag));
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+        }
+        /// <summary>
+        /// Sets list to empty
+        /// </summary>
+        public void Clear(ObjectList.DeleteOption deleteOption)
+        {
+            JAM.StartCall();
+            int __jam_status = JA_OBJECT_LIST_clear (JAM.Lookup(this.Tag), deleteOption);
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+        }
+
+        /// <summary>
+        /// Returns the contents of an object list.  A list of all objects is returned along with the quantity of object.
+        /// </summary>
+        public TwoExpressionsCollectorSet[] GetContents()
+        {
+            JAM.StartCall();
+            int numObjects;
+            IntPtr objects = IntPtr.Zero;
+            // The count and pointer are turned into typed wrappers by JAM.ToObjectArray, and a
+            // count of 0 gives an empty array.
+            int __jam_status = JA_OBJECT_LIST_get_contents (JAM.Lookup(this.Tag), out numObjects, out objects);
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+
+            return (TwoExpressionsCollectorSet[])JAM.ToObjectArray(typeof(TwoExpressionsCollectorSet), numObjects, objects);
+        }
+        /// <summary>
+        /// Will replace the current list with the objects given in the array.
+        /// </summary>
+        public void SetContents(TwoExpressionsCollectorSet[] objects)
+        {
+            JAM.StartCall();
+            // Replaces the whole list, with the same null-array rule as Append. Null elements are
+            // converted by JAM.ToTagArray.
+            int __jam_status = JA_OBJECT_LIST_set_contents (JAM.Lookup(this.Tag), objects.Length, JAM.ToTagArray (objects));
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+        }
+
+        /// <summary>
+        /// Swaps a objects base on index in the list
+        /// </summary>
+        public void Swap(int index1, int index2)
+        {
+            JAM.StartCall();
+            int __jam_status = JA_OBJECT_LIST_swap (JAM.Lookup(this.Tag), index1, index2);
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+        }
+        /// <summary>
+        /// Swaps two objects in the list
+        /// </summary>
+        public void Swap(TwoExpressionsCollectorSet object1, TwoExpressionsCollectorSet object2)
+        {
+            JAM.StartCall();
+            // Either argument may be null and is then sent as Tag.Null.
+            int __jam_status = JA_OBJECT_LIST_swap_objects (JAM.Lookup(this.Tag), object1 == null ? Tag.Null : object1.Tag, object2 == null ? Tag.Null : object2.Tag);
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+        }
+        /// <summary>
+        /// Inserts an object at location.
+        /// </summary>
+        public void Insert(int location, TwoExpressionsCollectorSet @object)
+        {
+            JAM.StartCall();
+            // Location is not range-checked here, and a null object is inserted as Tag.Null.
+            int __jam_status = JA_OBJECT_LIST_insert (JAM.Lookup(this.Tag), location, @object == null ? Tag.Null : @object.Tag);
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+        }
+        /// <summary>
+        /// Moves object at index to top, NULL value stay in place
+        /// </summary>
+        public void MoveToTop(int index)
+        {
+            JAM.StartCall();
+            // NULL entries stay in place; only the item at index moves to the top.
+            int __jam_status = JA_OBJECT_LIST_move_to_top (JAM.Lookup(this.Tag), index);
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+        }
+        /// <summary>
+        /// Moves object at index to bottom, NULL value stay in place
+        /// </summary>
+        public void MoveToBottom(int index)
+        {
+            JAM.StartCall();
+            // NULL entries stay in place; only the item at index moves to the bottom.
+            int __jam_status = JA_OBJECT_LIST_move_to_bottom (JAM.Lookup(this.Tag), index);
+            if (__jam_status != 0) throw NXException.Create (__jam_status);
+        }
+
+        /// <summary>
+        /// Returns the length of an object list.
+        /// </summary>
+        public int Length 
+        {
+            get
+            {
+                JAM.StartCall();
+                int length;
+                // Each read calls into the native side, so read it once outside loops that do not
+                // change the list.
+                int __jam_status = JA_OBJECT_LIST_get_length (JAM.Lookup(this.Tag), out length);
+                if (__jam_status != 0) throw NXException.Create (__jam_status);
+  
+                return (int) length;
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Security;
+using NXOpen.Utilities;
+namespace NXOpen.Join
+{
+    #region NamespaceDoc
+    /// <summary>Namespace for the join operations. </summary>
+    class NamespaceDoc 
+    {
+    }
+    #endregion
+}

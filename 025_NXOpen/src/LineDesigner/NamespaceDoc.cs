@@ -1,0 +1,9 @@
+/*
+ * Declares an empty internal class named NamespaceDoc in NXOpen.LineDesigner.
+ */
+namespace NXOpen.LineDesigner
+{
+    class NamespaceDoc
+    {
+    }
+}

@@ -1,0 +1,35 @@
+/*
+ * Declares the managed wrapper for an angular spring joint. It adds nothing to PhysicsJoint beyond
+ * construction and initialization, and it is edited through AngularSpringJointBuilder.
+ */
+using System;
+
+namespace NXOpen.Mechatronics
+{
+    /// <summary>
+    /// Represents an angular spring joint.
+    /// <br> To create or edit an NXOpen.Mechatronics.AngularSpringJoint, use @link NXOpen::Mechatronics::AngularSpringJointBuilder NXOpen::Mechatronics::AngularSpringJointBuilder @endlink. </br> 
+    /// </summary>
+    public class AngularSpringJoint : PhysicsJoint
+    {
+        #region Internals
+        
+        [CLSCompliant(false)]
+        protected internal AngularSpringJoint() : base()
+        {
+           
+        }
+        
+        /// <summary>
+        /// Initializes the wrapper class
+        /// </summary>
+        [CLSCompliant(false)]
+        internal new void initialize()
+        {
+            // Only forwards to the PhysicsJoint initialization that this member hides.
+            base.initialize();
+        }
+        #endregion
+        
+    }
+}

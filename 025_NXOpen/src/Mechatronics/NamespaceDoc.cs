@@ -1,0 +1,9 @@
+namespace NXOpen.Mechatronics
+{
+    /// <summary>
+    /// Placeholder type that only carries the namespace documentation.
+    /// </summary>
+    internal class NamespaceDoc
+    {
+    }
+}

@@ -1,0 +1,13 @@
+/*
+ * Declares an empty internal class that has no members or behaviour.
+ */
+namespace NXOpen.ModlUtils
+{
+    using NXOpen;
+    using NXOpen.GeometricUtilities;
+    using NXOpen.Utilities;
+
+    internal class NamespaceDoc
+    {
+    }
+}

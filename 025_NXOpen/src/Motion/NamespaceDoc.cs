@@ -1,0 +1,9 @@
+/*
+ * Declares an empty class that holds no code or data.
+ */
+namespace NXOpen.Motion
+{
+    class NamespaceDoc
+    {
+    }
+}

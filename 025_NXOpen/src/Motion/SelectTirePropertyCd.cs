@@ -1,0 +1,169 @@
+namespace NXOpen.Motion
+{
+    using NXOpen;
+    using NXOpen.GeometricUtilities;
+    using NXOpen.Utilities;
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Security;
+
+    /// <summary>
+    /// Selects a CD tire property record. Every public member starts with JAM.StartCall and throws
+    /// NXException when the native status is nonzero.
+    /// </summary>
+    public class SelectTirePropertyCd : TaggedObject, IComponentBuilder
+    {
+        /// <summary>
+        /// Each overload is bound to a separate native symbol through EntryPoint, so the C#
+        /// signature and that symbol's arguments must match one to one.
+        /// </summary>
+        [DllImport("libpartdisp", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X1JA_SELECT_OBJECT_get_value"), SuppressUnmanagedCodeSecurity]
+        private static extern int JA_SELECT_OBJECT_get_value(IntPtr selectObject, out Tag selection);
+        [DllImport("libpartdisp", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X2JA_SELECT_OBJECT_set_value"), SuppressUnmanagedCodeSecurity]
+        private static extern int JA_SELECT_OBJECT_set_value(IntPtr selectObject, Tag selection, Tag view, ref Point3d point);
+        [DllImport("libpartdisp", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X3JA_SELECT_OBJECT_get_value"), SuppressUnmanagedCodeSecurity]
+        private static extern int JA_SELECT_OBJECT_get_value(IntPtr selectObject, out Tag selection, out Tag view, out Point3d point);
+        [DllImport("libpartdisp", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X4JA_SELECT_OBJECT_set_value"), SuppressUnmanagedCodeSecurity]
+        private static extern int JA_SELECT_OBJECT_set_value(IntPtr selectObject, InferSnapType.SnapType snapType, Tag selection1, Tag view1, ref Point3d point1, Tag selection2, Tag view2, ref Point3d point2);
+        [DllImport("libpartdisp", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X5JA_SELECT_OBJECT_get_value"), SuppressUnmanagedCodeSecurity]
+        private static extern int JA_SELECT_OBJECT_get_value(IntPtr selectObject, out InferSnapType.SnapType snapType, out Tag selection1, out Tag view1, out Point3d point1, out Tag selection2, out Tag view2, out Point3d point2);
+        [DllImport("libpartdisp", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X6JA_SELECT_OBJECT_set_value"), SuppressUnmanagedCodeSecurity]
+        private static extern int JA_SELECT_OBJECT_set_value(IntPtr selectObject, Tag selection, CaeObjectType.CaeSubType caeSubType, int caeSubId);
+        [DllImport("libpartdisp", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X7JA_SELECT_OBJECT_get_value"), SuppressUnmanagedCodeSecurity]
+        private static extern int JA_SELECT_OBJECT_get_value(IntPtr selectObject, out Tag selection, out CaeObjectType.CaeSubType caeSubType, out int caeSubId);
+        [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_ICOMPONENT_BUILDER_validate"), SuppressUnmanagedCodeSecurity]
+        private static extern int JA_ICOMPONENT_BUILDER_validate(Tag iComponentBuilder, [MarshalAs(UnmanagedType.U1)] out bool result);
+        protected internal SelectTirePropertyCd()
+        {
+        }
+
+        [DllImport("libpartdisp", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X0JA_SELECT_OBJECT_set_value"), SuppressUnmanagedCodeSecurity]
+        private static extern int JA_SELECT_OBJECT_set_value(IntPtr selectObject, Tag selection);
+        internal void initialize()
+        {
+            base.initialize();
+        }
+
+        public void SetValue(TirePropertyCd selection, View view, Point3d point)
+        {
+            JAM.StartCall();
+            // Null arguments become Tag.Null. The ref refers to this method's own copy of the
+            // point struct, so the caller's value is unchanged.
+            int errorStatus = JA_SELECT_OBJECT_set_value(JAM.Lookup(this.Tag), (selection == null) ? Tag.Null : selection.Tag, (view == null) ? Tag.Null : view.Tag, ref point);
+            if (errorStatus != 0)
+            {
+                throw NXException.Create(errorStatus);
+            }
+        }
+
+        public void GetValue(out TirePropertyCd selection, out View view, out Point3d point)
+        {
+            JAM.StartCall();
+            Tag tag;
+            Tag tag2;
+            int errorStatus = JA_SELECT_OBJECT_get_value(JAM.Lookup(this.Tag), out tag, out tag2, out point);
+            if (errorStatus != 0)
+            {
+                throw NXException.Create(errorStatus);
+            }
+            // The cast throws if the resolved object is not a TirePropertyCd. If the native call
+            // fails, the exception is thrown before selection and view are assigned.
+            selection = (TirePropertyCd) NXObjectManager.Get(tag);
+            view = (View) NXObjectManager.Get(tag2);
+        }
+
+        public void SetValue(InferSnapType.SnapType snapType, TirePropertyCd selection1, View view1, Point3d point1, TirePropertyCd selection2, View view2, Point3d point2)
+        {
+            JAM.StartCall();
+            int errorStatus = JA_SELECT_OBJECT_set_value(JAM.Lookup(this.Tag), snapType, (selection1 == null) ? Tag.Null : selection1.Tag, (view1 == null) ? Tag.Null : view1.Tag, ref point1, (selection2 == null) ? Tag.Null : selection2.Tag, (view2 == null) ? Tag.Null : view2.Tag, ref point2);
+            if (errorStatus != 0)
+            {
+                throw NXException.Create(errorStatus);
+            }
+        }
+
+        public void GetValue(out InferSnapType.SnapType snapType, out TirePropertyCd selection1, out View view1, out Point3d point1, out TirePropertyCd selection2, out View view2, out Point3d point2)
+        {
+            JAM.StartCall();
+            Tag tag;
+            Tag tag2;
+            Tag tag3;
+            Tag tag4;
+            // The output order mirrors the two-pick SetValue overload: first selection, view and
+            // point, then the second set.
+            int errorStatus = JA_SELECT_OBJECT_get_value(JAM.Lookup(this.Tag), out snapType, out tag, out tag2, out point1, out tag3, out tag4, out point2);
+            if (errorStatus != 0)
+            {
+                throw NXException.Create(errorStatus);
+            }
+            selection1 = (TirePropertyCd) NXObjectManager.Get(tag);
+            view1 = (View) NXObjectManager.Get(tag2);
+            selection2 = (TirePropertyCd) NXObjectManager.Get(tag3);
+            view2 = (View) NXObjectManager.Get(tag4);
+        }
+
+        [Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObject.SetValue.")]
+        public void SetValue(TirePropertyCd selection, CaeObjectType.CaeSubType caeSubType, int caeSubId)
+        {
+            JAM.StartCall();
+            int errorStatus = JA_SELECT_OBJECT_set_value(JAM.Lookup(this.Tag), (selection == null) ? Tag.Null : selection.Tag, caeSubType, caeSubId);
+            if (errorStatus != 0)
+            {
+                throw NXException.Create(errorStatus);
+            }
+        }
+
+        [Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObject.GetValue.")]
+        public TirePropertyCd GetValue(out CaeObjectType.CaeSubType caeSubType, out int caeSubId)
+        {
+            JAM.StartCall();
+            Tag tag;
+            int errorStatus = JA_SELECT_OBJECT_get_value(JAM.Lookup(this.Tag), out tag, out caeSubType, out caeSubId);
+            if (errorStatus != 0)
+            {
+                throw NXException.Create(errorStatus);
+            }
+            return (TirePropertyCd) NXObjectManager.Get(tag);
+        }
+
+        public TirePropertyCd Value
+        {
+            get
+            {
+                JAM.StartCall();
+                Tag tag;
+                int errorStatus = JA_SELECT_OBJECT_get_value(JAM.Lookup(this.Tag), out tag);
+                if (errorStatus != 0)
+                {
+                    throw NXException.Create(errorStatus);
+                }
+                return (TirePropertyCd) NXObjectManager.Get(tag);
+            }
+            set
+            {
+                JAM.StartCall();
+                TirePropertyCd selection = value;
+                // Assigning null clears the selection through Tag.Null.
+                int errorStatus = JA_SELECT_OBJECT_set_value(JAM.Lookup(this.Tag), (selection == null) ? Tag.Null : selection.Tag);
+                if (errorStatus != 0)
+                {
+                    throw NXException.Create(errorStatus);
+                }
+            }
+        }
+
+        public bool Validate()
+        {
+            JAM.StartCall();
+            bool result;
+            // Validate passes the raw Tag rather than the JAM.Lookup pointer, because that is the
+            // type its native signature takes.
+            int errorStatus = JA_ICOMPONENT_BUILDER_validate(base.Tag, out result);
+            if (errorStatus != 0)
+            {
+                throw NXException.Create(errorStatus);
+            }
+            return result;
+        }
+    }
+}

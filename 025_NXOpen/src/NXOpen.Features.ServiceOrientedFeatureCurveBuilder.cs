@@ -1,0 +1,29 @@
+/*
+ * Builder for the service-oriented clone-curve feature; it adds no members of its own and relies
+ * wholly on FeatureBuilder for its behaviour.
+ */
+using NXOpen.Utilities;
+using System.Security;
+namespace NXOpen
+{
+namespace Features
+{
+    /**
+     *  Builder Class for building a service-oriented feature, clone of curve.
+     *
+     */
+    public class ServiceOrientedFeatureCurveBuilder : FeatureBuilder
+    {
+        #region Construction
+        protected internal ServiceOrientedFeatureCurveBuilder() : base()
+        {
+        }
+        #endregion
+        
+        internal new void initialize()
+        {
+            base.initialize();
+        }
+    }
+}
+}

@@ -1,0 +1,9 @@
+namespace NXOpen
+{
+	namespace Routing
+	{
+		public partial class StockDefinition : NXOpen.Routing.Definition
+		{
+		}
+	}
+}

@@ -1,0 +1,13 @@
+/*
+ * Naming conversion rule, from WithPrefix 0 through WithRename 3.
+ */
+namespace NXOpen.PDM
+{
+	public enum ConversionRule
+	{
+		WithPrefix,
+		WithSuffix,
+		WithReplaceString,
+		WithRename
+	}
+}

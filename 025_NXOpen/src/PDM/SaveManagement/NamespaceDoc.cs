@@ -1,0 +1,7 @@
+namespace NXOpen.PDM.SaveManagement
+{
+    /// <exclude />
+    class NamespaceDoc
+    {
+    }
+}

@@ -1,0 +1,11 @@
+/*
+ * Empty internal class with only a public parameterless constructor.
+ */
+namespace NXOpen.PartFamily
+{
+    internal class NamespaceDoc
+    {
+        public NamespaceDoc()
+        { }
+    }
+}

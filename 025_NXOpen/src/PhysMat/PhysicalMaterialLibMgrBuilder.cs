@@ -1,0 +1,14 @@
+namespace NXOpen.PhysMat
+{
+    public class PhysicalMaterialLibMgrBuilder : Builder
+    {
+        protected internal PhysicalMaterialLibMgrBuilder()
+        {
+        }
+
+        internal void initialize()
+        {
+            base.initialize();
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using NXOpen;
+namespace NXOpen.Routing
+{
+    public partial class FormboardFrameCGM : NXOpen.Routing.FormboardFrame
+    {
+        #region Used by generated code only
+
+        /// <summary>
+        /// Adds no members; frame operations are inherited from FormboardFrame.
+        /// </summary>
+        protected internal FormboardFrameCGM()
+        { }
+
+        internal void initialize()
+        {
+            base.initialize();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,11 @@
+/*
+ * Profile origin: Start 0 or End 1.
+ */
+namespace NXOpen.Routing
+{
+	public enum ProfileFrom
+	{
+		Start,
+		End
+	}
+}

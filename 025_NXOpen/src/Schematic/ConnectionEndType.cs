@@ -1,0 +1,11 @@
+/*
+ * Connection end: Start 0 or End 1.
+ */
+namespace NXOpen.Schematic
+{
+	public enum ConnectionEndType
+	{
+		Start,
+		End
+	}
+}

@@ -1,0 +1,11 @@
+namespace NXOpen.TDP
+{
+    using System.Security;
+
+    /// <summary>
+    /// Holds namespace-level documentation only.
+    /// </summary>
+    internal class NamespaceDoc
+    {
+    }
+}

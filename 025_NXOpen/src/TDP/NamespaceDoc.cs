@@ -1,0 +1,28 @@
+/// <summary>
+///The NXOpen.TDP namespace contains grouped classes for the Tool Designer APIs.<br />
+/// 
+/// <para>To use the the NXOpen.TDP namespace you need C# (or higher) and NX5.0.0 (or higher) and the following references:</para>
+/// <para>
+/// NXOpen<br />
+/// NXOpen.UF<br />
+/// NXOpen.Utilities<br />
+/// </para>
+/// </summary>
+/// <since>NX5.0.0</since>
+///
+namespace NXOpen.TDP
+{
+    using System.ComponentModel;
+    using NXOpen;
+    using NXOpen.Tooling;
+    using NXOpen.Utilities;
+    
+    ///<summary>
+    /// The NamespaceDoc class is used  to provided documentation for the NXOpen.TDP namespace
+    /// </summary>
+    /// <since>NX5.0.0</since>
+
+    class NamespaceDoc
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace NXOpen.UserDefinedObjects
+{
+    /// <summary>
+    /// Empty holder type for the namespace documentation; it has no members.
+    /// </summary>
+    internal class NamespaceDoc
+    {
+    }
+}

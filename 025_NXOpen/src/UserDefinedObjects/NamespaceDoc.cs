@@ -1,0 +1,9 @@
+/*
+ * An empty internal class that declares no members or behavior.
+ */
+namespace NXOpen.UserDefinedObjects
+{
+    internal class NamespaceDoc
+    {
+    }
+}

@@ -1,0 +1,22 @@
+/*
+ * Declares a node type that adds nothing to ItemNodeExpression; its setup only runs base
+ * initialization.
+ */
+namespace NXOpen.UserDefinedTemplate
+{
+    using NXOpen;
+    using NXOpen.Utilities;
+    using System.CodeDom.Compiler;
+
+    public class ItemNodeString : ItemNodeExpression
+    {
+        protected internal ItemNodeString()
+        {
+        }
+
+        internal new void initialize()
+        {
+            base.initialize();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace NXOpen.UserDefinedTemplate
+{
+    /// <summary>
+    /// Empty holder type for the namespace documentation; it has no members.
+    /// </summary>
+    internal class NamespaceDoc
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace NXOpen.Utilities {
+    /// <summary>
+    /// Empty holder type for the namespace documentation; it has no members.
+    /// </summary>
+    internal class NamespaceDoc {
+    }
+}

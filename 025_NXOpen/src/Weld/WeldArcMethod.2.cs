@@ -1,0 +1,11 @@
+namespace NXOpen.Weld
+{
+    /// <summary>
+    /// Continuous is zero.
+    /// </summary>
+    public enum WeldArcMethod
+    {
+        Continuous = 0,
+        Skip = 1
+    }
+}

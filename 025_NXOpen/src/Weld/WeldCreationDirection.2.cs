@@ -1,0 +1,11 @@
+namespace NXOpen.Weld
+{
+    /// <summary>
+    /// Default is zero.
+    /// </summary>
+    public enum WeldCreationDirection
+    {
+        Default = 0,
+        Opposite = 1
+    }
+}

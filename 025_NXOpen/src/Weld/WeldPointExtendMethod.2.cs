@@ -1,0 +1,11 @@
+namespace NXOpen.Weld
+{
+    /// <summary>
+    /// None is zero.
+    /// </summary>
+    public enum WeldPointExtendMethod
+    {
+        None = 0,
+        Boundary = 1
+    }
+}

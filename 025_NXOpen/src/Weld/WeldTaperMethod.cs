@@ -1,0 +1,11 @@
+/*
+ * Taper method: FromEndFace 0 or FromSideFace 1.
+ */
+namespace NXOpen.Weld
+{
+	public enum WeldTaperMethod
+	{
+		FromEndFace,
+		FromSideFace
+	}
+}
