@@ -470,7 +470,7 @@ namespace QuaviLor.Update
         {
             // A separator is added to the base so that "C:\App2\x" does not match the root
             // "C:\App".
-            string baseDir = Path.GetFullPath(root).TrimEnd('\\') + "\\";
+            string baseDir = Path.GetFullPath(root).TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
             string target = Path.GetFullPath(full);
             if (!target.StartsWith(baseDir, StringComparison.OrdinalIgnoreCase)) return Path.GetFileName(target);
             return target.Substring(baseDir.Length);
