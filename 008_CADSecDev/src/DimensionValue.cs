@@ -41,6 +41,18 @@ namespace CADSecDev
         OffFeature,
         Operative,
         ConfigSel,
-        ConfigName
+        ConfigName,
+
+        // The same values under the names the SolidWorks drivers (040) use.
+        NormalParam = Dimension,
+        On = OnFeature,
+        UnSuppressFeature = OnFeature,
+        Off = OffFeature,
+        SuppressFeature = OffFeature,
+        Formula = Operative,
+        Configurations = ConfigSel,
+        RefConfig = ConfigSel,
+        Property = ConfigName,
+        Display = ConfigName
     }
 }

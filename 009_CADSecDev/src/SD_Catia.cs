@@ -16,7 +16,7 @@ namespace CADSecDev
     /// WriteAttributes both depend on it, so the order is ConnectCad, OpenStep, SaveAs,
     /// WriteAttributes.
     /// </summary>
-    internal class SD_Catia:ICADSoftObj
+    public class SD_Catia:ICADSoftObj
     {
      
         private INFITF.Application m_CATIA;

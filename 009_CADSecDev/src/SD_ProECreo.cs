@@ -5,15 +5,16 @@ using System.Text;
 using System.IO;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
+using System.Web;
 
 namespace CADSecDev
 {
     /// <summary>
     /// Does not drive the design program directly. It locates the running xtop process and launches
-    /// a separate adapter, passing the model path in a JSON file. SaveAs and WriteAttributes only
-    /// return 1.
+    /// a separate adapter, passing the model path in a JSON file. SaveAs only returns 1;
+    /// WriteAttributes starts the adapter again with the attributes in the JSON file.
     /// </summary>
-    internal class SD_ProECreo : ICADSoftObj
+    public class SD_ProECreo : ICADSoftObj
     {
         [DllImport("Kernel32.DLL ", SetLastError = true)]
         public static extern bool SetEnvironmentVariable(string lpName, string lpValue);
@@ -93,9 +94,17 @@ namespace CADSecDev
                     uint size = 65535;
                     // size goes in as the buffer length and comes back as the number of characters
                     // written, so the string is cut to the actual path.
-                    QueryFullProcessImageName(handle, 0, buf, ref size);
-                    result = new string(buf, 0, (int)size);
-                    CloseHandle(handle);
+                    try
+                    {
+                        QueryFullProcessImageName(handle, 0, buf, ref size);
+                        result = new string(buf, 0, (int)size);
+                        CloseHandle(handle);
+                    }
+                    catch (Exception e) when (e is DllNotFoundException || e is EntryPointNotFoundException)
+                    {
+                        // No kernel32 (Mono on Linux): the runtime gives the image path.
+                        result = psproes[0].MainModule.FileName;
+                    }
                 }
                 return result;
             }
@@ -185,6 +194,15 @@ namespace CADSecDev
             // Backslashes become forward slashes so the path needs no escaping inside the JSON
             // string, for example C:\m\a.stp becomes {"STEP":"C:/m/a.stp"}.
             sb.Append("\"STEP\":" + "\"" + strStepPath.Replace(@"\", "/") + "\"");
+            if (dicAtributes != null)
+            {
+                // The adapter sets every other key as a model parameter; keys and values are
+                // stored URL-encoded, as it decodes them.
+                foreach (var item in dicAtributes)
+                {
+                    sb.Append(",\"" + HttpUtility.UrlEncode(item.Key, Encoding.UTF8) + "\":\"" + HttpUtility.UrlEncode(item.Value, Encoding.UTF8) + "\"");
+                }
+            }
             sb.Append("}");
             string json = AdapterPath + JsonFileName;
             // Deleted first because AppendAllText would otherwise append to an old file.
@@ -202,7 +220,16 @@ namespace CADSecDev
             KillProcess(processName);
 
             // The return value of ShellExecute is ignored, so this method always returns 1.
-            ShellExecute(IntPtr.Zero, null, AdapterExe, null, null, ShowCommands.SW_FORCEMINIMIZE);
+            try
+            {
+                ShellExecute(IntPtr.Zero, null, AdapterExe, null, null, ShowCommands.SW_FORCEMINIMIZE);
+            }
+            catch (Exception e) when (e is DllNotFoundException || e is EntryPointNotFoundException)
+            {
+                // No shell32 (Mono on Linux): the runtime starts the adapter, from a path with the
+                // system's separators so that it finds the libraries beside it.
+                Process.Start(new ProcessStartInfo(AdapterExe.Replace('\\', Path.DirectorySeparatorChar)) { WindowStyle = ProcessWindowStyle.Minimized });
+            }
             return 1;
         }
 
@@ -216,11 +243,20 @@ namespace CADSecDev
             return DocumentTypes.DocNONE;
         }
 
+        /// <summary>
+        /// The adapter reads the attributes from xtop.json, so it is started again for the same
+        /// STEP file with them. Returns 1.
+        /// </summary>
         public int WriteAttributes(Dictionary<string, string> dic)
         {
             try
             {
-                return 1;
+                if (dic == null || dic.Count == 0)
+                {
+                    return 1;
+                }
+                dicAtributes = dic;
+                return ((ICADSoftObj)this).OpenStep(strStepPath);
             }
             catch (Exception err)
             {

@@ -28,6 +28,7 @@ namespace Interop.Office.Core
 		#region Windows 窗体设计器生成的代码
         internal System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button button2;
         private System.Windows.Forms.Panel panel2;
         private HelpProvider helpProvider1;
         private LinkLabel lblDataMgr;
@@ -104,6 +105,7 @@ namespace Interop.Office.Core
             this.lblPPTmgr = new System.Windows.Forms.LinkLabel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.button1 = new System.Windows.Forms.Button();
+            this.button2 = new System.Windows.Forms.Button();
             this.lblReadRefPPt = new System.Windows.Forms.LinkLabel();
             this.helpProvider1 = new System.Windows.Forms.HelpProvider();
             this.label1 = new System.Windows.Forms.Label();
@@ -121,6 +123,7 @@ namespace Interop.Office.Core
             this.panel1.Controls.Add(this.lblPPTmgr);
             this.panel1.Controls.Add(this.panel2);
             this.panel1.Controls.Add(this.button1);
+            this.panel1.Controls.Add(this.button2);
             this.panel1.Controls.Add(this.lblReadRefPPt);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel1.Location = new System.Drawing.Point(0, 0);
@@ -187,6 +190,18 @@ namespace Interop.Office.Core
             this.button1.TabIndex = 0;
             this.button1.UseVisualStyleBackColor = false;
             this.button1.Click += new System.EventHandler(this.button1_Click);
+            // 
+            // button2
+            // 
+            this.button2.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.button2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(204)))), ((int)(((byte)(204)))));
+            this.button2.Image = global::Interop.Office.Core.Properties.Resources.sldcancel;
+            this.button2.Location = new System.Drawing.Point(16, 4);
+            this.button2.Name = "button2";
+            this.button2.Size = new System.Drawing.Size(36, 36);
+            this.button2.TabIndex = 1;
+            this.button2.UseVisualStyleBackColor = false;
+            this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
             // lblReadRefPPt
             // 

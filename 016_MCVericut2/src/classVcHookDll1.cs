@@ -6,7 +6,6 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using NETHook3_0;
 
 public class classVcHookDll1
 {

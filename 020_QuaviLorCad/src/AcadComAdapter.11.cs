@@ -109,7 +109,7 @@ namespace QuaviLor.Cad
             // Without both points no linear spec is built, and ReadDimension moves on to the
             // radial reader.
             if (!TryLinearPoints(ent, log, out p1, out p2)) return null;
-            var spec = new CadDimensionSpec { Kind = DimKind.Linear, P1 = p1, P2 = p2 };
+            var spec = new CadDimensionSpec { Kind = DimKind.Horizontal, P1 = p1, P2 = p2 };
             FillDimCommon(spec, ent);
             FillTextPosition(spec, ent);
             return spec;

@@ -10,8 +10,6 @@ using System.Collections.Generic;
 using QuaviLor.Core;
 using QuaviLor.Core.Annotations;
 using QuaviLor.Core.Geometry;
-using QuaviLor.Core.Text;
-using QuaviLor.Core.Workflow;
 
 namespace QuaviLor.Cad
 {
@@ -45,7 +43,7 @@ namespace QuaviLor.Cad
                 spec.Kind = DimensionRead.DecideRadialKind(spec.Measurement, chordLen, isDia);
                 // For a diameter, the chord point is reflected through the centre to get the
                 // opposite end: with the example above, P2 is (-2,-3), a span of 10.
-                if (spec.Kind == DimKind.Diameter) { spec.P1 = chord; spec.P2 = new Point2(2 * center.X - chord.X, 2 * center.Y - chord.Y); }
+                if (spec.Kind == DimKind.Diametric) { spec.P1 = chord; spec.P2 = new Point2(2 * center.X - chord.X, 2 * center.Y - chord.Y); }
                 else { spec.P1 = center; spec.P2 = chord; }
                 FillTextPosition(spec, ent);
                 return spec;
@@ -58,7 +56,7 @@ namespace QuaviLor.Cad
             if (TryPoint(() => ent.ChordPoint, "ChordPoint", log, out center) &&
                 TryPoint(() => ent.FarChordPoint, "FarChordPoint", log, out far))
             {
-                spec.Kind = DimKind.Diameter;
+                spec.Kind = DimKind.Diametric;
                 spec.P1 = center; spec.P2 = far;
                 FillTextPosition(spec, ent);
                 return spec;
@@ -71,7 +69,7 @@ namespace QuaviLor.Cad
             {
                 double chordLen = System.Math.Sqrt((chord.X - center.X) * (chord.X - center.X) + (chord.Y - center.Y) * (chord.Y - center.Y));
                 spec.Kind = DimensionRead.DecideRadialKind(spec.Measurement, chordLen, isDia);
-                if (spec.Kind == DimKind.Diameter) { spec.P1 = chord; spec.P2 = new Point2(2 * center.X - chord.X, 2 * center.Y - chord.Y); }
+                if (spec.Kind == DimKind.Diametric) { spec.P1 = chord; spec.P2 = new Point2(2 * center.X - chord.X, 2 * center.Y - chord.Y); }
                 else { spec.P1 = center; spec.P2 = chord; }
                 FillTextPosition(spec, ent);
                 return spec;

@@ -39,7 +39,7 @@ namespace QuaviLor.Cad
             }
             // A null log only silences diagnostics, because each logging step checks it first.
             if (raw == null) { if (log != null) log.Add(prop + "：值为空"); return false; }
-            if (DimensionRead.TryToPoint(raw, ref p)) return true;
+            if (DimensionRead.TryToPoint(raw, out p)) return true;
             try
             {
                 // This is the fallback when DimensionRead.TryToPoint rejects the value: any object
@@ -84,7 +84,7 @@ namespace QuaviLor.Cad
                     Point2 p = default(Point2);
                     // Conversion follows the same two steps as TryPoint, but silently skips
                     // failures instead of logging them.
-                    if (!DimensionRead.TryToPoint(raw, ref p))
+                    if (!DimensionRead.TryToPoint(raw, out p))
                     {
                         try
                         {

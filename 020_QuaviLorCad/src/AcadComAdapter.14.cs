@@ -4,7 +4,6 @@
  */
 using System;
 using QuaviLor.Core.Annotations;
-using QuaviLor.Core.Model;
 
 namespace QuaviLor.Cad
 {

@@ -11,7 +11,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using QuaviLor.Core.Geometry;
-using QuaviLor.Core.Logging;
 
 namespace QuaviLor.Cad
 {

@@ -160,9 +160,9 @@ namespace QuaviLor.Cad
                 // The layer must exist before the entity's Layer property is set below, or that
                 // assignment could fail.
                 EnsureLayer(e.Layer, CadColors.OfLayer(e.Layer));
-                // Radius dimensions take their own path and return before the layer assignment and
+                // Dimensions take their own path and return before the layer assignment and
                 // ApplyStyle here.
-                if (e.Kind == CadEntityKind.RadiusDim) return WriteDimension(e);
+                if (e.Kind == CadEntityKind.Dimension) return WriteDimension(e);
 
                 object ent = CreateEntity(e);
                 if (ent == null) return 0;

@@ -108,10 +108,10 @@ namespace QuaviLor.Cad
             switch (e.DimKind)
             {
                 case DimKind.Leader:   return CreateLeaderDim(e, styleName);
-                case DimKind.Diameter: return CreateDiametricDim(e, styleName);
+                case DimKind.Diametric: return CreateDiametricDim(e, styleName);
                 case DimKind.Radial:   return CreateRadialDim(e, styleName);
                 case DimKind.Angular:  return null;   // 角度标注不走原生，按几何退化
-                case DimKind.Linear:   return CreateRotatedDim(e, styleName, 0);
+                case DimKind.Horizontal:   return CreateRotatedDim(e, styleName, 0);
                 case DimKind.Vertical: return CreateRotatedDim(e, styleName, Math.PI / 2);
                 default:               return CreateAlignedDim(e, styleName); // Aligned
             }

@@ -5,10 +5,7 @@
  * already created are deleted. The method then either throws or returns null with LastError set.
  */
 using System;
-using QuaviLor.Core.Extraction;
 using QuaviLor.Core.Geometry;
-using QuaviLor.Core.Export;
-using QuaviLor.Core.Logging;
 
 namespace QuaviLor.Cad
 {

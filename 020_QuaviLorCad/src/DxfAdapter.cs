@@ -375,12 +375,11 @@ namespace QuaviLor.Cad
             int index = 0;
             foreach (CadEntity entity in _entities)
             {
-                // Angular and arc-length dimensions get no block. For example, the list Line,
+                // Angular dimensions get no block. For example, the list Line,
                 // linear dim, angular dim, radius dim gives *D1 for the linear dimension and *D2
                 // for the radius dimension.
                 if (entity.Kind != CadEntityKind.Dimension
-                    || entity.DimKind == DimKind.Angular
-                    || entity.DimKind == DimKind.ArcLength)
+                    || entity.DimKind == DimKind.Angular)
                 {
                     continue;
                 }
@@ -410,7 +409,7 @@ namespace QuaviLor.Cad
                 }
                 string namedBlock;
                 // A dimension is written as DIMENSION only if it received a block name; angular
-                // and arc-length dimensions fall to the outline branch.
+                // dimensions fall to the outline branch.
                 if (entity.DimKind != DimKind.Angular && anonymousBlocks.TryGetValue(entity, out namedBlock))
                 {
                     WriteDimension(entity, namedBlock);
@@ -437,8 +436,8 @@ namespace QuaviLor.Cad
             // The text position comes from the outline copy when it has text, so the DIMENSION
             // text sits where the outline text is.
             Point2 textPoint = DimensionTextAt(entity);
-            bool isDiameter = entity.DimKind == Core.Geometry.DimKind.Diameter;
-            bool isRadius = entity.DimKind == Core.Geometry.DimKind.Radius;
+            bool isDiameter = entity.DimKind == Core.Geometry.DimKind.Diametric;
+            bool isRadius = entity.DimKind == Core.Geometry.DimKind.Radial;
 
             // Radial branch. The type flag in code 70 and the subclass marker both change with
             // isRadius.

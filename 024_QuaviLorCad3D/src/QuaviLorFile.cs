@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using Newtonsoft.Json;
-using NXOpen;
 using SolidWorks.Interop.sldworks;
 
 namespace QuaviLor.Cad3D

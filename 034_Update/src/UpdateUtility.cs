@@ -1,4 +1,5 @@
-using HttpProc;
+using BaseData;
+using BaseData.HttpProc;
 using ICSharpCode.SharpZipLib.Zip;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -12,6 +12,7 @@ using System.Runtime.InteropServices;
 
 namespace JalnoTra
 {
+#if JALNOTRA_B // version B's layout of a type built from 010 (DemoData.cs / file.7773_03.cs / ECMessageNoticeCode.cs)
     /// <summary>
     /// 系统状态枚举；
     /// </summary>
@@ -27,6 +28,7 @@ namespace JalnoTra
         State_ConnectKickOff = 3, //取消回调通知；
         State_ConnectForceLogOff = 4, //强拆回调通知；
     }
+#endif
 
     /// <summary>
     /// 讨论组成员权限枚举；
@@ -82,6 +84,7 @@ namespace JalnoTra
         GroupOption_SpecifyProvince = 20,  //需要审核。并且修改回掉接口onQueryGroupProvince,增加指定地区索引 Province
     }
 
+#if JALNOTRA_B // version B's layout of a type built from 010 (DemoData.cs / file.7773_03.cs / ECMessageNoticeCode.cs)
     /// <summary>
     /// 登录账号或者账户枚举;
     /// </summary>
@@ -131,6 +134,7 @@ namespace JalnoTra
         GroupNotice_ChangeLeader = 110,  //讨论组更换群主;
         GroupNotice_ChangeLeaderToSource = 111,    //讨论组变化群主群主收到的消息;
     }
+#endif
 
     /// <summary>
     /// 代理类型枚举;
@@ -200,6 +204,7 @@ namespace JalnoTra
         public byte[] name;
     }
 
+#if JALNOTRA_B // version B's layout of a type built from 010 (DemoData.cs / file.7773_03.cs / ECMessageNoticeCode.cs)
     /// <summary>
     /// 讨论组成员成员信息结构定义;
     /// </summary>
@@ -561,4 +566,5 @@ namespace JalnoTra
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 128)]
         public byte[] nickName;//被审批者昵称;
     }
+#endif
 }

@@ -294,8 +294,8 @@ namespace QuaviLor.Ai.Agent
             // Mode accepts two spellings each, ignoring case and surrounding spaces; e.g. "Axial "
             // selects Chain, while an empty or unknown value leaves the existing mode untouched.
             string mode = MiniJson.GetString(node, "mode", string.Empty).Trim().ToLowerInvariant();
-            if (mode == "stack" || mode == "concentric") opt.Mode = ArrangeMode.Concentric;
-            else if (mode == "chain" || mode == "axial") opt.Mode = ArrangeMode.Chain;
+            if (mode == "stack" || mode == "concentric") opt.Mode = ArrangeMode.ConcentricStack;
+            else if (mode == "chain" || mode == "axial") opt.Mode = ArrangeMode.AxialChain;
 
             // Same rule for end-view placement: above/top, below/bottom or both, and anything else
             // keeps the current placement.
@@ -491,7 +491,7 @@ namespace QuaviLor.Ai.Agent
             lay["wireframeFrontView"] = spec.Layout.WireframeFrontView;
             lay["endViewOffsetY"] = spec.Layout.EndViewOffsetY;
             // Writes the first of each accepted spelling, which ReadLayout maps straight back.
-            lay["mode"] = spec.Layout.Mode == ArrangeMode.Concentric ? "stack" : "chain";
+            lay["mode"] = spec.Layout.Mode == ArrangeMode.ConcentricStack ? "stack" : "chain";
             // Any placement other than Below or Both is written as above.
             lay["endViewPos"] = spec.Layout.EndViewPos == EndViewPlacement.Below ? "below"
                              : spec.Layout.EndViewPos == EndViewPlacement.Both ? "both" : "above";

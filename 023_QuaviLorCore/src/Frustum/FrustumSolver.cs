@@ -26,6 +26,7 @@ namespace QuaviLor.Core.Frustum
         InvalidGeometry = 2, // 几何无效
         Infeasible = 3,     // 求解不可行
         Error = 4,          // 数值异常
+        Warning = 5,        // 有解，但图形退化（圆柱 / 圆锥）
     }
 
     public sealed class FrustumInput

@@ -116,7 +116,7 @@ namespace QuaviLor.Core.Layout
                 r.Snapped = true;
                 r.Target = bestO.Shape;
                 r.TargetStart = bestStart;
-                r.Kind = bestStart ? InnerAnchorKind.HArcStart : InnerAnchorKind.HArcEnd;
+                r.Kind = bestStart ? InnerAnchorKind.Start : InnerAnchorKind.End;
                 r.Offset = 0.0;
                 wcA = bestCenterA;
             }

@@ -36,7 +36,7 @@ namespace QuaviLor.Core.Layout
             IList<List<CadEntity>> parts,
             LayoutOptions opt)
         {
-            // Needs parts[i] to hold the entities of placed[i], at least two shapes and Coincident
+            // Needs parts[i] to hold the entities of placed[i], at least two shapes and AxialChain
             // mode; otherwise nothing changes.
             if (result == null || parts == null || opt == null)
                 return;
@@ -45,7 +45,7 @@ namespace QuaviLor.Core.Layout
                 return;
             if (parts.Count != placed.Count)
                 return;
-            if (opt.Mode != LayoutMode.Coincident)
+            if (opt.Mode != ArrangeMode.AxialChain)
             {
                 return;
             }

@@ -85,7 +85,7 @@ namespace QuaviLor.Core.Layout
                 else
                 {
                     // In any mode other than ConcentricStack the shape starts at the cursor. Only
-                    // EndToEnd moves the cursor, so other modes start every shape at StartX.
+                    // AxialChain moves the cursor, so other modes start every shape at StartX.
                     x0 = cursorX;
                 }
 
@@ -97,11 +97,11 @@ namespace QuaviLor.Core.Layout
 
                 // Advances past this shape plus the gap. With StartX 0, lengths 30 and 20 and Gap
                 // 5, the shapes span 0 to 30 and 35 to 55.
-                if (opt.Mode == ArrangeMode.EndToEnd) { cursorX = ps.X1 + opt.Gap; }
+                if (opt.Mode == ArrangeMode.AxialChain) { cursorX = ps.X1 + opt.Gap; }
             }
 
             // Measured from the first placed shape's start to the last one's end in placement
-            // order, so the EndToEnd example gives 55, gaps included.
+            // order, so the AxialChain example gives 55, gaps included.
             result.TotalLength = result.Placed.Count == 0
                 ? 0.0
                 : result.Placed[result.Placed.Count - 1].X1 - result.Placed[0].X0;

@@ -772,12 +772,12 @@ namespace QuaviLor.Core.Model3D
         /// Adds a root fill at each seam where two neighbouring shapes touch (gap ≤ 1e-6) on the
         /// same eccentricity. The facing ends must both be straight and their hMin values must
         /// differ. It returns the total fill volume and adds each fill's volume into fillByShape at
-        /// the index of the shape that owns the fill. Only the Joint layout mode gets fills.
+        /// the index of the shape that owns the fill. Only the AxialChain layout mode gets fills.
         /// </summary>
         private static double AppendJointFills(PartRecipe recipe, LayoutResult lr, LayoutOptions lo, double[] fillByShape)
         {
             if (recipe == null || lr == null || lo == null) return 0.0;
-            if (lo.Mode != LayoutMode.Joint) return 0.0;
+            if (lo.Mode != ArrangeMode.AxialChain) return 0.0;
             List<PlacedShape> placed = lr.Placed;
             if (placed == null || placed.Count < 2) return 0.0;
             double total = 0.0;

@@ -170,7 +170,7 @@ namespace QuaviLor.Core.Model3D
                 // Zero-length segments are dropped. Arc segments always bulge outward, because
                 // IsRealArc requires a positive sag, hence ConvexArc.
                 if (rs.Length <= 1e-9) continue;
-                RadialSpan span = new RadialSpan { X0 = rs.X0, X1 = rs.X1, R0 = rs.R0, R1 = rs.R1, Kind = rs.Arc ? GeneratrixKind.ConvexArc : GeneratrixKind.Line };
+                RadialSpan span = new RadialSpan { X0 = rs.X0, X1 = rs.X1, R0 = rs.R0, R1 = rs.R1, Kind = rs.Arc ? GeneratrixKind.ConvexArc : GeneratrixKind.Straight };
                 rep.Spans.Add(span);
             }
             // Reached only when every segment had zero length.

@@ -26,7 +26,7 @@ namespace QuaviLor.Core.Recognition
         /// </summary>
         public double X0, X1;
         public double R0, R1;
-        public GeneratrixKind Kind = GeneratrixKind.LinearLateration;
+        public GeneratrixKind Kind = GeneratrixKind.Straight;
         /// <summary>
         /// The arc's circle in profile coordinates (axial centre, radial centre, radius); read only
         /// when Kind is CircularArc.
@@ -85,13 +85,13 @@ namespace QuaviLor.Core.Recognition
         /// <summary>
         /// Only straight spans can be cylinders; an arc with equal end radii is not one.
         /// </summary>
-        public bool IsCylinder { get { return Kind == GeneratrixKind.LinearLateration && System.Math.Abs(R1 - R0) <= RadiusTolerance; } }
+        public bool IsCylinder { get { return Kind == GeneratrixKind.Straight && System.Math.Abs(R1 - R0) <= RadiusTolerance; } }
         public double TaperDegree
         {
             get
             {
                 double l = Length;
-                if (Kind != GeneratrixKind.LinearLateration || l <= 1e-12) return 0.0;
+                if (Kind != GeneratrixKind.Straight || l <= 1e-12) return 0.0;
                 // Half-angle from the axis in degrees: radii 5 to 2 over length 10 give
                 // atan(3/10), about 16.7°, and the absolute value makes a rising taper give the
                 // same angle.
@@ -210,7 +210,7 @@ namespace QuaviLor.Core.Recognition
         public double Volume;
         public double TaperDegree;
         public bool IsRound;
-        public GeneratrixKind Kind = GeneratrixKind.LinearLateration;
+        public GeneratrixKind Kind = GeneratrixKind.Straight;
         public double ArcCenterAxial, ArcCenterRadial, ArcCenterOffset, ArcRadius;
         public int ArcBranch;
         public int PolygonSides;

@@ -83,7 +83,7 @@ namespace QuaviLor.Core.Shapes
                 V = EndCorner.Volume(full, kappa, L, c.Height, c.Inset, c.RadiusMode);
             }
             // 起始角：扣除切去的端部体积
-            if (TryAxialEndHalf(s, startEnd: true, out double v0) && v0 > 0.0)
+            if (TryAxialEndHalf(s, atStart: true, out double v0) && v0 > 0.0)
                 V -= StartCorner.CutVolume(s, v0, L);
             return V;
         }

@@ -12,6 +12,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using QuaviLor.Core.Annotations;
+using QuaviLor.Core.Features;
 using QuaviLor.Core.Geometry;
 
 namespace QuaviLor.Core.Shapes

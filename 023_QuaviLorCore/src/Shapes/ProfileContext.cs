@@ -34,7 +34,7 @@ namespace QuaviLor.Core.Shapes
             // reset to identity. The mirror axis is the part's axial centre, X0 + L/2.
             if ((s != null && s.FlipAxial) ^ parentFlipped)
             {
-                Reflect = Mirror2.Of(flipX: true, originX: X0 + axialLength * 0.5, flipY: false, originY: CenterY);
+                Reflect = Mirror2.Of(flipX: true, centerX: X0 + axialLength * 0.5, flipY: false, centerY: CenterY);
             }
         }
 

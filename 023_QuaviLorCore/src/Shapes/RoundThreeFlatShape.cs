@@ -298,14 +298,14 @@ namespace QuaviLor.Core.Shapes
             double across = 2.0 * half;
             if (across > 1e-9)
             {
-                String text = DimText.AcrossFlats(across, st.Decimals);
+                DimText text = DimText.AcrossFlats(across, st.Decimals);
                 ctx.AddSegmentLength(midX - half, midX + half, text, "S");
             }
             // 竖直方向：圆外径 D
             double dimW = 2.0 * r;
             if (dimW > 1e-9)
             {
-                String wt = DimText.Diameter(dimW, st.Decimals);
+                DimText wt = DimText.Diameter(dimW, st.Decimals);
                 ctx.AddRadialOutside(ctx.DimX, midY - r, midY + r, wt, -1);
             }
         }

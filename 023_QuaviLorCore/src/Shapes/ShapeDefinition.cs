@@ -381,12 +381,12 @@ namespace QuaviLor.Core.Shapes
         /// The minimum is fixed at 0.0001, so the value must be strictly positive; PMin takes any
         /// other lower bound.
         /// </summary>
-        protected static ParamDef P(string key, string label, string hint, double def, double max, bool canBeUnknown)
+        protected static ParamDef P(string key, string label, string hint, double def, double max, bool canBeUnknown = false)
         {
             return new ParamDef(key, label, hint, def, 0.0001, max, canBeUnknown);
         }
 
-        protected static ParamDef PMin(string key, string label, string hint, double def, double min, double max, bool canBeUnknown)
+        protected static ParamDef PMin(string key, string label, string hint, double def, double min, double max, bool canBeUnknown = false)
         {
             return new ParamDef(key, label, hint, def, min, max, canBeUnknown);
         }

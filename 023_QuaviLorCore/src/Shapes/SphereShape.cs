@@ -240,9 +240,9 @@ namespace QuaviLor.Core.Shapes
         {
             if (!IsCut(s))
             {
-                double r = s.Get("D") / 2.0;
+                double rBall = s.Get("D") / 2.0;
                 // For a whole ball, DimX is set to the centre x before the base routine runs.
-                ctx.DimX = ctx.X0 + r;
+                ctx.DimX = ctx.X0 + rBall;
                 base.AppendDimensions(s, ctx);
                 return;
             }

@@ -10,6 +10,7 @@
 using System;
 using System.Collections.Generic;
 using QuaviLor.Core.Annotations;
+using QuaviLor.Core.Features;
 using QuaviLor.Core.Geometry;
 
 namespace QuaviLor.Core.Shapes

@@ -257,7 +257,7 @@ namespace QuaviLor.Core.Solve
             name = ShapeRegistry.TryGet(s.TypeKey, out def) ? def.DisplayName : s.TypeKey;
             // The deep count includes nested inner shapes; with none, the suffix about inner
             // shapes is left off.
-            int inner = s.InnerCount(deep: true);
+            int inner = s.InnerCount(recursive: true);
             if (inner <= 0) return name + " " + s.ParamSummary();
             return name + " " + s.ParamSummary() + "（含内形 " + inner + " 个）";
         }
@@ -624,8 +624,8 @@ namespace QuaviLor.Core.Solve
                 try
                 {
                     VolumeTargetMode targetMode = item.ShapeMode
-                        ? VolumeTargetMode.ShapeVolume
-                        : VolumeTargetMode.Volume;
+                        ? VolumeTargetMode.TermOwnVolume
+                        : VolumeTargetMode.ProductNet;
                     // In shape mode, the volume of the other unknown terms is taken off the
                     // target. For example, with a target of 1000 and other unknowns totalling 300,
                     // the solver is asked for 700. In volume mode, `otherVol` stays 0.

@@ -1,21 +1,9 @@
 /*
- * Lists what a template parameter drives, the constraints between template elements, the
- * template's axis and anchor, and which point of an element a constraint attaches to.
+ * Lists the constraints between template elements, the template's axis and anchor, and which
+ * point of an element a constraint attaches to.
  */
 namespace QuaviLor.Core.Templates
 {
-    public enum TemplateParamKind
-    {
-        OverallLength = 0,
-        OverallHeight,
-        CircleDiameter,
-        ArcRadius,
-        SegmentLength,
-        OuterDiameter,
-        InnerDiameter,
-        ShapeParam,
-    }
-
     /// <summary>
     /// Horizontal and Vertical here are constraints on elements, separate from the template's own
     /// orientation below.

@@ -233,7 +233,7 @@ namespace QuaviLor.Core.Upset
             // The prompt names the wire diameter for round blanks and the across-flats size
             // otherwise.
             if (blankSize <= 0)
-            { r.Message = "请输入成型前坯料尺寸（" + (input.Blank == BlankType.Round ? "线材直径 d₀" : "对边 S₀") + "，应大于 0）。"; return r; }
+            { r.Message = "请输入成型前坯料尺寸（" + (input.Blank == BlankShape.Round ? "线材直径 d₀" : "对边 S₀") + "，应大于 0）。"; return r; }
 
             r.BlankSize = blankSize;
             // The blank cross-section and the diameter of a round bar with the same area both
@@ -617,7 +617,7 @@ namespace QuaviLor.Core.Upset
             if (value <= 0 || double.IsNaN(value) || double.IsInfinity(value)) return false;
 
             // A Rockwell value is doubled into HB; any other scale is read directly as HB.
-            double hb = scale == HardnessScale.Rockwell ? value * 2.0 : value;
+            double hb = scale == HardnessScale.HRB ? value * 2.0 : value;
             double temp_sigmaB_MPa = 3.3 * hb;
             if (temp_sigmaB_MPa <= 0) return false;
 

@@ -10,6 +10,7 @@ using System.Runtime.InteropServices;
 using CommonUtilityClass;
 using System.Collections;
 using CommonUtilityClass.Currency;
+using SolidWorks_AddIn;
 
 namespace CADSecDev
 {

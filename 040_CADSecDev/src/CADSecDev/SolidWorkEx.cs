@@ -10,9 +10,7 @@ using System.IO;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using TORVONO.Utility;
 using MD.SW;
-using MD;
 using CADSecDev.SolidWorksEx;
 
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
-using Galrarix.Api;
 
-namespace Galrarix
+namespace CADSecDev
 {
     public class PartGroup
     {

@@ -1,15 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Galrarix.Utilities;
+using CADSecDev;
 using System.Diagnostics;
 using System.Drawing;
 using SolidWorks.Interop.sldworks;
 using SolidWorks.Interop.swconst;
-using Galrarix.Api;
 using System.Threading;
 using System.Collections;
-using Galrarix.SolidWorks;
+using CADSecDev.SolidWorksEx;
 using System.IO;
 using System.Runtime.InteropServices;
 
@@ -1165,7 +1164,7 @@ namespace Galrarix
             // Input is taken as mm for lengths and degrees for angles, and converted to the SI
             // units SetSystemValue2 expects: 25 mm becomes 0.025 m and 90° becomes about 1.5708
             // rad. A value that does not parse becomes 0.
-            double dValue = MdConvert.ToDouble(value, 0);
+            double dValue = SolidWorkEx.ToDouble(value, 0);
             if (type == 0)
             {
                 dValue = dValue / 1000.0;

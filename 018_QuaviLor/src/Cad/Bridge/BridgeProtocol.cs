@@ -76,11 +76,13 @@ namespace QuaviLor.Cad.Bridge {
             foreach (string candidate in candidates) {
                 try {
                     // CreateDirectory does nothing when the folder already exists, so the same
-                    // folders are re-checked and the probe file is created and deleted on every
-                    // call, including every heartbeat and log line.
+                    // folders are re-checked and a probe file is created and deleted on every
+                    // call, including every heartbeat and log line. Each call uses its own probe
+                    // name: the program and the plug-in probe the same folder at the same time, and
+                    // one shared name let one caller's delete fail the other's probe.
                     Directory.CreateDirectory(candidate);
                     // 光属性不反映「某根具体主体有没有权限」，得真写一下试。
-                    string probe = Path.Combine(candidate, ".probe");
+                    string probe = Path.Combine(candidate, ".probe-" + Guid.NewGuid().ToString("N"));
                     File.WriteAllText(probe, "ok", Encoding.UTF8);
                     File.Delete(probe);
                     // The note names the chosen folder and, when earlier candidates failed,
@@ -367,7 +369,7 @@ namespace QuaviLor.Cad.Bridge {
         public int Color = 256;
         /// <summary>线型名。空=层默认。</summary>
         public string LineType;
-        /// <summary>线宽，单位 0.01mm，默认 -1。</summary>
+        /// <summary>线宽，单位 mm（同 CadEntity.LineWeight），默认 -1。</summary>
         public double LineWeight = -1;
         /// <summary>
         /// The codec writes all the point, radius, angle, ratio and text-height slots for every

@@ -1,0 +1,12 @@
+namespace CADSecDev
+{
+    /// <summary>
+    /// Which program the running xtop process is (SD_ProECreo).
+    /// </summary>
+    public enum AppType
+    {
+        NONE,
+        CREO,
+        PROE
+    }
+}

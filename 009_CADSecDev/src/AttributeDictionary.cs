@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace CADSecDev
+{
+    /// <summary>
+    /// The attributes (name, value) of one document, as ICADSoftObj.GetAttributes returns them.
+    /// </summary>
+    public class AttributeDictionary : Dictionary<string, string>
+    {
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the SolidWorks interop enum swCustomInfoType_e (SolidWorks.Interop.swconst); SolidWorks can't be had.
+// Members the code names; each part adds its own.
+namespace SolidWorks.Interop.swconst
+{
+    public enum swCustomInfoType_e
+    {
+        swCustomInfoDate,
+        swCustomInfoDouble,
+        swCustomInfoNumber,
+        swCustomInfoText,
+        swCustomInfoUnknown,
+        swCustomInfoYesOrNo
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the SolidWorks interop enum swRebuildOptions_e (SolidWorks.Interop.swconst); SolidWorks can't be had.
+// Members the code names; each part adds its own.
+namespace SolidWorks.Interop.swconst
+{
+    public enum swRebuildOptions_e
+    {
+        swForceRebuildAll,
+        swRebuildAll
+    }
+}

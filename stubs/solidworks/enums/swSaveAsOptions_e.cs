@@ -1,0 +1,10 @@
+// Stand-in for the SolidWorks interop enum swSaveAsOptions_e (SolidWorks.Interop.swconst); SolidWorks can't be had.
+// Members the code names; each part adds its own.
+namespace SolidWorks.Interop.swconst
+{
+    public enum swSaveAsOptions_e
+    {
+        swSaveAsOptions_SaveReferenced,
+        swSaveAsOptions_Silent
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the SolidWorks interop enum swSetValueInConfiguration_e (SolidWorks.Interop.swconst); SolidWorks can't be had.
+// Members the code names; each part adds its own.
+namespace SolidWorks.Interop.swconst
+{
+    public enum swSetValueInConfiguration_e
+    {
+        swSetValue_InThisConfiguration
+    }
+}

@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using System.Linq;
+using CADSecDev;
+using Xunit;
+
+namespace CADSecDev.Tests
+{
+    /// <summary>
+    /// Before a model is driven, SolidWorkEx sorts the parameters of a DimensionValue into one group
+    /// per part file and drops the parts that the assembly suppresses.
+    /// </summary>
+    public class ModelDriveRulesTests
+    {
+        private static DimensionParamValue P(string name, DimensionParamType type, string value = "")
+        {
+            return new DimensionParamValue { Name = name, Type = type, Value = value };
+        }
+
+        [Fact]
+        public void Part_parameters_are_grouped_per_part_and_suppressed_parts_dropped()
+        {
+            var dim = new DimensionValue
+            {
+                Params = new List<DimensionParamValue>
+                {
+                    P("D1@Sketch1@bracket<1>", DimensionParamType.Dimension, "20"),
+                    P("Cut-Extrude1@bracket<1>", DimensionParamType.SuppressFeature),
+                    P("D2@Sketch1@plate<1>", DimensionParamType.Dimension, "5"),
+                    P("D3@Sketch2", DimensionParamType.Dimension, "8"),
+                    P("D3@Sketch2", DimensionParamType.Dimension, "8"),
+                }
+            };
+            var groups = new List<PartGroup>();
+
+            SolidWorkEx.ArrayPart2(ref groups, dim);
+
+            Assert.Equal(new[] { "bracket<1>", "plate<1>" }, groups.Select(g => g.PartName));
+            Assert.Equal(new[] { "D1@Sketch1", "Cut-Extrude1" }, groups[0].PartParams.Select(p => p.Name));
+            Assert.Equal("20", groups[0].PartParams[0].Value);
+            // The assembly keeps its own parameter, once.
+            Assert.Equal(new[] { "D3@Sketch2" }, dim.Params.Select(p => p.Name));
+
+            SolidWorkEx.selectPartList2(ref groups, new[] { P("plate<1>", DimensionParamType.SuppressFeature) });
+
+            Assert.Equal(new[] { "bracket" }, groups.Select(g => g.PartName));
+        }
+    }
+}

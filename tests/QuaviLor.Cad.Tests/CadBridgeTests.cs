@@ -1,0 +1,203 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using AcadStandIn;
+using QuaviLor.Cad;
+using QuaviLor.Cad.Bridge;
+using QuaviLor.Core.Annotations;
+using QuaviLor.Core.Geometry;
+using QuaviLor.Core.Layout;
+using QuaviLor.Core.Shapes;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace QuaviLor.Cad.Tests
+{
+    /// <summary>The stand-in AutoCAD with the plug-in loaded, idling on its own thread as AutoCAD does.</summary>
+    internal sealed class RunningHost : IDisposable
+    {
+        private readonly Thread _thread;
+        private volatile bool _stop;
+
+        public RunningHost(string drawingPath)
+        {
+            Host = new StandInHost(drawingPath);
+            Host.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "QuaviLor.AcadPlugin.dll"));
+            var firstPass = new ManualResetEventSlim();
+            _thread = new Thread(delegate ()
+            {
+                while (!_stop)
+                {
+                    Host.Idle();
+                    firstPass.Set();
+                    Thread.Sleep(50);
+                }
+            });
+            _thread.IsBackground = true;
+            _thread.Start();
+            // The first idle pass rewrites the heartbeat; a sender reading it in the middle of that
+            // write would see no heartbeat, so jobs are sent after it.
+            firstPass.Wait(10000);
+        }
+
+        public StandInHost Host { get; }
+
+        /// <summary>Stops idling (the last pass has saved the drawing) and unloads the plug-in.</summary>
+        public void Dispose()
+        {
+            _stop = true;
+            _thread.Join();
+            Host.Dispose();
+        }
+    }
+
+    public class CadBridgeTests : IDisposable
+    {
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "quavilor-cad-tests-" + Guid.NewGuid().ToString("N"));
+
+        public CadBridgeTests()
+        {
+            Directory.CreateDirectory(_dir);
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(_dir, true); } catch (Exception) { }
+        }
+
+        /// <summary>A Draw-page layout: one default cylinder, arranged with its dimensions.</summary>
+        private static LayoutResult CylinderLayout()
+        {
+            var shapes = new List<ShapeInstance> { ShapeRegistry.CreateInstance("Cylinder", null) };
+            var options = new LayoutOptions
+            {
+                Mode = ArrangeMode.AxialChain,
+                Gap = 10,
+                DrawEndView = true,
+                Dimensions = new DimStyle { Enabled = true, TextHeight = 2.5, ArrowSize = 2.5, Offset = 8 },
+                UniqueDimensionText = true,
+            };
+            return ShapeLayout.Arrange(shapes, options);
+        }
+
+        private static void WriteDxf(string path, IEnumerable<CadEntity> entities)
+        {
+            var dxf = new DxfAdapter(path);
+            Assert.True(dxf.Connect(), dxf.LastError);
+            dxf.WriteEntities(entities);
+            dxf.Finish();
+        }
+
+        [Fact]
+        public void DxfExportThenImport_KeepsEntitiesAndDimensions()
+        {
+            LayoutResult layout = CylinderLayout();
+            // The DXF reader takes lines, circles, arcs, polylines and ellipses; text is not read back.
+            int geometry = layout.Entities.Count(e => e.Kind != CadEntityKind.Dimension && e.Kind != CadEntityKind.Text);
+            int dims = layout.Entities.Count(e => e.Kind == CadEntityKind.Dimension && e.DimKind != DimKind.Angular);
+            Assert.True(geometry > 0 && dims > 0, "layout has " + geometry + " entities and " + dims + " dimensions");
+            string path = Path.Combine(_dir, "layout.dxf");
+
+            WriteDxf(path, layout.Entities);
+            CadReadResult read = DxfDrawingReader.ReadFile(path);
+
+            Assert.Equal(geometry, read.Entities.Count);
+            Assert.Equal(dims, read.Annotations.Count);
+            Assert.All(read.Annotations, a => Assert.Equal(CadEntityKind.Dimension, a.Kind));
+        }
+    
+        /// <summary>What MainForm's TryWriteInProcess does with a Draw-page layout: a DXF plus a .cfent, then the job.</summary>
+        [Fact]
+        public void LayoutSentThroughBridge_IsDrawnByPluginInStandInHost()
+        {
+            LayoutResult layout = CylinderLayout();
+            string drawing = Path.Combine(_dir, "acad-drawing.dxf");
+            string schemaPath = Path.Combine(_dir, "inproc.dxf");
+            string entsPath = Path.Combine(_dir, "inproc.cfent");
+            WriteDxf(schemaPath, layout.Entities);
+            List<BridgeEntity> entities = AcadPluginBridge.ConvertToBridgeEntities(layout.Entities);
+            BridgeEntityCodec.Write(entsPath, entities);
+
+            bool ok;
+            string note;
+            List<string> drawnKinds;
+            using (var running = new RunningHost(drawing))
+            {
+                ok = AcadPluginBridge.RunJobInProcess(schemaPath, entsPath, 20000, out note);
+                drawnKinds = running.Host.ModelSpace().Select(e => e.GetType().Name).ToList();
+            }
+
+            Assert.True(ok, note);
+            Assert.Contains("：" + entities.Count + " 个图元", note);
+            // One AutoCAD entity per bridge entity, plus a solid hatch in each filled arrowhead.
+            Assert.Equal(entities.Count + entities.Count(b => b.Filled && b.Closed && b.Kind == "Polyline"), drawnKinds.Count);
+            Assert.Contains("DBText", drawnKinds);
+            Assert.Contains("Hatch", drawnKinds);
+            // The host saved what the plug-in drew; the drawing reads back with its outline.
+            CadReadResult back = DxfDrawingReader.ReadFile(drawing);
+            Assert.Equal(entities.Count(b => b.Kind != "Text"), back.Entities.Count);
+            Assert.Contains(back.Entities, e => e.Kind == CadEntityKind.Circle && e.Layer == "CF-ENDVIEW");
+        }
+
+        [Fact]
+        public void JobWithMissingEntityFile_GetsErrorResult()
+        {
+            string missing = Path.Combine(_dir, "gone.cfent");
+            bool ok;
+            string note;
+            using (new RunningHost(Path.Combine(_dir, "acad-drawing.dxf")))
+            {
+                ok = AcadPluginBridge.RunJobInProcess(null, missing, 20000, out note);
+            }
+
+            Assert.False(ok);
+            Assert.True(note.Contains("插件执行失败") && note.Contains("gone.cfent"), note);
+        }
+
+        /// <summary>accoreconsole's script path: QUAVILORJOB reads the job path, converts the DXF and saves the drawing out=.</summary>
+        [Fact]
+        public void QuaviLorJobCommand_SavesTheDrawingTheJobNames()
+        {
+            LayoutResult layout = CylinderLayout();
+            string dxf = Path.Combine(_dir, "in.dxf");
+            string dwg = Path.Combine(_dir, "out.dwg");
+            string job = Path.Combine(_dir, "job-1.cfjob");
+            WriteDxf(dxf, layout.Entities);
+            BridgeProtocol.WriteJob(job, "job-1", dxf, dwg);
+
+            var host = new StandInHost(Path.Combine(_dir, "console.dxf"));
+            try
+            {
+                host.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "QuaviLor.AcadPlugin.dll"));
+                Autodesk.AutoCAD.HostControl.QueueInput(job);
+                Assert.True(host.RunCommand("QUAVILORJOB"));
+            }
+            finally
+            {
+                host.Dispose();
+            }
+
+            JobResult result = BridgeProtocol.ReadResult(BridgeProtocol.ResultPathOf(job));
+            Assert.True(result.Ok, result.Error);
+            CadReadResult original = DxfDrawingReader.ReadFile(dxf);
+            CadReadResult saved = DxfDrawingReader.ReadFile(dwg);
+            Assert.Equal(original.Entities.Count + original.Annotations.Sum(a => a.DimGeometry == null ? 0 : a.DimGeometry.Count(g => g.Kind != CadEntityKind.Text)), saved.Entities.Count);
+        }
+
+        [Fact]
+        public void ComConnect_WithoutCom_EndsWithTheAdaptersDiagnosis()
+        {
+            using (var cad = new AcadComAdapter())
+            {
+                Assert.False(cad.Connect());
+                Assert.False(cad.IsConnected);
+                Assert.Contains(cad.ProgId, cad.LastError);
+                // What MainForm logs to cad-connect.log after a failed connect.
+                Assert.Contains("CAD：", cad.ConnectDiagnostics());
+            }
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using QuaviLor.Core.Annotations;
+using QuaviLor.Core.Geometry;
+using QuaviLor.Core.Layout;
+using QuaviLor.Core.Shapes;
+using Xunit;
+
+namespace QuaviLor.Core.Tests
+{
+    public class ShapeJobsTests
+    {
+        private static ShapeInstance Cylinder(double d, double l)
+        {
+            ShapeInstance s = ShapeRegistry.CreateInstance("Cylinder", null);
+            s.Set("D", d);
+            s.Set("L", l);
+            return s;
+        }
+
+        [Fact]
+        public void NetVolumeSubtractsABoreAndWeightUsesSteelDensity()
+        {
+            ShapeInstance rod = Cylinder(10, 20);
+            Assert.Equal(Math.PI * 25 * 20, ShapeRegistry.NetVolume(rod), 6);
+
+            ShapeInstance bore = Cylinder(4, 20);
+            rod.Children.Add(bore);
+            double net = Math.PI * (25 - 4) * 20;
+            Assert.Equal(net, ShapeRegistry.NetVolume(rod), 6);
+            Assert.Equal(net / 1000.0 * 7.85, QuaviLor.Core.Materials.Materials.WeightOf(rod), 6);
+        }
+
+        [Fact]
+        public void UnknownShapeTypeIsRefused()
+        {
+            Assert.Throws<KeyNotFoundException>(() => ShapeRegistry.Get("NoSuchShape"));
+            Assert.False(ShapeRegistry.TryGet("NoSuchShape", out _));
+        }
+
+        [Fact]
+        public void LayoutChainsTwoShapesAndDimensionsThem()
+        {
+            var shapes = new List<ShapeInstance> { Cylinder(20, 30), Cylinder(10, 20) };
+            var opt = new LayoutOptions { Mode = ArrangeMode.AxialChain, Dimensions = new DimStyle() };
+            LayoutResult r = ShapeLayout.Arrange(shapes, opt);
+
+            Assert.Equal(2, r.Placed.Count);
+            Assert.Equal(0.0, r.Placed[0].X0, 9);
+            Assert.Equal(30.0, r.Placed[1].X0, 9);
+            Assert.Equal(50.0, r.TotalLength, 9);
+            Assert.Equal(Math.PI * (100 * 30 + 25 * 20), r.TotalVolume, 6);
+            List<string> dims = r.Entities.Where(e => e.Kind == CadEntityKind.Dimension)
+                                          .Select(e => e.DimText ?? e.Text ?? string.Empty).ToList();
+            Assert.Contains(dims, t => t.Contains("20") && (t.Contains("%%c") || t.Contains("Φ") || t.Contains("⌀")));
+            Assert.Contains(dims, t => t.Contains("30"));
+        }
+
+        [Fact]
+        public void ConcentricStackCentresShapesOnStart()
+        {
+            var shapes = new List<ShapeInstance> { Cylinder(20, 40), Cylinder(10, 20) };
+            LayoutResult r = ShapeLayout.Arrange(shapes, new LayoutOptions { Mode = ArrangeMode.ConcentricStack, StartX = 100 });
+            Assert.Equal(80.0, r.Placed[0].X0, 9);
+            Assert.Equal(90.0, r.Placed[1].X0, 9);
+        }
+
+        [Fact]
+        public void JointFillAtAStepIsCountedInTheSmallerShapesNetVolume()
+        {
+            ShapeInstance big = Cylinder(20, 30);
+            ShapeInstance small = Cylinder(10, 20);
+            small.Set(JointCorner.KeyKind, JointCorner.KindR);
+            small.Set(JointCorner.KeySize, 2.0);
+            ShapeLayout.Arrange(new List<ShapeInstance> { big, small }, new LayoutOptions { Mode = ArrangeMode.AxialChain });
+
+            // A quarter-round fillet of radius 2 on radius 5: area r² − πr²/4, centroid
+            // r(10 − 3π)/(12 − 3π) off the small surface, revolved by Pappus.
+            double r = 2, area = r * r - Math.PI * r * r / 4;
+            double cy = r * (10 - 3 * Math.PI) / (12 - 3 * Math.PI);
+            double fill = 2 * Math.PI * (5 + cy) * area;
+            Assert.Equal(ShapeRegistry.VolumeOf(small) + fill, ShapeRegistry.NetVolume(small), 1e-3);
+            Assert.Equal(ShapeRegistry.VolumeOf(big), ShapeRegistry.NetVolume(big), 9);
+
+            // Laid out with a gap, the shapes no longer touch and the fill is cleared again.
+            ShapeLayout.Arrange(new List<ShapeInstance> { big, small }, new LayoutOptions { Mode = ArrangeMode.AxialChain, Gap = 5 });
+            Assert.Equal(ShapeRegistry.VolumeOf(small), ShapeRegistry.NetVolume(small), 9);
+        }
+    }
+}

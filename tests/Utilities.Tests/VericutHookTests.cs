@@ -1,0 +1,72 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+using static Utilities.Tests.WinFormsDriver;
+
+namespace Utilities.Tests
+{
+    public class VericutHookTests
+    {
+        [Fact]
+        public void RunStopsWithAMessageAndOpensNoMainForm()
+        {
+            string message = null;
+            WhenShown(f => !(f is VERICUTForm1.Form1), box =>
+            {
+                message = string.Join(" ", box.Text, string.Join(" ", System.Linq.Enumerable.Select(
+                    System.Linq.Enumerable.Cast<Control>(box.Controls), c => c.Text)));
+                box.Close();
+            });
+            var result = new VERICUTNETHook.VERICUT().Run(0);
+
+            Assert.Equal(Mastercam.App.Types.MCamReturn.NotHandled, result);
+            Assert.Contains("Vericut Interface", message);
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is VERICUTForm1.Form1);
+        }
+
+        [Fact]
+        public void OptionsDialogLoadsTheStoredSettingsAndAppliesTheEditedOnes()
+        {
+            classVcHookDll.vcSetRunType(1);
+            classVcHookDll.vcSetStkTol("0.05");
+            classVcHookDll.vcSetUseLoff(0);
+            classVcHookDll.vcSetStkLevelChoice(1);
+            var form1 = new VERICUTForm1.Form1();
+            form1.vcSetProducts1("/opt/alvonix/products");
+            form1.vcSetFxtLevelName1("Fixture");
+            Assert.True(form1.vcAddProjectItem1("/tmp/a.VCProject"));
+            Assert.False(form1.vcAddProjectItem1("/tmp/a.VCProject"));
+
+            string loaded = null;
+            WhenShown(f => f is MCVericut2.Form2, dlg =>
+            {
+                loaded = string.Join("|",
+                    Find<RadioButton>(dlg, "radioButtonBatch").Checked,
+                    Find<TextBox>(dlg, "textStockTol").Text,
+                    Find<ComboBox>(dlg, "comboBoxStkLevel").SelectedIndex,
+                    Find<TextBox>(dlg, "textProducts").Text,
+                    Find<TextBox>(dlg, "textBoxFxtLevelName").Text,
+                    Find<ListBox>(dlg, "listDefProjTemp").Items.Count);
+                Find<TextBox>(dlg, "textStockTol").Text = "0.125";
+                Find<CheckBox>(dlg, "checkBoxUseLoff").Checked = true;
+                Find<RadioButton>(dlg, "radioButtonInteractive").Checked = true;
+                Find<TextBox>(dlg, "textProducts").Text = "/opt/alvonix/products2";
+                Find<TextBox>(dlg, "textBoxFxtLevelName").Text = "Clamp";
+                Find<Button>(dlg, "buttonOK").PerformClick();
+            });
+            new MCVericut2.Form2(form1);
+
+            Assert.Equal("True|0.05|1|/opt/alvonix/products|Fixture|1", loaded);
+            StringBuilder sb = new StringBuilder(1024);
+            classVcHookDll.vcGetStkTol(sb, sb.Capacity);
+            Assert.Equal("0.125", sb.ToString());
+            Assert.Equal(1, classVcHookDll.vcGetUseLoff());
+            Assert.Equal(0, classVcHookDll.vcGetRunType());
+            Assert.Equal("/opt/alvonix/products2", form1.vcGetProducts1());
+            Assert.Equal("Clamp", form1.vcGetFxtLevelName1());
+            form1.Dispose();
+        }
+    }
+}
