@@ -4,7 +4,7 @@ using NXOpen.Utilities;
 namespace NXOpen
 {
     /// <summary>Builder class for a base importer </summary>
-    public class BaseImporter : DexBuilder
+    public partial class BaseImporter : DexBuilder
     {
 #region Mode enum
         /// <summary>Specifies where the input file is read from</summary>

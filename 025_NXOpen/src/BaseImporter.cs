@@ -20,8 +20,9 @@ namespace NXOpen
     /// <summary>
     ///  Specifies whether data is imported from a native file system or Teamcenter. 
     /// </summary>
-    public class BaseImporter : DexBuilder
+    public partial class BaseImporter : DexBuilder
     {
+#if NXOPEN_REPEAT // repeat: BaseImporter.Mode is built from its other declaration in this class
         /// <summary>
         /// Specifies whether data is imported from a native file system or Teamcenter
         /// </summary>
@@ -37,7 +38,9 @@ namespace NXOpen
             /// </summary>
             Teamcenter
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseImporter.JA_BASE_IMPORTER_get_mode is built from its other declaration in this class
         /// <summary>
         /// Mode is marshalled as its int value, and declaration order fixes the numbers:
         /// NativeFileSystem is 0 and the other member is 1.
@@ -45,11 +48,15 @@ namespace NXOpen
         [DllImport("libjadex", EntryPoint = "XJA_BASE_IMPORTER_get_mode", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_IMPORTER_get_mode(IntPtr builder, out NXOpen.BaseImporter.Mode mode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseImporter.JA_BASE_IMPORTER_set_mode is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint = "XJA_BASE_IMPORTER_set_mode", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_IMPORTER_set_mode(IntPtr builder, NXOpen.BaseImporter.Mode mode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseImporter.JA_BASE_IMPORTER_get_InputFile is built from its other declaration in this class
         /// <summary>
         /// The filename pointers bypass CharSet conversion and go through the JAM locale helpers
         /// instead. Every entry point returns zero on success.
@@ -57,10 +64,13 @@ namespace NXOpen
         [DllImport("libjadex", EntryPoint = "XJA_BASE_IMPORTER_get_InputFile", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_IMPORTER_get_InputFile(IntPtr builder, out IntPtr filename);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseImporter.JA_BASE_IMPORTER_set_InputFile is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint = "XJA_BASE_IMPORTER_set_InputFile", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_IMPORTER_set_InputFile(IntPtr builder, IntPtr filename);
+#endif
 
         [DllImport("libjadex", EntryPoint = "XJA_BASE_IMPORTER_get_OutputFile", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -70,12 +80,15 @@ namespace NXOpen
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_IMPORTER_set_OutputFile(IntPtr builder, IntPtr filename);
 
+#if NXOPEN_REPEAT // repeat: BaseImporter.BaseImporter is built from its other declaration in this class
         // class members
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected internal BaseImporter()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseImporter.initialize is built from its other declaration in this class
         /// <summary>
         /// Only forwards to DexBuilder's initialize. It has no override keyword, so it hides the
         /// base method rather than replacing it.
@@ -85,7 +98,9 @@ namespace NXOpen
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseImporter.GetMode is built from its other declaration in this class
         /// <summary>
         ///  Gets the current import mode. 
         /// </summary>
@@ -112,7 +127,9 @@ namespace NXOpen
             // get an unnamed Mode value instead of an exception.
             return mode;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseImporter.SetMode is built from its other declaration in this class
         /// <summary>
         ///  Sets the import mode. 
         /// </summary>
@@ -136,7 +153,9 @@ namespace NXOpen
 
 
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseImporter.InputFile is built from its other declaration in this class
         /// <summary>
         ///  Represents the file, on the native file system  which contains the data to be 
         ///  imported. 
@@ -180,6 +199,7 @@ namespace NXOpen
 
             }
         }
+#endif
 
         /// <summary>
         ///  Represents the file where off-line data will be saved on the native file system. 

@@ -1063,7 +1063,7 @@ namespace NXOpen
         /// <param name="material">
         /// Material of the property.
         /// </param>
-        public void GetMaterialPropertyValue(string propertyName, out bool materialInherited, out NXOpen.PhysicalMaterials.PhysicalMaterial material)
+        public void GetMaterialPropertyValue(string propertyName, out bool materialInherited, out NXOpen.PhysicalMaterial material)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -1076,7 +1076,7 @@ namespace NXOpen
             if (ex != 0) throw NXException.Create(ex);
             // The material is resolved and cast to PhysicalMaterial only after the status check
             // succeeds.
-            material = (NXOpen.PhysicalMaterials.PhysicalMaterial)NXOpen.Utilities.NXObjectManager.Get(material_default);
+            material = (NXOpen.PhysicalMaterial)NXOpen.Utilities.NXObjectManager.Get(material_default);
         }
         /// <summary>
         /// Sets the material property for the given property name.
@@ -1090,7 +1090,7 @@ namespace NXOpen
         /// <param name="material">
         /// Material to be set.
         /// </param>
-        public void SetMaterialPropertyValue(string propertyName,bool materialInherited,NXOpen.PhysicalMaterials.PhysicalMaterial material)
+        public void SetMaterialPropertyValue(string propertyName,bool materialInherited,NXOpen.PhysicalMaterial material)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();

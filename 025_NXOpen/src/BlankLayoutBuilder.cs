@@ -10,7 +10,7 @@ namespace Tooling
     /// member forwards to one native entry point, and a nonzero return code is raised as an
     /// NXException, so no state is held on the managed side.
     /// </summary>
-    public class BlankLayoutBuilder : NXOpen.Tooling.Builder
+    public class BlankLayoutBuilder : NXOpen.Builder
     {
         /// <summary>
         /// Passed to and from native code as its underlying int, so members must keep their order;

@@ -264,7 +264,7 @@ namespace Motion
         /// Override state for the first geometry selection, read and written independently of the
         /// selection itself.
         /// </summary>
-        public NXOpen.ParamOverrideState FirstContactGeometryObjectOvrCtrl
+        public NXOpen.Motion.ParamOverrideState FirstContactGeometryObjectOvrCtrl
         {
             get 
             {
@@ -283,7 +283,7 @@ namespace Motion
             {
                 JAM.StartCall("mechanisms");
                 
-                NXOpen.ParamOverrideState __jam_arg0 = value;
+                NXOpen.Motion.ParamOverrideState __jam_arg0 = value;
                 int __jam_status = JA_BODY_CONTACT_BUILDER_set_FirstContactGeometryObjectOvrCtrl(
                     JAM.Lookup(this.Tag),
                    __jam_arg0
@@ -379,7 +379,7 @@ namespace Motion
                 return (NXOpen.SelectNXObject)NXObjectManager.Get(JAM.Lookup(result), "NXOpen.SelectNXObject");
             }
         }
-        public NXOpen.ParamOverrideState SecondContactGeometryObjectOvrCtrl
+        public NXOpen.Motion.ParamOverrideState SecondContactGeometryObjectOvrCtrl
         {
             get 
             {
@@ -398,7 +398,7 @@ namespace Motion
             {
                 JAM.StartCall("mechanisms");
                 
-                NXOpen.ParamOverrideState __jam_arg0 = value;
+                NXOpen.Motion.ParamOverrideState __jam_arg0 = value;
                 int __jam_status = JA_BODY_CONTACT_BUILDER_set_SecondContactGeometryObjectOvrCtrl(
                     JAM.Lookup(this.Tag),
                    __jam_arg0
@@ -438,7 +438,7 @@ namespace Motion
                     throw NXException.Create(__jam_status);
             }
         }
-        public NXOpen.ParamOverrideState SphereCenterOvrCtrl
+        public NXOpen.Motion.ParamOverrideState SphereCenterOvrCtrl
         {
             get 
             {
@@ -457,7 +457,7 @@ namespace Motion
             {
                 JAM.StartCall("mechanisms");
                 
-                NXOpen.ParamOverrideState __jam_arg0 = value;
+                NXOpen.Motion.ParamOverrideState __jam_arg0 = value;
                 int __jam_status = JA_BODY_CONTACT_BUILDER_set_SphereCenterOvrCtrl(
                     JAM.Lookup(this.Tag),
                    __jam_arg0
@@ -486,7 +486,7 @@ namespace Motion
                 return (NXOpen.Motion.SelectLink)NXObjectManager.Get(JAM.Lookup(result), "NXOpen.Motion.SelectLink");
             }
         }
-        public NXOpen.ParamOverrideState SphereLinkOvrCtrl
+        public NXOpen.Motion.ParamOverrideState SphereLinkOvrCtrl
         {
             get 
             {
@@ -505,7 +505,7 @@ namespace Motion
             {
                 JAM.StartCall("mechanisms");
                 
-                NXOpen.ParamOverrideState __jam_arg0 = value;
+                NXOpen.Motion.ParamOverrideState __jam_arg0 = value;
                 int __jam_status = JA_BODY_CONTACT_BUILDER_set_SphereLinkOvrCtrl(
                     JAM.Lookup(this.Tag),
                    __jam_arg0

@@ -16,7 +16,7 @@ namespace NXOpen
  	/// <summary>
 	/// Represents a <see cref="NXOpen.Drawings.BordersAndZonesBuilder"></see>
     /// </summary>
-    public class BordersAndZonesBuilder : Builder
+    public partial class BordersAndZonesBuilder : Builder
     {
         /// <summary>
         /// This enum is obsolete and should not be used.

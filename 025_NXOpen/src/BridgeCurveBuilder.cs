@@ -23,7 +23,7 @@ namespace Features
 {
     /// <summary>Represents the <see cref="NXOpen.Features.BridgeCurve"></see> builder</summary> 
     [System.Obsolete("Deprecated in NX8.5.0.  Use NXOpen.Features.BridgeCurveBuilderEx instead.")]
-    public class BridgeCurveBuilder : NXOpen.Features.FeatureBuilder
+    public partial class BridgeCurveBuilder : NXOpen.Features.FeatureBuilder
     {
         //------------------------------------------------------------------------------
         // Enum for ConstraintTypes

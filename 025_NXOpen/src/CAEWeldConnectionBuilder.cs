@@ -14,8 +14,9 @@ namespace CAE
 //
 //@nx-native
 //------------------------------------------------------------------------------
-public class CAEWeldConnectionBuilder : Builder
+public partial class CAEWeldConnectionBuilder : Builder
 {
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.MeshDensityTypeEnum is built from its other declaration in this class
 	/// <summary>
 	/// Meshing Density Methods
 	/// </summary>
@@ -28,7 +29,9 @@ public class CAEWeldConnectionBuilder : Builder
 		Size,
 		Number
 	};
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.WeldTypeEnum is built from its other declaration in this class
 	/// <summary>
 	/// Available Weld Connection Methods
 	/// </summary>
@@ -42,7 +45,9 @@ public class CAEWeldConnectionBuilder : Builder
 		PointToPointIndirect,
 		PointToPoint3dWeld
 	};
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.JA_CAEWELD_CONNECTION_BUILDER_commit_weldconnection is built from its other declaration in this class
     /// <summary>
     /// Entry point names carry an X prefix the managed method name lacks. The EntryPoint string,
     /// not the C# name, is what binds.
@@ -51,7 +56,9 @@ public class CAEWeldConnectionBuilder : Builder
     [return: MarshalAs(UnmanagedType.I4)]
     [SuppressUnmanagedCodeSecurityAttribute()]
     private static extern int JA_CAEWELD_CONNECTION_BUILDER_commit_weldconnection(IntPtr builder, out Tag pWeldRecipe);
+#endif
 #pragma warning disable 612
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.CommitWeldconnection is built from its other declaration in this class
     [Obsolete("Deprecated in NX7.5.1.  Use Builder.Commit instead.")]
     public CAEWeldConnection CommitWeldconnection()
     {
@@ -72,12 +79,16 @@ public class CAEWeldConnectionBuilder : Builder
         // side produced a weld connection object.
         return (CAEWeldConnection)NXObjectManager.Get(pWeldRecipe);
     }
+#endif
 #pragma warning restore 612
 
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.JA_CAEWELD_CONNECTION_BUILDER_get_bottom_face_selection is built from its other declaration in this class
     [DllImport("libfemg", EntryPoint="XJA_CAEWELD_CONNECTION_BUILDER_get_bottom_face_selection", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
     [return: MarshalAs(UnmanagedType.I4)]
     [SuppressUnmanagedCodeSecurityAttribute()]
     private static extern int JA_CAEWELD_CONNECTION_BUILDER_get_bottom_face_selection(IntPtr builder, out IntPtr bottomFaceSelection);
+#endif
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.BottomFaceSelection is built from its other declaration in this class
     public SelectTaggedObjectList BottomFaceSelection
     {
         get
@@ -97,11 +108,15 @@ public class CAEWeldConnectionBuilder : Builder
             return (SelectTaggedObjectList)NXObjectManager.Get(JAM.Lookup(retValue), "NXOpen.SelectTaggedObjectList");
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.JA_CAEWELD_CONNECTION_BUILDER_get_element_type is built from its other declaration in this class
     [DllImport("libfemg", EntryPoint="XJA_CAEWELD_CONNECTION_BUILDER_get_element_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
     [return: MarshalAs(UnmanagedType.I4)]
     [SuppressUnmanagedCodeSecurityAttribute()]
     private static extern int JA_CAEWELD_CONNECTION_BUILDER_get_element_type(IntPtr builder, out IntPtr elementTypeBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.ElementType is built from its other declaration in this class
     /// <summary>
     /// Returns the element type builder object.  The options available depend on
     /// selected connection method.  For more information about options available
@@ -125,11 +140,15 @@ public class CAEWeldConnectionBuilder : Builder
             return (ElementTypeBuilder)NXObjectManager.Get(JAM.Lookup(retValue));
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.JA_CAEWELD_CONNECTION_BUILDER_get_hard_obj_selection is built from its other declaration in this class
     [DllImport("libfemg", EntryPoint="XJA_CAEWELD_CONNECTION_BUILDER_get_hard_obj_selection", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
     [return: MarshalAs(UnmanagedType.I4)]
     [SuppressUnmanagedCodeSecurityAttribute()]
     private static extern int JA_CAEWELD_CONNECTION_BUILDER_get_hard_obj_selection(IntPtr builder, out IntPtr hardObjSelection);
+#endif
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.HardObjSelection is built from its other declaration in this class
     public SelectTaggedObjectList HardObjSelection
     {
         get
@@ -145,11 +164,15 @@ public class CAEWeldConnectionBuilder : Builder
             return (SelectTaggedObjectList)NXObjectManager.Get(JAM.Lookup(retValue), "NXOpen.SelectTaggedObjectList");
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.JA_CAEWELD_CONNECTION_BUILDER_get_merge_node_tol is built from its other declaration in this class
     [DllImport("libfemg", EntryPoint="XJA_CAEWELD_CONNECTION_BUILDER_get_merge_node_tol", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
     [return: MarshalAs(UnmanagedType.I4)]
     [SuppressUnmanagedCodeSecurityAttribute()]
     private static extern int JA_CAEWELD_CONNECTION_BUILDER_get_merge_node_tol(IntPtr builder, out IntPtr mergeNodeTol);
+#endif
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.MergeNodeTol is built from its other declaration in this class
     public Expression MergeNodeTol
     {
         get
@@ -167,6 +190,7 @@ public class CAEWeldConnectionBuilder : Builder
             return (Expression)NXObjectManager.Get(JAM.Lookup(retValue));
         }
     }
+#endif
 
     [DllImport("libfemg", EntryPoint="XJA_CAEWELD_CONNECTION_BUILDER_get_mesh_density_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
     [return: MarshalAs(UnmanagedType.I4)]
@@ -176,6 +200,7 @@ public class CAEWeldConnectionBuilder : Builder
     [return: MarshalAs(UnmanagedType.I4)]
     [SuppressUnmanagedCodeSecurityAttribute()]
     private static extern int JA_CAEWELD_CONNECTION_BUILDER_set_mesh_density_type(IntPtr builder, MeshDensityTypeEnum meshDensityType);
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.MeshDensityType is built from its other declaration in this class
     public MeshDensityTypeEnum MeshDensityType
     {
         get
@@ -203,11 +228,15 @@ public class CAEWeldConnectionBuilder : Builder
             }
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.JA_CAEWELD_CONNECTION_BUILDER_get_mesh_density_value is built from its other declaration in this class
     [DllImport("libfemg", EntryPoint="XJA_CAEWELD_CONNECTION_BUILDER_get_mesh_density_value", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
     [return: MarshalAs(UnmanagedType.I4)]
     [SuppressUnmanagedCodeSecurityAttribute()]
     private static extern int JA_CAEWELD_CONNECTION_BUILDER_get_mesh_density_value(IntPtr builder, out IntPtr meshDensityValue);
+#endif
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.MeshDensityValue is built from its other declaration in this class
     /// <summary>
     /// How this expression is read depends on MeshDensityType. It is an element size for Size and
     /// an element count for Number.
@@ -227,11 +256,15 @@ public class CAEWeldConnectionBuilder : Builder
             return (Expression)NXObjectManager.Get(JAM.Lookup(retValue));
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.JA_CAEWELD_CONNECTION_BUILDER_get_top_face_selection is built from its other declaration in this class
     [DllImport("libfemg", EntryPoint="XJA_CAEWELD_CONNECTION_BUILDER_get_top_face_selection", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
     [return: MarshalAs(UnmanagedType.I4)]
     [SuppressUnmanagedCodeSecurityAttribute()]
     private static extern int JA_CAEWELD_CONNECTION_BUILDER_get_top_face_selection(IntPtr builder, out IntPtr topFaceSelection);
+#endif
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.TopFaceSelection is built from its other declaration in this class
     public SelectTaggedObjectList TopFaceSelection
     {
         get
@@ -247,6 +280,7 @@ public class CAEWeldConnectionBuilder : Builder
             return (SelectTaggedObjectList)NXObjectManager.Get(JAM.Lookup(retValue), "NXOpen.SelectTaggedObjectList");
         }
     }
+#endif
 
     [DllImport("libfemg", EntryPoint="XJA_CAEWELD_CONNECTION_BUILDER_get_weld_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
     [return: MarshalAs(UnmanagedType.I4)]
@@ -256,6 +290,7 @@ public class CAEWeldConnectionBuilder : Builder
     [return: MarshalAs(UnmanagedType.I4)]
     [SuppressUnmanagedCodeSecurityAttribute()]
     private static extern int JA_CAEWELD_CONNECTION_BUILDER_set_weld_type(IntPtr builder, WeldTypeEnum weldType);
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.WeldType is built from its other declaration in this class
     public WeldTypeEnum WeldType
     {
         get
@@ -282,7 +317,9 @@ public class CAEWeldConnectionBuilder : Builder
             }
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.initialize is built from its other declaration in this class
     /// <summary>
     /// Hides the base initialize with a plain call through. Kept so the object manager can
     /// initialize this type by name.
@@ -291,12 +328,15 @@ public class CAEWeldConnectionBuilder : Builder
     {
         base.initialize();
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAEWeldConnectionBuilder.CAEWeldConnectionBuilder is built from its other declaration in this class
     /// <summary>
     /// Instances are created by the object manager from native tags, never constructed directly by
     /// callers.
     /// </summary>
     protected internal CAEWeldConnectionBuilder() {}
+#endif
 }
 
 }

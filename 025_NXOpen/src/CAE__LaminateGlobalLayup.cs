@@ -460,6 +460,7 @@ public partial class LaminateGlobalLayup : NXObject
             if (retValue != 0) throw NXException.Create(retValue);
         }
     }
+#if NXOPEN_REPEAT // repeat: LaminateGlobalLayup.PlyGroups is built from its other declaration in this class
     /// <summary>
     /// Returns the same collection instance on every read; it is built once in initialize rather
     /// than fetched from the native side.
@@ -471,6 +472,7 @@ public partial class LaminateGlobalLayup : NXObject
             return plyGroups;
         }
     }
+#endif
     #endregion
 }
 }
@@ -481,6 +483,7 @@ namespace CAE
 {
 public partial class LaminateGlobalLayup : NXObject
 {
+#if NXOPEN_REPEAT // repeat: LaminateGlobalLayup.StackingRecipeType is built from its other declaration in this class
     /// <summary>
     /// Values are passed to and from the native library as plain integers, so each number must stay
     /// as it is; renumbering would change which recipe the native side applies.
@@ -493,19 +496,25 @@ public partial class LaminateGlobalLayup : NXObject
         Repeated = 3,
         RepeatedWithCore = 4
     };
+#endif
 
     #region Internal fields
 
+#if NXOPEN_REPEAT // repeat: LaminateGlobalLayup.plyGroups is built from its other declaration in this class
     private LaminateGlobalLayupPlyGroupCollection plyGroups;
+#endif
 
     #endregion
 
     #region Internal methods
 
+#if NXOPEN_REPEAT // repeat: LaminateGlobalLayup.LaminateGlobalLayup is built from its other declaration in this class
     protected internal LaminateGlobalLayup()
     {
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LaminateGlobalLayup.initialize is built from its other declaration in this class
     /// <summary>
     /// The ply-group collection is created only here, after base initialization, so PlyGroups
     /// returns null until initialize has run on this instance.
@@ -518,6 +527,7 @@ public partial class LaminateGlobalLayup : NXObject
         plyGroups = new LaminateGlobalLayupPlyGroupCollection(this);
         plyGroups.initialize();
     }
+#endif
 
     #endregion
 }

@@ -12,7 +12,7 @@ namespace NXOpen
 namespace Motion
 {
 /// <summary>Defines control input.</summary>
-public class ControlInputBuilder : EntityPropTableBuilder
+public partial class ControlInputBuilder : EntityPropTableBuilder
 {
     /// <summary>Function Curve Type</summary>
     public enum FunctionCurveType

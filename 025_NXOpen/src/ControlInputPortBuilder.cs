@@ -13,7 +13,7 @@ namespace NXOpen
 namespace Motion
 {
 /// <summary>Simulation Object Builder for The ControlInputPort.</summary>
-public class ControlInputPortBuilder : MotionBuilder
+public partial class ControlInputPortBuilder : MotionBuilder
 {
     /// <summary>Opthin For Digital Option.</summary>
     public enum DigitalType

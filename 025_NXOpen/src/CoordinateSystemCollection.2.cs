@@ -13,7 +13,7 @@ namespace NXOpen
     /// Created for NX parts only.</para>
     /// </remarks>
     /// <seealso cref="NXOpen.BasePart.CoordinateSystems"/>
-    public class CoordinateSystemCollection : TaggedObjectCollection
+    public partial class CoordinateSystemCollection : TaggedObjectCollection
     {
         #region Dispose
 

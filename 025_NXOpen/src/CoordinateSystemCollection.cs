@@ -22,15 +22,18 @@ namespace NXOpen
     /// Use the methods of this collection that start with 'Create' to create coordinate systems.
     /// </para>
     ///</summary>
-    public class CoordinateSystemCollection : NXOpen.TaggedObjectCollection
+    public partial class CoordinateSystemCollection : NXOpen.TaggedObjectCollection
     {
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// Owning part. Every native call in this class receives its tag, so it must be set by the
         /// owner constructor before any of them runs. The parameterless constructor leaves it null.
         /// </summary>
         private BasePart m_owner;
+#endif
         #region Tag enumerate()  method
         
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CoordinateSystemCollectionEnumerate is built from its other declaration in this class
         /// <summary>
         /// Native step function for enumeration. It takes the context tag, the current tag by
         /// reference so it can be replaced in place, and a state buffer that the caller keeps
@@ -38,6 +41,8 @@ namespace NXOpen
         /// </summary>
         [DllImport("libpartdisp", EntryPoint="XJA_CoordinateSystemCollection_enumerate", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int CoordinateSystemCollectionEnumerate (Tag context, ref Tag tag, byte[] state);
+#endif
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.EnumerateMoveNext is built from its other declaration in this class
         /// <summary>
         /// The base class enumerator calls this on each step. The int result goes back to the base
         /// unchanged, and currentTag is updated in place by the native call.
@@ -48,8 +53,10 @@ namespace NXOpen
             // owning part's tag rather than the base collection's value.
             return CoordinateSystemCollectionEnumerate(this.Tag, ref currentTag, state);
         }
+#endif
         #endregion Tag enumerate()  method
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.ToArray is built from its other declaration in this class
         /// <summary>
         /// Gets all CoordinateSystem objects in the CoordinateSystemCollection
         /// </summary>
@@ -84,7 +91,9 @@ namespace NXOpen
             // would then fail.
             return (CoordinateSystem[])arr.ToArray(typeof(CoordinateSystem));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CoordinateSystemCollection is built from its other declaration in this class
         /// <summary>
         /// Construction method
         /// </summary>
@@ -93,14 +102,18 @@ namespace NXOpen
             // Stores the part whose tag the Tag property returns to every native call.
             m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CoordinateSystemCollection is built from its other declaration in this class
         /// <summary>
         /// Internal use
         /// </summary>
         protected internal CoordinateSystemCollection()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.Tag is built from its other declaration in this class
         /// <summary>
         /// The tag of the owning part
         /// </summary>
@@ -111,8 +124,10 @@ namespace NXOpen
             // uses this version and dereferences m_owner.
             get { return m_owner.Tag; }
         }
+#endif
         #region Internal Tag initialize()  method
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.initialize is built from its other declaration in this class
         /// <summary>
         /// new hides the base initialize, so a call through a base-typed reference runs the base
         /// method directly. This version only delegates.
@@ -122,17 +137,21 @@ namespace NXOpen
             base.initialize();
 
         }
+#endif
         #endregion Internal Tag initialize()  method
 
         #region Tag JA_CS_create_coordinate_system 0 method
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.JA_CS_create_coordinate_system is built from its other declaration in this class
         /// <summary>
         /// Two extern methods share the name JA_CS_create_coordinate_system. C# tells them apart by
         /// parameter list, and each binds to its own EntryPoint.
         /// </summary>
         [DllImport("libpartdisp", EntryPoint="X0JA_CS_create_coordinate_system", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CS_create_coordinate_system(Tag part,ref Point3d origin, ref Matrix3x3 orientation, bool isTemporary, out Tag cs);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCoordinateSystem is built from its other declaration in this class
         ///<summary>
         /// Creates a Cartesian coordinate system with specified data.              
         /// </summary>               
@@ -164,17 +183,21 @@ namespace NXOpen
             // would raise InvalidCastException here.
             return (CartesianCoordinateSystem)NXObjectManager.Get(result);
         }
+#endif
         #endregion
 
         #region Tag JA_CS_create_coordinate_system 1 method
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.JA_CS_create_coordinate_system is built from its other declaration in this class
         /// <summary>
         /// Same managed name as the matrix overload, told apart by taking two direction vectors
         /// instead of a 3x3 matrix.
         /// </summary>
         [DllImport("libpartdisp", EntryPoint="X1JA_CS_create_coordinate_system", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CS_create_coordinate_system(Tag part,ref Point3d origin, ref Vector3d xDirection, ref Vector3d yDirection, out Tag cs);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCoordinateSystem is built from its other declaration in this class
         ///<summary>
         /// Creates a Cartesian coordinate system with specified data.              
         /// </summary>               
@@ -200,13 +223,17 @@ namespace NXOpen
             if (err != 0) throw NXException.Create(err);
             return (CartesianCoordinateSystem)NXObjectManager.Get(result);
         }
+#endif
         #endregion
 
         #region Tag JA_CS_create_cylindrical_coordinate_system 2 method
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.JA_CS_create_cylindrical_coordinate_system is built from its other declaration in this class
         [DllImport("libpartdisp", EntryPoint="X2JA_CS_create_cylindrical_coordinate_system", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CS_create_cylindrical_coordinate_system(Tag part,ref Point3d origin, ref Vector3d xDirection, ref Vector3d yDirection, out Tag cs);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCylindricalCoordinateSystem is built from its other declaration in this class
         /// <summary>
         ///  Creates a cylindrical coordinate system with specified data.                
         /// </summary>               
@@ -231,13 +258,17 @@ namespace NXOpen
             // entry point and the cast target differ.
             return (CylindricalCoordinateSystem)NXObjectManager.Get(result);
         }
+#endif
         #endregion
 
         #region Tag JA_CS_create_spherical_coordinate_system 3 method
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.JA_CS_create_spherical_coordinate_system is built from its other declaration in this class
         [DllImport("libpartdisp", EntryPoint="X3JA_CS_create_spherical_coordinate_system", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CS_create_spherical_coordinate_system(Tag part,ref Point3d origin, ref Vector3d xDirection, ref Vector3d yDirection, out Tag cs);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateSphericalCoordinateSystem is built from its other declaration in this class
         /// <summary>
         ///  Creates a spherical coordinate system with specified data.               
         /// </summary>               
@@ -259,16 +290,20 @@ namespace NXOpen
             if (err != 0) throw NXException.Create(err);
             return (SphericalCoordinateSystem)NXObjectManager.Get(result);
         }
+#endif
         #endregion
         #region Tag JA_CS_create_coordinate_system_using_NXMatrix 4 method
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.JA_CS_create_coordinate_system_using_NXMatrix is built from its other declaration in this class
         /// <summary>
         /// Here the orientation is an existing NXMatrix object passed by its tag, not a matrix
         /// value passed by reference.
         /// </summary>
         [DllImport("libpartdisp", EntryPoint="X4JA_CS_create_coordinate_system_using_NXMatrix", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CS_create_coordinate_system_using_NXMatrix(Tag part,ref Point3d origin, Tag orientation, bool isTemporary, out Tag cs);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCoordinateSystem is built from its other declaration in this class
         ///<summary>
         /// Creates a Cartesian coordinate system with specified data.              
         /// </summary>               
@@ -293,17 +328,21 @@ namespace NXOpen
             if (err != 0) throw NXException.Create(err);
             return (CartesianCoordinateSystem)NXObjectManager.Get(result);
         }
+#endif
         #endregion
 
         #region Tag JA_CS_create_coordinate_system_using_Xform 5 method
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.JA_CS_create_coordinate_system_using_Xform is built from its other declaration in this class
         /// <summary>
         /// This form has no origin and no isTemporary flag. The Xform supplies the placement, and
         /// the update option is passed straight through.
         /// </summary>
         [DllImport("libpartdisp", EntryPoint="X5JA_CS_create_coordinate_system_using_Xform", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CS_create_coordinate_system_using_Xform(Tag part,Tag xform, SmartObject.UpdateOption update,out Tag cs);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCoordinateSystem is built from its other declaration in this class
         /// <summary>
         ///  Creates a Cartesian coordinate system from an xform.               
         /// </summary>               
@@ -324,12 +363,16 @@ namespace NXOpen
             if (err != 0) throw NXException.Create(err);
             return (CartesianCoordinateSystem)NXObjectManager.Get(result);
         }
+#endif
         #endregion
         #region Tag JA_CS_create_cylindrical_coordinate_system_using_NXMatrix 6 method
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.JA_CS_create_cylindrical_coordinate_system_using_NXMatrix is built from its other declaration in this class
         [DllImport("libpartdisp", EntryPoint="X6JA_CS_create_cylindrical_coordinate_system_using_NXMatrix", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CS_create_cylindrical_coordinate_system_using_NXMatrix(Tag part,ref Point3d origin, Tag orientation, bool isTemporary, out Tag cs);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCylindricalCoordinateSystem is built from its other declaration in this class
         ///<summary>
         /// Creates a cylindrical coordinate system with specified data.              
         /// </summary>               
@@ -352,13 +395,17 @@ namespace NXOpen
             if (err != 0) throw NXException.Create(err);
             return (CylindricalCoordinateSystem)NXObjectManager.Get(result);
         }
+#endif
         #endregion
 
         #region Tag JA_CS_create_cylindrical_coordinate_system_using_Xform 7 method
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.JA_CS_create_cylindrical_coordinate_system_using_Xform is built from its other declaration in this class
         [DllImport("libpartdisp", EntryPoint="X7JA_CS_create_cylindrical_coordinate_system_using_Xform", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CS_create_cylindrical_coordinate_system_using_Xform(Tag part,Tag xform, SmartObject.UpdateOption update,out Tag cs);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCylindricalCoordinateSystem is built from its other declaration in this class
         /// <summary>
         ///  Creates a cylindrical coordinate system from an xform.               
         /// </summary>               
@@ -378,12 +425,16 @@ namespace NXOpen
             if (err != 0) throw NXException.Create(err);
             return (CylindricalCoordinateSystem)NXObjectManager.Get(result);
         }
+#endif
         #endregion
         #region Tag JA_CS_create_spherical_coordinate_system_using_NXMatrix 8 method
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.JA_CS_create_spherical_coordinate_system_using_NXMatrix is built from its other declaration in this class
         [DllImport("libpartdisp", EntryPoint="X8JA_CS_create_spherical_coordinate_system_using_NXMatrix", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CS_create_spherical_coordinate_system_using_NXMatrix(Tag part,ref Point3d origin, Tag orientation, bool isTemporary, out Tag cs);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateSphericalCoordinateSystem is built from its other declaration in this class
         ///<summary>
         /// Creates a spherical coordinate system with specified data.              
         /// </summary>               
@@ -408,13 +459,17 @@ namespace NXOpen
             if (err != 0) throw NXException.Create(err);
             return (SphericalCoordinateSystem)NXObjectManager.Get(result);
         }
+#endif
         #endregion
 
         #region Tag JA_CS_create_spherical_coordinate_system_using_Xform 9 method
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.JA_CS_create_spherical_coordinate_system_using_Xform is built from its other declaration in this class
         [DllImport("libpartdisp", EntryPoint="X9JA_CS_create_spherical_coordinate_system_using_Xform", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CS_create_spherical_coordinate_system_using_Xform(Tag part,Tag xform, SmartObject.UpdateOption update,out Tag cs);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateSphericalCoordinateSystem is built from its other declaration in this class
         /// <summary>
         ///  Creates a spherical coordinate system from an xform.               
         /// </summary>               
@@ -434,15 +489,19 @@ namespace NXOpen
             if (err != 0) throw NXException.Create(err);
             return (SphericalCoordinateSystem)NXObjectManager.Get(result);
         }
+#endif
         #endregion
         #region Tag JA_CS_GetOriginAndDirections 10 method
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.JA_CS_GetOriginAndDirections is built from its other declaration in this class
         /// <summary>
         /// Unlike the create entry points, this one returns three object tags instead of one.
         /// </summary>
         [DllImport("libpartdisp", EntryPoint="XJA_CS_GetOriginAndDirections", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CS_GetOriginAndDirections(Tag part,Tag csystem, out Tag origin, out Tag direction1, out Tag direction2);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.GetOriginAndDirections is built from its other declaration in this class
         /// <summary>
         ///  Gets the origin and directions of a CoordinateSystem
         /// </summary>               
@@ -475,6 +534,7 @@ namespace NXOpen
             direction1 = (Direction)NXObjectManager.Get(direction1Tmp);
             direction2 = (Direction)NXObjectManager.Get(direction2Tmp);
         }
+#endif
         #endregion
         
     }

@@ -145,7 +145,7 @@ namespace MechanicalRouting
         /// <summary>
         /// Creates a path transition manager builder.
         /// </summary>
-        public global::NXOpen.MechanicalRouting.PathTransitionListManagerBuilder CreatePathTransitionManagerBuilder(global::NXOpen.Part workPart, global::NXOpen.Assemblies.Component workOcc, global::NXOpen.Part displayPart)
+        public global::NXOpen.RoutingCommon.PathTransitionListManagerBuilder CreatePathTransitionManagerBuilder(global::NXOpen.Part workPart, global::NXOpen.Assemblies.Component workOcc, global::NXOpen.Part displayPart)
         {
             // Runs before any native work. Every public member of this class opens with the same
             // call and the same context name.
@@ -161,7 +161,7 @@ namespace MechanicalRouting
             // Unlike the property getters, this entry point hands back a tag directly, so the
             // result goes straight to NXObjectManager.Get with no Lookup. The cast throws
             // InvalidCastException if the resolved object is some other type.
-            return (global::NXOpen.MechanicalRouting.PathTransitionListManagerBuilder)global::NXOpen.Utilities.NXObjectManager.Get(__method_return_value);
+            return (NXOpen.RoutingCommon.PathTransitionListManagerBuilder)global::NXOpen.Utilities.NXObjectManager.Get(__method_return_value);
         }
 
         /// <summary>
@@ -404,7 +404,7 @@ NXOpen.Utilities.JAM.TextFree(value[ii].referenceValue);
         /// Returns builder used to add components at a boundary.
         /// <br> License requirements : routefoundation ("CE Piping Design") OR routefoundation_ec ("CE Electrical Harness Design")  </br>
         /// </summary>
-        public global::NXOpen.MechanicalRouting.PathTransitionListManagerBuilder PathTransitionListManagerBuilder
+        public global::NXOpen.RoutingCommon.PathTransitionListManagerBuilder PathTransitionListManagerBuilder
         {
             get
             {
@@ -417,7 +417,7 @@ NXOpen.Utilities.JAM.TextFree(value[ii].referenceValue);
                 int __result = JA_MECHANICALROUTING_CREATEPATHBUILDER_get_PathTransitionListManagerBuilder(NXOpen.Utilities.JAM.Lookup(this.Tag), out __method_return_value);
                 if (__result != 0) throw NXException.Create(__result);
                 
-                return (global::NXOpen.MechanicalRouting.PathTransitionListManagerBuilder)global::NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__method_return_value));
+                return (NXOpen.RoutingCommon.PathTransitionListManagerBuilder)global::NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__method_return_value));
             }
         }
 

@@ -14,7 +14,7 @@ namespace NXOpen
     /// <para>
     /// Created in NX11.0.0.</para>
     /// </remarks>
-    public class Creator3MF : Builder
+    public partial class Creator3MF : Builder
     {
         #region Dispose
         /// <summary>

@@ -20,31 +20,39 @@ namespace NXOpen
     /// Holds the options of a 3MF export.
     /// </para>
     ///</summary>
-    public class Creator3MF : NXOpen.Builder
+    public partial class Creator3MF : NXOpen.Builder
     {
         #region Tag  JA_CREATOR_3MF_get_AngularTolerance method
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.JA_CREATOR_3MF_get_AngularTolerance is built from its other declaration in this class
         /// <summary>
         /// Every entry point in this class takes the builder as an IntPtr obtained from JAM.Lookup,
         /// not as a Tag as the coordinate system wrappers do.
         /// </summary>
         [DllImport("libjadex", EntryPoint="XJA_CREATOR_3MF_get_AngularTolerance", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CREATOR_3MF_get_AngularTolerance (IntPtr builder, out double angularTolerance);
+#endif
         #endregion
         #region Tag  JA_CREATOR_3MF_set_AngularTolerance method
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.JA_CREATOR_3MF_set_AngularTolerance is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_CREATOR_3MF_set_AngularTolerance", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CREATOR_3MF_set_AngularTolerance (IntPtr builder, double angularTolerance);
+#endif
         #endregion
         #region Tag  JA_CREATOR_3MF_get_ChordalTolerance method
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.JA_CREATOR_3MF_get_ChordalTolerance is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_CREATOR_3MF_get_ChordalTolerance", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CREATOR_3MF_get_ChordalTolerance (IntPtr builder, out double chordalTolerance);
+#endif
         #endregion
         #region Tag  JA_CREATOR_3MF_set_ChordalTolerance method
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.JA_CREATOR_3MF_set_ChordalTolerance is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_CREATOR_3MF_set_ChordalTolerance", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CREATOR_3MF_set_ChordalTolerance (IntPtr builder, double chordalTolerance);
+#endif
         #endregion
         #region Tag  JA_CREATOR_3MF_get_LatticeItemList method
 
@@ -57,54 +65,71 @@ namespace NXOpen
         #endregion
         #region Tag  JA_CREATOR_3MF_get_OutputFile method
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.JA_CREATOR_3MF_get_OutputFile is built from its other declaration in this class
         /// <summary>
         /// The path comes back as a native string pointer and is sent the same way. The OutputFile
         /// property does the conversion in both directions.
         /// </summary>
         [DllImport("libjadex", EntryPoint="XJA_CREATOR_3MF_get_OutputFile", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CREATOR_3MF_get_OutputFile (IntPtr builder, out IntPtr outputFile);
+#endif
         #endregion
         #region Tag  JA_CREATOR_3MF_set_OutputFile method
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.JA_CREATOR_3MF_set_OutputFile is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_CREATOR_3MF_set_OutputFile", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CREATOR_3MF_set_OutputFile (IntPtr builder, IntPtr outputFile);
+#endif
         #endregion
         #region Tag  JA_CREATOR_3MF_get_RetainAssemblyStructure method
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.JA_CREATOR_3MF_get_RetainAssemblyStructure is built from its other declaration in this class
         /// <summary>
         /// U1 reads the out value as a single byte.
         /// </summary>
         [DllImport("libjadex", EntryPoint="XJA_CREATOR_3MF_get_RetainAssemblyStructure", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CREATOR_3MF_get_RetainAssemblyStructure (IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool retainAssemblyStructure);
+#endif
         #endregion
         #region Tag  JA_CREATOR_3MF_set_RetainAssemblyStructure method
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.JA_CREATOR_3MF_set_RetainAssemblyStructure is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_CREATOR_3MF_set_RetainAssemblyStructure", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CREATOR_3MF_set_RetainAssemblyStructure (IntPtr builder, bool retainAssemblyStructure);
+#endif
         #endregion
         #region Tag  JA_CREATOR_3MF_get_SelectBody method
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.JA_CREATOR_3MF_get_SelectBody is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_CREATOR_3MF_get_SelectBody", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CREATOR_3MF_get_SelectBody (IntPtr builder, out IntPtr selectBody);
+#endif
         #endregion
         #region Tag  JA_CREATOR_3MF_get_ShowInformationWindow method
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.JA_CREATOR_3MF_get_ShowInformationWindow is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_CREATOR_3MF_get_ShowInformationWindow", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CREATOR_3MF_get_ShowInformationWindow (IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool showInformationWindow);
+#endif
         #endregion
         #region Tag  JA_CREATOR_3MF_set_ShowInformationWindow method
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.JA_CREATOR_3MF_set_ShowInformationWindow is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_CREATOR_3MF_set_ShowInformationWindow", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl),System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_CREATOR_3MF_set_ShowInformationWindow (IntPtr builder, bool showInformationWindow);
+#endif
         #endregion
+#if NXOPEN_REPEAT // repeat: Creator3MF.Creator3MF is built from its other declaration in this class
         /// <summary>
         /// Construction method
         /// </summary>
         protected internal Creator3MF()
         {
         }
+#endif
         #region Internal IntPtr initialize()  method
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.initialize is built from its other declaration in this class
         /// <summary>
         /// new hides Builder.initialize, so a base-typed call bypasses this version. It only
         /// delegates.
@@ -114,9 +139,11 @@ namespace NXOpen
             base.initialize();
 
         }
+#endif
         #endregion Internal IntPtr initialize()  method
 
         #region 
+#if NXOPEN_REPEAT // repeat: Creator3MF.AngularTolerance is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the angular tolerance for this 3MF translation.
         /// </summary>
@@ -146,8 +173,10 @@ namespace NXOpen
                 if (err != 0) throw NXException.Create(err);
           }
         }
+#endif
         #endregion
         #region 
+#if NXOPEN_REPEAT // repeat: Creator3MF.ChordalTolerance is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the chordal tolerance for this 3MF translation.
         /// </summary>
@@ -172,6 +201,7 @@ namespace NXOpen
                 if (err != 0) throw NXException.Create(err);
           }
         }
+#endif
         #endregion
         #region 
         /// <summary>
@@ -199,6 +229,7 @@ namespace NXOpen
         }
         #endregion
         #region 
+#if NXOPEN_REPEAT // repeat: Creator3MF.OutputFile is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the output file of the translation.
         /// </summary>
@@ -229,8 +260,10 @@ namespace NXOpen
                 if (err != 0) throw NXException.Create(err);
           }
         }
+#endif
         #endregion
         #region 
+#if NXOPEN_REPEAT // repeat: Creator3MF.RetainAssemblyStructure is built from its other declaration in this class
         /// <summary>
         /// Gets or sets whether the 3MF file retains the assembly structure.
         /// </summary>
@@ -255,8 +288,10 @@ namespace NXOpen
                 if (err != 0) throw NXException.Create(err);
           }
         }
+#endif
         #endregion
         #region 
+#if NXOPEN_REPEAT // repeat: Creator3MF.SelectBody is built from its other declaration in this class
         /// <summary>
         /// 
         /// <para>
@@ -282,8 +317,10 @@ namespace NXOpen
             }
             
         }
+#endif
         #endregion
         #region 
+#if NXOPEN_REPEAT // repeat: Creator3MF.ShowInformationWindow is built from its other declaration in this class
         /// <summary>
         /// Gets or sets whether the information window is shown for this 3MF translation.
         /// </summary>
@@ -310,6 +347,7 @@ namespace NXOpen
                 if (err != 0) throw NXException.Create(err);
           }
         }
+#endif
         #endregion
         
     }

@@ -28,7 +28,7 @@ namespace NXOpen
         /// form of callbacks, in which you register NX invoke certain methods in reaction to particular user actions; 
         /// also, they may be plugins in which you register the behavior that NX would assume for certain complex events.
         /// </summary>
-        public class CustomManager : NXRemotableObject
+        public partial class CustomManager : NXRemotableObject
         {
             /// <summary>
             /// Session this manager was built for. It is set once in the constructor and never

@@ -9,9 +9,12 @@ namespace CAM
     /// the native side on every access, so nothing is cached here and repeated reads may differ
     /// after other calls.
     /// </summary>
-    public class DPMItpBuilder : NXOpen.CAM.ParamBuilder
+    public partial class DPMItpBuilder : NXOpen.CAM.ParamBuilder
     {
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.DPMItpBuilder is built from its other declaration in this class
         protected internal DPMItpBuilder() {}
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Hides the base initialize with 'new' and only forwards to it. Keep the base call so the
         /// inherited state is set up as for any other ParamBuilder.
@@ -20,11 +23,15 @@ namespace CAM
         {
             base.initialize();
         }
+#endif
 
 #pragma warning disable 1591
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_extend_values is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_extend_values", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_extend_values(NXOpen.Tag paramBuilder, out int count, out IntPtr values);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_extend_values is built from its other declaration in this class
         /// <summary>
         /// count is sent separately from the array, so the caller must pass the real length. A
         /// mismatch would make the native side read the wrong number of doubles.
@@ -32,9 +39,13 @@ namespace CAM
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_extend_values", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_extend_values(NXOpen.Tag paramBuilder, int count, double[] values);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_m_preview is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_m_preview", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_m_preview(NXOpen.Tag paramBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_cross_curve_normal_to_flow_curve is built from its other declaration in this class
         /// <summary>
         /// Returns the curves as a count plus a raw pointer to tags. The caller turns them into
         /// objects with JAM.ToObjectArray.
@@ -42,6 +53,8 @@ namespace CAM
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_cross_curve_normal_to_flow_curve", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_cross_curve_normal_to_flow_curve(NXOpen.Tag paramBuilder, out int count, out IntPtr curves);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_cross_curve_normal_to_flow_curve is built from its other declaration in this class
         /// <summary>
         /// The tag array and count must describe the same curves. The wrapper derives count from
         /// the managed array length.
@@ -49,72 +62,118 @@ namespace CAM
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_cross_curve_normal_to_flow_curve", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_cross_curve_normal_to_flow_curve(NXOpen.Tag builder, int count, NXOpen.Tag[] curves);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_cross_curve_count is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_cross_curve_count", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_cross_curve_count(NXOpen.Tag paramBuilder, out int crossCurveCount);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_cross_curve_count is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_cross_curve_count", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_cross_curve_count(NXOpen.Tag paramBuilder, int crossCurveCount);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_cross_curve_list is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_cross_curve_list", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_cross_curve_list(NXOpen.Tag paramBuilder, out IntPtr sectionList);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_cross_curve_normal_to_flow_count is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_cross_curve_normal_to_flow_count", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_cross_curve_normal_to_flow_count(NXOpen.Tag paramBuilder, out int crossCurveNormalToFlowCount);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_cross_curve_normal_to_flow_count is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_cross_curve_normal_to_flow_count", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_cross_curve_normal_to_flow_count(NXOpen.Tag paramBuilder, int crossCurveNormalToFlowCount);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_cross_curve_normal_to_flow_side is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_cross_curve_normal_to_flow_side", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_cross_curve_normal_to_flow_side(NXOpen.Tag paramBuilder, out NXOpen.CAM.DPMItpBuilder.CrossCurveNormalToFlowSideOption curveSide);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_cross_curve_normal_to_flow_side is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_cross_curve_normal_to_flow_side", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_cross_curve_normal_to_flow_side(NXOpen.Tag paramBuilder, NXOpen.CAM.DPMItpBuilder.CrossCurveNormalToFlowSideOption curveSide);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_cross_curves_method is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_cross_curves_method", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_cross_curves_method(NXOpen.Tag paramBuilder, out NXOpen.CAM.DPMItpBuilder.CrossCurvesMethodOption crossCurvesMethod);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_cross_curves_method is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_cross_curves_method", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_cross_curves_method(NXOpen.Tag paramBuilder, NXOpen.CAM.DPMItpBuilder.CrossCurvesMethodOption crossCurvesMethod);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_cut_pattern_builder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_cut_pattern_builder", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_cut_pattern_builder(NXOpen.Tag paramBuilder, out NXOpen.Tag cutPatternBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_cut_step_builder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_cut_step_builder", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_cut_step_builder(NXOpen.Tag paramBuilder, out NXOpen.Tag cutStepBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_cut_step_first_cut is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_cut_step_first_cut", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_cut_step_first_cut(NXOpen.Tag paramBuilder, out int firstCut);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_cut_step_first_cut is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_cut_step_first_cut", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_cut_step_first_cut(NXOpen.Tag paramBuilder, int firstCut);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_cut_step_second_cut is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_cut_step_second_cut", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_cut_step_second_cut(NXOpen.Tag paramBuilder, out int secondCut);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_cut_step_second_cut is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_cut_step_second_cut", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_cut_step_second_cut(NXOpen.Tag paramBuilder, int secondCut);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_cut_step_third_cut is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_cut_step_third_cut", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_cut_step_third_cut(NXOpen.Tag paramBuilder, out int thirdCut);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_cut_step_third_cut is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_cut_step_third_cut", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_cut_step_third_cut(NXOpen.Tag paramBuilder, int thirdCut);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_cut_type is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_cut_type", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_cut_type(NXOpen.Tag paramBuilder, out NXOpen.CAM.DPMItpBuilder.CutTypeOption cutType);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_cut_type is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_cut_type", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_cut_type(NXOpen.Tag paramBuilder, NXOpen.CAM.DPMItpBuilder.CutTypeOption cutType);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_flow_curve_count is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_flow_curve_count", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_flow_curve_count(NXOpen.Tag paramBuilder, out int flowCurveCount);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_flow_curve_count is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_flow_curve_count", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_flow_curve_count(NXOpen.Tag paramBuilder, int flowCurveCount);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_flow_curve_list is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_flow_curve_list", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_flow_curve_list(NXOpen.Tag paramBuilder, out IntPtr sectionList);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_preview_enabled is built from its other declaration in this class
         /// <summary>
         /// The getter's out bool is marshalled as one byte (U1), so the native side must write a
         /// single byte here.
@@ -122,6 +181,8 @@ namespace CAM
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_preview_enabled", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_preview_enabled(NXOpen.Tag paramBuilder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool previewEnabled);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_preview_enabled is built from its other declaration in this class
         /// <summary>
         /// The setter has no MarshalAs, so the bool uses the default P/Invoke marshalling, which is
         /// a four-byte Win32 BOOL. This differs from the one-byte getter above, so keep the two
@@ -130,77 +191,121 @@ namespace CAM
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_preview_enabled", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_preview_enabled(NXOpen.Tag paramBuilder, bool previewEnabled);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_selection_method is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_selection_method", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_selection_method(NXOpen.Tag paramBuilder, out NXOpen.CAM.DPMItpBuilder.SelectionMethodOption selectionMethod);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_selection_method is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_selection_method", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_selection_method(NXOpen.Tag paramBuilder, NXOpen.CAM.DPMItpBuilder.SelectionMethodOption selectionMethod);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_step_intol is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_step_intol", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_step_intol(NXOpen.Tag paramBuilder, out NXOpen.Tag stepIntol);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_step_method is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_step_method", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_step_method(NXOpen.Tag paramBuilder, out NXOpen.CAM.DPMItpBuilder.StepMethodOption stepMethod);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_step_method is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_step_method", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_step_method(NXOpen.Tag paramBuilder, NXOpen.CAM.DPMItpBuilder.StepMethodOption stepMethod);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_step_outtol is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_step_outtol", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_step_outtol(NXOpen.Tag paramBuilder, out NXOpen.Tag stepOuttol);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_stepover_builder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_stepover_builder", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_stepover_builder(NXOpen.Tag paramBuilder, out NXOpen.Tag stepoverBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_stepover_dis is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_stepover_dis", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_stepover_dis(NXOpen.Tag paramBuilder, out double stepoverDis);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_stepover_dis is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_stepover_dis", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_stepover_dis(NXOpen.Tag paramBuilder, double stepoverDis);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_stepover_num is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_stepover_num", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_stepover_num(NXOpen.Tag paramBuilder, out int stepoverNum);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_stepover_num is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_stepover_num", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_stepover_num(NXOpen.Tag paramBuilder, int stepoverNum);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_stepover_scallop_height is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_stepover_scallop_height", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_stepover_scallop_height(NXOpen.Tag paramBuilder, out double stepoverScallopHeight);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_stepover_scallop_height is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_stepover_scallop_height", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_stepover_scallop_height(NXOpen.Tag paramBuilder, double stepoverScallopHeight);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_stepover_type is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_stepover_type", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_stepover_type(NXOpen.Tag paramBuilder, out NXOpen.CAM.DPMItpBuilder.StepoverTypeOption stepoverType);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_stepover_type is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_stepover_type", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_stepover_type(NXOpen.Tag paramBuilder, NXOpen.CAM.DPMItpBuilder.StepoverTypeOption stepoverType);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_tool_position is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_tool_position", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_tool_position(NXOpen.Tag paramBuilder, out NXOpen.CAM.DPMItpBuilder.ToolPositionOption toolPosition);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_tool_position is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_tool_position", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_tool_position(NXOpen.Tag paramBuilder, NXOpen.CAM.DPMItpBuilder.ToolPositionOption toolPosition);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_tool_position_builder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_tool_position_builder", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_tool_position_builder(NXOpen.Tag paramBuilder, out NXOpen.Tag positionBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_trim_extend_builder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_trim_extend_builder", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_trim_extend_builder(NXOpen.Tag paramBuilder, out NXOpen.Tag extendBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_get_use_part_normal is built from its other declaration in this class
         /// <summary>
         /// Same one-byte out bool rule as the preview getter.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_get_use_part_normal", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_get_use_part_normal(NXOpen.Tag paramBuilder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool usePartNormal);
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.JA_DPMITP_BUILDER_set_use_part_normal is built from its other declaration in this class
         /// <summary>
         /// Default four-byte bool marshalling, unlike the matching getter.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libcamsja", EntryPoint="XJA_DPMITP_BUILDER_set_use_part_normal", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DPMITP_BUILDER_set_use_part_normal(NXOpen.Tag paramBuilder, bool usePartNormal);
+#endif
 #pragma warning restore 1591
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.GetExtendValues is built from its other declaration in this class
         /// <summary>
         /// Kept for existing scripts. The attribute names the replacement type to use for extension
         /// values.
@@ -222,7 +327,9 @@ namespace CAM
             // 3 gives a three-element array.
             return NXOpen.Utilities.JAM.ToDoubleArray(count, values);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.SetExtendValues is built from its other declaration in this class
         /// <summary>
         /// Kept for existing scripts, with the same replacement as GetExtendValues.
         /// </summary>
@@ -235,7 +342,9 @@ namespace CAM
             int __retcode = JA_DPMITP_BUILDER_set_extend_values(Tag, values.Length, values);
             if (__retcode != 0) throw NXException.Create(__retcode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.MPreview is built from its other declaration in this class
         /// <summary>
         /// Triggers a native preview of the current settings. Any native failure surfaces as an
         /// NXException.
@@ -246,7 +355,9 @@ namespace CAM
             int __retcode = JA_DPMITP_BUILDER_m_preview(Tag);
             if (__retcode != 0) throw NXException.Create(__retcode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.GetCrossCurveNormalToFlowCurve is built from its other declaration in this class
         /// <summary>
         /// Results come back through an out parameter rather than a return value. curves is only
         /// assigned when the native call succeeds. If it throws, the caller's variable is not set
@@ -264,7 +375,9 @@ namespace CAM
             // because ToObjectArray is asked for that element type.
             curves = (NXOpen.TaggedObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.TaggedObject), count, curves_temp);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.SetCrossCurveNormalToFlowCurve is built from its other declaration in this class
         /// <summary>
         /// Replaces the cross curves with the given set. A null array throws before any native call
         /// because curves.Length is read first.
@@ -277,7 +390,9 @@ namespace CAM
             int __retcode = JA_DPMITP_BUILDER_set_cross_curve_normal_to_flow_curve(Tag, curves.Length, NXOpen.Utilities.JAM.ToTagArray(curves));
             if (__retcode != 0) throw NXException.Create(__retcode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.CrossCurveCount is built from its other declaration in this class
         /// <summary>
         /// The count is stored on the native side, and setting it sends the value as given. Any
         /// range check happens natively, and a rejected value surfaces as an NXException.
@@ -303,7 +418,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.CrossCurveList is built from its other declaration in this class
         /// <summary>
         /// Read-only. The list object is owned by the builder, and callers edit it instead of
         /// assigning a new one.
@@ -324,7 +441,9 @@ namespace CAM
                 return (NXOpen.SectionList) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(sectionList), "NXOpen.SectionList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.CrossCurveNormalToFlowCount is built from its other declaration in this class
         /// <summary>
         /// Count of cross curves used in the normal-to-flow mode, kept separately from
         /// CrossCurveCount.
@@ -349,7 +468,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.CrossCurveNormalToFlowSide is built from its other declaration in this class
         /// <summary>
         /// The value is one of Both, Left or Right and is passed to the native side as its
         /// underlying integer.
@@ -374,7 +495,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.CrossCurvesMethod is built from its other declaration in this class
         /// <summary>
         /// Chooses between OnPart and NormalToFlow. The normal-to-flow members above carry the
         /// settings for the second choice.
@@ -399,7 +522,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.CutPatternBuilder is built from its other declaration in this class
         /// <summary>
         /// Read-only. Returns the nested builder the native object owns, fetched by tag.
         /// </summary>
@@ -417,7 +542,9 @@ namespace CAM
                 return (NXOpen.CAM.CutPatternBuilder) NXOpen.Utilities.NXObjectManager.Get(cutPatternBuilder);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.CutStepBuilder is built from its other declaration in this class
         /// <summary>
         /// Nested cut-step builder. The obsolete CutStep and Step members point here for their
         /// replacements.
@@ -434,7 +561,9 @@ namespace CAM
                 return (NXOpen.CAM.DmStreamlineCutStep) NXOpen.Utilities.NXObjectManager.Get(cutStepBuilder);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.CutStepFirstCut is built from its other declaration in this class
         /// <summary>
         /// Kept for existing scripts. The attribute names the property on the nested cut-step
         /// builder to use instead.
@@ -460,7 +589,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.CutStepSecondCut is built from its other declaration in this class
         /// <summary>
         /// Kept for existing scripts. The replacement is on the nested cut-step builder.
         /// </summary>
@@ -483,7 +614,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.CutStepThirdCut is built from its other declaration in this class
         /// <summary>
         /// Kept for existing scripts. The replacement is on the nested cut-step builder.
         /// </summary>
@@ -506,7 +639,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.CutType is built from its other declaration in this class
         /// <summary>
         /// The value is one of Zig, Zigzag, ZigzagWithLifts or SpiralHelix, passed as its integer.
         /// </summary>
@@ -530,7 +665,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.FlowCurveCount is built from its other declaration in this class
         /// <summary>
         /// Count of flow curves, held on the native side.
         /// </summary>
@@ -554,7 +691,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.FlowCurveList is built from its other declaration in this class
         /// <summary>
         /// Read-only. The flow curves are edited through the returned list.
         /// </summary>
@@ -571,7 +710,9 @@ namespace CAM
                 return (NXOpen.SectionList) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(sectionList), "NXOpen.SectionList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.PreviewEnabled is built from its other declaration in this class
         /// <summary>
         /// The getter and setter marshal bool differently, as noted on their declarations.
         /// </summary>
@@ -593,7 +734,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.SelectionMethod is built from its other declaration in this class
         /// <summary>
         /// The value is one of Automatic, Specify or OnPart, passed as its integer.
         /// </summary>
@@ -617,7 +760,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.StepIntol is built from its other declaration in this class
         /// <summary>
         /// Kept for existing scripts. It returns a nested double builder owned by the native
         /// object.
@@ -635,7 +780,9 @@ namespace CAM
                 return (NXOpen.CAM.InheritableDoubleBuilder) NXOpen.Utilities.NXObjectManager.Get(stepIntol);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.StepMethod is built from its other declaration in this class
         /// <summary>
         /// Kept for existing scripts. The attribute names the replacement on the cut-step builder.
         /// </summary>
@@ -659,7 +806,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.StepOuttol is built from its other declaration in this class
         /// <summary>
         /// Kept for existing scripts. The attribute text gives the replacement member name.
         /// </summary>
@@ -676,7 +825,9 @@ namespace CAM
                 return (NXOpen.CAM.InheritableDoubleBuilder) NXOpen.Utilities.NXObjectManager.Get(stepOuttol);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.StepoverBuilder is built from its other declaration in this class
         /// <summary>
         /// Read-only nested stepover builder, fetched by tag.
         /// </summary>
@@ -691,7 +842,9 @@ namespace CAM
                 return (NXOpen.CAM.StepoverBuilder) NXOpen.Utilities.NXObjectManager.Get(stepoverBuilder);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.StepoverDis is built from its other declaration in this class
         /// <summary>
         /// Distance between passes, used when StepoverType is Distance. It is a double sent
         /// unchanged, and any check on negative or zero values is native.
@@ -714,7 +867,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.StepoverNum is built from its other declaration in this class
         /// <summary>
         /// Number of passes, used when StepoverType is Number. Zero or negative values are sent as
         /// given.
@@ -737,7 +892,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.StepoverScallopHeight is built from its other declaration in this class
         /// <summary>
         /// Scallop height, used when StepoverType is Scallop. The value is sent unchanged.
         /// </summary>
@@ -759,7 +916,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.StepoverType is built from its other declaration in this class
         /// <summary>
         /// Selects which of StepoverDis, StepoverNum or StepoverScallopHeight applies. All three
         /// are stored regardless of this choice.
@@ -784,7 +943,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.ToolPosition is built from its other declaration in this class
         /// <summary>
         /// Kept for existing scripts. The attribute names the replacement on the tool-position
         /// builder.
@@ -810,7 +971,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.ToolPositionBuilder is built from its other declaration in this class
         /// <summary>
         /// Read-only nested tool-position builder, and the replacement target for ToolPosition.
         /// </summary>
@@ -826,7 +989,9 @@ namespace CAM
                 return (NXOpen.CAM.DmToolPosition) NXOpen.Utilities.NXObjectManager.Get(positionBuilder);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.TrimExtendBuilder is built from its other declaration in this class
         /// <summary>
         /// Read-only nested trim and extend builder, and the replacement for the extend-value
         /// methods.
@@ -843,7 +1008,9 @@ namespace CAM
                 return (NXOpen.CAM.DmTrimExtend) NXOpen.Utilities.NXObjectManager.Get(extendBuilder);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.UsePartNormal is built from its other declaration in this class
         /// <summary>
         /// The getter reads a one-byte bool and the setter sends a default-marshalled bool, as
         /// declared above.
@@ -866,7 +1033,9 @@ namespace CAM
                 if (__retcode != 0) throw NXException.Create(__retcode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.CrossCurveNormalToFlowSideOption is built from its other declaration in this class
         /// <summary>
         /// Each enum in this class crosses to native code as its integer ordinal. Members must keep
         /// their order, and new ones may only be added at the end.
@@ -877,11 +1046,15 @@ namespace CAM
             Left,
             Right
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.CrossCurvesMethodOption is built from its other declaration in this class
         public enum CrossCurvesMethodOption
         {
             OnPart,
             NormalToFlow
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.CutTypeOption is built from its other declaration in this class
         /// <summary>
         /// Zig is 0, Zigzag is 1, ZigzagWithLifts is 2 and SpiralHelix is 3 on the native side.
         /// </summary>
@@ -892,17 +1065,23 @@ namespace CAM
             ZigzagWithLifts,
             SpiralHelix
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.SelectionMethodOption is built from its other declaration in this class
         public enum SelectionMethodOption
         {
             Automatic,
             Specify,
             OnPart
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.StepMethodOption is built from its other declaration in this class
         public enum StepMethodOption
         {
             Tolerance,
             Points
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.StepoverTypeOption is built from its other declaration in this class
         /// <summary>
         /// Number is 0, Distance is 1 and Scallop is 2, matching what StepoverType sends.
         /// </summary>
@@ -912,12 +1091,15 @@ namespace CAM
             Distance,
             Scallop
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DPMItpBuilder.ToolPositionOption is built from its other declaration in this class
         public enum ToolPositionOption
         {
             On,
             Tanto,
             Contact
         }    
+#endif
     }
 }
 }

@@ -396,7 +396,7 @@ namespace CAE
         ///  <param name="dataSource">data source</param> 
 
          
-        public void SetResult(NXOpen.DataSource dataSource)
+        public void SetResult(NXOpen.CAE.DataSource dataSource)
         {
             JAM.StartCall("sc_dur_specialist");
             JAM.SetLicenseContext();

@@ -7,7 +7,7 @@ namespace NXOpen
     /// Settings facade for the native 2D drawing-exchange importer; every member forwards to the
     /// native engine for the object identified by Tag, and holds no option state in managed code.
     /// </summary>
-    public class DxfdwgImporter : NXOpen.BaseImporter
+    public partial class DxfdwgImporter : NXOpen.BaseImporter
     {
         /// <summary>
         /// Returns 0 on success; any other value is a native error code that the wrapper turns into

@@ -13,7 +13,8 @@ namespace NXOpen {
     /// object and the native builder, and every member below passes JAM.Lookup(Tag) as the builder
     /// argument of its native call.
     /// </summary>
-    public class DxfdwgImporter : BaseImporter {
+    public partial class DxfdwgImporter : BaseImporter {
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_save_settings is built from its other declaration in this class
         /// <summary>
         /// Each extern binds to the exported symbol named in EntryPoint, not to the C# method name,
         /// so renaming a method changes nothing while editing EntryPoint changes which native
@@ -25,42 +26,54 @@ namespace NXOpen {
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_save_settings", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_save_settings(System.IntPtr builder, System.IntPtr filename);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_AcadLayoutsToImport is built from its other declaration in this class
         /// <summary>
         /// Layout names come back through an out pointer to native text. The caller, not the
         /// marshaller, turns it into a managed string with JAM.ToStringFromLocale.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_AcadLayoutsToImport", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_AcadLayoutsToImport(System.IntPtr builder, out System.IntPtr layoutNames);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_AcadLayoutsToImport is built from its other declaration in this class
         /// <summary>
         /// The setter counterpart takes a pointer that the caller built with JAM.ToLocaleString and
         /// frees once the call has returned.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_AcadLayoutsToImport", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_AcadLayoutsToImport(System.IntPtr builder, System.IntPtr layoutNames);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_AtormeRotioOption is built from its other declaration in this class
         /// <summary>
         /// Enum out parameters are marshalled as their underlying int. The native side writes a
         /// plain integer, which C# reads as AtormeRotioOptions without any range check.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_AtormeRotioOption", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_AtormeRotioOption(System.IntPtr builder, out NXOpen.DxfdwgImporter.AtormeRotioOptions widthFactorMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_AtormeRotioOption is built from its other declaration in this class
         /// <summary>
         /// Passes the enum by value as its integer, so
         /// AtormeRotioOptions.UseValueSpecifiedInMappingFile reaches native code as 2.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_AtormeRotioOption", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_AtormeRotioOption(System.IntPtr builder, NXOpen.DxfdwgImporter.AtormeRotioOptions widthFactorMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_AvoidUsedNXLayers is built from its other declaration in this class
         /// <summary>
         /// MarshalAs U1 makes the runtime read a single byte for the out bool: a zero byte becomes
         /// false and any other byte becomes true.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_AvoidUsedNXLayers", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_AvoidUsedNXLayers(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool avoidUsedNXLayers);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_AvoidUsedNXLayers is built from its other declaration in this class
         /// <summary>
         /// This setter has no MarshalAs attribute, so the bool travels with the platform's default
         /// boolean marshalling, a four-byte value, rather than the one-byte form the getter above
@@ -68,63 +81,84 @@ namespace NXOpen {
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_AvoidUsedNXLayers", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_AvoidUsedNXLayers(System.IntPtr builder, bool avoidUsedNXLayers);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_ConvLayoutData is built from its other declaration in this class
         /// <summary>
         /// Same one-byte out bool as the other boolean getters; this class only forwards the flag
         /// and never interprets it.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_ConvLayoutData", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_ConvLayoutData(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool convLayoutData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_ConvLayoutData is built from its other declaration in this class
         /// <summary>
         /// Writes the layout-data flag with default boolean marshalling, like every boolean setter
         /// in this class.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_ConvLayoutData", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_ConvLayoutData(System.IntPtr builder, bool convLayoutData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_ConvLayouts is built from its other declaration in this class
         /// <summary>
         /// ConvLayoutsAs crosses as an int, with All as 0 and SelectedInPreview as 1.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_ConvLayouts", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_ConvLayouts(System.IntPtr builder, out NXOpen.DxfdwgImporter.ConvLayoutsAs convLayoutsAs);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_ConvLayouts is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_ConvLayouts", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_ConvLayouts(System.IntPtr builder, NXOpen.DxfdwgImporter.ConvLayoutsAs convLayoutsAs);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_ConvModelData is built from its other declaration in this class
         /// <summary>
         /// The model-data flag has its own entry points, separate from the layout-data flag, so the
         /// two are read and written independently.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_ConvModelData", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_ConvModelData(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool convModelData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_ConvModelData is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_ConvModelData", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_ConvModelData(System.IntPtr builder, bool convModelData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_CrossHatchMappingFile is built from its other declaration in this class
         /// <summary>
         /// Like every file-name getter here, it returns an out pointer rather than a managed
         /// string, so the caller can decode it with the locale conversion.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_CrossHatchMappingFile", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_CrossHatchMappingFile(System.IntPtr builder, out System.IntPtr filename);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_CrossHatchMappingFile is built from its other declaration in this class
         /// <summary>
         /// The hatch mapping file name goes in as a caller-owned locale buffer, the same as the
         /// other file-name setters.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_CrossHatchMappingFile", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_CrossHatchMappingFile(System.IntPtr builder, System.IntPtr filename);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_DestForUnselectedLayer is built from its other declaration in this class
         /// <summary>
         /// DestForUnselectedLayer is a raw int in both directions, with no enum or range around it.
         /// Whatever number the caller sets is what native code receives.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_DestForUnselectedLayer", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_DestForUnselectedLayer(System.IntPtr builder, out int destForUnselectedLayer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_DestForUnselectedLayer is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_DestForUnselectedLayer", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_DestForUnselectedLayer(System.IntPtr builder, int destForUnselectedLayer);
+#endif
 
         /// <summary>
         /// The drawing sheet name travels as locale text in both directions, the same scheme as the
@@ -136,253 +170,370 @@ namespace NXOpen {
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_DrawingSheetNametoImportModelData", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_DrawingSheetNametoImportModelData(System.IntPtr builder, System.IntPtr drawingSheetName);
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_FacetImport is built from its other declaration in this class
         /// <summary>
         /// The out parameter is named workflow although it carries a FacetImportAs value. Only its
         /// position and type matter to marshalling.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_FacetImport", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_FacetImport(System.IntPtr builder, out NXOpen.DxfdwgImporter.FacetImportAs workflow);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_FacetImport is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_FacetImport", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_FacetImport(System.IntPtr builder, NXOpen.DxfdwgImporter.FacetImportAs workflow);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_FileOpenFlag is built from its other declaration in this class
         /// <summary>
         /// Reads the file-open flag as a single byte, like the other boolean getters.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_FileOpenFlag", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_FileOpenFlag(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool doingFileOpen);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_FileOpenFlag is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_FileOpenFlag", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_FileOpenFlag(System.IntPtr builder, bool doingFileOpen);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_HealBodies is built from its other declaration in this class
         /// <summary>
         /// The heal-bodies flag uses the same one-byte read and default-marshalled write as the
         /// other booleans.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_HealBodies", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_HealBodies(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool healBodies);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_HealBodies is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_HealBodies", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_HealBodies(System.IntPtr builder, bool healBodies);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_ImportBlockType is built from its other declaration in this class
         /// <summary>
         /// ImportBlocksAs has four values, 0 through 3, and the native side exchanges them as those
         /// integers.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_ImportBlockType", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_ImportBlockType(System.IntPtr builder, out NXOpen.DxfdwgImporter.ImportBlocksAs importBlockType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_ImportBlockType is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_ImportBlockType", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_ImportBlockType(System.IntPtr builder, NXOpen.DxfdwgImporter.ImportBlocksAs importBlockType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_ImportCurvesType is built from its other declaration in this class
         /// <summary>
         /// The curve option crosses as an int: SketchCurves is 0 and Curves is 1.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_ImportCurvesType", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_ImportCurvesType(System.IntPtr builder, out NXOpen.DxfdwgImporter.ImportCurvesAs importCurvesType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_ImportCurvesType is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_ImportCurvesType", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_ImportCurvesType(System.IntPtr builder, NXOpen.DxfdwgImporter.ImportCurvesAs importCurvesType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_ImportDimensionType is built from its other declaration in this class
         /// <summary>
         /// The dimension option crosses as an int: Real is 0 and Group is 1.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_ImportDimensionType", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_ImportDimensionType(System.IntPtr builder, out NXOpen.DxfdwgImporter.ImportDimensionsAs importDimensionType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_ImportDimensionType is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_ImportDimensionType", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_ImportDimensionType(System.IntPtr builder, NXOpen.DxfdwgImporter.ImportDimensionsAs importDimensionType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_ImportPolylineTo is built from its other declaration in this class
         /// <summary>
         /// The polyline option crosses as an int: Splines is 0 and ArcLines is 1.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_ImportPolylineTo", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_ImportPolylineTo(System.IntPtr builder, out NXOpen.DxfdwgImporter.ImportPolylinesAs importPolylineTo);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_ImportPolylineTo is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_ImportPolylineTo", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_ImportPolylineTo(System.IntPtr builder, NXOpen.DxfdwgImporter.ImportPolylinesAs importPolylineTo);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_ImportTo is built from its other declaration in this class
         /// <summary>
         /// ImportToEnum is exchanged as an int, with Work as 0 and New as 1.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_ImportTo", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_ImportTo(System.IntPtr builder, out NXOpen.DxfdwgImporter.ImportToEnum importTo);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_ImportTo is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_ImportTo", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_ImportTo(System.IntPtr builder, NXOpen.DxfdwgImporter.ImportToEnum importTo);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_ImportToTeamcenter is built from its other declaration in this class
         /// <summary>
         /// The Teamcenter flag is read as one byte, like the other boolean getters.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_ImportToTeamcenter", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_ImportToTeamcenter(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool importToTeamcenter);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_ImportToTeamcenter is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_ImportToTeamcenter", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_ImportToTeamcenter(System.IntPtr builder, bool importToTeamcenter);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_LineFontMappingFile is built from its other declaration in this class
         /// <summary>
         /// The line font mapping file name is returned as a native pointer for the caller to
         /// decode.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_LineFontMappingFile", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_LineFontMappingFile(System.IntPtr builder, out System.IntPtr filename);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_LineFontMappingFile is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_LineFontMappingFile", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_LineFontMappingFile(System.IntPtr builder, System.IntPtr filename);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_ModelScaleFactor is built from its other declaration in this class
         /// <summary>
         /// The scale factor and the other double settings are blittable. They cross as 8-byte IEEE
         /// 754 values with no conversion.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_ModelScaleFactor", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_ModelScaleFactor(System.IntPtr builder, out double scaleFactor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_ModelScaleFactor is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_ModelScaleFactor", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_ModelScaleFactor(System.IntPtr builder, double scaleFactor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_Optimize is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_Optimize", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_Optimize(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool optimize);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_Optimize is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_Optimize", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_Optimize(System.IntPtr builder, bool optimize);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_ProcessingOrder is built from its other declaration in this class
         /// <summary>
         /// The processing order crosses as an int: Alphabetical is 0 and ObjectCount is 1.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_ProcessingOrder", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_ProcessingOrder(System.IntPtr builder, out NXOpen.DxfdwgImporter.ProcessingOrderAs processingOrder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_ProcessingOrder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_ProcessingOrder", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_ProcessingOrder(System.IntPtr builder, NXOpen.DxfdwgImporter.ProcessingOrderAs processingOrder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_ReadLayerNumFromPrefix is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_ReadLayerNumFromPrefix", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_ReadLayerNumFromPrefix(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool readLayerNumFromPrefix);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_ReadLayerNumFromPrefix is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_ReadLayerNumFromPrefix", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_ReadLayerNumFromPrefix(System.IntPtr builder, bool readLayerNumFromPrefix);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_RotationAngle is built from its other declaration in this class
         /// <summary>
         /// The angle is passed through untouched. The property's own comment gives degrees as its
         /// unit, and nothing on this side converts it to radians.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_RotationAngle", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_RotationAngle(System.IntPtr builder, out double rotationAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_RotationAngle is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_RotationAngle", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_RotationAngle(System.IntPtr builder, double rotationAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_SendLayoutsTo is built from its other declaration in this class
         /// <summary>
         /// SendLayoutsAs crosses as an int, with ImportedView as 0 and DrawingView as 1.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_SendLayoutsTo", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_SendLayoutsTo(System.IntPtr builder, out NXOpen.DxfdwgImporter.SendLayoutsAs sendLayoutsTo);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_SendLayoutsTo is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_SendLayoutsTo", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_SendLayoutsTo(System.IntPtr builder, NXOpen.DxfdwgImporter.SendLayoutsAs sendLayoutsTo);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_SendModelDataTo is built from its other declaration in this class
         /// <summary>
         /// SendModelDataAs is exchanged as an int in the range 0 to 4 for its named values.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_SendModelDataTo", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_SendModelDataTo(System.IntPtr builder, out NXOpen.DxfdwgImporter.SendModelDataAs sendModelDataAs);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_SendModelDataTo is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_SendModelDataTo", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_SendModelDataTo(System.IntPtr builder, NXOpen.DxfdwgImporter.SendModelDataAs sendModelDataTo);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_SettingsFile is built from its other declaration in this class
         /// <summary>
         /// Reading or writing this settings-file name uses entry points separate from
         /// save_settings, which takes its own filename argument.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_SettingsFile", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_SettingsFile(System.IntPtr builder, out System.IntPtr filename);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_SettingsFile is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_SettingsFile", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_SettingsFile(System.IntPtr builder, System.IntPtr filename);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_SimplifyGeometry is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_SimplifyGeometry", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_SimplifyGeometry(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool simplify);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_SimplifyGeometry is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_SimplifyGeometry", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_SimplifyGeometry(System.IntPtr builder, bool simplify);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_SkipEmptyLayer is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_SkipEmptyLayer", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_SkipEmptyLayer(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool skipEmptyLayer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_SkipEmptyLayer is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_SkipEmptyLayer", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_SkipEmptyLayer(System.IntPtr builder, bool skipEmptyLayer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_TemplateFile is built from its other declaration in this class
         /// <summary>
         /// The template file name uses the same out-pointer and locale-decoding scheme as the other
         /// file names.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_TemplateFile", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_TemplateFile(System.IntPtr builder, out System.IntPtr filename);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_TemplateFile is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_TemplateFile", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_TemplateFile(System.IntPtr builder, System.IntPtr filename);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_TextFontMappingFile is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_TextFontMappingFile", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_TextFontMappingFile(System.IntPtr builder, out System.IntPtr filename);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_TextFontMappingFile is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_TextFontMappingFile", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_TextFontMappingFile(System.IntPtr builder, System.IntPtr filename);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_TranslateUnselectedLayer is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_TranslateUnselectedLayer", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_TranslateUnselectedLayer(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool translateUnselectedLayer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_TranslateUnselectedLayer is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_TranslateUnselectedLayer", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_TranslateUnselectedLayer(System.IntPtr builder, bool translateUnselectedLayer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_TranslationX is built from its other declaration in this class
         /// <summary>
         /// Translation X, Y and Z are three independent doubles, each with its own getter and
         /// setter, so a full offset takes three separate native calls.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_TranslationX", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_TranslationX(System.IntPtr builder, out double deltaX);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_TranslationX is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_TranslationX", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_TranslationX(System.IntPtr builder, double deltaX);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_TranslationY is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_TranslationY", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_TranslationY(System.IntPtr builder, out double deltaY);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_TranslationY is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_TranslationY", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_TranslationY(System.IntPtr builder, double deltaY);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_TranslationZ is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_TranslationZ", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_TranslationZ(System.IntPtr builder, out double deltaZ);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_TranslationZ is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_TranslationZ", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_TranslationZ(System.IntPtr builder, double deltaZ);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_UnSelectedLayers is built from its other declaration in this class
         /// <summary>
         /// Unselected layers are exchanged as a single string in both directions, like
         /// AcadLayoutsToImport.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_UnSelectedLayers", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_UnSelectedLayers(System.IntPtr builder, out System.IntPtr unselectedLayers);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_UnSelectedLayers is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_UnSelectedLayers", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_UnSelectedLayers(System.IntPtr builder, System.IntPtr unselectedLayers);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_Units is built from its other declaration in this class
         /// <summary>
         /// UnitsEnum crosses as an int: SameAsTemplate is 0, Metric is 1 and English is 2.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_Units", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_Units(System.IntPtr builder, out NXOpen.DxfdwgImporter.UnitsEnum units);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_Units is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_Units", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_Units(System.IntPtr builder, NXOpen.DxfdwgImporter.UnitsEnum units);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_get_Workflow is built from its other declaration in this class
         /// <summary>
         /// WorkflowAs crosses as an int, with Drawing as 0 and ThreeD as 1.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_get_Workflow", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_get_Workflow(System.IntPtr builder, out NXOpen.DxfdwgImporter.WorkflowAs workflow);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.JA_DXFDWG_IMPORTER_set_Workflow is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjadex", EntryPoint = "XJA_DXFDWG_IMPORTER_set_Workflow", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_DXFDWG_IMPORTER_set_Workflow(System.IntPtr builder, NXOpen.DxfdwgImporter.WorkflowAs workflow);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.DxfdwgImporter is built from its other declaration in this class
         /// <summary>
         /// Has an empty body and calls no native function, so every later call reaches the native
         /// builder only through the inherited Tag. Being protected internal, it limits creation to
@@ -390,7 +541,9 @@ namespace NXOpen {
         /// </summary>
         protected internal DxfdwgImporter() {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.initialize is built from its other declaration in this class
         /// <summary>
         /// Declared with new, so it hides BaseImporter.initialize rather than overriding it. A call
         /// through a BaseImporter reference runs the base method directly. A call through
@@ -399,6 +552,8 @@ namespace NXOpen {
         internal new void initialize() {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SaveSettings is built from its other declaration in this class
         /// <summary>
         /// Asks the native builder to write its current settings to filename. It reads no managed
         /// state, so the file reflects exactly what the native side holds after all earlier
@@ -425,7 +580,9 @@ namespace NXOpen {
                 throw NXOpen.NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.AcadLayoutsToImport is built from its other declaration in this class
         /// <summary>
         /// Holds the layout names to import as one string. This side neither splits, trims nor
         /// validates it, so the text set here is exactly what the native side receives.
@@ -460,7 +617,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.AtormeRotioOption is built from its other declaration in this class
         /// <summary>
         /// Aspect ratio mode, one of four AtormeRotioOptions. Values arrive from native code as
         /// integers and are not checked against the enum, so an unknown number would come back as
@@ -489,7 +648,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.AvoidUsedNXLayers is built from its other declaration in this class
         /// <summary>
         /// Avoid conflicting NX Layers
         /// </summary>
@@ -518,7 +679,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ConvLayoutData is built from its other declaration in this class
         /// <summary>
         /// Conver Layout Data
         /// </summary>
@@ -546,7 +709,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ConvLayouts is built from its other declaration in this class
         /// <summary>
         /// Conver Layouts As
         /// </summary>
@@ -573,7 +738,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ConvModelData is built from its other declaration in this class
         /// <summary>
         /// Boolean switch for converting model data, following the same get/set pattern as
         /// ConvLayoutData. Both flags are independent properties, and this class does not enforce
@@ -601,7 +768,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.CrossHatchMappingFile is built from its other declaration in this class
         /// <summary>
         /// Hatch Mapping File
         /// </summary>
@@ -630,7 +799,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.DestForUnselectedLayer is built from its other declaration in this class
         /// <summary>
         /// Destination for Unselected Layers
         /// </summary>
@@ -658,6 +829,7 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
         /// <summary>
         /// A drawing sheet name stored as text on the native side. This class does not check it
@@ -687,6 +859,7 @@ namespace NXOpen {
             }
         }
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.FacetImport is built from its other declaration in this class
         /// <summary>
         /// Chooses between Jt (0) and Convergent (1) facet import. The getter's local is named
         /// workflow but holds a FacetImportAs.
@@ -712,7 +885,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.FileOpenFlag is built from its other declaration in this class
         /// <summary>
         /// Is a file open in progress ?
         /// </summary>
@@ -738,7 +913,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.HealBodies is built from its other declaration in this class
         /// <summary>
         /// Heal Bodies
         /// </summary>
@@ -763,7 +940,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportBlockType is built from its other declaration in this class
         /// <summary>
         /// Specifies what type of NX objects result from converting AutoCAD blocks. The four options are: "Group", "Custom Symbol", "Part" and "NX 2D Component"
         /// </summary>
@@ -791,7 +970,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportCurvesType is built from its other declaration in this class
         /// <summary>
         /// Curve Type
         /// </summary>
@@ -816,7 +997,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportDimensionType is built from its other declaration in this class
         /// <summary>
         /// Dimension handling as ImportDimensionsAs, Real or Group, read and written with the same
         /// enum-as-int pattern as the other options.
@@ -842,7 +1025,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportPolylineTo is built from its other declaration in this class
         /// <summary>
         /// Polyline output choice, Splines or ArcLines, exchanged as 0 or 1.
         /// </summary>
@@ -867,7 +1052,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportTo is built from its other declaration in this class
         /// <summary>
         /// Importing DWG/DXF
         /// </summary>
@@ -893,7 +1080,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportToTeamcenter is built from its other declaration in this class
         /// <summary>
         /// Import to Teamcenter
         /// </summary>
@@ -918,7 +1107,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.LineFontMappingFile is built from its other declaration in this class
         /// <summary>
         /// LineType Mapping File
         /// </summary>
@@ -945,7 +1136,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ModelScaleFactor is built from its other declaration in this class
         /// <summary>
         /// The scale factor is forwarded both ways as a double, with no rounding or range check.
         /// Setting 25.4 sends exactly 25.4, and zero or a negative value reaches native code
@@ -972,7 +1165,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.Optimize is built from its other declaration in this class
         /// <summary>
         /// Optimize
         /// </summary>
@@ -997,7 +1192,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ProcessingOrder is built from its other declaration in this class
         /// <summary>
         /// Lay Out
         /// </summary>
@@ -1023,7 +1220,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ReadLayerNumFromPrefix is built from its other declaration in this class
         /// <summary>
         /// Use Number from Name Prefix
         /// </summary>
@@ -1048,7 +1247,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.RotationAngle is built from its other declaration in this class
         /// <summary>
         /// Rotation Angle (Deg)
         /// </summary>
@@ -1076,7 +1277,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SendLayoutsTo is built from its other declaration in this class
         /// <summary>
         /// Specifies whether a layout is sent in an imported view or a new drawing view.
         /// </summary>
@@ -1101,7 +1304,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SendModelDataTo is built from its other declaration in this class
         /// <summary>
         /// Place model space in modeling or a view or sheet
         /// </summary>
@@ -1127,7 +1332,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SettingsFile is built from its other declaration in this class
         /// <summary>
         /// Settings File
         /// </summary>
@@ -1156,7 +1363,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SimplifyGeometry is built from its other declaration in this class
         /// <summary>
         /// Simplify-geometry flag. The getter reads one byte and the setter passes the managed
         /// bool.
@@ -1181,7 +1390,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SkipEmptyLayer is built from its other declaration in this class
         /// <summary>
         /// Skip Empty Layers
         /// </summary>
@@ -1206,7 +1417,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TemplateFile is built from its other declaration in this class
         /// <summary>
         /// Import Drawing Template
         /// </summary>
@@ -1232,7 +1445,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TextFontMappingFile is built from its other declaration in this class
         /// <summary>
         /// TextStyle Mapping File
         /// </summary>
@@ -1258,7 +1473,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TranslateUnselectedLayer is built from its other declaration in this class
         /// <summary>
         /// Translate Unselected Layers
         /// </summary>
@@ -1284,7 +1501,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TranslationX is built from its other declaration in this class
         /// <summary>
         /// Delta X for translation
         /// </summary>
@@ -1311,7 +1530,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TranslationY is built from its other declaration in this class
         /// <summary>
         /// Delta Y for translation
         /// </summary>
@@ -1336,7 +1557,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TranslationZ is built from its other declaration in this class
         /// <summary>
         /// Delta Z for translation
         /// </summary>
@@ -1361,7 +1584,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.UnSelectedLayers is built from its other declaration in this class
         /// <summary>
         /// Unselected Layers
         /// </summary>
@@ -1390,7 +1615,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.Units is built from its other declaration in this class
         /// <summary>
         /// DWG units
         /// </summary>
@@ -1416,7 +1643,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.Workflow is built from its other declaration in this class
         /// <summary>
         /// Specifies what type of file the client wants to create after the conversion. Either Drawing or 3 Dimensional Model
         /// </summary>
@@ -1442,7 +1671,9 @@ namespace NXOpen {
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.AtormeRotioOptions is built from its other declaration in this class
         /// <summary>
         /// Option for aspect ratio
         /// </summary>
@@ -1460,7 +1691,9 @@ namespace NXOpen {
             /// </summary>
             ScaleACADWidthFactorWithSpecifiedValue = 3,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ConvLayoutsAs is built from its other declaration in this class
         /// <summary>
         /// Conver Layouts As
         /// </summary>
@@ -1471,7 +1704,9 @@ namespace NXOpen {
             All = 0,
             SelectedInPreview = 1,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.FacetImportAs is built from its other declaration in this class
         /// <summary>
         /// Facet Import
         /// </summary>
@@ -1482,7 +1717,9 @@ namespace NXOpen {
             Jt = 0,
             Convergent = 1,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportBlocksAs is built from its other declaration in this class
         /// <summary>
         /// Import Blocks
         /// </summary>
@@ -1495,7 +1732,9 @@ namespace NXOpen {
             Part = 2,
             NX2DComponent = 3,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportCurvesAs is built from its other declaration in this class
         /// <summary>
         /// Curve Options
         /// </summary>
@@ -1506,7 +1745,9 @@ namespace NXOpen {
             SketchCurves = 0,
             Curves = 1,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportDimensionsAs is built from its other declaration in this class
         /// <summary>
         /// Import Dimensions
         /// </summary>
@@ -1517,7 +1758,9 @@ namespace NXOpen {
             Real = 0,
             Group = 1,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportPolylinesAs is built from its other declaration in this class
         /// <summary>
         /// Polyline Option
         /// </summary>
@@ -1528,7 +1771,9 @@ namespace NXOpen {
             Splines = 0,
             ArcLines = 1,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportToEnum is built from its other declaration in this class
         /// <summary>
         /// Option for importing DWG/DXF to New or Existing Work Part
         /// </summary>
@@ -1539,7 +1784,9 @@ namespace NXOpen {
             Work = 0,
             New = 1,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ProcessingOrderAs is built from its other declaration in this class
         /// <summary>
         /// Layout Options
         /// </summary>
@@ -1550,7 +1797,9 @@ namespace NXOpen {
             Alphabetical = 0,
             ObjectCount = 1,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SendLayoutsAs is built from its other declaration in this class
         /// <summary>
         /// Send AutoCAD Layouts to
         /// </summary>
@@ -1561,7 +1810,9 @@ namespace NXOpen {
             ImportedView = 0,
             DrawingView = 1,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SendModelDataAs is built from its other declaration in this class
         /// <summary>
         /// Send Model Data To
         /// </summary>
@@ -1575,7 +1826,9 @@ namespace NXOpen {
             NewDrawingSheet = 3,
             SelectedDrawingSheet = 4,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.UnitsEnum is built from its other declaration in this class
         /// <summary>
         /// DWG units
         /// </summary>
@@ -1587,7 +1840,9 @@ namespace NXOpen {
             Metric = 1,
             English = 2,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.WorkflowAs is built from its other declaration in this class
         /// <summary>
         /// Workflow
         /// </summary>
@@ -1598,5 +1853,6 @@ namespace NXOpen {
             Drawing = 0,
             ThreeD = 1,
         }
+#endif
     }
 }

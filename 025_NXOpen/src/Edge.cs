@@ -13,7 +13,6 @@ namespace NXOpen
     using NXOpen.Features;
     using NXOpen.GeometricUtilities;
     using NXOpen.Utilities;
-    using NXOpen.VisualizationLibrary;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;

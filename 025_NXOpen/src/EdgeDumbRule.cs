@@ -7,7 +7,6 @@
 namespace NXOpen
 {
     using NXOpen.Utilities;
-    using NXOpen.VisualizationLibrary;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;

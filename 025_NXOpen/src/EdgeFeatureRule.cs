@@ -8,7 +8,6 @@ namespace NXOpen
 {
     using NXOpen.Features;
     using NXOpen.Utilities;
-    using NXOpen.VisualizationLibrary;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;

@@ -17,15 +17,18 @@ namespace NXOpen
 	/// </para>
     /// Created in NX8.5.0.
     /// </remarks>
-    public class ExpressionGroupCollection : TaggedObjectCollection
+    public partial class ExpressionGroupCollection : TaggedObjectCollection
     {
 
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// Owning part whose tag every native call receives; it stays null when the parameterless
         /// constructor is used, so any call that reads Tag would then throw NullReferenceException.
         /// </summary>
         private BasePart m_owner;
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.ToArray is built from its other declaration in this class
         /// <summary>
         /// Returns the iterator for this collection of part-level expression groups.<br />    
         /// </summary>
@@ -48,11 +51,13 @@ namespace NXOpen
             }
             return (ExpressionGroup[])elements.ToArray(typeof(ExpressionGroup));
         }
+#endif
  
         [DllImport("libpart", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int XJA_ExpressionGroupCollection_enumerate(Tag context, ref Tag tag, byte[] state);
          
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.EnumerateMoveNext is built from its other declaration in this class
         /// <summary>
         /// The base class owns the state buffer and passes it back on each step; the native call
         /// keeps its position in it, so the same buffer must be reused for one whole enumeration.
@@ -63,16 +68,22 @@ namespace NXOpen
             // groups.
             return XJA_ExpressionGroupCollection_enumerate(Tag, ref currentTag, state);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.ExpressionGroupCollection is built from its other declaration in this class
         protected internal ExpressionGroupCollection(BasePart owner)
         {
             this.m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.ExpressionGroupCollection is built from its other declaration in this class
         protected internal ExpressionGroupCollection()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.Tag is built from its other declaration in this class
         /// <summary>
 		/// Returns the tag of the owning part
         /// </summary>
@@ -82,12 +93,16 @@ namespace NXOpen
             // keyed by the part.
             get { return m_owner.Tag; }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.initialize is built from its other declaration in this class
         internal new void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.Create is built from its other declaration in this class
 		/// <summary>
 		/// Creates a part-level expression group with the given name.
 		/// <br/><br/>
@@ -118,7 +133,9 @@ namespace NXOpen
             return (NXOpen.ExpressionGroup ) NXObjectManager.Get(newExpressionGroup);
 
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.Rename is built from its other declaration in this class
 		/// <summary>
 		/// Renames the passed expression group name.
 		/// <br/><br/>
@@ -141,7 +158,9 @@ namespace NXOpen
  
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.FindObject is built from its other declaration in this class
 		/// <summary>
 		/// Find the object with a given identifier used for journaling.
         /// </summary>
@@ -163,7 +182,9 @@ namespace NXOpen
             return (NXOpen.ExpressionGroup ) NXObjectManager.Get(found);
 
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.Delete is built from its other declaration in this class
 		/// <summary>
 		/// Deletes the expression groups.
 		/// <br/><br/>
@@ -185,7 +206,9 @@ namespace NXOpen
  
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.GetGroupOfExpression is built from its other declaration in this class
 		/// <summary>
 		/// Return the group which owns the expression.
 		/// <br/><br/>
@@ -211,7 +234,9 @@ namespace NXOpen
             return (NXOpen.ExpressionGroup ) NXObjectManager.Get(ownerGroup);
 
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.SetAllGroupsVisible is built from its other declaration in this class
 		/// <summary>
 		/// Method to make all the groups visible for the given part
 		/// <br/><br/>
@@ -228,7 +253,9 @@ namespace NXOpen
  
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.GetDefault is built from its other declaration in this class
 		/// <summary>
 		/// Get the default group for the given part
 		/// <br/><br/>
@@ -249,7 +276,9 @@ namespace NXOpen
             return (NXOpen.ExpressionGroup ) NXObjectManager.Get(expressionGroup);
 
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.GetAllExpressionGroupsInPart is built from its other declaration in this class
 		/// <summary>
 		/// Gets all the groups defined for the given part
 		/// <br/><br/>
@@ -275,7 +304,9 @@ namespace NXOpen
             return (ExpressionGroup [])JAM.ToObjectArray(typeof(ExpressionGroup), numGroups, numGroupsPtr);
 
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.CheckName is built from its other declaration in this class
 		/// <summary>
 		/// Returns if the given name is already present in the part or not
 		/// <br/><br/>
@@ -303,7 +334,9 @@ namespace NXOpen
             return status;
 
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.ExportExpressionGroupsToFile is built from its other declaration in this class
 		/// <summary>
 		/// Writes the expression groups to a file.
 		/// <br/><br/>
@@ -331,7 +364,9 @@ namespace NXOpen
  
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExpressionGroupCollection.Active is built from its other declaration in this class
         /// <summary>
         /// Gets the part-level expression group marked as active. The return value can be NULL if no
         /// expression group has been marked active.
@@ -367,6 +402,7 @@ namespace NXOpen
                 if (nxErr != 0) { throw NXException.Create(nxErr); }
             }
         }
+#endif
 
         [DllImport("libpart", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]

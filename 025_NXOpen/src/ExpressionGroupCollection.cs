@@ -15,7 +15,7 @@ namespace NXOpen
     using System.Collections;
     using NXOpen.Utilities;
 
-    public class ExpressionGroupCollection : TaggedObjectCollection
+    public partial class ExpressionGroupCollection : TaggedObjectCollection
     {
         #region P/Invokes
 

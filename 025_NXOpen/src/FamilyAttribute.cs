@@ -13,7 +13,7 @@ namespace PartFamily
     /// Read-only view of one attribute of a part family. Each property getter makes a fresh native
     /// call, so values are never cached and repeated reads cost a call each.
     /// </summary>
-    public class FamilyAttribute : NXOpen.NXObject
+    public partial class FamilyAttribute : NXOpen.NXObject
     {
         #region J# JApi methods.
 

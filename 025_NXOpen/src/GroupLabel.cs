@@ -112,11 +112,11 @@ public class GroupLabel : NXObject
     /// </summary>
     [DllImport("libvisualreporting", EntryPoint = "XJA_GROUP_LABEL_get_ErrorLevel", CallingConvention = CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
-    private static extern int JA_GROUP_LABEL_get_ErrorLevel(System.IntPtr groupLabel, out NXOpen.VisualReporting.Validation.Result errorLevel);
+    private static extern int JA_GROUP_LABEL_get_ErrorLevel(System.IntPtr groupLabel, out NXOpen.Validation.Result errorLevel);
 
     [DllImport("libvisualreporting", EntryPoint = "XJA_GROUP_LABEL_set_ErrorLevel", CallingConvention = CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
-    private static extern int JA_GROUP_LABEL_set_ErrorLevel(System.IntPtr groupLabel, NXOpen.VisualReporting.Validation.Result errorLevel);
+    private static extern int JA_GROUP_LABEL_set_ErrorLevel(System.IntPtr groupLabel, NXOpen.Validation.Result errorLevel);
 
     /// <summary>
     /// Reads the flag as a single byte through UnmanagedType.U1, and the marshaller turns that byte
@@ -396,7 +396,7 @@ public class GroupLabel : NXObject
     /// </para>
     ///  @return   the existing error level
     /// </summary>
-    public NXOpen.VisualReporting.Validation.Result ErrorLevel
+    public NXOpen.Validation.Result ErrorLevel
     {
         // According to the property comments, this level decides which of CustomMessage,
         // LowerBound, UpperBound and Value apply. None of those accessors reads the level,
@@ -406,7 +406,7 @@ public class GroupLabel : NXObject
             JAM.StartCall();
             JAM.SetLicenseContext();   
 
-            NXOpen.VisualReporting.Validation.Result errorLevel;
+            NXOpen.Validation.Result errorLevel;
             int __jamResult = JA_GROUP_LABEL_get_ErrorLevel(JAM.Lookup(Tag), out errorLevel);
             if (__jamResult != 0)
             {
@@ -419,7 +419,7 @@ public class GroupLabel : NXObject
             JAM.StartCall("nx_visual_reporting");
             JAM.SetLicenseContext();  
 
-            NXOpen.VisualReporting.Validation.Result errorLevel = value;
+            NXOpen.Validation.Result errorLevel = value;
 
             // Sends the Validation.Result value across as its integer.
             int __jamResult = JA_GROUP_LABEL_set_ErrorLevel(JAM.Lookup(Tag), errorLevel);

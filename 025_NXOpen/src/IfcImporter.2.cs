@@ -11,7 +11,7 @@ namespace NXOpen
     /// library. The builder is found through JAM.Lookup(Tag), so the instance must have a valid Tag
     /// before any property is touched.
     /// </summary>
-    public class IfcImporter : BaseImporter
+    public partial class IfcImporter : BaseImporter
     {
         #region Plumbing
 

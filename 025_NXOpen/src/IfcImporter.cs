@@ -21,7 +21,7 @@ namespace NXOpen
     /// property that copies the StartCall, SetLicenseContext, Lookup, call, status-check order used
     /// throughout.
     /// </summary>
-    public class IfcImporter : BaseImporter
+    public partial class IfcImporter : BaseImporter
     {
         /// <summary>
         /// Each extern binds to an exported symbol whose name is the C# name with an X in front.
@@ -32,6 +32,7 @@ namespace NXOpen
         /// </summary>
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_save_settings"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_save_settings(IntPtr builder, IntPtr filename);
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_BuildingControls is built from its other declaration in this class
         /// <summary>
         /// Boolean getters mark the out parameter as UnmanagedType.U1, so the marshaller reads a
         /// single byte and treats zero as false and anything else as true. The matching setters
@@ -39,8 +40,11 @@ namespace NXOpen
         /// </summary>
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_BuildingControls"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_BuildingControls(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool buildingControls);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_BuildingControls is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_BuildingControls"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_BuildingControls(IntPtr builder, bool buildingControls);
+#endif
         /// <summary>
         /// String options use out IntPtr for reads and IntPtr for writes. The managed code, not the
         /// marshaller, therefore decides how text is encoded and when the buffer passed in is
@@ -50,26 +54,42 @@ namespace NXOpen
         private static extern int JA_IFC_IMPORTER_get_CollapsePRVsList(IntPtr builder, out IntPtr collapsePRVsList);
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_CollapsePRVsList"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_CollapsePRVsList(IntPtr builder, IntPtr collapsePRVsList);
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_Deltax is built from its other declaration in this class
         /// <summary>
         /// Doubles go by value in both directions with no conversion. The native side sees exactly
         /// the value held in the C# double, including NaN or infinity if a caller sets them.
         /// </summary>
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_Deltax"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_Deltax(IntPtr builder, out double deltax);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_Deltax is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_Deltax"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_Deltax(IntPtr builder, double deltax);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_Deltay is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_Deltay"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_Deltay(IntPtr builder, out double deltay);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_Deltay is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_Deltay"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_Deltay(IntPtr builder, double deltay);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_Deltaz is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_Deltaz"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_Deltaz(IntPtr builder, out double deltaz);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_Deltaz is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_Deltaz"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_Deltaz(IntPtr builder, double deltaz);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_Electrical is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_Electrical"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_Electrical(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool electrical);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_Electrical is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_Electrical"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_Electrical(IntPtr builder, bool electrical);
+#endif
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_ExcludeElementClassifications"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_ExcludeElementClassifications(IntPtr builder, out IntPtr excludeElementClassifications);
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_ExcludeElementClassifications"), SuppressUnmanagedCodeSecurity]
@@ -86,10 +106,14 @@ namespace NXOpen
         private static extern int JA_IFC_IMPORTER_get_FlattenAssembly(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool flattenAssembly);
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_FlattenAssembly"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_FlattenAssembly(IntPtr builder, bool flattenAssembly);
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_Hvac is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_Hvac"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_Hvac(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool hvac);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_Hvac is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_Hvac"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_Hvac(IntPtr builder, bool hvac);
+#endif
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_ImportFacetsAsConvergentGeometryList"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_ImportFacetsAsConvergentGeometryList(IntPtr builder, out IntPtr importFacetsAsConvergentGeometryList);
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_ImportFacetsAsConvergentGeometryList"), SuppressUnmanagedCodeSecurity]
@@ -98,14 +122,18 @@ namespace NXOpen
         private static extern int JA_IFC_IMPORTER_get_ImportFacetsAsPreciseGeometryList(IntPtr builder, out IntPtr importFacetsAsPreciseGeometryList);
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_ImportFacetsAsPreciseGeometryList"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_ImportFacetsAsPreciseGeometryList(IntPtr builder, IntPtr importFacetsAsPreciseGeometryList);
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_ImportFacetsAsXTBrepOrConvergent is built from its other declaration in this class
         /// <summary>
         /// Enum parameters marshal as the enum's underlying int. The native code receives the
         /// member's position in the nested enum declarations at the end of the class, not its name.
         /// </summary>
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_ImportFacetsAsXTBrepOrConvergent"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_ImportFacetsAsXTBrepOrConvergent(IntPtr builder, out ImportFacetsAsXTBrepOrConvergentEnum importFacetsAsXTBrepOrConvergent);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_ImportFacetsAsXTBrepOrConvergent is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_ImportFacetsAsXTBrepOrConvergent"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_ImportFacetsAsXTBrepOrConvergent(IntPtr builder, ImportFacetsAsXTBrepOrConvergentEnum importFacetsAsXTBrepOrConvergent);
+#endif
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_ImportTo"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_ImportTo(IntPtr builder, out ImportToOption importTo);
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_ImportTo"), SuppressUnmanagedCodeSecurity]
@@ -118,30 +146,54 @@ namespace NXOpen
         private static extern int JA_IFC_IMPORTER_get_ImportTooFarHandlingMethod(IntPtr builder, out ImportTooFarHandlingMethodEnum importTooFarHandlingMethod);
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_ImportTooFarHandlingMethod"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_ImportTooFarHandlingMethod(IntPtr builder, ImportTooFarHandlingMethodEnum importTooFarHandlingMethod);
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_Messages is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_Messages"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_Messages(IntPtr builder, out MessageEnum messages);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_Messages is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_Messages"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_Messages(IntPtr builder, MessageEnum messages);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_MoveModelData is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_MoveModelData"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_MoveModelData(IntPtr builder, out MoveDataEnum moveModelData);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_MoveModelData is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_MoveModelData"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_MoveModelData(IntPtr builder, MoveDataEnum moveModelData);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_Optimize is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_Optimize"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_Optimize(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool optimize);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_Optimize is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_Optimize"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_Optimize(IntPtr builder, bool optimize);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_PlumbingFireProtection is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_PlumbingFireProtection"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_PlumbingFireProtection(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool plumbingFireProtection);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_PlumbingFireProtection is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_PlumbingFireProtection"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_PlumbingFireProtection(IntPtr builder, bool plumbingFireProtection);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_ProductExtension is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_ProductExtension"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_ProductExtension(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool productExtension);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_ProductExtension is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_ProductExtension"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_ProductExtension(IntPtr builder, bool productExtension);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_RotateAroundZByDegrees is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_RotateAroundZByDegrees"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_RotateAroundZByDegrees(IntPtr builder, out double rotateAroundZByDegrees);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_RotateAroundZByDegrees is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_RotateAroundZByDegrees"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_RotateAroundZByDegrees(IntPtr builder, double rotateAroundZByDegrees);
+#endif
         /// <summary>
         /// Shares the filename parameter shape with save_settings: both take a caller-owned locale
         /// buffer rather than a managed string.
@@ -150,35 +202,64 @@ namespace NXOpen
         private static extern int JA_IFC_IMPORTER_get_SettingsFile(IntPtr builder, out IntPtr filename);
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_SettingsFile"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_SettingsFile(IntPtr builder, IntPtr filename);
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_SharedBldgServicesElements is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_SharedBldgServicesElements"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_SharedBldgServicesElements(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool sharedBldgServicesElements);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_SharedBldgServicesElements is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_SharedBldgServicesElements"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_SharedBldgServicesElements(IntPtr builder, bool sharedBldgServicesElements);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_SharedBuildingElements is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_SharedBuildingElements"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_SharedBuildingElements(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool sharedBuildingElements);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_SharedBuildingElements is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_SharedBuildingElements"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_SharedBuildingElements(IntPtr builder, bool sharedBuildingElements);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_SharedComponentElements is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_SharedComponentElements"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_SharedComponentElements(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool sharedComponentElements);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_SharedComponentElements is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_SharedComponentElements"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_SharedComponentElements(IntPtr builder, bool sharedComponentElements);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_SharedFacilitiesElements is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_SharedFacilitiesElements"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_SharedFacilitiesElements(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool sharedFacilitiesElements);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_SharedFacilitiesElements is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_SharedFacilitiesElements"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_SharedFacilitiesElements(IntPtr builder, bool sharedFacilitiesElements);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_ShowInformationWindowFlag is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_ShowInformationWindowFlag"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_ShowInformationWindowFlag(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool doingInformationWindow);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_ShowInformationWindowFlag is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_ShowInformationWindowFlag"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_ShowInformationWindowFlag(IntPtr builder, bool doingInformationWindow);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_StructuralAnalysis is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_StructuralAnalysis"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_StructuralAnalysis(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool structuralAnalysis);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_StructuralAnalysis is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_StructuralAnalysis"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_StructuralAnalysis(IntPtr builder, bool structuralAnalysis);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_get_StructuralElements is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_get_StructuralElements"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_get_StructuralElements(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool structuralElements);
+#endif
+#if NXOPEN_REPEAT // repeat: IfcImporter.JA_IFC_IMPORTER_set_StructuralElements is built from its other declaration in this class
         [DllImport("libjadex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IFC_IMPORTER_set_StructuralElements"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IFC_IMPORTER_set_StructuralElements(IntPtr builder, bool structuralElements);
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.IfcImporter is built from its other declaration in this class
         /// <summary>
         /// Only code in this assembly or derived types can create an importer. This constructor
         /// does no native work itself; initialize is the step that reaches the base setup.
@@ -186,7 +267,9 @@ namespace NXOpen
         protected internal IfcImporter()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.initialize is built from its other declaration in this class
         /// <summary>
         /// Adds no importer-specific setup and defers wholly to the base. Every accessor relies on
         /// base.Tag, so properties and SaveSettings should be used only after this setup has run.
@@ -197,6 +280,7 @@ namespace NXOpen
             // A bare initialize() here would call this method again and recurse without end.
             base.initialize();
         }
+#endif
 
         /// <summary>
         /// Asks the native builder to save its settings under filename. The path is converted to a
@@ -228,6 +312,7 @@ namespace NXOpen
             }
         }
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.BuildingControls is built from its other declaration in this class
         /// <summary>
         /// Reads or writes the BuildingControls flag on the native builder. The value is not
         /// cached, so the getter reflects what the native side holds at the moment of the call.
@@ -262,6 +347,7 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
         /// <summary>
         /// Text option passed through untouched: the managed code does not split, trim or validate
@@ -304,6 +390,7 @@ namespace NXOpen
             }
         }
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.Deltax is built from its other declaration in this class
         /// <summary>
         /// X component of the offset held by the native builder. Values pass straight through:
         /// setting 150.0 sends 150.0, and a later get returns whatever the native side stored, with
@@ -335,7 +422,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.Deltay is built from its other declaration in this class
         /// <summary>
         /// Y counterpart of Deltax, with the same call path. Setting Deltax, Deltay and Deltaz
         /// makes three separate native calls, so if the second fails, the first has already been
@@ -367,7 +456,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.Deltaz is built from its other declaration in this class
         /// <summary>
         /// Z offset component. As with the other two, zero and negative values pass without a
         /// managed range check; for example, -2.5 is sent as -2.5.
@@ -398,7 +489,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.Electrical is built from its other declaration in this class
         /// <summary>
         /// One of several element-group switches, alongside Hvac, PlumbingFireProtection,
         /// StructuralElements and the Shared flags. Each is a separate native bool, and this class
@@ -430,6 +523,7 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
         /// <summary>
         /// A single string holding the classifications to leave out. How several entries are
@@ -558,6 +652,7 @@ namespace NXOpen
             }
         }
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.Hvac is built from its other declaration in this class
         /// <summary>
         /// Element-group switch read as one byte. Assigning the value it already has still makes a
         /// native call, because the setter does no comparison first.
@@ -588,6 +683,7 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
         /// <summary>
         /// String list that sits alongside ImportFacetsAsPreciseGeometryList and the
@@ -654,6 +750,7 @@ namespace NXOpen
             }
         }
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.ImportFacetsAsXTBrepOrConvergent is built from its other declaration in this class
         /// <summary>
         /// Two-way choice held as an int on the native side: XTBrep is 0 and ConvergentBodies is 1.
         /// A cast such as (ImportFacetsAsXTBrepOrConvergentEnum)2 compiles and is sent as 2,
@@ -688,6 +785,7 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
         /// <summary>
         /// Chooses between WorkPart (0) and NewPart (1) as the target, and the native builder
@@ -782,6 +880,7 @@ namespace NXOpen
             }
         }
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.Messages is built from its other declaration in this class
         /// <summary>
         /// Message level sent as its int value, from None = 0 through All = 5. The getter returns
         /// whatever level the native builder currently has, with no mapping in between.
@@ -812,7 +911,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.MoveModelData is built from its other declaration in this class
         /// <summary>
         /// ByDeltamm is 0 and To000 is 1. The Deltax, Deltay and Deltaz values are separate
         /// properties, and this class sets no rule linking them to this choice.
@@ -843,7 +944,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.Optimize is built from its other declaration in this class
         /// <summary>
         /// Native bool. Each read is a full native round trip, including StartCall and
         /// SetLicenseContext, so a caller reading many options pays that cost per property.
@@ -874,7 +977,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.PlumbingFireProtection is built from its other declaration in this class
         /// <summary>
         /// Element-group flag. Its getter and setter differ from the other group flags only in the
         /// entry point they call.
@@ -905,7 +1010,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.ProductExtension is built from its other declaration in this class
         /// <summary>
         /// Bool with the shared pattern. The status number is the only thing passed to
         /// NXException.Create, so the native code is the only source of error detail.
@@ -936,7 +1043,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.RotateAroundZByDegrees is built from its other declaration in this class
         /// <summary>
         /// Angle in degrees, passed without normalisation. Setting 450 sends 450 rather than 90,
         /// and -90 is sent as -90, leaving any wrapping to the native side.
@@ -967,6 +1076,7 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
         /// <summary>
         /// Path text held by the builder. Setting it makes one native call with a temporary buffer.
@@ -1001,6 +1111,7 @@ namespace NXOpen
             }
         }
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.SharedBldgServicesElements is built from its other declaration in this class
         /// <summary>
         /// First of four Shared flags. Each maps to its own native get and set pair, so enabling
         /// all four means four setter calls, any of which may throw on its own.
@@ -1031,7 +1142,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.SharedBuildingElements is built from its other declaration in this class
         /// <summary>
         /// Shared building-elements flag. Because the native value is read as one byte, a stored 2
         /// reads as true just as 1 would.
@@ -1062,7 +1175,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.SharedComponentElements is built from its other declaration in this class
         /// <summary>
         /// No member tracks earlier failures, so this flag can still be set after another setter
         /// has thrown. The builder keeps whatever was applied before that exception.
@@ -1093,7 +1208,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.SharedFacilitiesElements is built from its other declaration in this class
         /// <summary>
         /// Last of the Shared group. The C# out rule guarantees the getter's flag is assigned by
         /// the native call before it is used.
@@ -1124,7 +1241,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.ShowInformationWindowFlag is built from its other declaration in this class
         /// <summary>
         /// Bool whose native parameter is named doingInformationWindow. Like FileOpenFlag, it is
         /// only forwarded; no managed code acts on it.
@@ -1155,7 +1274,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.StructuralAnalysis is built from its other declaration in this class
         /// <summary>
         /// Independent of StructuralElements despite the shared prefix. Each has its own entry
         /// point, and setting one leaves the other untouched in managed code.
@@ -1186,7 +1307,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.StructuralElements is built from its other declaration in this class
         /// <summary>
         /// Final bool option, with the same get/set shape. A setter failure here is reported after
         /// the native call, with no attempt to restore the earlier value.
@@ -1217,7 +1340,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.ImportFacetsAsXTBrepOrConvergentEnum is built from its other declaration in this class
         /// <summary>
         /// The nested enums carry no explicit values, so members are numbered from 0 in declaration
         /// order, and those numbers are what the native entry points receive. Inserting or
@@ -1228,6 +1353,7 @@ namespace NXOpen
             XTBrep,
             ConvergentBodies
         }
+#endif
 
         /// <summary>
         /// WorkPart is 0 and NewPart is 1, so a default ImportToOption reads as WorkPart.
@@ -1244,6 +1370,7 @@ namespace NXOpen
             None
         }
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.MessageEnum is built from its other declaration in this class
         /// <summary>
         /// None = 0, Informational = 1, Warning = 2, Error = 3, Debug = 4, All = 5. For example,
         /// assigning MessageEnum.Error to Messages sends 3.
@@ -1257,7 +1384,9 @@ namespace NXOpen
             Debug,
             All
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.MoveDataEnum is built from its other declaration in this class
         /// <summary>
         /// ByDeltamm is 0 and To000 is 1, so a default MoveDataEnum reads as ByDeltamm.
         /// </summary>
@@ -1266,5 +1395,6 @@ namespace NXOpen
             ByDeltamm,
             To000
         }
+#endif
     }
 }

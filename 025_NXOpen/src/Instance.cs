@@ -13,7 +13,7 @@ namespace PartFamily
     /// Tagged handle to a part-family instance. Its state is queried from native code on every
     /// access, never cached.
     /// </summary>
-    public class Instance : NXOpen.TaggedObject
+    public partial class Instance : NXOpen.TaggedObject
     {
         #region J# JApi methods.
 

@@ -13,7 +13,7 @@ namespace PartFamily
     /// Selection criteria for choosing an instance of a part family, set either from
     /// attribute/string pairs or from a single member name.
     /// </summary>
-    public class InstanceSelectionCriteria : NXOpen.TaggedObject
+    public partial class InstanceSelectionCriteria : NXOpen.TaggedObject
     {
         #region J# JApi methods.
 

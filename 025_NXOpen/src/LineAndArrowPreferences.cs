@@ -142,11 +142,11 @@ namespace NXOpen
 
             [DllImport ("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_ANN_LINE_ARROW_PREF_get_first_arrow_type")]
             [SuppressUnmanagedCodeSecurity]
-            static extern int JA_ANN_LINE_ARROW_PREF_get_first_arrow_type(IntPtr self, out NXOpen.Annotations.LineAndArrowPreferences.ArrowheadType firstArrowType);
+            static extern int JA_ANN_LINE_ARROW_PREF_get_first_arrow_type(IntPtr self, out NXOpen.Annotations.ArrowheadType firstArrowType);
 
             [DllImport ("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_ANN_LINE_ARROW_PREF_set_first_arrow_type")]
             [SuppressUnmanagedCodeSecurity]
-            static extern int JA_ANN_LINE_ARROW_PREF_set_first_arrow_type(IntPtr self, NXOpen.Annotations.LineAndArrowPreferences.ArrowheadType firstArrowType);
+            static extern int JA_ANN_LINE_ARROW_PREF_set_first_arrow_type(IntPtr self, NXOpen.Annotations.ArrowheadType firstArrowType);
 
             [DllImport ("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_ANN_LINE_ARROW_PREF_get_first_pos_to_ext_line_dist")]
             [SuppressUnmanagedCodeSecurity]
@@ -158,11 +158,11 @@ namespace NXOpen
 
             [DllImport ("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_ANN_LINE_ARROW_PREF_get_leader_location")]
             [SuppressUnmanagedCodeSecurity]
-            static extern int JA_ANN_LINE_ARROW_PREF_get_leader_location(IntPtr self, out NXOpen.Annotations.LineAndArrowPreferences.VerticalTextJustification leaderLocation);
+            static extern int JA_ANN_LINE_ARROW_PREF_get_leader_location(IntPtr self, out NXOpen.Annotations.VerticalTextJustification leaderLocation);
 
             [DllImport ("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_ANN_LINE_ARROW_PREF_set_leader_location")]
             [SuppressUnmanagedCodeSecurity]
-            static extern int JA_ANN_LINE_ARROW_PREF_set_leader_location(IntPtr self, NXOpen.Annotations.LineAndArrowPreferences.VerticalTextJustification leaderLocation);
+            static extern int JA_ANN_LINE_ARROW_PREF_set_leader_location(IntPtr self, NXOpen.Annotations.VerticalTextJustification leaderLocation);
 
             [DllImport ("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_ANN_LINE_ARROW_PREF_get_line_past_arrow_distance")]
             [SuppressUnmanagedCodeSecurity]
@@ -195,11 +195,11 @@ namespace NXOpen
 
             [DllImport ("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_ANN_LINE_ARROW_PREF_get_second_arrow_type")]
             [SuppressUnmanagedCodeSecurity]
-            static extern int JA_ANN_LINE_ARROW_PREF_get_second_arrow_type(IntPtr self, out NXOpen.Annotations.LineAndArrowPreferences.ArrowheadType secondArrowType);
+            static extern int JA_ANN_LINE_ARROW_PREF_get_second_arrow_type(IntPtr self, out NXOpen.Annotations.ArrowheadType secondArrowType);
 
             [DllImport ("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_ANN_LINE_ARROW_PREF_set_second_arrow_type")]
             [SuppressUnmanagedCodeSecurity]
-            static extern int JA_ANN_LINE_ARROW_PREF_set_second_arrow_type(IntPtr self, NXOpen.Annotations.LineAndArrowPreferences.ArrowheadType secondArrowType);
+            static extern int JA_ANN_LINE_ARROW_PREF_set_second_arrow_type(IntPtr self, NXOpen.Annotations.ArrowheadType secondArrowType);
 
             [DllImport ("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_ANN_LINE_ARROW_PREF_get_second_pos_to_ext_line_dist")]
             [SuppressUnmanagedCodeSecurity]
@@ -627,13 +627,13 @@ namespace NXOpen
             /// outside the declared members still reaches the native setter, and the getter returns
             /// whatever integer the native side writes, even if it matches no member.
             /// </summary>
-            public NXOpen.Annotations.LineAndArrowPreferences.ArrowheadType FirstArrowType
+            public NXOpen.Annotations.ArrowheadType FirstArrowType
             {
                 get
                 {
                     NXOpen.Utilities.JAM.StartCall();
 
-                    NXOpen.Annotations.LineAndArrowPreferences.ArrowheadType firstArrowType;
+                    NXOpen.Annotations.ArrowheadType firstArrowType;
                     int __jamResult = JA_ANN_LINE_ARROW_PREF_get_first_arrow_type(Handle, out firstArrowType);
 
                     if (__jamResult != 0) throw NXException.Create(__jamResult);
@@ -644,7 +644,7 @@ namespace NXOpen
                 {
                     NXOpen.Utilities.JAM.StartCall();
 
-                    NXOpen.Annotations.LineAndArrowPreferences.ArrowheadType tmp_firstArrowType = value;
+                    NXOpen.Annotations.ArrowheadType tmp_firstArrowType = value;
                     int __jamResult = JA_ANN_LINE_ARROW_PREF_set_first_arrow_type(Handle, tmp_firstArrowType);
 
                     if (__jamResult != 0) throw NXException.Create(__jamResult);
@@ -681,13 +681,13 @@ namespace NXOpen
             /// Typed as VerticalTextJustification although it sets the leader location. It is
             /// marshaled as the enum's integer value like the arrowhead types.
             /// </summary>
-            public NXOpen.Annotations.LineAndArrowPreferences.VerticalTextJustification LeaderLocation
+            public NXOpen.Annotations.VerticalTextJustification LeaderLocation
             {
                 get
                 {
                     NXOpen.Utilities.JAM.StartCall();
 
-                    NXOpen.Annotations.LineAndArrowPreferences.VerticalTextJustification leaderLocation;
+                    NXOpen.Annotations.VerticalTextJustification leaderLocation;
                     int __jamResult = JA_ANN_LINE_ARROW_PREF_get_leader_location(Handle, out leaderLocation);
 
                     if (__jamResult != 0) throw NXException.Create(__jamResult);
@@ -698,7 +698,7 @@ namespace NXOpen
                 {
                     NXOpen.Utilities.JAM.StartCall();
 
-                    NXOpen.Annotations.LineAndArrowPreferences.VerticalTextJustification tmp_leaderLocation = value;
+                    NXOpen.Annotations.VerticalTextJustification tmp_leaderLocation = value;
                     int __jamResult = JA_ANN_LINE_ARROW_PREF_set_leader_location(Handle, tmp_leaderLocation);
 
                     if (__jamResult != 0) throw NXException.Create(__jamResult);
@@ -789,13 +789,13 @@ namespace NXOpen
             /// Second arrowhead type. It is independent of FirstArrowType, so both must be set to
             /// change both ends.
             /// </summary>
-            public NXOpen.Annotations.LineAndArrowPreferences.ArrowheadType SecondArrowType
+            public NXOpen.Annotations.ArrowheadType SecondArrowType
             {
                 get
                 {
                     NXOpen.Utilities.JAM.StartCall();
 
-                    NXOpen.Annotations.LineAndArrowPreferences.ArrowheadType secondArrowType;
+                    NXOpen.Annotations.ArrowheadType secondArrowType;
                     int __jamResult = JA_ANN_LINE_ARROW_PREF_get_second_arrow_type(Handle, out secondArrowType);
 
                     if (__jamResult != 0) throw NXException.Create(__jamResult);
@@ -806,7 +806,7 @@ namespace NXOpen
                 {
                     NXOpen.Utilities.JAM.StartCall();
 
-                    NXOpen.Annotations.LineAndArrowPreferences.ArrowheadType tmp_secondArrowType = value;
+                    NXOpen.Annotations.ArrowheadType tmp_secondArrowType = value;
                     int __jamResult = JA_ANN_LINE_ARROW_PREF_set_second_arrow_type(Handle, tmp_secondArrowType);
 
                     if (__jamResult != 0) throw NXException.Create(__jamResult);

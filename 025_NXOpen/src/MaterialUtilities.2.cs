@@ -13,29 +13,19 @@ namespace NXOpen
     using NXOpen.BlockStyler;
     using NXOpen.Annotations;
     using NXOpen.Assemblies;
-    using NXOpen.BlockUserInterfaces;
     using NXOpen.CAE;
     using NXOpen.CAM;
     using NXOpen.Positioning;
-    using NXOpen.PrintingPublishing;
-    using NXOpen.DocumentManagement;
-    using NXOpen.ModelingObjectPreferences;
     using NXOpen.Tooling;
-    using NXOpen.TFormat;
-    using NXOpen.PMI;
     using NXOpen.UserDefinedObjects;
-    using NXOpen.Piping;
-    using NXOpen.ShopDocumentation;
-    using NXOpen.Spreadsheet;
-    using NXOpen.NXSpaceNavigator;
-    using NXOpen.JTOperations;
+    using static NXOpen.Spreadsheet;
 
 
     /// <summary> Represents a <see cref="MaterialUtilities"/><br />
     /// To create a instance of this class, use <see cref="NXOpen.CAE.CaeSession.MaterialUtilities"/><br />
     /// </summary>
     /// <unmanaged>Useful</unmanaged>
-    public class MaterialUtilities : NXRemotableObject
+    public partial class MaterialUtilities : NXRemotableObject
     {
         /// <summary>
         /// The CAE session owns this object and provides its tag.

@@ -12,22 +12,12 @@ namespace NXOpen
     using NXOpen.BlockStyler;
     using NXOpen.Annotations;
     using NXOpen.Assemblies;
-    using NXOpen.BlockUserInterfaces;
     using NXOpen.CAE;
     using NXOpen.CAM;
     using NXOpen.Positioning;
-    using NXOpen.PrintingPublishing;
-    using NXOpen.DocumentManagement;
-    using NXOpen.ModelingObjectPreferences;
     using NXOpen.Tooling;
-    using NXOpen.TFormat;
-    using NXOpen.PMI;
     using NXOpen.UserDefinedObjects;
-    using NXOpen.Piping;
-    using NXOpen.ShopDocumentation;
-    using NXOpen.Spreadsheet;
-    using NXOpen.NXSpaceNavigator;
-    using NXOpen.JTOperations;
+    using static NXOpen.Spreadsheet;
 
 
     /// <summary>
@@ -35,7 +25,7 @@ namespace NXOpen
     /// <listheader>
     /// <description>To create an instance of this class, use <see cref="MeasureManager.NewAngle">NXOpen.MeasureManager.NewAngle</see>    <para></para></description>
     /// </listheader>
-    public class MeasureAngle : SingleMeasure
+    public partial class MeasureAngle : SingleMeasure
     {
         /// <summary>
         /// Creates a feature from the Angle measurement by applying the current expression dialog settings.

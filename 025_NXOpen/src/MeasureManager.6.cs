@@ -9,8 +9,9 @@ namespace NXOpen
 
     /// <summary>Represents the Measure Distance Manager Class</summary>
     /// <remarks>To obtain an instance of this class, refer to <see cref="BasePart.MeasureManager" />.</remarks>
-    public class MeasureManager : NXRemotableObject
+    public partial class MeasureManager : NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: MeasureManager.MeasureType is built from its other declaration in this class
         /// <summary>
         /// The Measurement Type
         /// </summary>
@@ -25,7 +26,9 @@ namespace NXOpen
             /// </summary>
             Maximum,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EndpointType is built from its other declaration in this class
         /// <summary>
         /// The Ending Position, for Angles
         /// </summary>
@@ -44,7 +47,9 @@ namespace NXOpen
             /// </summary>
             EndPoint,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.RadialMeasureType is built from its other declaration in this class
         /// <summary>
         /// The Radial Measurement Type, for Distance
         /// </summary>
@@ -59,7 +64,9 @@ namespace NXOpen
             /// </summary>
             Diameter,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.ExtremeType is built from its other declaration in this class
         /// <summary>
         /// Calculation Type, for Extreme
         /// </summary>
@@ -86,7 +93,9 @@ namespace NXOpen
             /// </summary>
             ExtremePoint,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.ProjectionType is built from its other declaration in this class
         /// <summary>
         /// Projection options, for Distance
         /// </summary>
@@ -114,6 +123,7 @@ namespace NXOpen
             /// </summary>
             Maximum,
         }
+#endif
 
         /// <summary>
         /// This is the part that owns the manager. Its Tag is the first argument of every native
@@ -4407,6 +4417,7 @@ namespace NXOpen
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.PointElement is built from its other declaration in this class
         /// <exclude />
         public MeasureElement PointElement(MeasureMaster masterMeasurement,
                                             Point point, CartesianCoordinateSystem csys)
@@ -4424,7 +4435,9 @@ namespace NXOpen
             }
             return new MeasureElement(data);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EmbeddedPoint is built from its other declaration in this class
         /// <exclude />
         public Scalar EmbeddedPoint(Point point, CartesianCoordinateSystem csys, 
                                      out string name)
@@ -4444,7 +4457,9 @@ namespace NXOpen
             name = NXOpen.Utilities.JAM.ToStringFromLocale(intPtr);
             return (Scalar)NXObjectManager.Get(intData);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EditPointElement is built from its other declaration in this class
         /// <exclude />
         public void EditPointElement(MeasureElement data, Point point, 
                                     CartesianCoordinateSystem csys)
@@ -4459,7 +4474,9 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EditEmbeddedPoint is built from its other declaration in this class
         /// <exclude />
         public void EditEmbeddedPoint(Scalar measurement, Point point, CartesianCoordinateSystem csys)
         {
@@ -4473,7 +4490,9 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EulerAnglesElement is built from its other declaration in this class
         /// <exclude />
         public MeasureElement EulerAnglesElement(MeasureMaster masterMeasurement, 
                                                 Unit angleUnit, int alternateSolution,
@@ -4497,7 +4516,9 @@ namespace NXOpen
             }
             return new MeasureElement(data);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EditEulerAnglesElement is built from its other declaration in this class
         /// <exclude />
         public void EditEulerAnglesElement(MeasureElement data, Unit angleUnit, 
                                             int alternateSolution,
@@ -4516,7 +4537,9 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.CleanupAssociativeGeometry is built from its other declaration in this class
         /// <exclude />
         public void CleanupAssociativeGeometry()
         {
@@ -4528,7 +4551,9 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.CreateDimensionAnnotation is built from its other declaration in this class
         /// <param name="startPoint">Start point for measured distance dimension (pie).</param>
         /// <param name="endPoint">End point for measured distance dimension (pie).</param>
         /// <param name="annotationText">Text from measurement to use for dimension.</param>
@@ -4557,7 +4582,9 @@ namespace NXOpen
             }
             return (NXOpen.Annotations.Annotation)NXObjectManager.Get(dim);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.CreateNoteAnnotation is built from its other declaration in this class
         /// <param name="anchorPoint">The base point for the note.</param>
         /// <param name="annotationText">Array of strings containg the annotation text
         /// for the note. Each string in the array begins a new line in the note.
@@ -4587,7 +4614,9 @@ namespace NXOpen
             }
             return (NXOpen.Annotations.Annotation)NXObjectManager.Get(dim);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.CreateAngleAnnotation is built from its other declaration in this class
         /// <param name="basePoint">The base point of the angle (must be shared and used
         /// in toolGeometry1 anf toolGeometry2</param>
         /// <param name="endPoint1">Defines a portion of the angle based on basePoint and
@@ -4635,7 +4664,9 @@ namespace NXOpen
             }
             return (NXOpen.Annotations.Annotation)NXObjectManager.Get(dim);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.CenterlinePropertiesElement is built from its other declaration in this class
         /// <exclude />
         public MeasureElement CenterlinePropertiesElement(MeasureMaster masterMeasurement,
                                         Unit[] centerlineUnits, ScCollector objects)
@@ -4653,7 +4684,9 @@ namespace NXOpen
             }
             return new MeasureElement(data);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EmbeddedCenterlineProperties is built from its other declaration in this class
         /// <exclude />
         public Scalar EmbeddedCenterlineProperties(int outputField, 
                                                         Unit[] centerlineUnits, 
@@ -4675,7 +4708,9 @@ namespace NXOpen
             name = NXOpen.Utilities.JAM.ToStringFromLocale(intPtr);
             return (Scalar)NXObjectManager.Get(intData);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EditCenterlinePropertiesElement is built from its other declaration in this class
         /// <exclude />
         public void EditCenterlinePropertiesElement (MeasureElement data, 
                                                         Unit[] centerlineUnits, ScCollector objects)
@@ -4691,7 +4726,9 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EditEmbeddedCenterlineProperties is built from its other declaration in this class
         /// <exclude />
         public void EditEmbeddedCenterlineProperties(Scalar measurement, int outputField,
                                                         Unit[] centerlineUnits,
@@ -4708,7 +4745,9 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.BboxPropertiesElement is built from its other declaration in this class
         /// <exclude />
         public MeasureElement BboxPropertiesElement(MeasureMaster masterMeasurement,
                                         Unit[] centerlineUnits, ScCollector objects,
@@ -4728,7 +4767,9 @@ namespace NXOpen
             }
             return new MeasureElement(data);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EmbeddedBboxProperties is built from its other declaration in this class
         /// <exclude />
         public Scalar EmbeddedBboxProperties(int outputField, 
                                                 Unit[] centerlineUnits, 
@@ -4751,7 +4792,9 @@ namespace NXOpen
             name = NXOpen.Utilities.JAM.ToStringFromLocale(intPtr);
             return (Scalar)NXObjectManager.Get(intData);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EditBboxPropertiesElement is built from its other declaration in this class
         /// <exclude />
         public void EditBboxPropertiesElement(MeasureElement data, 
                                                 Unit[] bboxUnits,
@@ -4769,7 +4812,9 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EditEmbeddedBboxProperties is built from its other declaration in this class
         /// <exclude />
         public void EditEmbeddedBboxProperties(Scalar measurement, int outputField, Unit[] bboxUnits,
                                                 int altSolution, ScCollector objects)
@@ -4786,7 +4831,9 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.PolarAngleElement is built from its other declaration in this class
         /// <exclude />
         public MeasureElement PolarAngleElement(MeasureMaster masterMeasurement,
                                             Unit angleUnit, int alternateSolution,
@@ -4810,7 +4857,9 @@ namespace NXOpen
             }
             return new MeasureElement(data);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EditPolarAngleElement is built from its other declaration in this class
         /// <exclude />
         public void EditPolarAngleElement(MeasureElement data, Unit angleUnit,
                                             int alternateSolution,
@@ -4830,7 +4879,9 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EmbeddedPolarAngle is built from its other declaration in this class
         /// <exclude />
         public Scalar EmbeddedPolarAngle(Unit angleUnit, int alternateSolution,
                                         bool requireExact, ScCollector objects,
@@ -4854,7 +4905,9 @@ namespace NXOpen
             }
             return (Scalar)NXObjectManager.Get(data);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EditEmbeddedPolarAngle is built from its other declaration in this class
         /// <exclude />
         public void EditEmbeddedPolarAngle(Scalar measurement, Unit angleUnit,
                                             int alternateSolution,
@@ -4875,7 +4928,9 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.PolarRadiusElement is built from its other declaration in this class
         /// <exclude />
         public MeasureElement PolarRadiusElement(MeasureMaster masterMeasurement,
                                     Unit radiusUnit, int alternateSolution,
@@ -4897,7 +4952,9 @@ namespace NXOpen
             }
             return new MeasureElement(data);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EditPolarRadiusElement is built from its other declaration in this class
         /// <exclude />
         public void EditPolarRadiusElement(MeasureElement data, Unit radiusUnit, 
                                             int alternateSolution, bool requireExact,
@@ -4915,7 +4972,9 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EmbeddedPolarRadius is built from its other declaration in this class
         /// <exclude />
         public Scalar EmbeddedPolarRadius(Unit radiusUnit,
                                         int alternateSolution, bool requireExact,
@@ -4935,7 +4994,9 @@ namespace NXOpen
             }
             return (Scalar)NXObjectManager.Get(data);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EditEmbeddedPolarRadius is built from its other declaration in this class
         /// <exclude />
         public void EditEmbeddedPolarRadius(Scalar measurement, Unit radiusUnit,
                                             int alternateSolution, bool requireExact,
@@ -4953,7 +5014,9 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.PolarAreaElement is built from its other declaration in this class
         /// <exclude />
         public MeasureElement PolarAreaElement(MeasureMaster masterMeasurement, 
                                                 Unit radiusUnit, bool requireExact, 
@@ -4972,7 +5035,9 @@ namespace NXOpen
             }
             return new MeasureElement(data);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EditPolarAreaElement is built from its other declaration in this class
         /// <exclude />
         public void EditPolarAreaElement(MeasureElement data, Unit radiusUnit, 
                                         bool requireExact, ScCollector objects)
@@ -4987,7 +5052,9 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EmbeddedPolarArea is built from its other declaration in this class
         /// <exclude />
         public Scalar EmbeddedPolarArea(Unit areaUnit, bool requireExact, ScCollector objects)
         {
@@ -5005,7 +5072,9 @@ namespace NXOpen
             }
             return (Scalar)NXObjectManager.Get(data);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EditEmbeddedPolarArea is built from its other declaration in this class
         /// <exclude />
         public void EditEmbeddedPolarArea(Scalar measurement, Unit areaUnit, 
                                             bool requireExact, ScCollector objects)
@@ -5020,7 +5089,9 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.ExtremePointElement is built from its other declaration in this class
         /// <exclude />
         public MeasureElement ExtremePointElement(MeasureMaster masterMeasurement, Unit units, 
                                                 bool requireExact, ScCollector objects,
@@ -5042,7 +5113,9 @@ namespace NXOpen
             }
             return new MeasureElement(data);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EditExtremePointElement is built from its other declaration in this class
         /// <exclude />
         public void EditExtremePointElement(MeasureElement data, Unit unit, bool requireExact,
                                             ScCollector objects, Direction vector1, Direction vector2,
@@ -5062,7 +5135,9 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EmbeddedExtremePoint is built from its other declaration in this class
         /// <exclude />
         public Scalar EmbeddedExtremePoint(Unit units, bool requireExact, 
                                             ScCollector objects, Direction vector1,
@@ -5084,7 +5159,9 @@ namespace NXOpen
             }
             return (Scalar)NXObjectManager.Get(data);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.EditEmbeddedExtremePoint is built from its other declaration in this class
         /// <exclude />
         public void EditEmbeddedExtremePoint(Scalar measurement, Unit areaUnit, 
                                             bool requireExact, ScCollector objects,
@@ -5106,7 +5183,9 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.SetPartTransientModification is built from its other declaration in this class
         /// <exclude />
         public void SetPartTransientModification()
         {
@@ -5119,7 +5198,9 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeasureManager.ClearPartTransientModification is built from its other declaration in this class
         /// <exclude />
         public void ClearPartTransientModification()
         {
@@ -5131,5 +5212,6 @@ namespace NXOpen
                 throw NXException.Create(errorCode);
             }
         }
+#endif
     }
 }

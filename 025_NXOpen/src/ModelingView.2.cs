@@ -10,7 +10,7 @@ namespace NXOpen
     /// A modeling view addressed by its Tag. Each native call turns a nonzero status into an
     /// NXException.
     /// </summary>
-    public class ModelingView : NXOpen.View
+    public partial class ModelingView : NXOpen.View
     {
         /// <summary>
         /// The field is created in initialize, so HiqhQualityImage returns null until initialize

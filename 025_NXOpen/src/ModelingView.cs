@@ -17,14 +17,17 @@ namespace NXOpen
     /// <summary>
     /// Represents a modeling view
     /// </summary>
-    public class ModelingView : View
+    public partial class ModelingView : View
     {
+#if NXOPEN_REPEAT // repeat: ModelingView.hiqhQualityImage is built from its other declaration in this class
         /// <summary>
         /// Helper that holds the image settings for this view; it is assigned only in initialize,
         /// so it stays null on an instance whose initialize has not run.
         /// </summary>
         ModelingViewHighQualityImage hiqhQualityImage;
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingView.JA_MODELING_VIEW_use_default_lights is built from its other declaration in this class
         /// <summary>
         /// Each native entry point below returns an int status where zero means success, and each
         /// takes the view's Tag as its first argument.
@@ -32,11 +35,15 @@ namespace NXOpen
         [global::System.Runtime.InteropServices.DllImport("libdisp", EntryPoint = "XJA_MODELING_VIEW_use_default_lights", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MODELING_VIEW_use_default_lights(global::NXOpen.Tag view);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingView.JA_MODELING_VIEW_use_scene_lights is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libdisp", EntryPoint = "XJA_MODELING_VIEW_use_scene_lights", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MODELING_VIEW_use_scene_lights(global::NXOpen.Tag view);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingView.JA_MODELING_VIEW_is_dynamic_section_visible is built from its other declaration in this class
         /// <summary>
         /// The out bool is marshalled as a single byte (U1), like the other reading calls below;
         /// the section is passed as a raw handle, not as a Tag.
@@ -44,15 +51,21 @@ namespace NXOpen
         [global::System.Runtime.InteropServices.DllImport("libdisp", EntryPoint = "XJA_MODELING_VIEW_is_dynamic_section_visible", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MODELING_VIEW_is_dynamic_section_visible(global::NXOpen.Tag view, IntPtr dynamicSection, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]out bool visible);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingView.JA_MODELING_VIEW_set_dynamic_section_visible is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libdisp", EntryPoint = "XJA_MODELING_VIEW_set_dynamic_section_visible", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MODELING_VIEW_set_dynamic_section_visible(global::NXOpen.Tag view, IntPtr dynamicSection, bool visible);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingView.JA_MODELING_VIEW_expand_collapse_node is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libdisp", EntryPoint = "XJA_MODELING_VIEW_expand_collapse_node", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MODELING_VIEW_expand_collapse_node(global::NXOpen.Tag view, bool expand);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingView.JA_MODELING_VIEW_get_active_dynamic_section is built from its other declaration in this class
         /// <summary>
         /// Returns the active section as a raw handle, which the ActiveDynamicSection getter
         /// translates through JAM.Lookup before looking up the wrapper.
@@ -60,32 +73,44 @@ namespace NXOpen
         [global::System.Runtime.InteropServices.DllImport("libdisp", EntryPoint = "XJA_MODELING_VIEW_get_active_dynamic_section", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MODELING_VIEW_get_active_dynamic_section(global::NXOpen.Tag view, out IntPtr dynamicSection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingView.JA_MODELING_VIEW_set_active_dynamic_section is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libdisp", EntryPoint = "XJA_MODELING_VIEW_set_active_dynamic_section", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MODELING_VIEW_set_active_dynamic_section(global::NXOpen.Tag view, IntPtr dynamicSection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingView.JA_MODELING_VIEW_get_display_sectioning_toggle is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libdisp", EntryPoint = "XJA_MODELING_VIEW_get_display_sectioning_toggle", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MODELING_VIEW_get_display_sectioning_toggle(global::NXOpen.Tag view, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]out bool currentState);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingView.JA_MODELING_VIEW_set_display_sectioning_toggle is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libdisp", EntryPoint = "XJA_MODELING_VIEW_set_display_sectioning_toggle", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MODELING_VIEW_set_display_sectioning_toggle(global::NXOpen.Tag view, bool newState);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingView.JA_MODELING_VIEW_get_is_mirrored is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libdisp", EntryPoint = "XJA_MODELING_VIEW_get_is_mirrored", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MODELING_VIEW_get_is_mirrored(global::NXOpen.Tag view, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]out bool isMirrored);
+#endif
 
 #pragma warning disable 1591
+#if NXOPEN_REPEAT // repeat: ModelingView.ModelingView is built from its other declaration in this class
         /// <summary>
         /// Creates an empty wrapper; all setup happens later in initialize.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected internal ModelingView() {}
+#endif
 #pragma warning restore 1591
 
 #pragma warning disable 1591
+#if NXOPEN_REPEAT // repeat: ModelingView.initialize is built from its other declaration in this class
         [EditorBrowsable(EditorBrowsableState.Never)]
         internal new void initialize()
         {
@@ -95,8 +120,10 @@ namespace NXOpen
             hiqhQualityImage = new ModelingViewHighQualityImage(this);
             hiqhQualityImage.initialize();
         }
+#endif
 #pragma warning restore 1591
 
+#if NXOPEN_REPEAT // repeat: ModelingView.HiqhQualityImage is built from its other declaration in this class
         /// <summary>
         /// Returns the high quality image parameters for this view
         /// </summary>
@@ -108,7 +135,9 @@ namespace NXOpen
                 return hiqhQualityImage;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingView.UseDefaultLights is built from its other declaration in this class
         /// <summary>
         /// Sets the value of Lighting Style to 'define by user'. This allows the user to control the value of Lighting Model Type: 'Diffuse & Specular', 'Ambient Only', 'Key Light in World Space'
         /// as well of set custom values for Ambient, Diffuse, and Specular lighting.
@@ -131,6 +160,8 @@ namespace NXOpen
                 throw NXException.Create(status);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModelingView.UseSceneLights is built from its other declaration in this class
         /// <summary>
         /// Sets the value of Lighting Style to 'Use Scene's lighting settings'.
         /// </summary>
@@ -148,6 +179,8 @@ namespace NXOpen
                 throw NXException.Create(status);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModelingView.IsDynamicSectionVisible is built from its other declaration in this class
         /// <summary>
         /// Returns whether the supplied dynamic section is visible
         /// </summary>
@@ -171,6 +204,8 @@ namespace NXOpen
             // Step3: construct the object to return and cleanup
             return visible;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModelingView.SetDynamicSectionVisible is built from its other declaration in this class
         /// <summary>
         /// Sets whether the supplied dynamic section is visible
         /// </summary>
@@ -188,6 +223,8 @@ namespace NXOpen
                 throw NXException.Create(status);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModelingView.ExpandCollapseNode is built from its other declaration in this class
         /// <summary>
         /// Expands or collapses the node under the specified part in the Dynamic Sections module under Model Views in the Navigator
         /// </summary>
@@ -206,6 +243,8 @@ namespace NXOpen
                 throw NXException.Create(status);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModelingView.ActiveDynamicSection is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the active dynamic section for the supplied view
         /// </summary>
@@ -243,6 +282,8 @@ namespace NXOpen
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModelingView.DisplaySectioningToggle is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the display section toggle for this view
         /// </summary>
@@ -280,6 +321,8 @@ namespace NXOpen
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModelingView.IsMirrored is built from its other declaration in this class
         /// <summary>
         /// Returns whether the view is mirrored
         /// </summary>
@@ -302,5 +345,6 @@ namespace NXOpen
                 return isMirrored;
             }
         }
+#endif
     }
 }

@@ -10,7 +10,7 @@ namespace NXOpen
     /// Lists a part's modeling views. This Tag is the owning part's tag, not a tag of the
     /// collection itself.
     /// </summary>
-    public class ModelingViewCollection : TaggedObjectCollection
+    public partial class ModelingViewCollection : TaggedObjectCollection
     {
         private BasePart m_owner;
 

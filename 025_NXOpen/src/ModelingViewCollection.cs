@@ -16,31 +16,42 @@ namespace NXOpen
     /// <summary>
     /// Represents a collection of modeling view objects
     /// </summary>
-    public class ModelingViewCollection : TaggedObjectCollection
+    public partial class ModelingViewCollection : TaggedObjectCollection
     {
+#if NXOPEN_REPEAT // repeat: ModelingViewCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// The part whose views this collection exposes; it is set only by the one-argument
         /// constructor and read by Tag on every native call.
         /// </summary>
         private BasePart m_owner;
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingViewCollection.ModelingViewCollectionEnumerate is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libdisp", EntryPoint = "XJA_ModelingViewCollection_enumerate", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int ModelingViewCollectionEnumerate(global::NXOpen.Tag context, ref global::NXOpen.Tag tag, byte[] state);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingViewCollection.JA_MODELING_VIEW_COLLECTION_find_object is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libdisp", EntryPoint = "XJA_MODELING_VIEW_COLLECTION_find_object", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MODELING_VIEW_COLLECTION_find_object(global::NXOpen.Tag @object, IntPtr journalIdentifier, out global::NXOpen.Tag found);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingViewCollection.JA_MODELING_VIEW_COLLECTION_expand_collapse_model_view_node is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libdisp", EntryPoint = "XJA_MODELING_VIEW_COLLECTION_expand_collapse_model_view_node", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MODELING_VIEW_COLLECTION_expand_collapse_model_view_node(global::NXOpen.Tag part, bool expand);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingViewCollection.JA_MODELING_VIEW_COLLECTION_get_work_view is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libdisp", EntryPoint = "XJA_MODELING_VIEW_COLLECTION_get_work_view", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MODELING_VIEW_COLLECTION_get_work_view(global::NXOpen.Tag part, out global::NXOpen.Tag view);
+#endif
 
 #pragma warning disable 1591
+#if NXOPEN_REPEAT // repeat: ModelingViewCollection.EnumerateMoveNext is built from its other declaration in this class
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected override int EnumerateMoveNext(ref Tag currentTag, byte[] state)
         {
@@ -49,8 +60,10 @@ namespace NXOpen
             // its int result unchanged.
             return ModelingViewCollectionEnumerate(Tag, ref currentTag, state);
         }
+#endif
 #pragma warning restore 1591
 
+#if NXOPEN_REPEAT // repeat: ModelingViewCollection.ToArray is built from its other declaration in this class
         /// <summary>
         /// Returns the contents of the collection as an array
         /// </summary>
@@ -66,25 +79,31 @@ namespace NXOpen
             // object[], so the outer cast succeeds.
             return (ModelingView[])objects.ToArray(typeof(ModelingView));
         }
+#endif
 
 #pragma warning disable 1591
+#if NXOPEN_REPEAT // repeat: ModelingViewCollection.ModelingViewCollection is built from its other declaration in this class
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected internal ModelingViewCollection(BasePart owner)
         {
             this.m_owner = owner;
         }
+#endif
 #pragma warning restore 1591
 
 #pragma warning disable 1591
+#if NXOPEN_REPEAT // repeat: ModelingViewCollection.ModelingViewCollection is built from its other declaration in this class
         /// <summary>
         /// Leaves m_owner null, so Tag, and every member that uses it, requires an instance built
         /// with the one-argument constructor.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected internal ModelingViewCollection() { }
+#endif
 #pragma warning restore 1591
 
 
+#if NXOPEN_REPEAT // repeat: ModelingViewCollection.Tag is built from its other declaration in this class
         /// <summary>
         /// Returns the tag of this collection
         /// </summary>
@@ -94,15 +113,19 @@ namespace NXOpen
             // Tag.
             get { return m_owner.Tag; }
         }
+#endif
 
 #pragma warning disable 1591
+#if NXOPEN_REPEAT // repeat: ModelingViewCollection.initialize is built from its other declaration in this class
         [EditorBrowsable(EditorBrowsableState.Never)]
         internal new void initialize()
         {
             base.initialize();
         }
+#endif
 #pragma warning restore 1591
 
+#if NXOPEN_REPEAT // repeat: ModelingViewCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Returns the modeling view found by its journalIdentifer.
         /// </summary>
@@ -127,6 +150,8 @@ namespace NXOpen
             // the cast throw InvalidCastException.
             return (ModelingView)NXObjectManager.Get(found);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModelingViewCollection.ExpandCollapseModelViewNode is built from its other declaration in this class
         /// <summary>
         /// Expands or collapses the Model Views node in the Dynamic Sections module in the Navigator
         /// </summary>
@@ -144,6 +169,8 @@ namespace NXOpen
                 throw NXException.Create(status);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModelingViewCollection.WorkView is built from its other declaration in this class
         /// <summary>
         /// Returns the work view for the specified part
         /// </summary>
@@ -166,6 +193,7 @@ namespace NXOpen
                 return (ModelingView)NXObjectManager.Get(view);
             }
         }
+#endif
 
     }
 }

@@ -8,7 +8,7 @@ namespace VehicleDesign
 /// Script-facing handle for a slope feature. It adds no members beyond BodyFeature and only takes
 /// part in the shared initialisation chain.
 /// </summary>
-public  class Slope : NXOpen.Features.VehicleDesign.BodyFeature
+public  class Slope : NXOpen.Features.BodyFeature
 {
     protected internal Slope () {}
     /// <summary>
@@ -34,7 +34,7 @@ namespace VehicleDesign
 /// Builder exposing the slope check settings. Each property is a round trip to the native kernel
 /// keyed by this builder's tag, so values are never cached on the managed side.
 /// </summary>
-public  class SlopeBuilder : NXOpen.Features.VehicleDesign.Builder
+public  class SlopeBuilder : NXOpen.Builder
 {
 /// <summary>
 /// The member order fixes the values 0, 1 and 2 sent to and read from the native kernel, so new
@@ -413,7 +413,7 @@ namespace VehicleDesign
 /// Script-facing handle for a static curb feature. Like Slope it adds nothing to BodyFeature apart
 /// from the initialisation hook.
 /// </summary>
-public  class StaticCurb : NXOpen.Features.VehicleDesign.BodyFeature
+public  class StaticCurb : NXOpen.Features.BodyFeature
 {
     protected internal StaticCurb () {}
     internal void initialize()

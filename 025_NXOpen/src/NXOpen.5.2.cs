@@ -371,6 +371,9 @@ namespace NXOpen
     {
         /// <summary> Return the drafting curve information. </summary>
 		NXOpen.Drawings.DraftingCurveInfo GetDraftingCurveInfo();
+
+        /// <summary> The curve's tag. </summary>
+        NXOpen.Tag Tag { get; }
     }
 
     /// <summary>  Interface for those that reference external file data.

@@ -18,7 +18,7 @@ namespace NXOpen
         /// <summary>
         ///  Represents a <see cref="NXOpen.Facet.AdjustMinimumRadiusBuilder"/>.
        /// </summary> 
-        public class AdjustMinimumRadiusBuilder : NXOpen.Builder
+        public partial class AdjustMinimumRadiusBuilder : NXOpen.Builder
         {
 
             /// <summary>
@@ -49,6 +49,7 @@ namespace NXOpen
             [SuppressUnmanagedCodeSecurityAttribute]
             private static extern int JA_FACET_ADJUST_MINIMUM_RADIUS_BUILDER_set_minimum_radius(IntPtr builder, double radius);
 
+#if NXOPEN_REPEAT // repeat: AdjustMinimumRadiusBuilder.AdjustMinimumRadiusBuilder is built from its other declaration in this class
             /// <summary>
             /// Instances are created by the library and then set up through initialize, not
             /// constructed by add-on code.
@@ -56,6 +57,8 @@ namespace NXOpen
             protected internal AdjustMinimumRadiusBuilder ()
             {
             }
+#endif
+#if NXOPEN_REPEAT // repeat: AdjustMinimumRadiusBuilder.initialize is built from its other declaration in this class
             /// <summary>
             /// This hides the base initialize rather than overriding it. It still has to call
             /// base.initialize to set up the inherited Builder state.
@@ -64,6 +67,8 @@ namespace NXOpen
             {
                 base.initialize();
             }
+#endif
+#if NXOPEN_REPEAT // repeat: AdjustMinimumRadiusBuilder.Facets is built from its other declaration in this class
             /// <summary>
             ///  Represents a <see cref="NXOpen.Facet.FacetCollector"/> object.
             /// </summary> 
@@ -76,7 +81,7 @@ namespace NXOpen
             ///   1305001   
             /// </para>   
             /// </exception>
-            public NXOpen.Facet.FacetCollector Facets
+            public NXOpen.FacetCollector Facets
             {
                 get
                 {
@@ -94,7 +99,9 @@ namespace NXOpen
                     return (NXOpen.Facet.FacetCollector)NXOpen.Utilities.NXObjectManager.Get (NXOpen.Utilities.JAM.Lookup(facets));
                 }
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AdjustMinimumRadiusBuilder.IsEditCopy is built from its other declaration in this class
             /// <summary>
             ///  Represents the edit copy flag.
             /// </summary>
@@ -134,7 +141,9 @@ namespace NXOpen
                     }
                 }
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AdjustMinimumRadiusBuilder.MinimumRadius is built from its other declaration in this class
             /// <summary>
             ///  Represents the minimum radius.
             /// </summary> 
@@ -175,6 +184,7 @@ namespace NXOpen
                     }
                 }
             }
+#endif
         }
     }
 }

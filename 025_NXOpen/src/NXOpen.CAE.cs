@@ -646,10 +646,13 @@ namespace NXOpen
         /// Exposes three read-only face selection lists and nothing else. Obsolete is repeated on
         /// each property, so property uses carry the same message.
         /// </summary>
+#if NXOPEN_REPEAT // repeat: the attribute stands on the other declaration of this class
         [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.CAE.Mesh3dHexBuilder.")]
+#endif
         public 
-        class AutomaticSweepBetweenSelection : NXOpen.Builder
+        partial class AutomaticSweepBetweenSelection : NXOpen.Builder
         {
+#if NXOPEN_REPEAT // repeat: AutomaticSweepBetweenSelection.JA_AUTOMATIC_SWEEP_BETWEEN_SELECTION_get_master_face_selection is built from its other declaration in this class
             /// <summary>
             /// Three getter imports, one per face list, all with the same builder pointer in and
             /// list handle out.
@@ -657,21 +660,31 @@ namespace NXOpen
             [global::System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_AUTOMATIC_SWEEP_BETWEEN_SELECTION_get_master_face_selection", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi)]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             static extern int JA_AUTOMATIC_SWEEP_BETWEEN_SELECTION_get_master_face_selection(IntPtr builder, out IntPtr masterFaceSelection);
+#endif
+#if NXOPEN_REPEAT // repeat: AutomaticSweepBetweenSelection.JA_AUTOMATIC_SWEEP_BETWEEN_SELECTION_get_target_face_selection is built from its other declaration in this class
             [global::System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_AUTOMATIC_SWEEP_BETWEEN_SELECTION_get_target_face_selection", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi)]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             static extern int JA_AUTOMATIC_SWEEP_BETWEEN_SELECTION_get_target_face_selection(IntPtr builder, out IntPtr targetFaceSelection);
+#endif
+#if NXOPEN_REPEAT // repeat: AutomaticSweepBetweenSelection.JA_AUTOMATIC_SWEEP_BETWEEN_SELECTION_get_wall_face_selection is built from its other declaration in this class
             [global::System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_AUTOMATIC_SWEEP_BETWEEN_SELECTION_get_wall_face_selection", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi)]
             [global::System.Security.SuppressUnmanagedCodeSecurity]
             static extern int JA_AUTOMATIC_SWEEP_BETWEEN_SELECTION_get_wall_face_selection(IntPtr builder, out IntPtr wallFaceSelection);
+#endif
             
+#if NXOPEN_REPEAT // repeat: AutomaticSweepBetweenSelection.AutomaticSweepBetweenSelection is built from its other declaration in this class
             /// <summary>
             /// The same non-public construction and forwarding initialize as the other builders.
             /// </summary>
             protected internal  AutomaticSweepBetweenSelection() {}
+#endif
+#if NXOPEN_REPEAT // repeat: AutomaticSweepBetweenSelection.initialize is built from its other declaration in this class
              internal void initialize()
             {
                 base.initialize();
             }
+#endif
+#if NXOPEN_REPEAT // repeat: AutomaticSweepBetweenSelection.MasterFaceSelection is built from its other declaration in this class
             /// <summary>
             /// Read-only; returns this builder's master face list, resolved by type name into a
             /// SelectCAEFaceList.
@@ -696,6 +709,8 @@ namespace NXOpen
                     return (NXOpen.CAE.SelectCAEFaceList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(temp_masterFaceSelection), "NXOpen.CAE.SelectCAEFaceList");
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: AutomaticSweepBetweenSelection.TargetFaceSelection is built from its other declaration in this class
             /// <summary>
             /// Same as MasterFaceSelection but bound to the target face export; each list comes
             /// from its own native call.
@@ -716,6 +731,8 @@ namespace NXOpen
                     return (NXOpen.CAE.SelectCAEFaceList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(temp_targetFaceSelection), "NXOpen.CAE.SelectCAEFaceList");
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: AutomaticSweepBetweenSelection.WallFaceSelection is built from its other declaration in this class
             /// <summary>
             /// The last of the three face lists, bound to the wall face export with the same
             /// resolution path.
@@ -739,6 +756,7 @@ namespace NXOpen
                     return (NXOpen.CAE.SelectCAEFaceList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(temp_wallFaceSelection), "NXOpen.CAE.SelectCAEFaceList");
                 }
             }
+#endif
         }
     }
 }

@@ -14,15 +14,18 @@ namespace PostConfigurator
 [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1709", MessageId = "Udes")]
 [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720", MessageId = "double")]
 [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720", MessageId = "int")]
-public class UdeBuilder : NXOpen.DRAMEREL.PostConfigurator.Builder
+public partial class UdeBuilder : NXOpen.Builder
 {
     #region Internal Constructor
+#if NXOPEN_REPEAT // repeat: UdeBuilder.UdeBuilder is built from its other declaration in this class
     /// <summary>
     /// Instances are not built with new by callers. This constructor is protected internal, so
     /// wrappers are created inside the library and then set up through initialize.
     /// </summary>
     protected internal UdeBuilder() {}
+#endif
     
+#if NXOPEN_REPEAT // repeat: UdeBuilder.initialize is built from its other declaration in this class
     /// <summary>
     /// This hides the base initialize method and only forwards to it. Callers that go through the
     /// base type reach the base version directly.
@@ -31,10 +34,12 @@ public class UdeBuilder : NXOpen.DRAMEREL.PostConfigurator.Builder
     {
         base.initialize();
     }
+#endif
     #endregion
     
     #region Methods
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.AddItem is built from its other declaration in this class
     /// <summary>
     ///  Add UDE parameter to a list 
     /// </summary>
@@ -49,7 +54,9 @@ public class UdeBuilder : NXOpen.DRAMEREL.PostConfigurator.Builder
         int ex = JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_AddItem(NXOpen.Utilities.JAM.Lookup(Tag), itemBuilder == null ? System.IntPtr.Zero : NXOpen.Utilities.JAM.Lookup(itemBuilder.Tag));
         if (ex != 0) { throw NXException.Create(ex); }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.DeleteItem is built from its other declaration in this class
     /// <summary>
     ///  Delete UDE parameter item. Item must exists in the UdeParameterList 
     /// </summary>
@@ -62,7 +69,9 @@ public class UdeBuilder : NXOpen.DRAMEREL.PostConfigurator.Builder
         int ex = JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_DeleteItem(NXOpen.Utilities.JAM.Lookup(Tag), itemBuilder == null ? System.IntPtr.Zero : NXOpen.Utilities.JAM.Lookup(itemBuilder.Tag));
         if (ex != 0) { throw NXException.Create(ex); }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.DeleteItems is built from its other declaration in this class
     /// <summary>
     ///  Deletes all the UDE item builders.
     /// </summary>
@@ -74,7 +83,9 @@ public class UdeBuilder : NXOpen.DRAMEREL.PostConfigurator.Builder
         int ex = JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_DeleteItems(NXOpen.Utilities.JAM.Lookup(Tag));
         if (ex != 0) { throw NXException.Create(ex); }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.GetUdeParameterBuilder is built from its other declaration in this class
     /// <summary>
     ///  Returns a UDE Parameter Item built given a specific Parameter ID.
     /// </summary>
@@ -99,7 +110,9 @@ public class UdeBuilder : NXOpen.DRAMEREL.PostConfigurator.Builder
         // UdeParameterBuilder, the cast throws InvalidCastException.
         return (NXOpen.DRAMEREL.PostConfigurator.UdeParameterBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(itemBuilder));
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.RenameParameterID is built from its other declaration in this class
     /// <summary>
     ///  Used to rename a UDE Parameter ID in the parameter list and the corresponding ID in the event, 
     ///             given the parameter and the new string.
@@ -122,10 +135,12 @@ public class UdeBuilder : NXOpen.DRAMEREL.PostConfigurator.Builder
         NXOpen.Utilities.JAM.FreeLocaleString(newParameterID_str);
         if (ex != 0) { throw NXException.Create(ex); }
     }
+#endif
     #endregion
     
     #region Properties
     
+#if NXOPEN_REPEAT // repeat: UdeBuilder.EventCategoryDrilling is built from its other declaration in this class
     /// <summary>
     /// Flag indicates whether EventCategoryDrilling will be set.
     /// </summary>
@@ -153,7 +168,9 @@ public class UdeBuilder : NXOpen.DRAMEREL.PostConfigurator.Builder
             
         }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: UdeBuilder.EventCategoryMilling is built from its other declaration in this class
     /// <summary>
     /// Flag indicates whether EventCategoryMilling will be set.
     /// </summary>
@@ -178,7 +195,9 @@ public class UdeBuilder : NXOpen.DRAMEREL.PostConfigurator.Builder
             
         }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: UdeBuilder.EventCategoryTurning is built from its other declaration in this class
     /// <summary>
     /// Flag indicates whether EventCategoryTurning will be set.
     /// </summary>
@@ -203,7 +222,9 @@ public class UdeBuilder : NXOpen.DRAMEREL.PostConfigurator.Builder
             
         }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: UdeBuilder.EventCategoryWireEDM is built from its other declaration in this class
     /// <summary>
     /// Flag indicates whether EventCategoryWireEDM will be set.
     /// </summary>
@@ -228,7 +249,9 @@ public class UdeBuilder : NXOpen.DRAMEREL.PostConfigurator.Builder
             
         }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: UdeBuilder.EventDescription is built from its other declaration in this class
     /// <summary>
     /// Which event description type?
     /// <para>  Valid values are:</para>
@@ -263,7 +286,9 @@ public class UdeBuilder : NXOpen.DRAMEREL.PostConfigurator.Builder
             
         }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: UdeBuilder.EventDescriptionType is built from its other declaration in this class
 /// <summary> Represents event description type </summary>
 [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1028", Justification = "Language Interop")]
 [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1027", Justification = "Language Interop")]
@@ -276,7 +301,9 @@ public enum EventDescriptionType
     /// <summary> Specified event description </summary>
     Specify = 1
 }
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.EventHelpDescription is built from its other declaration in this class
     /// <summary>
     /// Help page text entered for this UDE.
     /// </summary>
@@ -305,7 +332,9 @@ public enum EventDescriptionType
             
         }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: UdeBuilder.EventHelpLocation is built from its other declaration in this class
     /// <summary>
     /// User provided Help page text for the UDE used when defining macro or subprogram keyword description.
     /// </summary>
@@ -333,7 +362,9 @@ public enum EventDescriptionType
             
         }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: UdeBuilder.EventID is built from its other declaration in this class
     /// <summary>
     /// Uniquely identify event.
     /// </summary>
@@ -362,7 +393,9 @@ public enum EventDescriptionType
             
         }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: UdeBuilder.EventName is built from its other declaration in this class
     /// <summary>
     /// Event name
     /// </summary>
@@ -390,7 +423,9 @@ public enum EventDescriptionType
             
         }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: UdeBuilder.PostEvent is built from its other declaration in this class
     /// <summary>
     /// Method name that may be defined in the controller FUNCTION section to post the user defined event block.
     /// </summary>
@@ -420,7 +455,9 @@ public enum EventDescriptionType
             
         }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: UdeBuilder.UdeParameterList is built from its other declaration in this class
     /// <summary>
     /// To get the UDE parameter list.
     /// </summary>
@@ -438,9 +475,11 @@ public enum EventDescriptionType
             return (NXOpen.DRAMEREL.PostConfigurator.UdeParameterBuilderList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(list), "NXOpen.DRAMEREL.PostConfigurator.UdeParameterBuilderList");
         }
     }
+#endif
     #endregion
     
 #region Plumbing
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_AddItem is built from its other declaration in this class
     /// <summary>
     /// Every entry point lives in libadvpbja and uses the cdecl convention. Each one returns an int
     /// error code, where zero means success.
@@ -448,15 +487,21 @@ public enum EventDescriptionType
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_AddItem", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_AddItem(System.IntPtr builder, System.IntPtr itemBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_DeleteItem is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_DeleteItem", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_DeleteItem(System.IntPtr builder, System.IntPtr itemBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_DeleteItems is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_DeleteItems", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_DeleteItems(System.IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_GetUdeParameterBuilder is built from its other declaration in this class
     /// <summary>
     /// parameterID is passed as a pointer to a locale string that the caller has already converted,
     /// not as a managed string.
@@ -464,14 +509,18 @@ public enum EventDescriptionType
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_GetUdeParameterBuilder", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_GetUdeParameterBuilder(System.IntPtr builder, System.IntPtr parameterID, out System.IntPtr itemBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_RenameParameterID is built from its other declaration in this class
     /// <summary>
     /// Both IDs are passed as pointers to locale strings that the caller converts and frees.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_RenameParameterID", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_RenameParameterID(System.IntPtr builder, System.IntPtr itemBuilder, System.IntPtr oldParameterID, System.IntPtr newParameterID);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventCategoryDrilling is built from its other declaration in this class
     /// <summary>
     /// U1 makes the out bool a single byte. The matching setter below does not specify it, so that
     /// setter uses the default bool marshalling.
@@ -479,35 +528,51 @@ public enum EventDescriptionType
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventCategoryDrilling", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventCategoryDrilling(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool hasCategoryDrilling);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventCategoryDrilling is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventCategoryDrilling", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventCategoryDrilling(System.IntPtr builder, bool categoryDrilling);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventCategoryMilling is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventCategoryMilling", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventCategoryMilling(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool hasCategoryMilling);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventCategoryMilling is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventCategoryMilling", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventCategoryMilling(System.IntPtr builder, bool categoryMilling);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventCategoryTurning is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventCategoryTurning", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventCategoryTurning(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool hasCategoryTurning);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventCategoryTurning is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventCategoryTurning", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventCategoryTurning(System.IntPtr builder, bool categoryTurning);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventCategoryWireEDM is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventCategoryWireEDM", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventCategoryWireEDM(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool hasCategoryWireEDM);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventCategoryWireEDM is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventCategoryWireEDM", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventCategoryWireEDM(System.IntPtr builder, bool categoryWireEDM);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventDescription is built from its other declaration in this class
     /// <summary>
     /// The enum is marshalled as its underlying int, so EventDescriptionType must keep the same
     /// size and values as the native type.
@@ -515,51 +580,75 @@ public enum EventDescriptionType
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventDescription", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventDescription(System.IntPtr builder, out NXOpen.DRAMEREL.PostConfigurator.UdeBuilder.EventDescriptionType eventDescription);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventDescription is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventDescription", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventDescription(System.IntPtr builder, NXOpen.DRAMEREL.PostConfigurator.UdeBuilder.EventDescriptionType eventDescription);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventHelpDescription is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventHelpDescription", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventHelpDescription(System.IntPtr builder, out System.IntPtr helpDescription);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventHelpDescription is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventHelpDescription", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventHelpDescription(System.IntPtr builder, System.IntPtr helpDescription);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventHelpLocation is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventHelpLocation", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventHelpLocation(System.IntPtr builder, out System.IntPtr helpLocation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventHelpLocation is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventHelpLocation", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventHelpLocation(System.IntPtr builder, System.IntPtr helpLocation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventID is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventID", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventID(System.IntPtr builder, out System.IntPtr stringEventID);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventID is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventID", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventID(System.IntPtr builder, System.IntPtr stringEventID);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventName is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventName", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_EventName(System.IntPtr builder, out System.IntPtr name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventName is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventName", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_EventName(System.IntPtr builder, System.IntPtr name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_PostEvent is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_PostEvent", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_PostEvent(System.IntPtr builder, out System.IntPtr postEventID);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_PostEvent is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_PostEvent", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_set_PostEvent(System.IntPtr builder, System.IntPtr postEventID);
+#endif
 
+#if NXOPEN_REPEAT // repeat: UdeBuilder.JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_UdeParameterList is built from its other declaration in this class
     /// <summary>
     /// Only a getter is imported for the list. The property exposes no setter, so the list is
     /// changed only through AddItem, DeleteItem and DeleteItems.
@@ -567,6 +656,7 @@ public enum EventDescriptionType
     [System.Runtime.InteropServices.DllImport("libadvpbja", EntryPoint = "XJA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_UdeParameterList", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static extern int JA_DRAMEREL_POST_CONFIGURATOR_UDE_BUILDER_get_UdeParameterList(System.IntPtr builder, out System.IntPtr list);
+#endif
 #endregion
 }
 }

@@ -523,7 +523,7 @@ public double MarkingHeight
 /// This property is read only. It hands back a separate builder object, and marking line settings
 /// are changed through that object rather than through a setter here.
 /// </summary>
-public NXOpen.Drawings.LineColorFontWidthBuilder MarkingLineColorWidth
+public NXOpen.LineColorFontWidthBuilder MarkingLineColorWidth
 {
   get 
   {
@@ -538,7 +538,7 @@ public NXOpen.Drawings.LineColorFontWidthBuilder MarkingLineColorWidth
     // The returned native handle is resolved to a managed object through Lookup and
     // NXObjectManager.Get. The explicit cast throws InvalidCastException if the resolved object is
     // not a LineColorFontWidthBuilder.
-    return (NXOpen.Drawings.LineColorFontWidthBuilder) NXOpen.Utilities.NXObjectManager.Get(
+    return (NXOpen.LineColorFontWidthBuilder) NXOpen.Utilities.NXObjectManager.Get(
       NXOpen.Utilities.JAM.Lookup(returnValue));
   }
 }

@@ -9,7 +9,7 @@ namespace NXOpen
         /// Represents a builder for a motion graph
         /// </summary>
         [Obsolete("Deprecated in NX11.0.0.  Use Motion.GraphObjectBuilder instead.")]
-        public class GraphBuilder : NXOpen.Motion.Builder
+        public class GraphBuilder : NXOpen.Builder
         {
             [global::System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_GRAPH_BUILDER_get_motion_objects")]
             [global::System.Security.SuppressUnmanagedCodeSecurity]

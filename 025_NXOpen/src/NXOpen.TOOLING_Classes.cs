@@ -101,7 +101,7 @@ public  class FastenerAssyCollection : NXOpen.TaggedObjectCollection
 #endregion
 
 #region FastenerAssyCustomizationBuilder
-public  class FastenerAssyCustomizationBuilder : NXOpen.Tooling.Builder
+public  class FastenerAssyCustomizationBuilder : NXOpen.Builder
 {
     // Constructors
     protected internal FastenerAssyCustomizationBuilder()
@@ -201,7 +201,7 @@ public  class FastenerAssyCustomizationCollection : NXOpen.TaggedObjectCollectio
 /// Wraps a native builder that collects components for removal from the fastener tree; each native
 /// call is handed the pointer that Lookup gives for this object's tag.
 /// </summary>
-public  class FastenerRemoveNodeBuilder : NXOpen.Tooling.Builder
+public  class FastenerRemoveNodeBuilder : NXOpen.Builder
 {
     [DllImport("libkruja", EntryPoint = "XJA_FastenerRemoveNodeBuilder_AddComponent", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
@@ -334,7 +334,7 @@ public  class FastenerRemoveNodeCollection : NXOpen.TaggedObjectCollection
 /// Builder for assigning a reference set name to selected features; its native entry points live in
 /// a different library from the fastener wrappers.
 /// </summary>
-public  class FeatureReferenceSetBuilder : NXOpen.Tooling.Builder
+public  class FeatureReferenceSetBuilder : NXOpen.Builder
 {
     [DllImport("libmwdes", EntryPoint = "XJA_FEATURE_REFERENCE_SET_BUILDER_set_reference_set", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
@@ -393,7 +393,7 @@ public  class FeatureReferenceSetBuilder : NXOpen.Tooling.Builder
 /// Exposes the description, gate point section and product body used for a flow analysis; the
 /// section and body are owned by the builder and returned as wrappers.
 /// </summary>
-public  class FlowAnalysisBuilder : NXOpen.Tooling.Builder
+public  class FlowAnalysisBuilder : NXOpen.Builder
 {
     [DllImport("libmwdes", EntryPoint = "XJA_FLOW_ANALYSIS_BUILDER_get_Description", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]
@@ -481,7 +481,7 @@ public  class FlowAnalysisBuilder : NXOpen.Tooling.Builder
 /// Holds the display settings for flow results, air traps and weld lines; each property reads or
 /// writes the native builder directly, with no value cached on the managed side.
 /// </summary>
-public  class FlowDisplayBuilder : NXOpen.Tooling.Builder
+public  class FlowDisplayBuilder : NXOpen.Builder
 {
     [DllImport("libmwdes", EntryPoint = "XJA_FLOW_DISPLAY_BUILDER_DisplayDynamicColorPlots", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [System.Security.SuppressUnmanagedCodeSecurity]

@@ -48,7 +48,7 @@ namespace Tooling
         /// which the wrapper maps to null.
         /// </summary>
         [DllImport("libkruja", EntryPoint="XJA_TOOLING_SESSION_create_clone_object", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, SetLastError=false), System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_TOOLING_SESSION_create_clone_object(NXOpen.Tooling.ToolingSession.ToolingApplication applicationType, NXOpen.Tooling.ToolingSession.ToolingCloneaction cloneActionType, out System.IntPtr cloneObject);
+        private static extern int JA_TOOLING_SESSION_create_clone_object(NXOpen.Tooling.ToolingApplication applicationType, NXOpen.Tooling.ToolingCloneaction cloneActionType, out System.IntPtr cloneObject);
 
         /// <summary>
         /// Returns a count plus a pointer to native entries. The wrapper pairs the two to build the
@@ -86,7 +86,7 @@ namespace Tooling
         private static extern int JA_TOOLING_SESSION_SetWizardType(int type);
 
         [DllImport("libkruja", EntryPoint="XJA_TOOLING_SESSION_SetWizardTypeStatus", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, SetLastError=false), System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_TOOLING_SESSION_SetWizardTypeStatus(NXOpen.Tooling.ToolingSession.ToolingApplicationstatus statusType);
+        private static extern int JA_TOOLING_SESSION_SetWizardTypeStatus(NXOpen.Tooling.ToolingApplicationstatus statusType);
 
         /// <summary>
         /// entryIdentifier is a text buffer that the wrapper releases right after this call
@@ -204,7 +204,7 @@ namespace Tooling
         /// This method may return <c>null</c>.
         ///</para>
         /// </summary>
-        public NXOpen.Tooling.CloneObject CreateCloneObject(NXOpen.Tooling.ToolingSession.ToolingApplication applicationType, NXOpen.Tooling.ToolingSession.ToolingCloneaction cloneActionType)
+        public NXOpen.Tooling.CloneObject CreateCloneObject(NXOpen.Tooling.ToolingApplication applicationType, NXOpen.Tooling.ToolingCloneaction cloneActionType)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -367,7 +367,7 @@ namespace Tooling
         /// Sets the wizard type status.
         /// </summary>
         ///<param name="statusType"> (Input) Status type </param>
-        public void SetWizardTypeStatus(NXOpen.Tooling.ToolingSession.ToolingApplicationstatus statusType)
+        public void SetWizardTypeStatus(NXOpen.Tooling.ToolingApplicationstatus statusType)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();

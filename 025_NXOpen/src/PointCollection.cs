@@ -14,13 +14,13 @@ namespace NXOpen
         private BasePart m_owner;
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libgeom", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_PointCollection_enumerate")]
-        private static extern int PointCollectionEnumerate(Tag context, ref Tag tag, [In] [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.I1, SizeParamIndex = unchecked((short)65535))] byte[] state);
+        private static extern int PointCollectionEnumerate(Tag context, ref Tag tag, [In] [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.I1)] byte[] state);
         /// <summary>
         /// Called by the base enumerator once per step. The native call advances currentTag in
         /// place, reading and updating the opaque state buffer, so the same buffer must be passed
         /// back unchanged on every step.
         /// </summary>
-        protected override int EnumerateMoveNext(ref Tag currentTag, [In] [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.I1, SizeParamIndex = unchecked((short)65535))] byte[] state)
+        protected override int EnumerateMoveNext(ref Tag currentTag, [In] [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.I1)] byte[] state)
         {
             return PointCollectionEnumerate(Tag, ref currentTag, state);
         }

@@ -17,8 +17,9 @@ namespace NXOpen
         /// Holds no native handle of its own; every native call is addressed through the owning
         /// part's tag, read via m_owner.
         /// </summary>
-        public class PostScenarioManager : NXOpen.Utilities.NXRemotableObject
+        public partial class PostScenarioManager : NXOpen.Utilities.NXRemotableObject
         {
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.initialize is built from its other declaration in this class
             /// <summary>
             /// Builds the descriptor, available-descriptor and data-source collections with this
             /// manager as their owner and initialises each one. Until this runs, the three
@@ -35,15 +36,17 @@ namespace NXOpen
                 this.dataSources.initialize();
                 return;
             }
+#endif
             /// <summary>
             /// Stores only the owning part. The collections are created later by initialize, so a
             /// manager that has only been constructed exposes null collections.
             /// </summary>
             protected internal PostScenarioManager (BasePart owner)
             {
-                this.m_owner = owner;
+                this.m_owner = (NXOpen.CAE.CaePart)owner;
                 return;
             }
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.Tag is built from its other declaration in this class
             /// <summary>
             /// Forwards the owner's tag, which every native call in this class uses to select the
             /// part. It dereferences m_owner, so the owner given to the constructor must not be
@@ -56,6 +59,8 @@ namespace NXOpen
                     return this.m_owner.Tag;
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.PostScenarioDescriptors is built from its other declaration in this class
             /// <summary>
             /// Returns the instance built in initialize; the same object comes back on every read,
             /// since nothing here replaces it.
@@ -67,6 +72,8 @@ namespace NXOpen
                     return this.postScenarioDescriptors;
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.AvailablePostScenarioDescriptors is built from its other declaration in this class
             public PostScenarioAvailableDescriptorCollection AvailablePostScenarioDescriptors
             {
                 get
@@ -74,6 +81,8 @@ namespace NXOpen
                     return this.availablePostScenarioDescriptors;
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.DataSources is built from its other declaration in this class
             public DataSourceCollection DataSources
             {
                 get
@@ -81,6 +90,7 @@ namespace NXOpen
                     return this.dataSources;
                 }
             }
+#endif
             /// <summary>
             /// Announces the licence names, sets the licence context and asks native code for a new
             /// variant handle. A nonzero status becomes an NXException before the handle is
@@ -213,6 +223,7 @@ namespace NXOpen
                 }
                 return returnValue;
             }
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.NewPostScenarioParameters is built from its other declaration in this class
             /// <summary>
             /// Creates the parameter object that CheckValidDataSource and
             /// CreatePostScenarioBuilderFromParameters take. Its Handle, not a tag, is what those
@@ -239,6 +250,8 @@ namespace NXOpen
                 }
                 return returnValue;
             }
+#endif
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CheckValidDataSource is built from its other declaration in this class
             [System.ObsoleteAttribute("Deprecated in NX1980.0.0.  No alternative provided for this method.")]
             public bool CheckValidDataSource(PostScenarioParameters scenarioParameters)
             {
@@ -253,6 +266,8 @@ namespace NXOpen
                 }
                 return validDataSource;
             }
+#endif
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreatePostScenarioBuilderFromParameters is built from its other declaration in this class
             /// <summary>
             /// Passes the parameters' native handle and receives a builder pointer. Lookup turns
             /// that pointer into a tag, and NXObjectManager.Get maps the tag to its managed object.
@@ -273,6 +288,8 @@ namespace NXOpen
                 }
                 return (PostScenarioBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
             }
+#endif
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreatePostScenarioBuilderFromViewport is built from its other declaration in this class
             [System.ObsoleteAttribute("Deprecated in NX12.0.0.  Use NXOpen.CAE.PostScenarioManager.CreatePostScenarioBuilderFromScenario instead. Scenarios can be retrieved via NXOpen.CAE.PostScenarioManager.GetScenariosInViewport.")]
             public PostScenarioBuilder CreatePostScenarioBuilderFromViewport(int viewportIndex)
             {
@@ -286,6 +303,8 @@ namespace NXOpen
                 }
                 return (PostScenarioBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
             }
+#endif
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreatePostScenarioBuilderFromScenario is built from its other declaration in this class
             /// <summary>
             /// Scenarios are tagged objects, so the scenario's tag is converted to a native pointer
             /// with Lookup before the call; a null scenario is sent as a zero pointer.
@@ -303,6 +322,8 @@ namespace NXOpen
                 }
                 return (PostScenarioBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
             }
+#endif
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.GetScenariosInViewport is built from its other declaration in this class
             /// <summary>
             /// Unlike the other methods here, StartCall is given no licence names. Native code
             /// returns a count and a pointer to that many object pointers. Each pointer is turned
@@ -337,6 +358,8 @@ returnValue[ii] = (NXOpen.CAE.PostScenario)NXOpen.Utilities.NXObjectManager.Get(
                 NXOpen.Utilities.JAM.SMFree(scenarios);
                 return returnValue;
             }
+#endif
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreateViewportSynchronizationOptions is built from its other declaration in this class
             /// <summary>
             /// Creates a sync-options object and resolves its pointer through Lookup and the object
             /// manager. The result is the kind of object that SetViewportSynchronizationOptions
@@ -354,6 +377,8 @@ returnValue[ii] = (NXOpen.CAE.PostScenario)NXOpen.Utilities.NXObjectManager.Get(
                 }
                 return (ViewportSynchronizationOptions)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(options));
             }
+#endif
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.SetViewportSynchronizationOptions is built from its other declaration in this class
             /// <summary>
             /// Hands the options object to native code by converting its tag to a pointer; null
             /// becomes a zero pointer. Nothing is returned, so success shows only as the absence of
@@ -369,6 +394,8 @@ returnValue[ii] = (NXOpen.CAE.PostScenario)NXOpen.Utilities.NXObjectManager.Get(
                     throw NXException.Create(result);
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.RemoveScenario is built from its other declaration in this class
             /// <summary>
             /// Passes the scenario as a pointer looked up from its tag, with null sent as a zero
             /// pointer. A nonzero status throws.
@@ -383,6 +410,8 @@ returnValue[ii] = (NXOpen.CAE.PostScenario)NXOpen.Utilities.NXObjectManager.Get(
                     throw NXException.Create(result);
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreateDemoScenarioDescriptors is built from its other declaration in this class
             /// <summary>
             /// Takes no input beyond the part tag and returns nothing; any nonzero status is thrown
             /// as an NXException.
@@ -397,6 +426,8 @@ returnValue[ii] = (NXOpen.CAE.PostScenario)NXOpen.Utilities.NXObjectManager.Get(
                     throw NXException.Create(result);
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.GetVisualizationCustomizationCollection is built from its other declaration in this class
             /// <summary>
             /// Takes a viewport id and, like the New factories, wraps a nonzero handle in a new
             /// collection object on each call, or returns null for a zero handle.
@@ -422,18 +453,27 @@ returnValue[ii] = (NXOpen.CAE.PostScenario)NXOpen.Utilities.NXObjectManager.Get(
                 }
                 return returnValue;
             }
+#endif
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.m_owner is built from its other declaration in this class
             /// <summary>
             /// Set once by the constructor; Tag, and so every native call in this class, depends on
             /// it.
             /// </summary>
             private NXOpen.BasePart m_owner;
+#endif
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.postScenarioDescriptors is built from its other declaration in this class
             /// <summary>
             /// This field and the next two are assigned only in initialize and never replaced
             /// afterwards in this class.
             /// </summary>
             private PostScenarioDescriptorCollection postScenarioDescriptors;
+#endif
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.availablePostScenarioDescriptors is built from its other declaration in this class
             private PostScenarioAvailableDescriptorCollection availablePostScenarioDescriptors;
+#endif
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.dataSources is built from its other declaration in this class
             private DataSourceCollection dataSources;
+#endif
         }
     }
 }

@@ -57,13 +57,13 @@ namespace NXOpen
             /// Native code writes the enum value straight into the out parameter, so it is returned
             /// as ElementType with no conversion step.
             /// </summary>
-            public ElementType ElementType
+            public NXOpen.CAE.ElementType ElementType
             {
                 get
                 {
                     NXOpen.Utilities.JAM.StartCall();
                     NXOpen.Utilities.JAM.SetLicenseContext();
-                    ElementType type;
+                    NXOpen.CAE.ElementType type;
                     int result = NXOpenCs.PostScenarioMeshElement.JA_CAE_POST_SCENARIO_MESH_ELEMENT_get_ElementType(this.Handle, out type);
                     if (result != 0)
                     {
@@ -109,7 +109,7 @@ namespace NXOpenCs
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libapppp", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_CAE_POST_SCENARIO_MESH_ELEMENT_get_ElementType")]
         [System.Security.SuppressUnmanagedCodeSecurity] // makes calls to native code slightly faster - must be applied to all P/Invoke declarations when possible
-        internal static extern int JA_CAE_POST_SCENARIO_MESH_ELEMENT_get_ElementType(IntPtr elem, out ElementType type);
+        internal static extern int JA_CAE_POST_SCENARIO_MESH_ELEMENT_get_ElementType(IntPtr elem, out NXOpen.CAE.ElementType type);
         [System.Runtime.InteropServices.DllImport("libapppp", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_CAE_POST_SCENARIO_MESH_ELEMENT_get_Label")]
         [System.Security.SuppressUnmanagedCodeSecurity] // makes calls to native code slightly faster - must be applied to all P/Invoke declarations when possible
         internal static extern int JA_CAE_POST_SCENARIO_MESH_ELEMENT_get_Label(IntPtr elem, out int label);

@@ -21,8 +21,9 @@ namespace CAE
 /// Represents the pre-test solution builder object
 /// <para>It is created by invoking  <see cref="NXOpen.CAE.PreTestSolutionCollection.CreatePretestBuilder"/>  </para>
 /// </summary>
-public class PreTestSolutionBuilder : Builder
+public partial class PreTestSolutionBuilder : Builder
 {
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.ModeConversionType is built from its other declaration in this class
     /// <summary>
     /// Possible types of the mode conversion
     /// </summary>
@@ -37,7 +38,9 @@ public class PreTestSolutionBuilder : Builder
         /// </summary>
         ComplexTransform
     };
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.JA_PRE_TEST_SOLUTION_BUILDER_get_high_frequency_cutoff is built from its other declaration in this class
     /// <summary>
     /// Every import returns an int status, and the accessors treat any nonzero value as failure.
     /// Each one takes the builder as an IntPtr handle rather than a Tag and uses the Cdecl
@@ -47,9 +50,13 @@ public class PreTestSolutionBuilder : Builder
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_BUILDER_get_high_frequency_cutoff", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_BUILDER_get_high_frequency_cutoff(IntPtr builder, out double cutoffFrequency);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.JA_PRE_TEST_SOLUTION_BUILDER_set_high_frequency_cutoff is built from its other declaration in this class
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_BUILDER_set_high_frequency_cutoff", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_BUILDER_set_high_frequency_cutoff(IntPtr builder, double cutoffFrequency);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.JA_PRE_TEST_SOLUTION_BUILDER_get_high_frequency_filtering_mode is built from its other declaration in this class
     /// <summary>
     /// The out bool is marshaled as a single byte (U1), so the native getter writes one byte for
     /// the flag; the low frequency flag getter below is declared the same way.
@@ -57,21 +64,33 @@ public class PreTestSolutionBuilder : Builder
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_BUILDER_get_high_frequency_filtering_mode", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_BUILDER_get_high_frequency_filtering_mode(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool highFrequencyFilteringMode);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.JA_PRE_TEST_SOLUTION_BUILDER_set_high_frequency_filtering_mode is built from its other declaration in this class
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_BUILDER_set_high_frequency_filtering_mode", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_BUILDER_set_high_frequency_filtering_mode(IntPtr builder, bool highFrequencyFilteringMode);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.JA_PRE_TEST_SOLUTION_BUILDER_get_low_frequency_cutoff is built from its other declaration in this class
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_BUILDER_get_low_frequency_cutoff", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_BUILDER_get_low_frequency_cutoff(IntPtr builder, out double cutoffFrequency);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.JA_PRE_TEST_SOLUTION_BUILDER_set_low_frequency_cutoff is built from its other declaration in this class
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_BUILDER_set_low_frequency_cutoff", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_BUILDER_set_low_frequency_cutoff(IntPtr builder, double cutoffFrequency);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.JA_PRE_TEST_SOLUTION_BUILDER_get_low_frequency_filtering_mode is built from its other declaration in this class
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_BUILDER_get_low_frequency_filtering_mode", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_BUILDER_get_low_frequency_filtering_mode(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool lowFrequencyFilteringMode);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.JA_PRE_TEST_SOLUTION_BUILDER_set_low_frequency_filtering_mode is built from its other declaration in this class
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_BUILDER_set_low_frequency_filtering_mode", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_BUILDER_set_low_frequency_filtering_mode(IntPtr builder, bool lowFrequencyFilteringMode);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.JA_PRE_TEST_SOLUTION_BUILDER_get_name is built from its other declaration in this class
     /// <summary>
     /// The name crosses the boundary as a raw IntPtr rather than a string, so the Name property
     /// converts it itself with the JAM locale string helpers instead of relying on CharSet.Ansi
@@ -80,9 +99,13 @@ public class PreTestSolutionBuilder : Builder
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_BUILDER_get_name", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_BUILDER_get_name(IntPtr builder, out IntPtr name);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.JA_PRE_TEST_SOLUTION_BUILDER_set_name is built from its other declaration in this class
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_BUILDER_set_name", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_BUILDER_set_name(IntPtr builder, IntPtr name);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.JA_PRE_TEST_SOLUTION_BUILDER_get_solution is built from its other declaration in this class
     /// <summary>
     /// The solution is exchanged as an NXOpen.Tag, not an IntPtr handle; the Solution property maps
     /// it to and from a DramerelSolution object.
@@ -90,9 +113,12 @@ public class PreTestSolutionBuilder : Builder
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_BUILDER_get_solution", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_BUILDER_get_solution(IntPtr builder, out NXOpen.Tag solution);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.JA_PRE_TEST_SOLUTION_BUILDER_set_solution is built from its other declaration in this class
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_BUILDER_set_solution", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_BUILDER_set_solution(IntPtr builder, NXOpen.Tag solution);
+#endif
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_BUILDER_get_work_subcase", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_BUILDER_get_work_subcase(IntPtr builder, out int subcaseIndex);
@@ -100,12 +126,15 @@ public class PreTestSolutionBuilder : Builder
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_BUILDER_set_work_subcase(IntPtr builder, int subcaseIndex);
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.PreTestSolutionBuilder is built from its other declaration in this class
     /// <summary>
     /// Not public, so scripts do not construct this with new;
     /// PreTestSolutionCollection.CreatePretestBuilder hands one out by resolving a native tag
     /// through NXObjectManager.Get.
     /// </summary>
     protected internal PreTestSolutionBuilder() {}
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.initialize is built from its other declaration in this class
     /// <summary>
     /// Hides the base initialize with new and only forwards to it, because the builder has no
     /// managed state of its own to set up.
@@ -114,7 +143,9 @@ public class PreTestSolutionBuilder : Builder
     {
         base.initialize();
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.HighFrequencyCutoff is built from its other declaration in this class
     /// <summary>
     ///
     /// <para>
@@ -165,7 +196,9 @@ public class PreTestSolutionBuilder : Builder
             }
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.HighFrequencyFilteringMode is built from its other declaration in this class
     /// <summary>
     ///
     /// <para>
@@ -202,7 +235,9 @@ public class PreTestSolutionBuilder : Builder
             }
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.LowFrequencyCutoff is built from its other declaration in this class
     /// <summary>
     ///
     /// <para>
@@ -245,7 +280,9 @@ public class PreTestSolutionBuilder : Builder
             }
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.LowFrequencyFilteringMode is built from its other declaration in this class
     /// <summary>
     ///
     /// <para>
@@ -279,7 +316,9 @@ public class PreTestSolutionBuilder : Builder
             }
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.Name is built from its other declaration in this class
     /// <summary>
     ///
     /// <para>
@@ -322,7 +361,9 @@ public class PreTestSolutionBuilder : Builder
             }
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.Solution is built from its other declaration in this class
     /// <summary>
     ///
     /// <para>
@@ -362,6 +403,7 @@ public class PreTestSolutionBuilder : Builder
             }
         }
     }
+#endif
 
     /// <summary>
     ///

@@ -23,14 +23,17 @@ namespace CAE
 ///  The Collection class for Correlation.
 /// </summary>
 ///<seealso cref="NXOpen.CAE.PreTestSolution"/>
-public class PreTestSolutionCollection : TaggedObjectCollection
+public partial class PreTestSolutionCollection : TaggedObjectCollection
 {
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.m_owner is built from its other declaration in this class
     /// <summary>
     /// This is the owning manager, whose tag stands for this collection in every native call. Only
     /// the CorrelManager constructor assigns it, and nothing changes it afterward.
     /// </summary>
     private CorrelManager m_owner;
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.EnumerateMoveNext is built from its other declaration in this class
     /// <summary>
     /// Passes the collection's tag, the current tag (which the native enumerator updates in place
     /// through ref) and an opaque state buffer to native code. The native int result is returned
@@ -40,7 +43,9 @@ public class PreTestSolutionCollection : TaggedObjectCollection
     {
         return PreTestSolutionCollectionEnumerate(Tag, ref currentTag, state);
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.PreTestSolutionCollectionEnumerate is built from its other declaration in this class
     /// <summary>
     /// Unlike the other imports, this one has no JA_ prefix, and EnumerateMoveNext calls it
     /// directly without StartCall or SetLicenseContext.
@@ -48,40 +53,62 @@ public class PreTestSolutionCollection : TaggedObjectCollection
     [DllImport ("libcorrel", EntryPoint = "XJA_PreTestSolutionCollection_enumerate", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int PreTestSolutionCollectionEnumerate(Tag context, ref NXOpen.Tag tag, byte[] state);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.JA_PRE_TEST_SOLUTION_COLLECTION_find_object is built from its other declaration in this class
     /// <summary>
     /// The name arrives as an IntPtr produced by JAM.ToText, not as a marshaled string.
     /// </summary>
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_COLLECTION_find_object", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_COLLECTION_find_object(Tag dramerel, IntPtr name, out Tag found);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.JA_PRE_TEST_SOLUTION_COLLECTION_clone_pretest is built from its other declaration in this class
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_COLLECTION_clone_pretest", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_COLLECTION_clone_pretest(Tag dramerel, Tag source, out Tag copy);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.JA_PRE_TEST_SOLUTION_COLLECTION_delete_pretest is built from its other declaration in this class
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_COLLECTION_delete_pretest", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_COLLECTION_delete_pretest(Tag dramerel, Tag pretest);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.JA_PRE_TEST_SOLUTION_COLLECTION_create_pretest_builder is built from its other declaration in this class
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_COLLECTION_create_pretest_builder", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_COLLECTION_create_pretest_builder(Tag dramerel, Tag pretest, out Tag pretestBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.JA_PRE_TEST_SOLUTION_COLLECTION_create_sensor_config_builder is built from its other declaration in this class
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_COLLECTION_create_sensor_config_builder", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_COLLECTION_create_sensor_config_builder(Tag dramerel, Tag sensorConfig, out Tag sensorConfigBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.JA_PRE_TEST_SOLUTION_COLLECTION_create_exciter_config_builder is built from its other declaration in this class
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_COLLECTION_create_exciter_config_builder", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_COLLECTION_create_exciter_config_builder(Tag dramerel, Tag exciterConfig, out Tag exciterConfigBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.JA_PRE_TEST_SOLUTION_COLLECTION_create_pretest_dofset_builder is built from its other declaration in this class
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_COLLECTION_create_pretest_dofset_builder", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_COLLECTION_create_pretest_dofset_builder(Tag dramerel, Tag dofset, out Tag dofsetBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.JA_PRE_TEST_SOLUTION_COLLECTION_create_auto_mac_viewer_builder is built from its other declaration in this class
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_COLLECTION_create_auto_mac_viewer_builder", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_COLLECTION_create_auto_mac_viewer_builder(Tag dramerel, Tag macInput, out Tag autoMacViewerBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.JA_PRE_TEST_SOLUTION_COLLECTION_get_active_pretest is built from its other declaration in this class
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_COLLECTION_get_active_pretest", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_COLLECTION_get_active_pretest(Tag dramerel, out Tag pretest);
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.JA_PRE_TEST_SOLUTION_COLLECTION_set_active_pretest is built from its other declaration in this class
     [DllImport ("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_COLLECTION_set_active_pretest", CallingConvention =  CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_PRE_TEST_SOLUTION_COLLECTION_set_active_pretest(Tag dramerel, Tag pretest);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.ToArray is built from its other declaration in this class
     /// <summary>
     /// Returns PreTestSolutions contained in the collection as an array.
     /// </summary>
@@ -100,6 +127,8 @@ public class PreTestSolutionCollection : TaggedObjectCollection
         // lets the cast on the result succeed.
         return (PreTestSolution[])arr.ToArray(typeof(PreTestSolution));
     }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.PreTestSolutionCollection is built from its other declaration in this class
     /// <summary>
     /// The owner fixes which CorrelManager's pre-tests this collection reaches, and its Tag becomes
     /// this collection's Tag.
@@ -108,9 +137,13 @@ public class PreTestSolutionCollection : TaggedObjectCollection
     {
         m_owner = owner;
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.PreTestSolutionCollection is built from its other declaration in this class
     protected internal PreTestSolutionCollection() {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.Tag is built from its other declaration in this class
     /// <summary>
     /// Gets the tag of this object instance.
     /// But developers must NOT rely on the tag value as it is subject to change in
@@ -123,7 +156,9 @@ public class PreTestSolutionCollection : TaggedObjectCollection
         // Delegates to the owner, so the collection and its CorrelManager share one tag value.
         get {return m_owner.Tag;}
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.initialize is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Constructs wrapper for proxy class.
     //------------------------------------------------------------------------------
@@ -131,7 +166,9 @@ public class PreTestSolutionCollection : TaggedObjectCollection
     {
         base.initialize();
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.FindObject is built from its other declaration in this class
     public NXOpen.CAE.PreTestSolution FindObject(string name)
     {
         NXOpen.Utilities.JAM.StartCall();
@@ -153,7 +190,9 @@ public class PreTestSolutionCollection : TaggedObjectCollection
         // check of its own for a missing match.
         return (NXOpen.CAE.PreTestSolution) NXOpen.Utilities.NXObjectManager.Get(found);
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.ClonePretest is built from its other declaration in this class
     public NXOpen.CAE.PreTestSolution ClonePretest(NXOpen.CAE.PreTestSolution source)
     {
         NXOpen.Utilities.JAM.StartCall("nx_correl_base");
@@ -169,7 +208,9 @@ public class PreTestSolutionCollection : TaggedObjectCollection
         }
         return (NXOpen.CAE.PreTestSolution) NXOpen.Utilities.NXObjectManager.Get(copy);
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.DeletePretest is built from its other declaration in this class
     public void DeletePretest(NXOpen.CAE.PreTestSolution pretest)
     {
         NXOpen.Utilities.JAM.StartCall("nx_correl_base");
@@ -184,7 +225,9 @@ public class PreTestSolutionCollection : TaggedObjectCollection
         }
 
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.CreatePretestBuilder is built from its other declaration in this class
     public NXOpen.CAE.PreTestSolutionBuilder CreatePretestBuilder(NXOpen.CAE.PreTestSolution pretest)
     {
         NXOpen.Utilities.JAM.StartCall("nx_correl_base");
@@ -200,7 +243,9 @@ public class PreTestSolutionCollection : TaggedObjectCollection
         }
         return (NXOpen.CAE.PreTestSolutionBuilder) NXOpen.Utilities.NXObjectManager.Get(pretestBuilder);
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.CreateSensorConfigBuilder is built from its other declaration in this class
     public NXOpen.CAE.PreTestSensorConfigBuilder CreateSensorConfigBuilder(NXOpen.CAE.PreTestSensorConfig sensorConfig)
     {
         NXOpen.Utilities.JAM.StartCall("nx_correl_base");
@@ -217,7 +262,9 @@ public class PreTestSolutionCollection : TaggedObjectCollection
         }
         return (NXOpen.CAE.PreTestSensorConfigBuilder) NXOpen.Utilities.NXObjectManager.Get(sensorConfigBuilder);
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.CreateExciterConfigBuilder is built from its other declaration in this class
     public NXOpen.CAE.PreTestExciterConfigBuilder CreateExciterConfigBuilder(NXOpen.CAE.PreTestExciterConfig exciterConfig)
     {
         NXOpen.Utilities.JAM.StartCall("nx_correl_base");
@@ -231,7 +278,9 @@ public class PreTestSolutionCollection : TaggedObjectCollection
         }
         return (NXOpen.CAE.PreTestExciterConfigBuilder) NXOpen.Utilities.NXObjectManager.Get(exciterConfigBuilder);
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.CreatePretestDofsetBuilder is built from its other declaration in this class
     public NXOpen.CAE.PreTestDofSetBuilder CreatePretestDofsetBuilder(NXOpen.CAE.PreTestDofSet dofset)
     {
         NXOpen.Utilities.JAM.StartCall("nx_correl_base");
@@ -245,6 +294,8 @@ public class PreTestSolutionCollection : TaggedObjectCollection
         }
         return (NXOpen.CAE.PreTestDofSetBuilder) NXOpen.Utilities.NXObjectManager.Get(dofsetBuilder);
     }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.CreateAutoMacViewerBuilder is built from its other declaration in this class
     //------------------------------------------------------------------------------
     /// <summary>
     /// The method is deprecated and should no longer be used.
@@ -266,6 +317,8 @@ public class PreTestSolutionCollection : TaggedObjectCollection
         }
         return (NXOpen.CAE.AutoMacViewerBuilder) NXOpen.Utilities.NXObjectManager.Get(autoMacViewerBuilder);
     }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.ActivePretest is built from its other declaration in this class
     //------------------------------------------------------------------------------
     /// <summary>
     /// Returns the active PreTestSolution.
@@ -303,6 +356,7 @@ public class PreTestSolutionCollection : TaggedObjectCollection
             }
         }
     }
+#endif
 
 
 

@@ -10,7 +10,7 @@ namespace NXOpen
     /// <summary>
     /// Collection of scalar objects in this part
     /// </summary>
-    public class ScalarCollection : TaggedObjectCollection
+    public partial class ScalarCollection : TaggedObjectCollection
     {
         private BasePart m_owner;
 

@@ -20,19 +20,24 @@ namespace NXOpen
     /// Use <see cref="NXOpen.BasePart.Scalars"></see> to access the object.
     /// @release(Client Release)
     /// </summary>
-    public class ScalarCollection : NXOpen.TaggedObjectCollection
+    public partial class ScalarCollection : NXOpen.TaggedObjectCollection
     {
+#if NXOPEN_REPEAT // repeat: ScalarCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// Source of Tag, and through it the part tag given to every native call in this class. It
         /// stays null when the parameterless constructor was used.
         /// </summary>
         private BasePart m_owner;
+#endif
+#if NXOPEN_REPEAT // repeat: ScalarCollection.ScalarCollectionEnumerate is built from its other declaration in this class
         /// <summary>
         /// Each call receives the part tag as context, updates tag in place to the next element,
         /// and is handed the state array supplied by the base class.
         /// </summary>
         [DllImport("libgeom", EntryPoint="XJA_ScalarCollection_enumerate", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]private static extern  int ScalarCollectionEnumerate(Tag context, ref Tag tag, byte[] state);
+#endif
+#if NXOPEN_REPEAT // repeat: ScalarCollection.EnumerateMoveNext is built from its other declaration in this class
         /// <summary>
         /// Move iterator to next element, return true if success, end of list return false.
         /// </summary>
@@ -51,6 +56,8 @@ namespace NXOpen
             // interpret. This class neither reads nor changes the state array.
             return ScalarCollectionEnumerate(this.Tag, ref currentTag, state);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ScalarCollection.ToArray is built from its other declaration in this class
         /// <summary>
         /// Convert collection to array type
         /// </summary>
@@ -86,11 +93,15 @@ namespace NXOpen
             // cast succeeds. A part with no scalars gives a zero-length array, not null.
             return (NXOpen.Scalar[])(mArray.ToArray(typeof(NXOpen.Scalar)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ScalarCollection.ScalarCollection is built from its other declaration in this class
         protected internal ScalarCollection(BasePart owner)
         {
             this.m_owner = owner;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ScalarCollection.ScalarCollection is built from its other declaration in this class
         /// <summary>
         /// Leaves m_owner null, so reading Tag, enumerating or creating a scalar on such an
         /// instance throws NullReferenceException.
@@ -98,6 +109,8 @@ namespace NXOpen
         protected internal ScalarCollection()
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ScalarCollection.Tag is built from its other declaration in this class
         /// <summary>
         /// Returns the owning part's tag, since the collection has none of its own.
         /// </summary>
@@ -108,7 +121,9 @@ namespace NXOpen
                 return m_owner.Tag;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ScalarCollection.initialize is built from its other declaration in this class
         /// <summary>
         /// The cast makes the call resolve to TaggedObjectCollection's initialize; without it this
         /// method would call itself and never return.
@@ -117,18 +132,28 @@ namespace NXOpen
         {
             ((TaggedObjectCollection)(this)).initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ScalarCollection.JA_SCALAR_COLLECTION_create_scalar is built from its other declaration in this class
         /// <summary>
         /// The entry points on this line and the next back the two CreateScalar overloads: one
         /// takes a numeric value, the other takes two scalar tags.
         /// </summary>
         [DllImport("libgeom", EntryPoint="X0JA_SCALAR_COLLECTION_create_scalar", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]private static extern  int JA_SCALAR_COLLECTION_create_scalar(Tag part, double value, Scalar.DimensionalityType dimensionality, SmartObject.UpdateOption update, out Tag scalar);
+#endif
+#if NXOPEN_REPEAT // repeat: ScalarCollection.JA_SCALAR_COLLECTION_create_scalar_extract is built from its other declaration in this class
         [DllImport("libgeom", EntryPoint="X1JA_SCALAR_COLLECTION_create_scalar_extract", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]private static extern  int JA_SCALAR_COLLECTION_create_scalar_extract(Tag part, Tag scalarExtract, Tag scalarOptional, Scalar.DimensionalityType dimensionality, SmartObject.UpdateOption update, out Tag scalar);
+#endif
+#if NXOPEN_REPEAT // repeat: ScalarCollection.JA_SCALAR_COLLECTION_create_scalar_expression is built from its other declaration in this class
         [DllImport("libgeom", EntryPoint="XJA_SCALAR_COLLECTION_create_scalar_expression", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]private static extern  int JA_SCALAR_COLLECTION_create_scalar_expression(Tag part, Tag expression, Scalar.DimensionalityType dimensionality, SmartObject.UpdateOption update, out Tag scalar);
+#endif
+#if NXOPEN_REPEAT // repeat: ScalarCollection.JA_SCALAR_COLLECTION_create_scalar_reciprocal_value is built from its other declaration in this class
         [DllImport("libgeom", EntryPoint="XJA_SCALAR_COLLECTION_create_scalar_reciprocal_value", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]private static extern  int JA_SCALAR_COLLECTION_create_scalar_reciprocal_value(Tag part, Tag scalar, Scalar.DimensionalityType dimensionality, SmartObject.UpdateOption update, out Tag outScalar);
+#endif
+#if NXOPEN_REPEAT // repeat: ScalarCollection.CreateScalar is built from its other declaration in this class
         /// <summary>
         /// Returns a hook to a newly created <see cref="NXOpen.Scalar"></see> object with the 
         /// specified parameters.  If an empty <paramref name="measurementName"></paramref> is specified and
@@ -167,6 +192,8 @@ namespace NXOpen
             // throws InvalidCastException if the object found is of another type.
             return (NXOpen.Scalar)NXObjectManager.Get(__return_value);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ScalarCollection.CreateScalar is built from its other declaration in this class
         /// <summary>
         /// Returns a hook to a newly created <see cref="NXOpen.Scalar"></see> object with the 
         /// specified parameters. The existing <paramref name="scalarOptional"></paramref> can be
@@ -199,6 +226,8 @@ namespace NXOpen
                 throw NXException.Create(nresult);
             return (NXOpen.Scalar)NXObjectManager.Get(__return_value);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ScalarCollection.CreateScalarExpression is built from its other declaration in this class
         /// <summary>
         /// Creates and returns a Scalar based on the given expression
         /// @release(Client Release)
@@ -224,6 +253,8 @@ namespace NXOpen
                 throw NXException.Create(nresult);
             return (NXOpen.Scalar)NXObjectManager.Get(__return_value);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ScalarCollection.CreateScalarReciprocalValue is built from its other declaration in this class
         /// <summary>
         /// Returns a hook to a newly created <see cref="NXOpen.Scalar"></see> object with the 
         /// a value which is the reciprocal of the given scalar.
@@ -250,5 +281,6 @@ namespace NXOpen
                 throw NXException.Create(nresult);
             return (NXOpen.Scalar)NXObjectManager.Get(__return_value);
         }
+#endif
     }
 }

@@ -219,7 +219,7 @@ namespace NXOpen
             bool added;
             // A null selection method becomes IntPtr.Zero; otherwise its Handle is sent, matching
             // the IntPtr import.
-            int inited = JA_SELECT_OBJECT_LIST_add(NXOpen.Utilities.JAM.Lookup(this.Tag), inputSelectionMethod == null ? System.IntPtr.Zero : ((TaggedObject)inputSelectionMethod).Handle, out added);
+            int inited = JA_SELECT_OBJECT_LIST_add(NXOpen.Utilities.JAM.Lookup(this.Tag), inputSelectionMethod == null ? System.IntPtr.Zero : ((TransientObject)inputSelectionMethod).Handle, out added);
             if (inited != 0)
             {
                 throw NXException.Create(inited);
@@ -321,7 +321,7 @@ namespace NXOpen
             bool removed;
             // A null method is sent as IntPtr.Zero; otherwise its Handle is sent, as in the
             // matching Add.
-            int inited = JA_SELECT_OBJECT_LIST_remove(NXOpen.Utilities.JAM.Lookup(this.Tag), inputSelectionMethod == null ? System.IntPtr.Zero : ((TaggedObject)inputSelectionMethod).Handle, out removed);
+            int inited = JA_SELECT_OBJECT_LIST_remove(NXOpen.Utilities.JAM.Lookup(this.Tag), inputSelectionMethod == null ? System.IntPtr.Zero : ((TransientObject)inputSelectionMethod).Handle, out removed);
             if (inited != 0)
             {
                 throw NXException.Create(inited);

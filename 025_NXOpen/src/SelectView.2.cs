@@ -10,7 +10,7 @@ namespace NXOpen
 /// </summary> 
 #endregion  
     [SuppressUnmanagedCodeSecurity]
-    public class SelectView : NXOpen.TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
+    public partial class SelectView : NXOpen.TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
         /// <summary>
         /// Each native entry point is reached through its own EntryPoint name, so the C# overloads

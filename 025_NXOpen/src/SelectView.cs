@@ -18,8 +18,9 @@ namespace NXOpen
 /// <summary>
 ///This class encapsulates a single NXOpen.View selection in a dialog.
 ///</summary>
-public class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
+public partial class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
 {
+#if NXOPEN_REPEAT // repeat: SelectView.JA_SELECT_OBJECT_set_value is built from its other declaration in this class
     /// <summary>
     /// set_value and get_value are each declared four times, once per selection shape, and each
     /// declaration is bound to a separate native symbol. Overload resolution on the parameter list
@@ -28,6 +29,8 @@ public class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuil
     [DllImport ("libpartdisp", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="X0JA_SELECT_OBJECT_set_value")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_SELECT_OBJECT_set_value(IntPtr selectObject, Tag selection);
+#endif
+#if NXOPEN_REPEAT // repeat: SelectView.JA_SELECT_OBJECT_get_value is built from its other declaration in this class
     /// <summary>
     /// The bare-view getter returns only a tag through its out parameter, and the Value property
     /// resolves that tag to a View.
@@ -35,12 +38,16 @@ public class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuil
     [DllImport ("libpartdisp", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="X1JA_SELECT_OBJECT_get_value")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_SELECT_OBJECT_get_value(IntPtr selectObject, out Tag selection);
+#endif
+#if NXOPEN_REPEAT // repeat: SelectView.JA_SELECT_OBJECT_set_value is built from its other declaration in this class
     /// <summary>
     /// Setter for the view-plus-display-view shape. The point is passed by ref as an address.
     /// </summary>
     [DllImport ("libpartdisp", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="X2JA_SELECT_OBJECT_set_value")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_SELECT_OBJECT_set_value(IntPtr selectObject, Tag selection, Tag view, ref Point3d point);
+#endif
+#if NXOPEN_REPEAT // repeat: SelectView.JA_SELECT_OBJECT_get_value is built from its other declaration in this class
     /// <summary>
     /// The point is written by out straight into the caller's Point3d, so only the two tags need
     /// converting afterward.
@@ -48,12 +55,16 @@ public class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuil
     [DllImport ("libpartdisp", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="X3JA_SELECT_OBJECT_get_value")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_SELECT_OBJECT_get_value(IntPtr selectObject, out Tag selection, out Tag view, out Point3d point);
+#endif
+#if NXOPEN_REPEAT // repeat: SelectView.JA_SELECT_OBJECT_set_value is built from its other declaration in this class
     /// <summary>
     /// Snap-pair setter: snap type first, then selection, view and point for each of the two picks.
     /// </summary>
     [DllImport ("libpartdisp", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="X4JA_SELECT_OBJECT_set_value")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_SELECT_OBJECT_set_value(IntPtr selectObject, NXOpen.InferSnapType.SnapType snapType, Tag selection1, Tag view1, ref Point3d point1, Tag selection2, Tag view2, ref Point3d point2);
+#endif
+#if NXOPEN_REPEAT // repeat: SelectView.JA_SELECT_OBJECT_get_value is built from its other declaration in this class
     /// <summary>
     /// Snap-pair getter with the same order. The snap type and both points are filled directly, and
     /// the four tags are converted afterward.
@@ -61,12 +72,16 @@ public class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuil
     [DllImport ("libpartdisp", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="X5JA_SELECT_OBJECT_get_value")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_SELECT_OBJECT_get_value(IntPtr selectObject, out NXOpen.InferSnapType.SnapType snapType, out Tag selection1, out Tag view1, out Point3d point1, out Tag selection2, out Tag view2, out Point3d point2);
+#endif
+#if NXOPEN_REPEAT // repeat: SelectView.JA_SELECT_OBJECT_set_value is built from its other declaration in this class
     /// <summary>
     /// Obsolete shape: one view tag plus a CAE sub-type and sub-id, passed by value.
     /// </summary>
     [DllImport ("libpartdisp", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="X6JA_SELECT_OBJECT_set_value")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_SELECT_OBJECT_set_value(IntPtr selectObject, Tag selection, NXOpen.CaeObjectType.CaeSubType caeSubType, int caeSubId);
+#endif
+#if NXOPEN_REPEAT // repeat: SelectView.JA_SELECT_OBJECT_get_value is built from its other declaration in this class
     /// <summary>
     /// Reads the obsolete shape back. The sub-type and sub-id come out directly, and only the view
     /// arrives as a tag.
@@ -74,6 +89,8 @@ public class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuil
     [DllImport ("libpartdisp", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="X7JA_SELECT_OBJECT_get_value")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_SELECT_OBJECT_get_value(IntPtr selectObject, out Tag selection, out NXOpen.CaeObjectType.CaeSubType caeSubType, out int caeSubId);
+#endif
+#if NXOPEN_REPEAT // repeat: SelectView.JA_ICOMPONENT_BUILDER_validate is built from its other declaration in this class
     /// <summary>
     /// The same builder validate import as the list class, also from libpart and taking a Tag. The
     /// flag is marshaled as a one-byte U1 value, with 0 read as false.
@@ -81,7 +98,9 @@ public class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuil
     [DllImport ("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_ICOMPONENT_BUILDER_validate")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_ICOMPONENT_BUILDER_validate(Tag iComponentBuilder, [MarshalAs(UnmanagedType.U1)] out bool result);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SelectView.SelectView is built from its other declaration in this class
     /// <summary>
     /// Only code in this assembly or a derived class can construct an instance. The body is empty,
     /// and setup happens in initialize.
@@ -90,7 +109,9 @@ public class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuil
     {
         
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SelectView.initialize is built from its other declaration in this class
     /// <summary>
     /// Declared with new, so it hides the base member rather than overriding it. A call made
     /// through a TaggedObject reference runs the base version.
@@ -100,7 +121,9 @@ public class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuil
         // No selection-specific state is prepared here, because the value is held natively.
         base.initialize();
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SelectView.SetValue is built from its other declaration in this class
         /// <summary>
         ///Sets the selected view together with the view it is displayed in
         ///and the cursor position.
@@ -120,7 +143,9 @@ public class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuil
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SelectView.GetValue is built from its other declaration in this class
         /// <summary>
         ///Gets the selected view together with the view it is displayed in
         ///and the cursor position.
@@ -147,7 +172,9 @@ public class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuil
             selection = (NXOpen.View)NXObjectManager.Get(selectionTag);
             view = (NXOpen.View)NXObjectManager.Get(viewTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SelectView.SetValue is built from its other declaration in this class
         /// <summary>
         ///Sets the selection with snap type and the view, display view and
         ///cursor position of the first and the second point.
@@ -171,7 +198,9 @@ public class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuil
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SelectView.GetValue is built from its other declaration in this class
         /// <summary>
         ///Gets the selection with snap type and the view, display view and
         ///cursor position of the first and the second point.
@@ -205,7 +234,9 @@ public class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuil
             selection2 = (NXOpen.View)NXObjectManager.Get(selection2Tag);
             view2 = (NXOpen.View)NXObjectManager.Get(view2Tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SelectView.SetValue is built from its other declaration in this class
         /// <summary>
         ///Sets the selected view with its sub-type and sub-id.
         ///</summary>
@@ -225,7 +256,9 @@ public class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuil
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SelectView.GetValue is built from its other declaration in this class
         /// <summary>
         ///Gets the selected view with its sub-type and sub-id.
         ///</summary>
@@ -247,7 +280,9 @@ public class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuil
             }
             return (NXOpen.View)NXObjectManager.Get(selectionTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SelectView.Value is built from its other declaration in this class
         /// <summary>
         ///The selected view.
         ///</summary>
@@ -280,7 +315,9 @@ public class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuil
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SelectView.Validate is built from its other declaration in this class
         /// <summary>
         ///Queries the validity of the data in the dialog.  Returns true
         ///when the data are valid and false when the data are invalid.
@@ -300,5 +337,6 @@ public class SelectView : TaggedObject, NXOpen.GeometricUtilities.IComponentBuil
             }
             return result;
         }
+#endif
 }
 }

@@ -317,7 +317,7 @@ namespace NXOpen
 			/// <summary>
 			/// Returns a managed wrapper for a native sub-builder owned by this builder.
 			/// </summary>
-			public NXOpen.Diagramming.LineColorFontWidthBuilder CenteringMarksColorWidth
+			public NXOpen.LineColorFontWidthBuilder CenteringMarksColorWidth
 			{
 				get
 				{
@@ -328,7 +328,7 @@ namespace NXOpen
 					// The native result is a raw pointer. It is looked up, mapped to its managed
 					// wrapper by the object manager, and then cast. If the object manager returns
 					// an object of another type, the cast throws InvalidCastException.
-					return (NXOpen.Diagramming.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(centeringMarksColorWidth));
+					return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(centeringMarksColorWidth));
 				}
 			}
 			public double CenteringMarksExtension
@@ -465,7 +465,7 @@ namespace NXOpen
 					if (__olocal_error != 0) { throw NXOpen.NXException.Create(__olocal_error); }
 				}
 			}
-			public NXOpen.Diagramming.LineColorFontWidthBuilder InnerLineCFW
+			public NXOpen.LineColorFontWidthBuilder InnerLineCFW
 			{
 				get
 				{
@@ -475,7 +475,7 @@ namespace NXOpen
 					if (__olocal_error != 0) { throw NXOpen.NXException.Create(__olocal_error); }
 					// Same mapping as for the centering marks builder: pointer, then lookup, then
 					// managed wrapper, then cast.
-					return (NXOpen.Diagramming.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(innerLineCFW));
+					return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(innerLineCFW));
 				}
 			}
 			public NXOpen.Diagramming.Method Method
@@ -496,7 +496,7 @@ namespace NXOpen
 					if (__olocal_error != 0) { throw NXOpen.NXException.Create(__olocal_error); }
 				}
 			}
-			public NXOpen.Diagramming.LineColorFontWidthBuilder OuterLineCFW
+			public NXOpen.LineColorFontWidthBuilder OuterLineCFW
 			{
 				get
 				{
@@ -506,7 +506,7 @@ namespace NXOpen
 					if (__olocal_error != 0) { throw NXOpen.NXException.Create(__olocal_error); }
 					// Same mapping as for the inner line builder. The inner and outer builders are
 					// fetched by separate native calls.
-					return (NXOpen.Diagramming.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(outerLineCFW));
+					return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(outerLineCFW));
 				}
 			}
 			/// <summary>

@@ -10,7 +10,7 @@ namespace NXOpen
     /// this object's tag to a native handle, and forwards to one exported entry point. Any nonzero
     /// status becomes an NXException, so a failed native call never returns a default value.
     /// </summary>
-    public class SketchInPlaceBuilder : Builder
+    public partial class SketchInPlaceBuilder : Builder
     {
         
         /// <summary>

@@ -17,10 +17,11 @@ namespace NXOpen
     /// <summary>
     /// Represents a <see cref="NXOpen.SketchInPlaceBuilder"/>
     /// </summary>
-    public class SketchInPlaceBuilder : NXOpen.Builder
+    public partial class SketchInPlaceBuilder : NXOpen.Builder
     {
         #region Internal Constructor
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.SketchInPlaceBuilder is built from its other declaration in this class
         /// <summary>
         /// Empty and reachable only from this assembly or from subclasses. The class keeps no
         /// fields of its own, so all settings live in the native builder reached through the
@@ -29,7 +30,9 @@ namespace NXOpen
         protected internal SketchInPlaceBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.initialize is built from its other declaration in this class
         /// <summary><para>Initialize the wrapper class. For internal use only.</para></summary>
         internal new void initialize()
         {
@@ -38,11 +41,13 @@ namespace NXOpen
             // own beyond delegating to the base.
             base.initialize();
         }
+#endif
 
         #endregion
 
         #region Properties
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.Axis is built from its other declaration in this class
         /// <summary>
         /// Returns the handle to the <see cref="NXOpen.SelectIReferenceAxis"/>
         /// </summary>
@@ -73,7 +78,9 @@ namespace NXOpen
                 return (SelectIReferenceAxis)NXObjectManager.Get(vptr, "NXOpen.SelectIReferenceAxis");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.AxisOrientation is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="NXOpen.AxisOrientation"/>
         /// </summary>
@@ -109,7 +116,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.AxisOrientationInfer is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="NXOpen.AxisOrientation"/>
         /// </summary>
@@ -142,7 +151,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.AxisReference is built from its other declaration in this class
         /// <summary>
         /// Returns the handle to the <see cref="NXOpen.Direction"/>
         /// </summary>
@@ -182,7 +193,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.CreateIntermediateDatumCsys is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="System.Boolean"/>
         /// </summary>
@@ -218,7 +231,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.Csystem is built from its other declaration in this class
         /// <summary>
         /// Returns the handle to the <see cref="NXOpen.CartesianCoordinateSystem"/>
         /// </summary>
@@ -253,7 +268,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.MakeOriginAssociative is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="System.Boolean"/>
         /// </summary>
@@ -287,7 +304,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.OriginOption is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="NXOpen.OriginMethod"/>
         /// </summary>
@@ -322,7 +341,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.OriginOptionInfer is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="NXOpen.OriginMethod"/>
         /// </summary>
@@ -354,7 +375,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.Plane is built from its other declaration in this class
         /// <summary>
         /// Returns the handle to the <see cref="NXOpen.Plane"/>
         /// </summary>
@@ -377,7 +400,9 @@ namespace NXOpen
                 return (Plane)NXObjectManager.Get(raw_value);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.PlaneOption is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="NXOpen.Sketch.PlaneOption"/>
         /// </summary>
@@ -409,7 +434,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.PlaneOrFace is built from its other declaration in this class
         /// <summary>
         /// Returns the handle to the <see cref="NXOpen.SelectISurface"/>
         /// </summary>
@@ -433,7 +460,9 @@ namespace NXOpen
                 return (SelectISurface)NXObjectManager.Get(vptr, "NXOpen.SelectISurface");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.PlaneReference is built from its other declaration in this class
         /// <summary>
         /// Returns the handle to the <see cref="NXOpen.Plane"/>
         /// </summary>
@@ -469,7 +498,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.ProjectWorkPartOrigin is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="System.Boolean"/>
         /// </summary>
@@ -503,7 +534,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.ReverseAxis is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="System.Boolean"/>
         /// </summary>
@@ -536,7 +569,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.ReversePlaneNormal is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="System.Boolean"/>
         /// </summary>
@@ -569,7 +604,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.SketchOrigin is built from its other declaration in this class
         /// <summary>
         /// Returns the handle to the <see cref="NXOpen.Point"/>
         /// </summary>
@@ -605,16 +642,20 @@ namespace NXOpen
                 }
             }
         }
+#endif
         #endregion
 
         #region DLL Import
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_get_axis is built from its other declaration in this class
         /*****************************************************************************
         **   Get Entry Points
         ******************************************************************************/
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_get_axis", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_get_axis(IntPtr builder, out IntPtr axis);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_get_axis_orientation is built from its other declaration in this class
         /// <summary>
         /// Each declaration binds to an export whose name is the managed method name with a leading
         /// X. Cdecl means the caller pops the arguments. CharSet has nothing to act on, because no
@@ -623,7 +664,9 @@ namespace NXOpen
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_get_axis_orientation", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_get_axis_orientation(IntPtr builder, out AxisOrientation axisOrientation);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_set_axis_orientation is built from its other declaration in this class
         /// <summary>
         /// The builder argument is the native handle from JAM.Lookup(Tag), not the Tag itself.
         /// Every entry point returns an int status where zero means success, which is what each
@@ -632,7 +675,9 @@ namespace NXOpen
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_set_axis_orientation", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_set_axis_orientation(IntPtr builder, AxisOrientation axisOrientation);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_get_axis_orientation_infer is built from its other declaration in this class
         /// <summary>
         /// SuppressUnmanagedCodeSecurity skips the runtime's permission stack walk on each call
         /// into the library. Every property access here makes such a call.
@@ -640,11 +685,15 @@ namespace NXOpen
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_get_axis_orientation_infer", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_get_axis_orientation_infer(IntPtr builder, out AxisOrientation axisOrientation);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_set_axis_orientation_infer is built from its other declaration in this class
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_set_axis_orientation_infer", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_set_axis_orientation_infer(IntPtr builder, AxisOrientation axisOrientation);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_get_axis_reference is built from its other declaration in this class
         /// <summary>
         /// Tag values cross unchanged in both directions. Only the get_axis and get_plane_or_face
         /// entry points return IntPtr instead, which is why their properties need a second lookup.
@@ -652,11 +701,15 @@ namespace NXOpen
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_get_axis_reference", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_get_axis_reference(IntPtr builder, out Tag axis);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_set_axis_reference is built from its other declaration in this class
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_set_axis_reference", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_set_axis_reference(IntPtr builder, Tag axis);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_get_create_intermediate_datum_csys is built from its other declaration in this class
         /// <summary>
         /// U1 marshals the out Boolean as a single byte, matching the one-byte reads described for
         /// the Boolean getters.
@@ -664,11 +717,15 @@ namespace NXOpen
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_get_create_intermediate_datum_csys", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_get_create_intermediate_datum_csys(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool intermediateDatumCsys);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_set_create_intermediate_datum_csys is built from its other declaration in this class
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_set_create_intermediate_datum_csys", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_set_create_intermediate_datum_csys(IntPtr builder, bool intermediateDatumCsys);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_get_csystem is built from its other declaration in this class
         /// <summary>
         /// The out Tag may be Tag.Null. The managed getter passes it to NXObjectManager.Get without
         /// checking first.
@@ -676,11 +733,15 @@ namespace NXOpen
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_get_csystem", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_get_csystem(IntPtr builder, out Tag csystem);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_set_csystem is built from its other declaration in this class
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_set_csystem", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_set_csystem(IntPtr builder, Tag csystem);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_get_make_origin_associative is built from its other declaration in this class
         /// <summary>
         /// Same one-byte Boolean read as the other Boolean getters, applied to the
         /// associative-origin flag.
@@ -688,11 +749,15 @@ namespace NXOpen
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_get_make_origin_associative", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_get_make_origin_associative(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool associativeOrigin);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_set_make_origin_associative is built from its other declaration in this class
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_set_make_origin_associative", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_set_make_origin_associative(IntPtr builder, bool associativeOrigin);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_get_origin_option is built from its other declaration in this class
         /// <summary>
         /// The enum is marshalled as its underlying integer in both directions, with no range check
         /// at this boundary.
@@ -700,19 +765,27 @@ namespace NXOpen
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_get_origin_option", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_get_origin_option(IntPtr builder, out OriginMethod method);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_set_origin_option is built from its other declaration in this class
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_set_origin_option", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_set_origin_option(IntPtr builder, OriginMethod method);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_get_origin_option_infer is built from its other declaration in this class
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_get_origin_option_infer", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_get_origin_option_infer(IntPtr builder, out OriginMethod method);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_set_origin_option_infer is built from its other declaration in this class
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_set_origin_option_infer", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_set_origin_option_infer(IntPtr builder, OriginMethod method);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_get_plane is built from its other declaration in this class
         /// <summary>
         /// Read-only at the native level too: there is no matching set_plane import, which is why
         /// the Plane property has no setter.
@@ -720,7 +793,9 @@ namespace NXOpen
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_get_plane", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_get_plane(IntPtr builder, out Tag plane);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_get_plane_option is built from its other declaration in this class
         /// <summary>
         /// Uses the fully qualified NXOpen.Sketch.PlaneOption type, the same enum that the
         /// PlaneOption property exposes.
@@ -728,11 +803,15 @@ namespace NXOpen
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_get_plane_option", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_get_plane_option(IntPtr builder, out NXOpen.Sketch.PlaneOption planeOption);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_set_plane_option is built from its other declaration in this class
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_set_plane_option", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_set_plane_option(IntPtr builder, NXOpen.Sketch.PlaneOption planeOption);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_get_plane_or_face is built from its other declaration in this class
         /// <summary>
         /// Returns a raw pointer rather than a Tag. PlaneOrFace therefore maps it again through
         /// JAM.Lookup before resolving the wrapper by type name.
@@ -740,64 +819,85 @@ namespace NXOpen
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_get_plane_or_face", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_get_plane_or_face(IntPtr builder, out IntPtr planeOrFace);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_get_plane_reference is built from its other declaration in this class
         /// <summary>
         /// Separate export from get_plane, though both hand back a Tag for a plane.
         /// </summary>
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_get_plane_reference", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_get_plane_reference(IntPtr builder, out Tag plane);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_set_plane_reference is built from its other declaration in this class
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_set_plane_reference", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_set_plane_reference(IntPtr builder, Tag plane);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_get_project_work_part_origin is built from its other declaration in this class
         /// <summary>
         /// One-byte Boolean read for the flag that ProjectWorkPartOrigin exposes.
         /// </summary>
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_get_project_work_part_origin", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_get_project_work_part_origin(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool projectWorkPartOrigin);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_set_project_work_part_origin is built from its other declaration in this class
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_set_project_work_part_origin", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_set_project_work_part_origin(IntPtr builder, bool projectWorkPartOrigin);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_get_reverse_axis is built from its other declaration in this class
         /// <summary>
         /// One-byte Boolean read for the reverse-axis flag.
         /// </summary>
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_get_reverse_axis", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_get_reverse_axis(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool reverseAxis);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_set_reverse_axis is built from its other declaration in this class
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_set_reverse_axis", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_set_reverse_axis(IntPtr builder, bool reverseAxis);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_get_reverse_plane_normal is built from its other declaration in this class
         /// <summary>
         /// One-byte Boolean read for the reverse-plane-normal flag.
         /// </summary>
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_get_reverse_plane_normal", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_get_reverse_plane_normal(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool reversePlaneNormal);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_set_reverse_plane_normal is built from its other declaration in this class
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_set_reverse_plane_normal", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_set_reverse_plane_normal(IntPtr builder, bool reversePlaneNormal);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_get_sketch_origin is built from its other declaration in this class
         /// <summary>
         /// The origin comes back as a Tag, which SketchOrigin resolves to a Point.
         /// </summary>
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_get_sketch_origin", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_get_sketch_origin(IntPtr builder, out Tag origin);
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.JA_SKETCH_IN_PLACE_BUILDER_set_sketch_origin is built from its other declaration in this class
         /// <summary>
         /// Receives Tag.Null when the managed setter is given null.
         /// </summary>
         [DllImport ("libmodlgeom", EntryPoint = "XJA_SKETCH_IN_PLACE_BUILDER_set_sketch_origin", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int JA_SKETCH_IN_PLACE_BUILDER_set_sketch_origin(IntPtr builder, Tag origin);
+#endif
         #endregion
     }
 }

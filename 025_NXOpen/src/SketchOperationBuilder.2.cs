@@ -8,7 +8,7 @@ namespace NXOpen
     /// Wraps a native builder that finds sketch relations and can relax them or restore the
     /// operation; native failures surface as NXException.
     /// </summary>
-    public class SketchOperationBuilder : Builder
+    public partial class SketchOperationBuilder : Builder
     {
         [DllImport("libsketchja", EntryPoint="XJA_SKETCH_OPERATION_BUILDER_find_relations", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SKETCH_OPERATION_BUILDER_find_relations(IntPtr builder, out int numRelations, out IntPtr foundRelations);

@@ -18,8 +18,9 @@ namespace NXOpen
     /// <summary>
     ///  Represents a sketch operation generating builder
     /// </summary>
-    public class SketchOperationBuilder : NXOpen.Builder
+    public partial class SketchOperationBuilder : NXOpen.Builder
     {
+#if NXOPEN_REPEAT // repeat: SketchOperationBuilder.JA_SKETCH_OPERATION_BUILDER_find_relations is built from its other declaration in this class
 /// <summary>
 /// All entry points declared here return 0 on success; the wrappers pass any other value to
 /// NXException.Create and throw the result, so a failed native call never returns normally.
@@ -27,14 +28,17 @@ namespace NXOpen
 [SuppressUnmanagedCodeSecurity]
 [DllImport("libsketchja", CallingConvention = CallingConvention.Cdecl, EntryPoint = "XJA_SKETCH_OPERATION_BUILDER_find_relations")]
 private static extern int JA_SKETCH_OPERATION_BUILDER_find_relations(IntPtr builder, out int numRelations, out IntPtr foundRelations);
+#endif
 
 [SuppressUnmanagedCodeSecurity]
 [DllImport("libsketchja", CallingConvention = CallingConvention.Cdecl, EntryPoint = "XJA_SKETCH_OPERATION_BUILDER_set_relation_relax_state")]
 private static extern int JA_SKETCH_OPERATION_BUILDER_set_relation_relax_state(IntPtr builder, Tag relation, bool relax);
 
+#if NXOPEN_REPEAT // repeat: SketchOperationBuilder.JA_SKETCH_OPERATION_BUILDER_RestoreOperation is built from its other declaration in this class
 [SuppressUnmanagedCodeSecurity]
 [DllImport("libsketchja", CallingConvention = CallingConvention.Cdecl, EntryPoint = "XJA_SKETCH_OPERATION_BUILDER_RestoreOperation")]
 private static extern int JA_SKETCH_OPERATION_BUILDER_RestoreOperation(IntPtr builder);
+#endif
 
 [SuppressUnmanagedCodeSecurity]
 [DllImport("libsketchja", CallingConvention = CallingConvention.Cdecl, EntryPoint = "XJA_SKETCH_OPERATION_BUILDER_ExportSolverConfiguration")]
@@ -44,6 +48,7 @@ private static extern int JA_SKETCH_OPERATION_BUILDER_ExportSolverConfiguration(
 [DllImport("libsketchja", CallingConvention = CallingConvention.Cdecl, EntryPoint = "XJA_SKETCH_OPERATION_BUILDER_ExportOperationData")]
 private static extern int JA_SKETCH_OPERATION_BUILDER_ExportOperationData(IntPtr builder, out IntPtr operationData);
 
+#if NXOPEN_REPEAT // repeat: SketchOperationBuilder.SketchOperationBuilder is built from its other declaration in this class
         /// <summary><para>
         /// Initializes a new instance of the <see cref="SketchOperationBuilder" /> class.
         /// </para></summary>
@@ -54,7 +59,9 @@ private static extern int JA_SKETCH_OPERATION_BUILDER_ExportOperationData(IntPtr
         /// </para>
         /// </remarks>
         protected internal SketchOperationBuilder() { }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchOperationBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Hides the base initialize with new and only forwards to it, so this builder sets up no
         /// managed state of its own.
@@ -63,11 +70,13 @@ private static extern int JA_SKETCH_OPERATION_BUILDER_ExportOperationData(IntPtr
         {
             base.initialize();
         }
+#endif
 
 
 
 
 
+#if NXOPEN_REPEAT // repeat: SketchOperationBuilder.FindRelations is built from its other declaration in this class
         public SketchFoundRelation[] FindRelations()
         {
             JAM.StartCall();
@@ -95,6 +104,7 @@ private static extern int JA_SKETCH_OPERATION_BUILDER_ExportOperationData(IntPtr
 
             return foundRelations;
         }
+#endif
 
 
 
@@ -112,6 +122,7 @@ private static extern int JA_SKETCH_OPERATION_BUILDER_ExportOperationData(IntPtr
 
 
 
+#if NXOPEN_REPEAT // repeat: SketchOperationBuilder.RestoreOperation is built from its other declaration in this class
         public void RestoreOperation()
         {
             JAM.StartCall();
@@ -120,6 +131,7 @@ private static extern int JA_SKETCH_OPERATION_BUILDER_ExportOperationData(IntPtr
             int retValue = JA_SKETCH_OPERATION_BUILDER_RestoreOperation(JAM.Lookup(Tag));
             if( retValue != 0 ) { throw NXException.Create(retValue); }
         }
+#endif
 
 
 

@@ -8,7 +8,7 @@ namespace NXOpen
     /// Wraps the native quick-trim builder. Every member resolves this builder's tag to a native
     /// handle first, because the entry points take a handle and not a tag.
     /// </summary>
-    public class SketchQuickTrimBuilder : Builder
+    public partial class SketchQuickTrimBuilder : Builder
     {
         [DllImport("libsketchja", EntryPoint="XJA_QUICK_TRIM_BUILDER_get_boundary_curves", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_QUICK_TRIM_BUILDER_get_boundary_curves(IntPtr builder, out IntPtr boundaryCurves);

@@ -7,9 +7,10 @@
  */
 namespace NXOpen
 {
-    public class SketchQuickTrimBuilder : NXOpen.Builder
+    public partial class SketchQuickTrimBuilder : NXOpen.Builder
     {
         #region Symbol Exports
+#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.JA_QUICK_TRIM_BUILDER_get_boundary_curves is built from its other declaration in this class
         /// <summary>
         /// Every import returns an int status, where zero means success, and takes the builder's
         /// native pointer rather than its Tag; list results come back as native pointers that the
@@ -18,24 +19,34 @@ namespace NXOpen
         [System.Runtime.InteropServices.DllImport("libsketchja", EntryPoint = "XJA_QUICK_TRIM_BUILDER_get_boundary_curves", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_QUICK_TRIM_BUILDER_get_boundary_curves(System.IntPtr builder, out System.IntPtr boundaryCurves);
+#endif
+#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.JA_QUICK_TRIM_BUILDER_get_boundary_objects is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libsketchja", EntryPoint = "XJA_QUICK_TRIM_BUILDER_get_boundary_objects", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_QUICK_TRIM_BUILDER_get_boundary_objects(System.IntPtr builder, out System.IntPtr boundaryObjects);
+#endif
+#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.JA_QUICK_TRIM_BUILDER_get_extend_bound is built from its other declaration in this class
         /// <summary>
         /// The out flag is marshalled as a single byte, as the U1 attribute states.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libsketchja", EntryPoint = "XJA_QUICK_TRIM_BUILDER_get_extend_bound", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_QUICK_TRIM_BUILDER_get_extend_bound(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool extendBound);
+#endif
+#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.JA_QUICK_TRIM_BUILDER_set_extend_bound is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libsketchja", EntryPoint = "XJA_QUICK_TRIM_BUILDER_set_extend_bound", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_QUICK_TRIM_BUILDER_set_extend_bound(System.IntPtr builder, bool extendBound);
+#endif
+#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.JA_QUICK_TRIM_BUILDER_get_trimmed_curves is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libsketchja", EntryPoint = "XJA_QUICK_TRIM_BUILDER_get_trimmed_curves", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_QUICK_TRIM_BUILDER_get_trimmed_curves(System.IntPtr builder, out System.IntPtr trimmedCurves);
+#endif
         #endregion
 
         #region Constructor
+#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.SketchQuickTrimBuilder is built from its other declaration in this class
         /// <summary>
         /// Protected internal, so code outside this assembly can create one only through a derived
         /// class.
@@ -43,7 +54,9 @@ namespace NXOpen
         protected internal SketchQuickTrimBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Hides the base initialize with new and only forwards to it, so this type adds no setup
         /// of its own.
@@ -52,8 +65,10 @@ namespace NXOpen
         {
             base.initialize();
         }
+#endif
         #endregion
 
+#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.BoundaryCurves is built from its other declaration in this class
         /// <summary>
         /// Marked obsolete in favour of BoundaryObjects, which returns a SelectNXObjectList rather
         /// than a curve-only list.
@@ -80,7 +95,9 @@ namespace NXOpen
                 return (NXOpen.SelectCurveList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(boundaryCurves), "NXOpen.SelectCurveList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.BoundaryObjects is built from its other declaration in this class
         public NXOpen.SelectNXObjectList BoundaryObjects
         {
             get 
@@ -94,7 +111,9 @@ namespace NXOpen
                 return (NXOpen.SelectNXObjectList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(boundaryObjects), "NXOpen.SelectNXObjectList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.ExtendBound is built from its other declaration in this class
         public bool ExtendBound
         {
             get 
@@ -119,7 +138,9 @@ namespace NXOpen
                 if (err != 0) { throw NXOpen.NXException.Create(err);}
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.TrimmedCurves is built from its other declaration in this class
         public NXOpen.SelectCurveList TrimmedCurves
         {
             get 
@@ -135,6 +156,7 @@ namespace NXOpen
                 return (NXOpen.SelectCurveList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(trimmedCurves), "NXOpen.SelectCurveList");
             }
         }
+#endif
 
     }
 }

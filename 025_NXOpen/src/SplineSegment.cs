@@ -23,7 +23,7 @@ namespace Routing
  * </para>
  * </remarks>
  */
-public class SplineSegment : NXOpen.Routing.Spline, NXOpen.Routing.ISegment, NXOpen.Routing.ICharacteristic, NXOpen.INXObject
+public class SplineSegment : NXOpen.Spline, NXOpen.Routing.ISegment, NXOpen.Routing.ICharacteristic, NXOpen.INXObject
 {
 // C# client specific private native interface methods.
     [System.Runtime.InteropServices.DllImport("libroutja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_ROUTE_SSEG_GetGuid")][System.Security.SuppressUnmanagedCodeSecurity]

@@ -32,7 +32,7 @@ namespace NXOpen {
 /// or any of the other inherited array conversion 
 /// methods.
 /// </summary>
-    public class ValidationCollection : TaggedObjectCollection
+    public partial class ValidationCollection : TaggedObjectCollection
     {
         /// <summary>
         /// All native calls on this collection use the owning part's tag, not a tag of their own.

@@ -17,13 +17,16 @@ namespace NXOpen
     /// <summary>
     /// Represent's a part file's collection of <see cref="NXOpen.Validation"/> objects.
     /// </summary>
-    public class ValidationCollection : TaggedObjectCollection
+    public partial class ValidationCollection : TaggedObjectCollection
     {
         #region EnumerateMoveNext
+#if NXOPEN_REPEAT // repeat: ValidationCollection.ValidationCollectionEnumerate is built from its other declaration in this class
         [DllImport("libpart", EntryPoint="XJA_ValidationCollection_enumerate", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), 
         SuppressUnmanagedCodeSecurity]
         private static extern int ValidationCollectionEnumerate(Tag context, ref Tag tag, byte[] state);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ValidationCollection.EnumerateMoveNext is built from its other declaration in this class
         /// <summary>
         /// The base enumerator calls this for each step: currentTag is advanced in place, and state
         /// is the base's buffer carried between calls.
@@ -32,9 +35,11 @@ namespace NXOpen
         {
             return ValidationCollectionEnumerate(this.Tag, ref currentTag, state);
         }
+#endif
         #endregion
 
         #region ToArray
+#if NXOPEN_REPEAT // repeat: ValidationCollection.ToArray is built from its other declaration in this class
         /// <summary>
         /// Returns an array containing all the validation items in this collection
         /// </summary>
@@ -66,25 +71,33 @@ namespace NXOpen
             // A part with no validations yields a zero-length array.
             return (Validation[])result.ToArray(typeof(Validation));
         }
+#endif
         #endregion
         
         #region Constructor
+#if NXOPEN_REPEAT // repeat: ValidationCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// This holds the owning part, and the Tag getter reads through it; the parameterless
         /// constructor leaves it null.
         /// </summary>
         private BasePart m_owner = null;
+#endif
 
+#if NXOPEN_REPEAT // repeat: ValidationCollection.ValidationCollection is built from its other declaration in this class
         ///<exclude/>
         protected internal ValidationCollection(BasePart owner)
         {
             this.m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ValidationCollection.ValidationCollection is built from its other declaration in this class
         ///<exclude/>
         protected internal ValidationCollection() {}
+#endif
         #endregion
         #region Tag
+#if NXOPEN_REPEAT // repeat: ValidationCollection.Tag is built from its other declaration in this class
         /// <summary>
         /// Returns the tag for this part, which is the tag for the collection owner.
         /// </summary>
@@ -96,13 +109,17 @@ namespace NXOpen
                 return m_owner.Tag;
             }
         }
+#endif
         #endregion
                                     
         #region JA_VALIDATION_COLLECTION_create
+#if NXOPEN_REPEAT // repeat: ValidationCollection.JA_VALIDATION_COLLECTION_create is built from its other declaration in this class
         [DllImport("libpart", EntryPoint="X0JA_VALIDATION_COLLECTION_create", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), 
         SuppressUnmanagedCodeSecurity]
         private static extern int JA_VALIDATION_COLLECTION_create(Tag part, IntPtr source, Validation.InputType type, out Tag validation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ValidationCollection.Create is built from its other declaration in this class
         /// <summary>
         /// Create a validation of the specified type using the specified source as input
         /// </summary>
@@ -122,21 +139,27 @@ namespace NXOpen
             // The new tag is resolved through NXObjectManager and cast to Validation.
             return (Validation)Utilities.NXObjectManager.Get(validation);
         }
+#endif
         #endregion
 
         #region JA_VALIDATION_COLLECTION_get_revision_rule
+#if NXOPEN_REPEAT // repeat: ValidationCollection.JA_VALIDATION_COLLECTION_get_revision_rule is built from its other declaration in this class
         [DllImport("libpart", EntryPoint="XJA_VALIDATION_COLLECTION_get_revision_rule", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), 
         SuppressUnmanagedCodeSecurity]
         private static extern int JA_VALIDATION_COLLECTION_get_revision_rule(Tag part, out IntPtr rule);
+#endif
         #endregion
 
         #region JA_VALIDATION_COLLECTION_set_revision_rule
+#if NXOPEN_REPEAT // repeat: ValidationCollection.JA_VALIDATION_COLLECTION_set_revision_rule is built from its other declaration in this class
         [DllImport("libpart", EntryPoint="XJA_VALIDATION_COLLECTION_set_revision_rule", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), 
         SuppressUnmanagedCodeSecurity]
         private static extern int JA_VALIDATION_COLLECTION_set_revision_rule(Tag part, IntPtr rule);
+#endif
         #endregion
         
         #region GetRevisionRule
+#if NXOPEN_REPEAT // repeat: ValidationCollection.GetRevisionRule is built from its other declaration in this class
         /// <summary>
         /// Return the global revision rule used when validating objects with Teamcenter
         /// </summary>
@@ -154,9 +177,11 @@ namespace NXOpen
             // than ToStringFromText.
             return Utilities.JAM.ToStringFromLocale(rule);
         }
+#endif
         #endregion
 
         #region SetRevisionRule
+#if NXOPEN_REPEAT // repeat: ValidationCollection.SetRevisionRule is built from its other declaration in this class
         /// <summary>
         /// Sets the global revision rule used when validating objects with Teamcenter
         /// </summary>
@@ -173,11 +198,14 @@ namespace NXOpen
             if (error != 0)
                 throw NXException.Create(error);
         }
+#endif
         #endregion
 
+#if NXOPEN_REPEAT // repeat: ValidationCollection.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
     }
 }

@@ -8,7 +8,7 @@ namespace NXOpen
 	/// Represents a <see cref="NXOpen.WavefrontObjImporter">Wavefront Obj Importer</see>
 	/// </summary>
 
-    public class WavefrontObjImporter : NXOpen.BaseImporter
+    public partial class WavefrontObjImporter : NXOpen.BaseImporter
     {
         // Helper method for getting/setting class public properties
 

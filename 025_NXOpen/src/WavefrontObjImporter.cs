@@ -18,8 +18,9 @@ namespace NXOpen
     /// Managed wrapper whose only state is the Tag inherited from BaseImporter; all option values
     /// live in the engine and are reached through JAM.Lookup(this.Tag) on each call.
     /// </summary>
-    public class WavefrontObjImporter : NXOpen.BaseImporter
+    public partial class WavefrontObjImporter : NXOpen.BaseImporter
     {
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.WavefrontObjImporter is built from its other declaration in this class
         /// <summary>
         /// The constructor is protected internal, so code outside this assembly can only get an
         /// instance through a subclass or through factory code inside the assembly; it sets no
@@ -28,6 +29,7 @@ namespace NXOpen
         protected internal WavefrontObjImporter()
         {
         }
+#endif
 
         /// <summary>
         /// Asks the engine to write the importer's current options to the given file path; the path
@@ -57,6 +59,7 @@ namespace NXOpen
             }
         }
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.CanCreateSingleFeature is built from its other declaration in this class
         /// <summary>
         /// Each get makes a fresh native read and each set writes straight through, so two reads in
         /// a row can differ if something else changes the importer in the meantime.
@@ -92,7 +95,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.Cleanup is built from its other declaration in this class
         /// <summary>
         /// Reads or writes the cleanup option; the entry points for this option name their handle
         /// parameter importer instead of builder, but it is the same handle from
@@ -124,7 +129,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.FileOpenFlag is built from its other declaration in this class
         /// <summary>
         /// Reads or writes the file-open flag in the engine with the same call, status check and
         /// throw sequence as the other Boolean options.
@@ -155,7 +162,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ImportAs is built from its other declaration in this class
         /// <summary>
         /// The enum is marshaled as its underlying int, so ConvergentGeometry goes across as 0 and
         /// SubdivisionGeometry as 1; a getter that receives a number outside the declared members
@@ -187,7 +196,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ImportGroups is built from its other declaration in this class
         /// <summary>
         /// Group handling is exchanged with the engine as an int, for example setting Assembly
         /// passes 1 and a stored value of 2 reads back as Off.
@@ -218,7 +229,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ImportTo is built from its other declaration in this class
         /// <summary>
         /// Chooses where imported geometry is placed; WorkPart crosses as 0 and NewPart as 1,
         /// following the declaration order of ImportToOption.
@@ -249,6 +262,7 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
         /// <summary>
         /// Reads or writes the Boolean that turns data-management import on or off; like the other
@@ -281,6 +295,7 @@ namespace NXOpen
             }
         }
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ImportUnits is built from its other declaration in this class
         /// <summary>
         /// The unit is passed as the enum's ordinal, for example Meters is the third member and
         /// goes across as 2, while Microns goes across as 5.
@@ -311,7 +326,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.Messages is built from its other declaration in this class
         /// <summary>
         /// Sets the message level the importer uses; values run from None at 0 to All at 5, and the
         /// getter returns whatever int the engine holds, cast to MessageEnum.
@@ -342,7 +359,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ReverseNames is built from its other declaration in this class
         /// <summary>
         /// Reads or writes the reverse-names flag with the same pattern as the other Boolean
         /// options.
@@ -373,6 +392,7 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
         /// <summary>
         /// Holds a path as a native string; the getter converts the engine's pointer back into a
@@ -412,6 +432,7 @@ namespace NXOpen
             }
         }
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ShowInformationWindowFlag is built from its other declaration in this class
         /// <summary>
         /// Reads or writes the information-window flag; the local name doingInformationWindow
         /// matches the native parameter name and holds nothing beyond value.
@@ -442,7 +463,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.GroupsEnum is built from its other declaration in this class
         /// <summary>
         /// Values follow declaration order, so NodeNames is 0, Assembly 1 and Off 2; adding a
         /// member before Off or reordering them changes the number the engine receives.
@@ -453,7 +476,9 @@ namespace NXOpen
             Assembly,
             Off
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.initialize is built from its other declaration in this class
         /// <summary>
         /// Passes straight to the base class initialize with no importer-specific set-up of its
         /// own.
@@ -462,7 +487,9 @@ namespace NXOpen
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_get_CanCreateSingleFeature is built from its other declaration in this class
         /// <summary>
         /// Every import below binds to an X-prefixed export of the same native library with the
         /// Cdecl convention and returns an int status, and SuppressUnmanagedCodeSecurity drops the
@@ -471,79 +498,119 @@ namespace NXOpen
         /// </summary>
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_get_CanCreateSingleFeature", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_get_CanCreateSingleFeature(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool createSingleFeature);
+#endif
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_get_cleanup is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_get_cleanup", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_get_cleanup(IntPtr importer, [MarshalAs(UnmanagedType.U1)] out bool cleanup);
+#endif
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_get_FileOpenFlag is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_get_FileOpenFlag", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_get_FileOpenFlag(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool doingFileOpen);
+#endif
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_get_ImportAs is built from its other declaration in this class
         /// <summary>
         /// Enum out parameters have no MarshalAs attribute, so the native side writes a plain int
         /// that the runtime reinterprets as the enum type.
         /// </summary>
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_get_ImportAs", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_get_ImportAs(IntPtr builder, out WavefrontObjImporter.ImportAsOption importAs);
+#endif
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_get_ImportGroups is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_get_ImportGroups", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_get_ImportGroups(IntPtr builder, out WavefrontObjImporter.GroupsEnum importGroups);
+#endif
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_get_ImportTo is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_get_ImportTo", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_get_ImportTo(IntPtr builder, out WavefrontObjImporter.ImportToOption importTo);
+#endif
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_get_ImportToTeamcenter", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_get_ImportToTeamcenter(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool importToTeamcenter);
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_get_ImportUnits is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_get_ImportUnits", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_get_ImportUnits(IntPtr builder, out WavefrontObjImporter.UnitsEnum importUnits);
+#endif
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_get_Messages is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_get_Messages", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_get_Messages(IntPtr builder, out WavefrontObjImporter.MessageEnum messages);
+#endif
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_get_ReverseNames is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_get_ReverseNames", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_get_ReverseNames(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool reverseNames);
+#endif
         /// <summary>
         /// The filename comes back as a raw pointer and is turned into a managed string by the
         /// SettingsFile getter, not by the marshaler.
         /// </summary>
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_get_SettingsFile", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_get_SettingsFile(IntPtr builder, out IntPtr filename);
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_get_ShowInformationWindowFlag is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_get_ShowInformationWindowFlag", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_get_ShowInformationWindowFlag(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool doingInformationWindow);
+#endif
         /// <summary>
         /// The path is declared as an IntPtr so the caller does the locale conversion and owns the
         /// buffer, rather than letting the CharSet setting marshal a string.
         /// </summary>
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_save_settings", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_save_settings(IntPtr builder, IntPtr filename);
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_set_CanCreateSingleFeature is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_set_CanCreateSingleFeature", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_set_CanCreateSingleFeature(IntPtr builder, bool createSingleFeature);
+#endif
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_set_cleanup is built from its other declaration in this class
         /// <summary>
         /// As in the get_cleanup import, the handle parameter here is named importer, but callers
         /// pass the same value as for the builder entry points.
         /// </summary>
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_set_cleanup", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_set_cleanup(IntPtr importer, bool cleanup);
+#endif
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_set_FileOpenFlag is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_set_FileOpenFlag", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_set_FileOpenFlag(IntPtr builder, bool doingFileOpen);
+#endif
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_set_ImportAs is built from its other declaration in this class
         /// <summary>
         /// The enum is passed by value as its int, so the ordinals declared in the nested enums
         /// must match what this entry point expects.
         /// </summary>
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_set_ImportAs", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_set_ImportAs(IntPtr builder, WavefrontObjImporter.ImportAsOption importAs);
+#endif
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_set_ImportGroups is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_set_ImportGroups", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_set_ImportGroups(IntPtr builder, WavefrontObjImporter.GroupsEnum importGroups);
+#endif
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_set_ImportTo is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_set_ImportTo", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_set_ImportTo(IntPtr builder, WavefrontObjImporter.ImportToOption importTo);
+#endif
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_set_ImportToTeamcenter", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_set_ImportToTeamcenter(IntPtr builder, bool importToTeamcenter);
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_set_ImportUnits is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_set_ImportUnits", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_set_ImportUnits(IntPtr builder, WavefrontObjImporter.UnitsEnum importUnits);
+#endif
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_set_Messages is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_set_Messages", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_set_Messages(IntPtr builder, WavefrontObjImporter.MessageEnum messages);
+#endif
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_set_ReverseNames is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_set_ReverseNames", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_set_ReverseNames(IntPtr builder, bool reverseNames);
+#endif
         /// <summary>
         /// Takes a pointer the caller made with JAM.ToLocaleString and frees after the call
         /// returns.
         /// </summary>
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_set_SettingsFile", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_set_SettingsFile(IntPtr builder, IntPtr filename);
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.JA_WAVEFRONT_OBJ_IMPORTER_set_ShowInformationWindowFlag is built from its other declaration in this class
         [DllImport("libjadex", EntryPoint="XJA_WAVEFRONT_OBJ_IMPORTER_set_ShowInformationWindowFlag", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WAVEFRONT_OBJ_IMPORTER_set_ShowInformationWindowFlag(IntPtr builder, bool doingInformationWindow);
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ImportAsOption is built from its other declaration in this class
         /// <summary>
         /// Selects the geometry type for imported meshes; the ordinals 0 and 1 are what the
         /// ImportAs entry points exchange.
@@ -553,7 +620,9 @@ namespace NXOpen
             ConvergentGeometry,
             SubdivisionGeometry
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ImportToOption is built from its other declaration in this class
         /// <summary>
         /// Target part for the import; the ordinals 0 and 1 are the values passed to the ImportTo
         /// entry points.
@@ -563,7 +632,9 @@ namespace NXOpen
             WorkPart,
             NewPart
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.MessageEnum is built from its other declaration in this class
         /// <summary>
         /// Message levels in declaration order from None at 0 through Debug at 4 to All at 5; these
         /// ordinals are what the Messages entry points exchange, so keep the order unchanged.
@@ -577,7 +648,9 @@ namespace NXOpen
             Debug,
             All
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.UnitsEnum is built from its other declaration in this class
         /// <summary>
         /// Units in declaration order, Millimeters at 0 through Microns at 5; appending a member
         /// adds a new ordinal, but inserting one in the middle shifts every later value the engine
@@ -592,5 +665,6 @@ namespace NXOpen
             Feet,
             Microns
         }
+#endif
     }
 }

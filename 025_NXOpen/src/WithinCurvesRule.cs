@@ -51,14 +51,14 @@ namespace NXOpen
         /// Gets the seed facet of this facet selection rule.
         /// </summary>
         /// <returns>   Seed facet </returns>
-        public NXOpen.Facet.IFacet GetData()
+        public NXOpen.IFacet GetData()
         {
             // This call starts under the named "gateway" context, unlike the plain StartCall used
             // by the other members.
             NXOpen.Utilities.JAM.StartCall("gateway");
             int __return_val;
             NXOpen.Tag seedFacet;
-            NXOpen.Facet.IFacet __retval;
+            NXOpen.IFacet __retval;
             __return_val = JA_WITHIN_CURVES_RULE_get_data(Handle, out seedFacet
                 );
             if (__return_val != 0)
@@ -67,7 +67,7 @@ namespace NXOpen
             }
             // The seed comes back as a tag and is mapped to its managed wrapper. The cast to
             // IFacet throws if the wrapper returned does not implement that interface.
-            __retval = (NXOpen.Facet.IFacet)NXOpen.Utilities.NXObjectManager.Get(seedFacet);
+            __retval = (NXOpen.IFacet)NXOpen.Utilities.NXObjectManager.Get(seedFacet);
             return __retval;
         }
     }

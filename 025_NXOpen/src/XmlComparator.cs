@@ -8,6 +8,7 @@ namespace NXOpen
 {
 namespace Validate
 {
+#if NXOPEN_REPEAT // repeat: NXOpen.Validate.XmlComparator is built from its other declaration in this class
 ///<summary>
 /// NXXmlComparator is used to compare two XML files.
 /// Schema-based comparison allows to use filters to achieve the best results.
@@ -199,5 +200,6 @@ public class XmlComparator : NXOpen.Utilities.NXRemotableObject
     static extern int JA_VALIDATE_XMLCOMPARATOR_compare_xml_files(nint workXmlFile,  nint masterXmlFile,  ref _Options compareOptions,  out Result result);
 
 }
+#endif
 }
 }

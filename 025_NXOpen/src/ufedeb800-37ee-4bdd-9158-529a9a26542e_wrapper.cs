@@ -147,7 +147,7 @@ public class Collection : TaggedObjectCollection
 /// Builder that edits one instantiation: loads the authoring part, reads and binds its expressions
 /// and references, and sets explosion and layer choices.
 /// </summary>
-public class InstantiationBuilder : Builder
+public partial class InstantiationBuilder : Builder
 {
 
     /// <summary>Specifies the options for instantiated features on the base part that can be selected while relocating expressions of the source part.</summary> 
@@ -416,7 +416,7 @@ public class InstantiationBuilder : Builder
 /// after instantiation but before an update of the entire instantiation. 
 /// At that point, instantiated objects will be removed from this object.
 /// </summary>
-public class Instantiation : NXObject, IProfile, INXObject, IFitTo
+public partial class Instantiation : NXObject, IProfile, INXObject, IFitTo
 {
     /// <summary>
     /// Returns the feature containing this component.

@@ -328,7 +328,7 @@ namespace NXOpen
                  if (__result != 0) throw Util.CreateException(__result);
             }
         
-            public void SetChamferDimensionData(Tag cham_dim_tag, UFDrf.ChamferDimensionData cham_dim_data)
+            public unsafe void SetChamferDimensionData(Tag cham_dim_tag, UFDrf.ChamferDimensionData cham_dim_data)
             {
                 // The struct is declared without new. Every field is assigned below before it is
                 // used, which satisfies C# definite assignment. If a field is added to

@@ -348,7 +348,7 @@ namespace NXOpen
                 // The native call fills this sequential-layout struct, and its fields are then
                 // copied into the public CellPrefs, with the pointer fields turned back into
                 // strings.
-                UF.UFTabnot._CellPrefs _cell_prefs_inner;
+                NXOpen.UF.UFTabnot._CellPrefs _cell_prefs_inner;
 
                 NXOpen.Utilities.JAM.StartUFCall();
 
@@ -595,7 +595,7 @@ namespace NXOpen
                 // throw.
                 cell_prefs = new CellPrefs();
 
-                UF.UFTabnot._CellPrefs _cell_prefs_inner;
+                NXOpen.UF.UFTabnot._CellPrefs _cell_prefs_inner;
 
                 NXOpen.Utilities.JAM.StartUFCall();
 
@@ -684,7 +684,7 @@ namespace NXOpen
                 // call fails.
                 section_prefs = new SectionPrefs();
 
-                UF.UFTabnot._SectionPrefs _section_prefs_inner;
+                NXOpen.UF.UFTabnot._SectionPrefs _section_prefs_inner;
 
                 NXOpen.Utilities.JAM.StartUFCall();
 
@@ -1090,7 +1090,7 @@ namespace NXOpen
                 // Set before the call so the out parameter is assigned on every path.
                 section_prefs = new SectionPrefs();
 
-                UF.UFTabnot._SectionPrefs _section_prefs_inner;
+                NXOpen.UF.UFTabnot._SectionPrefs _section_prefs_inner;
 
                 NXOpen.Utilities.JAM.StartUFCall();
 
@@ -1191,7 +1191,7 @@ namespace NXOpen
                 // The public SectionPrefs holds a managed string, which cannot cross to native
                 // code as is, so each field is copied into the sequential-layout _SectionPrefs and
                 // the string becomes an unmanaged pointer.
-                UF.UFTabnot._SectionPrefs _prefs_inner;
+                NXOpen.UF.UFTabnot._SectionPrefs _prefs_inner;
                 _prefs_inner = new _SectionPrefs();
 
                 _prefs_inner.header_location = prefs.header_location;
@@ -1397,7 +1397,7 @@ namespace NXOpen
                 // strings and arrays need native layout; the int arrays are marshalled as
                 // fixed-size inline arrays, so bottom_line_cfw and right_line_cfw must hold 3
                 // entries and fit_methods 8.
-                UF.UFTabnot._CellPrefs _cell_prefs_inner;
+                NXOpen.UF.UFTabnot._CellPrefs _cell_prefs_inner;
                 _cell_prefs_inner = new _CellPrefs();
 
                 _cell_prefs_inner.format = cell_prefs.format;
@@ -1578,7 +1578,7 @@ namespace NXOpen
             /// </summary>
             public unsafe void SetDefaultCellPrefs(ref NXOpen.UF.UFTabnot.CellPrefs cell_prefs)
             {
-                UF.UFTabnot._CellPrefs _cell_prefs_inner;
+                NXOpen.UF.UFTabnot._CellPrefs _cell_prefs_inner;
                 _cell_prefs_inner = new _CellPrefs();
 
                 _cell_prefs_inner.format = cell_prefs.format;
@@ -1674,7 +1674,7 @@ namespace NXOpen
             /// </summary>
             public unsafe void SetDefaultSectionPrefs(ref NXOpen.UF.UFTabnot.SectionPrefs section_prefs)
             {
-                UF.UFTabnot._SectionPrefs _section_prefs_inner;
+                NXOpen.UF.UFTabnot._SectionPrefs _section_prefs_inner;
                 _section_prefs_inner = new _SectionPrefs();
 
                 _section_prefs_inner.header_location = section_prefs.header_location;
@@ -1758,7 +1758,7 @@ namespace NXOpen
             /// </summary>
             public unsafe void SetSectionPrefs(NXOpen.Tag section, ref NXOpen.UF.UFTabnot.SectionPrefs section_prefs)
             {
-                UF.UFTabnot._SectionPrefs _section_prefs_inner;
+                NXOpen.UF.UFTabnot._SectionPrefs _section_prefs_inner;
                 _section_prefs_inner = new _SectionPrefs();
 
                 _section_prefs_inner.header_location = section_prefs.header_location;

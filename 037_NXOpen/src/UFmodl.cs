@@ -421,8 +421,8 @@ namespace NXOpen
                     throw new ArgumentNullException("tol");
                 if (tol.Length != 2)
                     throw new ArgumentException("Array is not of length 2","tol");
-                s_section = new UFModl.StringList();
-                s_spine = new UFModl.StringList();
+                s_section = new StringList();
+                s_spine = new StringList();
 
                 NXOpen.Utilities.JAM.StartUFCall();
 
@@ -460,8 +460,8 @@ namespace NXOpen
                     throw new ArgumentNullException("tols");
                 if (tols.Length != 2)
                     throw new ArgumentException("Array is not of length 2","tols");
-                s_section = new UFModl.StringList();
-                s_spine = new UFModl.StringList();
+                s_section = new StringList();
+                s_spine = new StringList();
 
                 NXOpen.Utilities.JAM.StartUFCall();
 
@@ -651,15 +651,15 @@ namespace NXOpen
                 // Element size is the managed StringList size, and the copy reads the struct as
                 // is, so its inner arrays are not converted by ArrayFromSM like the ruled sheet
                 // lists.
-                sflange_data__buffer__curve__elsize = System.Runtime.InteropServices.Marshal.SizeOf(typeof(UFModl.StringList));
+                sflange_data__buffer__curve__elsize = System.Runtime.InteropServices.Marshal.SizeOf(typeof(StringList));
                 sflange_data__buffer__curve__data__pointer = sflange_data__buffer.curve;
                 if (sflange_data__buffer__curve__data__count > 0)
-                    sflange_data.curve  = new UFModl.StringList[sflange_data__buffer__curve__data__count];
+                    sflange_data.curve  = new StringList[sflange_data__buffer__curve__data__count];
                 if (sflange_data__buffer__curve__data__pointer != IntPtr.Zero)
                 {
                     for (int index = 0; index < sflange_data__buffer__curve__data__count; ++index)
                     {
-                        sflange_data.curve[index] = (UFModl.StringList) System.Runtime.InteropServices.Marshal.PtrToStructure(sflange_data__buffer__curve__data__pointer, typeof(UFModl.StringList));
+                        sflange_data.curve[index] = (StringList) System.Runtime.InteropServices.Marshal.PtrToStructure(sflange_data__buffer__curve__data__pointer, typeof(StringList));
                         sflange_data__buffer__curve__data__pointer = sflange_data__buffer__curve__data__pointer + sflange_data__buffer__curve__elsize;
                     }
                 }

@@ -57,7 +57,7 @@ namespace NXOpen
                      m_cb = cb;
                  }
 
-                 internal NXOpen.DialogState Execute(IntPtr eventobject) 
+                 internal NXOpen.UIStyler.DialogState Execute(IntPtr eventobject) 
                  {
                      // Clears any exception recorded by an earlier callback so that a stale one is
                      // not reported for this event.

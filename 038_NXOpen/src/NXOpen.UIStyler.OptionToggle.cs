@@ -55,7 +55,7 @@ namespace NXOpen
                      m_cb = cb;
                  }
 
-                 internal NXOpen.DialogState Execute(IntPtr eventobject) 
+                 internal NXOpen.UIStyler.DialogState Execute(IntPtr eventobject) 
                  {
                      // Clears any leftover callback exception so that only an exception from this
                      // event is seen afterward.
@@ -148,7 +148,7 @@ namespace NXOpen
                      m_cb = cb;
                  }
 
-                 internal NXOpen.DialogState Execute(IntPtr eventobject) 
+                 internal NXOpen.UIStyler.DialogState Execute(IntPtr eventobject) 
                  {
                      // Clears any exception left by an earlier callback before the user code runs.
                      JAM.ClearCallbackException();

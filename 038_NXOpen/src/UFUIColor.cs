@@ -16,7 +16,7 @@ namespace NXOpen
     /// the call, convert the arguments, call native code, free the strings, throw on a non-zero
     /// status, then convert the outputs.
     /// </summary>
-    public class Selection : NXOpen.Utilities.NXRemotableObject
+    public partial class Selection : NXOpen.Utilities.NXRemotableObject
     {
         /// <summary>
         /// Set once by the constructor and read by Tag. It is never reassigned in this class.

@@ -8,8 +8,6 @@ namespace NXOpen.Annotations
     using NXOpen.BlockStyler;
     using NXOpen.Drawings;
     using NXOpen.Features;
-    using NXOpen.SectionedMesh;
-    using NXOpen.NXColors;
     using NXOpen.UF;
     using NXOpen.GeometricUtilities;
     using NXOpen.Assemblies;

@@ -652,7 +652,7 @@ namespace NXOpen.Annotations
         ///<param name="letteringPreferences">  Lettering Preferences.<br/> Pass null for default lettering preferences </param> 
 ///<param name="userSymbolPreferences">  User Symbol Preferences.<br/> Pass null for default user symbol preferences </param> 
         ///<exception cref="NXOpen.NXException">No licence for Drafting available </exception>
-        public Note CreateNote(string[] textLines, NXOpen.Point3d origin, NXOpen.Annotations.AxisOrientation orientation, NXOpen.LetteringPreferences letteringPreferences, NXOpen.Annotations.UserSymbolPreferences userSymbolPreferences)
+        public Note CreateNote(string[] textLines, NXOpen.Point3d origin, NXOpen.AxisOrientation orientation, NXOpen.Annotations.LetteringPreferences letteringPreferences, NXOpen.Annotations.UserSymbolPreferences userSymbolPreferences)
         {
             // The string passed to StartCall varies by member: the creation and conversion methods
             // pass drafting, most data and builder methods pass nothing, and the query and
@@ -807,7 +807,7 @@ namespace NXOpen.Annotations
 ///<param name="lineArrowPreferences">  Line and Arrow Preferences.<br/> Pass null for default line and  arrow preferences </param> 
 ///<param name="leader">  Attach the leader to the label if not null</param> 
         ///<exception cref="NXOpen.NXException">No licence for Drafting available </exception>
-        public Label CreateLabel(string[] textLines, NXOpen.Point3d origin, NXOpen.LetteringPreferences letteringPreferences, NXOpen.Annotations.UserSymbolPreferences userSymbolPreferences, NXOpen.Annotations.LineAndArrowPreferences lineArrowPreferences, NXOpen.Annotations.LeaderBundle leader)
+        public Label CreateLabel(string[] textLines, NXOpen.Point3d origin, NXOpen.Annotations.LetteringPreferences letteringPreferences, NXOpen.Annotations.UserSymbolPreferences userSymbolPreferences, NXOpen.Annotations.LineAndArrowPreferences lineArrowPreferences, NXOpen.Annotations.LeaderBundle leader)
         {
             JAM.StartCall("drafting");
             JAM.SetLicenseContext();
@@ -839,7 +839,7 @@ namespace NXOpen.Annotations
 ///<param name="alwaysVertical">  Specifies whether the gdt is always vertical </param>
         ///<param name="leader">  Attach the leader to the label if not null</param> 
         ///<exception cref="NXOpen.NXException">No licence for Drafting available </exception>
-        public Gdt CreateGdt(string[] textLines, NXOpen.Point3d origin, NXOpen.LetteringPreferences letteringPreferences, NXOpen.Annotations.UserSymbolPreferences userSymbolPreferences, NXOpen.Annotations.LineAndArrowPreferences lineArrowPreferences, bool alwaysVertical, NXOpen.Annotations.LeaderBundle leader)
+        public Gdt CreateGdt(string[] textLines, NXOpen.Point3d origin, NXOpen.Annotations.LetteringPreferences letteringPreferences, NXOpen.Annotations.UserSymbolPreferences userSymbolPreferences, NXOpen.Annotations.LineAndArrowPreferences lineArrowPreferences, bool alwaysVertical, NXOpen.Annotations.LeaderBundle leader)
         {
             JAM.StartCall("drafting");
             JAM.SetLicenseContext();
@@ -947,7 +947,7 @@ namespace NXOpen.Annotations
             }
             // The font tag is resolved and cast to SymbolFont. If NXObjectManager.Get yields null,
             // the cast passes that null through without error.
-            return (NXOpen.Annotations.SymbolFont)NXOpen.Utilities.NXObjectManager.Get(symbolFont_tmp);    
+            return (NXOpen.SymbolFont)NXOpen.Utilities.NXObjectManager.Get(symbolFont_tmp);    
         }
 ///<summary> Returns all the symbol names from the current sbf file</summary> 
         ///<returns>   The list of symbol names.</returns> 

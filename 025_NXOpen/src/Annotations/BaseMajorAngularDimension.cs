@@ -5,7 +5,7 @@ namespace NXOpen.Annotations
 	/// Managed wrapper over a PMI angular dimension; every member forwards to the native pmi
 	/// library by this object's Tag and turns any nonzero status into an NXException.
 	/// </summary>
-	public class BaseMajorAngularDimension : AngularDimension, IPmi, INXObject
+	public partial class BaseMajorAngularDimension : AngularDimension, IPmi, INXObject
 	{
 		#region Union Natives
 		/// <summary>

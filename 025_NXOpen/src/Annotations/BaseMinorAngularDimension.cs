@@ -5,7 +5,7 @@ namespace NXOpen.Annotations
 	/// Same wrapper as the major angular dimension, bound to the same native entry points; keep
 	/// both classes in step when changing either.
 	/// </summary>
-	public class BaseMinorAngularDimension : AngularDimension, IPmi, INXObject
+	public partial class BaseMinorAngularDimension : AngularDimension, IPmi, INXObject
 	{
 		#region Union Natives
 		[System.Runtime.InteropServices.DllImport("libpmi", EntryPoint = "XJA_IPMI_get_business_modifiers", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity]

@@ -49,9 +49,9 @@ namespace NXOpen.Annotations
         {
             int result = 0;
             Tag dimension = Tag;
-            // FullRadius is only a placeholder for the out argument. On success the kernel's value
+            // The default is only a placeholder for the out argument. On success the kernel's value
             // replaces it, and on failure the exception below means it is never returned.
-            RadiusDimensionType radiusDimensionType = RadiusDimensionType.FullRadius;
+            RadiusDimensionType radiusDimensionType = default(RadiusDimensionType);
             JAM.StartCall();
             JAM.SetLicenseContext();
             // The enum is marshalled directly as an out value, so RadiusDimensionType's underlying

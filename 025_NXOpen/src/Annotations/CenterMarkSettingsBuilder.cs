@@ -9,7 +9,7 @@
  */
 namespace NXOpen.Annotations
 {
-    public class CenterMarkSettingsBuilder : NXOpen.Annotations.CenterlineSettingsBuilder
+    public partial class CenterMarkSettingsBuilder : NXOpen.Annotations.CenterlineSettingsBuilder
     {
         #region Public Properties
 

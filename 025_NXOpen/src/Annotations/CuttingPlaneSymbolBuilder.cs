@@ -413,7 +413,7 @@ namespace NXOpen.Annotations
         /// <summary>	
         /// Gets the font of the cutting plane symbols. 
         /// </summary>
-        public NXOpen.Annotations.LineFontBuilder Font
+        public NXOpen.LineFontBuilder Font
         {
             get 
             { 
@@ -429,7 +429,7 @@ namespace NXOpen.Annotations
                 // The handle is mapped back through JAM.Lookup and NXObjectManager.Get to its
                 // managed object. The explicit cast throws InvalidCastException if that object is
                 // not a LineFontBuilder.
-                return (NXOpen.Annotations.LineFontBuilder)(NXObjectManager.Get(JAM.Lookup(output_)));    
+                return (NXOpen.LineFontBuilder)(NXObjectManager.Get(JAM.Lookup(output_)));    
             }
         }
 

@@ -17,11 +17,8 @@ using NXOpen.Utilities;
 using NXOpen.GeometricUtilities;
 using NXOpen.Assemblies;
 using NXOpen.Positioning;
-using NXOpen.Layering;
 using NXOpen.Drawings;
-using NXOpen.Views;
 using NXOpen.Annotations;
-using NXOpen.BlockUserInterface;
 using NXOpen.Features;
 using NXOpen.Motion;
 using NXOpen.Preferences;
@@ -50,7 +47,7 @@ namespace NXOpen.Annotations
         /// Only forwards to the base initialization, since this class has no managed fields of its
         /// own to set up.
         /// </summary>
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

@@ -16,7 +16,7 @@ namespace NXOpen.Annotations
     /// Represents a draft image of type png, jpg or tif.
     /// </summary>
     /// <seealso cref="NXOpen.Annotations.DraftingImageCollection.CreateRasterImageBuilder(NXOpen.Annotations.RasterImage)"/>
-    public  class DraftingImage : NXOpen.Annotations.Annotation
+    public  partial class DraftingImage : NXOpen.Annotations.Annotation
     {
         #region Overloaded methods
         #region Native method: GetFileType

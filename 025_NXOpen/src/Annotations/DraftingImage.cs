@@ -16,21 +16,26 @@ namespace NXOpen.Annotations
     /// Represents a drafting image.
     /// <br> License requirements : drafting ( "DRAFTING" )</br> 
     /// </summary>
-    public class DraftingImage : Annotation
+    public partial class DraftingImage : Annotation
     {
         #region Internal Constructor
 
+#if NXOPEN_REPEAT // repeat: DraftingImage.DraftingImage is built from its other declaration in this class
         protected internal DraftingImage () {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImage.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
         #endregion
 
         #region Implementation
 
+#if NXOPEN_REPEAT // repeat: DraftingImage.JA_ANNOTATIONS_DRAFTINGIMAGE_get_file_type is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libdraftingimageja", EntryPoint="XJA_ANNOTATIONS_DRAFTINGIMAGE_get_file_type", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         static extern int JA_ANNOTATIONS_DRAFTINGIMAGE_get_file_type
@@ -38,7 +43,9 @@ namespace NXOpen.Annotations
             Tag image,
             out FileType filetype
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImage.FileType is built from its other declaration in this class
         /// <summary>
         /// Enum which indicates the type of a drafting image 
         /// </summary>
@@ -55,7 +62,9 @@ namespace NXOpen.Annotations
             ///<summary> TIF image </summary>
             Tif,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImage.GetFileType is built from its other declaration in this class
         /// <summary>
         /// <br> Licensing requirements : drafting ( "DRAFTING" ) </br>
         /// </summary>
@@ -65,7 +74,9 @@ namespace NXOpen.Annotations
             // a nonzero status that code is discarded and NXException is thrown instead.
             FileType filetype;JAM.StartCall();JAM.SetLicenseContext();int response = JA_ANNOTATIONS_DRAFTINGIMAGE_get_file_type(Tag, out filetype);if (response != 0) {throw NXException.Create(response);}return filetype;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImage.JA_ANNOTATIONS_DRAFTINGIMAGE_export_file is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libdraftingimageja", EntryPoint="XJA_ANNOTATIONS_DRAFTINGIMAGE_export_file", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         static extern int JA_ANNOTATIONS_DRAFTINGIMAGE_export_file
@@ -74,7 +85,9 @@ namespace NXOpen.Annotations
             [MarshalAs(UnmanagedType.U1)] out bool fileExist,
             out IntPtr filename
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImage.ExportFile is built from its other declaration in this class
         /// <summary>
         ///     export drafting image to a file
         /// <br> Licensing requirements : drafting ( "DRAFTING" ) </br>
@@ -89,6 +102,7 @@ namespace NXOpen.Annotations
             // is null when no file exists.
             JAM.StartCall("drafting");JAM.SetLicenseContext();IntPtr intPtr;int response = JA_ANNOTATIONS_DRAFTINGIMAGE_export_file(Tag, out fileExist, out intPtr);if (response != 0) {throw NXException.Create(response);}return JAM.ToStringFromLocale(intPtr);
         }
+#endif
         #endregion
 
     }

@@ -21,7 +21,7 @@ namespace NXOpen.Annotations
     /// </summary>
     /// <seealso cref="NXOpen.Annotations.DraftingImageCollection"/>
     /// <seealso cref="NXOpen.Annotations.DraftingImageCollection.CreateDraftingImageBuilder(NXOpen.Annotations.DraftingImage)"/>
-    public  class DraftingImageBuilder : NXOpen.Builder
+    public  partial class DraftingImageBuilder : NXOpen.Builder
     {
         #region Overloaded methods
         #region Native method: Image

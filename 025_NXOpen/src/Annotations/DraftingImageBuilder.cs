@@ -14,21 +14,26 @@ namespace NXOpen.Annotations
     /// <summary>
     /// Represents a drafting image builder. The builder is used to place or edit a drafting image.
     /// </summary>
-    public class DraftingImageBuilder : Builder
+    public partial class DraftingImageBuilder : Builder
     {
         #region Internal Constructor
 
+#if NXOPEN_REPEAT // repeat: DraftingImageBuilder.DraftingImageBuilder is built from its other declaration in this class
         protected internal DraftingImageBuilder () {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImageBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
         #endregion
 
         #region Implementation
 
+#if NXOPEN_REPEAT // repeat: DraftingImageBuilder.JA_DRAFTING_IMAGE_BUILDER_get_Image is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libdraftingimageja", EntryPoint="XJA_DRAFTING_IMAGE_BUILDER_get_Image", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         static extern int JA_DRAFTING_IMAGE_BUILDER_get_Image
@@ -36,7 +41,9 @@ namespace NXOpen.Annotations
             IntPtr builder,
             out IntPtr rasterImageBuilder
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImageBuilder.Image is built from its other declaration in this class
         /// <summary>
         /// Returns raster image builder for this drafting image builder.
         /// </summary>
@@ -50,6 +57,7 @@ namespace NXOpen.Annotations
                 IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_IMAGE_BUILDER_get_Image(JAM.Lookup(Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (RasterImageBuilder)NXObjectManager.Get(JAM.Lookup(intPtr));
             }
         }
+#endif
         #endregion
 
     }

@@ -20,7 +20,7 @@ namespace NXOpen.Annotations
     /// </para>
     /// </summary>
     /// <seealso cref="NXOpen.Annotations.AnnotationManager.DraftingImages"/>
-    public  class DraftingImageCollection : TaggedObjectCollection
+    public  partial class DraftingImageCollection : TaggedObjectCollection
     {
         /// <summary>
         /// The owner supplies the context tag for both enumeration and lookup, so it must be set

@@ -21,14 +21,17 @@ namespace NXOpen.Annotations
     /// <br>   To obtain an instance of this class, use @link NXOpen.Annotations.AnnotationManager.DraftingImages AnnotationManager.DraftingImages @endlink.  </br> 
     /// <br>License requirements : drafting ( "DRAFTING" )</br> 
     /// </summary>
-    public class DraftingImageCollection : TaggedObjectCollection
+    public partial class DraftingImageCollection : TaggedObjectCollection
     {
+#if NXOPEN_REPEAT // repeat: DraftingImageCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// The owner whose tag stands in for this collection's own tag in every native call. Only
         /// the owner constructor sets it.
         /// </summary>
         private AnnotationManager m_owner;
+#endif
          #region Implementation
+#if NXOPEN_REPEAT // repeat: DraftingImageCollection.DraftingImageCollectionEnumerate is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libdraftingimageja", EntryPoint="XJA_DraftingImageCollection_enumerate", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         static extern int DraftingImageCollectionEnumerate
@@ -37,7 +40,9 @@ namespace NXOpen.Annotations
             ref Tag tag,
             byte[] state
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImageCollection.EnumerateMoveNext is built from its other declaration in this class
         /// <summary>
         /// Passes the owner's tag, the current tag by reference and the state buffer to the native
         /// enumerator, which updates currentTag in place. Its status code is returned unchanged
@@ -47,7 +52,9 @@ namespace NXOpen.Annotations
         {
             return DraftingImageCollectionEnumerate(this.Tag, ref currentTag, state);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImageCollection.ToArray is built from its other declaration in this class
         ///<summary>
         ///Returns an array containing all of the objects.
         ///</summary>
@@ -64,22 +71,28 @@ namespace NXOpen.Annotations
             }
             return (DraftingImage[])arrayList.ToArray(typeof(DraftingImage));
         }
+#endif
 
         #endregion
 
         #region Internal Constructor
 
+#if NXOPEN_REPEAT // repeat: DraftingImageCollection.DraftingImageCollection is built from its other declaration in this class
         protected internal DraftingImageCollection(AnnotationManager owner)
         {
             m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImageCollection.DraftingImageCollection is built from its other declaration in this class
         /// <summary>
         /// This constructor leaves m_owner null, so reading Tag on such an instance throws
         /// NullReferenceException; only the owner constructor makes the collection usable.
         /// </summary>
         protected internal DraftingImageCollection () {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImageCollection.Tag is built from its other declaration in this class
         /// <summary>
         /// Gets the NXOpen native tag associated with this object. 
         /// </summary>
@@ -90,16 +103,20 @@ namespace NXOpen.Annotations
                 return m_owner.Tag;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImageCollection.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
         #endregion
 
         #region Implementation
 
+#if NXOPEN_REPEAT // repeat: DraftingImageCollection.JA_DRAFTING_IMAGE_COLLECTION_FindObject is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libdraftingimageja", EntryPoint="XJA_DRAFTING_IMAGE_COLLECTION_FindObject", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         static extern int JA_DRAFTING_IMAGE_COLLECTION_FindObject
@@ -108,7 +125,9 @@ namespace NXOpen.Annotations
             IntPtr journalIdentifier,
             out Tag found
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImageCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Finds the drafting image that is represented by the journal information in the string
         /// </summary>
@@ -124,7 +143,9 @@ namespace NXOpen.Annotations
             // wrapped only after a zero status.
             JAM.SetLicenseContext();IntPtr intPtr_journalIdentifier = JAM.ToText(journalIdentifier);Tag found;int response = JA_DRAFTING_IMAGE_COLLECTION_FindObject(this.Tag, intPtr_journalIdentifier, out found);JAM.TextFree(intPtr_journalIdentifier);if (response != 0) {throw NXException.Create(response);}return (DraftingImage)NXObjectManager.Get(found);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImageCollection.JA_DRAFTING_IMAGE_COLLECTION_create_drafting_image_builder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libdraftingimageja", EntryPoint="XJA_DRAFTING_IMAGE_COLLECTION_create_drafting_image_builder", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         static extern int JA_DRAFTING_IMAGE_COLLECTION_create_drafting_image_builder
@@ -133,7 +154,9 @@ namespace NXOpen.Annotations
             IntPtr image,
             out IntPtr builder
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImageCollection.CreateDraftingImageBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a drafting image builder. If image is non-NULL, the builder is for editing the image.
         /// </summary>
@@ -147,7 +170,9 @@ namespace NXOpen.Annotations
             // owner's tag resolved with JAM.Lookup.
             IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_IMAGE_COLLECTION_create_drafting_image_builder(JAM.Lookup(this.Tag), image == null?IntPtr.Zero:JAM.Lookup(image.Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (DraftingImageBuilder)NXObjectManager.Get(JAM.Lookup(intPtr));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImageCollection.JA_DRAFTING_IMAGE_COLLECTION_create_raster_image_builder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libdraftingimageja", EntryPoint="XJA_DRAFTING_IMAGE_COLLECTION_create_raster_image_builder", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         static extern int JA_DRAFTING_IMAGE_COLLECTION_create_raster_image_builder
@@ -156,7 +181,9 @@ namespace NXOpen.Annotations
             IntPtr image,
             out IntPtr builder
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImageCollection.CreateRasterImageBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a raster image builder. If image is non-NULL, the builder is for editing the image.
         /// </summary>
@@ -169,6 +196,7 @@ namespace NXOpen.Annotations
             // RasterImage and returns a RasterImageBuilder through the raster entry point.
             IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_IMAGE_COLLECTION_create_raster_image_builder(JAM.Lookup(this.Tag), image == null?IntPtr.Zero:JAM.Lookup(image.Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (RasterImageBuilder)NXObjectManager.Get(JAM.Lookup(intPtr));
         }
+#endif
         #endregion
 
     }

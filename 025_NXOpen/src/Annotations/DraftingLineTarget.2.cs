@@ -18,7 +18,7 @@ namespace NXOpen.Annotations
     /// <para> - <see cref="NXOpen.Annotations.AnnotationManager.CreateDraftingLineTarget(NXOpen.Point3d,NXOpen.Point3d)"/> </para>
     /// </summary>
     /// <seealso cref="NXOpen.Annotations.AnnotationManager.CreateDraftingLineTarget(NXOpen.Point3d,NXOpen.Point3d)"/>
-    public  class DraftingLineTarget : NXOpen.Annotations.DraftingDatumTarget, NXOpen.Annotations.ILineTarget
+    public  partial class DraftingLineTarget : NXOpen.Annotations.DraftingDatumTarget, NXOpen.Annotations.ILineTarget
     {
         #region Overloaded methods
         #region Native method: EndPointCoordinates

@@ -14,21 +14,26 @@ namespace NXOpen.Annotations
     /// <summary>
     /// Drafting line datum target
     /// </summary>
-    public class DraftingLineTarget : DraftingDatumTarget, ILineTarget, INXObject
+    public partial class DraftingLineTarget : DraftingDatumTarget, ILineTarget, INXObject
     {
         #region Internal Constructor
 
+#if NXOPEN_REPEAT // repeat: DraftingLineTarget.DraftingLineTarget is built from its other declaration in this class
         protected internal DraftingLineTarget () {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingLineTarget.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
         #endregion
 
         #region Implementation
 
+#if NXOPEN_REPEAT // repeat: DraftingLineTarget.JA_ILINE_TARGET_get_end_point_coordinates is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint="XJA_ILINE_TARGET_get_end_point_coordinates", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         static extern int JA_ILINE_TARGET_get_end_point_coordinates
@@ -36,7 +41,9 @@ namespace NXOpen.Annotations
             Tag ilineTarget,
             out Point3d endPointCoordinates
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingLineTarget.EndPointCoordinates is built from its other declaration in this class
         /// <summary>
         /// Returns the coordinates of this line target's endpoint
         /// </summary>
@@ -51,7 +58,9 @@ namespace NXOpen.Annotations
                 Point3d endPointCoordinates;JAM.StartCall();JAM.SetLicenseContext();int response = JA_ILINE_TARGET_get_end_point_coordinates(Tag, out endPointCoordinates);if (response != 0) {throw NXException.Create(response);}return endPointCoordinates;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingLineTarget.JA_ILINE_TARGET_get_start_point_coordinates is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint="XJA_ILINE_TARGET_get_start_point_coordinates", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         static extern int JA_ILINE_TARGET_get_start_point_coordinates
@@ -59,7 +68,9 @@ namespace NXOpen.Annotations
             Tag ilineTarget,
             out Point3d startPointCoordinates
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingLineTarget.StartPointCoordinates is built from its other declaration in this class
         /// <summary>
         /// Returns the coordinates of this line target's startpoint
         /// </summary>
@@ -75,6 +86,7 @@ namespace NXOpen.Annotations
                 Point3d startPointCoordinates;JAM.StartCall();JAM.SetLicenseContext();int response = JA_ILINE_TARGET_get_start_point_coordinates(Tag, out startPointCoordinates);if (response != 0) {throw NXException.Create(response);}return startPointCoordinates;
             }
         }
+#endif
         #endregion
 
     }

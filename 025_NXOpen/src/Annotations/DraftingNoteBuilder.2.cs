@@ -21,7 +21,7 @@ namespace NXOpen.Annotations
     /// </summary>
     /// <seealso cref="NXOpen.Annotations.SimpleDraftingAidCollection"/>
     /// <seealso cref="NXOpen.Annotations.SimpleDraftingAidCollection.CreateDraftingNoteBuilder(NXOpen.Annotations.SimpleDraftingAid)"/>
-    public  class DraftingNoteBuilder : NXOpen.Builder
+    public  partial class DraftingNoteBuilder : NXOpen.Builder
     {
         /// <summary>
         /// Enum Thicknesses for <see cref="NXOpen.Annotations.DraftingNoteBuilder"/> 

@@ -19,16 +19,19 @@ namespace NXOpen.Annotations
     /// Represents a @link NXOpen.Annotations.DraftingNote @endlink  builder <br>  Use DraftingNoteBuilder to edit an existing note or create a new one.</br> 
     /// <br> Created in NX5.0.0  </br> 
     /// </summary>
-    public class DraftingNoteBuilder : Builder
+    public partial class DraftingNoteBuilder : Builder
     {
         #region Internal Constructor
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.DraftingNoteBuilder is built from its other declaration in this class
         /// <summary>
         /// Protected internal, so only this assembly or derived classes can construct a note
         /// builder directly.
         /// </summary>
         protected internal DraftingNoteBuilder () {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Adds no state of its own; the method does nothing beyond calling the Builder base
         /// initialize.
@@ -37,11 +40,13 @@ namespace NXOpen.Annotations
         {
             base.initialize();
         }
+#endif
 
         #endregion
 
         #region Implementation
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_inherit_properties is built from its other declaration in this class
         /// <summary>
         /// Takes the builder handle, the source annotation's tag and the record number as a plain
         /// int. The managed side does no range check, so any value reaches the native library.
@@ -54,7 +59,9 @@ namespace NXOpen.Annotations
             Tag annotation,
             int recordNumber
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.InheritProperties is built from its other declaration in this class
         /// <summary>
         /// Inherits attribute and text properties of an existing drafting note, GD&amp;T symbol, SFA symbol, or weld symbol.
         /// </summary>
@@ -154,7 +161,9 @@ namespace NXOpen.Annotations
             // NXException is the only failure signal.
             JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_inherit_properties(JAM.Lookup(Tag), annotation == null?(Tag)0:annotation.Tag, recordNumber);if (response != 0) {throw NXException.Create(response);}
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_get_ForeshorteningSymbol is built from its other declaration in this class
         /// <summary>
         /// Writes a raw handle to the foreshortening symbol sub-builder into the out parameter; the
         /// managed getter turns it into an object.
@@ -166,7 +175,9 @@ namespace NXOpen.Annotations
             IntPtr builder,
             out IntPtr foreshorteningSymbolBuilder
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.ForeshorteningSymbol is built from its other declaration in this class
         /// <summary>
         /// Returns the foreshortening symbol builder for this note builder
         /// </summary>
@@ -184,7 +195,9 @@ namespace NXOpen.Annotations
                 IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_get_ForeshorteningSymbol(JAM.Lookup(Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (ForeshorteningSymbolBuilder)NXObjectManager.Get(JAM.Lookup(intPtr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_get_inherit is built from its other declaration in this class
         /// <summary>
         /// Returns the handle of the selection object exposed as Inherit; like the other
         /// sub-builder entries, it reports only a status code and leaves the handle in the out
@@ -197,7 +210,9 @@ namespace NXOpen.Annotations
             IntPtr builder,
             out IntPtr inherit
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.Inherit is built from its other declaration in this class
         /// <summary>
         /// Returns the inherit builder for  this drafting note
         /// </summary>
@@ -215,7 +230,9 @@ namespace NXOpen.Annotations
                 IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_get_inherit(JAM.Lookup(Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (SelectDisplayableObject)NXObjectManager.Get(JAM.Lookup(intPtr), "NXOpen.SelectDisplayableObject");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_get_leader is built from its other declaration in this class
         /// <summary>
         /// Writes the leader sub-builder handle into the out parameter for the managed Leader
         /// getter.
@@ -227,7 +244,9 @@ namespace NXOpen.Annotations
             IntPtr builder,
             out IntPtr leader
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.Leader is built from its other declaration in this class
         /// <summary>
         /// Returns the leader builder for this drafting note
         /// </summary>
@@ -244,7 +263,9 @@ namespace NXOpen.Annotations
                 IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_get_leader(JAM.Lookup(Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (LeaderBuilder)NXObjectManager.Get(JAM.Lookup(intPtr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_get_origin is built from its other declaration in this class
         /// <summary>
         /// Writes the origin sub-builder handle into the out parameter for the managed Origin
         /// getter.
@@ -256,7 +277,9 @@ namespace NXOpen.Annotations
             IntPtr builder,
             out IntPtr origin
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.Origin is built from its other declaration in this class
         /// <summary>
         /// Returns the origin builder for this drafting note
         /// </summary>
@@ -272,7 +295,9 @@ namespace NXOpen.Annotations
                 IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_get_origin(JAM.Lookup(Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (OriginBuilder)NXObjectManager.Get(JAM.Lookup(intPtr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_get_style is built from its other declaration in this class
         /// <summary>
         /// Writes the style sub-builder handle into the out parameter for the managed Style getter.
         /// </summary>
@@ -283,7 +308,9 @@ namespace NXOpen.Annotations
             IntPtr builder,
             out IntPtr style
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.Style is built from its other declaration in this class
         /// <summary>
         /// Returns the style builder for this drafting note
         /// </summary>
@@ -300,7 +327,9 @@ namespace NXOpen.Annotations
                 IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_get_style(JAM.Lookup(Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (StyleBuilder)NXObjectManager.Get(JAM.Lookup(intPtr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_get_text is built from its other declaration in this class
         /// <summary>
         /// Writes the text sub-builder handle into the out parameter for the managed Text getter.
         /// </summary>
@@ -311,7 +340,9 @@ namespace NXOpen.Annotations
             IntPtr builder,
             out IntPtr text
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.Text is built from its other declaration in this class
         /// <summary>
         /// Returns the text builder for this drafting note
         /// </summary>
@@ -328,7 +359,9 @@ namespace NXOpen.Annotations
                 IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_get_text(JAM.Lookup(Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (TextWithEditControlsBuilder)NXObjectManager.Get(JAM.Lookup(intPtr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_get_TextAlignment is built from its other declaration in this class
         /// <summary>
         /// The enum travels as its underlying int, so native codes map to TextAlign by member
         /// order: Top is 0, Middle 1, Bottom 2, BelowbottomExtToMax 3, and so on up to
@@ -341,7 +374,9 @@ namespace NXOpen.Annotations
             IntPtr builder,
             out TextAlign textAlignment
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.TextAlignment is built from its other declaration in this class
         /// <summary>
         /// Specifies the text vertical alignment within the note.
         /// </summary>
@@ -408,7 +443,9 @@ namespace NXOpen.Annotations
                 TextAlign textAlignment = value;JAM.StartCall(new string[] {"drafting", "geometric_tol", "cam_base", "insp_programming"});JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_set_TextAlignment(JAM.Lookup(Tag), textAlignment);if (response != 0) {throw NXException.Create(response);}
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.TextAlign is built from its other declaration in this class
         /// <summary>
         ///  Specifies the alignment of the tolerance value within the symbol extents of the dimensioned feature.
         /// <br> Class Documentation for TextAlign: </br> </summary>
@@ -453,7 +490,9 @@ namespace NXOpen.Annotations
             ///</summary>
             BelowTopUnderline,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_set_TextAlignment is built from its other declaration in this class
         /// <summary>
         /// This declaration follows the property that calls it; in C# the order of members in a
         /// class has no effect, and the setter binds to it by name.
@@ -465,7 +504,9 @@ namespace NXOpen.Annotations
             IntPtr builder,
             TextAlign textAlignment
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.ThicknessTypes is built from its other declaration in this class
         /// <summary>
         /// Enum values which indicates  different symbol line thickness 
         /// </summary>
@@ -476,7 +517,9 @@ namespace NXOpen.Annotations
             /// <summary> thick  </summary>
             Thick
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_get_vertical_text is built from its other declaration in this class
         /// <summary>
         /// The U1 attribute marshals verticalText as a single byte, where zero reads as false and
         /// any other value as true.
@@ -489,7 +532,9 @@ namespace NXOpen.Annotations
             [MarshalAs(UnmanagedType.U1)]
             out bool verticalText
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_set_vertical_text is built from its other declaration in this class
         /// <summary>
         /// Takes the builder handle and the new flag; the managed setter calls it only after
         /// StartCall and SetLicenseContext.
@@ -501,7 +546,9 @@ namespace NXOpen.Annotations
             IntPtr builder,
             bool verticalText
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.VerticalText is built from its other declaration in this class
         /// <summary>
         /// Specifies whether text orientation is vertical or not.
         /// <br> Licensing requirements:  drafting ( "DRAFTING" ) or geometric_tol ( "GEOMETRIC_TOL" ) or cam_base ( "CAM_BASE" ) or insp_programming ( "INSP_PROGRAMMING" ) </br>
@@ -524,6 +571,7 @@ namespace NXOpen.Annotations
                 bool verticalText = value;JAM.StartCall(new string[] {"drafting", "geometric_tol", "cam_base", "insp_programming"});JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_set_vertical_text(JAM.Lookup(Tag), verticalText);if (response != 0) {throw NXException.Create(response);}
             }
         }
+#endif
         #endregion
 
     }

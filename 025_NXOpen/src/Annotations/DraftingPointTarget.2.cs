@@ -18,7 +18,7 @@ namespace NXOpen.Annotations
     /// <para> - <see cref="NXOpen.Annotations.AnnotationManager.CreateDraftingPointTarget(NXOpen.Point3d)"/> </para>
     /// </summary>
     /// <seealso cref="NXOpen.Annotations.AnnotationManager.CreateDraftingPointTarget(NXOpen.Point3d)"/>
-    public  class DraftingPointTarget : NXOpen.Annotations.DraftingDatumTarget, NXOpen.Annotations.IPointTarget
+    public  partial class DraftingPointTarget : NXOpen.Annotations.DraftingDatumTarget, NXOpen.Annotations.IPointTarget
     {
         #region Overloaded methods
         #region Native method: PointCoordinates

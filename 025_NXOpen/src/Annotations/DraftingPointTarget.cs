@@ -13,21 +13,26 @@ namespace NXOpen.Annotations
     /// <summary>
     /// Drafting point datum target
     /// </summary>
-    public class DraftingPointTarget : DraftingDatumTarget, IPointTarget, INXObject
+    public partial class DraftingPointTarget : DraftingDatumTarget, IPointTarget, INXObject
     {
         #region Internal Constructor
 
+#if NXOPEN_REPEAT // repeat: DraftingPointTarget.DraftingPointTarget is built from its other declaration in this class
         protected internal DraftingPointTarget () {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingPointTarget.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
         #endregion
 
         #region Implementation
 
+#if NXOPEN_REPEAT // repeat: DraftingPointTarget.JA_IPOINT_TARGET_get_point_coordinates is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint="XJA_IPOINT_TARGET_get_point_coordinates", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         static extern int JA_IPOINT_TARGET_get_point_coordinates
@@ -35,7 +40,9 @@ namespace NXOpen.Annotations
             Tag ipointTarget,
             out Point3d pointCoordinates
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingPointTarget.PointCoordinates is built from its other declaration in this class
         /// <summary>
         /// Returns the coordinates of this point target
         /// </summary>
@@ -50,6 +57,7 @@ namespace NXOpen.Annotations
                 Point3d pointCoordinates;JAM.StartCall();JAM.SetLicenseContext();int response = JA_IPOINT_TARGET_get_point_coordinates(Tag, out pointCoordinates);if (response != 0) {throw NXException.Create(response);}return pointCoordinates;
             }
         }
+#endif
         #endregion
 
     }

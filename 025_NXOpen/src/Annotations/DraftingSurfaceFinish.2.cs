@@ -12,7 +12,7 @@ namespace NXOpen.Annotations
     /// <summary>
     /// Represents a surface finish of DraftingSurfaceFinishType.
     /// </summary>
-    public  class DraftingSurfaceFinish : NXOpen.Annotations.BaseSurfaceFinish
+    public  partial class DraftingSurfaceFinish : NXOpen.Annotations.BaseSurfaceFinish
     {
         #region Constructor
         /// <summary>

@@ -7,7 +7,7 @@ using System.Security;
 namespace NXOpen.Annotations
 {
     /// <summary>Represents the Frame data for a Feature Control Frame.</summary>
-    public class FcfFrame : NXOpen.TransientObject
+    public partial class FcfFrame : NXOpen.TransientObject
     {
         #region Class methods
 

@@ -17,8 +17,9 @@ namespace NXOpen.Annotations
     /// <summary>Represents a geometric tolerance feature control frame. This class is obsolete. </summary>
     /// <seealso cref="NXOpen.Annotations.FeatureControlFrameDataBuilder" /> 
     /// <seealso cref="NXOpen.Annotations.FeatureControlFrameBuilder" /> 
-    public class FcfFrame : NXOpen.TransientObject
+    public partial class FcfFrame : NXOpen.TransientObject
     {
+#if NXOPEN_REPEAT // repeat: FcfFrame.JA_FCF_FRAME_dispose is built from its other declaration in this class
         /// <summary>
         /// The imports bind by EntryPoint, so the C# method names can change, but the EntryPoint
         /// strings must match the native exports exactly. All of them return an int where 0 means
@@ -27,15 +28,21 @@ namespace NXOpen.Annotations
         [DllImport("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_FCF_FRAME_dispose")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_FCF_FRAME_dispose(IntPtr self);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.JA_FCF_FRAME_get_tolerance is built from its other declaration in this class
         [DllImport("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_FCF_FRAME_get_tolerance")]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int JA_FCF_FRAME_get_tolerance(IntPtr self, out NXOpen._Value tolerance);
+        private static extern int JA_FCF_FRAME_get_tolerance(IntPtr self, out NXOpen.Annotations._Value tolerance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.JA_FCF_FRAME_set_tolerance is built from its other declaration in this class
         [DllImport("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_FCF_FRAME_set_tolerance")]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int JA_FCF_FRAME_set_tolerance(IntPtr self, ref NXOpen._Value tolerance);
+        private static extern int JA_FCF_FRAME_set_tolerance(IntPtr self, ref NXOpen.Annotations._Value tolerance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.JA_FCF_FRAME_get_material_condition_modifiers is built from its other declaration in this class
         /// <summary>
         /// Returns a count plus a pointer to a native array rather than a managed array, and the
         /// caller converts the two together.
@@ -43,7 +50,9 @@ namespace NXOpen.Annotations
         [DllImport("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_FCF_FRAME_get_material_condition_modifiers")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_FCF_FRAME_get_material_condition_modifiers(IntPtr self, out  int nModifiers, out IntPtr modifiers);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.JA_FCF_FRAME_set_material_condition_modifiers is built from its other declaration in this class
         /// <summary>
         /// Each modifier is marshaled as a 4-byte integer (I4), so the native side receives the
         /// enum's raw numeric values.
@@ -51,7 +60,9 @@ namespace NXOpen.Annotations
         [DllImport("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_FCF_FRAME_set_material_condition_modifiers")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_FCF_FRAME_set_material_condition_modifiers(IntPtr self,  int nModifiers, [MarshalAs(UnmanagedType.LPArray, ArraySubType=UnmanagedType.I4, SizeParamIndex=0)] NXOpen.Annotations.MaterialConditionModifier[] modifiers);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.JA_FCF_FRAME_get_primary_datum_reference is built from its other declaration in this class
         /// <summary>
         /// Datum references travel as raw pointers in both directions. The wrappers below map a
         /// zero pointer to null on the way out and null to a zero pointer on the way in.
@@ -59,27 +70,39 @@ namespace NXOpen.Annotations
         [DllImport("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_FCF_FRAME_get_primary_datum_reference")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_FCF_FRAME_get_primary_datum_reference(IntPtr self, out IntPtr primary);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.JA_FCF_FRAME_set_primary_datum_reference is built from its other declaration in this class
         [DllImport("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_FCF_FRAME_set_primary_datum_reference")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_FCF_FRAME_set_primary_datum_reference(IntPtr self, IntPtr primary);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.JA_FCF_FRAME_get_secondary_datum_reference is built from its other declaration in this class
         [DllImport("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_FCF_FRAME_get_secondary_datum_reference")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_FCF_FRAME_get_secondary_datum_reference(IntPtr self, out IntPtr secondary);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.JA_FCF_FRAME_set_secondary_datum_reference is built from its other declaration in this class
         [DllImport("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_FCF_FRAME_set_secondary_datum_reference")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_FCF_FRAME_set_secondary_datum_reference(IntPtr self, IntPtr secondary);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.JA_FCF_FRAME_get_tertiary_datum_reference is built from its other declaration in this class
         [DllImport("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_FCF_FRAME_get_tertiary_datum_reference")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_FCF_FRAME_get_tertiary_datum_reference(IntPtr self, out IntPtr tertiary);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.JA_FCF_FRAME_set_tertiary_datum_reference is built from its other declaration in this class
         [DllImport("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_FCF_FRAME_set_tertiary_datum_reference")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_FCF_FRAME_set_tertiary_datum_reference(IntPtr self, IntPtr tertiary);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.JA_FCF_FRAME_get_tolerance_zone_shape is built from its other declaration in this class
         /// <summary>
         /// The zone shape enum is passed by value and returned through an out parameter with no
         /// translation, so its numbers must match what the native side uses.
@@ -87,11 +110,15 @@ namespace NXOpen.Annotations
         [DllImport("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_FCF_FRAME_get_tolerance_zone_shape")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_FCF_FRAME_get_tolerance_zone_shape(IntPtr self, out NXOpen.Annotations.ToleranceZoneShape zoneShape);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.JA_FCF_FRAME_set_tolerance_zone_shape is built from its other declaration in this class
         [DllImport("libpmi", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint="XJA_FCF_FRAME_set_tolerance_zone_shape")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_FCF_FRAME_set_tolerance_zone_shape(IntPtr self, NXOpen.Annotations.ToleranceZoneShape zoneShape);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.FcfFrame is built from its other declaration in this class
         /// <summary>
         /// Only wraps an existing native pointer, which the base constructor receives; members
         /// below reach it again as this.Handle.
@@ -100,12 +127,16 @@ namespace NXOpen.Annotations
                 base(ptr)
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.FreeResource is built from its other declaration in this class
         protected override void FreeResource()
         {
             // Unlike the public members, release calls only StartCall and not SetLicenseContext
@@ -120,10 +151,12 @@ namespace NXOpen.Annotations
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.GetTolerance is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.ToleranceValue instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.ToleranceValue instead.")]
-        public NXOpen.Value GetTolerance()
+        public NXOpen.Annotations.Value GetTolerance()
         {
             // The StartCall then SetLicenseContext pair comes before the native call in every
             // public member of this class.
@@ -150,10 +183,12 @@ namespace NXOpen.Annotations
             
             return toleranceAsValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.SetTolerance is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.ToleranceValue instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.ToleranceValue instead.")]
-        public void SetTolerance(NXOpen.Value tolerance)
+        public void SetTolerance(NXOpen.Annotations.Value tolerance)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -173,7 +208,9 @@ namespace NXOpen.Annotations
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.GetMaterialConditionModifiers is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.MaterialModifier instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.MaterialModifier instead.")]
         public NXOpen.Annotations.MaterialConditionModifier[] GetMaterialConditionModifiers()
@@ -195,7 +232,9 @@ namespace NXOpen.Annotations
             // element type, and the cast hands callers the typed array.
             return (MaterialConditionModifier[])NXOpen.Utilities.JAM.ToEnumArray(typeof(MaterialConditionModifier), nModifiers, modifiers);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.SetMaterialConditionModifiers is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.MaterialModifier instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.MaterialModifier instead.")]
         public void SetMaterialConditionModifiers(NXOpen.Annotations.MaterialConditionModifier[] modifiers)
@@ -212,7 +251,9 @@ namespace NXOpen.Annotations
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.GetPrimaryDatumReference is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.PrimaryDatumReference instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.PrimaryDatumReference instead.")]
         public NXOpen.Annotations.DatumReference GetPrimaryDatumReference()
@@ -239,7 +280,9 @@ namespace NXOpen.Annotations
                 primaryAsDatumReference = new NXOpen.Annotations.DatumReference(primaryDatumReferencePtr);
             return primaryAsDatumReference;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.SetPrimaryDatumReference is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.PrimaryDatumReference instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.PrimaryDatumReference instead.")]
         public void SetPrimaryDatumReference(NXOpen.Annotations.DatumReference primary)
@@ -255,7 +298,9 @@ namespace NXOpen.Annotations
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.GetSecondaryDatumReference is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.SecondaryDatumReference instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.SecondaryDatumReference instead.")]
         public NXOpen.Annotations.DatumReference GetSecondaryDatumReference()
@@ -278,7 +323,9 @@ namespace NXOpen.Annotations
                 secondaryAsDatumReference = new NXOpen.Annotations.DatumReference(secondaryDatumReferencePtr);
             return secondaryAsDatumReference;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.SetSecondaryDatumReference is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.SecondaryDatumReference instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.SecondaryDatumReference instead.")]
         public void SetSecondaryDatumReference(NXOpen.Annotations.DatumReference secondary)
@@ -293,7 +340,9 @@ namespace NXOpen.Annotations
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.GetTertiaryDatumReference is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.TertiaryDatumReference instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.TertiaryDatumReference instead.")]
         public NXOpen.Annotations.DatumReference GetTertiaryDatumReference()
@@ -316,7 +365,9 @@ namespace NXOpen.Annotations
                 tertiaryAsDatumReference = new NXOpen.Annotations.DatumReference(tertiaryDatumReferencePtr);
             return tertiaryAsDatumReference;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.SetTertiaryDatumReference is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.TertiaryDatumReference instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.TertiaryDatumReference instead.")]
         public void SetTertiaryDatumReference(NXOpen.Annotations.DatumReference tertiary)
@@ -331,7 +382,9 @@ namespace NXOpen.Annotations
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.ToleranceZoneShape is built from its other declaration in this class
         /// <summary>zone shape pseudo tolerance value</summary>
         /// <returns>  Zone shape.</returns>
         /// <value>  Zone shape.</value>
@@ -369,6 +422,7 @@ namespace NXOpen.Annotations
                     throw NXException.Create(errorCode);
             }
         }
+#endif
 
     }
 }

@@ -70,6 +70,7 @@ namespace NXOpen.Annotations
     public partial class FrameBarPreferences : TransientObject
     {
         #region Properties
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesSkipTicFrequency is built from its other declaration in this class
         ///<summary>
         ///Returns/sets frequency of longitudinal z-frames skip tics  
         ///<para>
@@ -140,6 +141,8 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesTicColor is built from its other declaration in this class
         ///<summary>
         ///Returns/sets color of longitudinal Z frames tics 
         ///<para>
@@ -188,6 +191,8 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesTicDisplay is built from its other declaration in this class
         ///<summary>
         ///Returns/sets display of longitudinal z-frames tics 
         ///<para>
@@ -239,6 +244,8 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesTicFont is built from its other declaration in this class
         ///<summary>
         ///Returns/sets font of longitudinal Z frames tics 
         ///<para>
@@ -290,6 +297,8 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesTicLength is built from its other declaration in this class
         ///<summary>
         ///Returns/sets length of longitudinal z-frames tics 
         ///<para>
@@ -337,6 +346,8 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesTicWidth is built from its other declaration in this class
         ///<summary>
         ///Returns/sets width of longitudinal z-frames tics 
         ///<para>
@@ -382,6 +393,8 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaLabelColor is built from its other declaration in this class
         ///<summary>
         ///Returns/sets color of transversal insert area label 
         ///<para>
@@ -431,6 +444,8 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaLabelFont is built from its other declaration in this class
         ///<summary>
         ///Returns/sets font of transversal insert area label 
         ///<para>
@@ -482,6 +497,8 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaLabelItalicized is built from its other declaration in this class
         ///<summary>
         ///Returns/sets italicization of transversal insert area label 
         ///<para>
@@ -530,6 +547,8 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaLabelName is built from its other declaration in this class
         ///<summary>
         ///Returns/sets displayed name of transversal insert area label 
         ///<para>
@@ -581,6 +600,8 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaLabelWidth is built from its other declaration in this class
         ///<summary>
         ///Returns/sets width of transversal insert area label 
         ///<para>
@@ -627,6 +648,8 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaTicColor is built from its other declaration in this class
         ///<summary>
         ///Returns/sets color of transversal insert area tics 
         ///<para>
@@ -673,6 +696,8 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaTicDisplay is built from its other declaration in this class
         ///<summary>
         ///Returns/sets display of transversal insert area tics 
         ///<para>
@@ -721,6 +746,8 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaTicFont is built from its other declaration in this class
         ///<summary>
         ///Returns/sets font of transversal insert area tics 
         ///<para>
@@ -771,6 +798,8 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaTicLength is built from its other declaration in this class
         ///<summary>
         ///Returns/sets length of transversal insert area tics 
         ///<para>
@@ -817,6 +846,8 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaTicWidth is built from its other declaration in this class
         ///<summary>
         ///Returns/sets width of transversal insert area tics 
         ///<para>
@@ -863,6 +894,8 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesExtendBegin is built from its other declaration in this class
         ///<summary>
         ///Returns/sets start station of extensions to transverse z frames
         ///<para>
@@ -910,6 +943,8 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesExtendColor is built from its other declaration in this class
         ///<summary>
         ///Returns/sets color of transverse z frame extensions 
         ///<para>
@@ -954,6 +989,7 @@ namespace NXOpen.Annotations
             }
 
         }
+#endif
         ///<summary>
         ///Returns/sets font of transverse z frame extensions 
         ///<para>

@@ -10,6 +10,7 @@ namespace NXOpen.Annotations
         #region Properties
 
         #region Transverse Frames Extend Font
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesExtendFont is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames extend font preference
         /// </summary>
@@ -55,9 +56,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Transverse Frames Extend Frequency
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesExtendFrequency is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames extend frequency preference
         /// </summary>
@@ -90,9 +93,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Transverse Frames Extend Length
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesExtendLength is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames extend length preference
         /// </summary>
@@ -125,9 +130,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Transverse Frames Extend Width
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesExtendWidth is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames extend width preference
         /// </summary>
@@ -158,9 +165,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Transverse Frames Label Color
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesLabelColor is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames label color preference
         /// </summary>
@@ -191,9 +200,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Transverse Frames Label Font
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesLabelFont is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames label font preference
         /// </summary>
@@ -222,9 +233,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Transverse Frames Label Italicized
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesLabelItalicized is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames label italicized preference
         /// </summary>
@@ -255,9 +268,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Transverse Frames Label Name
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesLabelName is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames label name preference
         /// </summary>
@@ -287,9 +302,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Transverse Frames Label Width
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesLabelWidth is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames label width preference
         /// </summary>
@@ -318,9 +335,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Transverse Frames Skip Label Begin
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesSkipLabelBegin is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames skip label begin preference
         /// </summary>
@@ -351,9 +370,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Transverse Frames Skip Label Frequency
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesSkipLabelFrequency is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames skip label frequency preference
         /// </summary>
@@ -384,9 +405,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Transverse Frames Skip Tic Begin
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesSkipTicBegin is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames skip tic begin preference
         /// </summary>
@@ -417,9 +440,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Transverse Frames Skip Tic Frequency
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesSkipTicFrequency is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames skip tic frequency preference
         /// </summary>
@@ -448,9 +473,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Transverse Frames Tic Color
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesTicColor is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames tic color preference
         /// </summary>
@@ -481,9 +508,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Transverse Frames Tic Display
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesTicDisplay is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames tic display preference
         /// </summary>
@@ -514,9 +543,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Transverse Frames Tic Font
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesTicFont is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames tic font preference
         /// </summary>
@@ -545,9 +576,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Transverse Frames Tic Length
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesTicLength is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames tic length preference
         /// </summary>
@@ -577,9 +610,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Transverse Frames Tic Width
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesTicWidth is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the transverse frames tic width preference
         /// </summary>
@@ -608,9 +643,11 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Waterline Label Color
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.WaterlineLabelColor is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the waterline label color preference
         /// </summary>
@@ -641,6 +678,7 @@ namespace NXOpen.Annotations
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         #endregion
 
         #region Waterline Label Font

@@ -20,13 +20,16 @@ namespace NXOpen.Annotations {
     /// Represents the frame bar preferences.
     /// </summary>
     public partial class FrameBarPreferences : TransientObject {
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.FrameBarPreferences is built from its other declaration in this class
         /// <summary> 
         /// Initializes a new instance of the <see cref="FrameBarPreferences"/> class.
         /// </summary>
         protected internal FrameBarPreferences (IntPtr ptr) : 
                 base(ptr) {
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.initialize is built from its other declaration in this class
         /// <summary> 
         /// Initializes the object when it is created.
         /// </summary>
@@ -35,7 +38,9 @@ namespace NXOpen.Annotations {
             // initialisation this class needs has to come from the base call.
             base.initialize();
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.FreeResource is built from its other declaration in this class
         /// <summary> 
         /// Frees any associated objects managed by C++.
         /// </summary>
@@ -55,7 +60,9 @@ namespace NXOpen.Annotations {
                 throw NXException.Create(err);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_dispose is built from its other declaration in this class
         /// <summary>
         /// ExactSpelling stops the runtime from searching for A or W suffixed export names, so the
         /// native export must match this identifier exactly. Cdecl means the caller cleans the
@@ -63,7 +70,9 @@ namespace NXOpen.Annotations {
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_dispose (IntPtr frameBarPrefs);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularLabelColor is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularLabelColor} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -105,21 +114,27 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_label_color is built from its other declaration in this class
         /// <summary>
         /// The out int is marshalled as a pointer to a 32-bit integer that the native side fills
         /// in; CharSet.Auto has no effect because no string crosses the boundary.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_label_color (IntPtr frameBarPrefs, [Out()] out int color_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_label_color is built from its other declaration in this class
         /// <summary>
         /// Takes the handle and the new value by value and returns only a status code; every caller
         /// in this class treats zero as success and anything else as failure.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_label_color (IntPtr frameBarPrefs, int color_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularLabelFont is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularLabelFont} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -156,7 +171,9 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_label_font is built from its other declaration in this class
         /// <summary>
         /// Native export names follow the pattern JA_ANN_FRAME_BAR_PREFS_get_ or set_ plus the
         /// snake-case group and setting, so AftPerpendicularLabelFont maps to
@@ -164,10 +181,14 @@ namespace NXOpen.Annotations {
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_label_font (IntPtr frameBarPrefs, [Out()] out int iFont_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_label_font is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_label_font (IntPtr frameBarPrefs, int iFont_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularLabelItalicized is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularLabelItalicized} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -201,21 +222,27 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_label_italicized is built from its other declaration in this class
         /// <summary>
         /// Both italics externs rely on default bool marshalling; adding a MarshalAs attribute that
         /// changes the size would change what the native side reads and writes.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_label_italicized (IntPtr frameBarPrefs, [Out()] out bool italics);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_label_italicized is built from its other declaration in this class
         /// <summary>
         /// Takes the flag by value as a 4-byte BOOL and returns a status code; no out value comes
         /// back from a set.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_label_italicized (IntPtr frameBarPrefs, bool italics);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularLabelWidth is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularLabelWidth} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -250,17 +277,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_label_width is built from its other declaration in this class
         /// <summary>
         /// The out int here and in the other getters is tagged Out, so the marshaller copies the
         /// value back from native to managed only, never into native.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_label_width (IntPtr frameBarPrefs, [Out()] out int width_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_label_width is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_label_width (IntPtr frameBarPrefs, int width_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularTicColor is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularTicColor} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -295,17 +328,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_tic_color is built from its other declaration in this class
         /// <summary>
         /// Every extern in this class has the same attribute set; a new entry point should copy it
         /// so that name lookup and calling convention match its siblings.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_tic_color (IntPtr frameBarPrefs, [Out()] out int color_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_tic_color is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_tic_color (IntPtr frameBarPrefs, int color_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularTicDisplay is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularTicDisplay} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -340,17 +379,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_tic_display is built from its other declaration in this class
         /// <summary>
         /// Keeps the int width of the display parameter; changing it to a bool would change the
         /// marshalled size and what the native side receives.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_tic_display (IntPtr frameBarPrefs, [Out()] out int aftPerpendicularTicDisplay_obj);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_tic_display is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_tic_display (IntPtr frameBarPrefs, int aftPerpendicularTicDisplay_obj);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularTicFont is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularTicFont} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -385,17 +430,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_tic_font is built from its other declaration in this class
         /// <summary>
         /// The get and set entries for tic font are declared as a pair, next to the property that
         /// uses them, as for every other setting in the class.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_tic_font (IntPtr frameBarPrefs, [Out()] out int iFont_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_tic_font is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_tic_font (IntPtr frameBarPrefs, int iFont_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularTicLength is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularTicLength} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -431,21 +482,27 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_tic_length is built from its other declaration in this class
         /// <summary>
         /// A double parameter passes as an 8-byte floating-point value under Cdecl, so the native
         /// side must take a double, not a float, for these entries.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_tic_length (IntPtr frameBarPrefs, [Out()] out double length);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_tic_length is built from its other declaration in this class
         /// <summary>
         /// Takes the new length by value; the managed value is not read back after the call, so the
         /// property has no way to report what the native side actually stored.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_tic_length (IntPtr frameBarPrefs, double length);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularTicWidth is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularTicWidth} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -480,17 +537,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_tic_width is built from its other declaration in this class
         /// <summary>
         /// Returns its value through a pointer-sized out slot and its status as the int return
         /// value, the same split used by every getter extern here.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_tic_width (IntPtr frameBarPrefs, [Out()] out int width_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_tic_width is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_tic_width (IntPtr frameBarPrefs, int width_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineLabelColor is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineLabelColor} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -529,7 +592,9 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_label_color is built from its other declaration in this class
         /// <summary>
         /// ExactSpelling means a renamed native export would fail at the first call to this
         /// property rather than when the class loads, because P/Invoke resolves the entry point
@@ -537,10 +602,14 @@ namespace NXOpen.Annotations {
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_baseline_label_color (IntPtr frameBarPrefs, [Out()] out int color_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_baseline_label_color is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_label_color (IntPtr frameBarPrefs, int color_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineLabelFont is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineLabelFont} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -575,17 +644,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_label_font is built from its other declaration in this class
         /// <summary>
         /// Declared with Out on the integer, so the marshaller copies the value only from native
         /// back to managed.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_baseline_label_font (IntPtr frameBarPrefs, [Out()] out int iFont_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_baseline_label_font is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_label_font (IntPtr frameBarPrefs, int iFont_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineLabelItalicized is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineLabelItalicized} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -619,17 +694,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_label_italicized is built from its other declaration in this class
         /// <summary>
         /// The italics externs for each group keep the same bool signature; changing one to another
         /// marshalled type would make it differ from its siblings.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_baseline_label_italicized (IntPtr frameBarPrefs, [Out()] out bool italics);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_baseline_label_italicized is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_label_italicized (IntPtr frameBarPrefs, bool italics);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineLabelWidth is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineLabelWidth} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -663,17 +744,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_label_width is built from its other declaration in this class
         /// <summary>
         /// The get and set externs for baseline label width differ only in direction: one takes an
         /// out int, the other takes the int by value.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_baseline_label_width (IntPtr frameBarPrefs, [Out()] out int width_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_baseline_label_width is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_label_width (IntPtr frameBarPrefs, int width_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineTicColor is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineTicColor} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -708,17 +795,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_tic_color is built from its other declaration in this class
         /// <summary>
         /// Returns status and value separately, so zero from this function is the only signal that
         /// color_name holds a valid read.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_baseline_tic_color (IntPtr frameBarPrefs, [Out()] out int color_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_baseline_tic_color is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_tic_color (IntPtr frameBarPrefs, int color_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineTicDisplay is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineTicDisplay} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -753,17 +846,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_tic_display is built from its other declaration in this class
         /// <summary>
         /// The out parameter name mirrors the local used in the setter; the name has no effect on
         /// marshalling, only on readability.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_baseline_tic_display (IntPtr frameBarPrefs, [Out()] out int baselineTicDisplay_obj);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_baseline_tic_display is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_tic_display (IntPtr frameBarPrefs, int baselineTicDisplay_obj);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineTicFont is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineTicFont} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -795,17 +894,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_tic_font is built from its other declaration in this class
         /// <summary>
         /// Paired with the set export below; both must stay in step with the native names if either
         /// is renamed.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_baseline_tic_font (IntPtr frameBarPrefs, [Out()] out int iFont_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_baseline_tic_font is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_tic_font (IntPtr frameBarPrefs, int iFont_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineTicLength is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineTicLength} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -842,17 +947,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_tic_length is built from its other declaration in this class
         /// <summary>
         /// Both length externs use double, so the baseline length keeps full precision on both the
         /// read and the write.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_baseline_tic_length (IntPtr frameBarPrefs, [Out()] out double length);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_baseline_tic_length is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_tic_length (IntPtr frameBarPrefs, double length);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineTicWidth is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineTicWidth} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -887,17 +998,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_tic_width is built from its other declaration in this class
         /// <summary>
         /// The last extern pair for the baseline group; the bulkhead group below follows the same
         /// layout, plus one extra setting.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_baseline_tic_width (IntPtr frameBarPrefs, [Out()] out int width_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_baseline_tic_width is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_tic_width (IntPtr frameBarPrefs, int width_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsLabelColor is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsLabelColor} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -932,17 +1049,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_label_color is built from its other declaration in this class
         /// <summary>
         /// Same attributes as every other extern, so the bulk_heads export is resolved by its exact
         /// name with the Cdecl convention.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_label_color (IntPtr frameBarPrefs, [Out()] out int color_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_label_color is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_label_color (IntPtr frameBarPrefs, int color_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsLabelFont is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsLabelFont} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -973,17 +1096,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_label_font is built from its other declaration in this class
         /// <summary>
         /// Declared next to its property like all the others; the set counterpart follows
         /// immediately.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_label_font (IntPtr frameBarPrefs, [Out()] out int iFont_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_label_font is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_label_font (IntPtr frameBarPrefs, int iFont_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsLabelItalicized is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsLabelItalicized} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1017,16 +1146,22 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_label_italicized is built from its other declaration in this class
         /// <summary>
         /// The bool signature matches the italics externs of the other groups.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_label_italicized (IntPtr frameBarPrefs, [Out()] out bool italics);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_label_italicized is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_label_italicized (IntPtr frameBarPrefs, bool italics);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsLabelName is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsLabelName} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1063,21 +1198,27 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_label_name is built from its other declaration in this class
         /// <summary>
         /// Declares the name value as an out int, consistent with the setter below, which takes an
         /// int.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_label_name (IntPtr frameBarPrefs, [Out()] out int name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_label_name is built from its other declaration in this class
         /// <summary>
         /// Unique to the bulkhead group; the other three groups have no set_..._label_name export
         /// in this class.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_label_name (IntPtr frameBarPrefs, int name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsLabelWidth is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsLabelWidth} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1108,16 +1249,22 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_label_width is built from its other declaration in this class
         /// <summary>
         /// Get and set externs for bulkhead label width are paired, as for every setting.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_label_width (IntPtr frameBarPrefs, [Out()] out int width_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_label_width is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_label_width (IntPtr frameBarPrefs, int width_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsTicColor is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsTicColor} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1150,17 +1297,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_tic_color is built from its other declaration in this class
         /// <summary>
         /// The extern uses the same snake-case pattern: BulkHeadsTicColor maps to
         /// bulk_heads_tic_color.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_tic_color (IntPtr frameBarPrefs, [Out()] out int color_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_tic_color is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_tic_color (IntPtr frameBarPrefs, int color_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsTicDisplay is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsTicDisplay} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1193,17 +1346,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_tic_display is built from its other declaration in this class
         /// <summary>
         /// The int display parameter matches the other groups' display externs in type and
         /// direction.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_tic_display (IntPtr frameBarPrefs, [Out()] out int bulkHeadsTicDisplay_obj);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_tic_display is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_tic_display (IntPtr frameBarPrefs, int bulkHeadsTicDisplay_obj);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsTicFont is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsTicFont} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1235,16 +1394,22 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_tic_font is built from its other declaration in this class
         /// <summary>
         /// Paired with set_bulk_heads_tic_font below; both are resolved by exact name.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_tic_font (IntPtr frameBarPrefs, [Out()] out int iFont_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_tic_font is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_tic_font (IntPtr frameBarPrefs, int iFont_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsTicLength is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsTicLength} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1277,17 +1442,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_tic_length is built from its other declaration in this class
         /// <summary>
         /// The double out parameter must match a native double, since the marshaller copies eight
         /// bytes back.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_tic_length (IntPtr frameBarPrefs, [Out()] out double length);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_tic_length is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_tic_length (IntPtr frameBarPrefs, double length);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsTicWidth is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsTicWidth} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1318,17 +1489,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_tic_width is built from its other declaration in this class
         /// <summary>
         /// Ends the bulkhead externs; the centreline group that follows has the same layout as the
         /// baseline group, with no label name setting.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_tic_width (IntPtr frameBarPrefs, [Out()] out int width_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_tic_width is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_tic_width (IntPtr frameBarPrefs, int width_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYLabelColor is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYLabelColor} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1362,17 +1539,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_label_color is built from its other declaration in this class
         /// <summary>
         /// Resolved by the exact export name, so the Y in the property name must appear as _y_ in
         /// the native name.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_centerline_y_label_color (IntPtr frameBarPrefs, [Out()] out int color_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_centerline_y_label_color is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_centerline_y_label_color (IntPtr frameBarPrefs, int color_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYLabelFont is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYLabelFont} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1404,16 +1587,22 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_label_font is built from its other declaration in this class
         /// <summary>
         /// Paired with the set export below, as with every setting.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_centerline_y_label_font (IntPtr frameBarPrefs, [Out()] out int iFont_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_centerline_y_label_font is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_centerline_y_label_font (IntPtr frameBarPrefs, int iFont_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYLabelItalicized is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYLabelItalicized} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1444,16 +1633,22 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_label_italicized is built from its other declaration in this class
         /// <summary>
         /// The bool signature matches the italics externs of the other three groups.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_centerline_y_label_italicized (IntPtr frameBarPrefs, [Out()] out bool italics);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_centerline_y_label_italicized is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_centerline_y_label_italicized (IntPtr frameBarPrefs, bool italics);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYLabelWidth is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYLabelWidth} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1484,16 +1679,22 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_label_width is built from its other declaration in this class
         /// <summary>
         /// The out int width matches the int taken by the setter extern below.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_centerline_y_label_width (IntPtr frameBarPrefs, [Out()] out int width_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_centerline_y_label_width is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_centerline_y_label_width (IntPtr frameBarPrefs, int width_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYTicColor is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYTicColor} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1525,16 +1726,22 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_tic_color is built from its other declaration in this class
         /// <summary>
         /// Same attribute set as every other extern in the class.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_centerline_y_tic_color (IntPtr frameBarPrefs, [Out()] out int color_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_centerline_y_tic_color is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_centerline_y_tic_color (IntPtr frameBarPrefs, int color_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYTicDisplay is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYTicDisplay} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1565,16 +1772,22 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_tic_display is built from its other declaration in this class
         /// <summary>
         /// The display parameter stays an int, matching the setter and the other groups.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_centerline_y_tic_display (IntPtr frameBarPrefs, [Out()] out int centerlineYTicDisplay_obj);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_centerline_y_tic_display is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_centerline_y_tic_display (IntPtr frameBarPrefs, int centerlineYTicDisplay_obj);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYTicFont is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYTicFont} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1605,16 +1818,22 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_tic_font is built from its other declaration in this class
         /// <summary>
         /// Paired with the set export that follows.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_centerline_y_tic_font (IntPtr frameBarPrefs, [Out()] out int iFont_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_centerline_y_tic_font is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_centerline_y_tic_font (IntPtr frameBarPrefs, int iFont_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYTicLength is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYTicLength} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1647,16 +1866,22 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_tic_length is built from its other declaration in this class
         /// <summary>
         /// The double out slot must match a native double of eight bytes.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_centerline_y_tic_length (IntPtr frameBarPrefs, [Out()] out double length);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_centerline_y_tic_length is built from its other declaration in this class
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_centerline_y_tic_length (IntPtr frameBarPrefs, double length);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYTicWidth is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYTicWidth} preference.
         /// <br />
@@ -1696,18 +1921,23 @@ namespace NXOpen.Annotations {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_tic_width is built from its other declaration in this class
         /// <summary>
         /// Out int width, matching the int that the setter extern below takes.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_get_centerline_y_tic_width (IntPtr frameBarPrefs, [Out()] out int width_name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_centerline_y_tic_width is built from its other declaration in this class
         /// <summary>
         /// The final extern pair closes the centreline group; every property in the class has
         /// exactly one get and one set export declared beside it.
         /// </summary>
         [DllImport("libugopenjanet", ExactSpelling=true, CharSet=CharSet.Auto, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_centerline_y_tic_width (IntPtr frameBarPrefs, int width_name);
+#endif
     }
 }

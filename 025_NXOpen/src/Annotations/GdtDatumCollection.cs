@@ -173,7 +173,7 @@ namespace NXOpen.Annotations
         /// <para>
         /// License requirements: geometric_tol ("GEOMETRIC TOLERANCE")
         /// </para>
-        public NXOpen.Annotations.Datum CreateDatum(NXOpen.Annotations.DatumData datumData, NXOpen.Annotations.PmiData pmiData, NXOpen.Xform annotationPlane, NXOpen.Point3d origin, NXOpen.LeaderBundle leader)
+        public NXOpen.Annotations.Datum CreateDatum(NXOpen.Annotations.DatumData datumData, NXOpen.Annotations.PmiData pmiData, NXOpen.Xform annotationPlane, NXOpen.Point3d origin, NXOpen.Annotations.LeaderBundle leader)
         {
             JAM.StartCall("geometric_tol");
             JAM.SetLicenseContext();
@@ -211,7 +211,7 @@ namespace NXOpen.Annotations
         /// <para>
         /// License requirements: drafting ("DRAFTING")
         /// </para>
-        public NXOpen.Annotations.DraftingDatum CreateDatum(NXOpen.Annotations.DatumData datumData, NXOpen.Point3d origin, NXOpen.LeaderBundle leader)
+        public NXOpen.Annotations.DraftingDatum CreateDatum(NXOpen.Annotations.DatumData datumData, NXOpen.Point3d origin, NXOpen.Annotations.LeaderBundle leader)
         {
             JAM.StartCall("drafting");
             JAM.SetLicenseContext();

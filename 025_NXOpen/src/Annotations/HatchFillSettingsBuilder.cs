@@ -450,11 +450,11 @@ throw NXException.Create(_result);
 /// <summary>
 /// Returns the width of the hatch line
 /// </summary>
-public NXOpen.LineWidth Width
+public NXOpen.Annotations.LineWidth Width
 {get
 {
 // The LineWidth value is returned exactly as the native call wrote it, with no managed check.
-NXOpen.Utilities.JAM.StartCall();NXOpen.Utilities.JAM.SetLicenseContext();int _result = JA_HATCH_FILL_SETTINGS_BUILDER_get_width(NXOpen.Utilities.JAM.Lookup(this.Tag), out NXOpen.LineWidth width);
+NXOpen.Utilities.JAM.StartCall();NXOpen.Utilities.JAM.SetLicenseContext();int _result = JA_HATCH_FILL_SETTINGS_BUILDER_get_width(NXOpen.Utilities.JAM.Lookup(this.Tag), out NXOpen.Annotations.LineWidth width);
 if (_result != 0)
 {
 throw NXException.Create(_result);

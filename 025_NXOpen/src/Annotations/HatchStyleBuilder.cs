@@ -151,11 +151,11 @@ namespace NXOpen.Annotations
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libann", EntryPoint = "XJA_HATCH_STYLE_BUILDER_get_line_width", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, ExactSpelling = false)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-        private static extern int JA_HATCH_STYLE_BUILDER_get_line_width(System.IntPtr builder, out NXOpen.LineWidth lineWidth);
+        private static extern int JA_HATCH_STYLE_BUILDER_get_line_width(System.IntPtr builder, out NXOpen.Annotations.LineWidth lineWidth);
         
         [System.Runtime.InteropServices.DllImport("libann", EntryPoint = "XJA_HATCH_STYLE_BUILDER_set_line_width", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, ExactSpelling = false)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-        private static extern int JA_HATCH_STYLE_BUILDER_set_line_width(System.IntPtr builder, NXOpen.LineWidth lineWidth);
+        private static extern int JA_HATCH_STYLE_BUILDER_set_line_width(System.IntPtr builder, NXOpen.Annotations.LineWidth lineWidth);
         
         [System.Runtime.InteropServices.DllImport("libann", EntryPoint = "XJA_HATCH_STYLE_BUILDER_get_tolerance", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, ExactSpelling = false)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -564,13 +564,13 @@ namespace NXOpen.Annotations
         /// Passes the NXOpen.LineWidth enum through as its integer value in both directions, with
         /// no check that it names a defined member.
         /// </summary>
-        public NXOpen.LineWidth LineWidth
+        public NXOpen.Annotations.LineWidth LineWidth
         {
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.LineWidth lineWidth;
+                NXOpen.Annotations.LineWidth lineWidth;
                 int __jam_ret = JA_HATCH_STYLE_BUILDER_get_line_width(NXOpen.Utilities.JAM.Lookup(this.Tag), out lineWidth);
                 if (__jam_ret != 0)
                 {
@@ -582,7 +582,7 @@ namespace NXOpen.Annotations
             {
                 NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.LineWidth lineWidth = value;
+                NXOpen.Annotations.LineWidth lineWidth = value;
                 int __jam_ret = JA_HATCH_STYLE_BUILDER_set_line_width(NXOpen.Utilities.JAM.Lookup(this.Tag), lineWidth);
                 if (__jam_ret != 0)
                 {

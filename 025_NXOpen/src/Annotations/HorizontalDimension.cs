@@ -8,8 +8,6 @@ using NXOpen.VectorArithmetic;
 using NXOpen.Preferences;
 using NXOpen.Motion;
 using NXOpen.MenuBar;
-using NXOpen.XmlTagProgram;
-using NXOpen.NXGateway;
 using NXOpen.Weld;
 using NXOpen.Layout2d;
 namespace NXOpen.Annotations

@@ -8,8 +8,6 @@ using NXOpen.VectorArithmetic;
 using NXOpen.Preferences;
 using NXOpen.Motion;
 using NXOpen.MenuBar;
-using NXOpen.XmlTagProgram;
-using NXOpen.NXGateway;
 using NXOpen.Weld;
 namespace NXOpen.Annotations
 {

@@ -100,7 +100,7 @@ public class LabelData : TransientObject
     /// <summary>
     /// Each call wraps a new preferences object around the handle the native side returns.
     /// </summary>
-    public NXOpen.SimpleDraftingAidPreferences GetSimpleDraftingAidPreferences()
+    public NXOpen.Annotations.SimpleDraftingAidPreferences GetSimpleDraftingAidPreferences()
     {
         NXOpen.Utilities.JAM.StartCall();
 
@@ -110,11 +110,11 @@ public class LabelData : TransientObject
         {
             throw NXException.Create(__res0);
         }
-        return new NXOpen.SimpleDraftingAidPreferences(preferences);
+        return new NXOpen.Annotations.SimpleDraftingAidPreferences(preferences);
 
     }
 
-    public void SetSimpleDraftingAidPreferences(NXOpen.SimpleDraftingAidPreferences preferences)
+    public void SetSimpleDraftingAidPreferences(NXOpen.Annotations.SimpleDraftingAidPreferences preferences)
     {
         NXOpen.Utilities.JAM.StartCall();
 

@@ -6,7 +6,7 @@ namespace NXOpen.Annotations
     using System.Security;
     using System.Text;
 
-    internal class NamespaceDoc
+    internal partial class NamespaceDoc
     {
     }
 

@@ -179,14 +179,14 @@ namespace NXOpen.Annotations
         /// </summary>
         [DllImport("libann", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_get_first_arrow_line_width(IntPtr builder, out NXOpen.LineWidth firstArrowLineWidth);
+        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_get_first_arrow_line_width(IntPtr builder, out NXOpen.Annotations.LineWidth firstArrowLineWidth);
 
         /// <summary>
         /// Writes the first arrow line width enum from the FirstArrowLineWidth setter.
         /// </summary>
         [DllImport("libann", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_set_first_arrow_line_width(IntPtr builder, NXOpen.LineWidth firstArrowLineWidth);
+        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_set_first_arrow_line_width(IntPtr builder, NXOpen.Annotations.LineWidth firstArrowLineWidth);
 
         /// <summary>
         /// Reads the first arrowhead shape. It uses the same ArrowheadType enum as the balloon
@@ -242,7 +242,7 @@ namespace NXOpen.Annotations
         /// </summary>
         [DllImport("libann", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_get_first_arrowhead_width(IntPtr builder, out NXOpen.LineWidth firstArrowheadWidth);
+        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_get_first_arrowhead_width(IntPtr builder, out NXOpen.Annotations.LineWidth firstArrowheadWidth);
 
         /// <summary>
         /// Writes the first arrowhead width. Setting it leaves the first arrow line width untouched
@@ -250,7 +250,7 @@ namespace NXOpen.Annotations
         /// </summary>
         [DllImport("libann", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_set_first_arrowhead_width(IntPtr builder, NXOpen.LineWidth firstArrowheadWidth);
+        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_set_first_arrowhead_width(IntPtr builder, NXOpen.Annotations.LineWidth firstArrowheadWidth);
 
         /// <summary>
         /// Reads the first extension line color handle for FirstExtensionLineColor. The int is
@@ -286,14 +286,14 @@ namespace NXOpen.Annotations
         /// </summary>
         [DllImport("libann", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_get_first_extension_line_width(IntPtr builder, out NXOpen.LineWidth firstExtensionLineWidth);
+        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_get_first_extension_line_width(IntPtr builder, out NXOpen.Annotations.LineWidth firstExtensionLineWidth);
 
         /// <summary>
         /// Writes the first extension line width enum, unchecked against LineWidth's named members.
         /// </summary>
         [DllImport("libann", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_set_first_extension_line_width(IntPtr builder, NXOpen.LineWidth firstExtensionLineWidth);
+        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_set_first_extension_line_width(IntPtr builder, NXOpen.Annotations.LineWidth firstExtensionLineWidth);
 
         /// <summary>
         /// Reads the first jog angle. The FirstJogAngle property exposes it as a plain double with
@@ -494,14 +494,14 @@ namespace NXOpen.Annotations
         /// </summary>
         [DllImport("libann", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_get_second_arrow_line_width(IntPtr builder, out NXOpen.LineWidth secondArrowLineWidth);
+        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_get_second_arrow_line_width(IntPtr builder, out NXOpen.Annotations.LineWidth secondArrowLineWidth);
 
         /// <summary>
         /// Writes the second arrow line width from the SecondArrowLineWidth setter.
         /// </summary>
         [DllImport("libann", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_set_second_arrow_line_width(IntPtr builder, NXOpen.LineWidth secondArrowLineWidth);
+        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_set_second_arrow_line_width(IntPtr builder, NXOpen.Annotations.LineWidth secondArrowLineWidth);
 
         /// <summary>
         /// Reads the second arrowhead shape, in the same ArrowheadType enum as the first arrowhead.
@@ -552,14 +552,14 @@ namespace NXOpen.Annotations
         /// </summary>
         [DllImport("libann", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_get_second_arrowhead_width(IntPtr builder, out NXOpen.LineWidth secondArrowheadWidth);
+        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_get_second_arrowhead_width(IntPtr builder, out NXOpen.Annotations.LineWidth secondArrowheadWidth);
 
         /// <summary>
         /// Writes the second arrowhead width from the SecondArrowheadWidth setter.
         /// </summary>
         [DllImport("libann", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_set_second_arrowhead_width(IntPtr builder, NXOpen.LineWidth secondArrowheadWidth);
+        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_set_second_arrowhead_width(IntPtr builder, NXOpen.Annotations.LineWidth secondArrowheadWidth);
 
         /// <summary>
         /// Reads the second extension line color handle.
@@ -594,14 +594,14 @@ namespace NXOpen.Annotations
         /// </summary>
         [DllImport("libann", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_get_second_extension_line_width(IntPtr builder, out NXOpen.LineWidth secondExtensionLineWidth);
+        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_get_second_extension_line_width(IntPtr builder, out NXOpen.Annotations.LineWidth secondExtensionLineWidth);
 
         /// <summary>
         /// Writes the second extension line width, independent of the first extension line's width.
         /// </summary>
         [DllImport("libann", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_set_second_extension_line_width(IntPtr builder, NXOpen.LineWidth secondExtensionLineWidth);
+        private static extern int XJA_LINE_ARROW_STYLE_BUILDER_set_second_extension_line_width(IntPtr builder, NXOpen.Annotations.LineWidth secondExtensionLineWidth);
 
         /// <summary>
         /// Reads the second jog angle from its own export. It is never shared with the first jog
@@ -1121,7 +1121,7 @@ namespace NXOpen.Annotations
         /// <summary>
         ///  Returns or sets the first arrow line width
         /// </summary>
-        public NXOpen.LineWidth FirstArrowLineWidth
+        public NXOpen.Annotations.LineWidth FirstArrowLineWidth
         {
             // Returns a LineWidth member, or whatever integer the native side wrote, with no
             // conversion to a physical width.
@@ -1129,7 +1129,7 @@ namespace NXOpen.Annotations
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.LineWidth firstArrowLineWidth;
+                NXOpen.Annotations.LineWidth firstArrowLineWidth;
                 int __result = XJA_LINE_ARROW_STYLE_BUILDER_get_first_arrow_line_width(NXOpen.Utilities.JAM.Lookup(Tag), out firstArrowLineWidth);
                 if (__result != 0)
                 {
@@ -1141,7 +1141,7 @@ namespace NXOpen.Annotations
             {
                 NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.LineWidth firstArrowLineWidth = value;
+                NXOpen.Annotations.LineWidth firstArrowLineWidth = value;
                 // The width enum goes out as its integer. Setting this property does not change
                 // the first arrowhead width, which has its own property.
                 int __result = XJA_LINE_ARROW_STYLE_BUILDER_set_first_arrow_line_width(NXOpen.Utilities.JAM.Lookup(Tag), firstArrowLineWidth);
@@ -1257,14 +1257,14 @@ namespace NXOpen.Annotations
         /// <summary>
         ///  Returns or sets the first arrowhead width
         /// </summary>
-        public NXOpen.LineWidth FirstArrowheadWidth
+        public NXOpen.Annotations.LineWidth FirstArrowheadWidth
         {
             // Reads the arrowhead's width enum, kept apart from the line width by its own export.
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.LineWidth firstArrowheadWidth;
+                NXOpen.Annotations.LineWidth firstArrowheadWidth;
                 int __result = XJA_LINE_ARROW_STYLE_BUILDER_get_first_arrowhead_width(NXOpen.Utilities.JAM.Lookup(Tag), out firstArrowheadWidth);
                 if (__result != 0)
                 {
@@ -1276,7 +1276,7 @@ namespace NXOpen.Annotations
             {
                 NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.LineWidth firstArrowheadWidth = value;
+                NXOpen.Annotations.LineWidth firstArrowheadWidth = value;
                 // Writes only the arrowhead width. The arrow line width needs its own assignment.
                 int __result = XJA_LINE_ARROW_STYLE_BUILDER_set_first_arrowhead_width(NXOpen.Utilities.JAM.Lookup(Tag), firstArrowheadWidth);
                 if (__result != 0)
@@ -1357,14 +1357,14 @@ namespace NXOpen.Annotations
         /// <summary>
         ///  Returns or sets the first extension line width
         /// </summary>
-        public NXOpen.LineWidth FirstExtensionLineWidth
+        public NXOpen.Annotations.LineWidth FirstExtensionLineWidth
         {
             // Reads the first extension line width as a LineWidth member.
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.LineWidth firstExtensionLineWidth;
+                NXOpen.Annotations.LineWidth firstExtensionLineWidth;
                 int __result = XJA_LINE_ARROW_STYLE_BUILDER_get_first_extension_line_width(NXOpen.Utilities.JAM.Lookup(Tag), out firstExtensionLineWidth);
                 if (__result != 0)
                 {
@@ -1376,7 +1376,7 @@ namespace NXOpen.Annotations
             {
                 NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.LineWidth firstExtensionLineWidth = value;
+                NXOpen.Annotations.LineWidth firstExtensionLineWidth = value;
                 // The width enum is sent without a range check.
                 int __result = XJA_LINE_ARROW_STYLE_BUILDER_set_first_extension_line_width(NXOpen.Utilities.JAM.Lookup(Tag), firstExtensionLineWidth);
                 if (__result != 0)
@@ -1816,14 +1816,14 @@ namespace NXOpen.Annotations
         /// <summary>
         ///  Returns or sets the second arrow line width
         /// </summary>
-        public NXOpen.LineWidth SecondArrowLineWidth
+        public NXOpen.Annotations.LineWidth SecondArrowLineWidth
         {
             // Reads the second arrow line width.
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.LineWidth secondArrowLineWidth;
+                NXOpen.Annotations.LineWidth secondArrowLineWidth;
                 int __result = XJA_LINE_ARROW_STYLE_BUILDER_get_second_arrow_line_width(NXOpen.Utilities.JAM.Lookup(Tag), out secondArrowLineWidth);
                 if (__result != 0)
                 {
@@ -1835,7 +1835,7 @@ namespace NXOpen.Annotations
             {
                 NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.LineWidth secondArrowLineWidth = value;
+                NXOpen.Annotations.LineWidth secondArrowLineWidth = value;
                 // Writes only the second side's line width.
                 int __result = XJA_LINE_ARROW_STYLE_BUILDER_set_second_arrow_line_width(NXOpen.Utilities.JAM.Lookup(Tag), secondArrowLineWidth);
                 if (__result != 0)
@@ -1945,14 +1945,14 @@ namespace NXOpen.Annotations
         /// <summary>
         ///  Returns or sets the second arrowhead width
         /// </summary>
-        public NXOpen.LineWidth SecondArrowheadWidth
+        public NXOpen.Annotations.LineWidth SecondArrowheadWidth
         {
             // Reads the second arrowhead width.
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.LineWidth secondArrowheadWidth;
+                NXOpen.Annotations.LineWidth secondArrowheadWidth;
                 int __result = XJA_LINE_ARROW_STYLE_BUILDER_get_second_arrowhead_width(NXOpen.Utilities.JAM.Lookup(Tag), out secondArrowheadWidth);
                 if (__result != 0)
                 {
@@ -1964,7 +1964,7 @@ namespace NXOpen.Annotations
             {
                 NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.LineWidth secondArrowheadWidth = value;
+                NXOpen.Annotations.LineWidth secondArrowheadWidth = value;
                 // Writes the second arrowhead width without touching the second arrow line width.
                 int __result = XJA_LINE_ARROW_STYLE_BUILDER_set_second_arrowhead_width(NXOpen.Utilities.JAM.Lookup(Tag), secondArrowheadWidth);
                 if (__result != 0)
@@ -2041,14 +2041,14 @@ namespace NXOpen.Annotations
         /// <summary>
         ///  Returns or sets the second extension line width
         /// </summary>
-        public NXOpen.LineWidth SecondExtensionLineWidth
+        public NXOpen.Annotations.LineWidth SecondExtensionLineWidth
         {
             // Reads the second extension line width.
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.LineWidth secondExtensionLineWidth;
+                NXOpen.Annotations.LineWidth secondExtensionLineWidth;
                 int __result = XJA_LINE_ARROW_STYLE_BUILDER_get_second_extension_line_width(NXOpen.Utilities.JAM.Lookup(Tag), out secondExtensionLineWidth);
                 if (__result != 0)
                 {
@@ -2060,7 +2060,7 @@ namespace NXOpen.Annotations
             {
                 NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.LineWidth secondExtensionLineWidth = value;
+                NXOpen.Annotations.LineWidth secondExtensionLineWidth = value;
                 // Forwards the second extension line width.
                 int __result = XJA_LINE_ARROW_STYLE_BUILDER_set_second_extension_line_width(NXOpen.Utilities.JAM.Lookup(Tag), secondExtensionLineWidth);
                 if (__result != 0)

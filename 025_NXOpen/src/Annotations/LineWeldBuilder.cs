@@ -685,7 +685,7 @@ namespace NXOpen.Annotations
         /// Represents the 'Inherit From Symbol' weld symbols text
         /// Get available
         /// </summary>
-        public NXOpen.Annotations.SelectDisplayableObject Inherit
+        public NXOpen.SelectDisplayableObject Inherit
         {
             get
             {
@@ -807,7 +807,7 @@ namespace NXOpen.Annotations
         /// Represents the 'Inherit From Symbol' weld symbols text
         /// Get available
         /// </summary>
-        public NXOpen.Annotations.SelectDisplayableObjectList SideSeamObjects
+        public NXOpen.SelectDisplayableObjectList SideSeamObjects
         {
             get
             {
@@ -972,7 +972,7 @@ namespace NXOpen.Annotations
         /// Represents the 'Inherit From Symbol' weld symbols text
         /// Get available
         /// </summary>
-        public NXOpen.Annotations.SelectDisplayableObject TopSeamObject
+        public NXOpen.SelectDisplayableObject TopSeamObject
         {
             get
             {

@@ -150,7 +150,7 @@ namespace NXOpen.Annotations
         }
     
         [System.ObsoleteAttribute("Deprecated in NX9.0.0.  Use NXOpen.Annotations.MasterSymbolBuilder instead.")]
-        public NXOpen.Annotations.Point Anchor
+        public NXOpen.Point Anchor
         {
             get
             {
@@ -166,13 +166,13 @@ namespace NXOpen.Annotations
                 // The anchor tag is resolved to its managed wrapper and cast to Point. If the
                 // resolved object is some other type, the cast throws InvalidCastException; a null
                 // result passes through the cast unchanged.
-                return (NXOpen.Annotations.Point)NXOpen.Utilities.NXObjectManager.Get(anchor__);
+                return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(anchor__);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Annotations.Point anchorLocal__ = value;
+                NXOpen.Point anchorLocal__ = value;
                 // A null anchor is sent as Tag.Null instead of being dereferenced, so assigning
                 // null does not throw on the managed side.
                 int error__ = JA_MASTER_SYM_set_anchor(Handle, anchorLocal__ == null ? NXOpen.Tag.Null : anchorLocal__.Tag)

@@ -12,7 +12,7 @@ namespace NXOpen.Annotations
     /// Selection builder for objects an annotation is attached to; it can also be validated as a
     /// component builder.
     /// </summary>
-    public class AssociatedObjectsBuilder : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
+    public partial class AssociatedObjectsBuilder : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
         // .ctor is internal only so we can hide the call to initialize
 /// <exclude/>

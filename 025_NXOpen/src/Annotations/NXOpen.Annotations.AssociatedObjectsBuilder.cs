@@ -12,8 +12,9 @@ namespace NXOpen.Annotations
     /// <summary>
     /// This class is used to associate objects to PMI
     /// </summary>
-    public class AssociatedObjectsBuilder : NXOpen.TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
+    public partial class AssociatedObjectsBuilder : NXOpen.TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
+#if NXOPEN_REPEAT // repeat: AssociatedObjectsBuilder.Nxobjects is built from its other declaration in this class
         /// <summary>
         /// Returns a list that accepts any NXObject. No field caches it, so each access queries the
         /// native builder again.
@@ -38,6 +39,8 @@ namespace NXOpen.Annotations
                 return objects;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: AssociatedObjectsBuilder.Objects is built from its other declaration in this class
         /// <summary>
         /// The Obsolete attribute steers callers to Nxobjects. This property reads a separate
         /// native list through its own entry point and returns it as a list of displayable objects,
@@ -62,6 +65,8 @@ namespace NXOpen.Annotations
                 return objects;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: AssociatedObjectsBuilder.JA_ICOMPONENT_BUILDER_validate is built from its other declaration in this class
         /// <summary>
         /// The result is marshalled as one byte (U1). This is the same generic component-builder
         /// entry point that AssociatedObjectsSetsBuilder binds.
@@ -69,14 +74,20 @@ namespace NXOpen.Annotations
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint = "XJA_ICOMPONENT_BUILDER_validate", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ICOMPONENT_BUILDER_validate(NXOpen.Tag iComponentBuilder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool result);
+#endif
+#if NXOPEN_REPEAT // repeat: AssociatedObjectsBuilder.JA_ASSOCIATED_OBJECTS_BUILDER_get_nxobjects is built from its other declaration in this class
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1021:AvoidOutParameters", Justification = "Follows NX OpenC++ pattern")]
         [System.Runtime.InteropServices.DllImport("libann", EntryPoint = "XJA_ASSOCIATED_OBJECTS_BUILDER_get_nxobjects", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ASSOCIATED_OBJECTS_BUILDER_get_nxobjects(System.IntPtr builder, out System.IntPtr objects);
+#endif
+#if NXOPEN_REPEAT // repeat: AssociatedObjectsBuilder.JA_ASSOCIATED_OBJECTS_BUILDER_get_objects is built from its other declaration in this class
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1021:AvoidOutParameters", Justification = "Follows NX OpenC++ pattern")]
         [System.Runtime.InteropServices.DllImport("libann", EntryPoint = "XJA_ASSOCIATED_OBJECTS_BUILDER_get_objects", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ASSOCIATED_OBJECTS_BUILDER_get_objects(System.IntPtr builder, out System.IntPtr objects);
+#endif
+#if NXOPEN_REPEAT // repeat: AssociatedObjectsBuilder.AssociatedObjectsBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments and defers to TaggedObject; no native call happens during
         /// construction.
@@ -85,6 +96,8 @@ namespace NXOpen.Annotations
                 base()
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: AssociatedObjectsBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Only forwards to the base initialization.
         /// </summary>
@@ -92,6 +105,8 @@ namespace NXOpen.Annotations
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: AssociatedObjectsBuilder.Validate is built from its other declaration in this class
         /// <summary>
         /// Returns a value indicating whether the associated objects are valid
         /// </summary>
@@ -112,5 +127,6 @@ namespace NXOpen.Annotations
             }
             return (result);
         }
+#endif
     }
 }

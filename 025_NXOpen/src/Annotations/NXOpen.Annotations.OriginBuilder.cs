@@ -11,7 +11,7 @@ namespace NXOpen.Annotations
     /// to. Every member forwards to a native call and turns any nonzero status into an NXException
     /// before returning.
     /// </summary>
-    public class OriginBuilder : TaggedObject, IComponentBuilder
+    public partial class OriginBuilder : TaggedObject, IComponentBuilder
     {
         /// <summary>
         /// Each entry point returns a status code where zero means success. Callers throw on any

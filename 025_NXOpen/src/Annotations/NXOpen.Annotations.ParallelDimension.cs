@@ -7,7 +7,7 @@ namespace NXOpen.Annotations
     /// Adds nothing beyond its base. It exists so objects of this native type resolve to their own
     /// wrapper class.
     /// </summary>
-    public class ParallelDimension : BaseParallelDimension
+    public partial class ParallelDimension : BaseParallelDimension
     {
         protected internal ParallelDimension()
         {

@@ -7,8 +7,9 @@ namespace NXOpen.Annotations
     //----------------------------------------------------------------------------
     // Represents the Annotations::CenterMarkSettingsBuilder
     //----------------------------------------------------------------------------
-    public class CenterMarkSettingsBuilder : CenterlineSettingsBuilder
+    public partial class CenterMarkSettingsBuilder : CenterlineSettingsBuilder
     {
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.JA_CENTERMARK_SETTINGS_BUILDER_get_angle is built from its other declaration in this class
         /// <summary>
         /// All entry points return zero on success and a nonzero kernel error code otherwise; every
         /// wrapper below turns that code into an NXException.
@@ -16,23 +17,33 @@ namespace NXOpen.Annotations
         [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint = "XJA_CENTERMARK_SETTINGS_BUILDER_get_angle", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CENTERMARK_SETTINGS_BUILDER_get_angle(IntPtr builder, out double angle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.JA_CENTERMARK_SETTINGS_BUILDER_set_angle is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint = "XJA_CENTERMARK_SETTINGS_BUILDER_set_angle", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CENTERMARK_SETTINGS_BUILDER_set_angle(IntPtr builder, double angle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.JA_CENTERMARK_SETTINGS_BUILDER_get_associative_angle is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint = "XJA_CENTERMARK_SETTINGS_BUILDER_get_associative_angle", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CENTERMARK_SETTINGS_BUILDER_get_associative_angle(IntPtr builder, out IntPtr associativeAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.JA_CENTERMARK_SETTINGS_BUILDER_get_extension is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint = "XJA_CENTERMARK_SETTINGS_BUILDER_get_extension", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CENTERMARK_SETTINGS_BUILDER_get_extension(IntPtr builder, out double extension);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.JA_CENTERMARK_SETTINGS_BUILDER_set_extension is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint = "XJA_CENTERMARK_SETTINGS_BUILDER_set_extension", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CENTERMARK_SETTINGS_BUILDER_set_extension(IntPtr builder, double extension);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.JA_CENTERMARK_SETTINGS_BUILDER_get_individual_distance is built from its other declaration in this class
         /// <summary>
         /// Boolean out parameters are marshalled as a single byte (U1), so the native side writes
         /// one byte rather than a four-byte BOOL.
@@ -40,7 +51,9 @@ namespace NXOpen.Annotations
         [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint = "XJA_CENTERMARK_SETTINGS_BUILDER_get_individual_distance", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CENTERMARK_SETTINGS_BUILDER_get_individual_distance(IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool individualDistance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.JA_CENTERMARK_SETTINGS_BUILDER_set_individual_distance is built from its other declaration in this class
         /// <summary>
         /// The boolean setters carry no MarshalAs, so the input uses the default bool marshalling,
         /// unlike the one-byte U1 form on the matching getters.
@@ -48,31 +61,45 @@ namespace NXOpen.Annotations
         [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint = "XJA_CENTERMARK_SETTINGS_BUILDER_set_individual_distance", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CENTERMARK_SETTINGS_BUILDER_set_individual_distance(IntPtr builder, bool individualDistance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.JA_CENTERMARK_SETTINGS_BUILDER_get_inherit_angle is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint = "XJA_CENTERMARK_SETTINGS_BUILDER_get_inherit_angle", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CENTERMARK_SETTINGS_BUILDER_get_inherit_angle(IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool inheritAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.JA_CENTERMARK_SETTINGS_BUILDER_set_inherit_angle is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint = "XJA_CENTERMARK_SETTINGS_BUILDER_set_inherit_angle", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CENTERMARK_SETTINGS_BUILDER_set_inherit_angle(IntPtr builder, bool inheritAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.JA_CENTERMARK_SETTINGS_BUILDER_get_show_center_point is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint = "XJA_CENTERMARK_SETTINGS_BUILDER_get_show_center_point", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CENTERMARK_SETTINGS_BUILDER_get_show_center_point(IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool showCenterPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.JA_CENTERMARK_SETTINGS_BUILDER_set_show_center_point is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint = "XJA_CENTERMARK_SETTINGS_BUILDER_set_show_center_point", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CENTERMARK_SETTINGS_BUILDER_set_show_center_point(IntPtr builder, bool showCenterPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.JA_CENTERMARK_SETTINGS_BUILDER_get_size is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint = "XJA_CENTERMARK_SETTINGS_BUILDER_get_size", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CENTERMARK_SETTINGS_BUILDER_get_size(IntPtr builder, out double size);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.JA_CENTERMARK_SETTINGS_BUILDER_set_size is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint = "XJA_CENTERMARK_SETTINGS_BUILDER_set_size", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CENTERMARK_SETTINGS_BUILDER_set_size(IntPtr builder, double size);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.CenterMarkSettingsBuilder is built from its other declaration in this class
         /// <summary>
         /// Instances are built by the object manager around an existing kernel tag, never by
         /// scripts directly, hence the protected internal constructor.
@@ -81,7 +108,9 @@ namespace NXOpen.Annotations
                 base()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Hides the base initialize with new and only forwards to it; it adds no state of its own.
         /// </summary>
@@ -89,7 +118,9 @@ namespace NXOpen.Annotations
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.Angle is built from its other declaration in this class
         /// <summary>
         /// The plain numeric angle is kept for older scripts; new code should go through
         /// AssociativeAngle.
@@ -120,7 +151,9 @@ namespace NXOpen.Annotations
                     throw NXException.Create(__funcReturn);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.AssociativeAngle is built from its other declaration in this class
         /// <summary>
         /// Read-only: the same associative angle builder is returned and changed in place rather
         /// than replaced.
@@ -139,7 +172,9 @@ namespace NXOpen.Annotations
                 return ((NXOpen.Drawings.AssociativeAngleBuilder)(NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(associativeAngle))));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.Extension is built from its other declaration in this class
         public double Extension
         {
             get
@@ -160,7 +195,9 @@ namespace NXOpen.Annotations
                     throw NXException.Create(__funcReturn);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.IndividualDistance is built from its other declaration in this class
         /// <summary>
         /// Any kernel failure on get or set surfaces as an NXException; the value is not cached on
         /// the managed side.
@@ -185,7 +222,9 @@ namespace NXOpen.Annotations
                     throw NXException.Create(__funcReturn);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.InheritAngle is built from its other declaration in this class
         public bool InheritAngle
         {
             get
@@ -206,7 +245,9 @@ namespace NXOpen.Annotations
                     throw NXException.Create(__funcReturn);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.ShowCenterPoint is built from its other declaration in this class
         public bool ShowCenterPoint
         {
             get
@@ -227,7 +268,9 @@ namespace NXOpen.Annotations
                     throw NXException.Create(__funcReturn);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CenterMarkSettingsBuilder.Size is built from its other declaration in this class
         public double Size
         {
             get
@@ -248,5 +291,6 @@ namespace NXOpen.Annotations
                     throw NXException.Create(__funcReturn);
             }
         }
+#endif
     }
 }

@@ -8,7 +8,7 @@ namespace NXOpen.Annotations
     /// <summary>
     /// The Annotations namespace contains classes used to create and edit annotations.
     /// </summary>
-    class NamespaceDoc
+    partial class NamespaceDoc
     {
         public NamespaceDoc()
         {

@@ -23,9 +23,10 @@ namespace NXOpen.Annotations
     /// <summary>
     /// Represents the origin object
     /// </summary>
-    public class OriginBuilder : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
+    public partial class OriginBuilder : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
         #region Enum Definitions
+#if NXOPEN_REPEAT // repeat: OriginBuilder.AlignmentPosition is built from its other declaration in this class
         /// <summary>
         /// Determines the how the alignment point of the view Is placed relative to the output point
         /// </summary>
@@ -68,8 +69,10 @@ namespace NXOpen.Annotations
             /// </summary>
             BottomRight =  8,
         } //AlignmentPosition
+#endif
         #endregion
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.JA_ORIGIN_get_associative_origin is built from its other declaration in this class
         /// <summary>
         /// Fills the underscore struct, which carries tags where the public
         /// Annotation.AssociativeOriginData carries objects; GetAssociativeOrigin converts one to
@@ -79,7 +82,9 @@ namespace NXOpen.Annotations
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_ORIGIN_get_associative_origin (
             IntPtr builder, out Annotation._AssociativeOriginData assocOrigin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.JA_ORIGIN_set_associative_origin is built from its other declaration in this class
         /// <summary>
         /// Takes the struct by ref, so the native side receives a pointer to the local that
         /// SetAssociativeOrigin builds.
@@ -88,7 +93,9 @@ namespace NXOpen.Annotations
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_ORIGIN_set_associative_origin (
             IntPtr builder, ref Annotation._AssociativeOriginData assocOrigin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.JA_ORIGIN_set_infer_relative_to_geometry is built from its other declaration in this class
         /// <summary>
         /// The bool here and in the next import uses default interop marshalling, a four-byte
         /// value, whereas Validate's result is declared as a single byte with MarshalAs(U1).
@@ -97,12 +104,16 @@ namespace NXOpen.Annotations
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_ORIGIN_set_infer_relative_to_geometry (
             IntPtr builder, bool inferRelativeToGeometry);
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.JA_ORIGIN_SetInferRelativeToGeometryFromLeader is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ORIGIN_SetInferRelativeToGeometryFromLeader", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_ORIGIN_SetInferRelativeToGeometryFromLeader (
             IntPtr builder, bool inferFromLeader);
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.JA_ORIGIN_get_anchor is built from its other declaration in this class
         /// <summary>
         /// AlignmentPosition crosses as its underlying int, numbered row by row: value = row * 3 +
         /// column, with rows top, middle, bottom and columns left, center, right, so BottomCenter
@@ -113,12 +124,16 @@ namespace NXOpen.Annotations
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_ORIGIN_get_anchor (
             IntPtr builder, out AlignmentPosition anchor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.JA_ORIGIN_set_anchor is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ORIGIN_set_anchor", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_ORIGIN_set_anchor (
             IntPtr builder, AlignmentPosition anchor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.JA_ORIGIN_get_annotation_view is built from its other declaration in this class
         /// <summary>
         /// This import and the next return handles rather than tags; the properties resolve them
         /// through JAM.Lookup and then NXObjectManager.Get.
@@ -127,12 +142,16 @@ namespace NXOpen.Annotations
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_ORIGIN_get_annotation_view (
             IntPtr builder, out IntPtr annotationView);
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.JA_ORIGIN_get_origin is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ORIGIN_get_origin", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_ORIGIN_get_origin (
             IntPtr builder, out IntPtr origin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.JA_ORIGIN_get_origin_point is built from its other declaration in this class
         /// <summary>
         /// Point3d crosses by value in both directions, so the origin point needs no object lookup.
         /// </summary>
@@ -140,17 +159,23 @@ namespace NXOpen.Annotations
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_ORIGIN_get_origin_point (
             IntPtr builder, out Point3d origin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.JA_ORIGIN_set_origin_point is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ORIGIN_set_origin_point", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_ORIGIN_set_origin_point (
             IntPtr builder, ref Point3d origin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.JA_ORIGIN_get_plane is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ORIGIN_get_plane", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_ORIGIN_get_plane (
             IntPtr builder, out IntPtr plane);
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.JA_ICOMPONENT_BUILDER_validate is built from its other declaration in this class
         /// <summary>
         /// Lives in a different native library and takes the managed Tag directly instead of the
         /// looked-up builder handle; its result is marshalled as one byte, so the native bool must
@@ -160,19 +185,25 @@ namespace NXOpen.Annotations
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_ICOMPONENT_BUILDER_validate (
             Tag iComponentBuilder, [MarshalAs(UnmanagedType.U1)] out bool result);
+#endif
 
         #region Non-Public Methods (those marked internal can be called from NXOpen.UF)
+#if NXOPEN_REPEAT // repeat: OriginBuilder.OriginBuilder is built from its other declaration in this class
         /// <summary>
         /// Only this assembly and subclasses can construct it; scripts obtain instances from
         /// members such as PartFamilyTableBuilder.Origin rather than with new.
         /// </summary>
         protected internal OriginBuilder () {}
+#endif
+#if NXOPEN_REPEAT // repeat: OriginBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
         #endregion
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.GetAssociativeOrigin is built from its other declaration in this class
         /// <summary>
         /// Gets the associative origin data
         /// </summary>
@@ -230,7 +261,9 @@ namespace NXOpen.Annotations
             // is passed back through SetAssociativeOrigin.
             return associativeOriginData;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.SetAssociativeOrigin is built from its other declaration in this class
         /// <summary>
         /// Sets the associative origin
         /// </summary>
@@ -274,7 +307,9 @@ namespace NXOpen.Annotations
 
             if (error != 0) throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.SetInferRelativeToGeometry is built from its other declaration in this class
         /// <summary>
         /// Sets the infer relative to geometry
         /// </summary>
@@ -293,7 +328,9 @@ namespace NXOpen.Annotations
 
             if (error != 0) throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.SetInferRelativeToGeometryFromLeader is built from its other declaration in this class
         /// <summary>
         /// Set infer Origin location relative to Geometry location from associated leader
         /// </summary>
@@ -312,7 +349,9 @@ namespace NXOpen.Annotations
 
             if (error != 0) throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.Anchor is built from its other declaration in this class
         /// <summary>
         /// Gets the anchor point of the view.
         /// </summary>
@@ -350,7 +389,9 @@ namespace NXOpen.Annotations
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.AnnotationView is built from its other declaration in this class
         /// <summary>
         /// Gets the annotation view
         /// </summary>
@@ -376,7 +417,9 @@ namespace NXOpen.Annotations
                     JAM.Lookup(annotationView), "NXOpen.Drawings.SelectDraftingView");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.Origin is built from its other declaration in this class
         /// <summary>
         /// Gets the object selection for the origin point.
         /// </summary>
@@ -402,7 +445,9 @@ namespace NXOpen.Annotations
                     JAM.Lookup(origin), "NXOpen.SelectDisplayableObject");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.OriginPoint is built from its other declaration in this class
         /// <summary>
         /// Gets the origin
         /// </summary>
@@ -436,7 +481,9 @@ namespace NXOpen.Annotations
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.Plane is built from its other declaration in this class
         /// <summary>
         /// Gets the plane
         /// </summary>
@@ -463,7 +510,9 @@ namespace NXOpen.Annotations
                     JAM.Lookup(plane));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.Validate is built from its other declaration in this class
         /// <summary>
         /// Validates IComponentBuilder
         /// </summary>
@@ -487,5 +536,6 @@ namespace NXOpen.Annotations
             // returning false.
             return result;
         }
+#endif
     }
 } //NXOpen

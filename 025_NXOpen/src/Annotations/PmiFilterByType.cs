@@ -37,9 +37,8 @@ namespace NXOpen.Annotations
             {
                 throw NXException.Create(err);
             }
-            object[] typesTmp = JAM.ToEnumArray(typeof(PmiFilterByType.Type), nTypes, tagArray);
-            // ToEnumArray yields boxed values in an object array, and ConvertAll unboxes each one
-            // into Type.
+            PmiFilterByType.Type[] typesTmp = (PmiFilterByType.Type[])JAM.ToEnumArray(typeof(PmiFilterByType.Type), nTypes, tagArray);
+            // ToEnumArray yields an array of Type values, which ConvertAll copies.
             return Array.ConvertAll(typesTmp, t => (PmiFilterByType.Type) t);
         }
 

@@ -273,7 +273,7 @@ public class PmiGeneralSetupDisplayBuilder : TaggedObject, NXOpen.GeometricUtili
 /// Represents the attribute for Annotation Plane Font.<br></br> 
 /// Specify annotation plane font.<br></br> 
 /// </summary>
-    public NXOpen.Annotations.LineFontBuilder AnnotationPlaneFont
+    public NXOpen.LineFontBuilder AnnotationPlaneFont
     {
         // The property is read-only, so font settings are changed on the returned LineFontBuilder
         // rather than through an assignment here.
@@ -290,7 +290,7 @@ public class PmiGeneralSetupDisplayBuilder : TaggedObject, NXOpen.GeometricUtili
             // The returned pointer goes through JAM.Lookup and NXObjectManager.Get to reach the
             // managed object, and the explicit cast throws InvalidCastException if that object is
             // not a LineFontBuilder.
-            return (NXOpen.Annotations.LineFontBuilder)NXObjectManager.Get(JAM.Lookup(ret));
+            return (NXOpen.LineFontBuilder)NXObjectManager.Get(JAM.Lookup(ret));
         }
     }
 

@@ -972,10 +972,10 @@ namespace NXOpen.Annotations
             {
                 NXOpen.Utilities.JAM.StartCall("geometric_tol");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                bool field = default(bool);
-                int debugJamReturn__ = JA_PMI_LINE_WELD_DATA_get_Field(Handle, out field);
+                bool @field = default(bool);
+                int debugJamReturn__ = JA_PMI_LINE_WELD_DATA_get_Field(Handle, out @field);
                 if (debugJamReturn__ != 0) throw NXException.Create(debugJamReturn__);
-                return field;
+                return @field;
             }
         }
 

@@ -52,7 +52,7 @@ namespace NXOpen.Annotations
                 // The handle is mapped back through Lookup and NXObjectManager.Get to its managed
                 // wrapper; the cast throws InvalidCastException if that wrapper is not a
                 // LineColorFontWidthBuilder.
-                return (NXOpen.Annotations.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(gridCFW));
+                return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(gridCFW));
             }
         }
 

@@ -19,7 +19,7 @@ namespace NXOpen.Annotations
     /// <seealso cref="NXOpen.Annotations.SearchModelViewBuilder" />
     /// <seealso cref="NXOpen.Annotations.SearchModelViewBuilder.CreateSearchCriteriaDimensionBuilder" />
     /// <seealso cref="NXOpen.Annotations.SearchModelViewBuilder.CreateSearchCriteriaNoteBuilder" />
-    public class SearchCriteriaDimensionBuilder : NXOpen.Annotations.Builder
+    public class SearchCriteriaDimensionBuilder : NXOpen.Builder
     {
         /// <summary>
         /// Represents an Option to represent dimensions of type diameter

@@ -349,7 +349,7 @@ namespace NXOpen.Annotations
                 // reads 16 bytes in. Each pointer is mapped to a handle and then to its managed
                 // wrapper.
                 IntPtr ptr = *((IntPtr*)((void*) zero) + i);
-                IntPtr handle = JAM.Lookup(ptr);
+                Tag handle = JAM.Lookup(ptr);
                 // The explicit cast throws InvalidCastException if the object found is not a
                 // SelectObject.
                 objectArray[i] = (SelectObject) NXObjectManager.Get(handle);

@@ -215,7 +215,7 @@ namespace NXOpen.Annotations
         /// <summary>
         /// Gets the Ship Dimension Origin
         /// </summary>
-        public NXOpen.OriginBuilder Origin
+        public NXOpen.Annotations.OriginBuilder Origin
         {
             get
             {
@@ -230,7 +230,7 @@ namespace NXOpen.Annotations
                 }
                 // As with the other handle getters, the cast assumes that the wrapper registered
                 // for this handle is an OriginBuilder.
-                return (NXOpen.OriginBuilder)NXObjectManager.Get(JAM.Lookup(origin));
+                return (NXOpen.Annotations.OriginBuilder)NXObjectManager.Get(JAM.Lookup(origin));
             }
         }
 

@@ -14,12 +14,8 @@ using NXOpen.CAM;
 using NXOpen.GeometricUtilities;
 using NXOpen;
 using NXOpen.Utilities;
-using NXOpen.Xnc;
-using NXOpen.Routing.RouteModel;
-using NXOpen.Features.Transition;
 using NXOpen.Annotations;
 using NXOpen.CAE;
-using NXOpen.Dimensions;
 using NXOpen.Routing;
 using NXOpen.Features;
 

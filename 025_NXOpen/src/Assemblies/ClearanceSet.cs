@@ -16,7 +16,7 @@ namespace NXOpen.Assemblies
     /// <summary>
     /// Represents a <see cref="NXOpen.Assemblies.ClearanceSet" />
     /// </summary>
-    public class ClearanceSet : NXOpen.NXObject
+    public partial class ClearanceSet : NXOpen.NXObject
     {
         /// <summary>
         /// Represents the result of the interference check for a pair.

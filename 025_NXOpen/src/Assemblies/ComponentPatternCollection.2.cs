@@ -11,7 +11,7 @@ namespace NXOpen.Assemblies
     /// Enumerates the component patterns of one ComponentAssembly. The owner's tag is the context
     /// for every native call.
     /// </summary>
-    public class ComponentPatternCollection : TaggedObjectCollection
+    public partial class ComponentPatternCollection : TaggedObjectCollection
     {
         private ComponentAssembly m_owner;
 

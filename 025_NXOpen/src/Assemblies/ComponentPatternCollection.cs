@@ -19,9 +19,10 @@ namespace NXOpen.Assemblies
     /// <br>To obtain an instance of this class, refer to 
     /// <see cref="ComponentAssembly">ComponentAssembly</see> 
     /// </summary>
-    public class ComponentPatternCollection : TaggedObjectCollection
+    public partial class ComponentPatternCollection : TaggedObjectCollection
     {
         #region Do Not Use
+#if NXOPEN_REPEAT // repeat: ComponentPatternCollection.ComponentPatternCollectionEnumerate is built from its other declaration in this class
         /// <summary>
         /// Advances a native walk over the owner's patterns. The current tag is updated in place,
         /// and state carries the cursor from one call to the next. A nonzero return ends the walk.
@@ -29,14 +30,19 @@ namespace NXOpen.Assemblies
         [DllImport ("libassy", EntryPoint = "XJA_ComponentPatternCollection_enumerate", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
     	[SuppressUnmanagedCodeSecurity]
         extern static int ComponentPatternCollectionEnumerate(Tag context, ref Tag tag, byte[] state);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ComponentPatternCollection.JA_COMPONENT_PATTERN_COLLECTION_find_object is built from its other declaration in this class
         [DllImport ("libassy", EntryPoint = "XJA_COMPONENT_PATTERN_COLLECTION_find_object", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
     	[SuppressUnmanagedCodeSecurity]
         extern static int JA_COMPONENT_PATTERN_COLLECTION_find_object(Tag @object, System.IntPtr journalIdentifier, out Tag found);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ComponentPatternCollection.JA_COMPONENT_PATTERN_COLLECTION_get_all_component_patterns is built from its other declaration in this class
         [DllImport ("libassy", EntryPoint = "XJA_COMPONENT_PATTERN_COLLECTION_get_all_component_patterns", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
     	[SuppressUnmanagedCodeSecurity]
         extern static int JA_COMPONENT_PATTERN_COLLECTION_get_all_component_patterns(Tag @object, out int numComponentPatterns, out System.IntPtr componentPatterns);
+#endif
 
 
         #endregion
@@ -44,6 +50,7 @@ namespace NXOpen.Assemblies
         #region NXObject interface methods
 
         #region NXCollection interface methods
+#if NXOPEN_REPEAT // repeat: ComponentPatternCollection.EnumerateMoveNext is built from its other declaration in this class
         /// <summary>
         /// Moves an enumerator to the next item in the collection.
         /// </summary>
@@ -54,6 +61,8 @@ namespace NXOpen.Assemblies
         {
             return ComponentPatternCollectionEnumerate(Tag, ref currentTag, state);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ComponentPatternCollection.ToArray is built from its other declaration in this class
         /// <summary>
         /// Returns an array containing the items in the collection.
         /// </summary>
@@ -88,10 +97,12 @@ namespace NXOpen.Assemblies
             // succeeds. An empty collection gives an empty array, not null.
             return (NXOpen.Assemblies.ComponentPattern[])(arrayList.ToArray(typeof(NXOpen.Assemblies.ComponentPattern)));
         }
+#endif
         #endregion
         #endregion
 
         #region Constructor
+#if NXOPEN_REPEAT // repeat: ComponentPatternCollection.ComponentPatternCollection is built from its other declaration in this class
         /// <exclude/>
         protected internal ComponentPatternCollection(ComponentAssembly owner)
         {
@@ -99,12 +110,16 @@ namespace NXOpen.Assemblies
             // call in this class.
             this.m_owner = owner;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ComponentPatternCollection.ComponentPatternCollection is built from its other declaration in this class
         /// <exclude/>
         protected internal ComponentPatternCollection()
             : base()
         {
         }
+#endif
         #endregion
+#if NXOPEN_REPEAT // repeat: ComponentPatternCollection.Tag is built from its other declaration in this class
         /// <summary>
         /// Tag of the owner.
         /// </summary>
@@ -115,14 +130,20 @@ namespace NXOpen.Assemblies
                 return m_owner.Tag; ;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ComponentPatternCollection.initialize is built from its other declaration in this class
         /// <exclude/>
         internal new void initialize()
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ComponentPatternCollection.m_owner is built from its other declaration in this class
         /// <exclude/>
         private ComponentAssembly m_owner;
+#endif
 
+#if NXOPEN_REPEAT // repeat: ComponentPatternCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Returns the identified instance pattern editor.
         /// </summary>
@@ -151,7 +172,9 @@ namespace NXOpen.Assemblies
             if (local_result != 0) { throw  NXException.Create(local_result); }
             return (ComponentPattern)NXObjectManager.Get(local_return);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ComponentPatternCollection.GetAllComponentPatterns is built from its other declaration in this class
         /// <summary>
         /// Fetches every pattern of the owner in one native call, which returns a count and a
         /// pointer to that many tags. JAM.ToObjectArray turns them into the typed array. If the
@@ -168,6 +191,7 @@ namespace NXOpen.Assemblies
             if (local_result != 0) { throw  NXException.Create(local_result); }
             componentPatterns = (NXOpen.Assemblies.ComponentPattern[])JAM.ToObjectArray(typeof(ComponentPattern), local_numComponentPatterns, local_componentPatterns);
         }
+#endif
 
 
 

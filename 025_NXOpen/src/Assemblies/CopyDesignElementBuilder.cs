@@ -150,7 +150,7 @@ namespace NXOpen.Assemblies
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            NXOpen.Assemblies.ErrorList local_operationFailures;
+            NXOpen.ErrorList local_operationFailures;
             int local_result = 0;
             System.IntPtr val;
             // The native call hands back a pointer to its error list rather than a tag.
@@ -160,7 +160,7 @@ namespace NXOpen.Assemblies
             // A zero pointer yields null, so callers must test for null before reading the list.
             // Any other pointer is wrapped in a new ErrorList.
             if (val == System.IntPtr.Zero) local_operationFailures = null;
-            else local_operationFailures = new NXOpen.Assemblies.ErrorList(val);
+            else local_operationFailures = new NXOpen.ErrorList(val);
             return local_operationFailures;
         }
 
@@ -261,7 +261,7 @@ namespace NXOpen.Assemblies
             // objects must not be null, because its Length is read here and the same array is then
             // converted to tags.
             int numObjects = objects.Length;
-            NXOpen.Assemblies.ErrorList local_failedObjectsErrorInfo;
+            NXOpen.ErrorList local_failedObjectsErrorInfo;
             int local_result = 0;
             System.IntPtr val;
             // JAM.ToTagArray turns the managed objects into the tag array whose length numObjects
@@ -272,7 +272,7 @@ namespace NXOpen.Assemblies
             // A zero pointer yields null. Any other pointer becomes a new ErrorList holding the
             // assignment failures.
             if (val == System.IntPtr.Zero) local_failedObjectsErrorInfo = null;
-            else local_failedObjectsErrorInfo = new NXOpen.Assemblies.ErrorList(val);
+            else local_failedObjectsErrorInfo = new NXOpen.ErrorList(val);
             return local_failedObjectsErrorInfo;
         }
 
@@ -297,7 +297,7 @@ namespace NXOpen.Assemblies
             // No separate count is sent for properties. The native side gets only numObjects
             // alongside both tag arrays.
             int numObjects = objects.Length;
-            NXOpen.Assemblies.ErrorList local_failedObjectsErrorInfo;
+            NXOpen.ErrorList local_failedObjectsErrorInfo;
             int local_result = 0;
             System.IntPtr val;
 
@@ -311,7 +311,7 @@ namespace NXOpen.Assemblies
             // As in AutoAssignAttributes, a zero pointer yields null, and any other pointer is
             // wrapped in a new ErrorList.
             if (val == System.IntPtr.Zero) local_failedObjectsErrorInfo = null;
-            else local_failedObjectsErrorInfo = new NXOpen.Assemblies.ErrorList(val);
+            else local_failedObjectsErrorInfo = new NXOpen.ErrorList(val);
 
             return local_failedObjectsErrorInfo;
         }

@@ -8,8 +8,9 @@ namespace NXOpen.Assemblies
     /// <summary>
     /// Represents a clearance set
     /// </summary>
-    public class ClearanceSet : NXObject
+    public partial class ClearanceSet : NXObject
     {
+#if NXOPEN_REPEAT // repeat: ClearanceSet.ReanalyzeOutOfDateExcludedPairs is built from its other declaration in this class
         /// <summary>
         /// Specifies the conditions under which to re-analyze pairs excluded from analysis
         /// </summary>
@@ -23,7 +24,9 @@ namespace NXOpen.Assemblies
             True,
             False,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_PerformAnalysis is built from its other declaration in this class
         /// <summary>
         /// The entry point, calling convention and parameter order must match the native export. A
         /// mismatch corrupts the stack or the arguments instead of raising a managed error.
@@ -31,7 +34,9 @@ namespace NXOpen.Assemblies
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_PerformAnalysis", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_PerformAnalysis(Tag set, ClearanceSet.ReanalyzeOutOfDateExcludedPairs reanalyzeOption);
+#endif
         
+#if NXOPEN_REPEAT // repeat: ClearanceSet.PerformAnalysis is built from its other declaration in this class
         /// <summary>
         /// Perform the clearance analysis as per the settings on this dataset.  
         /// This operation replaces any existing results on a dataset, and cannot be undone.
@@ -45,7 +50,9 @@ namespace NXOpen.Assemblies
             int __retval = JA_CLEARANCE_SET_PerformAnalysis(this.Tag, reanalyzeOption);
             if (__retval != 0) throw NXException.Create(__retval);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.ReanalyzePairCalculationMethod is built from its other declaration in this class
         /// <summary>
         /// Specifies the method of calculation between objects.
         /// </summary>
@@ -60,11 +67,15 @@ namespace NXOpen.Assemblies
             ExactIfLoaded = 2,
             Exact = 3,
           } 
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_ReanalyzePairs is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_ReanalyzePairs", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_ReanalyzePairs(Tag set, int numFirstObjects, Tag[] firstObjects, int numSecondObjects, Tag[] secondObjects, ClearanceSet.ReanalyzePairCalculationMethod calculationMethod);
+#endif
         
+#if NXOPEN_REPEAT // repeat: ClearanceSet.ReanalyzePairs is built from its other declaration in this class
         /// <summary>
         /// Re-analyze the explicitly specified pairs in the clearance set.  If any geometry required for analysis of the pair is not
         /// already available in the assembly, it will be loaded (quietly, without any Load UI being displayed)
@@ -81,11 +92,15 @@ namespace NXOpen.Assemblies
             int __retval = JA_CLEARANCE_SET_ReanalyzePairs(this.Tag, firstObjects.Length, NXOpen.Utilities.JAM.ToTagArray(firstObjects), secondObjects.Length, NXOpen.Utilities.JAM.ToTagArray(secondObjects), calculationMethod);
             if (__retval != 0) throw NXException.Create(__retval);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_CreateInterferenceGeometry is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_CreateInterferenceGeometry", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_CreateInterferenceGeometry(Tag set, int numFirstObjects, Tag[] firstObjects, int numSecondObjects, Tag[] secondObjects);
+#endif
         
+#if NXOPEN_REPEAT // repeat: ClearanceSet.CreateInterferenceGeometry is built from its other declaration in this class
         /// <summary>
         /// Create geometry of the intersection between the specified pairs.  If any geometry required for analysis of the pair is not
         /// already available in the assembly, it will be loaded (quietly, without any Load UI being displayed)
@@ -100,11 +115,15 @@ namespace NXOpen.Assemblies
             int __retval = JA_CLEARANCE_SET_CreateInterferenceGeometry(this.Tag, firstObjects.Length, NXOpen.Utilities.JAM.ToTagArray(firstObjects), secondObjects.Length, NXOpen.Utilities.JAM.ToTagArray(secondObjects));
             if (__retval != 0) throw NXException.Create(__retval);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_CalculatePenetrationDepth is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_CalculatePenetrationDepth", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_CalculatePenetrationDepth(Tag set, int numFirstObjects, Tag[] firstObjects, int numSecondObjects, Tag[] secondObjects);
+#endif
         
+#if NXOPEN_REPEAT // repeat: ClearanceSet.CalculatePenetrationDepth is built from its other declaration in this class
         /// <summary>
         /// Calculate the minimum distance a component has to travel along the vector of travel direction to clear another component
         /// (and is thus the penetration depth).  This operation replaces any existing geometry and results associated with this
@@ -119,11 +138,15 @@ namespace NXOpen.Assemblies
             int __retval = JA_CLEARANCE_SET_CalculatePenetrationDepth(this.Tag, firstObjects.Length, NXOpen.Utilities.JAM.ToTagArray(firstObjects), secondObjects.Length, NXOpen.Utilities.JAM.ToTagArray(secondObjects));
             if (__retval != 0) throw NXException.Create(__retval);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_Delete is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_Delete", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_Delete(Tag set);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.Delete is built from its other declaration in this class
         /// <summary>
         /// Delete the specified clearance set and clean up all its associated data
         /// </summary>
@@ -135,11 +158,15 @@ namespace NXOpen.Assemblies
             int __retval = JA_CLEARANCE_SET_Delete(this.Tag);
             if (__retval != 0) throw NXException.Create(__retval);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_GetVersion is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_GetVersion", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_GetVersion(Tag set, out int version);
+#endif
         
+#if NXOPEN_REPEAT // repeat: ClearanceSet.GetVersion is built from its other declaration in this class
         /// <summary>
         /// Get the file format version of this dataset
         /// </summary>
@@ -154,7 +181,9 @@ namespace NXOpen.Assemblies
             if (__retval != 0) throw NXException.Create(__retval);
             return version;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.InterferenceType is built from its other declaration in this class
         /// <summary>
         /// Specifies the type of interference
         /// </summary>
@@ -171,7 +200,9 @@ namespace NXOpen.Assemblies
             Cont2In1,
             NoInterference,
         } 
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.PenetrationDepthResult is built from its other declaration in this class
         /// <summary>
         /// Specifies the type of analysis result
         /// </summary>
@@ -187,11 +218,15 @@ namespace NXOpen.Assemblies
             BothSheets,
             UnspecifiedError,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_GetInterferenceData is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_GetInterferenceData", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_GetInterferenceData(Tag set, Tag object1, Tag object2, out ClearanceSet.InterferenceType type, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool newInterference, out int numberOfBodies, out IntPtr interfBodies, out Point3d point1, out Point3d point2, out IntPtr text, out int interfNum, out int config, out int depthResult, out double depth, out Vector3d direction, out Point3d minPoint, out Point3d maxPoint);
+#endif
         
+#if NXOPEN_REPEAT // repeat: ClearanceSet.GetInterferenceData is built from its other declaration in this class
         /// <summary>
         /// Get the interference data for a specific interference.
         /// </summary>
@@ -232,11 +267,15 @@ namespace NXOpen.Assemblies
             // managed string after the return code has been checked.
             text = NXOpen.Utilities.JAM.ToStringFromText(text1);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_GetResults is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_GetResults", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_GetResults(Tag set, out ClearanceSet.Summary results);
+#endif
         
+#if NXOPEN_REPEAT // repeat: ClearanceSet.GetResults is built from its other declaration in this class
         /// <summary>
         /// Returns all the results from the clearance set.
         /// </summary>
@@ -249,11 +288,15 @@ namespace NXOpen.Assemblies
             if (__retval != 0) throw NXException.Create(__retval);
             return results;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_GetNumberOfInterferences is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_GetNumberOfInterferences", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_GetNumberOfInterferences(Tag set, out int numberOfInterferences);
+#endif
         
+#if NXOPEN_REPEAT // repeat: ClearanceSet.GetNumberOfInterferences is built from its other declaration in this class
         /// <summary>
         /// Return the total number of interferences in the result set. 
         /// </summary>
@@ -268,11 +311,15 @@ namespace NXOpen.Assemblies
             if (__retval != 0) throw NXException.Create(__retval);
             return numberOfInterferences;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_DeleteInterference is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_DeleteInterference", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_DeleteInterference(Tag set, Tag object1, Tag object2);
+#endif
         
+#if NXOPEN_REPEAT // repeat: ClearanceSet.DeleteInterference is built from its other declaration in this class
         /// <summary>
         /// Removes the results from the specified pair.
         /// </summary>
@@ -285,11 +332,15 @@ namespace NXOpen.Assemblies
             int __retval = JA_CLEARANCE_SET_DeleteInterference(this.Tag, object1 == null ? NXOpen.Tag.Null : object1.Tag, object2 == null ? NXOpen.Tag.Null : object2.Tag);
             if (__retval != 0) throw NXException.Create(__retval);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_GetIsPairChanged is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_GetIsPairChanged", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_GetIsPairChanged(Tag set, Tag object1, Tag object2, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool isChanged);
+#endif
         
+#if NXOPEN_REPEAT // repeat: ClearanceSet.GetIsPairChanged is built from its other declaration in this class
         /// <summary>
         /// Specifies whether the given pair has changed since analysis was performed.
         /// </summary>
@@ -305,11 +356,15 @@ namespace NXOpen.Assemblies
             if (__retval != 0) throw NXException.Create(__retval);
             return isChanged;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_GetNextInterference is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_GetNextInterference", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_GetNextInterference(Tag set, Tag object1, Tag object2, out Tag nextObject1, out Tag nextObject2);
+#endif
         
+#if NXOPEN_REPEAT // repeat: ClearanceSet.GetNextInterference is built from its other declaration in this class
         /// <summary>
         /// Get the next interference result object pair in this set after the given input objects -- this function can be used to iterate over all the interferences in this set.
         /// </summary>
@@ -331,7 +386,9 @@ namespace NXOpen.Assemblies
             nextObject1 = (DisplayableObject)NXOpen.Utilities.NXObjectManager.Get(nextObject1_);
             nextObject2 = (DisplayableObject)NXOpen.Utilities.NXObjectManager.Get(nextObject2_);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.CopyMode is built from its other declaration in this class
         /// <summary>
         /// Specifies the mode in which to copy a clearance set
         /// </summary>
@@ -344,11 +401,15 @@ namespace NXOpen.Assemblies
             Results = 1,
             InterfBodies = 2,
         } 
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_Copy is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_Copy", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_Copy(Tag set, IntPtr name, ClearanceSet.CopyMode mode, out Tag newSet);
+#endif
         
+#if NXOPEN_REPEAT // repeat: ClearanceSet.Copy is built from its other declaration in this class
         /// <summary>
         /// Copy the dataset
         /// </summary>
@@ -373,11 +434,15 @@ namespace NXOpen.Assemblies
             // side returns a clearance set tag.
             return (ClearanceSet)NXOpen.Utilities.NXObjectManager.Get(newSet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_SetInterferenceText is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_SetInterferenceText", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_SetInterferenceText(Tag set, Tag object1, Tag object2, IntPtr text);
+#endif
         
+#if NXOPEN_REPEAT // repeat: ClearanceSet.SetInterferenceText is built from its other declaration in this class
         /// <summary>
         /// Set the description text to be associated with an interference.
         /// </summary>
@@ -396,11 +461,15 @@ namespace NXOpen.Assemblies
             NXOpen.Utilities.JAM.FreeLocaleString(text1);
             if (__retval != 0) throw NXException.Create(__retval);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_DetectObsoleteSettings is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_DetectObsoleteSettings", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_DetectObsoleteSettings(Tag clearanceSet, bool doCleanupNow, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool containsObsoleteSettings);
+#endif
         
+#if NXOPEN_REPEAT // repeat: ClearanceSet.DetectObsoleteSettings is built from its other declaration in this class
         /// <summary>
         /// Detect a possible inconsistency between a dataset that has been analyzed and its collection of parts/analysis settings.
         /// Optionally, delete any dependent analysis settings that are now inconsistent.
@@ -417,11 +486,15 @@ namespace NXOpen.Assemblies
             if (__retval != 0) throw NXException.Create(__retval);
             return containsObsoleteSettings;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_DeleteAllInterferences is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_DeleteAllInterferences", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_DeleteAllInterferences(Tag clearanceSet);
+#endif
         
+#if NXOPEN_REPEAT // repeat: ClearanceSet.DeleteAllInterferences is built from its other declaration in this class
         /// <summary>
         /// Delete all the interferences from the dataset.
         /// </summary>
@@ -432,7 +505,9 @@ namespace NXOpen.Assemblies
             int __retval = JA_CLEARANCE_SET_DeleteAllInterferences(this.Tag);
             if (__retval != 0) throw NXException.Create(__retval);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.InterferenceStatus is built from its other declaration in this class
         /// <summary>
         /// Specifies the interference status of the given interference object pair.
         /// </summary>
@@ -446,11 +521,15 @@ namespace NXOpen.Assemblies
             Irrelevant = 2,
             Pending = 3,
         } 
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_GetInterferenceStatus is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_GetInterferenceStatus", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_GetInterferenceStatus(Tag dataset, Tag object1, Tag object2, out ClearanceSet.InterferenceStatus status);
+#endif
         
+#if NXOPEN_REPEAT // repeat: ClearanceSet.GetInterferenceStatus is built from its other declaration in this class
         /// <summary>
         /// Gets the interference status of the given interference object pair.
         /// </summary>
@@ -466,11 +545,15 @@ namespace NXOpen.Assemblies
             if (__retval != 0) throw NXException.Create(__retval);
             return status;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JA_CLEARANCE_SET_SetInterferenceStatus is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libassy", EntryPoint = "XJA_CLEARANCE_SET_SetInterferenceStatus", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CLEARANCE_SET_SetInterferenceStatus(Tag dataset, Tag object1, Tag object2, ClearanceSet.InterferenceStatus status);
+#endif
         
+#if NXOPEN_REPEAT // repeat: ClearanceSet.SetInterferenceStatus is built from its other declaration in this class
         /// <summary>
         /// Sets the interference status of the given interference object pair.
         /// </summary>
@@ -484,7 +567,9 @@ namespace NXOpen.Assemblies
             int __retval = JA_CLEARANCE_SET_SetInterferenceStatus(this.Tag, object1 == null ? NXOpen.Tag.Null : object1.Tag, object2 == null ? NXOpen.Tag.Null : object2.Tag, status);
             if (__retval != 0) throw NXException.Create(__retval);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.JobStatus is built from its other declaration in this class
         /// <summary>
         /// Specifies whether there is a job running in the background, and if so, whether it was aborted or ran to completion.
         /// </summary>
@@ -497,7 +582,9 @@ namespace NXOpen.Assemblies
             AbortedByUser,
             AbortedOnError,
         } 
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.Summary is built from its other declaration in this class
         /// <summary>
         /// Fields are laid out sequentially in declaration order to match the native summary
         /// record. Inserting or reordering fields corrupts every value that GetResults returns.
@@ -596,17 +683,22 @@ namespace NXOpen.Assemblies
                 return sb.ToString();
             }
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.ClearanceSet is built from its other declaration in this class
         /// <summary>
         /// Instances are created by the object manager from tags rather than by callers.
         /// </summary>
         protected internal ClearanceSet() {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: ClearanceSet.initialize is built from its other declaration in this class
         /// <summary>
         /// The new modifier hides the base initialize, and this method only forwards to it.
         /// </summary>
         internal new void initialize() {base.initialize();}
+#endif
 
     }
     /// <summary>

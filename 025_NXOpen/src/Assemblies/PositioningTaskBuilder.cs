@@ -79,7 +79,7 @@ namespace NXOpen.Assemblies
                 return (NXOpen.SelectDisplayableObjectList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(contextCollection), "NXOpen.SelectDisplayableObjectList");
             }
         }
-        public NXOpen.Subset OwningSubset
+        public NXOpen.Assemblies.Subset OwningSubset
         {
             get
             {
@@ -91,7 +91,7 @@ namespace NXOpen.Assemblies
                     throw NXException.Create(__errorcode);
                 // When no subset is set, the native side returns Tag.Null, and the cast result
                 // depends on what NXObjectManager.Get returns for a null tag.
-                return (NXOpen.Subset)NXOpen.Utilities.NXObjectManager.Get(subsetInstance);
+                return (NXOpen.Assemblies.Subset)NXOpen.Utilities.NXObjectManager.Get(subsetInstance);
             }
             set
             {

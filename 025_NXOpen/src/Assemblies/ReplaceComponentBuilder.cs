@@ -155,11 +155,11 @@ public class ReplaceComponentBuilder : NXOpen.Builder
     /// This method is used to register a replace part loading status object with the builder. It
     ///  also returns the part loading status.
     /// </summary>
-    public NXOpen.Assemblies.PartLoadStatus RegisterReplacePartLoadStatus()
+    public NXOpen.PartLoadStatus RegisterReplacePartLoadStatus()
     {
         NXOpen.Utilities.JAM.StartCall("assemblies");
         NXOpen.Utilities.JAM.SetLicenseContext();
-        NXOpen.Assemblies.PartLoadStatus __returnValue;
+        NXOpen.PartLoadStatus __returnValue;
         IntPtr __temp0;
         // The native call hands back a pointer to the load-status object it registered on the
         // builder.

@@ -38,7 +38,7 @@ namespace NXOpen.Assemblies
         ////<returns>
         /// builds this subset's basic effectivity
         ////</returns>
-        public NXOpen.Assemblies.BasicEffectivityBuilder Effectivity
+        public NXOpen.BasicEffectivityBuilder Effectivity
         {
             get
             {
@@ -48,7 +48,7 @@ namespace NXOpen.Assemblies
                 // repeated reads go back to the native builder.
                 int result = XJA_SUBSET_CONFIGURATION_BUILDER_get_Effectivity(JAM.Lookup(this.Tag), out effectivity);
                 if ( result != 0 ) throw NXException.Create(result);
-                return (NXOpen.Assemblies.BasicEffectivityBuilder)NXObjectManager.Get(JAM.Lookup(effectivity));
+                return (NXOpen.BasicEffectivityBuilder)NXObjectManager.Get(JAM.Lookup(effectivity));
 
             }
         }

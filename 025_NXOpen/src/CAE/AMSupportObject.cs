@@ -11,7 +11,7 @@ namespace NXOpen.CAE
     /// An additive manufacturing support object. Unlike the builder above, it binds to "libfemg"
     /// and starts calls with "nx_masterfem" only.
     /// </summary>
-    public class AMSupportObject : TaggedObject
+    public partial class AMSupportObject : TaggedObject
     {
         protected internal AMSupportObject()
         {

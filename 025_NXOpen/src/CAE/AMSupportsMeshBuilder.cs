@@ -12,7 +12,7 @@ namespace NXOpen.CAE
     /// JAM.StartCall with the "nx_masterfem" name, then forwards to libfemg using this builder's
     /// looked-up handle.
     /// </summary>
-    public class AMSupportsMeshBuilder : Builder
+    public partial class AMSupportsMeshBuilder : Builder
     {
         /// <summary>
         /// Each import returns a status code where zero means success; every wrapper turns any

@@ -111,7 +111,7 @@ namespace NXOpen.CAE
         /// Overrides the base hook only to chain to it, so initialization behaves exactly as it
         /// does in NXObject.
         /// </summary>
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

@@ -379,7 +379,7 @@ namespace NXOpen.CAE
         /// <param name="femOcc">fem occurrence</param>
         /// <param name="csys">cartesian coordinate system</param>
         public void PositionComponentByCoordinateSystem(NXOpen.CAE.FEModelOccurrence  femOcc, 
-            NXOpen.CAE.CartesianCoordinateSystem  csys)
+            NXOpen.CartesianCoordinateSystem  csys)
         {
             JAM.StartCall("nx_masterfem");
             JAM.SetLicenseContext();
@@ -415,7 +415,7 @@ namespace NXOpen.CAE
         /// </summary>
         /// <param name="femOcc">fem occurrence</param>
         /// <returns>coordinate system</returns>
-        public NXOpen.CAE.CartesianCoordinateSystem  LocateCoordinateSystemThatControlsComponentPositioning(NXOpen.CAE.FEModelOccurrence  femOcc)
+        public NXOpen.CartesianCoordinateSystem  LocateCoordinateSystemThatControlsComponentPositioning(NXOpen.CAE.FEModelOccurrence  femOcc)
         {
             JAM.StartCall("nx_masterfem");
             JAM.SetLicenseContext();
@@ -428,7 +428,7 @@ namespace NXOpen.CAE
             // The controlling coordinate system comes back as a tag and is cast to
             // CAE.CartesianCoordinateSystem, the same type that
             // PositionComponentByCoordinateSystem accepts as input.
-            return (NXOpen.CAE.CartesianCoordinateSystem) NXObjectManager.Get(csys);
+            return (NXOpen.CartesianCoordinateSystem) NXObjectManager.Get(csys);
                 
         }
         [DllImport ("libfemgjac", EntryPoint = "XJA_ASSY_FE_MODEL_LocateCoordinateSystemThatControlsComponentPositioning", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]

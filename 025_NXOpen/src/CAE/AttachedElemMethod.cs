@@ -14,7 +14,7 @@ namespace NXOpen.CAE
     /// <summary>
     /// Represent an attached element selection method
     /// </summary>
-    public class AttachedElemMethod : NXOpen.CAE.SelectionMethod
+    public class AttachedElemMethod : NXOpen.SelectionMethod
     {
         #region Methods
         protected override void FreeResource()

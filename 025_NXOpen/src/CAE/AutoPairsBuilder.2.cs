@@ -144,7 +144,7 @@ namespace NXOpen.CAE
         /// this method will always return the same value as the getter
         /// of the corresponding UI peer.
         /// </remarks>
-        public NXOpen.PropertyTable PropertyTable
+        public NXOpen.CAE.PropertyTable PropertyTable
         {
             get
             {
@@ -155,7 +155,7 @@ namespace NXOpen.CAE
                 int result = JA_AUTO_PAIRS_BUILDER_get_property_table(JAM.Lookup(Tag),out propertyTable);
                 if (result != 0) throw NXException.Create(result);
                 // The table comes back as a tag, so no type name is needed.
-                return (NXOpen.PropertyTable)NXOpen.Utilities.NXObjectManager.Get(propertyTable);
+                return (NXOpen.CAE.PropertyTable)NXOpen.Utilities.NXObjectManager.Get(propertyTable);
             }
         }
     }

@@ -16,7 +16,7 @@ namespace NXOpen.CAE
     /// None
     /// </remarks>
     [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.CAE.Mesh3dHexBuilder.")]
-    public class AutomaticSweepBetweenSelection : Builder
+    public partial class AutomaticSweepBetweenSelection : Builder
     {
             /// <summary>
             /// Each entry point returns a status code, where zero means success; the wrappers below

@@ -4,7 +4,7 @@ namespace NXOpen.CAE
     /// <summary>
     /// Represents a base class for basic FE part
     /// </summary>
-    public class BaseFemPart : NXOpen.CAE.CaePart
+    public partial class BaseFemPart : NXOpen.CAE.CaePart
     {
         /// <summary>
         /// Axisymmetric modeling abstraction type

@@ -22,59 +22,88 @@ namespace NXOpen.CAE
     /// protected internal constructor means callers cannot create instances directly; they receive
     /// them already built.
     /// </summary>
-    public class BaseFemPart : CaePart
+    public partial class BaseFemPart : CaePart
     {
+#if NXOPEN_REPEAT // repeat: BaseFemPart.bodies is built from its other declaration in this class
         /// <summary>
         /// Created once in initialize with this part as owner and then handed out unchanged by
         /// Bodies; it stays null until initialize has run.
         /// </summary>
         private NXOpen.CAE.BodyCollection bodies;
+#endif
+#if NXOPEN_REPEAT // repeat: BaseFemPart.sketchCurves is built from its other declaration in this class
         private NXOpen.CAE.SketchCurvesCollection sketchCurves;
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.BaseFemPart is built from its other declaration in this class
         protected internal BaseFemPart()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.JA_BASE_FEM_PART_get_abstraction_type is built from its other declaration in this class
         /// <summary>
         /// The enum out-parameter is marshalled as its underlying int, so the declared order of
         /// AxisymAbstractionType must match the numbering the native side uses.
         /// </summary>
         [DllImport("libfemgjac", EntryPoint="XJA_BASE_FEM_PART_get_abstraction_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_FEM_PART_get_abstraction_type(Tag basefemPart, out AxisymAbstractionType abstractionType);
+#endif
+#if NXOPEN_REPEAT // repeat: BaseFemPart.JA_BASE_FEM_PART_get_BaseFEModel is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint="XJA_BASE_FEM_PART_get_BaseFEModel", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_FEM_PART_get_BaseFEModel(Tag part, out Tag femodel);
+#endif
+#if NXOPEN_REPEAT // repeat: BaseFemPart.JA_BASE_FEM_PART_get_cyclic_symmetry_csys is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint="XJA_BASE_FEM_PART_get_cyclic_symmetry_csys", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_FEM_PART_get_cyclic_symmetry_csys(Tag basefemPart, out Tag cyclicSymmetryCsys);
+#endif
+#if NXOPEN_REPEAT // repeat: BaseFemPart.JA_BASE_FEM_PART_get_enable_mesh_morph is built from its other declaration in this class
         /// <summary>
         /// UnmanagedType.U1 reads the flag as a single byte rather than the default four-byte Win32
         /// BOOL.
         /// </summary>
         [DllImport("libfemgjac", EntryPoint="XJA_BASE_FEM_PART_get_enable_mesh_morph", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_FEM_PART_get_enable_mesh_morph(Tag basefemPart, [MarshalAs(UnmanagedType.U1)] out bool isMorphingEnabled);
+#endif
+#if NXOPEN_REPEAT // repeat: BaseFemPart.JA_BASE_FEM_PART_get_full_path_for_associated_cad_part is built from its other declaration in this class
         /// <summary>
         /// The path arrives as a native pointer and only becomes a .NET string in
         /// FullPathForAssociatedCadPart.
         /// </summary>
         [DllImport("libfemgjac", EntryPoint="XJA_BASE_FEM_PART_get_full_path_for_associated_cad_part", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_FEM_PART_get_full_path_for_associated_cad_part(Tag part, out IntPtr fullPath);
+#endif
+#if NXOPEN_REPEAT // repeat: BaseFemPart.JA_BASE_FEM_PART_get_solver_and_analysis_type is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint="XJA_BASE_FEM_PART_get_solver_and_analysis_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_FEM_PART_get_solver_and_analysis_type(Tag basefemPart, out IntPtr solverTypeName, out IntPtr analysisTypeName);
+#endif
+#if NXOPEN_REPEAT // repeat: BaseFemPart.JA_BASE_FEM_PART_get_use_cyclic_symmetry_csys is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint="XJA_BASE_FEM_PART_get_use_cyclic_symmetry_csys", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_FEM_PART_get_use_cyclic_symmetry_csys(Tag basefemPart, [MarshalAs(UnmanagedType.U1)] out bool useCyclicSymmetryCsys);
+#endif
         [DllImport("libfemgjac", EntryPoint="XJA_BASE_FEM_PART_set_axi_plane_check_state", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_FEM_PART_set_axi_plane_check_state(Tag basefemPart, bool axiPlaneCheckState);
+#if NXOPEN_REPEAT // repeat: BaseFemPart.JA_BASE_FEM_PART_set_cyclic_symmetry_csys is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint="XJA_BASE_FEM_PART_set_cyclic_symmetry_csys", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_FEM_PART_set_cyclic_symmetry_csys(Tag basefemPart, Tag cyclicSymmetryCsys);
+#endif
+#if NXOPEN_REPEAT // repeat: BaseFemPart.JA_BASE_FEM_PART_set_enable_mesh_morph is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint="XJA_BASE_FEM_PART_set_enable_mesh_morph", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_FEM_PART_set_enable_mesh_morph(Tag basefemPart, bool isMorphingEnabled);
+#endif
+#if NXOPEN_REPEAT // repeat: BaseFemPart.JA_BASE_FEM_PART_set_solver_and_analysis_type_and_abstraction is built from its other declaration in this class
         /// <summary>
         /// Both names travel as locale-encoded native buffers that the caller allocates and frees;
         /// the abstraction is passed as its enum's int value.
         /// </summary>
         [DllImport("libfemgjac", EntryPoint="XJA_BASE_FEM_PART_set_solver_and_analysis_type_and_abstraction", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_FEM_PART_set_solver_and_analysis_type_and_abstraction(Tag basefemPart, IntPtr solverTypeName, IntPtr analysisTypeName, AxisymAbstractionType abstractionType);
+#endif
+#if NXOPEN_REPEAT // repeat: BaseFemPart.JA_BASE_FEM_PART_set_use_cyclic_symmetry_csys is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint="XJA_BASE_FEM_PART_set_use_cyclic_symmetry_csys", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_FEM_PART_set_use_cyclic_symmetry_csys(Tag basefemPart, bool useCyclicSymmetryCsys);
+#endif
+#if NXOPEN_REPEAT // repeat: BaseFemPart.initialize is built from its other declaration in this class
         /// <summary>
         /// base.initialize runs first so the inherited state is ready before the collections are
         /// built. Each collection is constructed with this part and then initialized, and until
@@ -88,7 +117,9 @@ namespace NXOpen.CAE
             this.sketchCurves = new NXOpen.CAE.SketchCurvesCollection(this);
             this.sketchCurves.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.GetAbstractionType is built from its other declaration in this class
         /// <summary>
         /// Returns the axisymmetric abstraction that the native part currently holds; it is set
         /// only together with the solver and analysis type in
@@ -110,7 +141,9 @@ namespace NXOpen.CAE
             }
             return type;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.GetCyclicSymmetryCsys is built from its other declaration in this class
         /// <summary>
         /// The native call yields a Tag, and NXObjectManager.Get turns it into the managed object;
         /// the cast throws InvalidCastException if that object is not a CoordinateSystem.
@@ -127,7 +160,9 @@ namespace NXOpen.CAE
             }
             return (NXOpen.CoordinateSystem) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.GetEnableMeshMorph is built from its other declaration in this class
         /// <summary>
         /// Reads the flag that SetEnableMeshMorph writes.
         /// </summary>
@@ -143,7 +178,9 @@ namespace NXOpen.CAE
             }
             return isMorphingEnabled;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.GetSolverAndAnalysisType is built from its other declaration in this class
         /// <summary>
         /// Both names come from one native call. If it fails, the exception leaves both out
         /// parameters unassigned for the caller.
@@ -164,6 +201,7 @@ namespace NXOpen.CAE
             solverTypeName = JAM.ToStringFromLocale(ptr);
             analysisTypeName = JAM.ToStringFromLocale(ptr2);
         }
+#endif
 
         /// <summary>
         /// Only a setter exists here; no matching getter for this state appears in this class.
@@ -179,6 +217,7 @@ namespace NXOpen.CAE
             }
         }
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.SetCyclicSymmetryCsys is built from its other declaration in this class
         public void SetCyclicSymmetryCsys(NXOpen.CoordinateSystem cyclicSymmetryCsys)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -191,7 +230,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(retValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.SetEnableMeshMorph is built from its other declaration in this class
         public void SetEnableMeshMorph(bool isMorphingEnabled)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -202,7 +243,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(retValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.SetSolverAndAnalysisTypeAndAbstraction is built from its other declaration in this class
         /// <summary>
         /// Solver type, analysis type and abstraction are written in one native call, so they
         /// change together.
@@ -225,7 +268,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(retValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.SetUseCyclicSymmetryCsys is built from its other declaration in this class
         /// <summary>
         /// Pairs with the UseCyclicSymmetryCsys property, which reads the same flag back; the
         /// coordinate system itself is set separately with SetCyclicSymmetryCsys.
@@ -240,7 +285,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(retValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.Bodies is built from its other declaration in this class
         /// <summary>
         /// Returns the cached collection built in initialize and makes no native call.
         /// </summary>
@@ -251,7 +298,9 @@ namespace NXOpen.CAE
                 return this.bodies;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.BaseFEModel is built from its other declaration in this class
         /// <summary>
         /// Fetched from the native side on every access rather than cached, so each read makes a
         /// new licensed call.
@@ -271,7 +320,9 @@ namespace NXOpen.CAE
                 return (NXOpen.CAE.BaseFEModel) NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.FullPathForAssociatedCadPart is built from its other declaration in this class
         /// <summary>
         /// Converted from the locale-encoded native string on each access; the property has no
         /// setter.
@@ -291,7 +342,9 @@ namespace NXOpen.CAE
                 return JAM.ToStringFromLocale(ptr);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.SketchCurves is built from its other declaration in this class
         /// <summary>
         /// Like Bodies, this returns the collection built in initialize without a native call.
         /// </summary>
@@ -302,7 +355,9 @@ namespace NXOpen.CAE
                 return this.sketchCurves;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.UseCyclicSymmetryCsys is built from its other declaration in this class
         /// <summary>
         /// Read-only here; the value is written through SetUseCyclicSymmetryCsys.
         /// </summary>
@@ -321,7 +376,9 @@ namespace NXOpen.CAE
                 return useCyclicSymmetryCsys;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.AxisymAbstractionType is built from its other declaration in this class
         /// <summary>
         /// The members take their default values 0 to 3 (None is 0), and these ints cross the
         /// native boundary in both directions, so reordering or inserting members would change what
@@ -334,5 +391,6 @@ namespace NXOpen.CAE
             XyPlane,
             XxyPlane
         }
+#endif
     }
 }

@@ -35,17 +35,17 @@ namespace NXOpen.CAE
             /** 
             <summary>X offset from actual location</summary> 
              */
-            public NXOpen.CAE.Expression OffsetX;
+            public NXOpen.Expression OffsetX;
 
             /** 
             <summary>Y offset from actual location (NX Nastran Format)</summary> 
              */
-            public NXOpen.CAE.Expression OffsetY;
+            public NXOpen.Expression OffsetY;
 
             /** 
             <summary>Z offset from actual location (NX Nastran Format)</summary> 
              */
-            public NXOpen.CAE.Expression OffsetZ;
+            public NXOpen.Expression OffsetZ;
 
             /** <summary>Returns a stringified version of this structure</summary> 
                 <returns> Stringified version of this structure</returns>
@@ -183,9 +183,9 @@ namespace NXOpen.CAE
                 __retVal.ZEccentric = __retVal_d.z_eccentric;
                 // Each offset tag becomes an Expression wrapper; a null tag yields a null
                 // Expression.
-                __retVal.OffsetX = (NXOpen.CAE.Expression)NXOpen.Utilities.NXObjectManager.Get(__retVal_d.offset_x);
-                __retVal.OffsetY = (NXOpen.CAE.Expression)NXOpen.Utilities.NXObjectManager.Get(__retVal_d.offset_y);
-                __retVal.OffsetZ = (NXOpen.CAE.Expression)NXOpen.Utilities.NXObjectManager.Get(__retVal_d.offset_z);
+                __retVal.OffsetX = (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(__retVal_d.offset_x);
+                __retVal.OffsetY = (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(__retVal_d.offset_y);
+                __retVal.OffsetZ = (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(__retVal_d.offset_z);
                 return __retVal;
             }
             set
@@ -226,9 +226,9 @@ namespace NXOpen.CAE
                 __retVal.YEccentric = __retVal_d.y_eccentric;
                 __retVal.ZEccentric = __retVal_d.z_eccentric;
                 // Same tag-to-Expression mapping as AftOffset; a null tag gives a null field.
-                __retVal.OffsetX = (NXOpen.CAE.Expression)NXOpen.Utilities.NXObjectManager.Get(__retVal_d.offset_x);
-                __retVal.OffsetY = (NXOpen.CAE.Expression)NXOpen.Utilities.NXObjectManager.Get(__retVal_d.offset_y);
-                __retVal.OffsetZ = (NXOpen.CAE.Expression)NXOpen.Utilities.NXObjectManager.Get(__retVal_d.offset_z);
+                __retVal.OffsetX = (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(__retVal_d.offset_x);
+                __retVal.OffsetY = (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(__retVal_d.offset_y);
+                __retVal.OffsetZ = (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(__retVal_d.offset_z);
                 return __retVal;
             }
             set

@@ -265,7 +265,7 @@ namespace NXOpen.CAE
         /// The property is named Vector but typed as Direction, and it is stored on the native side
         /// as that object's tag.
         /// </summary>
-        public NXOpen.CAE.Direction Vector
+        public NXOpen.Direction Vector
         {
             get
             {
@@ -287,7 +287,7 @@ namespace NXOpen.CAE
             {
                 Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 Utilities.JAM.SetLicenseContext();
-                NXOpen.CAE.Direction vector = value;
+                NXOpen.Direction vector = value;
                 // Null is mapped to tag 0 here as in the other reference setters, so a cleared
                 // vector and an unset one reach the native side the same way.
                 int result = JA_CAE_BEAM_SECTION_ORIENT_OPTIONS_set_vector(Handle, vector == null ? 0 : vector.Tag);

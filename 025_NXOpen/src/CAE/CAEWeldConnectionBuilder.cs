@@ -19,7 +19,7 @@ namespace NXOpen.CAE
     /// <summary>
     ///  NXOpen.CAE.CAEWeldConnectionBuilder
     /// </summary>
-    public class CAEWeldConnectionBuilder : Builder
+    public partial class CAEWeldConnectionBuilder : Builder
     {
         #region Internals
         /// <summary>

@@ -7,7 +7,7 @@ namespace NXOpen.CAE
     /// <br />
     /// Created in NX4.0.0.  <br />
     /// </summary>
-    public class CaePart : NXOpen.BasePart
+    public partial class CaePart : NXOpen.BasePart
     {
         /// <summary>
         /// Every collection and manager field below is created once in initialize and returned

@@ -792,7 +792,7 @@ namespace NXOpen.CAE
         ///<para>
         ///Added at 16.0.0 </para>
         ///</remarks>
-        public void UpdateResultsForSolution(NXOpen.DramerelSolution tSolution, bool ignoreReload)
+        public void UpdateResultsForSolution(NXOpen.CAE.DramerelSolution tSolution, bool ignoreReload)
         {
             NXOpen.Utilities.JAM.StartCall("nx_correl_base");
             NXOpen.Utilities.JAM.SetLicenseContext();

@@ -6,7 +6,7 @@ namespace NXOpen.CAE
     /// object's Tag. No value is cached on the managed side, so every read goes to the native
     /// library.
     /// </summary>
-    public class CorrelSolutionBuilder : CorrelBaseBuilder
+    public partial class CorrelSolutionBuilder : CorrelBaseBuilder
     {
         /// <summary>
         /// All imports bind to libcorrel with Cdecl and Ansi, and the entry point name differs from

@@ -6,17 +6,21 @@ namespace NXOpen.CAE
     ///<summary>
     ///Represents a CorrelSolutionBuilder
     ///</summary>
-    public class CorrelSolutionBuilder : CorrelBaseBuilder
+    public partial class CorrelSolutionBuilder : CorrelBaseBuilder
     {
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_GetSubcase is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_GetSubcase</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_GetSubcase", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_GetSubcase(IntPtr builder, out IntPtr subcase);
+#endif
     
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_SetSubcase is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_SetSubcase</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_SetSubcase", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_SetSubcase(IntPtr builder, IntPtr subcase);
+#endif
     
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_create_method_builder</internalsummary>
@@ -38,55 +42,75 @@ namespace NXOpen.CAE
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_set_compute_node_map", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_set_compute_node_map(IntPtr builder, bool computeNodeMap);
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_get_frf_damping_source is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_get_frf_damping_source</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_get_frf_damping_source", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_get_frf_damping_source(IntPtr solutionBuilder, out CorrelSolutionBuilder.EnumDampingFrftype frfDampingSource);
+#endif
     
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_set_frf_damping_source is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_set_frf_damping_source</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_set_frf_damping_source", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_set_frf_damping_source(IntPtr builder, CorrelSolutionBuilder.EnumDampingFrftype frfDampingSource);
+#endif
     
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_get_high_frequency_cutoff is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_get_high_frequency_cutoff</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_get_high_frequency_cutoff", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_get_high_frequency_cutoff(IntPtr builder, out double cutoffFrequency);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_set_high_frequency_cutoff is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_set_high_frequency_cutoff</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_set_high_frequency_cutoff", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_set_high_frequency_cutoff(IntPtr builder, double cutoffFrequency);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_get_high_frequency_filtering_mode is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_get_high_frequency_filtering_mode</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_get_high_frequency_filtering_mode", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_get_high_frequency_filtering_mode(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool highFrequencyFilteringMode);
+#endif
     
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_set_high_frequency_filtering_mode is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_set_high_frequency_filtering_mode</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_set_high_frequency_filtering_mode", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_set_high_frequency_filtering_mode(IntPtr builder, bool highFrequencyFilteringMode);
+#endif
     
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_get_low_frequency_cutoff is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_get_low_frequency_cutoff</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_get_low_frequency_cutoff", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_get_low_frequency_cutoff(IntPtr builder, out double cutoffFrequency);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_set_low_frequency_cutoff is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_set_low_frequency_cutoff</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_set_low_frequency_cutoff", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_set_low_frequency_cutoff(IntPtr builder, double cutoffFrequency);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_get_low_frequency_filtering_mode is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_get_low_frequency_filtering_mode</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_get_low_frequency_filtering_mode", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_get_low_frequency_filtering_mode(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool lowFrequencyFilteringMode);
+#endif
     
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_set_low_frequency_filtering_mode is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_set_low_frequency_filtering_mode</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_set_low_frequency_filtering_mode", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_set_low_frequency_filtering_mode(IntPtr builder, bool lowFrequencyFilteringMode);
+#endif
     
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_get_modal_measurement_type</internalsummary>
@@ -118,35 +142,47 @@ namespace NXOpen.CAE
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_set_node_map_method", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_set_node_map_method(IntPtr builder, CorrelSolutionBuilder.EnumNodeMapMethod nodeMapMethod);
     
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_get_node_map_size_limit is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_get_node_map_size_limit</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_get_node_map_size_limit", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_get_node_map_size_limit(IntPtr builder, out int limit);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_set_node_map_size_limit is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_set_node_map_size_limit</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_set_node_map_size_limit", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_set_node_map_size_limit(IntPtr builder, int limit);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_get_node_map_size_limit_active is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_get_node_map_size_limit_active</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_get_node_map_size_limit_active", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_get_node_map_size_limit_active(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool active);
+#endif
     
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_set_node_map_size_limit_active is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_set_node_map_size_limit_active</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_set_node_map_size_limit_active", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_set_node_map_size_limit_active(IntPtr builder, bool active);
+#endif
     
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_get_node_matching_distance is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_get_node_matching_distance</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_get_node_matching_distance", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_get_node_matching_distance(IntPtr builder, out double distance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_set_node_matching_distance is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_set_node_matching_distance</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_set_node_matching_distance", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_set_node_matching_distance(IntPtr builder, double distance);
+#endif
 
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_get_pref_frf_excitation_measure</internalsummary>
@@ -188,35 +224,47 @@ namespace NXOpen.CAE
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_set_ref_subcase", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_set_ref_subcase(IntPtr builder, int subcaseIndex);
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_get_reference_solution is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_get_reference_solution</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_get_reference_solution", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_get_reference_solution(IntPtr solutionBuilder, out Tag referenceSolution);
+#endif
     
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_set_reference_solution is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_set_reference_solution</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_set_reference_solution", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_set_reference_solution(IntPtr builder, Tag referenceSolution);
+#endif
     
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_get_title is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_get_title</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_get_title", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_get_title(IntPtr solutionBuilder, out IntPtr title);
+#endif
     
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_set_title is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_set_title</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_set_title", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_set_title(IntPtr solutionBuilder, IntPtr title);
+#endif
     
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_get_work_solution is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_get_work_solution</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_get_work_solution", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_get_work_solution(IntPtr solutionBuilder, out Tag workSolution);
+#endif
     
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.JA_CORREL_SOLUTION_BUILDER_set_work_solution is built from its other declaration in this class
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_set_work_solution</internalsummary>
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_set_work_solution", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_set_work_solution(IntPtr builder, Tag workSolution);
+#endif
     
         ///<internalsummary> This API is for internal use of NX only, customers should never use it. </internalsummary>
         ///<internalsummary>c++name: JA_CORREL_SOLUTION_BUILDER_get_work_subcase</internalsummary>
@@ -228,6 +276,7 @@ namespace NXOpen.CAE
         [System.Runtime.InteropServices.DllImport("libcorrel", EntryPoint = "XJA_CORREL_SOLUTION_BUILDER_set_work_subcase", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CORREL_SOLUTION_BUILDER_set_work_subcase(IntPtr builder, int subcaseIndex);
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.EnumDampingFrftype is built from its other declaration in this class
         ///<summary>
         ///This enum defines the <code>NXOpen.CAE.CorrelSolutionBuilder.FrfDampingSource</code> property of the <code>NXOpen.CAE.CorrelSolutionBuilder</code> class. 
         ///This property defines which source provides the damping 
@@ -244,6 +293,7 @@ namespace NXOpen.CAE
             /// </summary>
             SpecifyDamping
         }
+#endif
 
         ///<summary>
         ///This enum defines the <code>NXOpen.CAE.CorrelSolutionBuilder.NodeMapFilter</code> property of the <code>NXOpen.CAE.CorrelSolutionBuilder</code> class. 
@@ -380,17 +430,22 @@ namespace NXOpen.CAE
             /// </summary>
             Pressure
         }
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.CorrelSolutionBuilder is built from its other declaration in this class
         internal protected CorrelSolutionBuilder () {}
+#endif
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.initialize is built from its other declaration in this class
         internal void initialize ()
         {
             base.initialize();
         }
+#endif
     
         ///<summary> Gets the Subcase<para>Deprecated in NX1872.0.0.  This functionality is no longer supported. </para></summary>
         ///<return> Subcase </return>
 #if NXOPEN_NONSERIALIZED
         /// <exclude/>
 #endif
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.GetSubcase is built from its other declaration in this class
         [System.Obsolete("Deprecated in NX1872.0.0.  This functionality is no longer supported.")]
         public  string GetSubcase()
         {
@@ -408,6 +463,7 @@ namespace NXOpen.CAE
         
             return returnValue;
         }
+#endif
     
         ///<summary> Sets the Subcase<para>Deprecated in NX1872.0.0.  This functionality is no longer supported. </para></summary>
         ///<param name="subcase">Subcase</param>
@@ -415,6 +471,7 @@ namespace NXOpen.CAE
 #if NXOPEN_NONSERIALIZED
         /// <exclude/>
 #endif
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.SetSubcase is built from its other declaration in this class
         [System.Obsolete("Deprecated in NX1872.0.0.  This functionality is no longer supported.")]
         public  void SetSubcase(string subcase)
         {
@@ -428,6 +485,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
     
         ///<summary> Creates a CorrelNodeMapMethodBuilder </summary>
         ///<return> CorrelNodeMapMethodBuilder </return>
@@ -502,6 +560,7 @@ namespace NXOpen.CAE
             }
         }
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.FrfDampingSource is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the <b> FRF Damping Source </b>field in the GUI. This property defines which source provides the damping values for FRF fitting.
         /// </summary>
@@ -532,7 +591,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.HighFrequencyCutoff is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the <b>High-frequency Cutoff</b> field in the GUI. The high frequency cutoff used with the correlation solution.
         /// </summary>
@@ -563,7 +624,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.HighFrequencyFilteringMode is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the value (<code>true</code> or <code>false</code>) of the <b>High-frequency Filtering</b> field in the GUI.
         /// </summary>
@@ -594,7 +657,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.LowFrequencyCutoff is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the <b>Low-frequency Cutoff</b> field in the GUI. The low frequency cutoff used with the correlation solution.
         /// </summary>
@@ -625,7 +690,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.LowFrequencyFilteringMode is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the value (<code>true</code> or <code>false</code>) of the <b>Low-frequency Filtering</b> field in the GUI.
         /// </summary>
@@ -656,6 +723,7 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
         /// <summary>
         /// Returns or sets the <b> Measurement Type </b> field in the GUI to one of the values of <code>NXOpen.CAE.CorrelSolutionBuilder.ModalMeasurement</code>.
@@ -747,6 +815,7 @@ namespace NXOpen.CAE
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.NodeMapSizeLimit is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the <b> Node Map Limit</b>. The valid value is
         /// an integer, which is the limit of the node map.
@@ -780,6 +849,8 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.NodeMapSizeLimitActive is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the <b> Node Map Limit Active </b>field in the GUI. This property specifies if the node map size limit is used.
         /// <para>Deprecated in NX1980.0.0.  Use Spatial Reduction Node Map Filter.</para>
@@ -812,6 +883,8 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.NodeMatchingDistance is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the value of the <b> Proximity </b> parameter. If the node mapping method is 'proximity', the node map will match nodes that are within this specified distance from each other.<para>Deprecated in NX1980.0.0.  Use Proximity Node Map Method.</para>
         /// </summary>
@@ -843,6 +916,7 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
         /// <summary>
         /// Returns or sets the <b>Preferred FRF excitation measure</b> field in the GUI.
@@ -968,6 +1042,7 @@ namespace NXOpen.CAE
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.ReferenceSolution is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the <b> Reference Solution </b>in the GUI.
         /// </summary>
@@ -1000,6 +1075,8 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.Title is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the <b>Solution Name</b> of the CorrelSolutionBuilder property. This value holds the name of the correlation solution. 
         /// </summary>
@@ -1034,6 +1111,8 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.WorkSolution is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the Work Solution of the CorrelSolutionBuilder class.
         /// </summary>
@@ -1066,6 +1145,7 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
         /// <summary>
         /// Returns or sets the <b> Subcase </b>of the <b> Work solution </b>in the GUI.
         /// </summary>

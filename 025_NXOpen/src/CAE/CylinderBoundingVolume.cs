@@ -282,7 +282,7 @@ namespace NXOpen.CAE
         /// <param name="centerCsys">Center coordinate system of the cylinder</param>
         /// <param name="diameter">Diameter of the cylinder. This expression is under "Simcenter 3D" category.</param>
         /// <param name="cylinderHeight">Height of the cylinder. This expression is under "Simcenter 3D" category.</param>
-        public void GetCsysDiameterHeight(out NXOpen.CAE.CoordinateSystem centerCsys, out NXOpen.Expression diameter, out NXOpen.Expression cylinderHeight)
+        public void GetCsysDiameterHeight(out NXOpen.CoordinateSystem centerCsys, out NXOpen.Expression diameter, out NXOpen.Expression cylinderHeight)
         {
             // Getters call StartCall with no arguments, whereas every setter in this class passes
             // two extra names. Each public method makes this call, then SetLicenseContext, before
@@ -307,7 +307,7 @@ namespace NXOpen.CAE
             // The coordinate-system output is already a Tag, so it goes straight to
             // NXObjectManager.Get and is cast to CAE.CoordinateSystem. The cast throws
             // InvalidCastException if the tag resolves to another type.
-            centerCsys = ((NXOpen.CAE.CoordinateSystem)(NXOpen.Utilities.NXObjectManager.Get(centerCsysTag)));
+            centerCsys = ((NXOpen.CoordinateSystem)(NXOpen.Utilities.NXObjectManager.Get(centerCsysTag)));
             // The import declares the expressions as IntPtr rather than Tag, so they take two
             // steps: JAM.Lookup maps the pointer back to a tag, then NXObjectManager.Get yields
             // the managed Expression.
@@ -322,7 +322,7 @@ namespace NXOpen.CAE
         /// <param name="centerCsys">Center coordinate system of the cylinder</param>
         /// <param name="diameter">Diameter of the cylinder. This expression is under "Simcenter 3D" category.</param>
         /// <param name="cylinderHeight">Height of the cylinder. This expression is under "Simcenter 3D" category.</param>
-        public void SetCsysDiameterHeight(NXOpen.CAE.CoordinateSystem centerCsys, NXOpen.Expression diameter, NXOpen.Expression cylinderHeight)
+        public void SetCsysDiameterHeight(NXOpen.CoordinateSystem centerCsys, NXOpen.Expression diameter, NXOpen.Expression cylinderHeight)
         {
             // Setters hand StartCall two extra names that the getters leave out, and every setter
             // in this class passes the same pair.
@@ -357,7 +357,7 @@ namespace NXOpen.CAE
         /// <param name="innerDiameter">Inner diameter of the cylinder. This expression is under "Simcenter 3D" category.</param>
         /// <param name="outerDiameter">Outer diameter of the cylinder. This expression is under "Simcenter 3D" category.</param>
         /// <param name="cylinderHeight">Height of the cylinder. This expression is under "Simcenter 3D" category.</param>
-        public void GetCsysDiametersHeight(out NXOpen.CAE.CoordinateSystem centerCsys, out NXOpen.CAE.CylinderBoundingVolume.InnerDiameter innerDiaOption, out NXOpen.CAE.CylinderBoundingVolume.OuterDiameter outerDiaOption, out NXOpen.Expression innerDiameter, out NXOpen.Expression outerDiameter, out NXOpen.Expression cylinderHeight)
+        public void GetCsysDiametersHeight(out NXOpen.CoordinateSystem centerCsys, out NXOpen.CAE.CylinderBoundingVolume.InnerDiameter innerDiaOption, out NXOpen.CAE.CylinderBoundingVolume.OuterDiameter outerDiaOption, out NXOpen.Expression innerDiameter, out NXOpen.Expression outerDiameter, out NXOpen.Expression cylinderHeight)
         {
             // Reads the two-diameter form. Compared with GetCsysDiameterHeight, it adds the inner
             // and outer options and splits the diameter into two expressions.
@@ -376,7 +376,7 @@ namespace NXOpen.CAE
             }
             // The wrapper does not branch on the options. With an OuterDiameter of Infinity, the
             // outer diameter handle is still converted exactly like the others.
-            centerCsys = ((NXOpen.CAE.CoordinateSystem)(NXOpen.Utilities.NXObjectManager.Get(centerCsysTag)));
+            centerCsys = ((NXOpen.CoordinateSystem)(NXOpen.Utilities.NXObjectManager.Get(centerCsysTag)));
             innerDiameter = ((NXOpen.Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(innerDiameterTmp))));
             outerDiameter = ((NXOpen.Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(outerDiameterTmp))));
             cylinderHeight = ((NXOpen.Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(cylinderHeightTmp))));
@@ -392,7 +392,7 @@ namespace NXOpen.CAE
         /// <param name="innerDiameter">Inner diameter of the cylinder. This expression is under "Simcenter 3D" category.</param>
         /// <param name="outerDiameter">Outer diameter of the cylinder. This expression is under "Simcenter 3D" category.</param>
         /// <param name="cylinderHeight">Height of the cylinder. This expression is under "Simcenter 3D" category.</param>
-        public void SetCsysDiametersHeight(NXOpen.CAE.CoordinateSystem centerCsys, NXOpen.CAE.CylinderBoundingVolume.InnerDiameter innerDiaOption, NXOpen.CAE.CylinderBoundingVolume.OuterDiameter outerDiaOption, NXOpen.Expression innerDiameter, NXOpen.Expression outerDiameter, NXOpen.Expression cylinderHeight)
+        public void SetCsysDiametersHeight(NXOpen.CoordinateSystem centerCsys, NXOpen.CAE.CylinderBoundingVolume.InnerDiameter innerDiaOption, NXOpen.CAE.CylinderBoundingVolume.OuterDiameter outerDiaOption, NXOpen.Expression innerDiameter, NXOpen.Expression outerDiameter, NXOpen.Expression cylinderHeight)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -425,7 +425,7 @@ namespace NXOpen.CAE
         /// <param name="isEndActive">Is end angle active or not</param>
         /// <param name="endAngle">End angle of the cylinder. This expression is under "Simcenter 3D" category.</param>
         [System.Obsolete("Deprecated in NX1980.0.0.  Use NXOpen.CAE.CylinderBoundingVolume.GetCsysDiametersHeightsAngles which uses inner dimensions as arguments.")]
-        public void GetCsysDiameterHeightAngles(out NXOpen.CAE.CoordinateSystem centerCsys, out NXOpen.Expression diameter, out NXOpen.Expression cylinderHeight, out bool isStartActive, out NXOpen.Expression startAngle, out bool isEndActive, out NXOpen.Expression endAngle)
+        public void GetCsysDiameterHeightAngles(out NXOpen.CoordinateSystem centerCsys, out NXOpen.Expression diameter, out NXOpen.Expression cylinderHeight, out bool isStartActive, out NXOpen.Expression startAngle, out bool isEndActive, out NXOpen.Expression endAngle)
         {
             // Marked Obsolete, so any use produces a compiler warning that points to
             // GetCsysDiametersHeightsAngles. The body follows the same pattern as the other
@@ -445,7 +445,7 @@ namespace NXOpen.CAE
             {
                 throw NXException.Create(__JA_result);
             }
-            centerCsys = ((NXOpen.CAE.CoordinateSystem)(NXOpen.Utilities.NXObjectManager.Get(centerCsysTag)));
+            centerCsys = ((NXOpen.CoordinateSystem)(NXOpen.Utilities.NXObjectManager.Get(centerCsysTag)));
             diameter = ((NXOpen.Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(diameterTmp))));
             cylinderHeight = ((NXOpen.Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(cylinderHeightTmp))));
             startAngle = ((NXOpen.Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(startAngleTmp))));
@@ -463,7 +463,7 @@ namespace NXOpen.CAE
         /// <param name="isEndActive">Is end angle active or not</param>
         /// <param name="endAngle">End angle of the cylinder. This expression is under "Simcenter 3D" category.</param>
         [System.Obsolete("Deprecated in NX1980.0.0.  Use NXOpen.CAE.CylinderBoundingVolume.SetCsysDiametersHeightsAngles which uses inner dimensions as arguments.")]
-        public void SetCsysDiameterHeightAngles(NXOpen.CAE.CoordinateSystem centerCsys, NXOpen.Expression diameter, NXOpen.Expression cylinderHeight, bool isStartActive, NXOpen.Expression startAngle, bool isEndActive, NXOpen.Expression endAngle)
+        public void SetCsysDiameterHeightAngles(NXOpen.CoordinateSystem centerCsys, NXOpen.Expression diameter, NXOpen.Expression cylinderHeight, bool isStartActive, NXOpen.Expression startAngle, bool isEndActive, NXOpen.Expression endAngle)
         {
             // Marked Obsolete like its getter, pointing callers to SetCsysDiametersHeightsAngles.
             // It still performs a full native write.
@@ -505,7 +505,7 @@ namespace NXOpen.CAE
         /// <param name="endHeightOption">Option for end height</param>
         /// <param name="startAngleOption">Option for start angle</param>
         /// <param name="endAngleOption">Option for end angle</param>
-        public void GetCsysDiametersHeightsAngles(out NXOpen.CAE.CoordinateSystem centerCsys, out NXOpen.Expression innerDiameter, out NXOpen.Expression outerDiameter, out NXOpen.Expression startHeight, out NXOpen.Expression endHeight, out NXOpen.Expression startAngle, out NXOpen.Expression endAngle, out NXOpen.CAE.CylinderBoundingVolume.InnerDiameter innerDiaOption, out NXOpen.CAE.CylinderBoundingVolume.OuterDiameter outerDiaOption, out NXOpen.CAE.CylinderBoundingVolume.StartHeight startHeightOption, out NXOpen.CAE.CylinderBoundingVolume.EndHeight endHeightOption, out NXOpen.CAE.CylinderBoundingVolume.StartAngle startAngleOption, out NXOpen.CAE.CylinderBoundingVolume.EndAngle endAngleOption)
+        public void GetCsysDiametersHeightsAngles(out NXOpen.CoordinateSystem centerCsys, out NXOpen.Expression innerDiameter, out NXOpen.Expression outerDiameter, out NXOpen.Expression startHeight, out NXOpen.Expression endHeight, out NXOpen.Expression startAngle, out NXOpen.Expression endAngle, out NXOpen.CAE.CylinderBoundingVolume.InnerDiameter innerDiaOption, out NXOpen.CAE.CylinderBoundingVolume.OuterDiameter outerDiaOption, out NXOpen.CAE.CylinderBoundingVolume.StartHeight startHeightOption, out NXOpen.CAE.CylinderBoundingVolume.EndHeight endHeightOption, out NXOpen.CAE.CylinderBoundingVolume.StartAngle startAngleOption, out NXOpen.CAE.CylinderBoundingVolume.EndAngle endAngleOption)
         {
             // Each of the six option outs pairs by name with one of the six expression outs: inner
             // and outer diameter, start and end height, start and end angle.
@@ -529,7 +529,7 @@ namespace NXOpen.CAE
             // A PositiveInfinity or NegativeInfinity height option does not stop the matching
             // height handle from being converted. The wrapper treats every handle alike and leaves
             // interpretation to the caller.
-            centerCsys = ((NXOpen.CAE.CoordinateSystem)(NXOpen.Utilities.NXObjectManager.Get(centerCsysTag)));
+            centerCsys = ((NXOpen.CoordinateSystem)(NXOpen.Utilities.NXObjectManager.Get(centerCsysTag)));
             innerDiameter = ((NXOpen.Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(innerDiameterTmp))));
             outerDiameter = ((NXOpen.Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(outerDiameterTmp))));
             // Heights are converted start first, then end, like the diameters and angles. A
@@ -557,7 +557,7 @@ namespace NXOpen.CAE
         /// <param name="endHeightOption">Option for end height</param>
         /// <param name="startAngleOption">Option for start angle</param>
         /// <param name="endAngleOption">Option for end angle</param>
-        public void SetCsysDiametersHeightsAngles(NXOpen.CAE.CoordinateSystem centerCsys, NXOpen.Expression innerDiameter, NXOpen.Expression outerDiameter, NXOpen.Expression startHeight, NXOpen.Expression endHeight, NXOpen.Expression startAngle, NXOpen.Expression endAngle, NXOpen.CAE.CylinderBoundingVolume.InnerDiameter innerDiaOption, NXOpen.CAE.CylinderBoundingVolume.OuterDiameter outerDiaOption, NXOpen.CAE.CylinderBoundingVolume.StartHeight startHeightOption, NXOpen.CAE.CylinderBoundingVolume.EndHeight endHeightOption, NXOpen.CAE.CylinderBoundingVolume.StartAngle startAngleOption, NXOpen.CAE.CylinderBoundingVolume.EndAngle endAngleOption)
+        public void SetCsysDiametersHeightsAngles(NXOpen.CoordinateSystem centerCsys, NXOpen.Expression innerDiameter, NXOpen.Expression outerDiameter, NXOpen.Expression startHeight, NXOpen.Expression endHeight, NXOpen.Expression startAngle, NXOpen.Expression endAngle, NXOpen.CAE.CylinderBoundingVolume.InnerDiameter innerDiaOption, NXOpen.CAE.CylinderBoundingVolume.OuterDiameter outerDiaOption, NXOpen.CAE.CylinderBoundingVolume.StartHeight startHeightOption, NXOpen.CAE.CylinderBoundingVolume.EndHeight endHeightOption, NXOpen.CAE.CylinderBoundingVolume.StartAngle startAngleOption, NXOpen.CAE.CylinderBoundingVolume.EndAngle endAngleOption)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -594,7 +594,7 @@ namespace NXOpen.CAE
         /// <param name="baseCenter">Center point of the cylinder base.</param>
         /// <param name="topCenter">Center point of the cylinder top.</param>
         /// <param name="diameter">Diameter of the cylinder. This expression is under "Simcenter 3D" category.</param>
-        public void GetEndpointsDiameter(out NXOpen.CAE.Point baseCenter, out NXOpen.CAE.Point topCenter, out NXOpen.Expression diameter)
+        public void GetEndpointsDiameter(out NXOpen.Point baseCenter, out NXOpen.Point topCenter, out NXOpen.Expression diameter)
         {
             // Describes the cylinder by its two centre points instead of a coordinate system, so
             // no height appears among the outputs.
@@ -611,8 +611,8 @@ namespace NXOpen.CAE
             // Base and top centres are resolved with NXObjectManager.Get and cast to CAE.Point.
             // They follow the import's order, base first; swapping them would report the top as
             // the base.
-            baseCenter = ((NXOpen.CAE.Point)(NXOpen.Utilities.NXObjectManager.Get(baseCenterTag)));
-            topCenter = ((NXOpen.CAE.Point)(NXOpen.Utilities.NXObjectManager.Get(topCenterTag)));
+            baseCenter = ((NXOpen.Point)(NXOpen.Utilities.NXObjectManager.Get(baseCenterTag)));
+            topCenter = ((NXOpen.Point)(NXOpen.Utilities.NXObjectManager.Get(topCenterTag)));
             diameter = ((NXOpen.Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(diameterTmp))));
         }
         
@@ -623,7 +623,7 @@ namespace NXOpen.CAE
         /// <param name="baseCenter">Center point of the cylinder base.</param>
         /// <param name="topCenter">Center point of the cylinder top.</param>
         /// <param name="diameter">Diameter of the cylinder. This expression is under "Simcenter 3D" category.</param>
-        public void SetEndpointsDiameter(NXOpen.CAE.Point baseCenter, NXOpen.CAE.Point topCenter, NXOpen.Expression diameter)
+        public void SetEndpointsDiameter(NXOpen.Point baseCenter, NXOpen.Point topCenter, NXOpen.Expression diameter)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -653,7 +653,7 @@ namespace NXOpen.CAE
         /// <param name="outerDiaOption">Option for outer diameter</param>
         /// <param name="innerDiameter">Inner diameter of the cylinder. This expression is under "Simcenter 3D" category.</param>
         /// <param name="outerDiameter">Outer diameter of the cylinder. This expression is under "Simcenter 3D" category.</param>
-        public void GetEndpointsDiameters(out NXOpen.CAE.Point baseCenter, out NXOpen.CAE.Point topCenter, out NXOpen.CAE.CylinderBoundingVolume.InnerDiameter innerDiaOption, out NXOpen.CAE.CylinderBoundingVolume.OuterDiameter outerDiaOption, out NXOpen.Expression innerDiameter, out NXOpen.Expression outerDiameter)
+        public void GetEndpointsDiameters(out NXOpen.Point baseCenter, out NXOpen.Point topCenter, out NXOpen.CAE.CylinderBoundingVolume.InnerDiameter innerDiaOption, out NXOpen.CAE.CylinderBoundingVolume.OuterDiameter outerDiaOption, out NXOpen.Expression innerDiameter, out NXOpen.Expression outerDiameter)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -670,8 +670,8 @@ namespace NXOpen.CAE
             }
             // Points are converted first, then the two diameters, following the order of the
             // native outputs.
-            baseCenter = ((NXOpen.CAE.Point)(NXOpen.Utilities.NXObjectManager.Get(baseCenterTag)));
-            topCenter = ((NXOpen.CAE.Point)(NXOpen.Utilities.NXObjectManager.Get(topCenterTag)));
+            baseCenter = ((NXOpen.Point)(NXOpen.Utilities.NXObjectManager.Get(baseCenterTag)));
+            topCenter = ((NXOpen.Point)(NXOpen.Utilities.NXObjectManager.Get(topCenterTag)));
             innerDiameter = ((NXOpen.Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(innerDiameterTmp))));
             outerDiameter = ((NXOpen.Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(outerDiameterTmp))));
         }
@@ -686,7 +686,7 @@ namespace NXOpen.CAE
         /// <param name="outerDiaOption">Option for outer diameter</param>
         /// <param name="innerDiameter">Inner diameter of the cylinder. This expression is under "Simcenter 3D" category.</param>
         /// <param name="outerDiameter">Outer diameter of the cylinder. This expression is under "Simcenter 3D" category.</param>
-        public void SetEndpointsDiameters(NXOpen.CAE.Point baseCenter, NXOpen.CAE.Point topCenter, NXOpen.CAE.CylinderBoundingVolume.InnerDiameter innerDiaOption, NXOpen.CAE.CylinderBoundingVolume.OuterDiameter outerDiaOption, NXOpen.Expression innerDiameter, NXOpen.Expression outerDiameter)
+        public void SetEndpointsDiameters(NXOpen.Point baseCenter, NXOpen.Point topCenter, NXOpen.CAE.CylinderBoundingVolume.InnerDiameter innerDiaOption, NXOpen.CAE.CylinderBoundingVolume.OuterDiameter outerDiaOption, NXOpen.Expression innerDiameter, NXOpen.Expression outerDiameter)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();

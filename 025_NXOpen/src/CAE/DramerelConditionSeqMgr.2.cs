@@ -5,7 +5,7 @@ using NXOpen.Utilities;
 namespace NXOpen.CAE
 {
     /// <summary>Represents a dramerel condition sequence manager</summary>
-    public class DramerelConditionSeqMgr : TaggedObject
+    public partial class DramerelConditionSeqMgr : TaggedObject
     {
         /// <summary>
         /// The three collections below are created once in initialize. Until then they are null,

@@ -13,9 +13,10 @@ using System.Runtime.InteropServices;
 
 namespace NXOpen.CAE
 {
-    public class DramerelConditionSeqMgr : TaggedObject
+    public partial class DramerelConditionSeqMgr : TaggedObject
     {
         #region Enumerations
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.FileFormat is built from its other declaration in this class
         /// <summary>
         /// Specifies a condition sequence import file format
         /// </summary>
@@ -28,6 +29,8 @@ namespace NXOpen.CAE
             Bdd = 0,
             Xml = 1
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.ImportNameCollisionsBehavior is built from its other declaration in this class
         /// <summary>
         /// Specifies how to resolve name collisions during import
         /// </summary>
@@ -40,6 +43,8 @@ namespace NXOpen.CAE
             RenameExisting = 0,
             RenameIncoming = 1
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.ImportMissingConditionsBehavior is built from its other declaration in this class
         /// <summary>
         /// Specifies how to deal with incomplete conditions when importing
         /// </summary>
@@ -52,10 +57,14 @@ namespace NXOpen.CAE
             Delete = 0,
             Settoundefined = 1
         }
+#endif
         #endregion
 
         #region Construction
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.DramerelConditionSeqMgr is built from its other declaration in this class
         protected internal DramerelConditionSeqMgr() { }
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.initialize is built from its other declaration in this class
         internal new void initialize()
         {
             // Base setup runs first; each collection is then created with this manager as owner
@@ -69,30 +78,40 @@ namespace NXOpen.CAE
             m_conditionSequenceCollection = new DramerelConditionSequenceCollection(this);
             m_conditionSequenceCollection.initialize();
         }
+#endif
         #endregion
 
         #region Properties
         #region Collections
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.ConditionParamCollection is built from its other declaration in this class
         public DramerelConditionParamCollection ConditionParamCollection
         {
             get { return m_conditionParamCollection; }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.ConditionCollection is built from its other declaration in this class
         public DramerelConditionCollection ConditionCollection
         {
             get { return m_conditionCollection; }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.ConditionSequenceCollection is built from its other declaration in this class
         public DramerelConditionSequenceCollection ConditionSequenceCollection
         {
             get { return m_conditionSequenceCollection; }
         }
+#endif
         #endregion
         #endregion
 
         #region Functions
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.JA_DRAMEREL_CONDITION_SEQ_MGR_IsReferenced is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_CONDITION_SEQ_MGR_IsReferenced", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_CONDITION_SEQ_MGR_IsReferenced(IntPtr mgr, IntPtr condition, [MarshalAs(UnmanagedType.U1)] out bool referenced);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.IsReferenced is built from its other declaration in this class
         /// <summary>
         /// The bool is marshalled as a single byte (U1) to match the native out parameter, and a
         /// null condition is sent as IntPtr.Zero; the result is returned only after a zero return
@@ -110,6 +129,8 @@ namespace NXOpen.CAE
             }
             return zzreferenced;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.JA_DRAMEREL_CONDITION_SEQ_MGR_ImportFile is built from its other declaration in this class
         /// <summary>
         /// All file entry points below take the manager pointer first and the format as its enum
         /// integer; the WithError variants add an out pointer for message text.
@@ -117,15 +138,18 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_CONDITION_SEQ_MGR_ImportFile", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_CONDITION_SEQ_MGR_ImportFile(IntPtr mgr, IntPtr filename, FileFormat format);
+#endif
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_CONDITION_SEQ_MGR_ImportOnlyConditionSequencesFromFile", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_CONDITION_SEQ_MGR_ImportOnlyConditionSequencesFromFile(IntPtr mgr, IntPtr filename, FileFormat format);
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_CONDITION_SEQ_MGR_ImportConditionSequencesFromFile", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_CONDITION_SEQ_MGR_ImportConditionSequencesFromFile(IntPtr mgr, IntPtr filename, FileFormat format);
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.JA_DRAMEREL_CONDITION_SEQ_MGR_ExportFile is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_CONDITION_SEQ_MGR_ExportFile", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_CONDITION_SEQ_MGR_ExportFile(IntPtr mgr, IntPtr filename, DramerelConditionSeqMgr.FileFormat format);
+#endif
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_CONDITION_SEQ_MGR_ExportConditionSequencesToFile", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_CONDITION_SEQ_MGR_ExportConditionSequencesToFile(IntPtr mgr, IntPtr filename, DramerelConditionSeqMgr.FileFormat format, Int32 nConditionSequences, IntPtr[] conditionSeqs);
@@ -134,19 +158,28 @@ namespace NXOpen.CAE
         private static extern int JA_DRAMEREL_CONDITION_SEQ_MGR_ExportConditionSequencesToFileWithError(
             IntPtr mgr, IntPtr filename, DramerelConditionSeqMgr.FileFormat format, Int32 nConditionSequences, 
             IntPtr[] conditionSeqs, out IntPtr errmsg);
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.JA_DRAMEREL_CONDITION_SEQ_MGR_ExportFileWithError is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_CONDITION_SEQ_MGR_ExportFileWithError", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_CONDITION_SEQ_MGR_ExportFileWithError(IntPtr mgr, IntPtr filename, DramerelConditionSeqMgr.FileFormat format, out IntPtr errmsg);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.JA_DRAMEREL_CONDITION_SEQ_MGR_WrapUp is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_CONDITION_SEQ_MGR_WrapUp", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_CONDITION_SEQ_MGR_WrapUp(IntPtr mgr);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.JA_DRAMEREL_CONDITION_SEQ_MGR_set_name_collisions_behavior is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_CONDITION_SEQ_MGR_set_name_collisions_behavior", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_CONDITION_SEQ_MGR_set_name_collisions_behavior(IntPtr mgr, DramerelConditionSeqMgr.ImportNameCollisionsBehavior namecollisionsbehavior);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.JA_DRAMEREL_CONDITION_SEQ_MGR_set_missing_conditions_behavior is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_CONDITION_SEQ_MGR_set_missing_conditions_behavior", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_CONDITION_SEQ_MGR_set_missing_conditions_behavior(IntPtr mgr, DramerelConditionSeqMgr.ImportMissingConditionsBehavior missingconditionsbehavior);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.ImportFile is built from its other declaration in this class
         /// <summary>
         /// Imports param collection, conditions, and sequences to mgr
         /// </summary>
@@ -165,6 +198,7 @@ namespace NXOpen.CAE
             }
             
         }
+#endif
         /// <summary>
         /// Imports just the condition sequences from file to manager.
         /// </summary>
@@ -201,6 +235,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(zzret);
             }
         }
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.ExportFile is built from its other declaration in this class
         /// <summary>
         /// Exports all condition sequences (from manager) and associated parameters and conditions to file.
         /// </summary>
@@ -219,6 +254,7 @@ namespace NXOpen.CAE
             }
             
         }
+#endif
         /// <summary>
         /// Exports the given condition sequences (from manager) and associated parameters and conditions to file.
         /// </summary>
@@ -261,6 +297,7 @@ namespace NXOpen.CAE
             // errmsg.
             return NXOpen.Utilities.JAM.ToStringFromLocale(zzerrmsg);
         }
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.ExportFileWithError is built from its other declaration in this class
         /// <summary>
         /// Similar to ExportFile, but also returns an error message.
         /// </summary>
@@ -280,6 +317,8 @@ namespace NXOpen.CAE
             // errmsg is touched.
             return NXOpen.Utilities.JAM.ToStringFromLocale(zzerrmsg);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.WrapUp is built from its other declaration in this class
         /// <summary>
         /// Sends only the manager pointer and takes no other input; its sole visible outcome is the
         /// usual exception on a nonzero return code.
@@ -295,6 +334,8 @@ namespace NXOpen.CAE
             }
             
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.SetNameCollisionsBehavior is built from its other declaration in this class
         /// <summary>
         /// The rule is stored on the manager rather than passed to an import method, so it must be
         /// set before the import it should govern.
@@ -310,7 +351,9 @@ namespace NXOpen.CAE
             }
             
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.SetMissingConditionsBehavior is built from its other declaration in this class
         /// <summary>
         /// Like the name collision rule, this is held on the manager and has to be set before the
         /// import it is meant to affect.
@@ -326,10 +369,14 @@ namespace NXOpen.CAE
             }
             
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.JA_DRAMEREL_CONDITION_SEQ_MGR_get_ActiveConditionSequence is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_CONDITION_SEQ_MGR_get_ActiveConditionSequence", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_CONDITION_SEQ_MGR_get_ActiveConditionSequence(IntPtr mgr, out IntPtr sequence);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.ActiveConditionSequence is built from its other declaration in this class
         /// <summary>
         /// The setter and getter use separate native entry points; the setter's declaration follows
         /// this property.
@@ -364,9 +411,12 @@ namespace NXOpen.CAE
                 return (DramerelConditionSequence)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(zzsequence));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.JA_DRAMEREL_CONDITION_SEQ_MGR_set_ActiveConditionSequence is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_CONDITION_SEQ_MGR_set_ActiveConditionSequence", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_CONDITION_SEQ_MGR_set_ActiveConditionSequence(IntPtr mgr, IntPtr sequence);
+#endif
         #endregion
 
         #region Fields

@@ -6,7 +6,7 @@ using NXOpen.CAE;
 using NXOpen.Utilities;
 using NXOpen.Features;
 using NXOpen.GeometricUtilities;
-using NXOpen.PropertyList;
+using static NXOpen.BlockStyler.PropertyList;
 
 namespace NXOpen.CAE
 {

@@ -9,7 +9,7 @@ namespace NXOpen.CAE
     /// member starts a JAM call, invokes a native entry point, and turns a nonzero return into an
     /// NXException.
     /// </summary>
-    public class DramerelSolution : DramerelGroupContainer, NXOpen.Report.IReportCollection, INXObject
+    public partial class DramerelSolution : DramerelGroupContainer, NXOpen.Report.IReportCollection, INXObject
     {
         protected internal DramerelSolution() { }
 
@@ -1081,7 +1081,7 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_application_object_manager_by_name", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_application_object_manager_by_name(NXOpen.Tag solution, System.IntPtr name, out System.IntPtr pMgr);
-        public NXOpen.IApplicationObjectManager GetApplicationObjectManagerByName(string name)
+        public NXOpen.CAE.IApplicationObjectManager GetApplicationObjectManagerByName(string name)
         {
             NXOpen.Utilities.JAM.StartCall();
 
@@ -1097,7 +1097,7 @@ namespace NXOpen.CAE
 
             // The manager comes back as a native pointer and is turned into a tag with Lookup
             // before the object manager is asked for the wrapper.
-            return (NXOpen.IApplicationObjectManager)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(pMgr));
+            return (NXOpen.CAE.IApplicationObjectManager)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(pMgr));
         }
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_abstraction_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]

@@ -21,7 +21,7 @@ namespace NXOpen.CAE
     /// class. Every native call identifies this solution by base.Tag, or by the pointer JAM.Lookup
     /// returns for it, so all members act on the one native object this wrapper is bound to.
     /// </summary>
-    public class DramerelSolution : DramerelGroupContainer, NXOpen.Report.IReportCollection, INXObject
+    public partial class DramerelSolution : DramerelGroupContainer, NXOpen.Report.IReportCollection, INXObject
     {
         /// <summary>
         /// Assigned only in initialize. Until initialize runs it holds the default null, so
@@ -29,6 +29,7 @@ namespace NXOpen.CAE
         /// </summary>
         private StressLinearizationCollection stressLinearizations;
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_rename is built from its other declaration in this class
         /// <summary>
         /// Each binding returns an int status. The managed caller treats zero as success and turns
         /// any other value into NXException. Objects cross the boundary as Tag values, strings as
@@ -38,9 +39,13 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_rename", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_rename(Tag @object, IntPtr name, bool renameResults);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_add_step is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_add_step", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_add_step(Tag solution, Tag step);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_create_step is built from its other declaration in this class
         /// <summary>
         /// Three create_step bindings share one managed name and differ only in their parameter
         /// lists, each mapped to its own EntryPoint. The managed CreateStep overloads pick among
@@ -50,12 +55,18 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "X4JA_DRAMEREL_SOLUTION_create_step", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_create_step(Tag solution, int stepType, IntPtr stepName, out Tag newStep);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_create_step is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "X5JA_DRAMEREL_SOLUTION_create_step", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_create_step(Tag solution, int stepType, bool makeActive, IntPtr stepName, out Tag newStep);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_create_step is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "X6JA_DRAMEREL_SOLUTION_create_step", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_create_step(Tag solution, int stepType, bool makeActive, IntPtr stepName, DramerelSolution.StepPosition position, Tag relativeStep, out Tag newStep);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_move_step is built from its other declaration in this class
         /// <summary>
         /// The StepPosition enum is passed by value, so the native function receives the integer
         /// written beside each member of that enum further down.
@@ -63,12 +74,18 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_move_step", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_move_step(Tag solution, Tag stepToMove, DramerelSolution.StepPosition position, Tag relativeStep);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_delete_step is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_delete_step", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_delete_step(Tag solution, Tag step);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_step_by_index is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_step_by_index", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_step_by_index(Tag solution, int stepIndex, out Tag step);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_add_prerequisite is built from its other declaration in this class
         /// <summary>
         /// Unlike the other bindings, the two prerequisite functions take IntPtr values obtained
         /// from JAM.Lookup instead of Tag values. The managed callers therefore convert both the
@@ -77,36 +94,58 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_add_prerequisite", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_add_prerequisite(IntPtr solution, IntPtr prerequisite);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_remove_prerequisite is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_remove_prerequisite", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_remove_prerequisite(IntPtr solution, IntPtr prerequisite);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_GetDisplayNameOfSolverType is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_GetDisplayNameOfSolverType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_GetDisplayNameOfSolverType(Tag solution, out IntPtr solverTypeDisplayName);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_GetDisplayNameOfSolutionType is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_GetDisplayNameOfSolutionType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_GetDisplayNameOfSolutionType(Tag solution, out IntPtr solutionTypeDisplayName);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_add_bc is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_add_bc", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_add_bc(Tag solution, Tag bc);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_remove_bc is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_remove_bc", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_remove_bc(Tag solution, Tag bc);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_remove_all_constraints is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_remove_all_constraints", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_remove_all_constraints(Tag solution);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_remove_all_loads is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_remove_all_loads", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_remove_all_loads(Tag solution);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_remove_all_simulation_objects is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_remove_all_simulation_objects", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_remove_all_simulation_objects(Tag solution);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_add_folder is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_add_folder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_add_folder(Tag solution, Tag folder);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_remove_folder is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_remove_folder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_remove_folder(Tag solution, Tag folder);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_bcs is built from its other declaration in this class
         /// <summary>
         /// List getters hand back a count and a pointer to a native array through out parameters.
         /// The managed side sizes its result from the count and reads the entries from the pointer.
@@ -114,12 +153,18 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_bcs", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_bcs(Tag solution, out int numBcs, out IntPtr bcs);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_folders is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_folders", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_folders(Tag solution, out int numFolders, out IntPtr folders);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_unfoldered_bcs is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_unfoldered_bcs", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_unfoldered_bcs(Tag solution, out int numBcs, out IntPtr bcs);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_solve is built from its other declaration in this class
         /// <summary>
         /// Both option enums go to the native function by value, so the numbers declared in
         /// SolveOption and SetupCheckOption are exactly what the solver entry point sees.
@@ -127,6 +172,8 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_solve", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_solve(Tag solution, DramerelSolution.SolveOption solveOption, DramerelSolution.SetupCheckOption setupCheckOption);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_conflict_bc_pair_by_index is built from its other declaration in this class
         /// <summary>
         /// The ignored flag is marshalled as a single byte (UnmanagedType.U1) rather than the
         /// default four-byte Win32 BOOL, so the native function writes one byte into it. The four
@@ -135,9 +182,13 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_conflict_bc_pair_by_index", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_conflict_bc_pair_by_index(Tag tSol, int index, out Tag tBc1, out Tag tGroupContainer1, out Tag tBc2, out Tag tGroupContainer2, [MarshalAs(UnmanagedType.U1)] out bool ignored);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_conflict_bc_override_by_index is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_conflict_bc_override_by_index", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_conflict_bc_override_by_index(Tag tSol, int index, out Tag tBc, out Tag tGroupContainer, out Tag tOverride, [MarshalAs(UnmanagedType.U1)] out bool ignored);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_create_conflict_resolution_builder is built from its other declaration in this class
         /// <summary>
         /// Three builder bindings cover three ways a conflict is described: two conditions in one
         /// container, two conditions each with its own container, and one condition against an
@@ -146,12 +197,18 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "X37JA_DRAMEREL_SOLUTION_create_conflict_resolution_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_create_conflict_resolution_builder(Tag tSol, Tag tStep, Tag tBc1, Tag tBc2, out Tag ptConflictResolutionBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_create_conflict_resolution_builder_two_group_containers is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "X38JA_DRAMEREL_SOLUTION_create_conflict_resolution_builder_two_group_containers", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_create_conflict_resolution_builder_two_group_containers(Tag tSol, Tag tBc1, Tag tStep1, Tag tBc2, Tag tStep2, out Tag ptConflictResolutionBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_create_conflict_resolution_builder_with_override is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "X39JA_DRAMEREL_SOLUTION_create_conflict_resolution_builder_with_override", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_create_conflict_resolution_builder_with_override(Tag tSol, Tag tBc, Tag tStep, Tag tOverride, out Tag ptConflictResolutionBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_apply_solver_language_export_options is built from its other declaration in this class
         /// <summary>
         /// This binding takes the data container's native Handle, not a Tag, so the managed caller
         /// passes propertyList.Handle.
@@ -159,9 +216,13 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_apply_solver_language_export_options", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_apply_solver_language_export_options(Tag tSol, IntPtr propertyList);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_set_fem_valid_in_post is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_set_fem_valid_in_post", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_set_fem_valid_in_post(Tag @object, bool valid);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_set_time_props_from_condition_sequence is built from its other declaration in this class
         /// <summary>
         /// Three bindings set time properties from a condition sequence: one with no extra input,
         /// one with a step count, and one with a step size plus the tag of its unit.
@@ -169,36 +230,56 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "X42JA_DRAMEREL_SOLUTION_set_time_props_from_condition_sequence", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_set_time_props_from_condition_sequence(Tag @object, Tag conditionSeqeunce);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_set_time_props_from_condition_sequence_nsteps is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "X43JA_DRAMEREL_SOLUTION_set_time_props_from_condition_sequence_nsteps", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_set_time_props_from_condition_sequence_nsteps(Tag @object, Tag conditionSeqeunce, int numSteps);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_set_time_props_from_condition_sequence_step_size is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "X44JA_DRAMEREL_SOLUTION_set_time_props_from_condition_sequence_step_size", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_set_time_props_from_condition_sequence_step_size(Tag @object, Tag conditionSeqeunce, double stepSize, Tag stepUnit);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_create_result_probe_builder is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_create_result_probe_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_create_result_probe_builder(Tag solution, Tag resultProbe, out Tag resultProbeBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_create_nodal_force_report_builder is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_create_nodal_force_report_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_create_nodal_force_report_builder(Tag solution, Tag nodalForceReport, out Tag nodalForceReportBuilder);
+#endif
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_create_stress_linearization_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_create_stress_linearization_builder(Tag solutionTag, Tag stressLin, out Tag builder);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_create_smt_diagrams_builder is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_create_smt_diagrams_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_create_smt_diagrams_builder(Tag solution, out Tag smtDiagramsBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_create_smt_output_builder is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_create_smt_output_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_create_smt_output_builder(Tag solution, out Tag smtOutputBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_result_reference_by_index is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_result_reference_by_index", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_result_reference_by_index(Tag solution, int resultIndex, out Tag result);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_update_from_load_recipe is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_update_from_load_recipe", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_update_from_load_recipe(Tag solution);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_detach_load_recipe is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_detach_load_recipe", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_detach_load_recipe(Tag solution);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_Find is built from its other declaration in this class
         /// <summary>
         /// The identifier reaches this function as a buffer made by JAM.ToText, not by
         /// ToLocaleString as the name strings elsewhere are.
@@ -206,12 +287,18 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_Find", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_Find(Tag solution, IntPtr journalIdentifier, out Tag found);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_all_result_probes is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_all_result_probes", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_all_result_probes(Tag solution, out int numResultProbes, out IntPtr resultProbes);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_check_analysis_quality is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_check_analysis_quality", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_check_analysis_quality(Tag solution);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_register_results is built from its other declaration in this class
         /// <summary>
         /// As with the conflict getters, the success flag is a one-byte U1 value. It is separate
         /// from the int status, so a failed registration can come back as false without an error
@@ -220,6 +307,8 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_register_results", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_register_results(Tag solution, [MarshalAs(UnmanagedType.U1)] out bool status);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_verify_results is built from its other declaration in this class
         /// <summary>
         /// The native side writes an int straight into the enum. A C# enum holds any int, so a
         /// value with no named member in EnumVerifyResults would still arrive unchanged.
@@ -227,9 +316,13 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_verify_results", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_verify_results(Tag solution, out DramerelSolution.EnumVerifyResults status);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_unregister_results is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_unregister_results", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_unregister_results(Tag solution);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_application_object_manager_by_name is built from its other declaration in this class
         /// <summary>
         /// The manager comes back as a raw pointer rather than a tag, and the managed caller
         /// converts it with JAM.Lookup before wrapping it.
@@ -237,6 +330,7 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_application_object_manager_by_name", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_application_object_manager_by_name(Tag solution, IntPtr name, out IntPtr pMgr);
+#endif
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_reference_set", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_reference_set(Tag solution, out Tag refset);
@@ -249,6 +343,7 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_create_export_lattice_diameter_field_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_create_export_lattice_diameter_field_builder(Tag solution, out Tag exportLatticeDiameterFieldBuilderTag);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_abstraction_type is built from its other declaration in this class
         /// <summary>
         /// The abstraction type is written directly into the DramerelSimulation enum, with no conversion
         /// in between.
@@ -256,45 +351,73 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_abstraction_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_abstraction_type(Tag solution, out DramerelSimulation.AxisymAbstractionType abstractionType);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_active_step is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_active_step", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_active_step(Tag solution, out Tag activeStep);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_set_active_step is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_set_active_step", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_set_active_step(Tag solution, Tag activeStep);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_allowed_step_type_count is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_allowed_step_type_count", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_allowed_step_type_count(Tag solution, out int stepTypeCount);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_analysis_type is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_analysis_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_analysis_type(Tag solution, out IntPtr analysisType);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_attached_load_recipe is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_attached_load_recipe", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_attached_load_recipe(Tag solution, out Tag loadRecipe);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_conflict_bc_override_count is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_conflict_bc_override_count", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_conflict_bc_override_count(Tag tSol, out int conflictBcCount);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_conflict_bc_pair_count is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_conflict_bc_pair_count", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_conflict_bc_pair_count(Tag tSol, out int conflictBcCount);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_property_table is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_property_table", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_property_table(Tag solution, out Tag propertyTable);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_result_reference_count is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_result_reference_count", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_result_reference_count(Tag solution, out int resultCount);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_solution_type is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_solution_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_solution_type(Tag solution, out IntPtr solutionType);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_solver_options_property_table is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_solver_options_property_table", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_solver_options_property_table(Tag solution, out Tag propertyTable);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_solver_type is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_solver_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_solver_type(Tag solution, out IntPtr solverType);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_DRAMEREL_SOLUTION_get_step_count is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_step_count", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_SOLUTION_get_step_count(Tag solution, out int stepCount);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_REPORT_IREPORT_COLLECTION_CreateReport is built from its other declaration in this class
         /// <summary>
         /// The two report bindings come from a different native library and receive this solution's
         /// tag as a report collection. They return report pointers instead of tags, which the
@@ -303,10 +426,14 @@ namespace NXOpen.CAE
         [DllImport("libnxreportfw", EntryPoint = "XJA_REPORT_IREPORT_COLLECTION_CreateReport", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_REPORT_IREPORT_COLLECTION_CreateReport(Tag reportCollection, IntPtr templateFile, IntPtr reportName, bool listError, out IntPtr pReport);
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelSolution.JA_REPORT_IREPORT_COLLECTION_GetReports is built from its other declaration in this class
         [DllImport("libnxreportfw", EntryPoint = "XJA_REPORT_IREPORT_COLLECTION_GetReports", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_REPORT_IREPORT_COLLECTION_GetReports(Tag reportCollection, out int reportsCount, out IntPtr pReports);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.DramerelSolution is built from its other declaration in this class
         /// <summary>
         /// No setup happens here. The collection field is filled only by initialize, so it must run
         /// before StressLinearizations returns anything but null.
@@ -314,8 +441,10 @@ namespace NXOpen.CAE
         protected internal DramerelSolution()
         {
         }
+#endif
 
         #region Methods
+#if NXOPEN_REPEAT // repeat: DramerelSolution.initialize is built from its other declaration in this class
         /// <summary>
         /// Runs the base initialization first, then builds the collection with this solution as its
         /// owner and initializes it. Calling initialize again replaces the field with a fresh
@@ -327,6 +456,7 @@ namespace NXOpen.CAE
             stressLinearizations = new StressLinearizationCollection(this);
             stressLinearizations.initialize();
         }
+#endif
         #endregion
         /// <summary>
         /// Returns the cached field with no native call, unlike every other property in this class.
@@ -346,6 +476,7 @@ namespace NXOpen.CAE
             return obj == null ? Tag.Null : obj.Tag;
         }
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.Rename is built from its other declaration in this class
         /// <summary>
         /// Converts the name to a locale-encoded native buffer and passes it with the renameResults
         /// flag. The buffer is freed before the status check, so it is released whether the rename
@@ -365,7 +496,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.AddStep is built from its other declaration in this class
         /// <summary>
         /// Attaches an existing step object to this solution by tag. A null step goes out as
         /// Tag.Null through TagOf, and any rejection comes back as a nonzero code that becomes
@@ -384,7 +517,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateStep is built from its other declaration in this class
         /// <summary>
         /// Creates a step of the given numeric type and name, then wraps the returned tag. stepType
         /// is passed through unchecked, so an unknown value is judged only by the native function.
@@ -407,7 +542,9 @@ namespace NXOpen.CAE
             // InvalidCastException.
             return (DramerelSolutionStep)NXOpen.Utilities.NXObjectManager.Get(newStep);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateStep is built from its other declaration in this class
         /// <summary>
         /// Same as the two-argument overload, but it also passes makeActive, so the new step can
         /// become the one ActiveStep returns without a separate assignment.
@@ -426,7 +563,9 @@ namespace NXOpen.CAE
             }
             return (DramerelSolutionStep)NXOpen.Utilities.NXObjectManager.Get(newStep);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateStep is built from its other declaration in this class
         /// <summary>
         /// Adds placement to creation: position and relativeStep go straight to the six-argument
         /// binding. relativeStep may be null, which TagOf sends as Tag.Null, and whether that suits
@@ -446,7 +585,9 @@ namespace NXOpen.CAE
             }
             return (DramerelSolutionStep)NXOpen.Utilities.NXObjectManager.Get(newStep);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.MoveStep is built from its other declaration in this class
         /// <summary>
         /// Reorders an existing step with the same position and relative step pair that CreateStep
         /// takes. Both step arguments are mapped through TagOf, so either may be null and is then
@@ -462,7 +603,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.DeleteStep is built from its other declaration in this class
         /// <summary>
         /// Removes the given step from this solution by tag. Afterwards StepCount, read again from
         /// the native side, reflects the change, and any managed reference to the step still points
@@ -478,7 +621,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetStepByIndex is built from its other declaration in this class
         /// <summary>
         /// Pairs with StepCount: read the count, then fetch steps by index. If the native side
         /// rejects an index, its nonzero code surfaces as NXException rather than as a null step.
@@ -495,7 +640,9 @@ namespace NXOpen.CAE
             }
             return (DramerelSolutionStep)NXOpen.Utilities.NXObjectManager.Get(step);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.AddPrerequisite is built from its other declaration in this class
         /// <summary>
         /// Both objects are converted to native pointers with JAM.Lookup, because this binding
         /// takes IntPtr values. A null prerequisite skips the lookup and is sent as IntPtr.Zero,
@@ -512,7 +659,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.RemovePrerequisite is built from its other declaration in this class
         /// <summary>
         /// Mirrors AddPrerequisite: the same pointer conversion, with null sent as IntPtr.Zero, but
         /// it calls the remove binding.
@@ -528,7 +677,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetDisplayNameOfSolverType is built from its other declaration in this class
         /// <summary>
         /// Returns a display string converted with ToStringFromText, whereas the SolverType
         /// property converts its own native string with ToStringFromLocale. The two come from
@@ -546,7 +697,9 @@ namespace NXOpen.CAE
             }
             return NXOpen.Utilities.JAM.ToStringFromText(displayName);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetDisplayNameOfSolutionType is built from its other declaration in this class
         /// <summary>
         /// Counterpart of GetDisplayNameOfSolverType for the solution type. It uses the same text
         /// conversion, unlike the SolutionType property, which uses the locale helper.
@@ -563,7 +716,9 @@ namespace NXOpen.CAE
             }
             return NXOpen.Utilities.JAM.ToStringFromText(displayName);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.AddBc is built from its other declaration in this class
         /// <summary>
         /// Adds one condition to this solution by tag. RemoveBc below does the reverse with the
         /// same null-to-Tag.Null mapping.
@@ -578,7 +733,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.RemoveBc is built from its other declaration in this class
         public void RemoveBc(DramerelBC bc)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -589,7 +746,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.RemoveAllConstraints is built from its other declaration in this class
         /// <summary>
         /// Each of the three remove-all methods is a separate native call that takes only the
         /// solution tag. Calling one does not call the others, so clearing loads leaves constraints
@@ -605,7 +764,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.RemoveAllLoads is built from its other declaration in this class
         public void RemoveAllLoads()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -616,7 +777,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.RemoveAllSimulationObjects is built from its other declaration in this class
         public void RemoveAllSimulationObjects()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -627,7 +790,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.AddFolder is built from its other declaration in this class
         /// <summary>
         /// Adds a folder of loads and constraints to this solution. GetFolders returns the folders
         /// the solution holds afterwards, and RemoveFolder detaches one with the same tag mapping.
@@ -642,7 +807,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.RemoveFolder is built from its other declaration in this class
         public void RemoveFolder(DramerelLbcFolder folder)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -653,7 +820,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetBcs is built from its other declaration in this class
         /// <summary>
         /// Builds a typed array from the native count and pointer through JAM.ToObjectArray. The
         /// element type passed in must match the array type in the cast, or the cast to DramerelBC[]
@@ -672,7 +841,9 @@ namespace NXOpen.CAE
             }
             return (DramerelBC[])NXOpen.Utilities.JAM.ToObjectArray(typeof(DramerelBC), count, items);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetFolders is built from its other declaration in this class
         /// <summary>
         /// Same list pattern as GetBcs, but the element type handed to ToObjectArray is
         /// DramerelLbcFolder, so the cast is to DramerelLbcFolder[].
@@ -690,7 +861,9 @@ namespace NXOpen.CAE
             }
             return (DramerelLbcFolder[])NXOpen.Utilities.JAM.ToObjectArray(typeof(DramerelLbcFolder), count, items);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetUnfolderedBcs is built from its other declaration in this class
         /// <summary>
         /// Uses a different native function from GetBcs but the same conversion. Together with
         /// GetFolders it lets a caller tell conditions held in folders from those held directly.
@@ -708,7 +881,9 @@ namespace NXOpen.CAE
             }
             return (DramerelBC[])NXOpen.Utilities.JAM.ToObjectArray(typeof(DramerelBC), count, items);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.Solve is built from its other declaration in this class
         /// <summary>
         /// Starts the solve with the chosen solve and setup-check options. Any failure the native
         /// call reports, whether from setup checking or from the solve request, arrives as
@@ -724,7 +899,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetConflictBcPairByIndex is built from its other declaration in this class
         /// <summary>
         /// Pairs with ConflictBcPairCount. The ignored flag is written by the native call itself,
         /// while the four objects are looked up only after a zero status, so a failed call throws
@@ -746,7 +923,9 @@ namespace NXOpen.CAE
             tBc2 = (DramerelBC)NXOpen.Utilities.NXObjectManager.Get(bc2Tag);
             tGroupContainer2 = (DramerelGroupContainer)NXOpen.Utilities.NXObjectManager.Get(container2Tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetConflictBcOverrideByIndex is built from its other declaration in this class
         /// <summary>
         /// Pairs with ConflictBcOverrideCount and follows the same pattern as the pair getter. It
         /// returns one condition, its container and the override it conflicts with, plus the
@@ -766,7 +945,9 @@ namespace NXOpen.CAE
             tGroupContainer = (DramerelGroupContainer)NXOpen.Utilities.NXObjectManager.Get(containerTag);
             tOverride = (Override)NXOpen.Utilities.NXObjectManager.Get(overrideTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateConflictResolutionBuilder is built from its other declaration in this class
         /// <summary>
         /// Builds a resolver for two conditions in one container, passing tStep first and then both
         /// conditions in the order given. Calling with literal nulls needs casts, because the
@@ -784,7 +965,9 @@ namespace NXOpen.CAE
             }
             return (ConflictResolutionBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateConflictResolutionBuilder is built from its other declaration in this class
         /// <summary>
         /// Builds a resolver for two conditions from two containers, passed as condition and
         /// container pairs in the same order to the two-container binding.
@@ -801,7 +984,9 @@ namespace NXOpen.CAE
             }
             return (ConflictResolutionBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateConflictResolutionBuilder is built from its other declaration in this class
         /// <summary>
         /// Builds a resolver for a condition against an override. Its inputs match what
         /// GetConflictBcOverrideByIndex returns, so those out values can be passed straight in.
@@ -818,7 +1003,9 @@ namespace NXOpen.CAE
             }
             return (ConflictResolutionBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.ApplySolverLanguageExportOptions is built from its other declaration in this class
         /// <summary>
         /// Passes the container's native Handle rather than a tag. A null container is sent as
         /// IntPtr.Zero, and the native function decides what that means.
@@ -834,7 +1021,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SetFemValidInPost is built from its other declaration in this class
         /// <summary>
         /// Sends the flag to the native side only. Nothing in this class reads it back, so there is
         /// no managed getter for this setting.
@@ -849,7 +1038,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SetTimePropsFromConditionSequence is built from its other declaration in this class
         /// <summary>
         /// First of three overloads that set time properties from a condition sequence. This one
         /// passes only the sequence tag, and unlike most members, StartCall gets a single name.
@@ -864,7 +1055,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SetTimePropsFromConditionSequence is built from its other declaration in this class
         /// <summary>
         /// Adds numSteps to the call, which goes to a separate binding. The count is passed
         /// unchecked, so zero or a negative value is judged only by the native function.
@@ -879,7 +1072,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SetTimePropsFromConditionSequence is built from its other declaration in this class
         /// <summary>
         /// Uses a step size with its unit instead of a step count. A null unit is sent as Tag.Null
         /// through TagOf, leaving it to the native function how stepSize is then read.
@@ -894,7 +1089,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateResultProbeBuilder is built from its other declaration in this class
         /// <summary>
         /// Builds a result probe builder around an existing probe, or passes Tag.Null when
         /// resultProbe is null. The returned builder is wrapped through NXObjectManager like every
@@ -912,7 +1109,9 @@ namespace NXOpen.CAE
             }
             return (ResultProbeBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateNodalForceReportBuilder is built from its other declaration in this class
         /// <summary>
         /// Same pattern as CreateResultProbeBuilder, for a nodal force report. A null report is
         /// passed as Tag.Null.
@@ -929,6 +1128,7 @@ namespace NXOpen.CAE
             }
             return (NodalForceReportBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
 
         /// <summary>
         /// Same pattern for a stress linearization object. StressLinearizations is the managed
@@ -947,6 +1147,7 @@ namespace NXOpen.CAE
             return (StressLinearizationBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateSmtDiagramsBuilder is built from its other declaration in this class
         /// <summary>
         /// This builder and the output builder below take no input besides the solution tag and
         /// differ only in the native function they call.
@@ -963,7 +1164,9 @@ namespace NXOpen.CAE
             }
             return (SMTDiagramsBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateSmtOutputBuilder is built from its other declaration in this class
         public SMTOutputBuilder CreateSmtOutputBuilder()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -976,7 +1179,9 @@ namespace NXOpen.CAE
             }
             return (SMTOutputBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetResultReferenceByIndex is built from its other declaration in this class
         /// <summary>
         /// Pairs with ResultReferenceCount. If the native side rejects the index, its nonzero code
         /// surfaces as NXException.
@@ -993,7 +1198,9 @@ namespace NXOpen.CAE
             }
             return (DramerelResultReference)NXOpen.Utilities.NXObjectManager.Get(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.UpdateFromLoadRecipe is built from its other declaration in this class
         /// <summary>
         /// Both load recipe calls pass StartCall a single name and take only the solution tag.
         /// AttachedLoadRecipe reads which recipe, if any, is currently attached.
@@ -1008,7 +1215,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.DetachLoadRecipe is built from its other declaration in this class
         public void DetachLoadRecipe()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
@@ -1019,7 +1228,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.Find is built from its other declaration in this class
         /// <summary>
         /// Looks up an object under this solution by its journal identifier and returns it untyped,
         /// so callers cast the result themselves. The identifier buffer is made with ToText and
@@ -1039,7 +1250,9 @@ namespace NXOpen.CAE
             }
             return NXOpen.Utilities.NXObjectManager.Get(found);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetAllResultProbes is built from its other declaration in this class
         /// <summary>
         /// Returns the probes through an out array instead of a return value. The native array
         /// holds pointers, not tags, so each entry goes through JAM.Lookup before NXObjectManager
@@ -1070,7 +1283,9 @@ namespace NXOpen.CAE
             // reads from items, so SMFree must stay after it.
             NXOpen.Utilities.JAM.SMFree(items);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CheckAnalysisQuality is built from its other declaration in this class
         /// <summary>
         /// Runs the native quality check for this solution and reports problems only through a
         /// nonzero status, since nothing is returned.
@@ -1085,7 +1300,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.RegisterResults is built from its other declaration in this class
         /// <summary>
         /// Has two failure channels: a nonzero status code throws NXException, while a zero status
         /// with status false returns false normally. Callers must check the return value as well as
@@ -1103,7 +1320,9 @@ namespace NXOpen.CAE
             }
             return status;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.VerifyResults is built from its other declaration in this class
         /// <summary>
         /// A result other than VerificationSuccess is a normal return, not an exception. Only a
         /// nonzero status code throws, so ChecksumCalFailed or ResultsOutOfDate must be handled by
@@ -1121,7 +1340,9 @@ namespace NXOpen.CAE
             }
             return status;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.UnregisterResults is built from its other declaration in this class
         /// <summary>
         /// The counterpart of RegisterResults, but with no status flag: only a nonzero code signals
         /// failure.
@@ -1136,7 +1357,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetApplicationObjectManagerByName is built from its other declaration in this class
         /// <summary>
         /// Converts the name to a locale buffer and frees it before the status check. The returned
         /// pointer is turned into a tag with JAM.Lookup and then cast to the interface.
@@ -1155,6 +1378,7 @@ namespace NXOpen.CAE
             }
             return (IApplicationObjectManager)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(manager));
         }
+#endif
 
         /// <summary>
         /// Reads the reference set tag and wraps it. SetReferenceSet below sends a new one, with
@@ -1214,6 +1438,7 @@ namespace NXOpen.CAE
             return (ExportLatticeDiameterFieldBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.AbstractionType is built from its other declaration in this class
         /// <summary>
         /// Like every property below except StressLinearizations, each read makes a fresh native
         /// call with its own StartCall, and nothing is cached on the managed side.
@@ -1233,7 +1458,9 @@ namespace NXOpen.CAE
                 return abstractionType;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.ActiveStep is built from its other declaration in this class
         /// <summary>
         /// The getter wraps the native active step tag. The setter sends the new step through
         /// TagOf, so assigning null sends Tag.Null. CreateStep with makeActive set is another way
@@ -1264,7 +1491,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.AllowedStepTypeCount is built from its other declaration in this class
         /// <summary>
         /// Returns the native count directly. Each read repeats the native call.
         /// </summary>
@@ -1283,7 +1512,9 @@ namespace NXOpen.CAE
                 return count;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.AnalysisType is built from its other declaration in this class
         /// <summary>
         /// Converted with ToStringFromLocale, the same helper as SolutionType and SolverType but
         /// not the display-name methods.
@@ -1303,7 +1534,9 @@ namespace NXOpen.CAE
                 return NXOpen.Utilities.JAM.ToStringFromLocale(analysisType);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.AttachedLoadRecipe is built from its other declaration in this class
         /// <summary>
         /// Returns the attached recipe wrapped through NXObjectManager, with StartCall given no
         /// names. DetachLoadRecipe and UpdateFromLoadRecipe act on the same attachment.
@@ -1323,7 +1556,9 @@ namespace NXOpen.CAE
                 return (DramerelLoadRecipe)NXOpen.Utilities.NXObjectManager.Get(loadRecipe);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.ConflictBcOverrideCount is built from its other declaration in this class
         /// <summary>
         /// Use with GetConflictBcOverrideByIndex: read this count once, then request each index.
         /// For example, a count of 2 means two by-index calls, each returning one condition,
@@ -1344,7 +1579,9 @@ namespace NXOpen.CAE
                 return count;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.ConflictBcPairCount is built from its other declaration in this class
         /// <summary>
         /// Use with GetConflictBcPairByIndex in the same way as the override count. Each read is a
         /// separate native call.
@@ -1364,7 +1601,9 @@ namespace NXOpen.CAE
                 return count;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.PropertyTable is built from its other declaration in this class
         /// <summary>
         /// Returns the solution's main property table. SolverOptionsPropertyTable below reads a
         /// different table from a different native getter.
@@ -1384,7 +1623,9 @@ namespace NXOpen.CAE
                 return (PropertyTable)NXOpen.Utilities.NXObjectManager.Get(propertyTable);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.ResultReferenceCount is built from its other declaration in this class
         /// <summary>
         /// Pairs with GetResultReferenceByIndex, and as with every count here, it is read from the
         /// native side on each access.
@@ -1404,7 +1645,9 @@ namespace NXOpen.CAE
                 return count;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SolutionType is built from its other declaration in this class
         /// <summary>
         /// Returns the internal type string converted with the locale helper.
         /// GetDisplayNameOfSolutionType returns a separate display string.
@@ -1424,7 +1667,9 @@ namespace NXOpen.CAE
                 return NXOpen.Utilities.JAM.ToStringFromLocale(solutionType);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SolverOptionsPropertyTable is built from its other declaration in this class
         /// <summary>
         /// Separate from PropertyTable: it uses its own native getter and holds the solver options
         /// rather than the solution's main properties.
@@ -1444,7 +1689,9 @@ namespace NXOpen.CAE
                 return (PropertyTable)NXOpen.Utilities.NXObjectManager.Get(propertyTable);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SolverType is built from its other declaration in this class
         /// <summary>
         /// The locale-converted solver type string. GetDisplayNameOfSolverType returns the display
         /// form through a different native function.
@@ -1464,7 +1711,9 @@ namespace NXOpen.CAE
                 return NXOpen.Utilities.JAM.ToStringFromLocale(solverType);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.StepCount is built from its other declaration in this class
         /// <summary>
         /// Each read crosses into native code, so a loop written as for (i = 0; i &lt; StepCount;
         /// i++) over 4 steps reads it 5 times. Keep it in a local when iterating with
@@ -1485,7 +1734,9 @@ namespace NXOpen.CAE
                 return count;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateReport is built from its other declaration in this class
         /// <summary>
         /// Makes two ToText buffers, for the template file and the report name, and frees both
         /// before the status check so neither is kept on failure. The returned report pointer goes
@@ -1507,7 +1758,9 @@ namespace NXOpen.CAE
             }
             return (NXOpen.Report.Report)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(report));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetReports is built from its other declaration in this class
         /// <summary>
         /// Same pattern as GetAllResultProbes: size the array from count, read pointer-sized
         /// entries at i * IntPtr.Size, look up and wrap each one, then free the native array with
@@ -1532,7 +1785,9 @@ namespace NXOpen.CAE
             }
             NXOpen.Utilities.JAM.SMFree(items);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.EnumVerifyResults is built from its other declaration in this class
         /// <summary>
         /// Returned by VerifyResults as written by the native side. The integer values are what
         /// that side produces, so renumbering members would change how returned values map to
@@ -1545,7 +1800,9 @@ namespace NXOpen.CAE
             ResultsChanged = 2,
             ResultsOutOfDate = 3
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SetupCheckOption is built from its other declaration in this class
         /// <summary>
         /// Passed by value to the solve binding. The number beside each member is what the native
         /// side receives, so the values must stay as written.
@@ -1558,7 +1815,9 @@ namespace NXOpen.CAE
             DeepCheckAndStopAtFirstError = 3,
             CompleteDeepCheckAndOutputErrors = 4
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SolveMode is built from its other declaration in this class
         /// <summary>
         /// Keeps fixed numbers like the other enums here, with Background as 0 and Foreground as 1.
         /// </summary>
@@ -1567,7 +1826,9 @@ namespace NXOpen.CAE
             Background = 0,
             Foreground = 1
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SolveOption is built from its other declaration in this class
         /// <summary>
         /// The second argument type of Solve, passed by value to the native binding. Each member's
         /// number selects what the solve call does, so the numbers must stay as written.
@@ -1581,7 +1842,9 @@ namespace NXOpen.CAE
             EditSolverInputFile = 4,
             SolveModelQualityResults = 5
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.StepPosition is built from its other declaration in this class
         /// <summary>
         /// Used by CreateStep and MoveStep with a relative step. First is 0 and After is 3, and
         /// these integers go to the native side unchanged.
@@ -1593,5 +1856,6 @@ namespace NXOpen.CAE
             Before = 2,
             After = 3
         }
+#endif
     }
 }

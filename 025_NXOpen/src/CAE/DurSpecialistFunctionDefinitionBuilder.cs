@@ -368,7 +368,7 @@ namespace NXOpen.CAE
         ///<exception cref="NXOpen.NXException">
         ///<para>  The function returned an error code. Use the exception's ErrorCode property to get the error code.  </para>
         ///</exception>
-        public void SetSelectedElements(NXOpen.CAE.FEElement[] elements, NXOpen.SelectionRecipe[] selectionRecipes)
+        public void SetSelectedElements(NXOpen.CAE.FEElement[] elements, NXOpen.CAE.SelectionRecipe[] selectionRecipes)
         {
             NXOpen.Utilities.JAM.StartCall("sc_dur_specialist");
             JAM.SetLicenseContext();
@@ -494,7 +494,7 @@ namespace NXOpen.CAE
         ///<exception cref="NXOpen.NXException">
         ///<para>  The function returned an error code. Use the exception's ErrorCode property to get the error code.  </para>
         ///</exception>
-        public void SetSelectedNodes(NXOpen.CAE.FENode[] elements, NXOpen.SelectionRecipe[] selectionRecipes)
+        public void SetSelectedNodes(NXOpen.CAE.FENode[] elements, NXOpen.CAE.SelectionRecipe[] selectionRecipes)
         {
             NXOpen.Utilities.JAM.StartCall("sc_dur_specialist");
             JAM.SetLicenseContext();

@@ -11,7 +11,7 @@ namespace NXOpen.CAE
     /// a native entry point keyed by this object's tag and turns a nonzero return code into an
     /// NXException.
     /// </summary>
-    public class DurSpecialistLocalDefinitionBuilder : Builder
+    public partial class DurSpecialistLocalDefinitionBuilder : Builder
     {
         /// <summary>
         /// Instances are made by the object manager from a native handle, not by callers, so the

@@ -14,6 +14,7 @@ namespace NXOpen.CAE
     public partial class DurSpecialistLocalDefinitionBuilder : Builder
     {
         #region Nested types
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.LocationType is built from its other declaration in this class
         ///<summary> Represents a <see cref = "DurSpecialistLocalDefinitionBuilder.LocationType" /> </summary>
         public enum LocationType
         {
@@ -32,6 +33,7 @@ namespace NXOpen.CAE
             ///<summary> Represents <see cref = "DurSpecialistLocalDefinitionBuilder.LocationType.None" /> </summary>
             None = 6,
         }
+#endif
 
         /// <summary>
         /// Only the deprecated PlotMaterialCurve method takes this enum. Its four values 0 to 3
@@ -66,12 +68,15 @@ namespace NXOpen.CAE
         }
         #endregion
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.DurSpecialistLocalDefinitionBuilder is built from its other declaration in this class
         /// <summary>
         /// The constructor is protected internal and empty, so code outside this assembly or its
         /// subclasses cannot create a builder with new. All real state is held on the native side
         /// and reached through Tag.
         /// </summary>
         protected internal DurSpecialistLocalDefinitionBuilder() {}
+#endif
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// This method hides the base initialize with new rather than overriding it. A call made
         /// through a Builder reference therefore runs only the base version.
@@ -81,5 +86,6 @@ namespace NXOpen.CAE
             // Delegates straight to the base, so this builder adds no managed setup of its own.
             base.initialize();
         }
+#endif
     }
 }

@@ -20,6 +20,7 @@ namespace NXOpen.CAE
     {
         #region Plumbing
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_description is built from its other declaration in this class
         /// <summary>
         /// Every import below uses Cdecl, ANSI strings and an int status, and the wrappers treat
         /// zero as success. SuppressUnmanagedCodeSecurity removes the per-call permission stack
@@ -28,7 +29,9 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_description", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_description(IntPtr builder, out int nDescription, out IntPtr description);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_description is built from its other declaration in this class
         /// <summary>
         /// The description goes across as an array of native text pointers built by
         /// JAM.ToTextArray, with its element count passed separately.
@@ -36,11 +39,15 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_description", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_description(IntPtr builder, int nDescription, IntPtr[] description);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_clear_selected_groups is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_clear_selected_groups", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_clear_selected_groups(IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_selected_groups is built from its other declaration in this class
         /// <summary>
         /// Objects go across as a Tag array plus an explicit count, and the weld-set and recipe
         /// setters below follow the same convention.
@@ -48,6 +55,7 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_selected_groups", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_selected_groups(IntPtr builder, int numGroups, Tag[] selectedGroups);
+#endif
 
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_ClearSelectedSelectionRecipes", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
@@ -57,21 +65,29 @@ namespace NXOpen.CAE
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_SetSelectedSelectionRecipes", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_SetSelectedSelectionRecipes(IntPtr builder, int numSelRecipes, Tag[] selectedSelRecipes);
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_selected_seam_weld_sets is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_selected_seam_weld_sets", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_selected_seam_weld_sets(IntPtr builder, int numSets, Tag[] selectedSets);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_selected_spot_weld_sets is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_selected_spot_weld_sets", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_selected_spot_weld_sets(IntPtr builder, int numSets, Tag[] selectedSets);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_Reset is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_Reset", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_Reset(IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_GetActiveAnalysisType is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_GetActiveAnalysisType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_GetActiveAnalysisType(IntPtr builder, out IntPtr activeAnalysisType);
+#endif
 
         /// <summary>
         /// This is the deprecated plotting export. It differs from PlotMaterial only in the enum
@@ -85,21 +101,28 @@ namespace NXOpen.CAE
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_PlotMaterial", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_PlotMaterial(IntPtr builder, DurSpecialistLocalDefinitionBuilder.PlotMaterialType type, int deviceIndex, int viewIndex, out int nMatErrors, out IntPtr matErrors);
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_AnalysisType is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_AnalysisType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_AnalysisType(IntPtr builder, out IntPtr analysisType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_AnalysisType is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_AnalysisType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_AnalysisType(IntPtr builder, IntPtr analysisType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_IsAnalysisTypeInherited is built from its other declaration in this class
         /// <summary>
         /// The inheritance flag is read back as a single byte because of MarshalAs U1.
         /// </summary>
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_IsAnalysisTypeInherited", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_IsAnalysisTypeInherited(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool isInherited);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_IsAnalysisTypeInherited is built from its other declaration in this class
         /// <summary>
         /// No MarshalAs is given for the bool here, so the default four-byte BOOL marshalling
         /// applies to this argument.
@@ -107,23 +130,29 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_IsAnalysisTypeInherited", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_IsAnalysisTypeInherited(IntPtr builder, bool isInherited);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_IsMaterialInherited is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_IsMaterialInherited", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_IsMaterialInherited(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool isInherited);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_IsMaterialInherited is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_IsMaterialInherited", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_IsMaterialInherited(IntPtr builder, bool isInherited);
+#endif
 
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_Location", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
-        private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_Location(IntPtr builder, out DurSpecialistLocalDefinitionBuilder.LocationType type);
+        private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_Location(IntPtr builder, out NXOpen.CAE.Connections.LocationType type);
 
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_Location", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
-        private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_Location(IntPtr builder, DurSpecialistLocalDefinitionBuilder.LocationType type);
+        private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_Location(IntPtr builder, NXOpen.CAE.Connections.LocationType type);
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_MaterialSource is built from its other declaration in this class
         /// <summary>
         /// The material source enum is declared on DurSpecialistSolutionBuilder, so this builder
         /// and that one use the same numeric values.
@@ -131,11 +160,15 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_MaterialSource", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_MaterialSource(IntPtr builder, out DurSpecialistSolutionBuilder.MaterialSourceType type);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_MaterialSource is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_MaterialSource", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_MaterialSource(IntPtr builder, DurSpecialistSolutionBuilder.MaterialSourceType type);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_Name is built from its other declaration in this class
         /// <summary>
         /// The name comes back as a pointer to native text, which the Name getter converts with
         /// JAM.ToStringFromText.
@@ -143,15 +176,21 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_Name", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_Name(IntPtr builder, out IntPtr title);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_Name is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_Name", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_Name(IntPtr builder, IntPtr title);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_SelectElements is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_SelectElements", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_SelectElements(IntPtr builder, out IntPtr selection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_SelectedMaterial is built from its other declaration in this class
         /// <summary>
         /// Unlike the other object getters, the material comes back directly as a Tag rather than
         /// as a pointer that must go through JAM.Lookup.
@@ -159,11 +198,15 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_SelectedMaterial", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_SelectedMaterial(IntPtr builder, out Tag material);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_SelectedMaterial is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_SelectedMaterial", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_SelectedMaterial(IntPtr builder, Tag material);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_SelectionType is built from its other declaration in this class
         /// <summary>
         /// The selection type is a raw int with no enum, so the managed side applies no range
         /// check.
@@ -171,17 +214,23 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_SelectionType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_SelectionType(IntPtr builder, out int selType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_SelectionType is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_SelectionType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_SelectionType(IntPtr builder, int selType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_SimulationObjects is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libdurspecialist", EntryPoint = "XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_SimulationObjects", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_SimulationObjects(IntPtr builder, out IntPtr table);
+#endif
 
         #endregion
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.GetDescription is built from its other declaration in this class
         /// <summary>
         /// Returns the description as an array of strings, one element per native text entry. A
         /// count of 0 would yield an empty array, provided JAM.ToStringArrayFromText maps zero
@@ -202,7 +251,9 @@ namespace NXOpen.CAE
             { throw NXException.Create(__retval); }
             return JAM.ToStringArrayFromText(count, array);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SetDescription is built from its other declaration in this class
         /// <summary>
         /// Sends the whole description as lines. There is no null check: a null array throws at the
         /// latest when description.Length is read.
@@ -221,7 +272,9 @@ namespace NXOpen.CAE
             if (__retval != 0)
             { throw NXException.Create(__retval); }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.ClearSelectedGroups is built from its other declaration in this class
         /// <summary>
         /// A single native call with no arguments beyond the builder handle; on failure it throws
         /// like every other member.
@@ -234,7 +287,9 @@ namespace NXOpen.CAE
             if (__retval != 0)
             { throw NXException.Create(__retval); }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SetSelectedGroups is built from its other declaration in this class
         /// <summary>
         /// The count comes from selectedGroups.Length, which is evaluated before JAM.ToTagArray, so
         /// a null array throws NullReferenceException. An empty array sends a count of 0, and three
@@ -248,6 +303,7 @@ namespace NXOpen.CAE
             if (__retval != 0)
             { throw NXException.Create(__retval); }
         }
+#endif
 
         /// <summary>
         /// Mirrors ClearSelectedGroups, but for selection recipes.
@@ -274,6 +330,7 @@ namespace NXOpen.CAE
             { throw NXException.Create(__retval); }
         }
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SetSelectedSeamWeldSets is built from its other declaration in this class
         /// <summary>
         /// Seam weld sets are passed as a count and a Tag array, exactly like groups.
         /// </summary>
@@ -285,7 +342,9 @@ namespace NXOpen.CAE
             if (__retval != 0)
             { throw NXException.Create(__retval); }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SetSelectedSpotWeldSets is built from its other declaration in this class
         /// <summary>
         /// Identical in shape to SetSelectedSeamWeldSets but calls the spot-weld export.
         /// </summary>
@@ -297,7 +356,9 @@ namespace NXOpen.CAE
             if (__retval != 0)
             { throw NXException.Create(__retval); }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.Reset is built from its other declaration in this class
         /// <summary>
         /// All reset work happens natively. Property values read after this call reflect whatever
         /// the native builder now holds.
@@ -310,7 +371,9 @@ namespace NXOpen.CAE
             if (__retval != 0)
             { throw NXException.Create(__retval); }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.GetActiveAnalysisType is built from its other declaration in this class
         /// <summary>
         /// Although this is a read, it passes "sc_dur_specialist" to JAM.StartCall like the
         /// mutators do. It calls its own native export, separate from the AnalysisType getter.
@@ -327,6 +390,7 @@ namespace NXOpen.CAE
             // throws InvalidCastException if that object is not a DurSpecialistAnalysisType.
             return (DurSpecialistAnalysisType)NXObjectManager.Get(JAM.Lookup(activeAnalysisType));
         }
+#endif
 
         /// <summary>
         /// Returns the integers the native call reports through its nMatErrors and matErrors
@@ -367,6 +431,7 @@ namespace NXOpen.CAE
             return JAM.ToIntArray(nMatErrors, matErrors);
         }
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.AnalysisType is built from its other declaration in this class
         /// <summary>
         /// The analysis type is held as a native object handle. The getter maps it back through
         /// JAM.Lookup and NXObjectManager.Get, and the cast throws if the object is of another
@@ -395,7 +460,9 @@ namespace NXOpen.CAE
                 { throw NXException.Create(__retval); }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.IsAnalysisTypeInherited is built from its other declaration in this class
         /// <summary>
         /// Reads and writes the analysis-type inheritance flag. Reads use JAM.StartCall with no
         /// argument, while writes pass "sc_dur_specialist".
@@ -421,7 +488,9 @@ namespace NXOpen.CAE
                 { throw NXException.Create(__retval); }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.IsMaterialInherited is built from its other declaration in this class
         /// <summary>
         /// Follows the same pattern as IsAnalysisTypeInherited but for the material flag, and the
         /// same bool marshalling applies to the getter and setter.
@@ -447,12 +516,14 @@ namespace NXOpen.CAE
                 { throw NXException.Create(__retval); }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.Location is built from its other declaration in this class
         /// <summary>
         /// The enum is read through an out parameter as an int. A native value outside 0 to 6 would
         /// still arrive, as an unnamed LocationType value.
         /// </summary>
-        public DurSpecialistLocalDefinitionBuilder.LocationType Location
+        public NXOpen.CAE.Connections.LocationType Location
         {
             get
             {
@@ -473,7 +544,9 @@ namespace NXOpen.CAE
                 { throw NXException.Create(__retval); }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.MaterialSource is built from its other declaration in this class
         /// <summary>
         /// Reads and writes the material source as the shared DurSpecialistSolutionBuilder enum,
         /// with no managed check of the value.
@@ -499,7 +572,9 @@ namespace NXOpen.CAE
                 { throw NXException.Create(__retval); }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.Name is built from its other declaration in this class
         /// <summary>
         /// The getter converts the native text with JAM.ToStringFromText. The setter converts the
         /// value with JAM.ToText and frees that copy after the call, whether or not the call
@@ -530,7 +605,9 @@ namespace NXOpen.CAE
                 { throw NXException.Create(__retval); }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SelectElements is built from its other declaration in this class
         /// <summary>
         /// This property is read-only. It returns the element-selection sub-builder that the native
         /// builder owns, looked up fresh on every read.
@@ -548,7 +625,9 @@ namespace NXOpen.CAE
                 return (SelectElementsBuilder)NXObjectManager.Get(JAM.Lookup(selection));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SelectedMaterial is built from its other declaration in this class
         /// <summary>
         /// The material round-trips as a Tag. The getter passes that Tag straight to
         /// NXObjectManager.Get without a JAM.Lookup.
@@ -576,7 +655,9 @@ namespace NXOpen.CAE
                 { throw NXException.Create(__retval); }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SelectionType is built from its other declaration in this class
         /// <summary>
         /// Both the getter and the setter pass "sc_dur_specialist" to JAM.StartCall. The int is
         /// forwarded in each direction unchanged.
@@ -602,7 +683,9 @@ namespace NXOpen.CAE
                 { throw NXException.Create(__retval); }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SimulationObjects is built from its other declaration in this class
         /// <summary>
         /// This property is read-only. The table handle is mapped through JAM.Lookup and
         /// NXObjectManager.Get on every read, and the cast throws if the object is not a
@@ -621,5 +704,6 @@ namespace NXOpen.CAE
                 return (DurSpecialistSimulationObjectTable)NXObjectManager.Get(JAM.Lookup(table));
             }
         }
+#endif
     }
 }

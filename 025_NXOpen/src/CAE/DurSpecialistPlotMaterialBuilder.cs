@@ -239,7 +239,7 @@ namespace NXOpen.CAE
         /// The material is held only on the native side; the getter maps the returned tag with
         /// NXObjectManager.Get and casts it to PhysicalMaterial.
         /// </summary>
-        public NXOpen.Material.PhysicalMaterial SelectedMaterial
+        public NXOpen.PhysicalMaterial SelectedMaterial
         {
             
             get 
@@ -252,7 +252,7 @@ namespace NXOpen.CAE
                 if (errVal != 0) throw NXException.Create(errVal);
                 // The native call returns a tag rather than a pointer, so no JAM.Lookup is needed
                 // before NXObjectManager.Get.
-                return (NXOpen.Material.PhysicalMaterial)NXOpen.Utilities.NXObjectManager.Get(material00);
+                return (NXOpen.PhysicalMaterial)NXOpen.Utilities.NXObjectManager.Get(material00);
             }
             
             set
@@ -260,7 +260,7 @@ namespace NXOpen.CAE
                 
                 NXOpen.Utilities.JAM.StartCall("sc_dur_specialist");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Material.PhysicalMaterial material00 = value;
+                NXOpen.PhysicalMaterial material00 = value;
                 // A null material is sent as Tag.Null, so clearing the selection does not throw in
                 // managed code.
                 int errVal = JA_DUR_SPECIALIST_PLOT_MATERIAL_BUILDER_set_SelectedMaterial (NXOpen.Utilities.JAM.Lookup(this.Tag), material00 == null ? NXOpen.Tag.Null : material00.Tag);

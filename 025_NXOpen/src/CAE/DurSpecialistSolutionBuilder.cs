@@ -459,7 +459,7 @@ namespace NXOpen.CAE
         /// <summary>
         /// Select one of the materials defined in the histogram collector
         /// </summary>
-        public NXOpen.CAE.PhysicalMaterial SelectedMaterial
+        public NXOpen.PhysicalMaterial SelectedMaterial
         {
             get
             {
@@ -471,7 +471,7 @@ namespace NXOpen.CAE
                     throw NXException.Create(hr);
                 // Resolves the returned Tag to a PhysicalMaterial; an object of another type would
                 // fail the cast.
-                return (NXOpen.CAE.PhysicalMaterial)(object)NXOpen.Utilities.NXObjectManager.Get(native_material);
+                return (NXOpen.PhysicalMaterial)(object)NXOpen.Utilities.NXObjectManager.Get(native_material);
             }
             set
             {

@@ -21,7 +21,7 @@ namespace NXOpen.CAE
     /// <summary>
     /// Represents a <see cref="NXOpen.CAE.DurSpecialistVibrationDataSourceBuilder"></see> 
     /// </summary>
-    public class DurSpecialistVibrationDataSourceBuilder : NXOpen.Builder
+    public partial class DurSpecialistVibrationDataSourceBuilder : NXOpen.Builder
     {
         /// <summary>
         /// Represents the type of the vibration mode

@@ -6,7 +6,7 @@ namespace NXOpen.CAE
 	/// Selection method that builds a connected edge path from seed edges; calls use Handle rather
 	/// than a looked-up tag.
 	/// </summary>
-	public class EdgePathMethod : SelectionMethod
+	public partial class EdgePathMethod : SelectionMethod
 	{
 		protected internal EdgePathMethod(System.IntPtr ptr) : base(ptr) {}		
 		internal void initialize()

@@ -17,9 +17,10 @@ namespace NXOpen.CAE
     /// <summary>
     /// Provides methods to work with edge path selection methods
     /// </summary>
-    public class EdgePathMethod : SelectionMethod
+    public partial class EdgePathMethod : SelectionMethod
     {
 
+#if NXOPEN_REPEAT // repeat: EdgePathMethod.JA_EDGE_PATH_METHOD_add_seed_edge is built from its other declaration in this class
         /// <summary>
         /// Argument order must match the native entry point exactly, since P/Invoke binds arguments
         /// by position.
@@ -35,6 +36,7 @@ namespace NXOpen.CAE
             double gapJumpingTolerance,
             PathType pathMethodType,
             double dTangentAngleTolerance);
+#endif
 
         [DllImport ("libfemgjac", EntryPoint = "XJA_EDGE_PATH_METHOD_add_closed_seed_edge", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -43,17 +45,22 @@ namespace NXOpen.CAE
             Tag seedEdgeTag,
             bool flipEdge);
 
+#if NXOPEN_REPEAT // repeat: EdgePathMethod.JA_EDGE_PATH_METHOD_remove_seed_edge is built from its other declaration in this class
         [DllImport ("libfemgjac", EntryPoint = "XJA_EDGE_PATH_METHOD_remove_seed_edge", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDGE_PATH_METHOD_remove_seed_edge(
             System.IntPtr edgePathMethod,
             Tag seedEdge);
+#endif
 
+#if NXOPEN_REPEAT // repeat: EdgePathMethod.JA_EDGE_PATH_METHOD_flip_path is built from its other declaration in this class
         [DllImport ("libfemgjac", EntryPoint = "XJA_EDGE_PATH_METHOD_flip_path", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDGE_PATH_METHOD_flip_path(
             System.IntPtr edgePathMethod);
+#endif
 
+#if NXOPEN_REPEAT // repeat: EdgePathMethod.JA_EDGE_PATH_METHOD_get_seeds is built from its other declaration in this class
         /// <summary>
         /// The native side returns one count and five parallel arrays.
         /// </summary>
@@ -67,7 +74,9 @@ namespace NXOpen.CAE
             out System.IntPtr preferFreeEdges,
             out System.IntPtr allowGapJumping,
             out System.IntPtr gapJumpingTolerance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: EdgePathMethod.JA_EDGE_PATH_METHOD_get_path_edges is built from its other declaration in this class
         [DllImport ("libfemgjac", EntryPoint = "XJA_EDGE_PATH_METHOD_get_path_edges", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDGE_PATH_METHOD_get_path_edges(
@@ -75,6 +84,7 @@ namespace NXOpen.CAE
             out int numPathEdges,
             out System.IntPtr pathStartVertices,
             out System.IntPtr pathEdges);
+#endif
 
         [DllImport ("libfemgjac", EntryPoint = "XJA_EDGE_PATH_METHOD_get_closed_path_edge", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -85,19 +95,24 @@ namespace NXOpen.CAE
 
         #region Construction
 
+#if NXOPEN_REPEAT // repeat: EdgePathMethod.EdgePathMethod is built from its other declaration in this class
         /// <summary>
         /// The native handle is passed to the base class and read back as Handle on every later
         /// call.
         /// </summary>
         protected internal EdgePathMethod(System.IntPtr ptr) : base(ptr) { }
+#endif
 
         #endregion
 
+#if NXOPEN_REPEAT // repeat: EdgePathMethod.initialize is built from its other declaration in this class
         internal new void initialize() //hides SelectionMethod
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EdgePathMethod.AddSeedEdge is built from its other declaration in this class
         /// <summary>
         /// This method adds a seed edge which sets the path.
         /// </summary>
@@ -118,6 +133,7 @@ namespace NXOpen.CAE
             if (__jt_ret != 0) throw NXException.Create(__jt_ret);
 
         }
+#endif
 
         /// <summary>
         /// This method adds a close loop seed edge which sets the path.
@@ -132,6 +148,7 @@ namespace NXOpen.CAE
             flipEdge);
             if (__jt_ret != 0) throw NXException.Create(__jt_ret);
         }
+#if NXOPEN_REPEAT // repeat: EdgePathMethod.RemoveSeedEdge is built from its other declaration in this class
         /// <summary>
         /// Removes a seed edge.  If all the seeds are removed, all but the first surface selected will be unselected.
         /// </summary>
@@ -144,7 +161,9 @@ namespace NXOpen.CAE
             seedEdge == null ? Tag.Null : seedEdge.Tag);
             if (__jt_ret != 0) throw NXException.Create(__jt_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EdgePathMethod.FlipPath is built from its other declaration in this class
         /// <summary>
         /// If a path has been made, we can flip which end we start from.
         /// </summary>
@@ -156,6 +175,8 @@ namespace NXOpen.CAE
             int __jt_ret = JA_EDGE_PATH_METHOD_flip_path(this.Handle);
             if (__jt_ret != 0) throw NXException.Create(__jt_ret);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: EdgePathMethod.GetSeeds is built from its other declaration in this class
         /// <summary>
         /// Gives access to the current seeds selected.  A single selection with the default values will be made,
         /// if none are present and the user is in multiple mode.  The seed lists are many to one from
@@ -191,6 +212,8 @@ namespace NXOpen.CAE
             allowGapJumping = JAM.ToBoolArray(__jt_num, allowGapJumping_unboxed);
             gapJumpingTolerance = JAM.ToDoubleArray(__jt_num, gapJumpingTolerance_unboxed);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: EdgePathMethod.GetPathEdges is built from its other declaration in this class
         /// <summary>
         /// Gives access to the current path edge list.
         /// </summary>
@@ -212,6 +235,7 @@ namespace NXOpen.CAE
             pathStartVertices = (CAEVertex[])JAM.ToObjectArray(typeof(CAEVertex), __jt_num, pathStartVertices_unboxed);
             pathEdges = (CAEEdge[])JAM.ToObjectArray(typeof(CAEEdge), __jt_num, pathEdges_unboxed);
         }
+#endif
         /// <summary>
         /// Gives access to the current seeds selected.  A single selection with the default values will be made,
         /// if none are present and the user is in multiple mode.  

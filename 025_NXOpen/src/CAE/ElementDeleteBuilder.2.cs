@@ -8,7 +8,7 @@ namespace NXOpen.CAE {
     /// Wraps a native element-delete builder: one element selection and a flag for removing
     /// dangling items.
     /// </summary>
-    public class ElementDeleteBuilder : Builder {
+    public partial class ElementDeleteBuilder : Builder {
         protected internal ElementDeleteBuilder() {
         }
         internal new void initialize() {

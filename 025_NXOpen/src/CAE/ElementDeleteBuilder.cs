@@ -17,8 +17,9 @@ namespace NXOpen.CAE
     /// <summary>
     /// Represents a deleteelement builder.<br />
     /// </summary>
-    public class ElementDeleteBuilder : Builder
+    public partial class ElementDeleteBuilder : Builder
     {
+#if NXOPEN_REPEAT // repeat: ElementDeleteBuilder.DeleteDangling is built from its other declaration in this class
         /// <summary>   
         /// Gets or sets the option that specifies whether to delete dangling elements such as
         ///  an elementhaving a connected node not attached to another element.<br /> 
@@ -49,6 +50,8 @@ namespace NXOpen.CAE
                 if (__temp_errorCode != 0) { throw NXException.Create(__temp_errorCode); }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ElementDeleteBuilder.Element is built from its other declaration in this class
         /// <summary>   
         /// Gets the select element  <br />
         ///
@@ -71,6 +74,7 @@ namespace NXOpen.CAE
                 return element;
             }
         }
+#endif
 
         /// <summary>
         /// The managed name drops the leading X of the exported symbol, and the out bool is
@@ -91,11 +95,14 @@ namespace NXOpen.CAE
 
         #region Basic and Extended Object Accessors
 
+#if NXOPEN_REPEAT // repeat: ElementDeleteBuilder.ElementDeleteBuilder is built from its other declaration in this class
         /// <summary>
         /// Constructor for internal use only
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected internal ElementDeleteBuilder() { }
+#endif
+#if NXOPEN_REPEAT // repeat: ElementDeleteBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Hides Builder.initialize and only forwards to it, because the class has no fields of its
         /// own to set up.
@@ -105,6 +112,7 @@ namespace NXOpen.CAE
         {
             base.initialize();
         }
+#endif
         #endregion
     }
 }

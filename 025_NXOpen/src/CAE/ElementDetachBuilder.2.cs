@@ -4,7 +4,7 @@ namespace NXOpen.CAE
     using System.Runtime.InteropServices;
     using System.Security;
 
-    public class ElementDetachBuilder : Builder
+    public partial class ElementDetachBuilder : Builder
     {
         /// <summary>
         /// Every native entry point returns 0 on success and a nonzero status otherwise; callers

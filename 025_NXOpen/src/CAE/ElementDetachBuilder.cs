@@ -17,8 +17,9 @@ namespace NXOpen.CAE
     /// <summary>
     /// Represents a builder for detaching elements.<br />
     /// </summary>
-    public class ElementDetachBuilder : Builder
+    public partial class ElementDetachBuilder : Builder
     {
+#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.DetachNodeOption is built from its other declaration in this class
         /// <summary>   
         /// Gets or sets the detach node option   <br />
         ///
@@ -49,6 +50,8 @@ namespace NXOpen.CAE
                 if (__temp_errorCode != 0) { throw NXException.Create(__temp_errorCode); }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.DetachmentNodes is built from its other declaration in this class
         /// <summary>   
         /// Gets the select detachment node list  <br />
         ///
@@ -71,6 +74,8 @@ namespace NXOpen.CAE
                 return nodeSelection;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.ElementSelection is built from its other declaration in this class
         /// <summary>   
         /// Gets the element selection <br />
         ///
@@ -92,6 +97,8 @@ namespace NXOpen.CAE
                 return elementSelection;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.NewMeshOption is built from its other declaration in this class
         /// <summary>   
         /// Gets or sets the new mesh option   <br />
         ///
@@ -122,7 +129,9 @@ namespace NXOpen.CAE
                 if (__temp_errorCode != 0) { throw NXException.Create(__temp_errorCode); }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.JA_ELEMENT_DETACH_BUILDER_get_detach_node_option is built from its other declaration in this class
         /// <summary>
         /// The getters receive their out bool marshalled as one byte, while the setters below use
         /// default bool marshalling. The managed names drop the X prefix of the exported symbols.
@@ -130,11 +139,15 @@ namespace NXOpen.CAE
         [DllImport ("libfemgjac", EntryPoint = "XJA_ELEMENT_DETACH_BUILDER_get_detach_node_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ELEMENT_DETACH_BUILDER_get_detach_node_option(IntPtr builder, [MarshalAs (UnmanagedType.U1)] out bool fDetachNode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.JA_ELEMENT_DETACH_BUILDER_set_detach_node_option is built from its other declaration in this class
         [DllImport ("libfemgjac", EntryPoint = "XJA_ELEMENT_DETACH_BUILDER_set_detach_node_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ELEMENT_DETACH_BUILDER_set_detach_node_option(IntPtr builder, bool fDetachNode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.JA_ELEMENT_DETACH_BUILDER_get_detachment_nodes is built from its other declaration in this class
         /// <summary>
         /// Both selection getters hand back a raw native handle through an out IntPtr, which the
         /// properties above resolve through JAM.Lookup before wrapping.
@@ -142,27 +155,37 @@ namespace NXOpen.CAE
         [DllImport ("libfemgjac", EntryPoint = "XJA_ELEMENT_DETACH_BUILDER_get_detachment_nodes", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ELEMENT_DETACH_BUILDER_get_detachment_nodes(IntPtr builder, out IntPtr nodeSelection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.JA_ELEMENT_DETACH_BUILDER_get_element_selection is built from its other declaration in this class
         [DllImport ("libfemgjac", EntryPoint = "XJA_ELEMENT_DETACH_BUILDER_get_element_selection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ELEMENT_DETACH_BUILDER_get_element_selection(IntPtr builder, out IntPtr elementSelection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.JA_ELEMENT_DETACH_BUILDER_get_new_mesh_option is built from its other declaration in this class
         [DllImport ("libfemgjac", EntryPoint = "XJA_ELEMENT_DETACH_BUILDER_get_new_mesh_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ELEMENT_DETACH_BUILDER_get_new_mesh_option(IntPtr builder, [MarshalAs (UnmanagedType.U1)] out bool fNewMesh);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.JA_ELEMENT_DETACH_BUILDER_set_new_mesh_option is built from its other declaration in this class
         [DllImport ("libfemgjac", EntryPoint = "XJA_ELEMENT_DETACH_BUILDER_set_new_mesh_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ELEMENT_DETACH_BUILDER_set_new_mesh_option(IntPtr builder, bool fNewMesh);
+#endif
 
 
         #region Basic and Extended Object Accessors
 
+#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.ElementDetachBuilder is built from its other declaration in this class
         /// <summary>
         /// Constructor for internal use only
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected internal ElementDetachBuilder() { }
+#endif
+#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Only forwards to Builder.initialize; there are no managed fields to prepare.
         /// </summary>
@@ -171,6 +194,7 @@ namespace NXOpen.CAE
         {
             base.initialize();
         }
+#endif
         #endregion
     }
 }

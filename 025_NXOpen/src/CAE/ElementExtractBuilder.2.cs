@@ -4,7 +4,7 @@ namespace NXOpen.CAE
     using System.Runtime.InteropServices;
     using System.Security;
 
-    public class ElementExtractBuilder : Builder
+    public partial class ElementExtractBuilder : Builder
     {
         /// <summary>
         /// Returns 0 on success; a nonzero value is an error status passed to NXException.Create.

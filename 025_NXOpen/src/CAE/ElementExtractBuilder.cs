@@ -15,8 +15,9 @@ namespace NXOpen.CAE
     /// <summary>
     /// Represents a extractelement builder.<br />
     /// </summary>
-    public class ElementExtractBuilder : Builder
+    public partial class ElementExtractBuilder : Builder
     {
+#if NXOPEN_REPEAT // repeat: ElementExtractBuilder.ElemSel is built from its other declaration in this class
         /// <summary>   
         /// Gets the cae mesh element selection <br />
         ///
@@ -38,19 +39,25 @@ namespace NXOpen.CAE
                 return elemSel;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementExtractBuilder.JA_ELEMENT_EXTRACT_BUILDER_get_elem_sel is built from its other declaration in this class
         [DllImport ("libfemgjac", EntryPoint = "XJA_ELEMENT_EXTRACT_BUILDER_get_elem_sel", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ELEMENT_EXTRACT_BUILDER_get_elem_sel(IntPtr builder, out IntPtr elemSel);
+#endif
 
 
         #region Basic and Extended Object Accessors
 
+#if NXOPEN_REPEAT // repeat: ElementExtractBuilder.ElementExtractBuilder is built from its other declaration in this class
         /// <summary>
         /// Constructor for internal use only
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected internal ElementExtractBuilder() { }
+#endif
+#if NXOPEN_REPEAT // repeat: ElementExtractBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Hides the base method and only forwards to it, since this builder keeps no managed
         /// state.
@@ -60,6 +67,7 @@ namespace NXOpen.CAE
         {
             base.initialize();
         }
+#endif
         #endregion
     }
 }

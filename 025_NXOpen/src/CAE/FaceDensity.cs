@@ -22,7 +22,7 @@ namespace NXOpen.CAE
         /// The protected internal constructor limits creation to this assembly and subclasses.
         /// </summary>
         protected internal FaceDensity(): base() {}
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

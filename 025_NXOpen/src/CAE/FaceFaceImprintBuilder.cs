@@ -49,7 +49,7 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_FACE_FACE_IMPRINT_BUILDER_set_tolerance_distance(IntPtr builder, double dToleranceDistance);
         protected internal FaceFaceImprintBuilder(): base() {}
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

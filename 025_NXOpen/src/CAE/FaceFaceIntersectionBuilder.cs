@@ -52,7 +52,7 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_FACE_FACE_INTERSECTION_BUILDER_set_stitch_toggle(IntPtr builder, bool stitchOption);
         protected internal FaceFaceIntersectionBuilder(): base() {}
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

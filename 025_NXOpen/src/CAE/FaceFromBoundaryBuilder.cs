@@ -60,7 +60,7 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_FACE_FROM_BOUNDARY_BUILDER_set_SecondPtSelect(IntPtr builder, Tag secondPtSelect);
         protected internal FaceFromBoundaryBuilder(): base() {}
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

@@ -32,7 +32,7 @@ namespace NXOpen.CAE
         /// by both calls below.
         /// </summary>
         protected internal FeatureEdgeNodeMethod(IntPtr ptr): base(ptr) {}
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

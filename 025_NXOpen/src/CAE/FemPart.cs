@@ -9,7 +9,7 @@ namespace NXOpen.CAE
     /// Managed view of a finite-element model part; every public member forwards to a native entry
     /// point in libfemgjac and turns a nonzero return code into an NXException.
     /// </summary>
-    public class FemPart : BaseFemPart
+    public partial class FemPart : BaseFemPart
     {
         /// <summary>
         /// The three helper objects below are built only by initialize, so they stay null until it

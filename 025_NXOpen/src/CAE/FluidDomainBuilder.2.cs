@@ -11,7 +11,7 @@ namespace NXOpen.CAE
   /// library through the builder's tag, and any nonzero status it returns becomes an NXException,
   /// so a failed call never returns a partial result.
   /// </summary>
-  public class FluidDomainBuilder : Builder
+  public partial class FluidDomainBuilder : Builder
   {
     /// <summary>
     /// The point is passed by ref, so the native side reads it in place as a Point3d struct. The

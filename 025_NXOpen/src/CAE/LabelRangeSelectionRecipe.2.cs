@@ -4,7 +4,7 @@ namespace NXOpen.CAE {
     /// Selects entities by explicit labels plus (start, end, increment) ranges; the range lists are
     /// parallel and indexed together.
     /// </summary>
-    public class LabelRangeSelectionRecipe : SelectionRecipe {
+    public partial class LabelRangeSelectionRecipe : SelectionRecipe {
         [System.Runtime.InteropServices.DllImport("libfemg", EntryPoint = "XJA_CAE_LABEL_RANGE_SELECTION_RECIPE_get_label_ranges", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CAE_LABEL_RANGE_SELECTION_RECIPE_get_label_ranges(System.IntPtr selRecipe, out int numSingleLabels, out System.IntPtr singleLabels, out int numLabelRanges, out System.IntPtr startLabels, out System.IntPtr endLabels, out System.IntPtr increments); 

@@ -14,10 +14,11 @@ using NXOpen.CAE;
 
 namespace NXOpen.CAE
 {
-    public class LabelRangeSelectionRecipe : SelectionRecipe
+    public partial class LabelRangeSelectionRecipe : SelectionRecipe
     {
         #region Internals
 
+#if NXOPEN_REPEAT // repeat: LabelRangeSelectionRecipe.JA_CAE_LABEL_RANGE_SELECTION_RECIPE_get_label_ranges is built from its other declaration in this class
         /// <summary>
         /// One call returns two counts and four pointers; the three range pointers all share the
         /// numLabelRanges count.
@@ -25,7 +26,9 @@ namespace NXOpen.CAE
         [DllImport ("libfemgjac", EntryPoint = "XJA_CAE_LABEL_RANGE_SELECTION_RECIPE_get_label_ranges", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_CAE_LABEL_RANGE_SELECTION_RECIPE_get_label_ranges(IntPtr selRecipe, out int numSingleLabels, out IntPtr singleLabels, out int numLabelRanges, out IntPtr startLabels, out IntPtr endLabels, out IntPtr increments);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LabelRangeSelectionRecipe.JA_CAE_LABEL_RANGE_SELECTION_RECIPE_set_label_ranges is built from its other declaration in this class
         /// <summary>
         /// Only two counts are sent, so the native side sizes endLabels and increments from
         /// numLabelRanges, just as it sizes startLabels.
@@ -33,6 +36,7 @@ namespace NXOpen.CAE
         [DllImport ("libfemgjac", EntryPoint = "XJA_CAE_LABEL_RANGE_SELECTION_RECIPE_set_label_ranges", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_CAE_LABEL_RANGE_SELECTION_RECIPE_set_label_ranges(IntPtr selRecipe, int numSingleLabels, [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.I4)] int[] singleLabels, int numLabelRanges, [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.I4)] int[] startLabels, [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.I4)] int[] endLabels, [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.I4)] int[] increments);
+#endif
 
         #endregion
         
@@ -44,15 +48,20 @@ namespace NXOpen.CAE
         #endregion
         
         #region Constructor
+#if NXOPEN_REPEAT // repeat: LabelRangeSelectionRecipe.LabelRangeSelectionRecipe is built from its other declaration in this class
         protected internal LabelRangeSelectionRecipe() { }
+#endif
+#if NXOPEN_REPEAT // repeat: LabelRangeSelectionRecipe.initialize is built from its other declaration in this class
         internal new void initialize()
         {
             base.initialize();
         }
+#endif
         #endregion
         
         #region Methods
 
+#if NXOPEN_REPEAT // repeat: LabelRangeSelectionRecipe.GetLabelRanges is built from its other declaration in this class
         /// <summary>
         /// Fills all four out arrays only after a successful native call; on failure the exception
         /// is thrown before any of them is assigned.
@@ -86,7 +95,9 @@ namespace NXOpen.CAE
             endLabels = JAM.ToIntArray(numLabelRanges, endLabels1);
             increments = JAM.ToIntArray(numLabelRanges, increments1);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LabelRangeSelectionRecipe.SetLabelRanges is built from its other declaration in this class
         /// <summary>
         /// Replaces both the single labels and the ranges in one call; passing null for any
         /// argument fails before or during marshalling.
@@ -109,6 +120,7 @@ namespace NXOpen.CAE
             if (__ret__ != 0)
                 throw NXException.Create(__ret__);
         }
+#endif
         #endregion
         
         #region Properties

@@ -313,7 +313,7 @@ namespace NXOpen.CAE {
         /// Every read makes a fresh native call and a fresh lookup. Unlike the operations above,
         /// this getter starts the call with no licence string.
         /// </summary>
-        public NXOpen.PropertyTable Parameters {
+        public NXOpen.CAE.PropertyTable Parameters {
             get {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
@@ -325,7 +325,7 @@ namespace NXOpen.CAE {
                     throw NXException.Create(result);
                 // NXObjectManager.Get maps the returned Tag to its managed object. The explicit
                 // cast throws InvalidCastException if that object is not a PropertyTable.
-                return (NXOpen.PropertyTable)NXObjectManager.Get(parameters_local);
+                return (NXOpen.CAE.PropertyTable)NXObjectManager.Get(parameters_local);
             }
         }
         [System.Runtime.InteropServices.DllImport("libcaelaminate", EntryPoint="XJA_FEM_LAMINATE_get_strength_loadcase", CharSet=System.Runtime.InteropServices.CharSet.Ansi, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -335,7 +335,7 @@ namespace NXOpen.CAE {
         /// <summary>
         /// Same Tag-to-object pattern as Parameters, using the strength load case export.
         /// </summary>
-        public NXOpen.PropertyTable StrengthLoadcase {
+        public NXOpen.CAE.PropertyTable StrengthLoadcase {
             get {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
@@ -343,7 +343,7 @@ namespace NXOpen.CAE {
                 int result = JA_FEM_LAMINATE_get_strength_loadcase(Tag, out loadcase_local);
                 if (result != 0)
                     throw NXException.Create(result);
-                return (NXOpen.PropertyTable)NXObjectManager.Get(loadcase_local);
+                return (NXOpen.CAE.PropertyTable)NXObjectManager.Get(loadcase_local);
             }
         }
         /// <summary>

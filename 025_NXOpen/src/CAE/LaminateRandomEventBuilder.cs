@@ -45,13 +45,13 @@ namespace NXOpen.CAE
             }
             // The cast throws InvalidCastException if the tag maps to an object that is not a
             // ModelingObjectPropertyTable.
-            return (NXOpen.ModelingObjectPropertyTable)NXOpen.Utilities.NXObjectManager.Get( ssmo);
+            return (NXOpen.CAE.ModelingObjectPropertyTable)NXOpen.Utilities.NXObjectManager.Get( ssmo);
         }
         /// <summary>
         /// Deprecated in NX10.0.0.  Use NXOpen.CAE.LaminateDynamicEventBuilder.SetOutputRequestObject instead.
         /// </summary>
         [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.CAE.LaminateDynamicEventBuilder.SetOutputRequestObject instead.")]
-        public void SetOutputRequest(NXOpen.ModelingObjectPropertyTable ssmo)
+        public void SetOutputRequest(NXOpen.CAE.ModelingObjectPropertyTable ssmo)
         {
             // Every setter calls StartCall with this argument, but the getters call it with none.
             // Keep that split when adding a property, because reads and writes are set up

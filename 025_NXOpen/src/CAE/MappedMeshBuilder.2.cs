@@ -9,7 +9,7 @@ namespace NXOpen.CAE
     /// point and turns a nonzero return code into an NXException, so no member changes managed
     /// state on its own.
     /// </summary>
-    public class MappedMeshBuilder : Builder
+    public partial class MappedMeshBuilder : Builder
     {
         /// <summary>
         /// All entry points return an int status where 0 means success. The builder is passed

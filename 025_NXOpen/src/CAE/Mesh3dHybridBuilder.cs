@@ -199,7 +199,7 @@ namespace NXOpen.CAE
                 }
                 // Because a Tag was returned, it goes straight to NXObjectManager.Get without
                 // JAM.Lookup.
-                return (NXOpen.PropertyTable)NXObjectManager.Get(propertyTable);
+                return (NXOpen.CAE.PropertyTable)NXObjectManager.Get(propertyTable);
             }
         }
 

@@ -65,7 +65,7 @@ namespace NXOpen.CAE
         /// <summary>
         /// Gets a <see cref="NXOpen.PropertyTable"/> object
         /// </summary>
-        public  NXOpen.PropertyTable PropertyTable
+        public  NXOpen.CAE.PropertyTable PropertyTable
         {
             get
             {
@@ -79,7 +79,7 @@ namespace NXOpen.CAE
                 }
                 // The native call yields only a tag, and NXObjectManager maps it to the managed
                 // object; the cast throws if that object is not a PropertyTable.
-                return (NXOpen.PropertyTable)NXOpen.Utilities.NXObjectManager.Get(propertyTableTmp);
+                return (NXOpen.CAE.PropertyTable)NXOpen.Utilities.NXObjectManager.Get(propertyTableTmp);
             }
         }
     }

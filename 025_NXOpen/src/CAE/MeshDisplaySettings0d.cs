@@ -111,14 +111,14 @@ namespace NXOpen.CAE
         /// Gets the current value of the attribute <see cref="NXOpen.CAE.MeshDisplaySettings0d.ElementMarker"/>
         /// <para>License requirements : nx_masterfem | nx_design_dramerel</para>
         /// </summary>
-        public NXOpen.CAE.MeshDisplaySettings0d.MarkerType0d ElementMarker
+        public NXOpen.CAE.MarkerType0d ElementMarker
         {
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
-                NXOpen.CAE.MeshDisplaySettings0d.MarkerType0d value;
+                NXOpen.CAE.MarkerType0d value;
                 // The marker is read the same way as DisplayText: licence calls first, then the
                 // native getter fills the out value, which is returned only on a zero status.
                 int errorCode = JA_CAE_MESH_DISPLAY_SETTINGS_0D_get_ElementMarker(Handle, out value);
@@ -135,7 +135,7 @@ namespace NXOpen.CAE
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
-                NXOpen.CAE.MeshDisplaySettings0d.MarkerType0d val = value;
+                NXOpen.CAE.MarkerType0d val = value;
                 // Any MarkerType0d value reaches the native setter unchanged, including one cast
                 // from an integer outside the declared members. A rejection arrives only as a
                 // nonzero status, which becomes an NXException.

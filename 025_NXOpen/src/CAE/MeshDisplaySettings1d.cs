@@ -127,7 +127,7 @@ namespace NXOpen.CAE
         /// Gets the current value of the attribute <see cref="NXOpen.CAE.MeshDisplaySettings1d.DisplaySection"/>
         /// <para>License requirements : nx_masterfem | nx_design_dramerel</para>
         /// </summary>
-        public NXOpen.CAE.MeshDisplaySettings1d.DisplaySectionType DisplaySection
+        public NXOpen.CAE.DisplaySectionType DisplaySection
         {
             get
             {
@@ -136,7 +136,7 @@ namespace NXOpen.CAE
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
-                NXOpen.CAE.MeshDisplaySettings1d.DisplaySectionType value;
+                NXOpen.CAE.DisplaySectionType value;
                 int errorCode = JA_CAE_MESH_DISPLAY_SETTINGS_1D_get_DisplaySection(Handle, out value);
                 
                 if (errorCode != 0)
@@ -153,7 +153,7 @@ namespace NXOpen.CAE
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
-                NXOpen.CAE.MeshDisplaySettings1d.DisplaySectionType val = value;
+                NXOpen.CAE.DisplaySectionType val = value;
                 // The mode goes to the native setter unchecked. Whether a given DisplaySectionType
                 // is accepted is decided there and reported only through the status code.
                 int errorCode = JA_CAE_MESH_DISPLAY_SETTINGS_1D_set_DisplaySection(Handle, val);

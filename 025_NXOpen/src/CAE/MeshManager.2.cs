@@ -6,7 +6,7 @@ using System.Security;
 namespace NXOpen.CAE
 {
     ///<summary>       The NXOpen.CAE.MeshManager represents a manager for CAE meshes.   </summary>
-    public class MeshManager : IMeshManager
+    public partial class MeshManager : IMeshManager
     {
         [DllImport ("libfemgjac", EntryPoint = "XJA_MESH_MANAGER_create_mapped_mesh_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]

@@ -21,8 +21,9 @@ namespace NXOpen.CAE
     /// is done on the native manager object that tag identifies, and two calls share no data apart
     /// from what the native side keeps.
     /// </summary>
-    public class MeshManager : IMeshManager
+    public partial class MeshManager : IMeshManager
     {
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_mapped_mesh_builder is built from its other declaration in this class
         /// <summary>
         /// Each declaration returns an int status, which the wrappers treat as success only when it
         /// is 0, and hands its result back through an out parameter. Cdecl means the caller clears
@@ -34,55 +35,81 @@ namespace NXOpen.CAE
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_mapped_mesh_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_mapped_mesh_builder(NXOpen.Tag self, NXOpen.Tag mappedMesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_dependent_mesh_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_dependent_mesh_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_dependent_mesh_builder(NXOpen.Tag self, NXOpen.Tag dependentMesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_mesh0d_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_mesh0d_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_mesh0d_builder(NXOpen.Tag self, NXOpen.Tag mesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_mesh1d_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_mesh1d_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_mesh1d_builder(NXOpen.Tag self, NXOpen.Tag mesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_mesh2d_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_mesh2d_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_mesh2d_builder(NXOpen.Tag self, NXOpen.Tag mesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_ship_mesh_automation_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_ship_mesh_automation_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_ship_mesh_automation_builder(NXOpen.Tag selfy, NXOpen.Tag mesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_mesh3d_tet_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_mesh3d_tet_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_mesh3d_tet_builder(NXOpen.Tag self, NXOpen.Tag mesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_mesh3d_hex_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_mesh3d_hex_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_mesh3d_hex_builder(NXOpen.Tag self, NXOpen.Tag mesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_mesh3d_hybrid_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_mesh3d_hybrid_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_mesh3d_hybrid_builder(NXOpen.Tag themanager, NXOpen.Tag mesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_immersed_boundary_mesh_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_immersed_boundary_mesh_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_immersed_boundary_mesh_builder(NXOpen.Tag themanager, NXOpen.Tag mesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_shell2solid_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_shell2solid_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_shell2solid_builder(NXOpen.Tag self, NXOpen.Tag mesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_shellto3dhybrid_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_shellto3dhybrid_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_shellto3dhybrid_builder(NXOpen.Tag self, NXOpen.Tag mesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_surface_coat_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_surface_coat_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_surface_coat_builder(NXOpen.Tag self, NXOpen.Tag mesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_local_remesh_builder is built from its other declaration in this class
         /// <summary>
         /// Takes no mesh argument: only the manager tag goes in and a builder tag comes out. The
         /// reassign-elements, project-nodes and refinement declarations below follow the same
@@ -91,7 +118,9 @@ namespace NXOpen.CAE
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_local_remesh_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_local_remesh_builder(NXOpen.Tag self, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_primitive_mesh_builder is built from its other declaration in this class
         /// <summary>
         /// This declaration and the next share one managed name but bind to different native entry
         /// points. C# overload resolution picks this one when the second argument is a Tag.
@@ -99,7 +128,9 @@ namespace NXOpen.CAE
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X14JA_MESH_MANAGER_create_primitive_mesh_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_primitive_mesh_builder(NXOpen.Tag self, NXOpen.Tag mesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_primitive_mesh_builder is built from its other declaration in this class
         /// <summary>
         /// The mesh type is declared as an IntPtr, not a string, so the marshaler does no text
         /// conversion and CharSet.Ansi has no effect on it. The caller must pass a buffer already
@@ -108,7 +139,9 @@ namespace NXOpen.CAE
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X15JA_MESH_MANAGER_create_primitive_mesh_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_primitive_mesh_builder(NXOpen.Tag self, IntPtr meshType, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_collector_builder is built from its other declaration in this class
         /// <summary>
         /// The container name arrives as an already converted IntPtr buffer, as in the string form
         /// of the primitive mesh declaration above, next to an ordinary collector tag.
@@ -116,11 +149,15 @@ namespace NXOpen.CAE
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_collector_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_collector_builder(NXOpen.Tag self, NXOpen.Tag meshCollector, IntPtr pElementCollectorContainerName, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_reassign_elements_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_reassign_elements_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_reassign_elements_builder(NXOpen.Tag self, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_set_mesh_collector_name is built from its other declaration in this class
         /// <summary>
         /// Returns only a status and has no out parameter, so success can only be read from the
         /// return value.
@@ -128,11 +165,15 @@ namespace NXOpen.CAE
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_set_mesh_collector_name")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_set_mesh_collector_name(NXOpen.Tag self, NXOpen.Tag meshCollector, IntPtr collectorName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_drag_n_drop_mesh is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_drag_n_drop_mesh")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_drag_n_drop_mesh(NXOpen.Tag self, NXOpen.Tag mesh, NXOpen.Tag sourceMeshCollector, NXOpen.Tag targetMeshCollector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_move_mesh_to_new_collector is built from its other declaration in this class
         /// <summary>
         /// The bool uses the default P/Invoke rule for bool and is marshalled as a 4-byte Win32
         /// BOOL. True arrives as 1 and false as 0 in an int-sized slot.
@@ -140,11 +181,15 @@ namespace NXOpen.CAE
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_move_mesh_to_new_collector")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_move_mesh_to_new_collector(NXOpen.Tag myself, NXOpen.Tag mesh, bool keepMeshDisplaySettings, NXOpen.Tag sourceMeshCollector, NXOpen.Tag targetMeshCollector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_project_nodes_to_cad_geometry_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_project_nodes_to_cad_geometry_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_project_nodes_to_cad_geometry_builder(NXOpen.Tag self, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_merge_meshes is built from its other declaration in this class
         /// <summary>
         /// numMeshes tells the native side how many entries of selectedMeshes to read. A managed
         /// array passed this way carries no length across the boundary by itself.
@@ -152,19 +197,27 @@ namespace NXOpen.CAE
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_merge_meshes")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_merge_meshes(NXOpen.Tag self, int numMeshes, NXOpen.Tag[] selectedMeshes, out NXOpen.Tag mergedMesh);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_weld_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_weld_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_weld_builder(NXOpen.Tag self, NXOpen.Tag mesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_contact_mesh_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_contact_mesh_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_contact_mesh_builder(NXOpen.Tag selfx, NXOpen.Tag contactMesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_mesh_refinement_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_mesh_refinement_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_mesh_refinement_builder(NXOpen.Tag selfy, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_primitive_recipe_mesh_builder is built from its other declaration in this class
         /// <summary>
         /// This declaration and the next share a managed name, as the two primitive mesh
         /// declarations do. The second argument's type (Tag or the enum) decides which native entry
@@ -173,7 +226,9 @@ namespace NXOpen.CAE
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X26JA_MESH_MANAGER_create_primitive_recipe_mesh_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_primitive_recipe_mesh_builder(NXOpen.Tag selfy, NXOpen.Tag mesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_primitive_recipe_mesh_builder is built from its other declaration in this class
         /// <summary>
         /// The enum is passed by value as its underlying integer, so the native side receives the
         /// member's numeric value.
@@ -181,15 +236,21 @@ namespace NXOpen.CAE
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X27JA_MESH_MANAGER_create_primitive_recipe_mesh_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_primitive_recipe_mesh_builder(NXOpen.Tag selfy, PrimitiveRecipeMeshBuilder.Type primitiveType, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_create_mesh2d_from_facets_builder is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_mesh2d_from_facets_builder")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_mesh2d_from_facets_builder(NXOpen.Tag selfy, NXOpen.Tag mesh, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_mesh_collector_clone is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_mesh_collector_clone")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_mesh_collector_clone(NXOpen.Tag selfy, NXOpen.Tag sourceColl, out NXOpen.Tag newColl);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_get_auto_element_size is built from its other declaration in this class
         /// <summary>
         /// The four size declarations differ only in entry point and in what kind of object the tag
         /// array holds. Each writes its suggestion to pdSize, which the wrappers read only after a
@@ -198,18 +259,25 @@ namespace NXOpen.CAE
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X30JA_MESH_MANAGER_get_auto_element_size")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_get_auto_element_size(NXOpen.Tag selfy, int numBodies, NXOpen.Tag[] bodies, out double pdSize);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_get_auto_element_size_from_faces is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X31JA_MESH_MANAGER_get_auto_element_size_from_faces")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_get_auto_element_size_from_faces(NXOpen.Tag selfy, int numFaces, NXOpen.Tag[] faces, out double pdSize);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_get_auto_element_size_from_solid_bodies is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X32JA_MESH_MANAGER_get_auto_element_size_from_solid_bodies")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_get_auto_element_size_from_solid_bodies(NXOpen.Tag selfy, int numBodies, NXOpen.Tag[] faces, out double pdSize);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.JA_MESH_MANAGER_get_auto_element_size_from_solid_faces is built from its other declaration in this class
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X33JA_MESH_MANAGER_get_auto_element_size_from_solid_faces")]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_get_auto_element_size_from_solid_faces(NXOpen.Tag selfy, int numFaces, NXOpen.Tag[] faces, out double pdSize);
+#endif
 
         [DllImport ("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MESH_MANAGER_create_prepared_mesh1d_builder")]
         [SuppressUnmanagedCodeSecurity]
@@ -219,13 +287,16 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_MESH_MANAGER_create_acoustic_mesh_automation_builder(NXOpen.Tag self, NXOpen.Tag mesh, out NXOpen.Tag builder);
 
+#if NXOPEN_REPEAT // repeat: MeshManager.MeshManager is built from its other declaration in this class
         /// <summary>
         /// Initializes the object.
         /// </summary>
         protected internal MeshManager()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.initialize is built from its other declaration in this class
         /// <summary>
         /// Declared with new, so it hides the inherited initialize rather than overriding it. A
         /// call made through a base-typed reference runs the inherited method, not this one. It
@@ -235,7 +306,9 @@ namespace NXOpen.CAE
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMappedMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a MappedMeshBuilder object.
         /// </summary>
@@ -257,7 +330,9 @@ namespace NXOpen.CAE
             // throws InvalidCastException if that object is not a MappedMeshBuilder.
             return (MappedMeshBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateDependentMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a DependentMeshBuilder object.
         /// </summary>
@@ -270,7 +345,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (DependentMeshBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh0dBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Mesh0dBuilder object.
         /// </summary>
@@ -283,7 +360,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (Mesh0dBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh1dBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Mesh1dBuilder object.
         /// </summary>
@@ -296,7 +375,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (Mesh1dBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh2dBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Mesh2dBuilder object.
         /// </summary>
@@ -311,7 +392,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (Mesh2dBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateShipMeshAutomationBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a ShipMeshAutomationBuilder object.
         /// </summary>
@@ -327,7 +410,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (ShipMeshAutomationBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh3dTetBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Mesh3dTetBuilder object.
         /// </summary>
@@ -340,7 +425,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (Mesh3dTetBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh3dHexBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Mesh3dHexBuilder object.
         /// </summary>
@@ -355,7 +442,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (Mesh3dHexBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh3dHybridBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Mesh3dHybridBuilder object.
         /// </summary>
@@ -370,7 +459,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (Mesh3dHybridBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateImmersedBoundaryMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a ImmersedBoundaryMeshBuilder object.
         /// </summary>
@@ -383,7 +474,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (ImmersedBoundaryMeshBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateShell2solidBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Shell2SolidBuilder object.
         /// </summary>
@@ -396,7 +489,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (Shell2SolidBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateShellto3dhybridBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a ShellTo3dHybridBuilder object.
         /// </summary>
@@ -409,7 +504,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (ShellTo3dHybridBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateSurfaceCoatBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a SurfaceCoatBuilder object.
         /// </summary>
@@ -422,7 +519,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (SurfaceCoatBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateLocalRemeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a LocalRemeshBuilder object.
         /// </summary>
@@ -437,7 +536,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (LocalRemeshBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreatePrimitiveMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a PrimitiveMeshBuilder object.
         /// </summary>
@@ -452,7 +553,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (PrimitiveMeshBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreatePrimitiveMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a PrimitiveMeshBuilder object.
         /// </summary>
@@ -471,7 +574,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (PrimitiveMeshBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateCollectorBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a MeshCollectorBuilder object.
         /// </summary>
@@ -490,7 +595,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (MeshCollectorBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateReassignElementsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a ReassignElementsBuilder object.
         /// </summary>
@@ -503,7 +610,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (ReassignElementsBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.SetMeshCollectorName is built from its other declaration in this class
         /// <summary>
         /// Renames a collector and returns nothing. Success shows only as the absence of an
         /// exception, since a nonzero status throws after the name buffer has been freed.
@@ -519,7 +628,9 @@ namespace NXOpen.CAE
             JAM.FreeLocaleString(tmpcollectorName);
             if (stat != 0) throw(NXException.Create(stat));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.DragNDropMesh is built from its other declaration in this class
         /// <summary>
         /// Drag and drop the provide mesh so that it is directly under the target collector in the mesh collector navigator
         /// .    <br/> 
@@ -536,7 +647,9 @@ namespace NXOpen.CAE
             int stat = JA_MESH_MANAGER_drag_n_drop_mesh(this.Tag, mesh == null ? NXOpen.Tag.Null : mesh.Tag, sourceMeshCollector == null ? NXOpen.Tag.Null : sourceMeshCollector.Tag, targetMeshCollector == null ? NXOpen.Tag.Null : targetMeshCollector.Tag);
             if (stat != 0) throw(NXException.Create(stat));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.MoveMeshToNewCollector is built from its other declaration in this class
         /// <summary>
         /// Uses the same three objects as DragNDropMesh, plus keepMeshDisplaySettings, which is
         /// passed unchanged as the second native argument.
@@ -550,7 +663,9 @@ namespace NXOpen.CAE
             int stat = JA_MESH_MANAGER_move_mesh_to_new_collector(this.Tag, mesh == null ? NXOpen.Tag.Null : mesh.Tag, keepMeshDisplaySettings, sourceMeshCollector == null ? NXOpen.Tag.Null : sourceMeshCollector.Tag, targetMeshCollector == null ? NXOpen.Tag.Null : targetMeshCollector.Tag);
             if (stat != 0) throw(NXException.Create(stat));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateProjectNodesToCadGeometryBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a ProjectNodesToCadGeometryBuilder object.
         /// </summary>
@@ -563,7 +678,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (ProjectNodesToCadGeometryBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.MergeMeshes is built from its other declaration in this class
         /// <summary>
         /// Merge the provided list of meshes and return the result.
         /// </summary>
@@ -583,7 +700,9 @@ namespace NXOpen.CAE
             // to be a Mesh.
             return (Mesh)NXObjectManager.Get(mergedMesh);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateWeldBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a WeldBuilder object.
         /// </summary>
@@ -598,7 +717,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (WeldBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateContactMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a ContactMeshBuilder object.
         /// </summary>
@@ -613,7 +734,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (ContactMeshBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMeshRefinementBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a MeshRefinementBuilder object.
         /// </summary>
@@ -628,7 +751,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (MeshRefinementBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreatePrimitiveRecipeMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a PrimitiveRecipeMeshBuilder object.
         /// </summary>
@@ -643,7 +768,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (PrimitiveRecipeMeshBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreatePrimitiveRecipeMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Builds a recipe builder from a primitive type instead of an existing mesh. An enum
         /// cannot be null, so no Tag.Null conversion is needed. Any numeric value, including one
@@ -658,7 +785,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (PrimitiveRecipeMeshBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh2dFromFacetsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Mesh2dFromFacetsBuilder object.
         /// </summary>
@@ -673,7 +802,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (Mesh2dFromFacetsBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.MeshCollectorClone is built from its other declaration in this class
         /// <summary>
         /// Creates the clone of the given MeshCollector object.
         /// </summary>
@@ -690,7 +821,9 @@ namespace NXOpen.CAE
             // IMeshCollector. The cast throws if the returned tag maps to another kind of object.
             return (MeshCollector)NXObjectManager.Get(newColl);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.GetAutoElementSize is built from its other declaration in this class
         /// <summary>
         /// Get suggested element size for a given CAEbody(s)
         /// </summary>
@@ -708,7 +841,9 @@ namespace NXOpen.CAE
             // value written on failure is never returned.
             return size;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.GetAutoElementSize is built from its other declaration in this class
         /// <summary>
         /// Get suggested element size for a given CAEFaces
         /// </summary>
@@ -723,7 +858,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return size;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.GetAutoElementSize is built from its other declaration in this class
         /// <summary>
         /// Get suggested element size for a given solid NXObject(s)
         /// </summary>
@@ -738,7 +875,9 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return size;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.GetAutoElementSize is built from its other declaration in this class
         /// <summary>
         /// Get suggested element size for a given solid NXObject(s)
         /// </summary>
@@ -753,6 +892,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return size;
         }
+#endif
 
         /// <summary>
         /// Creates a PreparedMesh1dBuilder object.

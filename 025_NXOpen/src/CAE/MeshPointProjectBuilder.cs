@@ -11,7 +11,7 @@ namespace NXOpen.CAE
     ///<summary>
     ///Represents the builder for the Project Point <see cref = "NXOpen.CAE.MeshPointBase" />
     ///</summary>
-    public class MeshPointProjectBuilder : NXOpen.CAE.MeshPointBaseBuilder
+    public partial class MeshPointProjectBuilder : NXOpen.CAE.MeshPointBaseBuilder
     {
         /// <summary>
         /// Represents the projection options

@@ -20,7 +20,7 @@ namespace NXOpen.CAE
         ///Return the property table associated with this meshcontrol. This property only supports read-only.
         ///</summary>
         ///<returns> The property table associated with this meshcontrol </returns>
-        public NXOpen.PropertyTable PropertyTable
+        public NXOpen.CAE.PropertyTable PropertyTable
         {
             get
             {
@@ -31,7 +31,7 @@ namespace NXOpen.CAE
                 int errorCode = JA_CAE_MESH_REFINEMENT_BUILDER_get_property_table(JAM.Lookup(Tag), out returnValue);
                 if (errorCode != 0)
                     throw NXException.Create(errorCode);
-                return (NXOpen.PropertyTable)NXObjectManager.Get(returnValue);
+                return (NXOpen.CAE.PropertyTable)NXObjectManager.Get(returnValue);
             }
         }
         #endregion

@@ -11,7 +11,7 @@ namespace NXOpen.CAE
     using System.Runtime.InteropServices;
     using System.Security;
 
-    public class ModalDampingIdentificationBuilder : Builder
+    public partial class ModalDampingIdentificationBuilder : Builder
     {
         [DllImport("libfemgjac", EntryPoint="XJA_MODAL_DAMPING_IDENTIFICATION_BUILDER_set_modeset", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_MODAL_DAMPING_IDENTIFICATION_BUILDER_set_modeset(IntPtr builder, IntPtr pModeSet);

@@ -10,7 +10,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
-using NopAttribute = NXOpen._NopAttribute;
 using NXOpen;
 using NXOpen.Utilities;
 namespace NXOpen.CAE

@@ -7,7 +7,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using NopAttribute = NXOpen._NopAttribute;
 using NXOpen;
 using NXOpen.Utilities;
 namespace NXOpen.CAE

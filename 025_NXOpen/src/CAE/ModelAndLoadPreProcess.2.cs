@@ -16,7 +16,7 @@ namespace NXOpen.CAE
     /// <seealso cref="NXOpen.CAE.ModelAndLoadPreProcessMeshMappingDatas.CreateBuilder" />
     /// <seealso cref="NXOpen.CAE.ModelAndLoadPreProcessMeshMappingDatas.EditBuilder" />
     /// <seealso cref="NXOpen.CAE.ModelAndLoadPreProcessMeshMappingDatas.DeleteMappingdata" />
-    public class ModelAndLoadPreProcessMeshMappingDatas : TaggedObjectCollection
+    public partial class ModelAndLoadPreProcessMeshMappingDatas : TaggedObjectCollection
     {
         /// <summary>
         /// Owner whose tag identifies this collection to native code. Only the owning constructor

@@ -14,7 +14,7 @@ namespace NXOpen.CAE
     using System.Runtime.InteropServices;
     using System.Security;
 
-    public class ModelAndLoadPreProcess : NXObject, IPostScenarioDataSource
+    public partial class ModelAndLoadPreProcess : NXObject, IPostScenarioDataSource
     {
         /// <summary>
         /// Stays null until initialize runs, so Operations returns null on an instance that was

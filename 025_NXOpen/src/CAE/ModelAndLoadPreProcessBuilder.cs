@@ -21,7 +21,7 @@ namespace NXOpen.CAE
     /// builder named by base.Tag. Nothing is cached on the managed side, and two reads in a row
     /// both reach libcaemlpp.
     /// </summary>
-    public class ModelAndLoadPreProcessBuilder : Builder
+    public partial class ModelAndLoadPreProcessBuilder : Builder
     {
         /// <summary>
         /// Each import binds by EntryPoint, which is the C# name with an X prefix, so renaming the

@@ -17,7 +17,7 @@ namespace NXOpen.CAE
     /// <summary>
     /// Keeps no managed fields, so every read and write reaches the native builder.
     /// </summary>
-    public class ModelAndLoadPreProcessFanNoiseSegmentationBuilder : ModelAndLoadPreProcessOperationBuilder
+    public partial class ModelAndLoadPreProcessFanNoiseSegmentationBuilder : ModelAndLoadPreProcessOperationBuilder
     {
         /// <summary>
         /// The axis crosses the boundary as a Tag value in both directions, unlike the two

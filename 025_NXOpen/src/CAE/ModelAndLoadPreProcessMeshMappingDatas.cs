@@ -10,7 +10,7 @@ namespace NXOpen.CAE
     ///  Represents a collection of mesh mapping data.
     /// This can be obtained from model and load pre-process mesh mapping operation.
     /// </summary>
-    public class ModelAndLoadPreProcessMeshMappingDatas : TaggedObjectCollection
+    public partial class ModelAndLoadPreProcessMeshMappingDatas : TaggedObjectCollection
     {
         /// <summary>
         /// Every native call in this collection is made against the owner's tag; the parameterless
@@ -18,14 +18,19 @@ namespace NXOpen.CAE
         /// </summary>
         private NXOpen.CAE.ModelAndLoadPreProcessMeshMapping _owner;
         
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcessMeshMappingDatas.ModelAndLoadPreProcessMeshMappingDatas is built from its other declaration in this class
         protected internal ModelAndLoadPreProcessMeshMappingDatas(NXOpen.CAE.ModelAndLoadPreProcessMeshMapping owner)
         {
             _owner = owner;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcessMeshMappingDatas.ModelAndLoadPreProcessMeshMappingDatas is built from its other declaration in this class
         protected internal ModelAndLoadPreProcessMeshMappingDatas()
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcessMeshMappingDatas.Tag is built from its other declaration in this class
         /// <summary>
         /// Returns the tag of the owner
         /// </summary>
@@ -36,7 +41,9 @@ namespace NXOpen.CAE
                 return _owner.Tag;
             }
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcessMeshMappingDatas.ModelAndLoadPreProcessMeshMappingDatasEnumerate is built from its other declaration in this class
          /// <summary>
          /// Traversal is driven natively: each call advances the tag in place and keeps its
          /// position in the caller-supplied state bytes.
@@ -45,12 +52,16 @@ namespace NXOpen.CAE
 [System.Security.SuppressUnmanagedCodeSecurity]
          private static extern int ModelAndLoadPreProcessMeshMappingDatasEnumerate(                    NXOpen.Tag context, 
                     ref NXOpen.Tag tag,                     byte[] state);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcessMeshMappingDatas.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcessMeshMappingDatas.ToArray is built from its other declaration in this class
         /// <summary>
         /// Returns the enumerated collection as an array
         /// </summary>
@@ -84,7 +95,9 @@ namespace NXOpen.CAE
             // zero-length array, not null.
             return (NXOpen.CAE.ModelAndLoadPreProcessMeshMappingData[])objectList.ToArray(typeof(NXOpen.CAE.ModelAndLoadPreProcessMeshMappingData));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcessMeshMappingDatas.EnumerateMoveNext is built from its other declaration in this class
          /// <summary>
          /// Performs a traversal step.
          /// </summary>
@@ -93,10 +106,14 @@ namespace NXOpen.CAE
             // Enumeration is always scoped to the owning mesh mapping operation through its tag.
             return ModelAndLoadPreProcessMeshMappingDatasEnumerate(this.Tag, ref currentTag, state);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcessMeshMappingDatas.JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_MESH_MAPPING_DATAS_find_object is built from its other declaration in this class
          [System.Runtime.InteropServices.DllImport("libcaemlpp", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_CAE_MODEL_AND_LOAD_PRE_PROCESS_MESH_MAPPING_DATAS_find_object")]
 [System.Security.SuppressUnmanagedCodeSecurity]
          private static extern int JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_MESH_MAPPING_DATAS_find_object(NXOpen.Tag meshMapping,  System.IntPtr name, out NXOpen.Tag found);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcessMeshMappingDatas.FindObject is built from its other declaration in this class
         /// <summary>
         ///  Returns the mesh mapping data with the given name.
         /// </summary>
@@ -119,11 +136,15 @@ namespace NXOpen.CAE
             // tag when no match is returned.
             return (NXOpen.CAE.ModelAndLoadPreProcessMeshMappingData) NXOpen.Utilities.NXObjectManager.Get(tmpReturn);
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcessMeshMappingDatas.JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_MESH_MAPPING_DATAS_delete_mappingdata is built from its other declaration in this class
          [System.Runtime.InteropServices.DllImport("libcaemlpp", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_CAE_MODEL_AND_LOAD_PRE_PROCESS_MESH_MAPPING_DATAS_delete_mappingdata")]
 [System.Security.SuppressUnmanagedCodeSecurity]
          private static extern int JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_MESH_MAPPING_DATAS_delete_mappingdata(NXOpen.Tag meshMapping,  NXOpen.Tag blockTag);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcessMeshMappingDatas.DeleteMappingdata is built from its other declaration in this class
         /// <summary>
         ///  Deletes the specified mesh mapping data.
         /// </summary>
@@ -139,11 +160,15 @@ namespace NXOpen.CAE
             int __lastReturnValue = NXOpen.CAE.ModelAndLoadPreProcessMeshMappingDatas.JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_MESH_MAPPING_DATAS_delete_mappingdata(this.Tag,  null == blockTag ? NXOpen.Tag.Null : blockTag.Tag);
             if (__lastReturnValue != 0) throw NXException.Create(__lastReturnValue);
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcessMeshMappingDatas.JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_MESH_MAPPING_DATAS_CreateBuilder is built from its other declaration in this class
          [System.Runtime.InteropServices.DllImport("libcaemlpp", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_CAE_MODEL_AND_LOAD_PRE_PROCESS_MESH_MAPPING_DATAS_CreateBuilder")]
 [System.Security.SuppressUnmanagedCodeSecurity]
          private static extern int JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_MESH_MAPPING_DATAS_CreateBuilder(NXOpen.Tag meshMapping, out  System.IntPtr builder);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcessMeshMappingDatas.CreateBuilder is built from its other declaration in this class
         /// <summary>
         ///  Create a CaeMlppMeshMappingDataBuilder to create and edit  
         /// model and load pre-process mesh mapping data. 
@@ -162,11 +187,15 @@ namespace NXOpen.CAE
             // The native pointer is resolved to a tag and wrapped as the data builder type.
             return (NXOpen.CAE.ModelAndLoadPreProcessMeshMappingDataBuilder) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmpReturn));
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcessMeshMappingDatas.JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_MESH_MAPPING_DATAS_EditBuilder is built from its other declaration in this class
          [System.Runtime.InteropServices.DllImport("libcaemlpp", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_CAE_MODEL_AND_LOAD_PRE_PROCESS_MESH_MAPPING_DATAS_EditBuilder")]
 [System.Security.SuppressUnmanagedCodeSecurity]
          private static extern int JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_MESH_MAPPING_DATAS_EditBuilder(NXOpen.Tag meshMapping,  System.IntPtr baseOp, out  System.IntPtr builder);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcessMeshMappingDatas.EditBuilder is built from its other declaration in this class
         /// <summary>
         ///  Create a ModelAndLoadPreProcessMeshMappingDataBuilder that allows you to edit the specified 
         /// model and load pre-process MeshMappingData. 
@@ -185,5 +214,6 @@ namespace NXOpen.CAE
             if (__lastReturnValue != 0) throw NXException.Create(__lastReturnValue);
             return (NXOpen.CAE.ModelAndLoadPreProcessMeshMappingDataBuilder) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmpReturn));
         }
+#endif
     }
 }

@@ -5,6 +5,7 @@ namespace NXOpen.CAE
     using System;
     using System.Runtime.InteropServices;
 
+#if NXOPEN_REPEAT // repeat: NXOpen.CAE.ModelAndLoadPreProcessOperation is built from its other declaration in this class
     public class ModelAndLoadPreProcessOperation : NXObject
     {
         [DllImport("libcaemlpp", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_CAE_MODEL_AND_LOAD_PRE_PROCESS_OPERATION_rename")]
@@ -38,4 +39,5 @@ namespace NXOpen.CAE
             }
         }
     }
+#endif
 }

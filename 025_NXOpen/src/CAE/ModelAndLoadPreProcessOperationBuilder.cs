@@ -5,6 +5,7 @@ namespace NXOpen.CAE
     using System;
     using System.Runtime.InteropServices;
 
+#if NXOPEN_REPEAT // repeat: NXOpen.CAE.ModelAndLoadPreProcessOperationBuilder is built from its other declaration in this class
     public class ModelAndLoadPreProcessOperationBuilder : Builder
     {
         /// <summary>
@@ -61,4 +62,5 @@ namespace NXOpen.CAE
             }
         }
     }
+#endif
 }

@@ -6,6 +6,7 @@ namespace NXOpen.CAE
     using System.Collections;
     using System.Runtime.InteropServices;
 
+#if NXOPEN_REPEAT // repeat: NXOpen.CAE.ModelAndLoadPreProcessOperations is built from its other declaration in this class
     /// <summary>
     /// Collection of operations that belong to one ModelAndLoadPreProcess; every native call is
     /// made against the owner's tag, not a tag of the collection itself.
@@ -164,4 +165,5 @@ namespace NXOpen.CAE
             return (ModelAndLoadPreProcessOperationBuilder) NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ptr2));
         }
     }
+#endif
 }

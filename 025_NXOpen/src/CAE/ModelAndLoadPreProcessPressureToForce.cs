@@ -3,6 +3,7 @@ namespace NXOpen.CAE
     using NXOpen;
     using NXOpen.Utilities;
 
+#if NXOPEN_REPEAT // repeat: NXOpen.CAE.ModelAndLoadPreProcessPressureToForce is built from its other declaration in this class
     /// <summary>
     /// Operation subtype with no members of its own; everything comes from
     /// ModelAndLoadPreProcessOperation.
@@ -18,4 +19,5 @@ namespace NXOpen.CAE
             base.initialize();
         }
     }
+#endif
 }

@@ -3,6 +3,7 @@ namespace NXOpen.CAE
     using NXOpen;
     using NXOpen.Utilities;
 
+#if NXOPEN_REPEAT // repeat: NXOpen.CAE.ModelAndLoadPreProcessPressureToForceBuilder is built from its other declaration in this class
     /// <summary>
     /// Builder subtype that adds nothing; OperationName comes from the base builder.
     /// </summary>
@@ -17,4 +18,5 @@ namespace NXOpen.CAE
             base.initialize();
         }
     }
+#endif
 }

@@ -6,6 +6,7 @@ namespace NXOpen.CAE
     using System.Collections;
     using System.Runtime.InteropServices;
 
+#if NXOPEN_REPEAT // repeat: NXOpen.CAE.ModelAndLoadPreProcessor is built from its other declaration in this class
     /// <summary>
     /// Collection of ModelAndLoadPreProcess objects held by one DramerelSimulation; all calls go through
     /// that simulation's tag.
@@ -168,4 +169,5 @@ namespace NXOpen.CAE
             return (ModelAndLoadPreProcess) NXObjectManager.Get(tag);
         }
     }
+#endif
 }

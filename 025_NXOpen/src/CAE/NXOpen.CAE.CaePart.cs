@@ -28,14 +28,17 @@ namespace NXOpen.CAE
     /// <para> Created by: JA_CAE_PART_init </para> 
     /// </summary>
     // unit CAE\CAE_EXPORT\JA_CAE_PART.hxx
-    public  class CaePart : BasePart
+    public  partial class CaePart : BasePart
     {
+#if NXOPEN_REPEAT // repeat: CaePart.CaePart is built from its other declaration in this class
         /// <summary>
         /// Creates an empty wrapper whose collection and manager fields all stay null until
         /// initialize runs. The protected internal access limits construction to this assembly or
         /// derived classes.
         /// </summary>
         protected internal CaePart() {}
+#endif
+#if NXOPEN_REPEAT // repeat: CaePart.initialize is built from its other declaration in this class
         /// <summary>
         /// Builds every collection and manager of the part and stores each in a private field that
         /// the matching property returns. Each object is constructed with this part as its owner
@@ -104,7 +107,9 @@ namespace NXOpen.CAE
             selectGroupsMgr= new SelectGroupsManager(this);
             selectGroupsMgr.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.AtvSets is built from its other declaration in this class
         /// <summary>
         /// Returns the ATV sets contained in the part
         /// </summary>
@@ -117,13 +122,17 @@ namespace NXOpen.CAE
                 return atvSets;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.atvSets is built from its other declaration in this class
         /// <summary>
         /// Assigned only in initialize; this field and every field below stay null on a part whose
         /// initialize has not run.
         /// </summary>
         private AtvSetCollection atvSets;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.FrfSets is built from its other declaration in this class
         /// <summary>
         /// Returns the FRF sets contained in the part
         /// </summary>
@@ -134,9 +143,13 @@ namespace NXOpen.CAE
                 return frfSets;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.frfSets is built from its other declaration in this class
         private FrfSetCollection frfSets;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.ModeSets is built from its other declaration in this class
         /// <summary>
         /// Returns the Mode sets contained in the part
         /// </summary>
@@ -147,9 +160,13 @@ namespace NXOpen.CAE
                 return modeSets;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.modeSets is built from its other declaration in this class
         private ModeSetCollection modeSets;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.VatvSets is built from its other declaration in this class
         /// <summary>
         /// Returns the VATV sets contained in the part
         /// </summary>
@@ -160,9 +177,13 @@ namespace NXOpen.CAE
                 return vatvSets;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.vatvSets is built from its other declaration in this class
         private VatvSetCollection vatvSets;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.PhysicalPropertyTables is built from its other declaration in this class
         /// <summary>
         /// Returns the physical property tables held by the part
         /// </summary>
@@ -173,9 +194,13 @@ namespace NXOpen.CAE
                 return physicalPropertyTables;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.physicalPropertyTables is built from its other declaration in this class
         private PhysicalPropertyTableCollection physicalPropertyTables;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.ModelingObjectPropertyTables is built from its other declaration in this class
         /// <summary>
         /// Returns the modeling object property tables held by the part
         /// </summary>
@@ -186,9 +211,13 @@ namespace NXOpen.CAE
                 return modelingObjectPropertyTables;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.modelingObjectPropertyTables is built from its other declaration in this class
         private ModelingObjectPropertyTableCollection modelingObjectPropertyTables;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.CaeGroups is built from its other declaration in this class
         /// <summary>
         /// Returns the CAE groups contained in the part
         /// </summary>
@@ -199,9 +228,13 @@ namespace NXOpen.CAE
                 return caeGroups;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.caeGroups is built from its other declaration in this class
         private CaeGroupCollection caeGroups;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.SmartSelectionMgr is built from its other declaration in this class
         /// <summary>
         /// Smart object selection manager to select mesh collectors, Idealized Part and geometry attached to Simulation. Pre-design: Idealized Part is returned for 2D Geometry or 3D single body. Multi-body: Idealized part or solved Idealized body is returned. Post-design: Only Idealized Parts available for selection
         /// </summary>
@@ -212,9 +245,13 @@ namespace NXOpen.CAE
                 return smartSelectionMgr;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.smartSelectionMgr is built from its other declaration in this class
         private SmartSelectionManager smartSelectionMgr;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.NodeElementInfoMgr is built from its other declaration in this class
         /// <summary>
         /// Gets the NodeElementInfoManager for the part
         /// </summary>
@@ -225,9 +262,13 @@ namespace NXOpen.CAE
                 return nodeElementInfoMgr;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.nodeElementInfoMgr is built from its other declaration in this class
         private NodeElementInfoManager nodeElementInfoMgr;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.SelectElementMgr is built from its other declaration in this class
         /// <summary>
         /// Returns the CAE mesh selection object for the part
         /// </summary>       
@@ -238,9 +279,13 @@ namespace NXOpen.CAE
                 return selectElementMgr;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.selectElementMgr is built from its other declaration in this class
         private SelectElementsManager selectElementMgr;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.MeshControlDisplayMgr is built from its other declaration in this class
         /// <summary>
         /// Returns the mesh control display manager for the part
         /// </summary>
@@ -251,9 +296,13 @@ namespace NXOpen.CAE
                 return meshControlDisplayMgr;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.meshControlDisplayMgr is built from its other declaration in this class
         private MeshControlDisplayManager meshControlDisplayMgr;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.ModelCheckMgr is built from its other declaration in this class
         /// <summary>
         /// Returns the model check manager for the part
         /// </summary>
@@ -264,9 +313,13 @@ namespace NXOpen.CAE
                 return modelCheckMgr;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.modelCheckMgr is built from its other declaration in this class
         private ModelCheckManager modelCheckMgr;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.ShowHideMgr is built from its other declaration in this class
         /// <summary>
         /// Returns the show/hide manager for the part
         /// </summary>
@@ -277,9 +330,13 @@ namespace NXOpen.CAE
                 return showHideMgr;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.showHideMgr is built from its other declaration in this class
         private ShowHideManager showHideMgr;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.ElementQualitySettings is built from its other declaration in this class
         /// <summary>
         /// Returns the element quality setting collection
         /// </summary>
@@ -290,9 +347,13 @@ namespace NXOpen.CAE
                 return elementQualitySettings;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.elementQualitySettings is built from its other declaration in this class
         private NXOpen.CAE.ModelCheck.ElementQualitySettingCollection elementQualitySettings;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.CaeQueryCurves is built from its other declaration in this class
         /// <summary>
         /// Manager of query curves for the particular Simulation part
         /// </summary>
@@ -303,9 +364,13 @@ namespace NXOpen.CAE
                 return caeQueryCurves;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.caeQueryCurves is built from its other declaration in this class
         private QueryCurveManager caeQueryCurves;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.BeamSections is built from its other declaration in this class
         /// <summary>
         /// Collection of the Beam section used in Simulation
         /// </summary>
@@ -316,9 +381,13 @@ namespace NXOpen.CAE
                 return beamSections;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.beamSections is built from its other declaration in this class
         private BeamSectionsCollection beamSections;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.SelectionRecipes is built from its other declaration in this class
         /// <summary>
         /// Returns the selection recipe collection
         /// </summary>
@@ -329,9 +398,13 @@ namespace NXOpen.CAE
                 return selectionRecipes;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.selectionRecipes is built from its other declaration in this class
         private SelectionRecipeCollection selectionRecipes;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.Notes is built from its other declaration in this class
         /// <summary>
         /// Notes manager collection of this part
         /// </summary>
@@ -342,9 +415,13 @@ namespace NXOpen.CAE
                 return notes;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.notes is built from its other declaration in this class
         private NoteManager notes;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.CaeNoteCollection is built from its other declaration in this class
         /// <summary>
         /// The cae note collection of the simulation part
         /// </summary>
@@ -355,9 +432,13 @@ namespace NXOpen.CAE
                 return caeNoteCollection;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.caeNoteCollection is built from its other declaration in this class
         private NoteCollection caeNoteCollection;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.MarginAnnotationCollection is built from its other declaration in this class
         /// <summary>
         /// Returns the margin annotation collection for the simulation part
         /// </summary>
@@ -368,9 +449,13 @@ namespace NXOpen.CAE
                 return marginAnnotationCollection;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.marginAnnotationCollection is built from its other declaration in this class
         private NXOpen.CAE.AeroStructures.MarginAnnotCollection marginAnnotationCollection;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.PostEnvironmentsMgr is built from its other declaration in this class
         /// <summary>
         /// Post Environments manager PostEnvironmentsManager of this part.
         /// </summary>
@@ -381,9 +466,13 @@ namespace NXOpen.CAE
                 return postEnvironmentsMgr;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.postEnvironmentsMgr is built from its other declaration in this class
         private PostEnvironmentsManager postEnvironmentsMgr;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.SelectGroupsMgr is built from its other declaration in this class
         /// <summary>
         /// Manager for select groups of simulation part.
         /// </summary>
@@ -394,10 +483,14 @@ namespace NXOpen.CAE
                 return selectGroupsMgr;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.selectGroupsMgr is built from its other declaration in this class
         private SelectGroupsManager selectGroupsMgr;
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CaePart.NewMaterialOptions is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_new_material_options 
         /// <para>       Creates a new MaterialOptions, a utility to query materials from cae materials script file.    </para>
@@ -440,7 +533,9 @@ namespace NXOpen.CAE
                 result = new MaterialOptions(materialOptionsData);
                 return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_new_material_options is built from its other declaration in this class
         /// <summary>
         /// EntryPoint names the exported symbol, which carries a leading X that the managed method
         /// name lacks, so renaming the extern method does not change what is bound. Cdecl has to
@@ -450,8 +545,10 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_new_material_options", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_PART_new_material_options(NXOpen.Tag caePart, out IntPtr materialOptionsData);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CaePart.CreateConvertToConvergentBodyBuilder is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_create_convert_to_convergent_body_builder 
         /// <para>       Creates a simulation builder to create a convert to convergent geometry builder    </para>
@@ -480,12 +577,16 @@ namespace NXOpen.CAE
                 // the object is of another type.
                 return (NXOpen.CAE.ConvertToConvergentBodyBuilder) NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(builder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_create_convert_to_convergent_body_builder is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_create_convert_to_convergent_body_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_PART_create_convert_to_convergent_body_builder(NXOpen.Tag femPart, out IntPtr builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CaePart.ExportJt is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_export_jt 
         /// <para>       Export simulation result meshes to a jt file.    </para>
@@ -511,12 +612,16 @@ namespace NXOpen.CAE
                     throw NXException.Create(err);
                 }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_export_jt is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_export_jt", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_PART_export_jt(NXOpen.Tag caePart, IntPtr fileName);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CaePart.ExportSimulation is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_export_simulation 
         /// <para>       Exports a simulation</para>
@@ -543,12 +648,16 @@ namespace NXOpen.CAE
                     throw NXException.Create(err);
                 }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_export_simulation is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_export_simulation", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_PART_export_simulation(NXOpen.Tag caePart, IntPtr solverName, IntPtr propertyList);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CaePart.NewBeamSectionOptions is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_new_beam_section_options 
         /// <para>       Creates a new BeamSectionOptions, a utility to query beam section to hide or display    </para>
@@ -581,12 +690,16 @@ namespace NXOpen.CAE
                 result = new BeamSectionOptions(beamSectionOptions);
                 return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_new_beam_section_options is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_new_beam_section_options", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_PART_new_beam_section_options(NXOpen.Tag caePart, out IntPtr beamSectionOptions);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CaePart.CreateModelDisplayBuilder is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_create_model_display_builder 
         /// <para>       creates model displayBuilder    </para>
@@ -612,12 +725,16 @@ namespace NXOpen.CAE
                 // reference passes through the cast as null.
                 return (NXOpen.CAE.ModelDisplayBuilder) NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_create_model_display_builder is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_create_model_display_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_PART_create_model_display_builder(NXOpen.Tag self, out NXOpen.Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CaePart.NewThermoOpticalPropMgr is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_new_thermo_optical_prop_mgr 
         /// <para>       Creates a new thermo optical property manager.    </para>
@@ -642,12 +759,16 @@ namespace NXOpen.CAE
                 }
                 return (NXOpen.CAE.ThermoOpticalPropMgr) NXOpen.Utilities.NXObjectManager.Get(thermoOpticalPropMgr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_new_thermo_optical_prop_mgr is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_new_thermo_optical_prop_mgr", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_PART_new_thermo_optical_prop_mgr(NXOpen.Tag caePart, out NXOpen.Tag thermoOpticalPropMgr);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CaePart.GetDescription is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_get_description 
         /// <para>       Gets textual description of part</para>
@@ -677,12 +798,16 @@ namespace NXOpen.CAE
                 // only has to be set on a normal return.
                 description = Utilities.JAM.ToStringArrayFromLocale(err2Description, temp2Description);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_get_description is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_get_description", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_PART_get_description(NXOpen.Tag caePart, out int descriptionLineCount, out IntPtr description);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CaePart.SetDescription is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_set_description 
         /// <para>       Sets textual description of part</para>
@@ -710,7 +835,9 @@ namespace NXOpen.CAE
                     throw NXException.Create(err);
                 }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_set_description is built from its other declaration in this class
         /// <summary>
         /// The IntPtr array is marshalled as a native array of pointers, and the separate count
         /// argument is the only length the callee receives.
@@ -718,8 +845,10 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_set_description", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_PART_set_description(NXOpen.Tag caePart, int descriptionLineCount, IntPtr[] description);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CaePart.NewBeamSectionOrientationOptions is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_new_beam_section_orientation_options 
         /// <para>       Creates a new BeamSectionOrientationOptions, a utility to query beam section to set the orientation.    </para>
@@ -751,12 +880,16 @@ namespace NXOpen.CAE
                 result = new BeamSectionOrientationOptions(beamSectionOptions);
                 return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_new_beam_section_orientation_options is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_new_beam_section_orientation_options", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_PART_new_beam_section_orientation_options(NXOpen.Tag caePart, out IntPtr beamSectionOptions);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CaePart.NewBeamSectionOffsetOptions is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_new_beam_section_offset_options 
         /// <para>       Creates a new BeamSectionOffsetOptions, a utility to query beam section to set the offset.    </para>
@@ -787,12 +920,16 @@ namespace NXOpen.CAE
                 result = new BeamSectionOffsetOptions(beamSectionOptions);
                 return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_new_beam_section_offset_options is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_new_beam_section_offset_options", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_PART_new_beam_section_offset_options(NXOpen.Tag caePart, out IntPtr beamSectionOptions);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CaePart.ImportExistingSimulation is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_import_existing_simulation 
         /// <para>       Imports a simulation</para>
@@ -818,12 +955,16 @@ namespace NXOpen.CAE
                     throw NXException.Create(err);
                 }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_import_existing_simulation is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_import_existing_simulation", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_PART_import_existing_simulation(NXOpen.Tag caePart, IntPtr solverName, IntPtr propertyList);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CaePart.CreateSolverAppendOption is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_create_solver_append_option 
         /// <para>       Creates a Solver Append Option</para>
@@ -849,12 +990,16 @@ namespace NXOpen.CAE
                 // SolverAppendOption.
                 return (NXOpen.CAE.SolverAppendOption) NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(appendOption));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_create_solver_append_option is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_create_solver_append_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_PART_create_solver_append_option(NXOpen.Tag caePart, out IntPtr appendOption);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CaePart.DeleteSolverAppendOption is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_delete_solver_append_option 
         /// <para>       Deletes a Solver Append Option.</para>
@@ -876,12 +1021,16 @@ namespace NXOpen.CAE
                     throw NXException.Create(err);
                 }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_delete_solver_append_option is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_delete_solver_append_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_PART_delete_solver_append_option(NXOpen.Tag caePart, IntPtr appendOption);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CaePart.GetCsysFlattenedLabel is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_get_csys_flattened_label 
         /// <para>       Returns the total label (slot) of the csys. Depends on the parental hierarchy of the csys. This method retuns a predictable return value (independent of occurrence sequence of the CSYS tree of the simulation part.)</para>
@@ -906,12 +1055,16 @@ namespace NXOpen.CAE
                 }
                 return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_get_csys_flattened_label is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_get_csys_flattened_label", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_PART_get_csys_flattened_label(NXOpen.Tag caePart, Tag csys, out int label);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CaePart.GetApplication is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_get_application 
         /// <para>       Returns the NXOpen Application from Simulation Part.</para>
@@ -938,7 +1091,9 @@ namespace NXOpen.CAE
                 // throws InvalidCastException if that object does not implement IApplication.
                 return (NXOpen.Fields.IApplication) NXOpen.Utilities.NXObjectManager.Get(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_get_application is built from its other declaration in this class
         /// <summary>
         /// The parameter is declared with the enum type itself, so the explicit numbers in
         /// FieldApplicationType are exactly what the native function receives; renumbering a member
@@ -947,6 +1102,7 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_get_application", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_PART_get_application(NXOpen.Tag simulation, NXOpen.CAE.CaePart.FieldApplicationType applicationType, out NXOpen.Tag application);
+#endif
 
 
         /// <summary>
@@ -1090,6 +1246,7 @@ namespace NXOpen.CAE
         private static extern int JA_CAE_PART_create_contact_preview_settings_builder(NXOpen.Tag self, out NXOpen.Tag builder);
 
 
+#if NXOPEN_REPEAT // repeat: CaePart.FieldApplicationType is built from its other declaration in this class
         /// <summary>
         /// The Field Application Type Values
         /// </summary>
@@ -1113,5 +1270,6 @@ namespace NXOpen.CAE
             Dyna = 2,
 
         };
+#endif
     }
 }

@@ -567,7 +567,7 @@ namespace NXOpen.CAE
         ///      <para>SIMBC_BAD_PLOT_TYPE  - This error happens if PlotType is not set before calling this function.</para> 
         /// </exception>
         /// <since>V18.0</since>
-        public NXOpen.Result CreateResult()
+        public NXOpen.CAE.Result CreateResult()
         {
         
             // Same prologue; this is the last step of the builder sequence.
@@ -593,7 +593,7 @@ namespace NXOpen.CAE
         
             // Resolves the returned tag and casts it to Result; the cast throws
             // InvalidCastException if the object found is of an unrelated type.
-            return (NXOpen.Result)NXOpen.Utilities.NXObjectManager.Get(pResultTagVal);
+            return (NXOpen.CAE.Result)NXOpen.Utilities.NXObjectManager.Get(pResultTagVal);
         }
 
         /// <summary>

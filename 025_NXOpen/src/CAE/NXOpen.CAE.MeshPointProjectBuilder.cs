@@ -14,8 +14,9 @@ namespace NXOpen.CAE
     /// Everything declared here adds projection-specific accessors on top of MeshPointBaseBuilder,
     /// and each accessor is backed by exactly one native export.
     /// </summary>
-    public class MeshPointProjectBuilder : NXOpen.CAE.MeshPointBaseBuilder
+    public partial class MeshPointProjectBuilder : NXOpen.CAE.MeshPointBaseBuilder
     {
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.JA_MESHPOINT_PROJECT_BUILDER_get_direction is built from its other declaration in this class
         /// <summary>
         /// Each import returns an int status where zero means success, and the accessors below
         /// throw NXException.Create with any other value. Outputs come back through out parameters:
@@ -25,6 +26,8 @@ namespace NXOpen.CAE
         [System.Runtime.InteropServices.DllImport("libfemgjac", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MESHPOINT_PROJECT_BUILDER_get_direction")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MESHPOINT_PROJECT_BUILDER_get_direction(System.IntPtr builder, out NXOpen.Tag direction);
+#endif
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.JA_MESHPOINT_PROJECT_BUILDER_set_direction is built from its other declaration in this class
         /// <summary>
         /// The setter imports take the new value by value and report only a status, so a rejected
         /// value shows up as an exception from the property setter and not as a returned flag.
@@ -32,18 +35,28 @@ namespace NXOpen.CAE
         [System.Runtime.InteropServices.DllImport("libfemgjac", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MESHPOINT_PROJECT_BUILDER_set_direction")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MESHPOINT_PROJECT_BUILDER_set_direction(System.IntPtr builder, NXOpen.Tag direction);
+#endif
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.JA_MESHPOINT_PROJECT_BUILDER_get_point is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MESHPOINT_PROJECT_BUILDER_get_point")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MESHPOINT_PROJECT_BUILDER_get_point(System.IntPtr builder, out NXOpen.Tag point);
+#endif
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.JA_MESHPOINT_PROJECT_BUILDER_set_point is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MESHPOINT_PROJECT_BUILDER_set_point")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MESHPOINT_PROJECT_BUILDER_set_point(System.IntPtr builder, NXOpen.Tag point);
+#endif
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.JA_MESHPOINT_PROJECT_BUILDER_get_points is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MESHPOINT_PROJECT_BUILDER_get_points")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MESHPOINT_PROJECT_BUILDER_get_points(System.IntPtr builder, out System.IntPtr points);
+#endif
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.JA_MESHPOINT_PROJECT_BUILDER_get_points_list is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MESHPOINT_PROJECT_BUILDER_get_points_list")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MESHPOINT_PROJECT_BUILDER_get_points_list(System.IntPtr builder, out System.IntPtr points);
+#endif
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.JA_MESHPOINT_PROJECT_BUILDER_get_project_search_distance_option is built from its other declaration in this class
         /// <summary>
         /// The out bool is marshaled as a single byte (U1), so the native side writes one byte for
         /// the flag; the nearest-geometry getter below is declared the same way.
@@ -51,15 +64,23 @@ namespace NXOpen.CAE
         [System.Runtime.InteropServices.DllImport("libfemgjac", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MESHPOINT_PROJECT_BUILDER_get_project_search_distance_option")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MESHPOINT_PROJECT_BUILDER_get_project_search_distance_option(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool toggleSearchWithin);
+#endif
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.JA_MESHPOINT_PROJECT_BUILDER_set_project_search_distance_option is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MESHPOINT_PROJECT_BUILDER_set_project_search_distance_option")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MESHPOINT_PROJECT_BUILDER_set_project_search_distance_option(System.IntPtr builder, bool toggleSearchWithin);
+#endif
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.JA_MESHPOINT_PROJECT_BUILDER_get_project_to_nearest_geometry is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MESHPOINT_PROJECT_BUILDER_get_project_to_nearest_geometry")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MESHPOINT_PROJECT_BUILDER_get_project_to_nearest_geometry(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool toggle);
+#endif
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.JA_MESHPOINT_PROJECT_BUILDER_set_project_to_nearest_geometry is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MESHPOINT_PROJECT_BUILDER_set_project_to_nearest_geometry")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MESHPOINT_PROJECT_BUILDER_set_project_to_nearest_geometry(System.IntPtr builder, bool toggle);
+#endif
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.JA_MESHPOINT_PROJECT_BUILDER_get_projection_option is built from its other declaration in this class
         /// <summary>
         /// ProjectionMethod crosses the boundary as its underlying int: TypeNearestPoint is 0 and
         /// TypeAlongVector is 1 by declaration order. Reordering or inserting enum members
@@ -68,15 +89,23 @@ namespace NXOpen.CAE
         [System.Runtime.InteropServices.DllImport("libfemgjac", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MESHPOINT_PROJECT_BUILDER_get_projection_option")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MESHPOINT_PROJECT_BUILDER_get_projection_option(System.IntPtr builder, out NXOpen.CAE.MeshPointProjectBuilder.ProjectionMethod projectionType);
+#endif
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.JA_MESHPOINT_PROJECT_BUILDER_set_projection_option is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MESHPOINT_PROJECT_BUILDER_set_projection_option")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MESHPOINT_PROJECT_BUILDER_set_projection_option(System.IntPtr builder, NXOpen.CAE.MeshPointProjectBuilder.ProjectionMethod projectionType);
+#endif
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.JA_MESHPOINT_PROJECT_BUILDER_get_projection_tolerance is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MESHPOINT_PROJECT_BUILDER_get_projection_tolerance")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MESHPOINT_PROJECT_BUILDER_get_projection_tolerance(System.IntPtr builder, out double projectionTol);
+#endif
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.JA_MESHPOINT_PROJECT_BUILDER_set_projection_tolerance is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MESHPOINT_PROJECT_BUILDER_set_projection_tolerance")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MESHPOINT_PROJECT_BUILDER_set_projection_tolerance(System.IntPtr builder, double projectionTol);
+#endif
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.JA_MESHPOINT_PROJECT_BUILDER_get_search_distance is built from its other declaration in this class
         /// <summary>
         /// Search distance and target come back as IntPtr, not as Tag like direction and point, so
         /// their getters pass the pointer through JAM.Lookup before asking NXObjectManager for the
@@ -85,10 +114,14 @@ namespace NXOpen.CAE
         [System.Runtime.InteropServices.DllImport("libfemgjac", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MESHPOINT_PROJECT_BUILDER_get_search_distance")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MESHPOINT_PROJECT_BUILDER_get_search_distance(System.IntPtr builder, out System.IntPtr searchDistance);
+#endif
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.JA_MESHPOINT_PROJECT_BUILDER_get_target is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MESHPOINT_PROJECT_BUILDER_get_target")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MESHPOINT_PROJECT_BUILDER_get_target(System.IntPtr builder, out System.IntPtr target);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.MeshPointProjectBuilder is built from its other declaration in this class
         /// <summary>
         /// The constructor takes no arguments and does nothing beyond the base constructor; because
         /// it is protected internal, code outside this assembly cannot create instances with new
@@ -98,7 +131,9 @@ namespace NXOpen.CAE
                 base()
         {
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// This only forwards to the base initialize, so this class adds no per-instance setup of
         /// its own.
@@ -107,7 +142,9 @@ namespace NXOpen.CAE
         {
             base.initialize();
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.Direction is built from its other declaration in this class
         /// <summary>
         /// Specifies projection direction
         /// </summary>
@@ -152,7 +189,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.Point is built from its other declaration in this class
         /// <summary>
         /// The point to project
         /// </summary>
@@ -188,7 +227,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.Points is built from its other declaration in this class
         /// <summary>
         /// The points to create mesh points. These can either be another mesh point or any point geometry.
         /// </summary>
@@ -215,7 +256,9 @@ namespace NXOpen.CAE
                 return ((NXOpen.SelectDisplayableObjectList)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(points), "NXOpen.SelectDisplayableObjectList")));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.PointsList is built from its other declaration in this class
         /// <summary>
         /// The points to create mesh points. These can either be another mesh point or any point geometry.
         /// </summary>
@@ -239,7 +282,9 @@ namespace NXOpen.CAE
                 return ((NXOpen.SelectTaggedObjectList)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(points), "NXOpen.SelectTaggedObjectList")));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.ProjectSearchDistanceOption is built from its other declaration in this class
         /// <summary>
         /// Toggles specification of search within or search beyond array length.
         /// When ON, NXOpen.CAE.MeshPointProjectBuilder.Direction is allowed only if
@@ -276,7 +321,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.ProjectToNearestGeometry is built from its other declaration in this class
         /// <summary>
         /// Specifies project to nearest geometry in FE, if ON.
         /// Otherwise specifies project to target geometry.
@@ -311,7 +358,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.ProjectionOption is built from its other declaration in this class
         /// <summary>
         /// Specifies projection type
         /// </summary>
@@ -346,7 +395,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.ProjectionTolerance is built from its other declaration in this class
         /// <summary>
         /// Projection tolerance
         /// </summary>
@@ -380,7 +431,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.SearchDistance is built from its other declaration in this class
         /// <summary>
         /// Search distance
         /// </summary>
@@ -403,7 +456,9 @@ namespace NXOpen.CAE
                 return ((NXOpen.Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(searchDistance))));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.Target is built from its other declaration in this class
         /// <summary>
         /// The targets to project mesh point onto
         /// </summary>
@@ -426,7 +481,9 @@ namespace NXOpen.CAE
                 return ((NXOpen.SelectDisplayableObjectList)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(target), "NXOpen.SelectDisplayableObjectList")));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.ProjectionMethod is built from its other declaration in this class
         /// <summary>
         /// <para>Represents projection type of Create or Edit dialog box.</para>
         /// </summary>
@@ -443,5 +500,6 @@ namespace NXOpen.CAE
             /// </summary>
             TypeAlongVector,
         }
+#endif
     }
 }

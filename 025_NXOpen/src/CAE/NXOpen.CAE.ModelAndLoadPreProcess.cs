@@ -1,8 +1,10 @@
 using System;
 
 namespace NXOpen.CAE {
-    public class ModelAndLoadPreProcess : NXOpen.NXObject, NXOpen.CAE.IPostScenarioDataSource {
+    public partial class ModelAndLoadPreProcess : NXOpen.NXObject, NXOpen.CAE.IPostScenarioDataSource {
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcess.operations is built from its other declaration in this class
         private NXOpen.CAE.ModelAndLoadPreProcessOperations operations;
+#endif
         /// <summary>Checks if a solver input file can be developed succussfully</summary>
 #if SUPPRESS_CA1707 || SUPPRESS_CA1716 || SUPPRESS_CA1720 || SUPPRESS_CA1724 || SUPPRESS_CA1763
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1707:IdentifiersShouldNotContainUnderscores")]
@@ -11,6 +13,7 @@ namespace NXOpen.CAE {
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1763:DoNotLetPublicTypesMatchNamespaces")]
 #endif//SUPPRESS_CA1707 || SUPPRESS_CA1716 || SUPPRESS_CA1720 || SUPPRESS_CA1724 || SUPPRESS_CA1763
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcess.Validate is built from its other declaration in this class
 		public void Validate ()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -18,6 +21,7 @@ namespace NXOpen.CAE {
             if (s != 0)
                 throw NXException.Create(s);
         }
+#endif
         /// <summary>Writes out a solver input file</summary>
 #if SUPPRESS_CA1707 || SUPPRESS_CA1716 || SUPPRESS_CA1720 || SUPPRESS_CA1724 || SUPPRESS_CA1763
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1707:IdentifiersShouldNotContainUnderscores")]
@@ -26,6 +30,7 @@ namespace NXOpen.CAE {
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1763:DoNotLetPublicTypesMatchNamespaces")]
 #endif//SUPPRESS_CA1707 || SUPPRESS_CA1716 || SUPPRESS_CA1720 || SUPPRESS_CA1724 || SUPPRESS_CA1763
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcess.WriteSolverInputFile is built from its other declaration in this class
 		public void WriteSolverInputFile ()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -33,6 +38,7 @@ namespace NXOpen.CAE {
             if (s != 0)
                 throw NXException.Create(s);
         }
+#endif
         /// <summary>Writes out a solver input file and solve for the results.</summary>
 #if SUPPRESS_CA1707 || SUPPRESS_CA1716 || SUPPRESS_CA1720 || SUPPRESS_CA1724 || SUPPRESS_CA1763
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1707:IdentifiersShouldNotContainUnderscores")]
@@ -41,6 +47,7 @@ namespace NXOpen.CAE {
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1763:DoNotLetPublicTypesMatchNamespaces")]
 #endif//SUPPRESS_CA1707 || SUPPRESS_CA1716 || SUPPRESS_CA1720 || SUPPRESS_CA1724 || SUPPRESS_CA1763
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcess.Solve is built from its other declaration in this class
 		public void Solve ()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -48,6 +55,7 @@ namespace NXOpen.CAE {
             if (s != 0)
                 throw NXException.Create(s);
         }
+#endif
         ///<summary>
         /// This function changes the name of the meta solution.
         ///</summary>
@@ -59,6 +67,7 @@ namespace NXOpen.CAE {
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1763:DoNotLetPublicTypesMatchNamespaces")]
 #endif//SUPPRESS_CA1707 || SUPPRESS_CA1716 || SUPPRESS_CA1720 || SUPPRESS_CA1724 || SUPPRESS_CA1763
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcess.Rename is built from its other declaration in this class
 		public void Rename (string name)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -68,6 +77,7 @@ namespace NXOpen.CAE {
             if (s != 0)
                 throw NXException.Create(s);
         }
+#endif
         ///<summary>
         /// This function returns the DramerelLoadRecipe object.
         ///</summary>
@@ -78,6 +88,7 @@ namespace NXOpen.CAE {
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1763:DoNotLetPublicTypesMatchNamespaces")]
 #endif//SUPPRESS_CA1707 || SUPPRESS_CA1716 || SUPPRESS_CA1720 || SUPPRESS_CA1724 || SUPPRESS_CA1763
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcess.CreateLoadRecipeFromResults is built from its other declaration in this class
 		public NXOpen.CAE.DramerelLoadRecipe CreateLoadRecipeFromResults ()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -87,35 +98,52 @@ namespace NXOpen.CAE {
                 throw NXException.Create(s);
             return (NXOpen.CAE.DramerelLoadRecipe)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(nullLoadRecipe));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcess.JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_Validate is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcaemlpp", EntryPoint = "XJA_CAE_MODEL_AND_LOAD_PRE_PROCESS_Validate", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = false)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_Validate(System.IntPtr mlpp);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcess.JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_WriteSolverInputFile is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcaemlpp", EntryPoint = "XJA_CAE_MODEL_AND_LOAD_PRE_PROCESS_WriteSolverInputFile", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = false)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_WriteSolverInputFile(System.IntPtr mlpp);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcess.JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_Solve is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcaemlpp", EntryPoint = "XJA_CAE_MODEL_AND_LOAD_PRE_PROCESS_Solve", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = false)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_Solve(System.IntPtr mlpp);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcess.JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_Rename is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcaemlpp", EntryPoint = "XJA_CAE_MODEL_AND_LOAD_PRE_PROCESS_Rename", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = false)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_Rename(Tag tMetaSolution, System.IntPtr name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcess.JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_CreateLoadRecipeFromResults is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libcaemlpp", EntryPoint = "XJA_CAE_MODEL_AND_LOAD_PRE_PROCESS_CreateLoadRecipeFromResults", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = false)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_CAE_MODEL_AND_LOAD_PRE_PROCESS_CreateLoadRecipeFromResults(System.IntPtr mlpp, out System.IntPtr loadRecipe);
+#endif
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcess.ModelAndLoadPreProcess is built from its other declaration in this class
         protected internal ModelAndLoadPreProcess(){}
+#endif
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcess.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
             operations = new ModelAndLoadPreProcessOperations(this);
             operations.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelAndLoadPreProcess.Operations is built from its other declaration in this class
         public ModelAndLoadPreProcessOperations Operations {
             get {return operations;}
         }
+#endif
     }
 }

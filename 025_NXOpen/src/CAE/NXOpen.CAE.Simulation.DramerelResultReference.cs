@@ -290,7 +290,7 @@ namespace NXOpen.CAE
         /// <summary>
         /// Returns the results units of the Dramerel Result Reference
         /// </summary>
-        public void GetResultFileUnits(out NXOpen.CAE.Unit[] units)
+        public void GetResultFileUnits(out NXOpen.Unit[] units)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             JAM.SetLicenseContext();
@@ -307,7 +307,7 @@ namespace NXOpen.CAE
             }
             // Reached only on a zero status; ToObjectArray builds the Unit array from the count
             // and pointer that the native call returned.
-            units = (NXOpen.CAE.Unit[]) JAM.ToObjectArray(typeof(NXOpen.CAE.Unit), numUnits, unitVals);
+            units = (NXOpen.Unit[]) JAM.ToObjectArray(typeof(NXOpen.Unit), numUnits, unitVals);
         }
 
 
@@ -315,7 +315,7 @@ namespace NXOpen.CAE
         /// Set Modeled Results Units
         /// </summary>
         /// <param name="units">results units to set</param>
-        public void SetResultFileUnits(NXOpen.CAE.Unit[] units)
+        public void SetResultFileUnits(NXOpen.Unit[] units)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             JAM.SetLicenseContext();

@@ -78,7 +78,7 @@ namespace NXOpen.CAE
         }
 
         //------------------------------------------------------------------------------
-        public NXOpen.CAE.TangentContinuousEdgeMethod CreateTangentContinuousEdgeMethod(NXOpen.CAE.SelectionMethod inputMethod,  bool doEntityVisibilityCheck, double dFeatureAngle)
+        public NXOpen.CAE.TangentContinuousEdgeMethod CreateTangentContinuousEdgeMethod(NXOpen.SelectionMethod inputMethod,  bool doEntityVisibilityCheck, double dFeatureAngle)
         {
             JAM.StartCall("nx_masterfem");
             IntPtr error = IntPtr.Zero;
@@ -90,7 +90,7 @@ namespace NXOpen.CAE
         }
 
         //------------------------------------------------------------------------------
-        public NXOpen.CAE.HoleElementEdgeMethod CreateHoleElementEdgeMethod(NXOpen.CAE.SelectionMethod inputMethod,  bool doEntityVisibilityCheck, double dMinElementEdgeHoleRadius, double dMaxElementEdgeHoleRadius, bool allowNonCircularHoles)
+        public NXOpen.CAE.HoleElementEdgeMethod CreateHoleElementEdgeMethod(NXOpen.SelectionMethod inputMethod,  bool doEntityVisibilityCheck, double dMinElementEdgeHoleRadius, double dMaxElementEdgeHoleRadius, bool allowNonCircularHoles)
         {
             JAM.StartCall("nx_masterfem");
             IntPtr error = IntPtr.Zero;
@@ -158,7 +158,7 @@ namespace NXOpen.CAE
         /// . 
         /// </summary>
         [Obsolete("Deprecated in NX1872.0.0.  Use overloaded NXOpen.CAE.SmartSelectionManager.CreateFilterElemMethod.")]
-        public NXOpen.CAE.FilterElemMethod CreateFilterElemMethod(NXOpen.CAE.FEElement[] seeds,  NXOpen.CAE.NamedPropertyTable physical, NXOpen.CAE.PhysicalMaterial material, int neutraltype, NXOpen.CAE.Criteria thicknessCriteria, double minThickness, double maxThickness, double[] thicknesses)
+        public NXOpen.CAE.FilterElemMethod CreateFilterElemMethod(NXOpen.CAE.FEElement[] seeds,  NXOpen.CAE.NamedPropertyTable physical, NXOpen.PhysicalMaterial material, int neutraltype, NXOpen.CAE.Criteria thicknessCriteria, double minThickness, double maxThickness, double[] thicknesses)
         {
             JAM.StartCall("nx_masterfem");
             IntPtr error = IntPtr.Zero;
@@ -178,7 +178,7 @@ namespace NXOpen.CAE
         /// . 
         /// </summary>
         [Obsolete("Deprecated in NX1872.0.0.  Use overloaded NXOpen.CAE.SmartSelectionManager.CreateFilterElemMethod.")]
-        public NXOpen.CAE.FilterElemMethod CreateFilterElemMethod(NXOpen.CAE.SelectionMethod inputMethod,  NXOpen.CAE.NamedPropertyTable physical, NXOpen.CAE.PhysicalMaterial material, int neutraltype, NXOpen.CAE.Criteria thicknessCriteria, double minThickness, double maxThickness, double[] thicknesses)
+        public NXOpen.CAE.FilterElemMethod CreateFilterElemMethod(NXOpen.SelectionMethod inputMethod,  NXOpen.CAE.NamedPropertyTable physical, NXOpen.PhysicalMaterial material, int neutraltype, NXOpen.CAE.Criteria thicknessCriteria, double minThickness, double maxThickness, double[] thicknesses)
         {
             JAM.StartCall("nx_masterfem");
             IntPtr error = IntPtr.Zero;
@@ -191,7 +191,7 @@ namespace NXOpen.CAE
         }
 
         //------------------------------------------------------------------------------
-        public NXOpen.CAE.FilterElemMethod CreateFilterElemMethod(NXOpen.CAE.FEElement[] seeds,  NXOpen.CAE.NamedPropertyTable physical, NXOpen.CAE.PhysicalMaterial material, NXOpen.CAE.ElementTypes.Dimension elemDimension, NXOpen.CAE.ElementTypes.NeutralType neutralType, NXOpen.CAE.Criteria thicknessCriteria, double minThickness, double maxThickness, double[] thicknesses)
+        public NXOpen.CAE.FilterElemMethod CreateFilterElemMethod(NXOpen.CAE.FEElement[] seeds,  NXOpen.CAE.NamedPropertyTable physical, NXOpen.PhysicalMaterial material, NXOpen.CAE.ElementTypes.Dimension elemDimension, NXOpen.CAE.ElementTypes.NeutralType neutralType, NXOpen.CAE.Criteria thicknessCriteria, double minThickness, double maxThickness, double[] thicknesses)
         {
             JAM.StartCall("nx_masterfem");
             IntPtr error = IntPtr.Zero;
@@ -204,7 +204,7 @@ namespace NXOpen.CAE
         }
 
         //------------------------------------------------------------------------------
-        public NXOpen.CAE.FilterElemMethod CreateFilterElemMethod(NXOpen.CAE.SelectionMethod inputMethod,  NXOpen.CAE.NamedPropertyTable physical, NXOpen.CAE.PhysicalMaterial material, NXOpen.CAE.ElementTypes.Dimension elemDimension, NXOpen.CAE.ElementTypes.NeutralType neutralType, NXOpen.CAE.Criteria thicknessCriteria, double minThickness, double maxThickness, double[] thicknesses)
+        public NXOpen.CAE.FilterElemMethod CreateFilterElemMethod(NXOpen.SelectionMethod inputMethod,  NXOpen.CAE.NamedPropertyTable physical, NXOpen.PhysicalMaterial material, NXOpen.CAE.ElementTypes.Dimension elemDimension, NXOpen.CAE.ElementTypes.NeutralType neutralType, NXOpen.CAE.Criteria thicknessCriteria, double minThickness, double maxThickness, double[] thicknesses)
         {
             JAM.StartCall("nx_masterfem");
             IntPtr error = IntPtr.Zero;
@@ -222,7 +222,7 @@ namespace NXOpen.CAE
         ///  which takes argument bodyType. 
         /// </summary>
         [Obsolete("Deprecated in NX1872.0.0.  Use overloaded NXOpen.CAE.SmartSelectionManager.CreateFilterBodyMethod which takes argument bodyType.")]
-        public NXOpen.CAE.FilterBodyMethod CreateFilterBodyMethod(NXOpen.CAE.CAEBody[] seeds,  NXOpen.CAE.PhysicalMaterial material, bool filterbyVolume, double minVolume, double maxVolume)
+        public NXOpen.CAE.FilterBodyMethod CreateFilterBodyMethod(NXOpen.CAE.CAEBody[] seeds,  NXOpen.PhysicalMaterial material, bool filterbyVolume, double minVolume, double maxVolume)
         {
             JAM.StartCall("nx_masterfem");
             IntPtr error = IntPtr.Zero;
@@ -240,7 +240,7 @@ namespace NXOpen.CAE
         ///  which takes argument bodyType. 
         /// </summary>
         [Obsolete("Deprecated in NX1872.0.0.  Use overloaded NXOpen.CAE.SmartSelectionManager.CreateFilterBodyMethod which takes argument bodyType.")]
-        public NXOpen.CAE.FilterBodyMethod CreateFilterBodyMethod(NXOpen.CAE.SelectionMethod inputMethod,  NXOpen.CAE.PhysicalMaterial material, bool filterbyVolume, double minVolume, double maxVolume)
+        public NXOpen.CAE.FilterBodyMethod CreateFilterBodyMethod(NXOpen.SelectionMethod inputMethod,  NXOpen.PhysicalMaterial material, bool filterbyVolume, double minVolume, double maxVolume)
         {
             JAM.StartCall("nx_masterfem");
             IntPtr error = IntPtr.Zero;
@@ -264,7 +264,7 @@ namespace NXOpen.CAE
         }
 
         //------------------------------------------------------------------------------
-        public NXOpen.CAE.FilterFaceMethod CreateFilterFaceMethod(NXOpen.CAE.SelectionMethod inputMethod, double minArea, double maxArea)
+        public NXOpen.CAE.FilterFaceMethod CreateFilterFaceMethod(NXOpen.SelectionMethod inputMethod, double minArea, double maxArea)
         {
             JAM.StartCall("nx_masterfem");
             IntPtr error = IntPtr.Zero;
@@ -288,7 +288,7 @@ namespace NXOpen.CAE
         }
 
         //------------------------------------------------------------------------------
-        public NXOpen.CAE.FilterEdgeMethod CreateFilterEdgeMethod(NXOpen.CAE.SelectionMethod inputMethod, double minLength, double maxLength)
+        public NXOpen.CAE.FilterEdgeMethod CreateFilterEdgeMethod(NXOpen.SelectionMethod inputMethod, double minLength, double maxLength)
         {
             JAM.StartCall("nx_masterfem");
             IntPtr error = IntPtr.Zero;
@@ -299,7 +299,7 @@ namespace NXOpen.CAE
         }
 
         //------------------------------------------------------------------------------
-        public NXOpen.CAE.FilterBodyMethod CreateFilterBodyMethod(NXOpen.CAE.SelectionMethod inputMethod, NXOpen.CAE.PhysicalMaterial material,  bool filterbyVolume, double minVolume, double maxVolume, NXOpen.CAE.BodyType bodyType)
+        public NXOpen.CAE.FilterBodyMethod CreateFilterBodyMethod(NXOpen.SelectionMethod inputMethod, NXOpen.PhysicalMaterial material,  bool filterbyVolume, double minVolume, double maxVolume, NXOpen.CAE.BodyType bodyType)
         {
             JAM.StartCall("nx_masterfem");
             IntPtr error = IntPtr.Zero;
@@ -311,7 +311,7 @@ namespace NXOpen.CAE
         }
 
         //------------------------------------------------------------------------------
-        public NXOpen.CAE.FilterBodyMethod CreateFilterBodyMethod(NXOpen.CAE.CAEBody[] seeds, NXOpen.CAE.PhysicalMaterial material,  bool filterbyVolume, double minVolume, double maxVolume, NXOpen.CAE.BodyType bodyType)
+        public NXOpen.CAE.FilterBodyMethod CreateFilterBodyMethod(NXOpen.CAE.CAEBody[] seeds, NXOpen.PhysicalMaterial material,  bool filterbyVolume, double minVolume, double maxVolume, NXOpen.CAE.BodyType bodyType)
         {
             JAM.StartCall("nx_masterfem");
             IntPtr error = IntPtr.Zero;
@@ -335,7 +335,7 @@ namespace NXOpen.CAE
         }
 
         //------------------------------------------------------------------------------
-        public NXOpen.CAE.RelatedElemFaceMethod CreateRelatedElemFaceMethod(NXOpen.CAE.SelectionMethod inputMethod,  bool doEntityVisibilityCheck, NXOpen.CAE.FacePref facePreference)
+        public NXOpen.CAE.RelatedElemFaceMethod CreateRelatedElemFaceMethod(NXOpen.SelectionMethod inputMethod,  bool doEntityVisibilityCheck, NXOpen.CAE.FacePref facePreference)
         {
             JAM.StartCall("nx_masterfem");
             IntPtr error = IntPtr.Zero;
@@ -379,7 +379,7 @@ namespace NXOpen.CAE
         }
 
         //------------------------------------------------------------------------------
-        public NXOpen.CAE.SpiderCoreNodeMethod CreateSpiderCoreNodeMethod(NXOpen.CAE.SelectionMethod inputMethod, bool doEntityVisibilityCheck)
+        public NXOpen.CAE.SpiderCoreNodeMethod CreateSpiderCoreNodeMethod(NXOpen.SelectionMethod inputMethod, bool doEntityVisibilityCheck)
         {
             JAM.StartCall("nx_masterfem");
             IntPtr error = IntPtr.Zero;

@@ -18,7 +18,7 @@ namespace NXOpen.CAE
     /// Declares no fields of its own, and every value is reached through the inherited Tag, so each
     /// read reflects the native state at the moment of the call.
     /// </summary>
-    public class AMSupportObject : TaggedObject
+    public partial class AMSupportObject : TaggedObject
     {
         /// <summary>
         /// Each import binds one exported function of libfemgjac with cdecl and ANSI marshalling
@@ -30,20 +30,26 @@ namespace NXOpen.CAE
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORT_OBJECT_set_support(IntPtr builder, Tag support);
 
+#if NXOPEN_REPEAT // repeat: AMSupportObject.JA_CAE_AM_SUPPORT_OBJECT_get_facet_body is built from its other declaration in this class
         /// <summary>
         /// The body comes back as a bare Tag, and GetFacetBody resolves it into an object.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_AM_SUPPORT_OBJECT_get_facet_body", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORT_OBJECT_get_facet_body(IntPtr builder, out Tag ptSupportBody);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportObject.JA_CAE_AM_SUPPORT_OBJECT_get_support_type is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_AM_SUPPORT_OBJECT_get_support_type", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORT_OBJECT_get_support_type(IntPtr builder, out AMSupportObject.SupportType supportType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportObject.JA_CAE_AM_SUPPORT_OBJECT_set_support_type is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_AM_SUPPORT_OBJECT_set_support_type", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORT_OBJECT_set_support_type(IntPtr builder, AMSupportObject.SupportType supportType);
+#endif
 
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_AM_SUPPORT_OBJECT_compute_resolution", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -57,6 +63,7 @@ namespace NXOpen.CAE
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORT_OBJECT_compute_gluing_distance_to_specimen(IntPtr builder, out double gluingDistanceToSpecimen);
 
+#if NXOPEN_REPEAT // repeat: AMSupportObject.JA_CAE_AM_SUPPORT_OBJECT_get_mesh_name is built from its other declaration in this class
         /// <summary>
         /// Both mesh-name imports pass the string as a raw IntPtr, so GetMeshName and SetMeshName
         /// convert to and from the locale encoding by hand.
@@ -64,11 +71,15 @@ namespace NXOpen.CAE
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_AM_SUPPORT_OBJECT_get_mesh_name", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORT_OBJECT_get_mesh_name(IntPtr builder, out IntPtr meshName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportObject.JA_CAE_AM_SUPPORT_OBJECT_set_mesh_name is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_AM_SUPPORT_OBJECT_set_mesh_name", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORT_OBJECT_set_mesh_name(IntPtr builder, IntPtr meshName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportObject.JA_CAE_AM_SUPPORT_OBJECT_get_creation_interface is built from its other declaration in this class
         /// <summary>
         /// The Tag-returning imports give a Tag, but this one yields an IntPtr, which
         /// CreationInterface must pass back through JAM.Lookup before it can resolve the object.
@@ -76,11 +87,13 @@ namespace NXOpen.CAE
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_AM_SUPPORT_OBJECT_get_creation_interface", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORT_OBJECT_get_creation_interface(IntPtr builder, out IntPtr pslCreationInterface);
+#endif
 
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_AM_SUPPORT_OBJECT_get_property_table", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORT_OBJECT_get_property_table(IntPtr builder, out Tag propertyTable);
 
+#if NXOPEN_REPEAT // repeat: AMSupportObject.AMSupportObject is built from its other declaration in this class
         /// <summary>
         /// The constructor is protected internal, so scripts outside this assembly cannot call new
         /// on it. The instances this code hands out come from NXObjectManager.Get.
@@ -89,7 +102,9 @@ namespace NXOpen.CAE
             : base()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportObject.initialize is built from its other declaration in this class
         /// <summary>
         /// Adds no setup beyond what TaggedObject's initialize does.
         /// </summary>
@@ -97,6 +112,7 @@ namespace NXOpen.CAE
         {
             base.initialize();
         }
+#endif
 
         /// <summary>
         /// Stores the object to be supported. A null argument is sent as TaggedObject.NULL_TAG, so
@@ -113,6 +129,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#if NXOPEN_REPEAT // repeat: AMSupportObject.GetFacetBody is built from its other declaration in this class
         /// <summary>
         /// Returns the faceted body behind this support. The resolved object is cast to
         /// FacetedBody, so a Tag that resolves to another type raises InvalidCastException.
@@ -132,7 +149,9 @@ namespace NXOpen.CAE
             }
             return (NXOpen.Facet.FacetedBody)NXOpen.Utilities.NXObjectManager.Get( tempptSupportBody );
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportObject.SupportType is built from its other declaration in this class
         /// <summary>
         /// The members take implicit values starting at 0: Undefined is 0, Volume 1, Block 2, and
         /// so on up to Combined at 11. The enum crosses the native boundary as that integer, so
@@ -153,6 +172,8 @@ namespace NXOpen.CAE
             Gusset,
             Combined
         }
+#endif
+#if NXOPEN_REPEAT // repeat: AMSupportObject.GetSupportType is built from its other declaration in this class
         /// <summary>
         /// The native value is read straight into the enum. C# does not check enum ranges, so a
         /// value outside 0 to 11 would still arrive, as an unnamed SupportType.
@@ -170,6 +191,8 @@ namespace NXOpen.CAE
             }
             return tempsupportType;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: AMSupportObject.SetSupportType is built from its other declaration in this class
         /// <summary>
         /// The enum is passed by value with no range check here; for example, SupportType.Tree
         /// arrives as 6.
@@ -185,6 +208,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
         /// <summary>
         /// This and the two Compute methods below share one shape: the native side writes a single
         /// double into an out parameter. That value is returned unchanged, with no unit conversion
@@ -232,6 +256,7 @@ namespace NXOpen.CAE
             }
             return tempgluingDistanceToSpecimen;
         }
+#if NXOPEN_REPEAT // repeat: AMSupportObject.GetMeshName is built from its other declaration in this class
         /// <summary>
         /// Receives a native string pointer and decodes it with JAM.ToStringFromLocale.
         /// </summary>
@@ -248,6 +273,8 @@ namespace NXOpen.CAE
             }
             return NXOpen.Utilities.JAM.ToStringFromLocale( tempmeshName );
         }
+#endif
+#if NXOPEN_REPEAT // repeat: AMSupportObject.SetMeshName is built from its other declaration in this class
         public void SetMeshName(string meshName)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
@@ -266,6 +293,8 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: AMSupportObject.CreationInterface is built from its other declaration in this class
         /// <summary>
         /// Returns the selection list tied to this support object. The native IntPtr goes through
         /// JAM.Lookup and then NXObjectManager.Get with the type name given explicitly, and the
@@ -287,11 +316,12 @@ namespace NXOpen.CAE
                 return (NXOpen.SelectDisplayableObjectList)NXOpen.Utilities.NXObjectManager.Get( NXOpen.Utilities.JAM.Lookup( temppslCreationInterface ), "NXOpen.SelectDisplayableObjectList" );
             }
         }
+#endif
         /// <summary>
         /// Read-only: every read calls native code again and resolves the returned Tag through
         /// NXObjectManager.Get.
         /// </summary>
-        public NXOpen.PropertyTable PropertyTable
+        public NXOpen.CAE.PropertyTable PropertyTable
         {
             get
             {
@@ -304,7 +334,7 @@ namespace NXOpen.CAE
                 {
                     throw NXException.Create(error);
                 }
-                return (NXOpen.PropertyTable)NXOpen.Utilities.NXObjectManager.Get( temppropertyTable );
+                return (NXOpen.CAE.PropertyTable)NXOpen.Utilities.NXObjectManager.Get( temppropertyTable );
             }
         }
     }

@@ -18,8 +18,9 @@ namespace NXOpen.CAE
     /// <summary>
     /// Declares no fields beyond those of NXOpen.Builder, and all content is reached by Tag.
     /// </summary>
-    public class AMSupportsMeshBuilder : NXOpen.Builder
+    public partial class AMSupportsMeshBuilder : NXOpen.Builder
     {
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.JA_CAE_AM_SUPPORTS_MESH_BUILDER_get_printed_body_meshes is built from its other declaration in this class
         /// <summary>
         /// The array imports share one contract: an int count and a pointer to the elements, both
         /// as out parameters, plus the int status.
@@ -27,6 +28,7 @@ namespace NXOpen.CAE
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_AM_SUPPORTS_MESH_BUILDER_get_printed_body_meshes", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORTS_MESH_BUILDER_get_printed_body_meshes(IntPtr builder, out int numPrintedBodyMeshes, out IntPtr pptPrintedBodyMeshes);
+#endif
 
         /// <summary>
         /// Takes the support's faceted body as a Tag, the type enum as its integer value and the
@@ -36,17 +38,23 @@ namespace NXOpen.CAE
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORTS_MESH_BUILDER_create_am_support_object(IntPtr builder, Tag tFacetBodyOfSupport, AMSupportObject.SupportType supportType, IntPtr meshName, out Tag pSupportObject);
 
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.JA_CAE_AM_SUPPORTS_MESH_BUILDER_get_support_objects is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_AM_SUPPORTS_MESH_BUILDER_get_support_objects", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORTS_MESH_BUILDER_get_support_objects(IntPtr builder, out int numSupportObjects, out IntPtr pptSupportObjects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.JA_CAE_AM_SUPPORTS_MESH_BUILDER_get_support_meshes is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_AM_SUPPORTS_MESH_BUILDER_get_support_meshes", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORTS_MESH_BUILDER_get_support_meshes(IntPtr builder, out int numSupportMeshes, out IntPtr pptSupportMeshes);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.JA_CAE_AM_SUPPORTS_MESH_BUILDER_get_powder_meshes is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_AM_SUPPORTS_MESH_BUILDER_get_powder_meshes", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORTS_MESH_BUILDER_get_powder_meshes(IntPtr builder, out int numPowderMeshes, out IntPtr pptPowderMeshes);
+#endif
 
         /// <summary>
         /// The element size crosses as a plain double alongside the body's Tag.
@@ -55,6 +63,7 @@ namespace NXOpen.CAE
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORTS_MESH_BUILDER_add_printed_body(IntPtr builder, Tag printedBody, double elemSize);
 
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.JA_CAE_AM_SUPPORTS_MESH_BUILDER_get_build_volume_body is built from its other declaration in this class
         /// <summary>
         /// Yields a pointer rather than a Tag for the selection list, and the property getters
         /// resolve it through JAM.Lookup.
@@ -62,15 +71,21 @@ namespace NXOpen.CAE
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_AM_SUPPORTS_MESH_BUILDER_get_build_volume_body", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORTS_MESH_BUILDER_get_build_volume_body(IntPtr builder, out IntPtr buildVolumeBody);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.JA_CAE_AM_SUPPORTS_MESH_BUILDER_get_printed_body_selection is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_AM_SUPPORTS_MESH_BUILDER_get_printed_body_selection", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORTS_MESH_BUILDER_get_printed_body_selection(IntPtr builder, out IntPtr printedBodySelection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.JA_CAE_AM_SUPPORTS_MESH_BUILDER_get_property_table is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_AM_SUPPORTS_MESH_BUILDER_get_property_table", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORTS_MESH_BUILDER_get_property_table(IntPtr builder, out Tag propertyTable);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.AMSupportsMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// The constructor is protected internal, so scripts outside this assembly cannot construct
         /// a builder directly.
@@ -79,12 +94,16 @@ namespace NXOpen.CAE
             : base()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.GetPrintedBodyMeshes is built from its other declaration in this class
         /// <summary>
         /// If the native side reports a count of 3, ToObjectArray builds a Mesh array from the 3
         /// entries behind the pointer. On a nonzero status the method throws and the out array is
@@ -106,6 +125,7 @@ namespace NXOpen.CAE
             // Mesh[].
             pptPrintedBodyMeshes = (NXOpen.CAE.Mesh[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAE.Mesh), tempnumPrintedBodyMeshes, tempptPrintedBodyMeshes );
         }
+#endif
         /// <summary>
         /// Creates one support object from a faceted body, a SupportType and a mesh name. These are
         /// the same kinds of values AMSupportObject exposes through GetFacetBody, GetSupportType
@@ -130,6 +150,7 @@ namespace NXOpen.CAE
             // then work on it through this Tag.
             return (NXOpen.CAE.AMSupportObject)NXOpen.Utilities.NXObjectManager.Get( temppSupportObject );
         }
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.GetSupportObjects is built from its other declaration in this class
         /// <summary>
         /// Returns the support objects held by this builder as AMSupportObject instances, using the
         /// same count-and-pointer conversion as the mesh getters.
@@ -148,6 +169,8 @@ namespace NXOpen.CAE
             }
             pptSupportObjects = (NXOpen.CAE.AMSupportObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAE.AMSupportObject), tempnumSupportObjects, tempptSupportObjects );
         }
+#endif
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.GetSupportMeshes is built from its other declaration in this class
         /// <summary>
         /// Uses the same pattern as GetPrintedBodyMeshes but reads the support meshes.
         /// </summary>
@@ -165,6 +188,8 @@ namespace NXOpen.CAE
             }
             pptSupportMeshes = (NXOpen.CAE.Mesh[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAE.Mesh), tempnumSupportMeshes, tempptSupportMeshes );
         }
+#endif
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.GetPowderMeshes is built from its other declaration in this class
         /// <summary>
         /// Uses the same pattern again for the powder meshes. Each call queries the native side
         /// anew, so the result reflects the builder's state at the time of the call.
@@ -183,6 +208,7 @@ namespace NXOpen.CAE
             }
             pptPowderMeshes = (NXOpen.CAE.Mesh[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAE.Mesh), tempnumPowderMeshes, tempptPowderMeshes );
         }
+#endif
         /// <summary>
         /// Registers one printed body with an element size. elemSize is passed unchanged with no
         /// range check in managed code, so zero or negative values reach the native call as given.
@@ -199,6 +225,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.BuildVolumeBody is built from its other declaration in this class
         /// <summary>
         /// Returns the selection list for the build volume. The native pointer passes through
         /// JAM.Lookup and is resolved with the explicit type name NXOpen.CAE.SelectCAEBodyList.
@@ -219,6 +246,8 @@ namespace NXOpen.CAE
                 return (NXOpen.CAE.SelectCAEBodyList)NXOpen.Utilities.NXObjectManager.Get( NXOpen.Utilities.JAM.Lookup( tempbuildVolumeBody ), "NXOpen.CAE.SelectCAEBodyList" );
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.PrintedBodySelection is built from its other declaration in this class
         /// <summary>
         /// Resolves the printed-body selection the same way as BuildVolumeBody. Both properties
         /// return the same type, so the two lists are told apart only by which property was read.
@@ -239,11 +268,13 @@ namespace NXOpen.CAE
                 return (NXOpen.CAE.SelectCAEBodyList)NXOpen.Utilities.NXObjectManager.Get( NXOpen.Utilities.JAM.Lookup( tempprintedBodySelection ), "NXOpen.CAE.SelectCAEBodyList" );
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.PropertyTable is built from its other declaration in this class
         /// <summary>
         /// Returns the builder's property table as a Tag and resolves it the same way as
         /// AMSupportObject.PropertyTable, but through this builder's handle.
         /// </summary>
-        public NXOpen.PropertyTable PropertyTable
+        public NXOpen.CAE.PropertyTable PropertyTable
         {
             get
             {
@@ -259,5 +290,6 @@ namespace NXOpen.CAE
                 return (NXOpen.PropertyTable)NXOpen.Utilities.NXObjectManager.Get( temppropertyTable );
             }
         }
+#endif
     }
 }

@@ -14,7 +14,7 @@ namespace NXOpen.CAE
     /// <seealso cref="NXOpen.CAE.PreTestExciterSelectionControl" />
     /// <seealso cref="NXOpen.CAE.PreTestSolutionBuilder" />
     /// <seealso cref="NXOpen.CAE.PreTestSolutionCollection" />
-    public class PreTestSolution : NXObject
+    public partial class PreTestSolution : NXObject
     {
         private PreTestSensorSelectionControl sensorSelectionControl;
 

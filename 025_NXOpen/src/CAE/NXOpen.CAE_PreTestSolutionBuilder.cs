@@ -11,7 +11,7 @@ namespace NXOpen.CAE
     /// </summary>
     /// <remarks>To create a new instance of this class, use <see cref="NXOpen.CAE.PreTestSolutionCollection.CreatePretestBuilder" /></remarks>
     /// <seealso cref="NXOpen.CAE.PreTestSolution" />
-    public class PreTestSolutionBuilder : Builder
+    public partial class PreTestSolutionBuilder : Builder
     {
         /// <summary>
         /// Represents the mode conversion type to used when converting from AMP to

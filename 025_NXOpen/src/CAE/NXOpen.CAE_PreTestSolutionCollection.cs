@@ -12,7 +12,7 @@ namespace NXOpen.CAE
     /// </summary>
     /// <remarks>To obtain an instance of this class, refer to <see cref="NXOpen.CAE.CorrelManager" />.</remarks>
     /// <seealso cref="NXOpen.CAE.PreTestSolution" />
-    public class PreTestSolutionCollection : TaggedObjectCollection
+    public partial class PreTestSolutionCollection : TaggedObjectCollection
     {
         #pragma warning disable 1591
 

@@ -16,26 +16,33 @@ namespace NXOpen.CAE
     ///</para>
     ///</summary>
     ///     <seealso cref="NXOpen.CAE.DurSpecialistVibrationDataSourceCollection" />
-    public class DurSpecialistVibrationDataSourceBuilder : NXOpen.Builder
+    public partial class DurSpecialistVibrationDataSourceBuilder : NXOpen.Builder
     {
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.DurSpecialistVibrationDataSourceBuilder is built from its other declaration in this class
         protected internal DurSpecialistVibrationDataSourceBuilder()
         {
         }
+#endif
 
         #region Overrides
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
         #endregion
 
         #region AddVibrationInputDefinition
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_AddVibrationInputDefinition is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_AddVibrationInputDefinition", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_AddVibrationInputDefinition(IntPtr builder, IntPtr vid);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.AddVibrationInputDefinition is built from its other declaration in this class
         /// <summary>
         /// Adds the vibration input definition to the vibration data source
         /// <para>
@@ -52,14 +59,18 @@ namespace NXOpen.CAE
             // add leaves no partial result on the managed side.
             if (__result != 0) throw NXException.Create(__result);
         }
+#endif
 
         #endregion
 
         #region AddCorrelationInputDefinition
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_AddCorrelationInputDefinition is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_AddCorrelationInputDefinition", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_AddCorrelationInputDefinition(IntPtr builder, IntPtr cid);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.AddCorrelationInputDefinition is built from its other declaration in this class
         /// <summary>
         /// Adds the correlation input definition to the vibration data source
         /// <para>
@@ -74,18 +85,24 @@ namespace NXOpen.CAE
             int __result = JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_AddCorrelationInputDefinition(NXOpen.Utilities.JAM.Lookup(this.Tag), cid == null ? System.IntPtr.Zero : NXOpen.Utilities.JAM.Lookup(cid.Tag));
             if (__result != 0) throw NXException.Create(__result);
         }
+#endif
 
         #endregion
 
         #region Description
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_Description is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_Description", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_Description(IntPtr builder, out IntPtr description);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_Description is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_Description", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_Description(IntPtr builder, IntPtr description);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.Description is built from its other declaration in this class
         /// <summary>
         /// Sets and returns the description of the data source
         /// <para>
@@ -117,17 +134,23 @@ namespace NXOpen.CAE
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
         #endregion
 
         #region FilePath
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_FilePath is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_FilePath", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_FilePath(IntPtr builder, out IntPtr filePath);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_FilePath is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_FilePath", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_FilePath(IntPtr builder, IntPtr filePath);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.FilePath is built from its other declaration in this class
         /// <summary>
         /// Sets and returns the file name with the path of the Frequency Response Data file
         /// <para>
@@ -160,9 +183,11 @@ namespace NXOpen.CAE
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
         #endregion
 
         #region Mode
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.ModeType is built from its other declaration in this class
         /// <summary>
         /// The Fixed interface computation direction type
         /// <para>
@@ -187,15 +212,21 @@ namespace NXOpen.CAE
             /// </summary>
             Fixed
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_Mode is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_Mode", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_Mode(IntPtr builder, out NXOpen.CAE.DurSpecialistVibrationDataSourceBuilder.ModeType mode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_Mode is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_Mode", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_Mode(IntPtr builder, NXOpen.CAE.DurSpecialistVibrationDataSourceBuilder.ModeType mode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.Mode is built from its other declaration in this class
         /// <summary>
         /// Sets and returns the dof type
         /// <para>
@@ -223,17 +254,23 @@ namespace NXOpen.CAE
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
         #endregion
 
         #region ModeSet
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_ModeSet is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_ModeSet", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_ModeSet(IntPtr builder, out NXOpen.Tag theModeSet);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_ModeSet is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_ModeSet", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_ModeSet(IntPtr builder, NXOpen.Tag theModeSet);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.ModeSet is built from its other declaration in this class
         /// <summary>
         /// Sets and returns the modal set that contains modes computed by Durability Specialist with the Modal Superposition method
         /// <para>
@@ -261,9 +298,11 @@ namespace NXOpen.CAE
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
         #endregion
 
         #region MpfSource
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.Source is built from its other declaration in this class
         /// <summary>
         /// The mode property force response source type
         /// <para>
@@ -288,15 +327,21 @@ namespace NXOpen.CAE
             /// </summary>
             ModeSet
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_MpfSource is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_MpfSource", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_MpfSource(IntPtr builder, out NXOpen.CAE.DurSpecialistVibrationDataSourceBuilder.Source source);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_MpfSource is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_MpfSource", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_MpfSource(IntPtr builder, NXOpen.CAE.DurSpecialistVibrationDataSourceBuilder.Source source);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.MpfSource is built from its other declaration in this class
         /// <summary>
         /// Sets and returns the mode property force response source type
         /// <para>
@@ -324,17 +369,23 @@ namespace NXOpen.CAE
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
         #endregion
 
         #region Name
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_Name is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_Name", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_Name(IntPtr builder, out IntPtr name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_Name is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_Name", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_Name(IntPtr builder, IntPtr name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.Name is built from its other declaration in this class
         /// <summary>
         /// Sets and returns the name of the vibration data source
         /// <para>
@@ -360,17 +411,23 @@ namespace NXOpen.CAE
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
         #endregion
 
         #region ReadMpf
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_ReadMpf is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_ReadMpf", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_ReadMpf(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool flag);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_ReadMpf is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_ReadMpf", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_ReadMpf(IntPtr builder, bool flag);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.ReadMpf is built from its other declaration in this class
         /// <summary>
         /// Sets and returns the Read MPF flag.
         /// <para>
@@ -395,17 +452,23 @@ namespace NXOpen.CAE
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
         #endregion
 
         #region Step
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_Step is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_Step", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_get_Step(IntPtr builder, out NXOpen.Tag stepTag);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_Step is built from its other declaration in this class
         [DllImport ("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_Step", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_VIBRATION_DATA_SOURCE_BUILDER_set_Step(IntPtr builder, NXOpen.Tag stepTag);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistVibrationDataSourceBuilder.Step is built from its other declaration in this class
         /// <summary>
         /// Sets and returns the Step expression
         /// <para>
@@ -432,6 +495,7 @@ namespace NXOpen.CAE
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
         #endregion
     }
 

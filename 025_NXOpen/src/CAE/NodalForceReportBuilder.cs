@@ -617,7 +617,7 @@ return (NXOpen.CAE.SelectElementsBuilder)NXOpen.Utilities.NXObjectManager.Get( U
     /// Follows the same pointer, Lookup and Get path as ElemRefs but is typed as the general
     /// TargetEntitiesBuilder.
     /// </summary>
-    public NXOpen.TargetEntitiesBuilder ElemSelectEntities
+    public NXOpen.CAE.TargetEntitiesBuilder ElemSelectEntities
     {
         get
         {
@@ -628,7 +628,7 @@ System.IntPtr elemSelectEntities;elemSelectEntities = System.IntPtr.Zero;
 
 int ___retval = NXOpen.CAE.NodalForceReportBuilder.XJA_NODAL_FORCE_REPORT_BUILDER_get_elem_select_entities(Utilities.JAM.Lookup(this.Tag), out elemSelectEntities);
 if (___retval != 0) throw NXException.Create(___retval);
-return (NXOpen.TargetEntitiesBuilder)NXOpen.Utilities.NXObjectManager.Get( Utilities.JAM.Lookup(elemSelectEntities) );
+return (NXOpen.CAE.TargetEntitiesBuilder)NXOpen.Utilities.NXObjectManager.Get( Utilities.JAM.Lookup(elemSelectEntities) );
         }
     }
 
@@ -925,7 +925,7 @@ return (NXOpen.CAE.SelectFENodeList)NXOpen.Utilities.NXObjectManager.Get( Utilit
     /// <summary>
     /// The node counterpart of ElemSelectEntities, using the same pointer, Lookup and Get path.
     /// </summary>
-    public NXOpen.TargetEntitiesBuilder NodeSelectEntities
+    public NXOpen.CAE.TargetEntitiesBuilder NodeSelectEntities
     {
         get
         {
@@ -936,7 +936,7 @@ System.IntPtr nodeSelectEntities;nodeSelectEntities = System.IntPtr.Zero;
 
 int ___retval = NXOpen.CAE.NodalForceReportBuilder.XJA_NODAL_FORCE_REPORT_BUILDER_get_node_select_entities(Utilities.JAM.Lookup(this.Tag), out nodeSelectEntities);
 if (___retval != 0) throw NXException.Create(___retval);
-return (NXOpen.TargetEntitiesBuilder)NXOpen.Utilities.NXObjectManager.Get( Utilities.JAM.Lookup(nodeSelectEntities) );
+return (NXOpen.CAE.TargetEntitiesBuilder)NXOpen.Utilities.NXObjectManager.Get( Utilities.JAM.Lookup(nodeSelectEntities) );
         }
     }
 

@@ -9,7 +9,7 @@ namespace NXOpen.CAE
     /// This class holds no native handle of its own. Every call is routed through the Tag of the
     /// owning FE model.
     /// </summary>
-    public class NodeElementManager : NXOpen.Utilities.NXRemotableObject
+    public partial class NodeElementManager : NXOpen.Utilities.NXRemotableObject
     {
         /// <summary>
         /// The owning FE model. Its Tag is the one passed as self to every native call.

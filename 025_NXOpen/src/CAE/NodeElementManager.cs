@@ -19,24 +19,31 @@ namespace NXOpen.CAE
     /// <summary>
     /// This class is handle for node and element.
     /// </summary>
-    public class NodeElementManager : NXOpen.Utilities.NXRemotableObject
+    public partial class NodeElementManager : NXOpen.Utilities.NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: NodeElementManager.m_owner is built from its other declaration in this class
         /// <summary>
         /// The model this manager belongs to. It is set once by the constructor and never
         /// reassigned in this class, and it supplies the tag that every native call receives as its
         /// first argument.
         /// </summary>
         private BaseFEModel m_owner;
+#endif
         
+#if NXOPEN_REPEAT // repeat: NodeElementManager.elemInfoUtils is built from its other declaration in this class
         /// <summary>
         /// These three helpers stay null from construction until initialize runs. The public
         /// properties below return whatever is stored here, so before initialize they hand back
         /// null.
         /// </summary>
         private ElementInfoUtils elemInfoUtils;
+#endif
         private NodeInfoUtils nodeInfoUtils;
+#if NXOPEN_REPEAT // repeat: NodeElementManager.elemAssociatedDataUtils is built from its other declaration in this class
         private ElementAssociatedDataUtils elemAssociatedDataUtils;
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.NodeElementManager is built from its other declaration in this class
         /// <summary>
         /// Only records the owner and builds none of the helpers, so a fresh instance has null
         /// utility properties until initialize is called. A null owner is not checked here, but the
@@ -49,7 +56,9 @@ namespace NXOpen.CAE
             m_owner = owner;
             
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.Tag is built from its other declaration in this class
         /// <summary>
         /// The manager has no tag of its own. It reports the owning model's tag, so each native
         /// function receives the model's identity as its self argument.
@@ -58,7 +67,9 @@ namespace NXOpen.CAE
         {
             get { return m_owner.Tag; }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.initialize is built from its other declaration in this class
         /// <summary>
         /// The base class is initialized first, then each helper is constructed with this manager
         /// and initialized at once. Calling this again replaces all three helpers with new
@@ -85,8 +96,10 @@ namespace NXOpen.CAE
             elemAssociatedDataUtils = new ElementAssociatedDataUtils(this);
             elemAssociatedDataUtils.initialize();
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.ElemInfoUtils is built from its other declaration in this class
         /// <summary>
         /// Returns null if initialize has not run, because the field is only assigned there.
         /// </summary>
@@ -94,6 +107,7 @@ namespace NXOpen.CAE
         {
             get { return elemInfoUtils; }
         }
+#endif
 
         /// <summary>
         /// Like ElemInfoUtils, this has no lazy creation and yields null before initialize.
@@ -103,6 +117,7 @@ namespace NXOpen.CAE
             get { return nodeInfoUtils; }
         }
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.ElemAssociatedDataUtils is built from its other declaration in this class
         /// <summary>
         /// Read only: callers can use the helper but cannot swap it, since no setter exists.
         /// </summary>
@@ -110,9 +125,11 @@ namespace NXOpen.CAE
         {
             get { return elemAssociatedDataUtils;}
         }
+#endif
 
         #region Create builder methods
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodesOnCurveBuilder is built from its other declaration in this class
         /// <summary>
         /// This is the template every Create method follows. Setup calls run first; if either
         /// throws, the native function is never reached. The native call then returns a result code
@@ -143,7 +160,9 @@ namespace NXOpen.CAE
             // type, and passes a null reference through unchanged.
             return (NodesOnCurveBuilder)NXObjectManager.Get(_ret);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeRotateBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments beyond the owner's tag. Nothing is cached, so every call asks the
         /// native side for its own builder tag.
@@ -164,7 +183,9 @@ namespace NXOpen.CAE
 
             return (NodeRotateBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeTranslateBuilder is built from its other declaration in this class
         /// <summary>
         /// Same setup and error path as the rotate builder. Of the two, only the native function
         /// called and the cast type change.
@@ -185,7 +206,9 @@ namespace NXOpen.CAE
 
             return (NodeTranslateBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeAlignBuilder is built from its other declaration in this class
         /// <summary>
         /// Follows the common sequence with its own entry point and cast type.
         /// </summary>
@@ -203,7 +226,9 @@ namespace NXOpen.CAE
 
             return (NodeAlignBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeModifyLabelBuilder is built from its other declaration in this class
         /// <summary>
         /// The node and element label builders come from separate native functions, so each can
         /// fail with its own result code.
@@ -222,7 +247,9 @@ namespace NXOpen.CAE
 
             return (NodeModifyLabelBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementModifyLabelBuilder is built from its other declaration in this class
         /// <summary>
         /// Mirrors CreateNodeModifyLabelBuilder for elements, with the same setup order and
         /// null-free argument list.
@@ -241,7 +268,9 @@ namespace NXOpen.CAE
 
             return (ElementModifyLabelBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodesBetweenNodesBuilder is built from its other declaration in this class
         /// <summary>
         /// Receives only the manager's tag. Any input the builder needs must be set on the returned
         /// object, since this call has no parameters to carry it.
@@ -260,7 +289,9 @@ namespace NXOpen.CAE
 
             return (NodesBetweenNodesBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeDeleteBuilder is built from its other declaration in this class
         /// <summary>
         /// The element counterpart is CreateDeleteElementBuilder further down, whose name puts the
         /// words in another order but uses the same sequence.
@@ -279,7 +310,9 @@ namespace NXOpen.CAE
 
             return (NodeDeleteBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementCreateBuilder is built from its other declaration in this class
         /// <summary>
         /// Builds a builder for a single element; CreateMultipleElementCreateBuilder below is the
         /// variant that takes a size estimate.
@@ -298,7 +331,9 @@ namespace NXOpen.CAE
 
             return (ElementCreateBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMultipleElementCreateBuilder is built from its other declaration in this class
         /// <summary>
         /// The estimate reaches the native function unchanged. No range check exists in managed
         /// code, so zero or a negative value is passed as is, and any rejection shows up only as a
@@ -320,7 +355,9 @@ namespace NXOpen.CAE
 
             return (MultipleElementCreateBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementExtrudeBuilder is built from its other declaration in this class
         /// <summary>
         /// Same pattern as the other element builders; the extrude and revolve builders use
         /// separate native functions.
@@ -339,7 +376,9 @@ namespace NXOpen.CAE
 
             return (ElementExtrudeBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementRevolveBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns an ElementRevolveBuilder only when the native code reports success.
         /// </summary>
@@ -357,7 +396,9 @@ namespace NXOpen.CAE
 
             return (ElementRevolveBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementSplitBuilder is built from its other declaration in this class
         /// <summary>
         /// The general split builder. The one dimensional variant below has its own entry point and
         /// builder type.
@@ -376,7 +417,9 @@ namespace NXOpen.CAE
 
             return (ElementSplitBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateOneDimensionalElementSplitBuilder is built from its other declaration in this class
         /// <summary>
         /// Kept apart from CreateElementSplitBuilder: the two return different builder types, and a
         /// cast to the wrong one would throw.
@@ -395,7 +438,9 @@ namespace NXOpen.CAE
 
             return (OneDimensionalElementSplitBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeCreateBuilder is built from its other declaration in this class
         /// <summary>
         /// Single node builder; see CreateMultipleNodeCreateBuilder for the variant with a count
         /// estimate.
@@ -414,7 +459,9 @@ namespace NXOpen.CAE
 
             return (NodeCreateBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMultipleNodeCreateBuilder is built from its other declaration in this class
         /// <summary>
         /// As with the element version, the estimate is not checked here. For example, a value of 0
         /// goes straight to the native function, which alone decides whether that counts as
@@ -435,7 +482,9 @@ namespace NXOpen.CAE
 
             return (MultipleNodeCreateBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeModifyLocationBuilder is built from its other declaration in this class
         /// <summary>
         /// Another parameterless builder request, with the same license setup and result code
         /// check.
@@ -454,7 +503,9 @@ namespace NXOpen.CAE
 
             return (NodeModifyLocationBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodesRepositionBuilder is built from its other declaration in this class
         /// <summary>
         /// Uses the common sequence; the builder tag is looked up and cast only after a zero result
         /// code.
@@ -473,7 +524,9 @@ namespace NXOpen.CAE
 
             return (NodesRepositionBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementProjectBuilder is built from its other declaration in this class
         /// <summary>
         /// Follows the shared pattern with the element project entry point.
         /// </summary>
@@ -491,7 +544,9 @@ namespace NXOpen.CAE
 
             return (ElementProjectBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateDeleteElementBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates the element delete builder. Its native entry point name follows the method
         /// name's word order, not the builder type's.
@@ -510,7 +565,9 @@ namespace NXOpen.CAE
 
             return (ElementDeleteBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementTranslateBuilder is built from its other declaration in this class
         /// <summary>
         /// The element translate builder; the node translate builder earlier comes from a different
         /// native function.
@@ -529,7 +586,9 @@ namespace NXOpen.CAE
 
             return (ElementTranslateBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeReflectBuilder is built from its other declaration in this class
         /// <summary>
         /// Node and element reflect builders are fetched through two separate entry points.
         /// </summary>
@@ -547,7 +606,9 @@ namespace NXOpen.CAE
 
             return (NodeReflectBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementReflectBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns an ElementReflectBuilder without any recipe. The next method returns the same
         /// type but passes a recipe tag.
@@ -566,6 +627,7 @@ namespace NXOpen.CAE
 
             return (ElementReflectBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
         /// <summary>
         /// Passes a MeshManual recipe to a separate native function and casts the result to the
@@ -589,6 +651,7 @@ namespace NXOpen.CAE
             return (ElementReflectBuilder)NXObjectManager.Get(_ret);
         }
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementConnectivityBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless builder request using the common sequence.
         /// </summary>
@@ -606,7 +669,9 @@ namespace NXOpen.CAE
 
             return (ElementConnectivityBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSpiderElementBuilder is built from its other declaration in this class
         /// <summary>
         /// Same setup and error path as the neighbouring element builders.
         /// </summary>
@@ -624,7 +689,9 @@ namespace NXOpen.CAE
 
             return (SpiderElementBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementTypeBuilder is built from its other declaration in this class
         /// <summary>
         /// Its result can be passed to CreateDestinationCollectorBuilder below, which takes an
         /// ElementTypeBuilder argument.
@@ -643,7 +710,9 @@ namespace NXOpen.CAE
 
             return (ElementTypeBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateDestinationCollectorBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes a flag and an optional element type builder. A null builder becomes Tag.Null, so
         /// the native function decides what an absent type builder means; no managed check is made.
@@ -664,7 +733,9 @@ namespace NXOpen.CAE
 
             return (DestinationCollectorBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateLumpedMassEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless overload. It binds to a different native export than the element overload
         /// below, even though both C# externs share one name.
@@ -683,7 +754,9 @@ namespace NXOpen.CAE
 
             return (LumpedMassEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateLumpedMassEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Even with a null element this overload still calls the two-argument native function,
         /// passing Tag.Null. It never falls back to the parameterless form.
@@ -704,7 +777,9 @@ namespace NXOpen.CAE
 
             return (LumpedMassEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSpringEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless overload, paired with the element overload below through distinct export
         /// names.
@@ -723,7 +798,9 @@ namespace NXOpen.CAE
 
             return (SpringEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSpringEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Element overload. A null element is sent as Tag.Null to the two-argument export.
         /// </summary>
@@ -743,7 +820,9 @@ namespace NXOpen.CAE
 
             return (SpringEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateBeamEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Beam builder without an element, following the common sequence.
         /// </summary>
@@ -761,7 +840,9 @@ namespace NXOpen.CAE
 
             return (BeamEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateBeamEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Element version for beams; null handling is the same ternary used by the other element
         /// overloads.
@@ -780,7 +861,9 @@ namespace NXOpen.CAE
 
             return (BeamEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateShellEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Shell builder with no element argument.
         /// </summary>
@@ -798,7 +881,9 @@ namespace NXOpen.CAE
 
             return (ShellEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateShellEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Element overload for shells, calling the two-argument export.
         /// </summary>
@@ -816,7 +901,9 @@ namespace NXOpen.CAE
 
             return (ShellEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateBushingEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Bushing builder with no element argument.
         /// </summary>
@@ -834,7 +921,9 @@ namespace NXOpen.CAE
 
             return (BushingEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateBushingEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Element overload for bushings; null maps to Tag.Null before the native call.
         /// </summary>
@@ -852,7 +941,9 @@ namespace NXOpen.CAE
 
             return (BushingEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateGapEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Gap builder, parameterless form.
         /// </summary>
@@ -870,7 +961,9 @@ namespace NXOpen.CAE
 
             return (GapEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateGapEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Element overload for gaps, routed to a separate export from the parameterless one.
         /// </summary>
@@ -888,7 +981,9 @@ namespace NXOpen.CAE
 
             return (GapEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateInterpolationEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Unlike its neighbours, this builder has only an element form. A null element is still
         /// accepted and sent as Tag.Null.
@@ -907,7 +1002,9 @@ namespace NXOpen.CAE
 
             return (InterpolationEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateDamperEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Damper builder without an element argument.
         /// </summary>
@@ -925,7 +1022,9 @@ namespace NXOpen.CAE
 
             return (DamperEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateDamperEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Element overload for dampers, using the same ternary null mapping.
         /// </summary>
@@ -943,7 +1042,9 @@ namespace NXOpen.CAE
 
             return (DamperEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateRigidEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Rigid builder, parameterless form.
         /// </summary>
@@ -961,7 +1062,9 @@ namespace NXOpen.CAE
 
             return (RigidEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateRigidEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Element overload for rigid builders; a failure code from either form raises the same
         /// kind of exception.
@@ -980,7 +1083,9 @@ namespace NXOpen.CAE
 
             return (RigidEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSolidEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Solid builder without an element argument.
         /// </summary>
@@ -998,7 +1103,9 @@ namespace NXOpen.CAE
 
             return (SolidEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSolidEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Element overload for solids, the last of the paired associated data builders.
         /// </summary>
@@ -1016,7 +1123,9 @@ namespace NXOpen.CAE
 
             return (SolidEADBuilder)NXObjectManager.Get(_ret);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementModifyOrderBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless builder request following the common sequence.
         /// </summary>
@@ -1034,7 +1143,9 @@ namespace NXOpen.CAE
 
             return (ElementModifyOrderBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSurfaceCoatBuilder is built from its other declaration in this class
         /// <summary>
         /// Same setup order and error handling as the other builders.
         /// </summary>
@@ -1052,7 +1163,9 @@ namespace NXOpen.CAE
 
             return (SurfaceCoatBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateCombineTrisBuilder is built from its other declaration in this class
         /// <summary>
         /// Each call returns whatever builder tag the native function writes; no instance is reused
         /// across calls.
@@ -1071,7 +1184,9 @@ namespace NXOpen.CAE
 
             return (CombineTrisBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementExtractBuilder is built from its other declaration in this class
         /// <summary>
         /// Follows the shared pattern with the element extract entry point.
         /// </summary>
@@ -1089,7 +1204,9 @@ namespace NXOpen.CAE
 
             return (ElementExtractBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSweepBetweenMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// The Obsolete attribute makes the compiler warn at each call site, but the body below
         /// behaves like every other builder method and still returns a working builder on success.
@@ -1109,7 +1226,9 @@ namespace NXOpen.CAE
 
             return (SweepBetweenMeshBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMeshFromBoundaryBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless builder request using the common sequence.
         /// </summary>
@@ -1127,7 +1246,9 @@ namespace NXOpen.CAE
 
             return (MeshFromBoundaryBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementModifyTypeBuilder is built from its other declaration in this class
         /// <summary>
         /// Same pattern, with the cast to ElementModifyTypeBuilder taking place only after a zero
         /// result code.
@@ -1146,7 +1267,9 @@ namespace NXOpen.CAE
 
             return (ElementModifyTypeBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeProjectBuilder is built from its other declaration in this class
         /// <summary>
         /// Node counterpart of CreateElementProjectBuilder, with its own entry point.
         /// </summary>
@@ -1164,7 +1287,9 @@ namespace NXOpen.CAE
 
             return (NodeProjectBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateAutomaticMorphBuilder is built from its other declaration in this class
         /// <summary>
         /// The automatic and manual morph builders come from separate native functions and have
         /// different return types.
@@ -1183,7 +1308,9 @@ namespace NXOpen.CAE
 
             return (AutomaticMorphBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateManualMorphBuilder is built from its other declaration in this class
         /// <summary>
         /// Same pattern as CreateAutomaticMorphBuilder, with a different export and cast.
         /// </summary>
@@ -1201,7 +1328,9 @@ namespace NXOpen.CAE
 
             return (ManualMorphBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeAssociationBuilder is built from its other declaration in this class
         /// <summary>
         /// Association and dissociation builders come from separate native functions.
         /// </summary>
@@ -1219,7 +1348,9 @@ namespace NXOpen.CAE
 
             return (NodeAssociationBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeDissociationBuilder is built from its other declaration in this class
         /// <summary>
         /// Mirrors the association builder with its own entry point.
         /// </summary>
@@ -1237,7 +1368,9 @@ namespace NXOpen.CAE
 
             return (NodeDissociationBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateManualNodeAssociationBuilder is built from its other declaration in this class
         /// <summary>
         /// A third association builder, separate from the two above.
         /// </summary>
@@ -1255,7 +1388,9 @@ namespace NXOpen.CAE
 
             return (ManualNodeAssociationBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMorphRevolvedMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless builder request using the common sequence.
         /// </summary>
@@ -1273,7 +1408,9 @@ namespace NXOpen.CAE
 
             return (MorphRevolvedMeshBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementDetachBuilder is built from its other declaration in this class
         /// <summary>
         /// Same setup and error path as the other element builders.
         /// </summary>
@@ -1291,7 +1428,9 @@ namespace NXOpen.CAE
 
             return (ElementDetachBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateConvexMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// One of the builders that pass "sc_acou_meshing" to StartCall instead of "nx_masterfem";
         /// the license call and error handling are otherwise unchanged. A null recipe is sent as
@@ -1311,7 +1450,9 @@ namespace NXOpen.CAE
 
             return (ConvexMeshBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateThickenMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Also starts with "sc_acou_meshing", but takes no recipe argument.
         /// </summary>
@@ -1329,7 +1470,9 @@ namespace NXOpen.CAE
 
             return (ThickenMeshBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateAttachElementsBuilder is built from its other declaration in this class
         /// <summary>
         /// Back to the "nx_masterfem" string used by most methods here.
         /// </summary>
@@ -1347,7 +1490,9 @@ namespace NXOpen.CAE
 
             return (AttachElementsBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateRemoveRibsBuilder is built from its other declaration in this class
         /// <summary>
         /// Another "sc_acou_meshing" builder; it takes no recipe argument.
         /// </summary>
@@ -1365,7 +1510,9 @@ namespace NXOpen.CAE
 
             return (RemoveRibsBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMoveNodeBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless builder request following the common sequence.
         /// </summary>
@@ -1383,7 +1530,9 @@ namespace NXOpen.CAE
 
             return (MoveNodeBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSwapDiagonalBuilder is built from its other declaration in this class
         public MoveNodeBuilder CreateSwapDiagonalBuilder()
         {
             JAM.StartCall("nx_masterfem");
@@ -1398,7 +1547,9 @@ namespace NXOpen.CAE
 
             return (MoveNodeBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateRemesherBuilder is built from its other declaration in this class
         /// <summary>
         /// Same setup and result code check as the other builders.
         /// </summary>
@@ -1416,7 +1567,9 @@ namespace NXOpen.CAE
 
             return (RemesherBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementRotateBuilder is built from its other declaration in this class
         /// <summary>
         /// Element rotate builder, separate from CreateNodeRotateBuilder near the top.
         /// </summary>
@@ -1434,7 +1587,9 @@ namespace NXOpen.CAE
 
             return (ElementRotateBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateOpenDuctMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes a RecipeOpenDuctMesh and uses the "sc_acou_meshing" string. A null recipe reaches
         /// native code as Tag.Null.
@@ -1453,7 +1608,9 @@ namespace NXOpen.CAE
 
             return (OpenDuctMeshBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateAcousticChamberMeshBuilder is built from its other declaration in this class
 		/// <summary>
 		/// Same shape as CreateOpenDuctMeshBuilder, with an acoustic chamber recipe and its own
 		/// export.
@@ -1474,7 +1631,9 @@ namespace NXOpen.CAE
 
             return (AcousticChamberMeshBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMeshFromPointCloudBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns the mesh from point cloud builder object.
         /// </summary>
@@ -1496,7 +1655,9 @@ namespace NXOpen.CAE
 
             return (MeshFromPointCloudBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateAmSupportsMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless builder request using the common sequence.
         /// </summary>
@@ -1514,7 +1675,9 @@ namespace NXOpen.CAE
 
             return (AMSupportsMeshBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateGlobalAeroCsysBuilder is built from its other declaration in this class
         /// <summary>
         /// Same pattern; the returned object is whatever NXObjectManager holds for the written tag.
         /// </summary>
@@ -1532,7 +1695,9 @@ namespace NXOpen.CAE
 
             return (GlobalAeroCsysBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateWireframeFromDofsetBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns the wireframe from DOF set builder.
         /// </summary>
@@ -1551,6 +1716,7 @@ namespace NXOpen.CAE
 
             return (WireframeFromDOFSetBuilder)NXObjectManager.Get(_ret);
         }
+#endif
 
         /// <summary>
         /// Returns the mesh slicer builder.
@@ -1622,6 +1788,7 @@ namespace NXOpen.CAE
         /// </summary>
         private const string NativeLibrary = "libfemgjac";
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_nodes_on_curve_builder is built from its other declaration in this class
         /// <summary>
         /// Every extern below has this shape. EntryPoint names the exported symbol apart from the
         /// C# name, the Cdecl convention must match how the native function was built, and
@@ -1632,21 +1799,27 @@ namespace NXOpen.CAE
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_nodes_on_curve_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_nodes_on_curve_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_node_rotate_builder is built from its other declaration in this class
         /// <summary>
         /// Uses the same attribute set and the same signature shape: self tag in, builder tag out.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_node_rotate_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_node_rotate_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_node_translate_builder is built from its other declaration in this class
         /// <summary>
         /// The out Tag is marshalled as a pointer the native function writes through.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_node_translate_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_node_translate_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_node_align_builder is built from its other declaration in this class
         /// <summary>
         /// Same signature shape; the C# method name only has to match the call site, while
         /// EntryPoint picks the symbol.
@@ -1654,42 +1827,54 @@ namespace NXOpen.CAE
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_node_align_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_node_align_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_node_modify_label_builder is built from its other declaration in this class
         /// <summary>
         /// Label builder export for nodes, with the same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_node_modify_label_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_node_modify_label_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_element_modify_label_builder is built from its other declaration in this class
         /// <summary>
         /// Label builder export for elements.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_element_modify_label_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_element_modify_label_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_nodes_between_nodes_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature as the other parameterless builders.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_nodes_between_nodes_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_nodes_between_nodes_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_node_delete_builder is built from its other declaration in this class
         /// <summary>
         /// Node delete export, sharing the common signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_node_delete_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_node_delete_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_element_create_builder is built from its other declaration in this class
         /// <summary>
         /// Single element create export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_element_create_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_element_create_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_multiple_element_create_builder is built from its other declaration in this class
         /// <summary>
         /// The extra int sits between self and the out tag. Parameter order here must match the
         /// native function's order exactly, because P/Invoke passes arguments by position.
@@ -1697,97 +1882,124 @@ namespace NXOpen.CAE
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_multiple_element_create_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_multiple_element_create_builder(Tag self, int estimatedNumberOfElements, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_element_extrude_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_element_extrude_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_element_extrude_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_element_revolve_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_element_revolve_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_element_revolve_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_element_split_builder is built from its other declaration in this class
         /// <summary>
         /// Export for the general split builder.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_element_split_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_element_split_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_one_dimensional_element_split_builder is built from its other declaration in this class
         /// <summary>
         /// Export for the one dimensional split builder, separate from the general one.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_one_dimensional_element_split_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_one_dimensional_element_split_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_node_create_builder is built from its other declaration in this class
         /// <summary>
         /// Single node create export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_node_create_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_node_create_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_multiple_node_create_builder is built from its other declaration in this class
         /// <summary>
         /// Mirrors the multiple element export, with an int estimate before the out tag.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_multiple_node_create_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_multiple_node_create_builder(Tag self, int estimatedNumberOfNodes, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_node_modify_location_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_node_modify_location_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_node_modify_location_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_nodes_reposition_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_nodes_reposition_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_nodes_reposition_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_element_project_builder is built from its other declaration in this class
         /// <summary>
         /// Element project export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_element_project_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_element_project_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_delete_element_builder is built from its other declaration in this class
         /// <summary>
         /// Element delete export, named in the same word order as its C# method.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_delete_element_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_delete_element_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_element_translate_builder is built from its other declaration in this class
         /// <summary>
         /// Element translate export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_element_translate_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_element_translate_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_node_reflect_builder is built from its other declaration in this class
         /// <summary>
         /// Node reflect export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_node_reflect_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_node_reflect_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_element_reflect_builder is built from its other declaration in this class
         /// <summary>
         /// Plain element reflect export, taking no recipe.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_element_reflect_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_element_reflect_builder(Tag self, out Tag builder);
+#endif
 
         /// <summary>
         /// Takes the recipe tag as a second input; the managed caller supplies Tag.Null when no
@@ -1797,27 +2009,34 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_element_copy_and_reflect_builder(Tag self, Tag tRecipeReflect, out Tag builder);
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_element_connectivity_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_element_connectivity_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_element_connectivity_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_spider_element_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_spider_element_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_spider_element_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_element_type_builder is built from its other declaration in this class
         /// <summary>
         /// Element type export, whose result can feed the destination collector builder.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_element_type_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_element_type_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_destination_collector_builder is built from its other declaration in this class
         /// <summary>
         /// The bool is sent as a 4-byte BOOL by default marshalling, followed by the element type
         /// builder's tag.
@@ -1825,7 +2044,9 @@ namespace NXOpen.CAE
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_destination_collector_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_destination_collector_builder(Tag self, bool isInEdit, Tag elementTypeBuilder, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_lumped_mass_ead_builder is built from its other declaration in this class
         /// <summary>
         /// This extern and the next share a C# name and are told apart by their parameter lists.
         /// Each binds its own EntryPoint string, so the two overloads reach different native
@@ -1834,7 +2055,9 @@ namespace NXOpen.CAE
         [DllImport(NativeLibrary, EntryPoint = "X28JA_NODE_ELEMENT_MANAGER_create_lumped_mass_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_lumped_mass_ead_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_lumped_mass_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Element form. It is reached whenever the managed method with an FEElement parameter
         /// runs, even if that element was null.
@@ -1842,231 +2065,297 @@ namespace NXOpen.CAE
         [DllImport(NativeLibrary, EntryPoint = "X29JA_NODE_ELEMENT_MANAGER_create_lumped_mass_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_lumped_mass_ead_builder(Tag self, Tag element, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_spring_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Parameterless spring export, paired with the element overload below.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "X30JA_NODE_ELEMENT_MANAGER_create_spring_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_spring_ead_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_spring_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Element overload for springs, with its own export name.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "X31JA_NODE_ELEMENT_MANAGER_create_spring_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_spring_ead_builder(Tag self, Tag element, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_beam_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Parameterless beam export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "X32JA_NODE_ELEMENT_MANAGER_create_beam_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_beam_ead_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_beam_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Element overload for beams.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "X33JA_NODE_ELEMENT_MANAGER_create_beam_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_beam_ead_builder(Tag self, Tag element, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_shell_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Parameterless shell export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "X34JA_NODE_ELEMENT_MANAGER_create_shell_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_shell_ead_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_shell_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Element overload for shells.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "X35JA_NODE_ELEMENT_MANAGER_create_shell_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_shell_ead_builder(Tag self, Tag element, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_bushing_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Parameterless bushing export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "X36JA_NODE_ELEMENT_MANAGER_create_bushing_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_bushing_ead_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_bushing_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Element overload for bushings.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "X37JA_NODE_ELEMENT_MANAGER_create_bushing_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_bushing_ead_builder(Tag self, Tag element, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_gap_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Parameterless gap export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "X38JA_NODE_ELEMENT_MANAGER_create_gap_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_gap_ead_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_gap_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Element overload for gaps.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "X39JA_NODE_ELEMENT_MANAGER_create_gap_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_gap_ead_builder(Tag self, Tag element, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_interpolation_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Only the element form exists for interpolation, so this extern has no overload partner.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_interpolation_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_interpolation_ead_builder(Tag self, Tag element, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_damper_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Parameterless damper export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "X41JA_NODE_ELEMENT_MANAGER_create_damper_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_damper_ead_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_damper_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Element overload for dampers.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "X42JA_NODE_ELEMENT_MANAGER_create_damper_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_damper_ead_builder(Tag self, Tag element, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_rigid_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Parameterless rigid export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "X43JA_NODE_ELEMENT_MANAGER_create_rigid_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_rigid_ead_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_rigid_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Element overload for rigid builders.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "X44JA_NODE_ELEMENT_MANAGER_create_rigid_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_rigid_ead_builder(Tag self, Tag element, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_solid_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Parameterless solid export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "X45JA_NODE_ELEMENT_MANAGER_create_solid_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_solid_ead_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_solid_ead_builder is built from its other declaration in this class
         /// <summary>
         /// Element overload for solids.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "X46JA_NODE_ELEMENT_MANAGER_create_solid_ead_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_solid_ead_builder(Tag self, Tag element, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_element_modify_order_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_element_modify_order_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_element_modify_order_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_surface_coat_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_surface_coat_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_surface_coat_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_combine_tris_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_combine_tris_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_combine_tris_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_element_extract_builder is built from its other declaration in this class
         /// <summary>
         /// Element extract export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_element_extract_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_element_extract_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_sweep_between_mesh_builder is built from its other declaration in this class
         /// <summary>
         /// Still bound and callable; only the managed wrapper carries the Obsolete attribute.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_sweep_between_mesh_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_sweep_between_mesh_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_mesh_from_boundary_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_mesh_from_boundary_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_mesh_from_boundary_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_element_modify_type_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_element_modify_type_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_element_modify_type_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_node_project_builder is built from its other declaration in this class
         /// <summary>
         /// Node project export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_node_project_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_node_project_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_automatic_morph_builder is built from its other declaration in this class
         /// <summary>
         /// Automatic morph export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_automatic_morph_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_automatic_morph_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_manual_morph_builder is built from its other declaration in this class
         /// <summary>
         /// Manual morph export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_manual_morph_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_manual_morph_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_node_association_builder is built from its other declaration in this class
         /// <summary>
         /// Node association export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_node_association_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_node_association_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_node_dissociation_builder is built from its other declaration in this class
         /// <summary>
         /// Node dissociation export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_node_dissociation_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_node_dissociation_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_manual_node_association_builder is built from its other declaration in this class
         /// <summary>
         /// Manual node association export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_manual_node_association_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_manual_node_association_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_morph_revolved_mesh_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_morph_revolved_mesh_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_morph_revolved_mesh_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_element_detach_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_element_detach_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_element_detach_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_convex_mesh_builder is built from its other declaration in this class
         /// <summary>
         /// Carries the convex mesh recipe's tag as a second input; a null recipe arrives as
         /// Tag.Null.
@@ -2074,97 +2363,124 @@ namespace NXOpen.CAE
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_convex_mesh_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_convex_mesh_builder(Tag self, Tag mesh, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_thicken_mesh_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature, with no recipe input.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_thicken_mesh_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_thicken_mesh_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_attach_elements_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_attach_elements_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_attach_elements_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_remove_ribs_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_remove_ribs_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_remove_ribs_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_move_node_builder is built from its other declaration in this class
         /// <summary>
         /// Move node export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_move_node_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_move_node_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_swap_diagonal_builder is built from its other declaration in this class
         /// <summary>
         /// Swap diagonal export, with the same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_swap_diagonal_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_swap_diagonal_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_remesher_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_remesher_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_remesher_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_element_rotate_builder is built from its other declaration in this class
         /// <summary>
         /// Element rotate export.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_element_rotate_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_element_rotate_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_open_duct_mesh_builder is built from its other declaration in this class
         /// <summary>
         /// Open duct recipe tag passed as the second input.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_open_duct_mesh_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_open_duct_mesh_builder(Tag self, Tag mesh, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_acoustic_chamber_mesh_builder is built from its other declaration in this class
         /// <summary>
         /// Acoustic chamber recipe tag passed as the second input.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_acoustic_chamber_mesh_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_acoustic_chamber_mesh_builder(Tag self, Tag mesh, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_mesh_from_point_cloud_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_mesh_from_point_cloud_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_mesh_from_point_cloud_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_am_supports_mesh_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_am_supports_mesh_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_am_supports_mesh_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_global_aero_csys_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_global_aero_csys_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_global_aero_csys_builder(Tag self, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.JA_NODE_ELEMENT_MANAGER_create_wireframe_from_dofset_builder is built from its other declaration in this class
         /// <summary>
         /// Same two-tag signature.
         /// </summary>
         [DllImport(NativeLibrary, EntryPoint = "XJA_NODE_ELEMENT_MANAGER_create_wireframe_from_dofset_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_NODE_ELEMENT_MANAGER_create_wireframe_from_dofset_builder(Tag self, out Tag builder);
+#endif
 
         /// <summary>
         /// Same two-tag signature.

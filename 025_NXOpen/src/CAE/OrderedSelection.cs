@@ -228,7 +228,7 @@ namespace NXOpen.CAE
         /// Adds the entities produced by a selection method, such as PathEnclosedElemFaceMethod,
         /// identified by its native Handle; a null method is passed as IntPtr.Zero.
         /// </summary>
-        public void Add(NXOpen.CAE.SelectionMethod selectionMethod)
+        public void Add(NXOpen.SelectionMethod selectionMethod)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -258,7 +258,7 @@ namespace NXOpen.CAE
         /// Removes by selection method, matching Add(SelectionMethod); it is a separate overload
         /// because the method is passed by handle, not by tag.
         /// </summary>
-        public void Remove(NXOpen.CAE.SelectionMethod selectionMethod)
+        public void Remove(NXOpen.SelectionMethod selectionMethod)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();

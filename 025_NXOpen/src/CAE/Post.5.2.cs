@@ -15,6 +15,7 @@ namespace NXOpen.CAE
     /// </remarks>
     public partial class Post : NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: Post.Mark is built from its other declaration in this class
         /// <summary>
         /// Display settings for marks (arrows, boxes and lines) drawn on vector and tensor results.
         /// Every bool is marshaled as a single byte, and field order sets the layout handed to
@@ -240,7 +241,9 @@ namespace NXOpen.CAE
                 return sb.ToString();
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.StreamlineData is built from its other declaration in this class
         /// <summary>
         /// Value-sharing and missing-data settings for streamline results. The field name keeps its
         /// spelling "Shareing", and renaming it would break callers that set it by name.
@@ -292,7 +295,9 @@ namespace NXOpen.CAE
                 this.NoDataValue = NoDataValue;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.Streamline is built from its other declaration in this class
         /// <summary>
         /// Drawing settings for static streamlines. DataParams is a nested value copy, so changing
         /// it on a copy of this struct does not reach the original.
@@ -381,7 +386,9 @@ namespace NXOpen.CAE
                 return sb.ToString();
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.AnimationStreamline is built from its other declaration in this class
         /// <summary>
         ///     Streamline Params used for displaying animated streamlines with the colorbar/scalar moving along a streamline. In this animation mode, the streamline colors pulse/move along the streamline according to the streamline orientation.
         /// </summary>
@@ -465,6 +472,7 @@ namespace NXOpen.CAE
 
             }
         }
+#endif
 
         /// <summary>
         /// Animation settings with start and end load cases and iterations held as plain ints.

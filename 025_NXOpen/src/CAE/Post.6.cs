@@ -282,7 +282,7 @@ namespace NXOpen.CAE
     /// <summary>
     /// Represents an annotation for the Results Viewer.
     /// </summary>
-    public class PostAnnotation : TransientObject
+    public partial class PostAnnotation : TransientObject
     {
         #region Nested Classes
 

@@ -15,6 +15,7 @@ namespace NXOpen.CAE
 
     public partial class Post : NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: Post.Post is built from its other declaration in this class
         /// <summary>
         /// The constructor only records the owning session. The four helper fields stay null until
         /// initialize runs, so the Preference, PostProcessingSession, DisplayManager and
@@ -24,13 +25,17 @@ namespace NXOpen.CAE
         {
             this.m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.Tag is built from its other declaration in this class
         /// <summary>
         /// Reports the owning session's Tag, so this object has no tag of its own; none of the
         /// native calls below pass it.
         /// </summary>
         public Tag Tag =>  m_owner.Tag;
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.initialize is built from its other declaration in this class
         /// <summary>
         /// Runs the base initialization first, then builds each helper with this object as its
         /// owner and initializes it at once. Each helper is fully initialized before the next one
@@ -48,15 +53,21 @@ namespace NXOpen.CAE
             this.smartSelectionManager = new PostSmartSelectionManager(this);
             this.smartSelectionManager.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.Preference is built from its other declaration in this class
         public PostPreference Preference =>  this.preference;
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostProcessingSession is built from its other declaration in this class
         public PostProcessingSession PostProcessingSession =>  this.postProcessingSession;
+#endif
 
         public PostDisplayManager DisplayManager =>  this.displayManager;
 
         public PostSmartSelectionManager SmartSelectionManager =>  this.smartSelectionManager;
 
+#if NXOPEN_REPEAT // repeat: Post.GetPostviewIds is built from its other declaration in this class
         /// <summary>
         /// Returns the ids of all postviews. The native side fills a count and a pointer, and
         /// JAM.ToIntArray turns them into a managed array of that length; neither is read unless
@@ -80,7 +91,9 @@ namespace NXOpen.CAE
             }
             return JAM.ToIntArray(len, arrayOfIds);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.LoadImportedResult is built from its other declaration in this class
         /// <summary>
         /// Loads a result from a file under the given name and returns the new result's id, which
         /// the view creation methods take as resultId. units is read for its Length, so a null
@@ -106,7 +119,9 @@ namespace NXOpen.CAE
             }
             return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.LoadSolutionResult is built from its other declaration in this class
         /// <summary>
         /// Loads the results of a DramerelSolution and returns a result id; a null solution is sent as
         /// tag 0.
@@ -124,7 +139,9 @@ namespace NXOpen.CAE
             }
             return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.LoadRaEventResult is built from its other declaration in this class
         /// <summary>
         /// Same flow as LoadSolutionResult, but for a response simulation event; a null event is
         /// sent as tag 0.
@@ -141,7 +158,9 @@ namespace NXOpen.CAE
             }
             return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.UnloadResultFile is built from its other declaration in this class
         /// <summary>
         /// Unloads a result identified by its file name rather than its id. The name buffer is
         /// freed before the error is checked.
@@ -158,7 +177,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.UnloadResult is built from its other declaration in this class
         /// <summary>
         /// Takes the id returned by LoadImportedResult, LoadSolutionResult or LoadRaEventResult.
         /// </summary>
@@ -172,7 +193,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.UpdateUserGroupsFromDramerelPart is built from its other declaration in this class
         /// <summary>
         /// Refreshes the user groups from a DramerelPart, sent as its Tag with null as 0.
         /// </summary>
@@ -186,7 +209,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.CreatePostview is built from its other declaration in this class
         /// <summary>
         /// Creates a postview in the viewport at viewIndex showing resultId, and returns the new
         /// postview's id; overlay is passed straight through.
@@ -204,7 +229,9 @@ namespace NXOpen.CAE
             }
             return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.CreateNewPostview is built from its other declaration in this class
         /// <summary>
         /// Same as CreatePostview, plus a DisplayColorSchemeType. The colour scheme is therefore
         /// set when the view is made, rather than by a later PostViewSetColorScheme call.
@@ -221,7 +248,9 @@ namespace NXOpen.CAE
             }
             return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.CreatePostviewForResult is built from its other declaration in this class
         /// <summary>
         /// Creates a postview for one specific result selection. The managed ResultParameters is
         /// not passed as is: each of its fields is copied into the interop struct
@@ -269,7 +298,9 @@ namespace NXOpen.CAE
             }
             return newPostviewIndex;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.CreateNewPostviewForResult is built from its other declaration in this class
         /// <summary>
         /// Uses the same field-by-field copy as CreatePostviewForResult and also passes the colour
         /// scheme. The copy in PostviewSetResult repeats these lines as well, so all three copies
@@ -309,7 +340,9 @@ namespace NXOpen.CAE
             }
             return newPostviewIndex;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.CreateCrossSectionViewForResult is built from its other declaration in this class
         /// <summary>
         /// Creates a cross-section view and returns the new view's id. The CrossSectionParameters
         /// object is not copied: it is passed as its Tag, with null sent as 0.
@@ -326,7 +359,9 @@ namespace NXOpen.CAE
             }
             return newPostviewIndex;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.DeleteViewport is built from its other declaration in this class
         /// <summary>
         /// Deletes by viewport index, the same index the Create methods take, not by postview id;
         /// PostviewDelete is the id-based removal.
@@ -341,7 +376,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewRename is built from its other declaration in this class
         /// <summary>
         /// Renames a postview. The new name's locale buffer is freed before the error check, so a
         /// failed rename does not keep it.
@@ -358,7 +395,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewDelete is built from its other declaration in this class
         /// <summary>
         /// Removes one postview by the id a Create method returned.
         /// </summary>
@@ -372,7 +411,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetCurrentInOverlay is built from its other declaration in this class
         public void PostviewSetCurrentInOverlay(int postviewId)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -383,7 +424,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewAnimationPlay is built from its other declaration in this class
         /// <summary>
         /// Starts animation for the postview using the settings held in animation, which is passed
         /// to the native call by ref.
@@ -399,7 +442,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewAnimationControl is built from its other declaration in this class
         /// <summary>
         /// Controls a postview's animation: control selects the action, and frame, fullCycle and
         /// delay are passed through unchanged.
@@ -414,7 +459,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewAnimationControlStreamline is built from its other declaration in this class
         /// <summary>
         /// Drives streamline animation from an AnimationStreamline value passed by ref.
         /// </summary>
@@ -428,7 +475,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewAnimationVectorDisplaySizeControl is built from its other declaration in this class
         /// <summary>
         /// Passes the vector display size flag for this postview's animation through as given.
         /// </summary>
@@ -442,7 +491,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewMarkerOnOff is built from its other declaration in this class
         public void PostviewMarkerOnOff(int postviewId, bool showMarker)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -453,7 +504,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyTemplate is built from its other declaration in this class
         /// <summary>
         /// Applies a template by its id; PostviewApplyTemplateFile applies one named by an XML file
         /// instead.
@@ -468,7 +521,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyTemplateFile is built from its other declaration in this class
         /// <summary>
         /// The file name buffer is freed before the error check, so a missing or unreadable file
         /// does not leave it allocated.
@@ -485,7 +540,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyShowAll is built from its other declaration in this class
         public void PostviewApplyShowAll(int postviewId)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -496,7 +553,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupContainerVisibility is built from its other declaration in this class
         /// <summary>
         /// This method and its overloads set visibility for group containers. They differ in
         /// whether one container or an array is given, and whether the change is scoped to a
@@ -512,7 +571,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplySEVisibility is built from its other declaration in this class
         /// <summary>
         /// Sets one superelement's visibility; PostviewApplyAllSEVis applies a single flag to every
         /// superelement of the postview at once.
@@ -527,7 +588,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplySERepresentation is built from its other declaration in this class
         /// <summary>
         /// Sets the representation of one superelement; the overload below takes an array of ids
         /// and applies the same representation to each.
@@ -542,7 +605,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplySERepresentation is built from its other declaration in this class
         /// <summary>
         /// superelementIds.Length is read for the count, so a null array throws
         /// NullReferenceException before the native call, and an empty array sends a count of zero.
@@ -557,7 +622,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyAllSEVis is built from its other declaration in this class
         public void PostviewApplyAllSEVis(int pvid, bool visibility)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -568,7 +635,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewAskSERepresentations is built from its other declaration in this class
         /// <summary>
         /// Reads back the representations of one superelement. The native call returns a count and
         /// a pointer, and JAM.ToEnumArray builds an array of that length typed by the typeof
@@ -589,7 +658,9 @@ namespace NXOpen.CAE
             }
             representation = (Result.SuperElementRep[]) JAM.ToEnumArray(typeof(Result.SuperElementRep), arrayLen, enumArray);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupContainerVisibility is built from its other declaration in this class
         /// <summary>
         /// Scopes the single-container change to one Result; a null result is sent as tag 0.
         /// </summary>
@@ -603,7 +674,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupContainerVisibility is built from its other declaration in this class
         /// <summary>
         /// container.Length is sent as the count, and every listed container gets the same
         /// visibility flag.
@@ -618,7 +691,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupContainerVisibility is built from its other declaration in this class
         public void PostviewApplyGroupContainerVisibility(int postviewId, Result result, Result.GroupContainer[] container, bool visibility)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -629,7 +704,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// Sets the visibility of one group inside a container. The overloads add a resultId, take
         /// parallel arrays, or both.
@@ -644,7 +721,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// Identifies the result by its integer id, unlike the container overloads, which take a
         /// Result object.
@@ -659,7 +738,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// container and group form pairs, but only container.Length is sent as the count; group's
         /// own length is not passed. For example, containers {A, B} with groups {3, 7} send a count
@@ -675,7 +756,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// Same pairing as the overload above, scoped to resultId; again only container.Length is
         /// sent as the count.
@@ -690,7 +773,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyCsysContainerVisibility is built from its other declaration in this class
         /// <summary>
         /// Shows or hides the coordinate system container as a whole; PostviewApplyCsysVisibility
         /// handles a single coordinate system by its id.
@@ -705,7 +790,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyCsysVisibility is built from its other declaration in this class
         public void PostviewApplyCsysVisibility(int postviewId, int id, bool visibility)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -716,7 +803,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyUserGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// Applies one GroupVisibility value to every listed user group id. usergroupIds.Length is
         /// the count, so a null array throws before the native call.
@@ -731,7 +820,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyUserGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// Scopes the change to one Result, sent as its Tag with null as 0.
         /// </summary>
@@ -745,7 +836,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyUserGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// The results become a tag array, but the count sent is results.Length, not
         /// usergroupIds.Length. For example, two results with three user group ids send a count of
@@ -761,7 +854,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewGetUserGroupGids is built from its other declaration in this class
         /// <summary>
         /// Looks up user group ids by name. The names become a native text array, which
         /// FreeTextArray releases before the error check. The returned count and pointer are turned
@@ -782,7 +877,9 @@ namespace NXOpen.CAE
             }
             usergroupsGids = JAM.ToIntArray(len, arrayOfIds);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetStyle is built from its other declaration in this class
         /// <summary>
         /// This overload takes the older Style enum, and the next one takes PlotStyle; in both,
         /// showStyle is an int passed through unchanged.
@@ -798,7 +895,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetStyle is built from its other declaration in this class
         public void PostviewSetStyle(int postviewId, int showStyle, PlotStyle style)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -809,7 +908,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetColorbarStyle is built from its other declaration in this class
         public void PostviewSetColorbarStyle(int postviewId, ColorbarStyle colorbarStyle)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -820,7 +921,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostViewSetColorScheme is built from its other declaration in this class
         /// <summary>
         /// Changes the colour scheme of an existing postview. This is the same setting that
         /// CreateNewPostview and CreateNewPostviewForResult take when a view is created.
@@ -835,7 +938,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetTarget is built from its other declaration in this class
         public void PostviewSetTarget(int postviewId, Target target)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -846,7 +951,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetResult is built from its other declaration in this class
         /// <summary>
         /// Replaces the result shown in an existing postview. It uses the same field-by-field copy
         /// into _ResultParameters as the Create methods, including Unit sent as its Tag with null
@@ -885,7 +992,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetBandStyle is built from its other declaration in this class
         public void PostviewSetBandStyle(int postviewId, BandStyle bandstyle)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -896,7 +1005,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.CrossSectionViewSetResult is built from its other declaration in this class
         /// <summary>
         /// Counterpart of CreateCrossSectionViewForResult for an existing view; the parameters
         /// object goes across as its Tag, with null as 0.
@@ -911,7 +1022,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetDeformation is built from its other declaration in this class
         /// <summary>
         /// Unlike ResultParameters, DeformationParameters is passed by ref directly, with no field
         /// copy.
@@ -927,7 +1040,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetStreamlineVelocity is built from its other declaration in this class
         /// <summary>
         /// Sets the streamline velocity from VelocityParameters, which is passed by ref directly
         /// with no field copy.
@@ -943,7 +1058,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetStreamlineSeedSet is built from its other declaration in this class
         /// <summary>
         /// Selects a streamline seed set by its integer id for the given postview.
         /// </summary>
@@ -957,5 +1074,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
+#endif
     }
 }

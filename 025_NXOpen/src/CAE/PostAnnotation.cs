@@ -17,7 +17,7 @@ namespace NXOpen.CAE
     /// <summary>
     /// Represents a Post Annotation
     /// </summary>
-    public class PostAnnotation : TransientObject
+    public partial class PostAnnotation : TransientObject
     {
         ///<exclude/>
         public enum CombineOption
@@ -30,6 +30,7 @@ namespace NXOpen.CAE
             Sum
         }
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.Style is built from its other declaration in this class
         ///<exclude/>
         public enum Style
         {
@@ -40,7 +41,9 @@ namespace NXOpen.CAE
             ///<exclude/>
             BoxAtModelLocation
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.TextAlignment is built from its other declaration in this class
         ///<exclude/>
         public enum TextAlignment
         {
@@ -51,7 +54,9 @@ namespace NXOpen.CAE
             ///<exclude/>
             Center
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.ValueType is built from its other declaration in this class
         ///<exclude/>
         public enum ValueType
         {
@@ -64,14 +69,18 @@ namespace NXOpen.CAE
             ///<exclude/>
             Entity
         };
+#endif
         
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.PostAnnotation is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Constructor for NX internal use only
         //------------------------------------------------------------------------------
         protected internal PostAnnotation(System.IntPtr ptr) : base(ptr)
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostAnnotation.initialize is built from its other declaration in this class
         /// <summary>
         /// Adds nothing of its own and only forwards to the base class, so any setup for the
         /// wrapper happens in TransientObject.initialize.
@@ -80,7 +89,9 @@ namespace NXOpen.CAE
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.FreeResource is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // JaDispose
         //------------------------------------------------------------------------------
@@ -96,7 +107,9 @@ namespace NXOpen.CAE
             // calls it sees the failure.
             if (result != 0) throw NXException.Create(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_dispose is built from its other declaration in this class
         /// <summary>
         /// Every import in this class binds to libcaepost with the Cdecl convention and ANSI
         /// strings and returns an int status where zero means success.
@@ -106,7 +119,9 @@ namespace NXOpen.CAE
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_dispose(IntPtr annotation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.Delete is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // DeleteAnnotation
         //------------------------------------------------------------------------------
@@ -124,12 +139,16 @@ namespace NXOpen.CAE
             // and nothing else in the wrapper changes.
             if (result != 0) throw NXException.Create(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_delete is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_delete", CharSet = CharSet.Ansi,
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_delete(IntPtr annotation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.Draw is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Draw
         //------------------------------------------------------------------------------
@@ -151,12 +170,16 @@ namespace NXOpen.CAE
             // partial effect on the native side is not undone here.
             if (result != 0) throw NXException.Create(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_draw is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_draw", CharSet = CharSet.Ansi,
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_draw(IntPtr annotation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.Show is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Show
         //------------------------------------------------------------------------------
@@ -176,7 +199,9 @@ namespace NXOpen.CAE
             int result = JA_CAE_POSTANNOTATION_show(this.Handle, bshow);
             if (result != 0) throw NXException.Create(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_show is built from its other declaration in this class
         /// <summary>
         /// The bool parameter carries no MarshalAs attribute, so it uses the default marshalling
         /// for a by-value bool.
@@ -185,7 +210,9 @@ namespace NXOpen.CAE
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_show(IntPtr annotation, bool show);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.SetUserText is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // SetUserText
         //------------------------------------------------------------------------------
@@ -213,14 +240,18 @@ namespace NXOpen.CAE
             // right after the call.
             if (result != 0) throw NXException.Create(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_set_user_text is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_set_user_text", CharSet = CharSet.Ansi,
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_set_user_text(IntPtr annotation,
                                                                       int nUsertext,
                                                                       IntPtr[] usertext);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.GetUserText is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // GetUserText
         //------------------------------------------------------------------------------
@@ -249,7 +280,9 @@ namespace NXOpen.CAE
             // 3 three strings are read from the returned block.
             usertext = JAM.ToStringArrayFromText(nUsertext, textHandle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_user_text is built from its other declaration in this class
         /// <summary>
         /// Both outputs are out values; the text arrives as one IntPtr that ToStringArrayFromText
         /// unpacks using nUsertext.
@@ -260,6 +293,7 @@ namespace NXOpen.CAE
         private static extern int JA_CAE_POSTANNOTATION_get_user_text(IntPtr annotation,
                                                                       out int nUsertext,
                                                                       out IntPtr usertext);
+#endif
 
         //------------------------------------------------------------------------------
         // UpdateAnnotation
@@ -316,6 +350,7 @@ namespace NXOpen.CAE
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_set_reference_group(IntPtr annotation, IntPtr newRefgroupName);
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.BoxColor is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Box Color
         //------------------------------------------------------------------------------
@@ -349,7 +384,9 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_box_color is built from its other declaration in this class
         /// <summary>
         /// out int matches the int that the getter hands to NXColor.Factory._Get.
         /// </summary>
@@ -357,7 +394,9 @@ namespace NXOpen.CAE
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_get_box_color(IntPtr annotation, out int boxColor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_set_box_color is built from its other declaration in this class
         /// <summary>
         /// Takes the colour as an int, which is why the setter unwraps NXColor to its Handle or 0.
         /// </summary>
@@ -365,7 +404,9 @@ namespace NXOpen.CAE
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_set_box_color(IntPtr annotation, int boxColor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.BoxFill is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Box Fill
         //------------------------------------------------------------------------------
@@ -397,7 +438,9 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_box_fill is built from its other declaration in this class
         /// <summary>
         /// MarshalAs I1 reads the native result as a one-byte bool, as in every bool getter in this
         /// class.
@@ -407,12 +450,16 @@ namespace NXOpen.CAE
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_get_box_fill(IntPtr annotation, 
             [MarshalAs(UnmanagedType.I1)] out bool boxFill );
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_set_box_fill is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_set_box_fill", CharSet = CharSet.Ansi,
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_set_box_fill(IntPtr annotation, bool boxFill);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.BoxTextAlignment is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Box Text Alignment
         //------------------------------------------------------------------------------
@@ -443,7 +490,9 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_box_text_alignment is built from its other declaration in this class
         /// <summary>
         /// Declares the out parameter as the enum itself, so the integer the native side writes is
         /// read straight into it.
@@ -452,12 +501,16 @@ namespace NXOpen.CAE
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_get_box_text_alignment(IntPtr annotation, out PostAnnotation.TextAlignment boxTextAlignment);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_set_box_text_alignment is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_set_box_text_alignment", CharSet = CharSet.Ansi,
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_set_box_text_alignment(IntPtr annotation, PostAnnotation.TextAlignment boxTextAlignment);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.BoxTranluceny is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Box Tranluceny
         //------------------------------------------------------------------------------
@@ -491,7 +544,9 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_box_tranluceny is built from its other declaration in this class
         /// <summary>
         /// The entry point keeps the tranluceny spelling; it must match the native export exactly,
         /// since binding is by name.
@@ -501,12 +556,16 @@ namespace NXOpen.CAE
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_get_box_tranluceny(IntPtr annotation, 
             [MarshalAs(UnmanagedType.I1)] out bool boxTranluceny );
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_set_box_tranluceny is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_set_box_tranluceny", CharSet = CharSet.Ansi,
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_set_box_tranluceny(IntPtr annotation, bool boxTranluceny);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.BoxTranslucency is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Box Translucency
         //------------------------------------------------------------------------------
@@ -538,7 +597,9 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_box_translucency is built from its other declaration in this class
         /// <summary>
         /// One-byte bool result, read through MarshalAs I1 like the other bool getters.
         /// </summary>
@@ -547,12 +608,16 @@ namespace NXOpen.CAE
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_get_box_translucency(IntPtr annotation, 
             [MarshalAs(UnmanagedType.I1)] out bool boxTranslucency );
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_set_box_translucency is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_set_box_translucency", CharSet = CharSet.Ansi,
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_set_box_translucency(IntPtr annotation, bool boxTranslucency);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.DisplayStyle is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Display Style
         //------------------------------------------------------------------------------
@@ -583,7 +648,9 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_display_style is built from its other declaration in this class
         /// <summary>
         /// Takes the Style enum itself as the out type, so its numbering must match what the native
         /// side writes.
@@ -592,11 +659,14 @@ namespace NXOpen.CAE
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_get_display_style(IntPtr annotation, out PostAnnotation.Style style);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_set_display_style is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_set_display_style", CharSet = CharSet.Ansi,
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_set_display_style(IntPtr annotation, PostAnnotation.Style style);
+#endif
 
         //------------------------------------------------------------------------------
         // DisplayUnit
@@ -643,6 +713,7 @@ namespace NXOpen.CAE
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_set_DisplayUnit(IntPtr annotation, bool displayUnit);
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.DisplayValueType is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // DisplayValueType
         //------------------------------------------------------------------------------
@@ -673,7 +744,9 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_display_value_type is built from its other declaration in this class
         /// <summary>
         /// The out type is the ValueType enum itself, so its member order has to match the native
         /// numbering.
@@ -682,12 +755,16 @@ namespace NXOpen.CAE
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_get_display_value_type(IntPtr annotation, out PostAnnotation.ValueType valueType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_set_display_value_type is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_set_display_value_type", CharSet = CharSet.Ansi,
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_set_display_value_type(IntPtr annotation, PostAnnotation.ValueType valueType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.DrawBox is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Draw Box
         //------------------------------------------------------------------------------
@@ -718,7 +795,9 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_draw_box is built from its other declaration in this class
         /// <summary>
         /// One-byte bool result through MarshalAs I1.
         /// </summary>
@@ -727,12 +806,16 @@ namespace NXOpen.CAE
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_get_draw_box(IntPtr annotation, 
             [MarshalAs(UnmanagedType.I1)] out bool drawBox );
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_set_draw_box is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_set_draw_box", CharSet = CharSet.Ansi,
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_set_draw_box(IntPtr annotation, bool drawBox);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.Name is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Name
         //------------------------------------------------------------------------------
@@ -768,17 +851,23 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_name is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_get_name", CharSet = CharSet.Ansi,
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_get_name(IntPtr annotation, out IntPtr name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_set_name is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_set_name", CharSet = CharSet.Ansi,
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_set_name(IntPtr annotation, IntPtr name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.TextColor is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Text Color
         //------------------------------------------------------------------------------
@@ -809,12 +898,16 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_text_color is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_get_text_color", CharSet = CharSet.Ansi,
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_get_text_color(IntPtr annotation, out int textColor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_set_text_color is built from its other declaration in this class
         /// <summary>
         /// Takes the colour as a plain int, which is why the setter unwraps NXColor first.
         /// </summary>
@@ -822,5 +915,6 @@ namespace NXOpen.CAE
             CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_set_text_color(IntPtr annotation, int textColor);
+#endif
     }
 }

@@ -7,7 +7,7 @@ namespace NXOpen.CAE
     /// PostScenarioManager
     /// 
     /// </summary>
-    public class PostScenarioManager : NXOpen.Utilities.NXRemotableObject
+    public partial class PostScenarioManager : NXOpen.Utilities.NXRemotableObject
     {
 #region Plumbing
         /// <summary>

@@ -16,12 +16,15 @@ namespace NXOpen.CAE
 {
 #pragma warning disable 1591
 
-    public class PreTestSolution : NXObject
+    public partial class PreTestSolution : NXObject
     {
+#if NXOPEN_REPEAT // repeat: PreTestSolution.PreTestSolution is built from its other declaration in this class
         protected internal PreTestSolution()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.initialize is built from its other declaration in this class
         /// <summary>
         /// base.initialize comes first. The sensor control is then created and initialized, which
         /// builds its config and DOF-set collections, and only after that the exciter control.
@@ -34,7 +37,9 @@ namespace NXOpen.CAE
             this.exciterSelectionControl = new PreTestExciterSelectionControl(this);
             this.exciterSelectionControl.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.JA_PRE_TEST_SOLUTION_set_active_work_mode is built from its other declaration in this class
         [DllImport("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_set_active_work_mode", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static private int JA_PRE_TEST_SOLUTION_set_active_work_mode
@@ -43,7 +48,9 @@ namespace NXOpen.CAE
             int workModeNumber,
             bool active
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.SetActiveWorkMode is built from its other declaration in this class
         /// <summary>
         /// Work modes are addressed by number. The number and flag go to native code unchecked, so
         /// a rejected value shows up only as an NXException.
@@ -58,7 +65,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.JA_PRE_TEST_SOLUTION_set_work_mode_weight is built from its other declaration in this class
         [DllImport("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_set_work_mode_weight", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static private int JA_PRE_TEST_SOLUTION_set_work_mode_weight
@@ -67,7 +76,9 @@ namespace NXOpen.CAE
             int workModeNumber,
             double weight
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.SetWorkModeWeight is built from its other declaration in this class
         /// <summary>
         /// The weight is passed through as given, with no range check in managed code, so a
         /// rejected mode number or weight comes back as an NXException.
@@ -82,7 +93,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.JA_PRE_TEST_SOLUTION_export_shape_metrics_csv_file is built from its other declaration in this class
         [DllImport("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_export_shape_metrics_csv_file", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static private int JA_PRE_TEST_SOLUTION_export_shape_metrics_csv_file
@@ -91,7 +104,9 @@ namespace NXOpen.CAE
             CorrelShapemetrictype metricCode,
             IntPtr filename
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.ExportShapeMetricsCsvFile is built from its other declaration in this class
         public void ExportShapeMetricsCsvFile( CorrelShapemetrictype  metricCode,  string  filename)
         {
             JAM.StartCall("nx_correl_base");
@@ -107,7 +122,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.JA_PRE_TEST_SOLUTION_solve_sensor_config is built from its other declaration in this class
         [DllImport("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_solve_sensor_config", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static private int JA_PRE_TEST_SOLUTION_solve_sensor_config
@@ -115,7 +132,9 @@ namespace NXOpen.CAE
             Tag tSolution,
             Tag tSensorConfig
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.SolveSensorConfig is built from its other declaration in this class
         public void SolveSensorConfig(PreTestSensorConfig tSensorConfig)
         {
             JAM.StartCall("nx_correl_base");
@@ -128,7 +147,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.JA_PRE_TEST_SOLUTION_update_results_for_solution is built from its other declaration in this class
         [DllImport("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_update_results_for_solution", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static private int JA_PRE_TEST_SOLUTION_update_results_for_solution
@@ -137,7 +158,9 @@ namespace NXOpen.CAE
             Tag tSolution,
             bool ignoreReload
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.UpdateResultsForSolution is built from its other declaration in this class
         public  void UpdateResultsForSolution( DramerelSolution  tSolution, bool ignoreReload)
         {
             JAM.StartCall("nx_correl_base");
@@ -149,7 +172,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.JA_PRE_TEST_SOLUTION_create_export_unv_builder is built from its other declaration in this class
         [DllImport("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_create_export_unv_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static private int JA_PRE_TEST_SOLUTION_create_export_unv_builder
@@ -157,7 +182,9 @@ namespace NXOpen.CAE
             Tag preTest,
             out IntPtr exportUnvBuilder
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.CreateExportUnvBuilder is built from its other declaration in this class
         public PreTestExportUnvBuilder CreateExportUnvBuilder()
         {
             JAM.StartCall("nx_correl_base");
@@ -174,7 +201,9 @@ namespace NXOpen.CAE
             Tag exportUnvBuilderTag = JAM.Lookup(exportUnvBuilderNative);
             return (PreTestExportUnvBuilder)NXObjectManager.Get(exportUnvBuilderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.JA_PRE_TEST_SOLUTION_solve_exciter_config is built from its other declaration in this class
         [DllImport("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_solve_exciter_config", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static private int JA_PRE_TEST_SOLUTION_solve_exciter_config
@@ -182,7 +211,9 @@ namespace NXOpen.CAE
             Tag tSolution,
             Tag tExciterConfig
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.SolveExciterConfig is built from its other declaration in this class
         public  void SolveExciterConfig(PreTestExciterConfig  tExciterConfig)
         {
             JAM.StartCall("nx_correl_base");
@@ -194,6 +225,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
+#endif
 
         [DllImport("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_sensor_configs_information", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -265,6 +297,7 @@ namespace NXOpen.CAE
             }
         }
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.JA_PRE_TEST_SOLUTION_get_name is built from its other declaration in this class
         [DllImport("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_get_name", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static private int JA_PRE_TEST_SOLUTION_get_name
@@ -272,7 +305,9 @@ namespace NXOpen.CAE
             IntPtr pretest,
             out IntPtr name
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.JA_PRE_TEST_SOLUTION_set_name is built from its other declaration in this class
         [DllImport("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_set_name", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static private int JA_PRE_TEST_SOLUTION_set_name
@@ -280,7 +315,9 @@ namespace NXOpen.CAE
             IntPtr pretest,
             IntPtr name
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.Name is built from its other declaration in this class
         public string Name
         {
             get
@@ -313,13 +350,17 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.sensorSelectionControl is built from its other declaration in this class
         /// <summary>
         /// Created in initialize and returned as-is by SensorSelectionControl, so it is null before
         /// initialize runs.
         /// </summary>
         private PreTestSensorSelectionControl sensorSelectionControl;
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.SensorSelectionControl is built from its other declaration in this class
         public PreTestSensorSelectionControl SensorSelectionControl
         {
             get
@@ -327,12 +368,16 @@ namespace NXOpen.CAE
                 return this.sensorSelectionControl;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.exciterSelectionControl is built from its other declaration in this class
         /// <summary>
         /// Created in initialize after the sensor control, so it is null before initialize runs.
         /// </summary>
         private PreTestExciterSelectionControl exciterSelectionControl;
+#endif
 
+#if NXOPEN_REPEAT // repeat: PreTestSolution.ExciterSelectionControl is built from its other declaration in this class
         public PreTestExciterSelectionControl ExciterSelectionControl
         {
             get
@@ -340,6 +385,7 @@ namespace NXOpen.CAE
                 return this.exciterSelectionControl;
             }
         }
+#endif
     }
 #pragma warning restore 1591
 }

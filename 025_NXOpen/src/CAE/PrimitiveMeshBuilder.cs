@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Security;
 
 using NXOpen;
-using NXOpen.Reftrac;
 using NXOpen.Features;
 using NXOpen.Assemblies;
 using NXOpen.Drawings;

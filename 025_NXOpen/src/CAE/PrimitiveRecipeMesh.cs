@@ -1,7 +1,6 @@
 using System.Security;
 
 using NXOpen;
-using NXOpen.Reftrac;
 using NXOpen.Features;
 using NXOpen.Assemblies;
 using NXOpen.Drawings;

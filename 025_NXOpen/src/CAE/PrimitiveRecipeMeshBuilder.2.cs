@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Security;
 
 using NXOpen;
-using NXOpen.Reftrac;
 using NXOpen.Features;
 using NXOpen.Assemblies;
 using NXOpen.Drawings;
@@ -20,7 +19,7 @@ namespace NXOpen.CAE
     /// Builder for recipe-driven meshes; mirrors PrimitiveMeshBuilder but names the mesh through
     /// MeshName, tied to the active recipe.
     /// </summary>
-    public class PrimitiveRecipeMeshBuilder : Builder
+    public partial class PrimitiveRecipeMeshBuilder : Builder
     {
         /// <summary>
         /// Values are fixed integers shared with native code, so existing numbers must not be

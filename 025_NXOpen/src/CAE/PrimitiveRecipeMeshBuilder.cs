@@ -25,9 +25,10 @@ namespace NXOpen.CAE
     ///   To obtain an instance of this class, refer to @htmlonly <a href="OpenApi_TracedCallsForIncludedCommands.html">NXOpen.CAE.PrimitiveRecipeMeshBuilder</a> @endhtmlonly
     /// </summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces")]
-    public class PrimitiveRecipeMeshBuilder : Builder
+    public partial class PrimitiveRecipeMeshBuilder : Builder
     {
         #region Enums
+#if NXOPEN_REPEAT // repeat: PrimitiveRecipeMeshBuilder.Type is built from its other declaration in this class
         /// <summary> Represents the Type enumeration.</summary>
         public enum Type
         {
@@ -67,10 +68,12 @@ namespace NXOpen.CAE
             /// <summary>The type value is AeroBody</summary>
             AeroBody = 11,
         }
+#endif
 
         #endregion
 
         #region DLL data import/export prototypes
+#if NXOPEN_REPEAT // repeat: PrimitiveRecipeMeshBuilder.JA_CAE_PRIMITIVE_RECIPE_MESH_BUILDER_get_element_type is built from its other declaration in this class
         /// <summary>
         /// Each import binds through EntryPoint to an X-prefixed native symbol, uses Cdecl and ANSI
         /// strings, and returns a status where zero means success. SuppressUnmanagedCodeSecurity
@@ -79,7 +82,9 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_PRIMITIVE_RECIPE_MESH_BUILDER_get_element_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_CAE_PRIMITIVE_RECIPE_MESH_BUILDER_get_element_type(IntPtr builder, out IntPtr elementTypeBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PrimitiveRecipeMeshBuilder.JA_CAE_PRIMITIVE_RECIPE_MESH_BUILDER_get_MeshName is built from its other declaration in this class
         /// <summary>
         /// The name comes back as a native pointer rather than a string, so the getter must convert
         /// it with JAM.ToStringFromLocale.
@@ -87,7 +92,9 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_PRIMITIVE_RECIPE_MESH_BUILDER_get_MeshName", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_CAE_PRIMITIVE_RECIPE_MESH_BUILDER_get_MeshName(IntPtr builder, out IntPtr name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PrimitiveRecipeMeshBuilder.JA_CAE_PRIMITIVE_RECIPE_MESH_BUILDER_set_MeshName is built from its other declaration in this class
         /// <summary>
         /// The name goes in as a pointer to a locale-encoded buffer, which the setter allocates
         /// before this call and frees after it.
@@ -95,7 +102,9 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_PRIMITIVE_RECIPE_MESH_BUILDER_set_MeshName", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_CAE_PRIMITIVE_RECIPE_MESH_BUILDER_set_MeshName(IntPtr builder, IntPtr name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PrimitiveRecipeMeshBuilder.JA_CAE_PRIMITIVE_RECIPE_MESH_BUILDER_get_property_table is built from its other declaration in this class
         /// <summary>
         /// Unlike the element-type import, this one hands back a Tag rather than a pointer, so its
         /// result goes straight to NXObjectManager.Get without JAM.Lookup.
@@ -103,11 +112,13 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_CAE_PRIMITIVE_RECIPE_MESH_BUILDER_get_property_table", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_CAE_PRIMITIVE_RECIPE_MESH_BUILDER_get_property_table(IntPtr builder, out Tag propertyTable);
+#endif
 
         #endregion
 
         #region Constructor
 
+#if NXOPEN_REPEAT // repeat: PrimitiveRecipeMeshBuilder.PrimitiveRecipeMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// The constructor does no work, and all setup goes through initialize.
         /// </summary>
@@ -115,7 +126,9 @@ namespace NXOpen.CAE
         protected internal PrimitiveRecipeMeshBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PrimitiveRecipeMeshBuilder.initialize is built from its other declaration in this class
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         internal void initialize()
         {
@@ -123,9 +136,11 @@ namespace NXOpen.CAE
             // its own.
             base.initialize();
         }
+#endif
         #endregion
 
         #region Properties
+#if NXOPEN_REPEAT // repeat: PrimitiveRecipeMeshBuilder.ElementType is built from its other declaration in this class
         /// <summary>
         ///  Returns the nested element type builder object
         /// </summary> 
@@ -151,7 +166,9 @@ namespace NXOpen.CAE
                 return (ElementTypeBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PrimitiveRecipeMeshBuilder.MeshName is built from its other declaration in this class
         /// <summary>
         ///  Returns the name of the resulting Mesh
         /// </summary> 
@@ -188,7 +205,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PrimitiveRecipeMeshBuilder.PropertyTable is built from its other declaration in this class
         /// <summary>
         ///  Returns the resulting property table
         /// </summary> 
@@ -209,6 +228,7 @@ namespace NXOpen.CAE
                 return (PropertyTable)NXOpen.Utilities.NXObjectManager.Get(propertyTable);
             }
         }
+#endif
 
 
         #endregion

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Security;
 
 using NXOpen;
-using NXOpen.Reftrac;
 using NXOpen.Features;
 using NXOpen.Assemblies;
 using NXOpen.Drawings;
@@ -20,7 +19,7 @@ namespace NXOpen.CAE
     /// Wraps a probe output recipe held in native post-processing code; only its output kind is
     /// exposed.
     /// </summary>
-    public class ProbeOutputRecipe : NXObject
+    public partial class ProbeOutputRecipe : NXObject
     {
         /// <summary>
         ///     enum to represent the Probe output recipe type

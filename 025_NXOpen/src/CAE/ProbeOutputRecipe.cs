@@ -21,9 +21,10 @@ namespace NXOpen.CAE
     ///   To obtain an instance of this class, refer to @htmlonly <a href="OpenApi_TracedCallsForIncludedCommands.html">NXOpen.CAE.ProbeOutputRecipe</a> @endhtmlonly
     /// </summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces")]
-    public class ProbeOutputRecipe : NXObject
+    public partial class ProbeOutputRecipe : NXObject
     {
         #region Enums
+#if NXOPEN_REPEAT // repeat: ProbeOutputRecipe.Type is built from its other declaration in this class
         /// <summary> Represents the Type enumeration.</summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifiersShouldNotContainTypeNames", MessageId = "Type")]
         public enum Type
@@ -40,10 +41,12 @@ namespace NXOpen.CAE
             /// <summary>The type value is PostView</summary>
             PostView = 3,
         }
+#endif
 
         #endregion
 
         #region DLL data import/export prototypes
+#if NXOPEN_REPEAT // repeat: ProbeOutputRecipe.JA_CAE_PROBE_OUTPUT_RECIPE_get_output_recipe_type is built from its other declaration in this class
         /// <summary>
         /// The out parameter is the enum itself, so native codes map one-to-one onto the explicit
         /// values 0 to 3. Renumbering a member would change what a native code is read as.
@@ -51,11 +54,13 @@ namespace NXOpen.CAE
         [SuppressUnmanagedCodeSecurity]
         [System.Runtime.InteropServices.DllImport("libcaepost", EntryPoint = "XJA_CAE_PROBE_OUTPUT_RECIPE_get_output_recipe_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_CAE_PROBE_OUTPUT_RECIPE_get_output_recipe_type(Tag outputRecipe, out ProbeOutputRecipe.Type recipeType);
+#endif
 
         #endregion
 
         #region Constructor
 
+#if NXOPEN_REPEAT // repeat: ProbeOutputRecipe.ProbeOutputRecipe is built from its other declaration in this class
         /// <summary>
         /// The constructor does no work, and setup happens in initialize.
         /// </summary>
@@ -63,17 +68,21 @@ namespace NXOpen.CAE
         protected internal ProbeOutputRecipe()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProbeOutputRecipe.initialize is built from its other declaration in this class
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         internal void initialize()
         {
             // Forwards to NXObject's initialization, since this class keeps no state of its own.
             base.initialize();
         }
+#endif
         #endregion
 
         #region Methods
 
+#if NXOPEN_REPEAT // repeat: ProbeOutputRecipe.GetOutputRecipeType is built from its other declaration in this class
         /// <summary>
         ///  Returns the recipe type, graph, field or postview.
         /// </summary> 
@@ -95,6 +104,7 @@ namespace NXOpen.CAE
             // be returned as an undefined Type value, because enum values aren't range-checked.
             return outputRecipeType;
         }
+#endif
 
         #endregion
     }

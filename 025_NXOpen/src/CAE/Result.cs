@@ -11,7 +11,7 @@
 namespace NXOpen.CAE
 {
     using NXOpen;
-    using NXOpen.CAE.ResultAccess;
+    using static NXOpen.CAE.ResultAccess;
     using NXOpen.Utilities;
     using System;
     using System.Runtime.CompilerServices;

@@ -6,7 +6,7 @@ namespace NXOpen.CAE
     using System.Runtime.InteropServices;
     using System.Security;
 
-    public class ResultManager : NXRemotableObject
+    public partial class ResultManager : NXRemotableObject
     {
         private Session m_owner;
         /// <summary>

@@ -28,13 +28,16 @@ namespace NXOpen.CAE
     /// 
     ///  <para> Created in NX3.0.0.</para> 
     ///  </summary> 
-    public  class ResultManager : NXRemotableObject
+    public  partial class ResultManager : NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: ResultManager.m_owner is built from its other declaration in this class
         /// <summary>
         /// The Session given to the constructor. It is the only field, and only the Tag property
         /// reads it, so the manager reports its owner's tag rather than a tag of its own.
         /// </summary>
         private Session m_owner;
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_open_imported_result is built from its other declaration in this class
         /// <summary>
         /// Backs OpenImportedResult. Strings arrive as IntPtr values already converted by JAM, so
         /// CharSet.Ansi has no effect on them. The unit structure is passed by reference, and the
@@ -49,8 +52,10 @@ namespace NXOpen.CAE
         ref Result._ResultBasicUnit  unitsystem,
         out Tag importedResult
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_imported_result is built from its other declaration in this class
         /// <summary>
         /// First of three externs with the managed name JA_RESULT_MANAGER_create_imported_result.
         /// Each binds a different EntryPoint string, and C# overload resolution on the argument
@@ -63,8 +68,10 @@ namespace NXOpen.CAE
         ref Result._ResultBasicUnit  unitsystem,
         out Tag importedResult
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_imported_result is built from its other declaration in this class
         /// <summary>
         /// Adds the result name between the file and the units. The (string, string,
         /// ResultBasicUnit) CreateImportedResult wrapper binds here because it passes two IntPtr
@@ -77,8 +84,10 @@ namespace NXOpen.CAE
         ref Result._ResultBasicUnit  unitsystem,
         out Tag importedResult
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_imported_result is built from its other declaration in this class
         /// <summary>
         /// Leaves out the unit structure altogether, so (IntPtr, IntPtr, out Tag) is the signature
         /// that tells it apart. It backs the CreateImportedResult overload that takes no units.
@@ -89,6 +98,7 @@ namespace NXOpen.CAE
         IntPtr resultname,
         out Tag importedResult
         );
+#endif
 
 
         /// <summary>
@@ -102,6 +112,7 @@ namespace NXOpen.CAE
         );
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_solution_result is built from its other declaration in this class
         /// <summary>
         /// From here through the laminate entries, each create_*_result export takes one source tag
         /// and writes one result tag. A null managed source arrives as Tag.Null, and any rejection
@@ -112,8 +123,10 @@ namespace NXOpen.CAE
         Tag solution,
         out Tag solutionResult
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_reference_result is built from its other declaration in this class
         /// <summary>
         /// Has the same shape as create_solution_result, but the input tag belongs to a
         /// DramerelResultReference. The wrapper still casts the output to SolutionResult.
@@ -123,8 +136,10 @@ namespace NXOpen.CAE
         Tag solution,
         out Tag solutionResult
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_se_result is built from its other declaration in this class
         /// <summary>
         /// seid crosses as a plain int with no managed check. Zero or negative ids reach the native
         /// side unchanged, and only the returned status decides whether they are accepted.
@@ -135,15 +150,19 @@ namespace NXOpen.CAE
         int seid,
         out Tag result
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_response_solution_result is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="XJA_RESULT_MANAGER_create_response_solution_result", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_create_response_solution_result
         (
         Tag responseSolution,
         out Tag solutionResult
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_response_event_result is built from its other declaration in this class
         /// <summary>
         /// Its parameter is named responseSolution like the previous entry's, although the wrapper
         /// passes an RSEvent tag here. Names in an extern signature play no part in marshalling;
@@ -154,8 +173,10 @@ namespace NXOpen.CAE
         Tag responseSolution,
         out Tag solutionResult
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_durability_event_result is built from its other declaration in this class
         /// <summary>
         /// durablityEvent keeps the wrapper's spelling. As with every extern, the parameter name
         /// has no effect on binding; only its position and type count.
@@ -165,8 +186,10 @@ namespace NXOpen.CAE
         Tag durablityEvent,
         out Tag solutionResult
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_tbs_optimization_solution_result is built from its other declaration in this class
         /// <summary>
         /// TBS and DAO optimization solutions reach two separate exports, although both return a
         /// tag that the wrappers treat as SolutionResult.
@@ -176,15 +199,19 @@ namespace NXOpen.CAE
         Tag tbsOptimizationSolution,
         out Tag solutionResult
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_dao_optimization_solution_result is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="XJA_RESULT_MANAGER_create_dao_optimization_solution_result", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_create_dao_optimization_solution_result
         (
         Tag daoOptimizationSolution,
         out Tag solutionResult
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_laminate_dynamic_event_result is built from its other declaration in this class
         /// <summary>
         /// The laminate dynamic event and graphical report entries keep the one-tag-in, one-tag-out
         /// shape of the solution factories above.
@@ -194,15 +221,19 @@ namespace NXOpen.CAE
         Tag dynEvent,
         out Tag solutionResult
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_laminate_graphical_report_result is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="XJA_RESULT_MANAGER_create_laminate_graphical_report_result", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_create_laminate_graphical_report_result
         (
         Tag lamGraphReport,
         out Tag solutionResult
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_result_parameters is built from its other declaration in this class
         /// <summary>
         /// The parameter factories take no input and only hand back a fresh tag. Each one has a
         /// delete export further down that takes the same tag back.
@@ -211,8 +242,10 @@ namespace NXOpen.CAE
         (
         out Tag resultParameter
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_cross_section_parameters is built from its other declaration in this class
         /// <summary>
         /// Cross section parameters have their own create and delete exports, separate from the
         /// general result parameters pair.
@@ -221,8 +254,10 @@ namespace NXOpen.CAE
         (
         out Tag crossSectionParameter
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_result_parameters_with_probe is built from its other declaration in this class
         /// <summary>
         /// Takes the probe's tag. When the wrapper receives a null probe, this becomes Tag.Null
         /// rather than a managed exception.
@@ -232,8 +267,10 @@ namespace NXOpen.CAE
         Tag resultProbe,
         out Tag resultParameter
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_table_field_from_probe is built from its other declaration in this class
         /// <summary>
         /// Both variable lists travel as a count followed by a Tag array. The wrapper takes each
         /// count from its array's Length, so a count and its array always agree. UnmanagedType.Bool
@@ -252,8 +289,10 @@ namespace NXOpen.CAE
         [MarshalAs(UnmanagedType.Bool)] bool createTableOfFields,
         out Tag fieldTable
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_result_access is built from its other declaration in this class
         /// <summary>
         /// Two externs share the managed name create_result_access: this one takes result and
         /// parameters tags, and the next takes a post view id. Overload resolution on (Tag, Tag,
@@ -266,8 +305,10 @@ namespace NXOpen.CAE
         Tag parameters,
         out Tag raccess
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_result_access is built from its other declaration in this class
         /// <summary>
         /// The post view id is passed as given. The managed side does no mapping from the id to any
         /// object.
@@ -277,8 +318,10 @@ namespace NXOpen.CAE
         int postViewID,
         out Tag raccess
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_cyclic_symmetric_parameters is built from its other declaration in this class
         /// <summary>
         /// Cyclic and axi-symmetric parameters follow the same no-input factory shape. They are
         /// released through delete_cyclic_symmetric_parameters and delete_axi_symmetric_parameters
@@ -288,14 +331,18 @@ namespace NXOpen.CAE
         (
         out Tag cyclicSymmetricParameter
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_axi_symmetric_parameters is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="XJA_RESULT_MANAGER_create_axi_symmetric_parameters", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_create_axi_symmetric_parameters
         (
         out Tag axiSymmetricParameter
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_delete_result is built from its other declaration in this class
         /// <summary>
         /// The delete exports return only a status and write nothing back. The wrapper neither
         /// clears nor invalidates the managed object the caller still holds.
@@ -304,8 +351,10 @@ namespace NXOpen.CAE
         (
         Tag result
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_delete_result_access is built from its other declaration in this class
         /// <summary>
         /// Its parameter is named result like the others, but it receives a ResultAccess tag from
         /// DeleteResultAccess. Only the tag value crosses.
@@ -314,8 +363,10 @@ namespace NXOpen.CAE
         (
         Tag result
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_delete_result_parameters is built from its other declaration in this class
         /// <summary>
         /// Every parameter family here has a delete export that matches its create export. Handing
         /// a tag to the wrong delete reaches a different native entry.
@@ -324,14 +375,18 @@ namespace NXOpen.CAE
         (
         Tag result
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_delete_cross_section_parameters is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="XJA_RESULT_MANAGER_delete_cross_section_parameters", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_delete_cross_section_parameters
         (
         Tag crossSection
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_delete_result_parameters_with_probe is built from its other declaration in this class
         /// <summary>
         /// Parameter sets built from a probe come back through this entry rather than through
         /// delete_result_parameters.
@@ -340,20 +395,26 @@ namespace NXOpen.CAE
         (
         Tag result
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_delete_cyclic_symmetric_parameters is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="XJA_RESULT_MANAGER_delete_cyclic_symmetric_parameters", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_delete_cyclic_symmetric_parameters
         (
         Tag cyclicSymmetricParameter
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_delete_axi_symmetric_parameters is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="XJA_RESULT_MANAGER_delete_axi_symmetric_parameters", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_delete_axi_symmetric_parameters
         (
         Tag axiSymmetricParameter
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_convert_odb_file is built from its other declaration in this class
         /// <summary>
         /// Both file names arrive as converted native strings. The call returns only a status, so
         /// success is all the wrapper can report.
@@ -363,14 +424,18 @@ namespace NXOpen.CAE
         IntPtr inputFileName,
         IntPtr outputFileName
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_deformation_parameters is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="XJA_RESULT_MANAGER_create_deformation_parameters", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_create_deformation_parameters
         (
         out Tag resultParameter
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_delete_deformation_parameters is built from its other declaration in this class
         /// <summary>
         /// Deformation parameters are released through their own export, the pair of
         /// create_deformation_parameters above.
@@ -379,8 +444,10 @@ namespace NXOpen.CAE
         (
         Tag result
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_free_body_results_builder is built from its other declaration in this class
         /// <summary>
         /// The builder factories from here on follow the parameter pattern: no input, and one new
         /// builder tag out. Only a few builders, such as the free body and post JT ones, have a
@@ -390,8 +457,10 @@ namespace NXOpen.CAE
         (
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_delete_free_body_results_builder is built from its other declaration in this class
         /// <summary>
         /// The free body builder is one of the few builders that has a delete export here.
         /// </summary>
@@ -399,14 +468,18 @@ namespace NXOpen.CAE
         (
         Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_results_combination_builder is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="XJA_RESULT_MANAGER_create_results_combination_builder", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_create_results_combination_builder
         (
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_results_envelope_builder is built from its other declaration in this class
         /// <summary>
         /// This envelope builder export sits beside the manipulation envelope export further down.
         /// Each one returns a distinct builder tag.
@@ -415,18 +488,23 @@ namespace NXOpen.CAE
         (
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_results_reduction_builder is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="XJA_RESULT_MANAGER_create_results_reduction_builder", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_create_results_reduction_builder
         (
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_transient_results_reduction_builder is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="XJA_RESULT_MANAGER_create_transient_results_reduction_builder", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_create_transient_results_reduction_builder
         (
         out Tag builder
         );
+#endif
 
 
         /// <summary>
@@ -445,6 +523,7 @@ namespace NXOpen.CAE
         );
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_FindObject is built from its other declaration in this class
         /// <summary>
         /// Receives text made by JAM.ToText rather than ToLocaleString, which is why FindObject
         /// releases it with JAM.TextFree instead of FreeLocaleString.
@@ -454,8 +533,10 @@ namespace NXOpen.CAE
         IntPtr journalIdentifier,
         out Tag found
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_clipping_parameters is built from its other declaration in this class
         /// <summary>
         /// Clipping parameters have a create and delete pair with the same no-input, one-tag shape
         /// as the other parameter families.
@@ -464,14 +545,18 @@ namespace NXOpen.CAE
         (
         out Tag clippingParameter
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_delete_clipping_parameters is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="XJA_RESULT_MANAGER_delete_clipping_parameters", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_delete_clipping_parameters
         (
         Tag result
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_post_coordinatesystem is built from its other declaration in this class
         /// <summary>
         /// Two externs share create_post_coordinatesystem. This one builds from a result tag, a
         /// CoordinateSystemSource enum passed by value as its underlying integer, and a selected
@@ -484,8 +569,10 @@ namespace NXOpen.CAE
         int selectedcsysid,
         out Tag postCsys
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_post_coordinatesystem is built from its other declaration in this class
         /// <summary>
         /// The second form passes the orientation matrix and the origin point by reference. Native
         /// code therefore receives the addresses of the wrapper's parameter copies of these
@@ -498,8 +585,10 @@ namespace NXOpen.CAE
         PostCoordinateSystem.CoordinateSystemType  csysType,
         out Tag postCsys
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_post_coordinatesystem_from_global is built from its other declaration in this class
         /// <summary>
         /// Only the coordinate system type is passed. Unlike the form above, no orientation or
         /// origin crosses.
@@ -509,8 +598,10 @@ namespace NXOpen.CAE
         PostCoordinateSystem.CoordinateSystemType  csysType,
         out Tag postCsys
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_delete_post_coordinatesystem is built from its other declaration in this class
         /// <summary>
         /// Post coordinate systems from all three create exports come back through this one delete.
         /// </summary>
@@ -518,8 +609,10 @@ namespace NXOpen.CAE
         (
         Tag result
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_jt_builder is built from its other declaration in this class
         /// <summary>
         /// create_jt_builder and create_post_jt_builder are separate exports that return different
         /// builder types. Only the post form has a delete export.
@@ -528,26 +621,34 @@ namespace NXOpen.CAE
         (
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_post_jt_builder is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="XJA_RESULT_MANAGER_create_post_jt_builder", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_create_post_jt_builder
         (
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_delete_post_jt_builder is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="XJA_RESULT_MANAGER_delete_post_jt_builder", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_delete_post_jt_builder
         (
         Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_results_model_export_builder is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="XJA_RESULT_MANAGER_create_results_model_export_builder", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_create_results_model_export_builder
         (
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_graph_across_iterations_builder is built from its other declaration in this class
         /// <summary>
         /// Six externs share create_graph_across_iterations_builder and differ only in their
         /// parameter lists: one id, two ids, result plus parameters, a single tag, result plus two
@@ -559,8 +660,10 @@ namespace NXOpen.CAE
         int pvid,
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_graph_across_iterations_builder is built from its other declaration in this class
         /// <summary>
         /// The two ids are separate ints. Nothing on the managed side checks that they differ.
         /// </summary>
@@ -570,8 +673,10 @@ namespace NXOpen.CAE
         int secondpvid,
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_graph_across_iterations_builder is built from its other declaration in this class
         /// <summary>
         /// (Tag, Tag, out Tag) separates this form from the single-tag form below, which the
         /// ResultProbe wrapper binds to.
@@ -582,8 +687,10 @@ namespace NXOpen.CAE
         Tag parameter,
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_graph_across_iterations_builder is built from its other declaration in this class
         /// <summary>
         /// Takes one tag only. It is reached from the ResultProbe overload, so the tag here names a
         /// probe, not a parameter set.
@@ -593,8 +700,10 @@ namespace NXOpen.CAE
         Tag parameter,
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_graph_from_result_probes_builder is built from its other declaration in this class
         /// <summary>
         /// The graph-from-probes builder takes no input, unlike the graph exports around it, which
         /// need an id, tags or a probe.
@@ -603,8 +712,10 @@ namespace NXOpen.CAE
         (
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_graph_across_iterations_builder is built from its other declaration in this class
         /// <summary>
         /// Takes three tags: the result, then two parameter sets. The wrapper passes them in that
         /// order.
@@ -616,8 +727,10 @@ namespace NXOpen.CAE
         Tag parameter2,
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_graph_across_iterations_builder is built from its other declaration in this class
         /// <summary>
         /// numParameters is taken from the parameters array. names crosses without a count of its
         /// own, so numParameters is the only length the native side receives for both the tag array
@@ -634,8 +747,10 @@ namespace NXOpen.CAE
         IntPtr formula,
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_graph_along_path_builder is built from its other declaration in this class
         /// <summary>
         /// Five externs share create_graph_along_path_builder, split the same way as the
         /// across-iterations family: one id, two ids, result and parameters, a probe tag, and
@@ -646,8 +761,10 @@ namespace NXOpen.CAE
         int pvid,
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_graph_along_path_builder is built from its other declaration in this class
         /// <summary>
         /// Takes two post view ids in the order given, mirroring the two-id across-iterations form.
         /// </summary>
@@ -657,8 +774,10 @@ namespace NXOpen.CAE
         int secondpvid,
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_graph_along_path_builder is built from its other declaration in this class
         /// <summary>
         /// (Tag, Tag, out Tag) binds the result-and-parameters along-path export, distinct from the
         /// single-tag probe form below.
@@ -669,8 +788,10 @@ namespace NXOpen.CAE
         Tag parameter,
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_graph_along_path_builder is built from its other declaration in this class
         /// <summary>
         /// The single-tag form, reached only from the ResultProbe wrapper.
         /// </summary>
@@ -679,8 +800,10 @@ namespace NXOpen.CAE
         Tag parameter,
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_graph_along_path_builder is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="X63JA_RESULT_MANAGER_create_graph_along_path_builder", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_create_graph_along_path_builder
         (
         Tag result,
@@ -688,8 +811,10 @@ namespace NXOpen.CAE
         Tag parameter2,
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_graph_orbit_builder is built from its other declaration in this class
         /// <summary>
         /// Orbit builders come in two forms: a post view id, or a pair of result and parameters
         /// tags.
@@ -699,16 +824,20 @@ namespace NXOpen.CAE
         int pvid,
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_graph_orbit_builder is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="X65JA_RESULT_MANAGER_create_graph_orbit_builder", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_create_graph_orbit_builder
         (
         Tag result,
         Tag parameter,
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_result_access_reference_field is built from its other declaration in this class
         /// <summary>
         /// Two externs share create_result_access_reference_field. This one passes a dependent
         /// domain name and a field name, while the next inserts an independent domain name before
@@ -723,8 +852,10 @@ namespace NXOpen.CAE
         IntPtr fieldName,
         out Tag refField
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_result_access_reference_field is built from its other declaration in this class
         /// <summary>
         /// Takes three names in the order independent, dependent, field. All three are IntPtr, so a
         /// swapped pair would still bind, and the mistake would show up only in the native result.
@@ -739,8 +870,10 @@ namespace NXOpen.CAE
         IntPtr fieldName,
         out Tag refField
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_id_result_access_reference_field is built from its other declaration in this class
         /// <summary>
         /// The id variant takes the same five arguments as the first reference-field form, but it
         /// is a separately named export, not an overload.
@@ -754,8 +887,10 @@ namespace NXOpen.CAE
         IntPtr fieldName,
         out Tag refField
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_4d_result_access_reference_field is built from its other declaration in this class
         /// <summary>
         /// Has the same argument list as the three-name reference-field form. The limits variant
         /// below extends it with two limit arrays.
@@ -770,8 +905,10 @@ namespace NXOpen.CAE
         IntPtr fieldName,
         out Tag refField
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_resultvariable is built from its other declaration in this class
         /// <summary>
         /// quan, loc and comp are enums of Result and cross by value as their underlying integers.
         /// The two names follow as converted strings.
@@ -786,8 +923,10 @@ namespace NXOpen.CAE
         IntPtr name,
         out Tag resexp
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_3d_graph_builder is built from its other declaration in this class
         /// <summary>
         /// The 3D graph builder takes a single probe tag and is reached only from the probe-based
         /// wrapper.
@@ -797,8 +936,10 @@ namespace NXOpen.CAE
         Tag parameter,
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_export_unv_from_probe is built from its other declaration in this class
         /// <summary>
         /// The probe count comes before the Tag array. The wrapper derives it from the managed
         /// array, so the two cannot disagree.
@@ -810,8 +951,10 @@ namespace NXOpen.CAE
         
         Tag[] probeArray
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_query_curve_post is built from its other declaration in this class
         /// <summary>
         /// Here the entity count follows the array instead of coming before it. The entities are
         /// QueryCurvePost.Entity values marshalled as an array of structs, unlike the tag arrays
@@ -827,8 +970,10 @@ namespace NXOpen.CAE
         int numInsertPointsPerSegment,
         out Tag queryCurvePost
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_delete_query_curve is built from its other declaration in this class
         /// <summary>
         /// Deletes the query curve created by create_query_curve_post. The export names differ, but
         /// the tag belongs to the same object.
@@ -837,8 +982,10 @@ namespace NXOpen.CAE
         (
         Tag queryCurvePost
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_construct_submodel_for_result_access_reference_field is built from its other declaration in this class
         /// <summary>
         /// elemNum comes before the element id array. includeOrExculde, spelled as in the wrapper,
         /// is marshalled as a four-byte BOOL.
@@ -853,8 +1000,10 @@ namespace NXOpen.CAE
         int[] elem,
         [MarshalAs(UnmanagedType.Bool)] bool includeOrExculde
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_table_field_for_model is built from its other declaration in this class
         /// <summary>
         /// Two externs share create_table_field_for_model. This int-based form takes integer domain
         /// types and an int nodevalshare, while the form further down takes variable tag arrays and
@@ -875,8 +1024,10 @@ namespace NXOpen.CAE
         [MarshalAs(UnmanagedType.Bool)] bool includeOrExculde,
         out Tag field
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_table_of_fields_for_model is built from its other declaration in this class
         /// <summary>
         /// The int-based form of create_table_of_fields_for_model. elem and node each carry a
         /// count, but lcases, iters and subiters have none. numIters, taken from primValues, is the
@@ -908,8 +1059,10 @@ namespace NXOpen.CAE
         int[] subiters,
         out Tag field
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_get_iterations_with_limits is built from its other declaration in this class
         /// <summary>
         /// Unlike the other externs, this one returns arrays. numIters and four pointers come back
         /// as out values, and the wrapper copies them into managed arrays of numIters elements.
@@ -932,8 +1085,10 @@ namespace NXOpen.CAE
         out IntPtr iters,
         out IntPtr subiters
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_4d_result_access_reference_field_with_limits is built from its other declaration in this class
         /// <summary>
         /// Extends the three-name reference-field entry with limit arrays. As with
         /// get_iterations_with_limits, one count covers both minLimit and maxLimit.
@@ -953,8 +1108,10 @@ namespace NXOpen.CAE
         int[] maxLimit,
         out Tag refField
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_table_field_from_nodal_force_report is built from its other declaration in this class
         /// <summary>
         /// Uses the same count-then-array layout as create_table_field_from_probe. A nodal force
         /// report tag takes the probe's place, and there is no table-of-fields flag.
@@ -971,6 +1128,7 @@ namespace NXOpen.CAE
         Tag nodalForceReport,
         out Tag fieldTable
         );
+#endif
 
 
         /// <summary>
@@ -989,6 +1147,7 @@ namespace NXOpen.CAE
         );
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_result_parameters_with_nodal_force_report is built from its other declaration in this class
         /// <summary>
         /// The single-report form. Its plural counterpart below takes a counted array of report
         /// tags.
@@ -998,6 +1157,7 @@ namespace NXOpen.CAE
         Tag nodalForceReport,
         out Tag resultParameter
         );
+#endif
 
 
         /// <summary>
@@ -1013,6 +1173,7 @@ namespace NXOpen.CAE
         );
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_delete_result_parameters_with_nodal_force_report is built from its other declaration in this class
         /// <summary>
         /// One delete covers parameters from both the single and the plural nodal force report
         /// factories, since both of their wrappers return ResultParametersWithNodalForceReport.
@@ -1021,8 +1182,10 @@ namespace NXOpen.CAE
         (
         Tag result
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_post_selection_entity is built from its other declaration in this class
         /// <summary>
         /// Returns a raw pointer instead of a tag. The wrapper builds a PostSelectionEntity from
         /// the pointer directly and never consults NXObjectManager.
@@ -1031,8 +1194,10 @@ namespace NXOpen.CAE
         (
         out IntPtr selentity
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_result_cache_recipe_builder is built from its other declaration in this class
         /// <summary>
         /// The cache recipe builder takes the result it will read from as its only input.
         /// </summary>
@@ -1041,8 +1206,10 @@ namespace NXOpen.CAE
         Tag iresult,
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_export_probes_to_field_file is built from its other declaration in this class
         /// <summary>
         /// probes is an IntPtr array, not a Tag array, which is why the wrapper converts with
         /// JAM.ToPointerArray. The count comes first and the file name last.
@@ -1054,15 +1221,19 @@ namespace NXOpen.CAE
         IntPtr[] probes,
         IntPtr filename
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_durability_meta_solution_result is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="XJA_RESULT_MANAGER_create_durability_meta_solution_result", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_create_durability_meta_solution_result
         (
         Tag durMetaSol,
         out Tag solutionResult
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_hotspot_recipe_builder is built from its other declaration in this class
         /// <summary>
         /// Takes a part tag and an initial recipe tag. Either may be Tag.Null when the wrapper
         /// receives null.
@@ -1073,8 +1244,10 @@ namespace NXOpen.CAE
         Tag recipe,
         out Tag builder
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_create_db_settings is built from its other declaration in this class
         /// <summary>
         /// DB settings have a create and delete pair. No other export in this class takes their
         /// tag.
@@ -1083,12 +1256,15 @@ namespace NXOpen.CAE
         (
         out Tag dBSettings
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.JA_RESULT_MANAGER_delete_db_settings is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint="XJA_RESULT_MANAGER_delete_db_settings", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)] [SuppressUnmanagedCodeSecurity] extern static int JA_RESULT_MANAGER_delete_db_settings
         (
         Tag dBSettings
         );
+#endif
 
 
         /// <summary>
@@ -1233,6 +1409,7 @@ namespace NXOpen.CAE
 
 
 
+#if NXOPEN_REPEAT // repeat: ResultManager.ResultManager is built from its other declaration in this class
         /// <summary>
         /// Constructor for ResultManager. Not intended for general use.
         /// </summary>
@@ -1242,6 +1419,8 @@ namespace NXOpen.CAE
             // Stores the owner and nothing else. No native call happens at construction.
             this.m_owner = owner;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.Tag is built from its other declaration in this class
         /// <summary>
         /// Returns the underlying tag.
         /// </summary>
@@ -1254,14 +1433,18 @@ namespace NXOpen.CAE
                 return ((TaggedObject)this.m_owner).Tag;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.initialize is built from its other declaration in this class
         internal void initialize()
         {
             // Only forwards to the base class, because the manager has nothing of its own to set
             // up.
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.OpenImportedResult is built from its other declaration in this class
         /// <summary>
         /// Opens an imported result (imported from a source file) in results viewer. 
         /// This method is equivalent to clicking the "New Result Access" icon and 
@@ -1318,6 +1501,8 @@ namespace NXOpen.CAE
             // ImportedResult, the cast throws InvalidCastException.
             return (ImportedResult)NXObjectManager.Get(_importedResult);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateImportedResult is built from its other declaration in this class
         /// <summary>
         /// Creates an imported result from a source file for use or access by NX.  This 
         /// method defines the methods and units in the imported result file for NX 
@@ -1360,6 +1545,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ImportedResult)NXObjectManager.Get(_importedResult);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateImportedResult is built from its other declaration in this class
         /// <summary>
         /// Creates an imported result from a source file for use or access by NX.  This 
         /// method defines the methods and units in the imported result file for NX 
@@ -1407,6 +1594,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ImportedResult)NXObjectManager.Get(_importedResult);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateImportedResult is built from its other declaration in this class
         /// <summary>
         /// Like the overloaded CreateImportedResult method, this method creates an 
         /// imported result from a source file, but the creation of the result uses the current global 
@@ -1439,6 +1628,7 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ImportedResult)NXObjectManager.Get(_importedResult);
         }
+#endif
         /// <summary>
         /// Creates an imported result from a source file for use or access by NX.  This 
         /// method defines the methods and units in the imported result file for NX 
@@ -1464,6 +1654,7 @@ namespace NXOpen.CAE
             // use the result the same way whichever entry created it.
             return (ImportedResult)NXObjectManager.Get(_importedResult);
         }
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateSolutionResult is built from its other declaration in this class
         /// <summary>
         /// Creates a "solution result" from a solution. This result can be used to 
         /// access the result of a solution.
@@ -1484,6 +1675,8 @@ namespace NXOpen.CAE
             // throws InvalidCastException here.
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateReferenceResult is built from its other declaration in this class
         /// <summary>
         /// Creates a "reference result" (result "reference") from a solution. The result 
         /// reference can be used to access the result of a solution.
@@ -1505,6 +1698,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateSeResult is built from its other declaration in this class
         /// <summary>
         /// Creates a result from a superelement result set.  The parent result set is defined as the
         /// result that the specified super element was created against.
@@ -1525,6 +1720,8 @@ namespace NXOpen.CAE
             // subtype returned by the native side is accepted.
             return (Result)NXObjectManager.Get(_result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResponseSolutionResult is built from its other declaration in this class
         /// <summary>
         /// Creates a "Solution result" from a response solution. This result can be
         /// used to  access the result of a solution.
@@ -1543,6 +1740,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResponseEventResult is built from its other declaration in this class
         /// <summary>
         /// Creates a "Solution result" from an response event. This result can be
         /// used to  access the result of a solution.
@@ -1561,6 +1760,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateDurabilityEventResult is built from its other declaration in this class
         /// <summary>
         /// Creates a "Solution result" from a durability event. 
         /// This result can be used to  access the result of a solution.
@@ -1579,6 +1780,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateTbsOptimizationSolutionResult is built from its other declaration in this class
         /// <summary>
         /// Creates a "Solution result" from a TBS optimization solution. This result can be
         /// used to  access the result of a solution.
@@ -1597,6 +1800,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateDaoOptimizationSolutionResult is built from its other declaration in this class
         /// <summary>
         /// Creates a "Solution result" from a DAO optimization solution. This result can be
         /// used to  access the result of a solution.
@@ -1615,6 +1820,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateLaminateDynamicEventResult is built from its other declaration in this class
         /// <summary>
         /// <para> Created in NX7.0.0.</para>
         /// </summary>
@@ -1631,6 +1838,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateLaminateGraphicalReportResult is built from its other declaration in this class
         /// <summary>
         /// <para> Created in NX7.0.0.</para>
         /// </summary>
@@ -1647,6 +1856,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultParameters is built from its other declaration in this class
         /// <summary>
         /// Creates a result parameters with the no value.
         /// <para> Created in NX3.0.0.</para>
@@ -1664,6 +1875,8 @@ namespace NXOpen.CAE
             // field methods below take as their parameters argument.
             return (ResultParameters)NXObjectManager.Get(_resultParameter);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateCrossSectionParameters is built from its other declaration in this class
         /// <summary>
         /// Creates a  cross section parameters .
         /// <para> Created in NX7.0.0.</para>
@@ -1679,6 +1892,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (CrossSectionParameters)NXObjectManager.Get(_crossSectionParameter);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultParametersWithProbe is built from its other declaration in this class
         /// <summary>
         /// Creates a result parameters with ResultProbe taken from a probe.
         /// <para> Created in NX3.0.0.</para>
@@ -1694,6 +1909,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ResultParametersWithProbe)NXObjectManager.Get(_resultParameter);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateTableFieldFromProbe is built from its other declaration in this class
         /// <summary>
         /// Creates a table field from a result probe.
         /// <para> Created in NX3.0.0.</para>
@@ -1727,6 +1944,8 @@ namespace NXOpen.CAE
             // createTableOfFields.
             return (Field)NXObjectManager.Get(_field);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultAccess is built from its other declaration in this class
         /// <summary>
         /// This overloaded method simply takes the "result" and create 'raccess'
         /// internally, that is only passes in one pointer to "nx_post_result_access_t"
@@ -1752,6 +1971,8 @@ namespace NXOpen.CAE
             // The returned access is the object that DeleteResultAccess later takes back.
             return (ResultAccess)NXObjectManager.Get(_raccess);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultAccess is built from its other declaration in this class
         /// <summary>
         /// This overloaded method simply takes the Valray ID and create 'raccess'
         /// internally, that is only passes in one pointer to "nx_post_result_access_t"
@@ -1773,6 +1994,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ResultAccess)NXObjectManager.Get(_raccess);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateCyclicSymmetricParameters is built from its other declaration in this class
         /// <summary>
         /// Creates a cyclic symmetry parameters.
         /// <para> Created in NX3.0.0.</para>
@@ -1788,6 +2011,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (CyclicSymmetricParameters)NXObjectManager.Get(_cyclicSymmetricParameter);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateAxiSymmetricParameters is built from its other declaration in this class
         /// <summary>
         /// Creates a axi-symmetry parameters.
         /// <para> Created in NX3.0.0.</para>
@@ -1803,6 +2028,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (AxiSymmetricParameters)NXObjectManager.Get(_axiSymmetricParameter);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteResult is built from its other declaration in this class
         /// <summary>
         ///  Deletes the object in NX from the .dramerel file 
         /// <para> Created in NX3.0.0.</para>
@@ -1819,6 +2046,8 @@ namespace NXOpen.CAE
             // absence of an exception is the only confirmation.
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteResultAccess is built from its other declaration in this class
         /// <summary>
         /// Deletes the result access. 
         /// <para> Created in NX3.0.0.</para>
@@ -1833,6 +2062,8 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_result_access((result == null) ? Tag.Null : result.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteResultParameters is built from its other declaration in this class
         /// <summary>
         /// Deletes result parameters.
         /// <para> Created in NX3.0.0.</para>
@@ -1847,6 +2078,8 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_result_parameters((result == null) ? Tag.Null : result.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteCrossSectionParameters is built from its other declaration in this class
         /// <summary>
         /// Deletes a cross section.
         /// <para> Created in NX7.0.0.</para>
@@ -1863,6 +2096,8 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_cross_section_parameters((crossSection == null) ? Tag.Null : crossSection.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteResultParametersWithProbe is built from its other declaration in this class
         /// <summary>
         /// Deletes result parameters with probe.
         /// <para> Created in NX3.0.0.</para>
@@ -1876,6 +2111,8 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_result_parameters_with_probe((result == null) ? Tag.Null : result.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteCyclicSymmetricParameters is built from its other declaration in this class
         /// <summary>
         /// Deletes a cyclic symmetric parameters.
         /// <para> Created in NX3.0.0.</para>
@@ -1887,6 +2124,8 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_cyclic_symmetric_parameters((cyclicSymmetricParameter == null) ? Tag.Null : cyclicSymmetricParameter.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteAxiSymmetricParameters is built from its other declaration in this class
         /// <summary>
         /// Deletes a axi-symmetric parameters.
         /// <para> Created in NX3.0.0.</para>
@@ -1898,6 +2137,8 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_axi_symmetric_parameters((axiSymmetricParameter == null) ? Tag.Null : axiSymmetricParameter.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.ConvertOdbFile is built from its other declaration in this class
         /// <summary>
         /// Converts an input ODB format file into one with FIL format.
         /// <para> Created in NX3.0.0.</para>
@@ -1920,6 +2161,8 @@ namespace NXOpen.CAE
             JAM.FreeLocaleString(_outputFileName);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateDeformationParameters is built from its other declaration in this class
         /// <summary>
         /// Creates a deformation parameters.
         /// <para> Created in NX3.0.0.</para>
@@ -1933,6 +2176,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (DeformationParameters)NXObjectManager.Get(_resultParameter);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteDeformationParameters is built from its other declaration in this class
         /// <summary>
         /// Deletes a deformation parameters.
         /// <para> Created in NX3.0.0.</para>
@@ -1946,6 +2191,8 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_deformation_parameters((result == null) ? Tag.Null : result.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateFreeBodyResultsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a free body results builder.
         /// <para> Created in NX5.0.0.</para>
@@ -1960,6 +2207,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (FreeBodyResultsBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteFreeBodyResultsBuilder is built from its other declaration in this class
         /// <summary>
         /// Deletes a free body results builder.
         /// <para> Created in NX5.0.0.</para>
@@ -1974,6 +2223,8 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_free_body_results_builder((builder == null) ? Tag.Null : builder.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultsCombinationBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a solution results combination builder.
         /// <para> Created in NX6.0.0.</para>
@@ -1988,6 +2239,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ResultsCombinationBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultsEnvelopeBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a solution results envelope builder.
         /// <para> Created in NX6.0.0.</para>       
@@ -2005,6 +2258,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ResultsEnvelopeBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultsReductionBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a results reduction builder.
         /// <para> Created in NX8.0.0.</para>
@@ -2020,6 +2275,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ResultsReductionBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateTransientResultsReductionBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a transient results reduction builder.
         /// <para> Created in NX8.0.0.</para>
@@ -2033,6 +2290,7 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (TransientResultsReductionBuilder)NXObjectManager.Get(_builder);
         }
+#endif
         /// <summary>
         /// Creates a extracting results to csv builder .
         /// <para> Created in NX8.0.0.</para>
@@ -2061,6 +2319,7 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ExtractingResultsToScd5Builder)NXObjectManager.Get(_builder);
         }
+#if NXOPEN_REPEAT // repeat: ResultManager.FindObject is built from its other declaration in this class
         /// <summary>
         /// Returns the TaggedObject corresponding to the journalIdentifier.  Find results and result probes by 
         /// specific string.
@@ -2085,6 +2344,8 @@ namespace NXOpen.CAE
             // or another object. The caller casts to the type it expects.
             return NXObjectManager.Get(_found);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateClippingParameters is built from its other declaration in this class
         /// <summary>
         /// Creates a clipping parameters.
         /// <para> Created in NX8.0.0.</para>
@@ -2100,6 +2361,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ClippingParameters)NXObjectManager.Get(_clippingParameter);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteClippingParameters is built from its other declaration in this class
         /// <summary>
         /// Deletes a clipping parameters.
         /// <para> Created in NX8.0.0.</para>
@@ -2111,6 +2374,8 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_clipping_parameters((result == null) ? Tag.Null : result.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreatePostCoordinatesystem is built from its other declaration in this class
         /// <summary>
         /// Creates a PostCoordinateSystem from the source.
         /// <para> Created in NX4.0.0.</para>
@@ -2126,6 +2391,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostCoordinateSystem)NXObjectManager.Get(_postCsys);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreatePostCoordinatesystem is built from its other declaration in this class
         /// <summary>
         /// Creates a PostCoordinateSystem from the specified orientation, Origin,
         /// and co-ordinate system type.
@@ -2143,6 +2410,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostCoordinateSystem)NXObjectManager.Get(_postCsys);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreatePostCoordinatesystemFromGlobal is built from its other declaration in this class
         /// <summary>
         /// Creates a PostCoordinateSystem from the global, and csys type.
         /// <para> Created in NX4.0.0.</para>
@@ -2157,6 +2426,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostCoordinateSystem)NXObjectManager.Get(_postCsys);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.DeletePostCoordinatesystem is built from its other declaration in this class
         /// <summary>
         /// Deletes a PostCoordinateSystem.
         /// <para> Created in NX4.0.0.</para>
@@ -2170,6 +2441,8 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_post_coordinatesystem((result == null) ? Tag.Null : result.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateJtBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a CreateJtBuilder.
         /// <para> Created in NX7.0.0.</para>
@@ -2185,6 +2458,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (CreateJtBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreatePostJtBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Post Jt Builder.
         /// <para> Created in NX7.0.0.</para>
@@ -2200,6 +2475,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostJtExportBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.DeletePostJtBuilder is built from its other declaration in this class
         /// <summary>
         /// Deletes a Post Jt Builder.
         /// <para> Created in NX7.0.0.</para>
@@ -2213,6 +2490,8 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_post_jt_builder((builder == null) ? Tag.Null : builder.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultsModelExportBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a results model export builder.
         /// <para> Created in NX11.0.0.</para>
@@ -2227,6 +2506,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ResultsModelExportBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostGraphAcrossIterationsBuilder. 
         /// <para> Created in NX3.0.0.</para>
@@ -2246,6 +2527,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAcrossIterationsBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostGraphAcrossIterationsBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2266,6 +2549,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAcrossIterationsBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         /// <summary>
         /// Create PostGraphAcrossIterationsBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2283,6 +2568,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAcrossIterationsBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         /// <summary>
         /// Create PostGraphAcrossIterationsBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2300,6 +2587,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAcrossIterationsBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphFromResultProbesBuilder is built from its other declaration in this class
         /// <summary>
         /// The Obsolete messages on the probe-based graph methods point here. It takes no input,
         /// and the wrapper casts the new builder to GraphFromResultProbeBuilder.
@@ -2313,6 +2602,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (GraphFromResultProbeBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostGraphAcrossIterationsBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2331,6 +2622,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAcrossIterationsBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostGraphAcrossIterationsBuilder, along with a set of ResultParameters and names and
         /// a formula that uses the parameter names which will create a single curve from the single
@@ -2374,6 +2667,8 @@ namespace NXOpen.CAE
             // been released.
             return (PostGraphAcrossIterationsBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAlongPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostGraphAlongPathBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2392,6 +2687,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAlongPathBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAlongPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostGraphAlongPathBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2411,6 +2708,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAlongPathBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAlongPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostGraphAlongPathBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2427,6 +2726,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAlongPathBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAlongPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostGraphAlongPathBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2444,6 +2745,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAlongPathBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAlongPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Create PostGraphAlongPathBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2460,6 +2763,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAlongPathBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphOrbitBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostMultiCreateGraphBuilder for orbit graph.
         /// <para> Created in NX3.0.0.</para>
@@ -2478,6 +2783,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphOrbitBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphOrbitBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostMultiCreateGraphBuilder for orbit graph.
         /// <para> Created in NX3.0.0.</para>
@@ -2495,6 +2802,8 @@ namespace NXOpen.CAE
             // PostGraphOrbitBuilder.
             return (PostGraphOrbitBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultAccessReferenceField is built from its other declaration in this class
         /// <summary>
         /// Creates a field reference based on result.
         /// <para> Created in NX3.0.0.</para>
@@ -2527,6 +2836,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (FieldReference)NXObjectManager.Get(_refField);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultAccessReferenceField is built from its other declaration in this class
         /// <summary>
         /// Creates a field reference based on result.
         /// <para> Created in NX3.0.0.</para>
@@ -2560,6 +2871,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (FieldReference)NXObjectManager.Get(_refField);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateIdResultAccessReferenceField is built from its other declaration in this class
         /// <summary>
         /// Creates a field reference based on result.
         /// <para> Created in NX4.0.0.</para>
@@ -2588,6 +2901,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (FieldReference)NXObjectManager.Get(_refField);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.Create4dResultAccessReferenceField is built from its other declaration in this class
         /// <summary>
         /// Creates a field reference based on result.
         /// <para> Created in NX4.0.0.</para>
@@ -2619,6 +2934,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (FieldReference)NXObjectManager.Get(_refField);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultvariable is built from its other declaration in this class
         /// <summary>
         /// Create an ResultVariable in specified solultion.
         /// <para> Created in NX7.0.0.</para>
@@ -2661,6 +2978,8 @@ namespace NXOpen.CAE
             // the native status.
             return (ResultVariable)NXObjectManager.Get(_resexp);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.Create3dGraphBuilder is built from its other declaration in this class
         /// <summary>
         /// Create a 3d graph builder.
         /// <para> Created in NX8.5.2.</para>
@@ -2678,6 +2997,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (Post3DGraphBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.ExportUnvFromProbe is built from its other declaration in this class
         /// <summary>
         /// Export .unv data from result probe array.
         /// <para> Created in NX8.5.2.</para>
@@ -2700,6 +3021,8 @@ namespace NXOpen.CAE
             JAM.FreeLocaleString(_fileName);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateQueryCurvePost is built from its other declaration in this class
         /// <summary>
         /// Create a query curve post.
         /// <para> Created in NX10.0.0.</para>
@@ -2724,6 +3047,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (QueryCurvePost)NXObjectManager.Get(_queryCurvePost);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteQueryCurve is built from its other declaration in this class
         /// <summary>
         /// Delete a query curve post.
         /// <para> Created in NX10.0.0.</para>
@@ -2736,6 +3061,8 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_query_curve((queryCurvePost == null) ? Tag.Null : queryCurvePost.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.ConstructSubmodelForResultAccessReferenceField is built from its other declaration in this class
         /// <summary>
         /// Construct a submodel at groups Range defined by group id or range.
         /// <para> Created in NX5.0.0.</para>
@@ -2757,6 +3084,8 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_construct_submodel_for_result_access_reference_field((refField == null) ? Tag.Null : refField.Tag, (fieldManager == null) ? Tag.Null : fieldManager.Tag, (result == null) ? Tag.Null : result.Tag, _elemNumlocal, elem, includeOrExculde);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateTableFieldForModel is built from its other declaration in this class
         /// <summary>
         /// Create an NXOpen.Fields.Field that has the 
         /// result field data for all the valid solution parameters.
@@ -2818,6 +3147,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (NXOpen.Fields.FieldTable)NXObjectManager.Get(_field);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateTableOfFieldsForModel is built from its other declaration in this class
         /// <summary>
         /// Create an NXOpen.Fields.FieldLinksTable that contains the 
         /// result field data for all the valid solution parameters.
@@ -2897,6 +3228,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (NXOpen.Fields.FieldLinksTable)NXObjectManager.Get(_field);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.GetIterationsWithLimits is built from its other declaration in this class
         /// <summary> 
         /// Get available result contents, such as time, frequency, load step , mode shape and 
         /// subiterations.  
@@ -2971,6 +3304,8 @@ namespace NXOpen.CAE
             iters = JAM.ToIntArray(_numIters, _iters);
             subiters = JAM.ToIntArray(_numIters, _subiters);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.Create4dResultAccessReferenceFieldWithLimits is built from its other declaration in this class
         /// <summary>
         /// Creates a field reference based on result with parametric limits.
         /// <para> Created in NX6.0.0.</para>
@@ -3014,6 +3349,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (FieldReference)NXObjectManager.Get(_refField);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateTableFieldFromNodalForceReport is built from its other declaration in this class
         /// <summary>
         /// Creates a table field from a nodal force report.
         /// <para> Created in NX6.0.0.</para>
@@ -3039,6 +3376,7 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (Field)NXObjectManager.Get(_field);
         }
+#endif
         /// <summary>
         /// Export field(s) containing forces and/or moments at nodes from the nodal force report to a binary .nfld file.
         /// <para> Created in NX6.0.0.</para>
@@ -3068,6 +3406,7 @@ namespace NXOpen.CAE
             JAM.FreeLocaleString(_fileName);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultParametersWithNodalForceReport is built from its other declaration in this class
         /// <summary>
         /// Creates result parameters with nodal force report.
         /// <para> Created in NX6.0.0.</para>
@@ -3085,6 +3424,7 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ResultParametersWithNodalForceReport)NXObjectManager.Get(_resultParameter);
         }
+#endif
         /// <summary>
         /// Creates result parameters with nodal force reports.
         /// <para> Created in NX1953.0.0.</para>
@@ -3103,6 +3443,7 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ResultParametersWithNodalForceReport)NXObjectManager.Get(_resultParameter);
         }
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteResultParametersWithNodalForceReport is built from its other declaration in this class
         /// <summary>
         /// Deletes result parameters with nodal force report.
         /// <para> Created in NX6.0.0.</para>
@@ -3114,6 +3455,8 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_result_parameters_with_nodal_force_report((result == null) ? Tag.Null : result.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreatePostSelectionEntity is built from its other declaration in this class
         /// <summary>
         /// Create a post selection entity. The post query entity will be used by 
         /// <see cref="NXOpen.CAE.CreateQueryPostBuilder" />.
@@ -3138,6 +3481,8 @@ namespace NXOpen.CAE
             else _selentity = new PostSelectionEntity (_selentityUnmarshaled);
             return _selentity;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultCacheRecipeBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a result cache recipe builder using the given result.  Once set up,
         /// this builder will preload sentinel data such as signal, nodal, and hotspot
@@ -3156,6 +3501,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (CacheResultRecipeBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.ExportProbesToFieldFile is built from its other declaration in this class
         /// <summary>
         /// Exports Result Probe(s) to field file.
         /// <para> Created in NX7.5.2..</para>
@@ -3175,6 +3522,8 @@ namespace NXOpen.CAE
             JAM.FreeLocaleString(_filename);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateDurabilityMetaSolutionResult is built from its other declaration in this class
         /// <summary>
         /// Creates a 'Solution Result'  from a durability meta event. This result can be
         /// used to  access the result of a solution.
@@ -3191,6 +3540,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateHotspotRecipeBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a hotspot recipe builder to preload data.
         /// <para> Created in NX10.0.0.</para>
@@ -3210,6 +3561,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (HotspotRecipeBuilder)NXObjectManager.Get(_builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateDbSettings is built from its other declaration in this class
         /// <summary>
         /// Creates a non-visiting db settings, for signal/nodal/hotspot post processing.
         /// <para> Created in NX10.0.0.</para>
@@ -3224,6 +3577,8 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SignalProcessingDBSettings)NXObjectManager.Get(_dBSettings);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteDbSettings is built from its other declaration in this class
         /// <summary>
         /// Delete db settings(in future, this will be deprecated because the manager object will do this internally. )
         /// <para> Created in NX10.0.0.</para>
@@ -3236,6 +3591,7 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_db_settings((dBSettings == null) ? Tag.Null : dBSettings.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
+#endif
         /// <summary>
         /// Creates a solution results msnipulation envelope builder.
         /// <para> Created in NX1980.0.0.</para>

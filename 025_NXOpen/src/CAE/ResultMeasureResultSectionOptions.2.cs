@@ -8,7 +8,7 @@ namespace NXOpen.CAE
     /// Result options with beam and shell section choices but no coordinate system setter, unlike
     /// the direction section variant.
     /// </summary>
-    public class ResultMeasureResultSectionOptions : ResultMeasureResultOptions
+    public partial class ResultMeasureResultSectionOptions : ResultMeasureResultOptions
     {
         [DllImport("libfemg", EntryPoint="XJA_RESULT_MEASURE_RESULT_SECTION_OPTIONS_dispose", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_RESULT_MEASURE_RESULT_SECTION_OPTIONS_dispose(IntPtr self);

@@ -24,14 +24,17 @@ namespace NXOpen.CAE
     /// This API is only available to applications that are licensed to run Simulation.  For a basic license, see <see cref="NXOpen.CAE.CaePreferences.PostingAccess" />.
     /// </para>
     /// </summary>
-    public class ResultMeasureResultSectionOptions : NXOpen.CAE.ResultMeasureResultOptions
+    public partial class ResultMeasureResultSectionOptions : NXOpen.CAE.ResultMeasureResultOptions
     {
+#if NXOPEN_REPEAT // repeat: ResultMeasureResultSectionOptions.JA_RESULT_MEASURE_RESULT_SECTION_OPTIONS_dispose is built from its other declaration in this class
         /// <summary>
         /// Release entry for section options, called only from the FreeResource override below.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_RESULT_MEASURE_RESULT_SECTION_OPTIONS_dispose", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_RESULT_MEASURE_RESULT_SECTION_OPTIONS_dispose(System.IntPtr self);
+#endif
+#if NXOPEN_REPEAT // repeat: ResultMeasureResultSectionOptions.JA_RESULT_MEASURE_RESULT_SECTION_OPTIONS_set_beam_section is built from its other declaration in this class
         /// <summary>
         /// The beam and shell entries both take Result.Section, so swapping a beam value into the
         /// shell setter compiles. The method name is the only guard.
@@ -39,12 +42,15 @@ namespace NXOpen.CAE
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_RESULT_MEASURE_RESULT_SECTION_OPTIONS_set_beam_section", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_RESULT_MEASURE_RESULT_SECTION_OPTIONS_set_beam_section(System.IntPtr self, NXOpen.CAE.Result.Section eBeamSect);
+#endif
+#if NXOPEN_REPEAT // repeat: ResultMeasureResultSectionOptions.JA_RESULT_MEASURE_RESULT_SECTION_OPTIONS_set_shell_section is built from its other declaration in this class
         /// <summary>
         /// Shell counterpart, reached only through the obsolete SetShellSection.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_RESULT_MEASURE_RESULT_SECTION_OPTIONS_set_shell_section", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_RESULT_MEASURE_RESULT_SECTION_OPTIONS_set_shell_section(System.IntPtr self, NXOpen.CAE.Result.Section eShellSect);
+#endif
         /// <summary>
         /// Current beam entry typed on Result.BeamSection. It is a separate entry point, not a
         /// conversion of the Result.Section one.
@@ -60,16 +66,21 @@ namespace NXOpen.CAE
         private static extern int JA_RESULT_MEASURE_RESULT_SECTION_OPTIONS_set_result_shell_section(System.IntPtr self, NXOpen.CAE.Result.ShellSection eShellSect);
 #region "Internal use only"
 
+#if NXOPEN_REPEAT // repeat: ResultMeasureResultSectionOptions.ResultMeasureResultSectionOptions is built from its other declaration in this class
         /// <summary>
         /// Infrastructure method, not intended to be used directly from your code.
         /// </summary>
         protected internal ResultMeasureResultSectionOptions(System.IntPtr ptr) : base( ptr)
         {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultMeasureResultSectionOptions.initialize is built from its other declaration in this class
         /// <summary>
         /// Infrastructure method, not intended to be used directly from your code.
         /// </summary>
         internal void initialize() { base.initialize(); }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultMeasureResultSectionOptions.FreeResource is built from its other declaration in this class
         /// <summary>
         /// Infrastructure method, not intended to be used directly from your code.
         /// </summary>
@@ -83,7 +94,9 @@ namespace NXOpen.CAE
             err = JA_RESULT_MEASURE_RESULT_SECTION_OPTIONS_dispose((Handle));
             if (err != 0 ) throw NXException.Create(err);
         }
+#endif
 #endregion
+#if NXOPEN_REPEAT // repeat: ResultMeasureResultSectionOptions.SetBeamSection is built from its other declaration in this class
         /// <summary>
         /// Sets the beam section used to calculate the measured quantity results.
         /// </summary>
@@ -100,7 +113,9 @@ namespace NXOpen.CAE
             err = JA_RESULT_MEASURE_RESULT_SECTION_OPTIONS_set_beam_section((Handle), eBeamSect);
             if (err != 0 ) throw NXException.Create(err);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultMeasureResultSectionOptions.SetShellSection is built from its other declaration in this class
         /// <summary>
         /// Sets the shell section used to calculate the measured quantity results.
         /// </summary>
@@ -116,6 +131,7 @@ namespace NXOpen.CAE
             err = JA_RESULT_MEASURE_RESULT_SECTION_OPTIONS_set_shell_section((Handle), eShellSect);
             if (err != 0 ) throw NXException.Create(err);
         }
+#endif
 
         /// <summary>
         /// Sets the beam section used to calculate the measured quantity results.

@@ -43,7 +43,7 @@ namespace NXOpen.CAE
         /// method should be called before using the SelRecipeAdapter object.
         /// </summary>
         ///<param name="selectionMethod">  </param>
-        public void ResetAdapter(NXOpen.CAE.SelectionMethod selectionMethod)
+        public void ResetAdapter(NXOpen.SelectionMethod selectionMethod)
         {
             // Unlike the list wrappers, StartCall is given two name arguments here before the
             // license context is set.

@@ -1083,7 +1083,7 @@ namespace NXOpen.CAE
         ///<para> Required</para>
         ///<para> Output of the selection method</para>
         /// </param>
-        public SelRecipeAdapter AddAdapter(NXOpen.CAE.SelectionMethod selectionMethod)
+        public SelRecipeAdapter AddAdapter(NXOpen.SelectionMethod selectionMethod)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();

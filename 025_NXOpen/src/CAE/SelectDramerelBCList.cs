@@ -57,7 +57,7 @@ namespace NXOpen.CAE
         /// by the snap-type add further down.
         /// </summary>
         [DllImport ("libpartdisp", EntryPoint = "X6JA_SELECT_OBJECT_LIST_remove", CallingConvention = CallingConvention.Cdecl, SetLastError = false, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_SELECT_OBJECT_LIST_remove(IntPtr objectList, NXOpen.CAE.InferSnapType.SnapType snapType, NXOpen.Tag selection1, NXOpen.Tag view1, ref NXOpen.Point3d point1, NXOpen.Tag selection2, NXOpen.Tag view2, ref NXOpen.Point3d point2, [MarshalAs (UnmanagedType.U1)] out bool removed);
+        private static extern int JA_SELECT_OBJECT_LIST_remove(IntPtr objectList, NXOpen.InferSnapType.SnapType snapType, NXOpen.Tag selection1, NXOpen.Tag view1, ref NXOpen.Point3d point1, NXOpen.Tag selection2, NXOpen.Tag view2, ref NXOpen.Point3d point2, [MarshalAs (UnmanagedType.U1)] out bool removed);
 
         /// <summary>
         /// Array removal has its own symbol name instead of being another overload of remove.
@@ -92,13 +92,13 @@ namespace NXOpen.CAE
         private static extern int JA_SELECT_OBJECT_LIST_get_select_object_array(IntPtr objectList, out System.Int32 numberOfObjects, out IntPtr objects);
 
         [DllImport ("libpartdisp", EntryPoint = "X16JA_SELECT_OBJECT_LIST_add", CallingConvention = CallingConvention.Cdecl, SetLastError = false, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_SELECT_OBJECT_LIST_add(IntPtr objectList, NXOpen.CAE.InferSnapType.SnapType snapType, NXOpen.Tag selection1, NXOpen.Tag view1, ref NXOpen.Point3d point1, NXOpen.Tag selection2, NXOpen.Tag view2, ref NXOpen.Point3d point2, [MarshalAs (UnmanagedType.U1)] out bool added);
+        private static extern int JA_SELECT_OBJECT_LIST_add(IntPtr objectList, NXOpen.InferSnapType.SnapType snapType, NXOpen.Tag selection1, NXOpen.Tag view1, ref NXOpen.Point3d point1, NXOpen.Tag selection2, NXOpen.Tag view2, ref NXOpen.Point3d point2, [MarshalAs (UnmanagedType.U1)] out bool added);
 
         /// <summary>
         /// Adds by sub-type and sub-id; only the obsolete Add overload calls it.
         /// </summary>
         [DllImport ("libpartdisp", EntryPoint = "X17JA_SELECT_OBJECT_LIST_add", CallingConvention = CallingConvention.Cdecl, SetLastError = false, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_SELECT_OBJECT_LIST_add(IntPtr objectList, NXOpen.Tag selection, NXOpen.CAE.CaeObjectType.CaeSubType caeSubType, System.Int32 caeSubId, [MarshalAs (UnmanagedType.U1)] out bool added);
+        private static extern int JA_SELECT_OBJECT_LIST_add(IntPtr objectList, NXOpen.Tag selection, NXOpen.CaeObjectType.CaeSubType caeSubType, System.Int32 caeSubId, [MarshalAs (UnmanagedType.U1)] out bool added);
 
         [DllImport ("libpartdisp", EntryPoint = "XJA_SELECT_OBJECT_LIST_get_duplicates_allowed", CallingConvention = CallingConvention.Cdecl, SetLastError = false, CharSet=CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SELECT_OBJECT_LIST_get_duplicates_allowed(IntPtr objectList, [MarshalAs (UnmanagedType.U1)] out bool duplicatesAllowed);
@@ -192,7 +192,7 @@ namespace NXOpen.CAE
         /// </summary>
         ///<returns>Was object added? Default value is <c>true</c>.</returns>
         ///<param name="inputSelectionMethod">  </param>
-        public bool Add(NXOpen.CAE.SelectionMethod inputSelectionMethod)
+        public bool Add(NXOpen.SelectionMethod inputSelectionMethod)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -289,7 +289,7 @@ namespace NXOpen.CAE
         ///<param name="selection2">  </param>
         ///<param name="view2">  </param>
         ///<param name="point2">  </param>
-        public bool Remove(NXOpen.CAE.InferSnapType.SnapType snapType, NXOpen.CAE.DramerelBC selection1, NXOpen.View view1, NXOpen.Point3d point1, NXOpen.CAE.DramerelBC selection2, NXOpen.View view2, NXOpen.Point3d point2)
+        public bool Remove(NXOpen.InferSnapType.SnapType snapType, NXOpen.CAE.DramerelBC selection1, NXOpen.View view1, NXOpen.Point3d point1, NXOpen.CAE.DramerelBC selection2, NXOpen.View view2, NXOpen.Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -337,7 +337,7 @@ namespace NXOpen.CAE
         /// </summary>
         ///<returns>Was object removed? Default value is <c>true</c>.</returns>
         ///<param name="inputSelectionMethod">  </param>
-        public bool Remove(NXOpen.CAE.SelectionMethod inputSelectionMethod)
+        public bool Remove(NXOpen.SelectionMethod inputSelectionMethod)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -431,11 +431,11 @@ namespace NXOpen.CAE
         /// the last element.
         /// </summary>
         ///<returns> objects</returns>
-        public unsafe NXOpen.CAE.SelectObject[] GetSelectObjectArray()
+        public unsafe NXOpen.SelectObject[] GetSelectObjectArray()
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            NXOpen.CAE.SelectObject[] objects_;
+            NXOpen.SelectObject[] objects_;
             System.Int32 numberOfObjects__;
             IntPtr objects__ = IntPtr.Zero;
             // Unlike GetArray, the entries are turned into SelectObject wrappers here, one by one.
@@ -446,14 +446,14 @@ namespace NXOpen.CAE
             }
             // The array is sized from the returned count; with a count of 0 it is empty and the
             // loop does not run.
-            objects_ = new NXOpen.CAE.SelectObject[numberOfObjects__];
+            objects_ = new NXOpen.SelectObject[numberOfObjects__];
             for (int i = 0 ; i < numberOfObjects__; i++)
             {
                 // Element i is the i-th IntPtr in the native buffer, since pointer arithmetic
                 // steps by IntPtr size (8 bytes in a 64-bit process). It is passed through
                 // JAM.Lookup, mapped to its managed object by NXObjectManager.Get and cast to
                 // SelectObject.
-                objects_[i] = (NXOpen.CAE.SelectObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(*(((IntPtr*)objects__.ToPointer() + i))));
+                objects_[i] = (NXOpen.SelectObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(*(((IntPtr*)objects__.ToPointer() + i))));
             }
             // The native buffer is released with SMFree only after every element has been read out
             // of it.
@@ -480,7 +480,7 @@ namespace NXOpen.CAE
         ///<param name="selection2">  </param>
         ///<param name="view2">  </param>
         ///<param name="point2">  </param>
-        public bool Add(NXOpen.CAE.InferSnapType.SnapType snapType, NXOpen.CAE.DramerelBC selection1, NXOpen.View view1, NXOpen.Point3d point1, NXOpen.CAE.DramerelBC selection2, NXOpen.View view2, NXOpen.Point3d point2)
+        public bool Add(NXOpen.InferSnapType.SnapType snapType, NXOpen.CAE.DramerelBC selection1, NXOpen.View view1, NXOpen.Point3d point1, NXOpen.CAE.DramerelBC selection2, NXOpen.View view2, NXOpen.Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -516,7 +516,7 @@ namespace NXOpen.CAE
         ///  Should be zero if the object is a Skin, Region, or Zconnector
         ///</param>
         [System.Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObjectList.Add.")]
-        public bool Add(NXOpen.CAE.DramerelBC selection, NXOpen.CAE.CaeObjectType.CaeSubType caeSubType, int caeSubId)
+        public bool Add(NXOpen.CAE.DramerelBC selection, NXOpen.CaeObjectType.CaeSubType caeSubType, int caeSubId)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();

@@ -14,7 +14,7 @@ namespace NXOpen.CAE
 
 
     //## Visibility:Public ;
-    public class SetManager : NXObject
+    public partial class SetManager : NXObject
     {
         /// <summary><para> The distributed plane method. </para> </summary>
 

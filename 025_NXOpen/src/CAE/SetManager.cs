@@ -22,6 +22,7 @@ namespace NXOpen.CAE
     public partial class SetManager : NXObject
     {
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_create_cae_set is built from its other declaration in this class
         /// <summary>
         /// Creates a new set through the native manager. The result comes back as a raw pointer
         /// rather than a tag, so CreateCaeSet wraps it directly instead of resolving it through
@@ -36,7 +37,9 @@ namespace NXOpen.CAE
             Tag setManager,
             out IntPtr caeSet
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_set_target_set_edge_path is built from its other declaration in this class
         /// <summary>
         /// Per-seed data travels as parallel arrays under a single count, numSeeds. numSeeds is
         /// parameter 2 when setManager is counted as 0, and every SizeParamIndex=2 points to it.
@@ -59,6 +62,7 @@ namespace NXOpen.CAE
             [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=2) ] PathType[] pathMethodType,
             [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=2) ] double[] dTangentAngleTolerance
         );
+#endif
 
         /// <summary>
         /// Same layout as the plain edge-path import, with two point tags added at the end. The
@@ -116,6 +120,7 @@ namespace NXOpen.CAE
         );
 
 
+#if NXOPEN_REPEAT // repeat: SetManager.DistributedPlanesPosition is built from its other declaration in this class
         /// <summary>
         /// Represents the options of method of distribution planes position
         /// </summary>
@@ -130,7 +135,9 @@ namespace NXOpen.CAE
             Bbox,
             Manual
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.DistributedPlanesBboxType is built from its other declaration in this class
         /// <summary>
         /// Represents the options of method of distribution planes bounding box.
         /// </summary>
@@ -144,7 +151,9 @@ namespace NXOpen.CAE
             Model,
             Selection
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.DistributedPlanesBoundingSphereType is built from its other declaration in this class
         /// <summary>
         /// Represents the options of distributed planes boundding sphere to space
         /// definition.
@@ -158,7 +167,9 @@ namespace NXOpen.CAE
             Half,
             Full
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.DistributedPlanesBoundingSphereDirection is built from its other declaration in this class
         /// <summary>
         /// Represents the options of method of distributed planes sphere direction
         /// </summary>
@@ -172,7 +183,9 @@ namespace NXOpen.CAE
             Vector,
             ThreePointsNormal
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_set_target_set_plane_with_offset is built from its other declaration in this class
         /// <summary>
         /// Position and normal are passed by ref, so the native side receives pointers to the
         /// Point3d and Vector3d. The offset expression goes as a pointer obtained from JAM.Lookup,
@@ -189,7 +202,9 @@ namespace NXOpen.CAE
             ref Vector3d planeNormal_1,
             IntPtr offsetValue
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_get_target_set_plane_with_offset is built from its other declaration in this class
         /// <summary>
         /// Mirrors the set import. The native side writes the position and normal straight into the
         /// caller's structs. It returns the offset expression as a pointer that must be mapped back
@@ -206,6 +221,7 @@ namespace NXOpen.CAE
             out Vector3d planeNormal_1,
             out IntPtr offsetValue
         );
+#endif
 
         /// <summary>
         /// The plane travels as a single tag. Null has already been turned into Tag.Null by the
@@ -235,6 +251,7 @@ namespace NXOpen.CAE
             out Tag plane
         );
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_set_target_set_point_location is built from its other declaration in this class
         /// <summary>
         /// One of two native setters that share the managed name
         /// JA_SET_MANAGER_set_target_set_point_location, each bound to its own entry point. C#
@@ -249,7 +266,9 @@ namespace NXOpen.CAE
             [MarshalAs(UnmanagedType.I4)] int setIndex,
             ref Point3d position
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_get_target_set_point_location is built from its other declaration in this class
         /// <summary>
         /// Writes coordinates into a Point3d rather than returning an object. No tag lookup is
         /// needed for this read.
@@ -263,6 +282,7 @@ namespace NXOpen.CAE
             [MarshalAs(UnmanagedType.I4)] int setIndex,
             out Point3d position
         );
+#endif
 
         /// <summary>
         /// Overload that takes a point tag instead of coordinates and is bound to a separate entry
@@ -291,6 +311,7 @@ namespace NXOpen.CAE
             out Tag point
         );
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_set_target_set_distributed_planes is built from its other declaration in this class
         /// <summary>
         /// Parameter 8 is numBboxElems, counting setManager as 0, so SizeParamIndex=8 ties the bbox
         /// element pointer array to that count. The two expressions are pointers from JAM.Lookup.
@@ -320,7 +341,9 @@ namespace NXOpen.CAE
             bool flipNormal,
             [MarshalAs(UnmanagedType.I4)] int refinementLevel
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_get_target_set_distributed_planes is built from its other declaration in this class
         /// <summary>
         /// Returns the bbox elements as one native buffer of pointers plus a count, and the caller
         /// must walk and free that buffer. flipNormal is marshaled as a single byte (U1).
@@ -349,7 +372,9 @@ namespace NXOpen.CAE
             [MarshalAs(UnmanagedType.U1)] out bool flipNormal,
             out int refinementLevel
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_set_target_set_elem_edge_path is built from its other declaration in this class
         /// <summary>
         /// Same parallel-array scheme as the geometric edge path, with three more per-seed arrays
         /// placed before the gap-jumping ones. Several neighbouring parameters share a type, so a
@@ -375,7 +400,9 @@ namespace NXOpen.CAE
             [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=2) ] PathType[] pathMethodType,
             [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=2) ] double[] dTangentAngleTolerance
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_set_target_set_group is built from its other declaration in this class
         /// <summary>
         /// The filter type is an enum passed by value, next to the group tag.
         /// </summary>
@@ -389,7 +416,9 @@ namespace NXOpen.CAE
             CaeSetGroupFilterType filterType,
             Tag group
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_get_target_set_group is built from its other declaration in this class
         /// <summary>
         /// Returns only the group tag. The filter type given to the set call is not read back here.
         /// </summary>
@@ -402,7 +431,9 @@ namespace NXOpen.CAE
             [MarshalAs(UnmanagedType.I4)] int setIndex,
             out Tag tGroup
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_set_target_set_members is built from its other declaration in this class
         /// <summary>
         /// Members overload without a filter. objectCount is parameter 2, and the records are the
         /// internal _SetObject layout, not the public SetObject.
@@ -417,7 +448,9 @@ namespace NXOpen.CAE
             [MarshalAs(UnmanagedType.I4)] int objectCount,
             [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=2) ] _SetObject[] objects
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_set_target_set_members is built from its other declaration in this class
         /// <summary>
         /// Filtered overload bound to its own entry point. The inserted filter moves the count to
         /// parameter 3, so SizeParamIndex changes to 3.
@@ -433,7 +466,9 @@ namespace NXOpen.CAE
             [MarshalAs(UnmanagedType.I4)] int objectCount,
             [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=3) ] _SetObject[] objects
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_set_target_set_excluded_members is built from its other declaration in this class
         /// <summary>
         /// Excluded-members overload without a filter. It has the same record layout and count
         /// position as the unfiltered members import.
@@ -448,7 +483,9 @@ namespace NXOpen.CAE
             [MarshalAs(UnmanagedType.I4)] int excludedObjectCount,
             [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=2) ] _SetObject[] excludedObjects
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_set_target_set_excluded_members is built from its other declaration in this class
         /// <summary>
         /// Filtered excluded-members overload. The count sits at parameter 3 after the filter.
         /// </summary>
@@ -463,7 +500,9 @@ namespace NXOpen.CAE
             [MarshalAs(UnmanagedType.I4)] int objectCount,
             [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=3) ] _SetObject[] objects
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_get_target_set_members is built from its other declaration in this class
         /// <summary>
         /// Returns a native array of _SetObject records plus the display coordinate system tag.
         /// GetTargetSetMembers reads the records field by field.
@@ -479,7 +518,9 @@ namespace NXOpen.CAE
             out int objCount,
             out IntPtr objects
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_get_target_set_excluded_members is built from its other declaration in this class
         /// <summary>
         /// Same buffer shape as the members getter but without a coordinate system output.
         /// </summary>
@@ -493,7 +534,9 @@ namespace NXOpen.CAE
             out int objCount,
             out IntPtr objects
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_clean_target_set is built from its other declaration in this class
         /// <summary>
         /// Takes only the set index and returns a status.
         /// </summary>
@@ -505,6 +548,7 @@ namespace NXOpen.CAE
             Tag setManager,
             [MarshalAs(UnmanagedType.I4)] int setIndex
         );
+#endif
 
         /// <summary>
         /// The component occurrence is passed as a tag.
@@ -649,6 +693,7 @@ namespace NXOpen.CAE
             bool reverse
         );
 
+#if NXOPEN_REPEAT // repeat: SetManager.JA_SET_MANAGER_get_target_set_count is built from its other declaration in this class
         /// <summary>
         /// Writes the set count into an out int. The status is returned separately.
         /// </summary>
@@ -660,12 +705,16 @@ namespace NXOpen.CAE
             Tag setManager,
             out int setCount
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.SetManager is built from its other declaration in this class
         /// <summary>
         /// The constructor is protected internal, so scripts outside this assembly cannot create a
         /// SetManager directly. Only code in this assembly or a subclass can construct one.
         /// </summary>
         protected internal SetManager() { }
+#endif
+#if NXOPEN_REPEAT // repeat: SetManager.initialize is built from its other declaration in this class
         /// <summary>
         /// Adds nothing of its own to the base initialisation. Being internal, it is reachable only
         /// from this assembly.
@@ -674,7 +723,9 @@ namespace NXOpen.CAE
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.CreateCaeSet is built from its other declaration in this class
         /// <summary>
         /// Creates an empty CaeSet
         /// </summary> 
@@ -700,7 +751,9 @@ namespace NXOpen.CAE
             else caeSet = new CAESet(intPtr_caeSet);
             return caeSet;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetEdgePath is built from its other declaration in this class
         /// <summary>
         /// This function is deprecated in NX1980.0.0. Use
         /// NXOpen.CAE.SetManager.SetTargetSetEdgePathWithLimits 
@@ -739,6 +792,7 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
+#endif
      
         /// <summary>
         /// Sets an edge path in a target set with given start and end points
@@ -835,6 +889,7 @@ namespace NXOpen.CAE
             endPoint = (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(endPoint_tmp);
         }
      
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetPlaneWithOffset is built from its other declaration in this class
         /// <summary>
         /// Sets a plane in a target set
         /// &lt;br&gt; Created in NX10.0.0.  &lt;br&gt;  
@@ -860,7 +915,9 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetPlaneWithOffset is built from its other declaration in this class
         /// <summary>
         /// Gets the plane in a target set
         /// &lt;br&gt; Created in NX4.0.1.  &lt;br&gt;  
@@ -890,6 +947,7 @@ namespace NXOpen.CAE
             Tag offsetValue_mapped = NXOpen.Utilities.JAM.Lookup(offsetValue_tmp);
             offsetValue = (Expression)NXOpen.Utilities.NXObjectManager.Get(offsetValue_mapped);
         }
+#endif
      
         /// <summary>
         /// Sets a plane in a target set
@@ -932,6 +990,7 @@ namespace NXOpen.CAE
             return (NXOpen.Plane)NXOpen.Utilities.NXObjectManager.Get(plane);
         }
      
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetPointLocation is built from its other declaration in this class
         /// <summary>
         /// Sets the location of a point used for the display of a target set
         /// &lt;br&gt; Created in NX10.0.0.  &lt;br&gt;  
@@ -952,7 +1011,9 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetPointLocation is built from its other declaration in this class
         /// <summary>
         /// Gets the location of a point used for the display of a target set
         /// &lt;br&gt; Created in NX10.0.0.  &lt;br&gt;  
@@ -973,6 +1034,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(status);
             return position;
         }
+#endif
      
         /// <summary>
         /// Sets a point in a target set
@@ -1018,6 +1080,7 @@ namespace NXOpen.CAE
             return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(point);
         }
      
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetDistributedPlanes is built from its other declaration in this class
         /// <summary>
         /// Sets a set of distribution planes in a target set
         /// &lt;br&gt; Created in NX10.0.0.  &lt;br&gt;  
@@ -1069,7 +1132,9 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
+#endif
      
+#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetDistributedPlanes is built from its other declaration in this class
         /// <summary>
         /// Gets a set of distribution planes in a target set
         /// &lt;br&gt; Created in NX10.0.0.  &lt;br&gt;  
@@ -1157,7 +1222,9 @@ namespace NXOpen.CAE
             sphereDirectionPoint2 = (Point)NXOpen.Utilities.NXObjectManager.Get(sphereDirectionPoint2_tmp);
             sphereDirectionPoint3 = (Point)NXOpen.Utilities.NXObjectManager.Get(sphereDirectionPoint3_tmp);
         }
+#endif
      
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetElemEdgePath is built from its other declaration in this class
         /// <summary>
         /// Sets an element edge path in a target set
         /// </summary>
@@ -1196,7 +1263,9 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
+#endif
      
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetGroup is built from its other declaration in this class
         /// <summary>
         /// Sends filterType together with the group to the given set. A null group is sent as
         /// Tag.Null, and any non-zero status becomes an NXException.
@@ -1216,7 +1285,9 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetGroup is built from its other declaration in this class
         /// <summary>
         /// Reads back only the group. The filter type given to SetTargetSetGroup has no getter in
         /// this class.
@@ -1236,7 +1307,9 @@ namespace NXOpen.CAE
             // InvalidCastException.
             return (NXOpen.CAE.CaeGroup)NXOpen.Utilities.NXObjectManager.Get(tGroup);
         }
+#endif
      
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetMembers is built from its other declaration in this class
         /// <summary>
         /// Sets members in a target set.
         /// </summary>
@@ -1245,7 +1318,7 @@ namespace NXOpen.CAE
         public void SetTargetSetMembers
         (
             int setIndex,
-            NXOpen.CAE.SetManager.SetObject[] objects
+            NXOpen.CAE.SetObject[] objects
         )        
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -1269,7 +1342,9 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
+#endif
      
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetMembers is built from its other declaration in this class
         /// <summary>
         /// Sets members in a target set with a given selection recipe.
         /// &lt;br&gt; Created in NX7.5.2.  &lt;br&gt;  
@@ -1281,7 +1356,7 @@ namespace NXOpen.CAE
         (
             int setIndex,
             NXOpen.CAE.CaeSetGroupFilterType selRecipeFilter,
-            NXOpen.CAE.SetManager.SetObject[] objects
+            NXOpen.CAE.SetObject[] objects
         )        
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -1301,7 +1376,9 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetExcludedMembers is built from its other declaration in this class
         /// <summary>
         /// Sets members to be excluded from a target set.
         /// </summary>
@@ -1310,7 +1387,7 @@ namespace NXOpen.CAE
         public void SetTargetSetExcludedMembers
         (
             int setIndex,
-            NXOpen.CAE.SetManager.SetObject[] excludedObjects
+            NXOpen.CAE.SetObject[] excludedObjects
         )        
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -1331,7 +1408,9 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetExcludedMembers is built from its other declaration in this class
         /// <summary>
         /// Sets members to be excluded from a target set with a given selection recipe.
         /// &lt;br&gt; Created in NX7.5.2.  &lt;br&gt;  
@@ -1343,7 +1422,7 @@ namespace NXOpen.CAE
         (
             int setIndex,
             NXOpen.CAE.CaeSetGroupFilterType selRecipeFilter,
-            NXOpen.CAE.SetManager.SetObject[] objects
+            NXOpen.CAE.SetObject[] objects
         )        
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -1363,7 +1442,9 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetMembers is built from its other declaration in this class
         /// <summary>
         /// Gets members in a target set.
         /// </summary>
@@ -1374,7 +1455,7 @@ namespace NXOpen.CAE
         (
             int setIndex,
             out NXOpen.NXObject displayCoordinateSystem,
-            out NXOpen.CAE.SetManager.SetObject[] objects
+            out NXOpen.CAE.SetObject[] objects
         )        
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -1413,7 +1494,9 @@ namespace NXOpen.CAE
             // must not be read afterwards.
             NXOpen.Utilities.JAM.SMFree(objects_tmp);
         }
+#endif
      
+#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetExcludedMembers is built from its other declaration in this class
         /// <summary>
         /// Gets members being excluded from the target set.
         /// </summary>
@@ -1422,7 +1505,7 @@ namespace NXOpen.CAE
         public void GetTargetSetExcludedMembers
         (
             int setIndex,
-            out NXOpen.CAE.SetManager.SetObject[] objects
+            out NXOpen.CAE.SetObject[] objects
         )        
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -1448,7 +1531,9 @@ namespace NXOpen.CAE
             // The buffer is freed only after the loop has copied every record.
             NXOpen.Utilities.JAM.SMFree(objects_tmp);
         }
+#endif
      
+#if NXOPEN_REPEAT // repeat: SetManager.CleanTargetSet is built from its other declaration in this class
         /// <summary>
         /// Removes all members in a target set.
         /// </summary>
@@ -1466,6 +1551,7 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
+#endif
      
         /// <summary>
         /// Sets a component in a target set.
@@ -1664,6 +1750,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(status);
         }
 
+#if NXOPEN_REPEAT // repeat: SetManager.TargetSetCount is built from its other declaration in this class
         /// <summary>
         /// Gets the number of target sets
         /// </summary>
@@ -1687,5 +1774,6 @@ namespace NXOpen.CAE
                 return setCount;
             }
         }
+#endif
     }
 }

@@ -67,6 +67,7 @@ namespace NXOpen.CAE
             return result_out;
         }
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilletFaceMethod is built from its other declaration in this class
         /// <summary> Create a new fillet face method
         /// Use this method to analyze a solid model to quickly obtain
         /// a list of fillet faces subject to the input criteria.
@@ -116,7 +117,9 @@ namespace NXOpen.CAE
             }
             return result_out;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilletFaceMethod is built from its other declaration in this class
         /// <summary> Create a new fillet face method
         /// Use this method to analyze a solid body to quickly obtain
         /// a list of fillet faces subject to the input criteria.
@@ -161,7 +164,9 @@ namespace NXOpen.CAE
             }
             return result_out;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilletFaceMethod is built from its other declaration in this class
         /// <summary> Create a new fillet face method
         /// Use this method to analyze a solid model to quickly obtain
         /// a list of fillet faces subject to the input criteria.
@@ -203,7 +208,9 @@ namespace NXOpen.CAE
             }
             return result_out;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateGroupMethod is built from its other declaration in this class
         /// <summary> Creat a group method
         /// Use this method to obtain a <see cref="NXOpen.CAE.GroupMethod">NXOpen.CAE.GroupMethod</see>.
         /// This method loops through the group and returns representative CAE model entities.
@@ -240,7 +247,9 @@ namespace NXOpen.CAE
             }
             return result_out;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateGroupElemMethod is built from its other declaration in this class
         ///<summary> Creat a group elem method
         ///
         /// Use this method to obtain a <see cref="NXOpen.CAE.GroupElemMethod">NXOpen.CAE.GroupElemMethod</see>.
@@ -278,7 +287,9 @@ namespace NXOpen.CAE
             }
             return result_out;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateGroupElemEdgeMethod is built from its other declaration in this class
         /// <summary> Create a group elem edge method
         /// Use this method to obtain a <see cref="NXOpen.CAE.GroupElemEdgeMethod">NXOpen.CAE.GroupElemEdgeMethod</see>.
         /// This method loops through the group and returns FE Edges.</summary>
@@ -311,7 +322,9 @@ namespace NXOpen.CAE
             }
             return result_out;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateGroupElemFaceMethod is built from its other declaration in this class
         /// <summary> Crate a group elem face method
         /// Use this method to obtain a <see cref="NXOpen.CAE.GroupElemFaceMethod">NXOpen.CAE.GroupElemFaceMethod</see>.
         /// This method loops through the group and returns FE Faces.
@@ -344,6 +357,7 @@ namespace NXOpen.CAE
             }
             return result_out;
         }
+#endif
 
         /// <summary> Create a group edge method
         ///

@@ -230,7 +230,7 @@ namespace NXOpen.CAE
         /// </remarks>
         /// <param name="inputMethod">The inputMethod. The input method to relate to the new method.</param>
         /// <returns>The method object</returns>
-        public RelatedFaceMethod CreateRelatedFaceMethod(NXOpen.CAE.SelectionMethod inputMethod, Boolean doEntityVisibilityCheck)
+        public RelatedFaceMethod CreateRelatedFaceMethod(NXOpen.SelectionMethod inputMethod, Boolean doEntityVisibilityCheck)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
             System.IntPtr handle;
@@ -455,7 +455,7 @@ namespace NXOpen.CAE
         /// </remarks>
         /// <param name="inputMethod">The inputMethod. The input method to relate to the new method.</param>
         /// <returns>The method object</returns>
-        public RelatedNodeMethod CreateRelatedNodeMethod(NXOpen.CAE.SelectionMethod inputMethod, Boolean doEntityVisibilityCheck)
+        public RelatedNodeMethod CreateRelatedNodeMethod(NXOpen.SelectionMethod inputMethod, Boolean doEntityVisibilityCheck)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
             System.IntPtr handle;
@@ -1263,7 +1263,7 @@ namespace NXOpen.CAE
         /// </remarks>
         /// <param name="inputMethod">The inputMethod. The input method to relate to the new method.</param>
         /// <returns>The method object</returns>
-        public RelatedVertexMethod CreateRelatedVertexMethod(NXOpen.CAE.SelectionMethod inputMethod, Boolean doEntityVisibilityCheck)
+        public RelatedVertexMethod CreateRelatedVertexMethod(NXOpen.SelectionMethod inputMethod, Boolean doEntityVisibilityCheck)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
             System.IntPtr handle;
@@ -1291,7 +1291,7 @@ namespace NXOpen.CAE
         /// <param name="inputMethod">The inputMethod. The input method to rlelate to the sliver face method.</param>
         /// <param name="dSliverTolerance">dSliverTolerance</param>
         /// <returns>The method object</returns>
-        public SliverFaceMethod CreateSliverFaceMethod(NXOpen.CAE.SelectionMethod inputMethod, Boolean doEntityVisibilityCheck, double dSliverTolerance)
+        public SliverFaceMethod CreateSliverFaceMethod(NXOpen.SelectionMethod inputMethod, Boolean doEntityVisibilityCheck, double dSliverTolerance)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
             System.IntPtr handle;
@@ -1400,7 +1400,7 @@ namespace NXOpen.CAE
         /// <param name="inputMethod">The inputMethod. The input method to rlelate to the tangent face method.</param>
         /// <param name="dTangentTolerance">dTangentTolerance</param>
         /// <returns>The method object</returns>
-        public TangentFaceMethod CreateTangentFaceMethod(NXOpen.CAE.SelectionMethod inputMethod, Boolean doEntityVisibilityCheck, Boolean stopAtNonManifoldJunctions, double dTangentTolerance)
+        public TangentFaceMethod CreateTangentFaceMethod(NXOpen.SelectionMethod inputMethod, Boolean doEntityVisibilityCheck, Boolean stopAtNonManifoldJunctions, double dTangentTolerance)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
             System.IntPtr handle;

@@ -587,6 +587,7 @@ namespace NXOpen.CAE
             return new RelatedElemMethod(ptr);
         }
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element method from a single CAEBody, using the body native entry.
         /// </summary>
@@ -606,7 +607,9 @@ namespace NXOpen.CAE
             }
             return new RelatedElemMethod(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element method from one CAEFace seed. The only difference from the array version is that
         /// there is no count and null is tolerated.
@@ -627,7 +630,9 @@ namespace NXOpen.CAE
             }
             return new RelatedElemMethod(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element method from a single CAEEdge, using the edge entry point.
         /// </summary>
@@ -647,7 +652,9 @@ namespace NXOpen.CAE
             }
             return new RelatedElemMethod(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element method seeded by one FENode. A null node becomes tag 0, and the result is null
         /// if the native pointer comes back zero.
@@ -668,7 +675,9 @@ namespace NXOpen.CAE
             }
             return new RelatedElemMethod(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element method from a single Line curve, using the line native entry.
         /// </summary>
@@ -688,7 +697,9 @@ namespace NXOpen.CAE
             }
             return new RelatedElemMethod(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element method from a single Arc, mirroring the Line overload.
         /// </summary>
@@ -708,7 +719,9 @@ namespace NXOpen.CAE
             }
             return new RelatedElemMethod(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element method seeded by one Conic curve, using the conic entry.
         /// </summary>
@@ -728,7 +741,9 @@ namespace NXOpen.CAE
             }
             return new RelatedElemMethod(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element method from a single Spline. Although it shares a native entry name with the
         /// spline element-edge method above, it wraps the pointer as RelatedElemMethod.
@@ -749,7 +764,9 @@ namespace NXOpen.CAE
             }
             return new RelatedElemMethod(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face method derived from another selection method's handle. It follows the same
         /// zero-handle-on-null rule as the element-method chaining overload.
@@ -770,7 +787,9 @@ namespace NXOpen.CAE
             }
             return new RelatedFaceMethod(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face method seeded by a mesh array, with the same count-and-tags pairing used throughout
         /// this class.
@@ -793,7 +812,9 @@ namespace NXOpen.CAE
             }
             return new RelatedFaceMethod(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face method seeded by an array of FENode objects, sent through the nodes entry point.
         /// </summary>
@@ -815,7 +836,9 @@ namespace NXOpen.CAE
             }
             return new RelatedFaceMethod(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face method seeded by an FEElemFace array, passed to the native entry whose name ends in
         /// from_elems.
@@ -838,7 +861,9 @@ namespace NXOpen.CAE
             }
             return new RelatedFaceMethod(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face method from a single mesh. A null seed becomes tag 0, and the outcome is an
         /// exception or null depending on the native result.
@@ -859,7 +884,9 @@ namespace NXOpen.CAE
             }
             return new RelatedFaceMethod(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face method seeded by one FENode, using the node native entry.
         /// </summary>
@@ -879,7 +906,9 @@ namespace NXOpen.CAE
             }
             return new RelatedFaceMethod(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// The only overload here with an extra integer. It pairs a single element-face seed with
         /// seedElemFaceId, and both reach the native side together.
@@ -905,5 +934,6 @@ namespace NXOpen.CAE
             // face-method overload in this class uses.
             return new RelatedFaceMethod(ptr);
         }
+#endif
     }
 }

@@ -17,6 +17,7 @@ namespace NXOpen.CAE
 {
     public partial class SmartSelectionManager : NXOpen.Utilities.NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Create Related Face Method  
         /// </summary> 
@@ -61,7 +62,9 @@ namespace NXOpen.CAE
             // repeated calls with the same seeds.
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Create Related Face Method  
         /// </summary> 
@@ -94,7 +97,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromMethod.  
         /// returns Create Related Node Method using given data  
@@ -129,7 +134,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Create Related Face Method  
         /// </summary> 
@@ -160,7 +167,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromMeshes.  
         /// returns create related node method  
@@ -192,7 +201,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromBodies.  
         /// returns create related node method  
@@ -224,7 +235,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromFaces.  
         /// returns create related node method  
@@ -255,7 +268,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromEdges.  
         /// returns create related node method  
@@ -286,7 +301,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromVertices.  
         /// returns create related node method  
@@ -317,7 +334,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromElems.  
         /// returns create related node method  
@@ -350,7 +369,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromMeshPoints.  
         /// returns create related node method  
@@ -381,7 +402,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromPoints.  
         /// returns create related node method  
@@ -412,7 +435,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromLines.  
         /// returns create related node method  
@@ -442,7 +467,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromArcs.  
         /// returns create related node method  
@@ -472,7 +499,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromConics.  
         /// returns create related node method  
@@ -503,7 +532,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromSplines.  
         /// returns create related node method  
@@ -533,7 +564,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromElemEdges.  
         /// returns create related node method  
@@ -564,7 +597,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromElemFaces.  
         /// returns create related node method  
@@ -595,7 +630,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromMesh.  
         /// returns create related node method  
@@ -626,7 +663,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromBody.  
         /// returns create related node method  
@@ -656,7 +695,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromFace.  
         /// returns create related node method  
@@ -686,7 +727,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromEdge.  
         /// returns create related node method  
@@ -716,7 +759,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromElem.  
         /// returns create related node method  
@@ -746,7 +791,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromMeshPoint.  
         /// returns create related node method  
@@ -776,7 +823,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromPoint.  
         /// returns create related node method  
@@ -806,7 +855,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromLine.  
         /// returns create related node method  
@@ -835,7 +886,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromArc.  
         /// returns create related node method  
@@ -864,7 +917,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromConic.  
         /// returns create related node method  
@@ -893,7 +948,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromSpline.  
         /// returns create related node method  
@@ -922,7 +979,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromElemEdge.  
         /// returns create related node method  
@@ -953,7 +1012,9 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromElemFace.  
         /// returns create related node method  
@@ -982,6 +1043,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
+#endif
 
         /// <summary>
         /// Builds a related-node method from an existing selection method and adds the

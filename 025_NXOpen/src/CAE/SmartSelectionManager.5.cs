@@ -125,7 +125,7 @@ namespace NXOpen.CAE
 		/// <param name="seedTags">Collection of source objects used by SmartSelectionManager to create Related Node Method</param>
 		/// <param name="doEntityVisibilityCheck">true is for checking entity visibility</param>
 		/// <param name="selectOnlyCornerNodes">if true, only corner nodes are selected</param>
-		public RelatedNodeMethod CreateNewRelatedNodeMethodFromElems(NXOpen.FEElement[] seedTags, bool doEntityVisibilityCheck, bool selectOnlyCornerNodes)
+		public RelatedNodeMethod CreateNewRelatedNodeMethodFromElems(NXOpen.CAE.FEElement[] seedTags, bool doEntityVisibilityCheck, bool selectOnlyCornerNodes)
 		{
 			// Same entry sequence as the other array-based related node methods.
 			Utilities.JAM.StartCall("nx_masterfem");
@@ -158,7 +158,7 @@ namespace NXOpen.CAE
 		/// <param name="seedTags">Collection of source objects used by SmartSelectionManager to create Related Node Method</param>
 		/// <param name="doEntityVisibilityCheck">true is for checking entity visibility</param>
 		/// <param name="selectOnlyCornerNodes">if true, only corner nodes are selected</param>
-		public RelatedNodeMethod CreateNewRelatedNodeMethodFromMeshPoints(NXOpen.MeshPoint[] seedTags, bool doEntityVisibilityCheck, bool selectOnlyCornerNodes)
+		public RelatedNodeMethod CreateNewRelatedNodeMethodFromMeshPoints(NXOpen.CAE.MeshPoint[] seedTags, bool doEntityVisibilityCheck, bool selectOnlyCornerNodes)
 		{
 			// Same entry sequence as the other array-based related node methods.
 			Utilities.JAM.StartCall("nx_masterfem");
@@ -328,7 +328,7 @@ namespace NXOpen.CAE
 		/// <param name="seedTags">Collection of source objects used by SmartSelectionManager to create Related Node Method</param>
 		/// <param name="doEntityVisibilityCheck">true is for checking entity visibility</param>
 		/// <param name="selectOnlyCornerNodes">if true, only corner nodes are selected</param>
-		public RelatedNodeMethod CreateNewRelatedNodeMethodFromElemEdges(NXOpen.FEElemEdge[] seedTags, bool doEntityVisibilityCheck, bool selectOnlyCornerNodes)
+		public RelatedNodeMethod CreateNewRelatedNodeMethodFromElemEdges(NXOpen.CAE.FEElemEdge[] seedTags, bool doEntityVisibilityCheck, bool selectOnlyCornerNodes)
 		{
 			// Same entry sequence as the other array-based related node methods.
 			Utilities.JAM.StartCall("nx_masterfem");
@@ -356,7 +356,7 @@ namespace NXOpen.CAE
 		/// <param name="seedTags">Collection of source objects used by SmartSelectionManager to create Related Node Method</param>
 		/// <param name="doEntityVisibilityCheck">true is for checking entity visibility</param>
 		/// <param name="selectOnlyCornerNodes">if true, only corner nodes are selected</param>
-		public RelatedNodeMethod CreateNewRelatedNodeMethodFromElemFaces(NXOpen.FEElemFace[] seedTags, bool doEntityVisibilityCheck, bool selectOnlyCornerNodes)
+		public RelatedNodeMethod CreateNewRelatedNodeMethodFromElemFaces(NXOpen.CAE.FEElemFace[] seedTags, bool doEntityVisibilityCheck, bool selectOnlyCornerNodes)
 		{
 			// Same entry sequence as the other array-based related node methods.
 			Utilities.JAM.StartCall("nx_masterfem");
@@ -490,7 +490,7 @@ namespace NXOpen.CAE
 		/// <param name="seed">Source objects used by SmartSelectionManager to create Related Node Method</param>
 		/// <param name="doEntityVisibilityCheck">true is for checking entity visibility</param>
 		/// <param name="selectOnlyCornerNodes">if true, only corner nodes are selected</param>
-		public RelatedNodeMethod CreateNewRelatedNodeMethodFromElem(NXOpen.FEElement seed, bool doEntityVisibilityCheck, bool selectOnlyCornerNodes)
+		public RelatedNodeMethod CreateNewRelatedNodeMethodFromElem(NXOpen.CAE.FEElement seed, bool doEntityVisibilityCheck, bool selectOnlyCornerNodes)
 		{
 			// Same entry sequence as the other single-seed methods.
 			Utilities.JAM.StartCall("nx_masterfem");
@@ -515,7 +515,7 @@ namespace NXOpen.CAE
 		/// <param name="seed">Source objects used by SmartSelectionManager to create Related Node Method</param>
 		/// <param name="doEntityVisibilityCheck">true is for checking entity visibility</param>
 		/// <param name="selectOnlyCornerNodes">if true, only corner nodes are selected</param>
-		public RelatedNodeMethod CreateNewRelatedNodeMethodFromMeshPoint(NXOpen.MeshPoint seed, bool doEntityVisibilityCheck, bool selectOnlyCornerNodes)
+		public RelatedNodeMethod CreateNewRelatedNodeMethodFromMeshPoint(NXOpen.CAE.MeshPoint seed, bool doEntityVisibilityCheck, bool selectOnlyCornerNodes)
 		{
 			// Same entry sequence as the other single-seed methods.
 			Utilities.JAM.StartCall("nx_masterfem");
@@ -666,7 +666,7 @@ namespace NXOpen.CAE
 		/// <param name="seedTag">Source objects used by SmartSelectionManager to create Related Node Method</param>
 		/// <param name="doEntityVisibilityCheck">true is for checking entity visibility</param>
 		/// <param name="selectOnlyCornerNodes">if true, only corner nodes are selected</param>
-		public RelatedNodeMethod CreateNewRelatedNodeMethodFromElemEdge(NXOpen.FEElemEdge seedTag, bool doEntityVisibilityCheck, bool selectOnlyCornerNodes)
+		public RelatedNodeMethod CreateNewRelatedNodeMethodFromElemEdge(NXOpen.CAE.FEElemEdge seedTag, bool doEntityVisibilityCheck, bool selectOnlyCornerNodes)
 		{
 			// Same entry sequence as the other single-seed methods.
 			Utilities.JAM.StartCall("nx_masterfem");
@@ -692,7 +692,7 @@ namespace NXOpen.CAE
 		/// <param name="seedTag">Source objects used by SmartSelectionManager to create Related Node Method</param>
 		/// <param name="doEntityVisibilityCheck">true is for checking entity visibility</param>
 		/// <param name="selectOnlyCornerNodes">if true, only corner nodes are selected</param>
-		public RelatedNodeMethod CreateNewRelatedNodeMethodFromElemFace(NXOpen.FEElemFace seedTag, bool doEntityVisibilityCheck, bool selectOnlyCornerNodes)
+		public RelatedNodeMethod CreateNewRelatedNodeMethodFromElemFace(NXOpen.CAE.FEElemFace seedTag, bool doEntityVisibilityCheck, bool selectOnlyCornerNodes)
 		{
 			// Same entry sequence as the other single-seed methods.
 			Utilities.JAM.StartCall("nx_masterfem");
@@ -712,6 +712,7 @@ namespace NXOpen.CAE
 			return returnValue;
 		}
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
 		/// <summary>
 		/// Create related vertex method.
 		/// </summary>
@@ -740,7 +741,9 @@ namespace NXOpen.CAE
 				returnValue = new RelatedVertexMethod(relatedVertexMethod);
 			return returnValue;
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
 		/// <summary>
 		/// Create related vertex method.
 		/// </summary>
@@ -767,7 +770,9 @@ namespace NXOpen.CAE
 				returnValue = new RelatedVertexMethod(relatedVertexMethod);
 			return returnValue;
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
 		/// <summary>
 		/// Create related vertex method.
 		/// </summary>
@@ -794,7 +799,9 @@ namespace NXOpen.CAE
 				returnValue = new RelatedVertexMethod(relatedVertexMethod);
 			return returnValue;
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
 		/// <summary>
 		/// Create related vertex method.
 		/// </summary>
@@ -820,7 +827,9 @@ namespace NXOpen.CAE
 				returnValue = new RelatedVertexMethod(relatedVertexMethod);
 			return returnValue;
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
 		/// <summary>
 		/// Create related vertex method.
 		/// </summary>
@@ -847,7 +856,9 @@ namespace NXOpen.CAE
 				returnValue = new RelatedVertexMethod(relatedVertexMethod);
 			return returnValue;
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
 		/// <summary>
 		/// Create related vertex method.
 		/// </summary>
@@ -874,6 +885,7 @@ namespace NXOpen.CAE
 				returnValue = new RelatedVertexMethod(relatedVertexMethod);
 			return returnValue;
 		}
+#endif
 
 		/// <summary>
 		/// Create a new short edges method.
@@ -989,6 +1001,7 @@ namespace NXOpen.CAE
 			return returnValue;
 		}
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateSliverFaceMethod is built from its other declaration in this class
 		/// <summary>
 		/// Create a new sliver face method.
 		/// </summary>
@@ -1017,7 +1030,9 @@ namespace NXOpen.CAE
 				returnValue = new SliverFaceMethod(sliverFaceMethod);
 			return returnValue;
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateSliverFaceMethod is built from its other declaration in this class
 		/// <summary>
 		/// Create sliver face method.
 		/// </summary>
@@ -1047,5 +1062,6 @@ namespace NXOpen.CAE
 			// passed.
 			return returnValue;
 		}
+#endif
 	}
 }

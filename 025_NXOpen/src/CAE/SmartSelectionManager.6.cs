@@ -16,6 +16,7 @@ namespace NXOpen.CAE
 {
     public partial class SmartSelectionManager
     {
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateSliverFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the sliver face method for the input core fill faces <br></br>
         /// </summary>
@@ -56,7 +57,9 @@ namespace NXOpen.CAE
             else { returnValue = new SliverFaceMethod(returnCObj); }
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateTangentFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Creates the TangentFaceMethod given an input method <br></br>
         ///  The list of methods that can be given as input method are as follows : 
@@ -93,7 +96,9 @@ namespace NXOpen.CAE
             else { returnValue = new TangentFaceMethod(returnCObj); }
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateTangentFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the tangent face method for input inside faces of core <br></br>
         /// </summary>
@@ -130,7 +135,9 @@ namespace NXOpen.CAE
             else { returnValue = new TangentFaceMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateTangentContinuousEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the tangent continuous edge method for the input edges <br></br>
         /// </summary>
@@ -165,7 +172,9 @@ namespace NXOpen.CAE
             else { returnValue = new TangentContinuousEdgeMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateTangentContinuousEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a tangent continuous edge method for the input method <br></br>
         ///  The list of methods that can be given as input method are as follows : 
@@ -201,7 +210,9 @@ namespace NXOpen.CAE
             else { returnValue = new TangentContinuousEdgeMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateHoleElementEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a hole dge method for the input method <br></br>
         ///  The list of methods that can be given as input method are as follows : 
@@ -239,7 +250,9 @@ namespace NXOpen.CAE
             else { returnValue = new HoleElementEdgeMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateHoleElementEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the hole element edge method for the input meshes <br></br>
         /// </summary>
@@ -275,7 +288,9 @@ namespace NXOpen.CAE
             else { returnValue = new HoleElementEdgeMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateHoleElementEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the hole element edge method for the input element free edge <br></br>
         /// </summary>
@@ -304,7 +319,9 @@ namespace NXOpen.CAE
             else { returnValue = new HoleElementEdgeMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateElemLabelMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the element label method which corresponds to the input values <br></br>
         /// </summary>
@@ -332,7 +349,9 @@ namespace NXOpen.CAE
             else { returnValue = new ElemLabelMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateNodeLabelMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the node label method which corresponds to the input values <br></br>
         /// </summary>
@@ -358,7 +377,9 @@ namespace NXOpen.CAE
             else { returnValue = new NodeLabelMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterElemMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter element method corresponding to the properties <br></br>
         ///         specified in the argument list. Some of the properties are mandatory and<br></br>
@@ -408,7 +429,9 @@ namespace NXOpen.CAE
             else { returnValue = new FilterElemMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterElemMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter element method corresponding to the properties <br></br>
         ///         specified in the argument list. Some of the properties are mandatory and<br></br>
@@ -453,7 +476,9 @@ namespace NXOpen.CAE
             else { returnValue = new FilterElemMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterElemMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter element method corresponding to the properties <br></br>
         ///         specified in the argument list. Some of the properties are mandatory and<br></br>
@@ -497,7 +522,9 @@ namespace NXOpen.CAE
             else { returnValue = new FilterElemMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterElemMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter element method corresponding to the properties <br></br>
         ///         specified in the argument list. Some of the properties are mandatory and<br></br>
@@ -536,6 +563,7 @@ namespace NXOpen.CAE
             else { returnValue = new FilterElemMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
         /// <summary>
         /// Returns a filter element method for the entire model (or visible entities only) which fits the<br></br>
@@ -660,6 +688,7 @@ namespace NXOpen.CAE
             return returnValue;
         }
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterBodyMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter body method which corresponds to the input values <br></br>
         /// </summary>
@@ -693,7 +722,9 @@ namespace NXOpen.CAE
             else { returnValue = new FilterBodyMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterBodyMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a filter body method for a given input method <br></br>
         /// </summary>
@@ -722,7 +753,9 @@ namespace NXOpen.CAE
             else { returnValue = new FilterBodyMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter face method which corresponds to the input values <br></br>
         /// </summary>
@@ -752,7 +785,9 @@ namespace NXOpen.CAE
             else { returnValue = new FilterFaceMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter face method for a given input method <br></br>
         ///  The list of methods that can be given as input method are as follows : 
@@ -785,7 +820,9 @@ namespace NXOpen.CAE
             else { returnValue = new FilterFaceMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter edge method which corresponds to the input values <br></br>
         /// </summary>
@@ -815,7 +852,9 @@ namespace NXOpen.CAE
             else { returnValue = new FilterEdgeMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter edge method for a given input method <br></br>
         ///  The list of methods that can be given as input method are as follows : 
@@ -847,7 +886,9 @@ namespace NXOpen.CAE
             else { returnValue = new FilterEdgeMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterBodyMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter body method which corresponds to the input values <br></br>
         /// </summary>
@@ -875,7 +916,9 @@ namespace NXOpen.CAE
             else { returnValue = new FilterBodyMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterBodyMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter body method which corresponds to the input values <br></br>
         /// </summary>
@@ -908,7 +951,9 @@ namespace NXOpen.CAE
             else { returnValue = new FilterBodyMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the related element face method which corresponds to the input values <br></br>
         /// </summary>
@@ -939,7 +984,9 @@ namespace NXOpen.CAE
             else { returnValue = new RelatedElemFaceMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the related element face method from the input selection method <br></br>
         ///  The list of methods that can be given as input method are as follows : 
@@ -972,7 +1019,9 @@ namespace NXOpen.CAE
             else { returnValue = new RelatedElemFaceMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the related element method which corresponds to the initial set of meshes input <br></br>
         /// </summary>
@@ -1003,7 +1052,9 @@ namespace NXOpen.CAE
             else { returnValue = new RelatedElemFaceMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the related element method which corresponds to the initial set of elements input <br></br>
         /// </summary>
@@ -1036,7 +1087,9 @@ namespace NXOpen.CAE
             else { returnValue = new RelatedElemFaceMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateSpiderCoreNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the related element face method for spider core node method<br></br>
         /// </summary>
@@ -1064,7 +1117,9 @@ namespace NXOpen.CAE
             else { returnValue = new SpiderCoreNodeMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateSpiderCoreNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the related element face method for spider core node method for a given parent method<br></br>
         ///  The list of methods that can be given as input method are as follows : 
@@ -1094,6 +1149,7 @@ namespace NXOpen.CAE
             else { returnValue = new SpiderCoreNodeMethod(returnCObj); }
             return returnValue;
         }
+#endif
         
         /// <summary>
         /// Returns the attached element method corresponding to the input values<br></br>

@@ -19,7 +19,7 @@ namespace NXOpen.CAE
         /// Deprecated in NX2007.0.0.  Use ::NXOpen.CAE.SmartSelectionManager.CreateNewAttachedElemMethodFromMethod.
         /// </summary>
         [Obsolete("Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewAttachedElemMethodFromMethod.")]
-        public NXOpen.CAE.AttachedElemMethod CreateAttachedElemMethod(NXOpen.CAE.SelectionMethod inputMethod, bool doEntityVisibilityCheck, bool isLimitIterations, int numIterations, NXOpen.CAE.AttachedByOption attachedByOption)
+        public NXOpen.CAE.AttachedElemMethod CreateAttachedElemMethod(NXOpen.SelectionMethod inputMethod, bool doEntityVisibilityCheck, bool isLimitIterations, int numIterations, NXOpen.CAE.AttachedByOption attachedByOption)
         {
             // Both setup calls run before any argument is read, here and in every method below, so
             // they happen even when the arguments later cause the call to fail.
@@ -107,7 +107,7 @@ namespace NXOpen.CAE
         /// <param name="computeFreeFacesOnVisibleModel"> compute free faces on visible model </param>
         /// 
         /// <returns>da new related element free face method object</returns>
-        public NXOpen.CAE.RelatedElemFaceMethod CreateRelatedElemFaceMethodFromMethod(NXOpen.CAE.SelectionMethod inputMethod, bool doEntityVisibilityCheck, NXOpen.CAE.NodeRelationshipType nodeRelationship, NXOpen.CAE.FacePref facePreference, bool computeFreeFacesOnVisibleModel)
+        public NXOpen.CAE.RelatedElemFaceMethod CreateRelatedElemFaceMethodFromMethod(NXOpen.SelectionMethod inputMethod, bool doEntityVisibilityCheck, NXOpen.CAE.NodeRelationshipType nodeRelationship, NXOpen.CAE.FacePref facePreference, bool computeFreeFacesOnVisibleModel)
         {
             Utilities.JAM.StartCall("nx_masterfem");
             Utilities.JAM.SetLicenseContext();
@@ -276,7 +276,7 @@ namespace NXOpen.CAE
         /// <param name="doEntityVisibilityCheck"> do entity visibility check </param>
         /// 
         /// <returns>da new related body method object</returns>
-        public NXOpen.CAE.RelatedBodyMethod CreateRelatedBodyMethodFromMethod(NXOpen.CAE.SelectionMethod inputMethod, bool doEntityVisibilityCheck)
+        public NXOpen.CAE.RelatedBodyMethod CreateRelatedBodyMethodFromMethod(NXOpen.SelectionMethod inputMethod, bool doEntityVisibilityCheck)
         {
             Utilities.JAM.StartCall("nx_masterfem");
             Utilities.JAM.SetLicenseContext();
@@ -591,7 +591,7 @@ namespace NXOpen.CAE
         /// <param name="attachedByOption">      attached by option </param>
         /// 
         /// <returns>da new attached element method</returns>
-        public NXOpen.CAE.AttachedElemMethod CreateNewAttachedElemMethodFromMethod(NXOpen.CAE.SelectionMethod inputMethod, bool doEntityVisibilityCheck, bool doJumpContactandGluing, bool isLimitIterations, int numIterations, NXOpen.CAE.AttachedByOption attachedByOption)
+        public NXOpen.CAE.AttachedElemMethod CreateNewAttachedElemMethodFromMethod(NXOpen.SelectionMethod inputMethod, bool doEntityVisibilityCheck, bool doJumpContactandGluing, bool isLimitIterations, int numIterations, NXOpen.CAE.AttachedByOption attachedByOption)
         {
             Utilities.JAM.StartCall("nx_masterfem");
             Utilities.JAM.SetLicenseContext();
@@ -666,7 +666,7 @@ namespace NXOpen.CAE
         /// <param name="doEntityVisibilityCheck"> do entity visibility check </param>
         /// 
         /// <returns>da new free element edge method</returns>
-        public NXOpen.CAE.FreeElemEdgeMethod CreateFreeElemEdgeMethodFromMethod(NXOpen.CAE.SelectionMethod inputMethod, bool doEntityVisibilityCheck)
+        public NXOpen.CAE.FreeElemEdgeMethod CreateFreeElemEdgeMethodFromMethod(NXOpen.SelectionMethod inputMethod, bool doEntityVisibilityCheck)
         {
             Utilities.JAM.StartCall("nx_masterfem");
             Utilities.JAM.SetLicenseContext();
@@ -739,7 +739,7 @@ namespace NXOpen.CAE
         /// <param name="doEntityVisibilityCheck"> do entity visibility check </param>
         /// 
         /// <returns>da new free element face method object</returns>
-        public NXOpen.CAE.FreeElemFaceMethod CreateFreeElemFaceMethodFromMethod(NXOpen.CAE.SelectionMethod inputMethod, bool doEntityVisibilityCheck)
+        public NXOpen.CAE.FreeElemFaceMethod CreateFreeElemFaceMethodFromMethod(NXOpen.SelectionMethod inputMethod, bool doEntityVisibilityCheck)
         {
             Utilities.JAM.StartCall("nx_masterfem");
             Utilities.JAM.SetLicenseContext();

@@ -13,7 +13,7 @@ using System.Runtime.InteropServices;
 using System.Security;
 namespace NXOpen.CAE
 {
-    public class SpiderCoreNodeMethod : NXOpen.CAE.SelectionMethod
+    public class SpiderCoreNodeMethod : NXOpen.SelectionMethod
     {
         [DllImport("libfemgjac", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_spider_core_node_method_dispose")]
         [SuppressUnmanagedCodeSecurity]

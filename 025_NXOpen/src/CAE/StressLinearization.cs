@@ -1463,7 +1463,7 @@ namespace NXOpen.CAE
         /// Query curve is Stress Classification Line.
         /// </para>
         /// </summary>
-        public NXOpen.QueryCurve Scl
+        public NXOpen.CAE.QueryCurve Scl
         {
             get
             {
@@ -1478,7 +1478,7 @@ namespace NXOpen.CAE
                 }
                 // The tag is resolved through NXObjectManager.Get and cast to QueryCurve; if
                 // another object type comes back, the cast throws InvalidCastException.
-                return (NXOpen.QueryCurve)NXOpen.Utilities.NXObjectManager.Get(result);
+                return (NXOpen.CAE.QueryCurve)NXOpen.Utilities.NXObjectManager.Get(result);
             }
         }
 

@@ -8,7 +8,7 @@ using System;
 
 namespace NXOpen.CAE
 {
-    public class TangentContinuousEdgeMethod : NXOpen.CAE.SelectionMethod
+    public class TangentContinuousEdgeMethod : NXOpen.SelectionMethod
     {
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_TANGENT_CONTINUOUS_EDGE_METHOD_dispose", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, ExactSpelling = false)]
         [System.Security.SuppressUnmanagedCodeSecurity]

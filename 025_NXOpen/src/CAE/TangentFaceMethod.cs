@@ -8,7 +8,7 @@ using System;
 
 namespace NXOpen.CAE
 {
-    public class TangentFaceMethod : NXOpen.CAE.SelectionMethod
+    public class TangentFaceMethod : NXOpen.SelectionMethod
     {
         [System.Runtime.InteropServices.DllImport("libfemgjac", EntryPoint = "XJA_TANGENT_FACE_METHOD_dispose", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, ExactSpelling = false)]
         [System.Security.SuppressUnmanagedCodeSecurity]

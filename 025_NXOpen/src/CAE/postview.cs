@@ -9,7 +9,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using Marshal=NXOpen.Utilities.NXMarshal;
 
 namespace NXOpen.CAE
 { 

@@ -504,7 +504,7 @@ namespace NXOpen.CAM
         /// the returned Tag straight to NXObjectManager.Get, without the JAM.Lookup step the
         /// Boundary getter uses.
         /// </summary>
-        public NXOpen.CAM.Point Point
+        public NXOpen.Point Point
         {
             get
             {
@@ -518,13 +518,13 @@ namespace NXOpen.CAM
                 }
                 // The cast throws InvalidCastException if the tag maps to an object that is not a
                 // CAM Point.
-                return (NXOpen.CAM.Point)(NXObjectManager.Get(headStockPosition));
+                return (NXOpen.Point)(NXObjectManager.Get(headStockPosition));
             }
             set
             {
                 JAM.StartCall("cam_base");
                 JAM.SetLicenseContext();
-                NXOpen.CAM.Point headStockPosition = value;
+                NXOpen.Point headStockPosition = value;
                 // A null value is sent as Tag.Null, which avoids dereferencing null; otherwise the
                 // point's Tag is sent as is.
                 int _ret_val = JA_BOUNDARY_TURN_BLANK_set_point(JAM.Lookup(Tag), headStockPosition == null ? NXOpen.Tag.Null : headStockPosition.Tag);
@@ -568,7 +568,7 @@ namespace NXOpen.CAM
         /// Accepts and returns points by Tag, like Point and TargetPoint. The three are separate
         /// native settings, each with its own get and set import.
         /// </summary>
-        public NXOpen.CAM.Point ReferencePoint
+        public NXOpen.Point ReferencePoint
         {
             get
             {
@@ -581,13 +581,13 @@ namespace NXOpen.CAM
                     throw NXException.Create(_ret_val);
                 }
                 // Same tag-to-object mapping and cast behaviour as the Point getter.
-                return (NXOpen.CAM.Point)(NXObjectManager.Get(referencePoint));
+                return (NXOpen.Point)(NXObjectManager.Get(referencePoint));
             }
             set
             {
                 JAM.StartCall("cam_base");
                 JAM.SetLicenseContext();
-                NXOpen.CAM.Point referencePoint = value;
+                NXOpen.Point referencePoint = value;
                 // Null is sent as Tag.Null, the same convention as the other point setters.
                 int _ret_val = JA_BOUNDARY_TURN_BLANK_set_reference_point(JAM.Lookup(Tag), referencePoint == null ? NXOpen.Tag.Null : referencePoint.Tag);
                 if (_ret_val != 0)
@@ -600,7 +600,7 @@ namespace NXOpen.CAM
         /// Third point setting, with the same tag handling as ReferencePoint and the same
         /// StartCall, SetLicenseContext and Lookup order.
         /// </summary>
-        public NXOpen.CAM.Point TargetPoint
+        public NXOpen.Point TargetPoint
         {
             get
             {
@@ -613,13 +613,13 @@ namespace NXOpen.CAM
                     throw NXException.Create(_ret_val);
                 }
                 // The cast throws InvalidCastException when the mapped object is not a CAM Point.
-                return (NXOpen.CAM.Point)(NXObjectManager.Get(targetPoint));
+                return (NXOpen.Point)(NXObjectManager.Get(targetPoint));
             }
             set
             {
                 JAM.StartCall("cam_base");
                 JAM.SetLicenseContext();
-                NXOpen.CAM.Point targetPoint = value;
+                NXOpen.Point targetPoint = value;
                 // The null check must stay before .Tag is read; without it, assigning null would
                 // throw NullReferenceException before the native call.
                 int _ret_val = JA_BOUNDARY_TURN_BLANK_set_target_point(JAM.Lookup(Tag), targetPoint == null ? NXOpen.Tag.Null : targetPoint.Tag);

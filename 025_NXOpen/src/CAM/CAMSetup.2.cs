@@ -9,7 +9,7 @@ namespace NXOpen.CAM
     /// <summary>
     /// Represents a CAM setup.
     /// </summary>
-    public class CAMSetup : CAMObject
+    public partial class CAMSetup : CAMObject
     {
         ///<summary>
         /// Output units for CLSF output and post processing.

@@ -22,8 +22,9 @@ namespace NXOpen.CAM
     /// bound to. Builders created here are returned to the caller, and several of them (divide,
     /// split, tilt) are meant to be handed back into the matching operation method of this class.
     /// </summary>
-    public class CAMSetup : CAMObject    
+    public partial class CAMSetup : CAMObject    
     {
+#if NXOPEN_REPEAT // repeat: CAMSetup.OutputUnits is built from its other declaration in this class
         /// <summary>
         /// Marshalled to native code as its underlying int, so the explicit values 0, 1 and 2 are
         /// exactly what the native side receives. Renumbering or reordering the members would
@@ -36,7 +37,9 @@ namespace NXOpen.CAM
             Metric = 1,
             PostDefined = 2
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.Paste is built from its other declaration in this class
         /// <summary>
         /// Sent as its raw integer to MoveObjects, CopyObjects and CopyObjectsWithReference, next
         /// to the tag of the destination object. The numbering must stay as written because the
@@ -48,7 +51,9 @@ namespace NXOpen.CAM
             Inside = 1,
             After = 2
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.Ude is built from its other declaration in this class
         /// <summary>
         /// Consumed only by the two CreateObjectsUdeSet overloads, which pass it unchanged as an
         /// int. Its values 0 and 1 must match what the native entry points expect.
@@ -58,6 +63,7 @@ namespace NXOpen.CAM
             Start = 0,
             End = 1
         };
+#endif
 
         /// <summary>
         /// Passed as an int to CreateFixtureBuilder, together with an optional body and a file
@@ -71,6 +77,7 @@ namespace NXOpen.CAM
             Chuck = 2
         };
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.View is built from its other declaration in this class
         /// <summary>
         /// Chooses which of four object trees a tree-editing call works in. CutObjects,
         /// MoveObjects, BufferObjects, CopyObjects, CopyObjectsWithReference and GetRoot all
@@ -84,7 +91,9 @@ namespace NXOpen.CAM
             Geometry = 2,
             MachineTool = 3
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.PostprocessSettingsOutputWarning is built from its other declaration in this class
         /// <summary>
         /// Passed only by PostprocessWithSetting, PostprocessWithPostprocessor and
         /// PostprocessWithPostModeSetting. PostDefined shares the value 2 with the matching member
@@ -97,7 +106,9 @@ namespace NXOpen.CAM
             No = 1,
             PostDefined = 2
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.PostprocessSettingsReviewTool is built from its other declaration in this class
         /// <summary>
         /// Forwarded as an int next to PostprocessSettingsOutputWarning. The default value of this
         /// type is On, since On is the member with value 0.
@@ -108,7 +119,9 @@ namespace NXOpen.CAM
             Off = 1,
             PostDefined = 2
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.PostprocessSettingsPostMode is built from its other declaration in this class
         /// <summary>
         /// Unlike the other enums, this one starts at -1. As a result,
         /// default(PostprocessSettingsPostMode) is 0, which is AdvancedAuto and not Normal. A
@@ -126,18 +139,24 @@ namespace NXOpen.CAM
             AdvancedRegenerate = 1,
             AdvancedReuse = 2
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.cAMGroupCollection is built from its other declaration in this class
         /// <summary>
         /// Stays null until initialize runs, because the constructor leaves it unset. After that,
         /// it holds the collection whose owner is this setup.
         /// </summary>
         private NCGroupCollection cAMGroupCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.cAMOperationCollection is built from its other declaration in this class
         /// <summary>
         /// Set in initialize right after the group collection, and, like that collection, null
         /// before then.
         /// </summary>
         private OperationCollection cAMOperationCollection;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.initialize is built from its other declaration in this class
         /// <summary>
         /// Must run once after the wrapper is tied to its native object. base.initialize comes
         /// first so the inherited state, including Tag, is ready before the collections, which
@@ -155,7 +174,9 @@ namespace NXOpen.CAM
             cAMOperationCollection = new OperationCollection(this);
             cAMOperationCollection.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CAMSetup is built from its other declaration in this class
         /// <summary>
         /// Empty and not public, so only this assembly or subclasses create instances. The working
         /// state comes from initialize, not from this constructor.
@@ -163,7 +184,9 @@ namespace NXOpen.CAM
         protected internal CAMSetup() 
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CAMGroupCollection is built from its other declaration in this class
         /// <summary>
         /// Returns the stored collection without any native call, so repeated reads give the same
         /// instance. Before initialize the result is null.
@@ -175,7 +198,9 @@ namespace NXOpen.CAM
                 return cAMGroupCollection;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CAMOperationCollection is built from its other declaration in this class
         /// <summary>
         /// Plain field read like CAMGroupCollection. The collection object is created once per
         /// initialize call, not once per read.
@@ -187,7 +212,9 @@ namespace NXOpen.CAM
                 return cAMOperationCollection;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_show_2d_workpiece is built from its other declaration in this class
         /// <summary>
         /// Every import in this class uses these settings. Cdecl means the caller removes the
         /// arguments. SuppressUnmanagedCodeSecurity skips the .NET Framework security stack walk on
@@ -198,7 +225,9 @@ namespace NXOpen.CAM
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_show_2d_workpiece", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_show_2d_workpiece(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.Show2dWorkpiece is built from its other declaration in this class
         /// <summary>
         /// Passes objects.Length and a tag array built from the same array, so the count given to
         /// native code always matches the array. A null array throws NullReferenceException at
@@ -227,7 +256,9 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_show_2d_workpiece_in is built from its other declaration in this class
         /// <summary>
         /// Show2dWorkpieceIn and Show2dWorkpieceOut differ from Show2dWorkpiece only in the entry
         /// point they bind to. Count, array conversion and error handling are identical, so a
@@ -236,7 +267,9 @@ namespace NXOpen.CAM
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_show_2d_workpiece_in", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_show_2d_workpiece_in(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.Show2dWorkpieceIn is built from its other declaration in this class
         /// <summary>
         /// Same shape as Show2dWorkpiece. The objects array is the only input and nothing is
         /// returned, so the effect is visible only on the native side.
@@ -251,7 +284,9 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_show_2d_workpiece_out is built from its other declaration in this class
         /// <summary>
         /// Bound to its own export. The managed signature matches the two other two-dimensional
         /// variants, so mixing them up compiles without complaint and is only noticeable by
@@ -260,7 +295,9 @@ namespace NXOpen.CAM
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_show_2d_workpiece_out", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_show_2d_workpiece_out(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.Show2dWorkpieceOut is built from its other declaration in this class
         public void Show2dWorkpieceOut(CAMObject[] objects)
         {
             JAM.StartCall("cam_base");
@@ -271,7 +308,9 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_show_3d_workpiece is built from its other declaration in this class
         /// <summary>
         /// Show3dWorkpiece, ParallelCreate3d, ShowSpinning3dWorkpiece and Delete3dWorkpieces all
         /// take the same (setup, count, tags) signature and differ only in the export they call.
@@ -279,7 +318,9 @@ namespace NXOpen.CAM
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_show_3d_workpiece", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_show_3d_workpiece(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.Show3dWorkpiece is built from its other declaration in this class
         /// <summary>
         /// Sends the whole array in a single native call, so an error for any object surfaces as
         /// one exception for the call as a whole.
@@ -294,7 +335,9 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_parallel_create_3d is built from its other declaration in this class
         /// <summary>
         /// Import for ParallelCreate3d. Its parameter list is the same as the workpiece display
         /// calls around it.
@@ -302,7 +345,9 @@ namespace NXOpen.CAM
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_parallel_create_3d", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_parallel_create_3d(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.ParallelCreate3d is built from its other declaration in this class
         /// <summary>
         /// Returns nothing. Whatever the native side creates has to be found afterwards through
         /// other members. The only feedback here is the status code.
@@ -317,14 +362,18 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_show_spinning_3d_workpiece is built from its other declaration in this class
         /// <summary>
         /// Import for ShowSpinning3dWorkpiece, with the same parameter list as Show3dWorkpiece.
         /// </summary>
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_show_spinning_3d_workpiece", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_show_spinning_3d_workpiece(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.ShowSpinning3dWorkpiece is built from its other declaration in this class
         /// <summary>
         /// Same marshalling as Show3dWorkpiece. Only the EntryPoint string separates the two calls.
         /// </summary>
@@ -338,11 +387,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_delete_3d_workpieces is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_delete_3d_workpieces", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_delete_3d_workpieces(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.Delete3dWorkpieces is built from its other declaration in this class
         /// <summary>
         /// Deletes through the native side for the given objects. Null handling and empty handling
         /// are the same as in the other array-taking members: a null array throws before the call,
@@ -358,7 +411,9 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_generate_tool_path is built from its other declaration in this class
         /// <summary>
         /// GenerateToolPath, ReplayToolPath, ListToolPath and DeleteToolPath share one signature.
         /// The EntryPoint string alone decides what each one does.
@@ -366,7 +421,9 @@ namespace NXOpen.CAM
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_generate_tool_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_generate_tool_path(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.GenerateToolPath is built from its other declaration in this class
         /// <summary>
         /// P/Invoke calls are synchronous, so this method blocks until the native generation
         /// returns. ParallelGenerate further down takes the same arguments but binds to a separate
@@ -382,14 +439,18 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_replay_tool_path is built from its other declaration in this class
         /// <summary>
         /// Import for ReplayToolPath, identical in shape to the generate import above.
         /// </summary>
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_replay_tool_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_replay_tool_path(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.ReplayToolPath is built from its other declaration in this class
         /// <summary>
         /// Like GenerateToolPath, produces no managed result and reports failure only through the
         /// status code.
@@ -404,11 +465,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_list_tool_path is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_list_tool_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_list_tool_path(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.ListToolPath is built from its other declaration in this class
         /// <summary>
         /// Any listing output is produced natively. The managed method has no return value to
         /// collect it into.
@@ -423,7 +488,9 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_delete_tool_path is built from its other declaration in this class
         /// <summary>
         /// This EntryPoint string has a different prefix from the exports around it. EntryPoint
         /// must match the library's exported name exactly, so it cannot be rewritten to follow the
@@ -432,7 +499,9 @@ namespace NXOpen.CAM
         [DllImport("libcamsja", EntryPoint = "X10JA_CAM_SETUP_delete_tool_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_delete_tool_path(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteToolPath is built from its other declaration in this class
         /// <summary>
         /// Managed side is the same as in the other tool-path members. Only the export named in the
         /// attribute above differs.
@@ -447,7 +516,9 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_output_clsf is built from its other declaration in this class
         /// <summary>
         /// The two string parameters are IntPtr and not string, so the marshaller does no text
         /// conversion. The caller has to supply buffers produced by JAM.ToLocaleString.
@@ -455,7 +526,9 @@ namespace NXOpen.CAM
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_output_clsf", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_output_clsf(Tag setup, int count, Tag[] objects, IntPtr clsfFormat, IntPtr outfileName, OutputUnits outputUnits);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.OutputClsf is built from its other declaration in this class
         /// <summary>
         /// Converts both strings into native buffers before the call and frees both right after it,
         /// ahead of the status check. Because of that order, the throw below never skips their
@@ -481,11 +554,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_postprocess is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_postprocess", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_postprocess(Tag setup, int count, Tag[] objects, IntPtr machineType, IntPtr outfileName, OutputUnits outputUnits);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.Postprocess is built from its other declaration in this class
         /// <summary>
         /// Same conversion and release pattern as OutputClsf, using machineType in place of the
         /// format string. The two strings are freed in the order they were created.
@@ -504,7 +581,9 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_postprocess_with_setting is built from its other declaration in this class
         /// <summary>
         /// Adds two enum arguments to the Postprocess signature. Each is marshalled as an int, so
         /// the argument order here must match the native prototype.
@@ -512,7 +591,9 @@ namespace NXOpen.CAM
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_postprocess_with_setting", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_postprocess_with_setting(Tag setup, int count, Tag[] objects, IntPtr machineType, IntPtr outfileName, OutputUnits outputUnits, PostprocessSettingsOutputWarning outputWarning, PostprocessSettingsReviewTool reviewTool);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.PostprocessWithSetting is built from its other declaration in this class
         /// <summary>
         /// Extends Postprocess with outputWarning and reviewTool, which are forwarded unchanged.
         /// Releasing the strings before the status check keeps the buffers from outliving a failed
@@ -532,6 +613,7 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
         /// <summary>
         /// Has three IntPtr string parameters, which is the most of any import in this class.
@@ -564,6 +646,7 @@ namespace NXOpen.CAM
             }
         }
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_postprocess_with_post_mode_setting is built from its other declaration in this class
         /// <summary>
         /// Same as the postprocess-with-setting import plus a trailing post-mode int, which may be
         /// -1 for Normal.
@@ -571,7 +654,9 @@ namespace NXOpen.CAM
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_postprocess_with_post_mode_setting", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_postprocess_with_post_mode_setting(Tag setup, int count, Tag[] objects, IntPtr machineType, IntPtr outfileName, OutputUnits outputUnits, PostprocessSettingsOutputWarning outputWarning, PostprocessSettingsReviewTool reviewTool, PostprocessSettingsPostMode postMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.PostprocessWithPostModeSetting is built from its other declaration in this class
         /// <summary>
         /// Identical to PostprocessWithSetting apart from postMode. Because the default value of
         /// PostprocessSettingsPostMode is AdvancedAuto, callers wanting the ordinary mode must pass
@@ -592,11 +677,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_cut_objects is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_cut_objects", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_cut_objects(Tag setup, View view, int count, Tag[] objectsToBeMoved);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CutObjects is built from its other declaration in this class
         /// <summary>
         /// Takes only a view and the objects, with no destination, so nothing tells the native side
         /// where the objects should go. MoveObjects and CopyObjects add the destination and the
@@ -612,11 +701,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_move_objects is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_move_objects", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_move_objects(Tag setup, View view, int count, Tag[] objectsToBeMoved, Tag destinationObject, Paste pastePosition);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.MoveObjects is built from its other declaration in this class
         /// <summary>
         /// A null destinationObject is sent as tag zero instead of throwing, which leaves the
         /// decision to the native side. The object array, by contrast, must not be null, because
@@ -634,11 +727,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_buffer_objects is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_buffer_objects", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_buffer_objects(Tag setup, View view, int count, Tag[] objectsToBeBuffered);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.BufferObjects is built from its other declaration in this class
         /// <summary>
         /// Same shape as CutObjects: a view and an array, no destination and no result.
         /// </summary>
@@ -652,11 +749,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_copy_objects is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_copy_objects", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_copy_objects(Tag setup, View view, int count, Tag[] objectsToBeMoved, Tag destinationObject, Paste pastePosition, out int newObjectCount, out IntPtr newObjects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CopyObjects is built from its other declaration in this class
         /// <summary>
         /// Returns the objects the native side created. The result's length follows the count the
         /// native side reports, not the input length. For example, if two objects are sent and the
@@ -681,11 +782,15 @@ namespace NXOpen.CAM
             // element type.
             return (CAMObject[])JAM.ToObjectArray(typeof(CAMObject), _newObjectCount, _newObjects);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_copy_objects_with_reference is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_copy_objects_with_reference", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_copy_objects_with_reference(Tag setup, View view, int count, Tag[] objectsToBeMoved, Tag destinationObject, Paste pastePosition, out int newObjectCount, out IntPtr newObjects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CopyObjectsWithReference is built from its other declaration in this class
         /// <summary>
         /// Marshalled exactly like CopyObjects. Only the export differs, so any change to one
         /// method's argument handling should be mirrored in the other.
@@ -703,7 +808,9 @@ namespace NXOpen.CAM
             }
             return (CAMObject[])JAM.ToObjectArray(typeof(CAMObject), _newObjectCount, _newObjects);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_tool_path_divide_builder is built from its other declaration in this class
         /// <summary>
         /// Returns the builder as a tag through an out parameter. That tag is the only thing the
         /// managed side receives.
@@ -711,7 +818,9 @@ namespace NXOpen.CAM
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_tool_path_divide_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_tool_path_divide_builder(Tag setup, int count, Tag[] tpObjectsToDivide, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateToolPathDivideBuilder is built from its other declaration in this class
         /// <summary>
         /// The returned builder is the one DivideToolPaths expects. Split and tilt use the same
         /// create-then-apply pairing further down.
@@ -731,11 +840,15 @@ namespace NXOpen.CAM
             // through the cast as null.
             return (ToolPathDivideBuilder)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_divide_tool_paths is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_divide_tool_paths", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_divide_tool_paths(Tag setup, int count, Tag[] objects, Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.DivideToolPaths is built from its other declaration in this class
         /// <summary>
         /// Applies a divide builder to an object array. A null builder is sent as tag zero instead
         /// of causing an exception here.
@@ -752,7 +865,9 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_lock_tool_paths is built from its other declaration in this class
         /// <summary>
         /// The parameter name needs the @ prefix because lock is a C# keyword. The name on the C#
         /// side does not affect marshalling.
@@ -760,7 +875,9 @@ namespace NXOpen.CAM
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_lock_tool_paths", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_lock_tool_paths(Tag setup, int count, Tag[] objects, bool @lock);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.LockToolPaths is built from its other declaration in this class
         /// <summary>
         /// Sets the same locked state on every object in the array. IsToolPathLocked reads the
         /// state back one object at a time.
@@ -775,14 +892,18 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_is_tool_path_locked is built from its other declaration in this class
         /// <summary>
         /// UnmanagedType.U1 makes the marshaller read the out flag as a single byte.
         /// </summary>
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_is_tool_path_locked", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_is_tool_path_locked(Tag setup, Tag @object, [MarshalAs(UnmanagedType.U1)] out bool @lock);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.IsToolPathLocked is built from its other declaration in this class
         /// <summary>
         /// Queries a single object. A null object becomes tag zero. The result is only returned
         /// when the native status is zero.
@@ -803,11 +924,15 @@ namespace NXOpen.CAM
             // call.
             return _final;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_approve_objects is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_approve_objects", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_approve_objects(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.ApproveObjects is built from its other declaration in this class
         /// <summary>
         /// ApproveObjects and UnapproveObjects share a signature and differ only in their export.
         /// Neither returns the new state, so a caller that needs it must query it separately.
@@ -822,11 +947,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_unapprove_objects is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_unapprove_objects", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_unapprove_objects(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.UnapproveObjects is built from its other declaration in this class
         /// <summary>
         /// Mirror of ApproveObjects that binds to the unapprove export. Array handling is
         /// identical.
@@ -841,11 +970,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_operation_transform_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_operation_transform_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_operation_transform_builder(Tag setup, int count, Tag[] objectsToTransform, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateOperationTransformBuilder is built from its other declaration in this class
         /// <summary>
         /// Builds a transform builder for the given objects. The array is copied into tags before
         /// the call, so later changes to the managed array do not reach the native side.
@@ -862,11 +995,15 @@ namespace NXOpen.CAM
             }
             return (OperationTransformBuilder)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_preprocess_geometry_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_preprocess_geometry_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_preprocess_geometry_builder(Tag setup, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreatePreprocessGeometryBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes no input apart from the setup itself. The native side alone decides what the
         /// builder starts with.
@@ -883,11 +1020,15 @@ namespace NXOpen.CAM
             }
             return (PreprocessGeometryBuilder)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_surface_regions is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_surface_regions", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_surface_regions(Tag setup, Tag feature, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateSurfaceRegions is built from its other declaration in this class
         /// <summary>
         /// Accepts an NXOpen.Features.Feature, which is why that namespace is imported. A null
         /// feature is passed as tag zero.
@@ -906,11 +1047,15 @@ namespace NXOpen.CAM
             }
             return (SurfaceRegions)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_feature_recognition_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_feature_recognition_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_feature_recognition_builder(Tag setup, Tag param, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateFeatureRecognitionBuilder is built from its other declaration in this class
         /// <summary>
         /// CreateFeatureRecognitionBuilder and the four teaching factories below use one pattern: a
         /// single optional CAMObject sent as a tag (zero when null), and a returned tag cast to the
@@ -928,11 +1073,15 @@ namespace NXOpen.CAM
             }
             return (FeatureRecognitionBuilder)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_feature_teaching is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_feature_teaching", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_feature_teaching(Tag setup, Tag param, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateFeatureTeaching is built from its other declaration in this class
         /// <summary>
         /// Same shape as CreateFeatureRecognitionBuilder, returning a FeatureTeaching.
         /// </summary>
@@ -948,11 +1097,15 @@ namespace NXOpen.CAM
             }
             return (FeatureTeaching)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_map_feature_teaching is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_map_feature_teaching", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_map_feature_teaching(Tag setup, Tag param, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateMapFeatureTeaching is built from its other declaration in this class
         /// <summary>
         /// Cast target is MapFeatureTeaching. A wrapper of any other type throws
         /// InvalidCastException at the return.
@@ -969,11 +1122,15 @@ namespace NXOpen.CAM
             }
             return (MapFeatureTeaching)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_operation_teaching is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_operation_teaching", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_operation_teaching(Tag setup, Tag param, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateOperationTeaching is built from its other declaration in this class
         /// <summary>
         /// Same param handling as the other teaching factories. Null becomes tag zero.
         /// </summary>
@@ -989,11 +1146,15 @@ namespace NXOpen.CAM
             }
             return (OperationTeaching)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_operation_set_teaching is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_operation_set_teaching", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_operation_set_teaching(Tag setup, Tag param, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateOperationSetTeaching is built from its other declaration in this class
         /// <summary>
         /// Last of the teaching factories. It differs from CreateOperationTeaching only in export
         /// and return type.
@@ -1010,11 +1171,15 @@ namespace NXOpen.CAM
             }
             return (OperationSetTeaching)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_optimize is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_optimize", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_optimize(Tag setup, int count, Tag[] objects, bool consolidateTools, bool minimizeToolChanges, bool createOptimizationGroup);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.Optimize is built from its other declaration in this class
         /// <summary>
         /// The three flags are independent and forwarded as given. The managed side never checks
         /// for combinations, so any combination reaches the native call.
@@ -1029,11 +1194,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_set_template_status is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_set_template_status", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_set_template_status(Tag setup, int count, Tag[] objects, bool useAsParent, bool createIfParentCreated);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.SetTemplateStatus is built from its other declaration in this class
         /// <summary>
         /// Sends both booleans for the whole array, so every object receives the same pair of
         /// settings in one call.
@@ -1048,7 +1217,9 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_gouge_check is built from its other declaration in this class
         /// <summary>
         /// Two imports in this class share the managed name JA_CAM_SETUP_gouge_check. C# tells them
         /// apart by parameter list, and each one binds to a different EntryPoint string.
@@ -1056,7 +1227,9 @@ namespace NXOpen.CAM
         [DllImport("libcamsja", EntryPoint = "X37JA_CAM_SETUP_gouge_check", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_gouge_check(Tag setup, int count, Tag[] objects, bool checkForHolderCollision);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.GougeCheck is built from its other declaration in this class
         /// <summary>
         /// Marked obsolete, so calls to this overload produce compiler warnings that point scripts
         /// to the five-argument overload. Apart from that it still calls its own export.
@@ -1072,7 +1245,9 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_gouge_check is built from its other declaration in this class
         /// <summary>
         /// Overload of the import above with three extra parameters. Overload resolution by
         /// argument count picks which export each GougeCheck method reaches.
@@ -1080,7 +1255,9 @@ namespace NXOpen.CAM
         [DllImport("libcamsja", EntryPoint = "X38JA_CAM_SETUP_gouge_check", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_gouge_check(Tag setup, int count, Tag[] objects, bool checkForHolderCollision, bool useParametric, bool useUserdefStock, double userdefStock);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.GougeCheck is built from its other declaration in this class
         /// <summary>
         /// userdefStock is forwarded unchanged as a double. The managed side does no range check,
         /// and the value is passed whether or not useUserdefStock is set.
@@ -1095,11 +1272,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_customization_update_from_template is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_customization_update_from_template", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_customization_update_from_template(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CustomizationUpdateFromTemplate is built from its other declaration in this class
         /// <summary>
         /// Works on an array, whereas CustomizationUpdateFromObject works on one destination and
         /// one source object.
@@ -1114,11 +1295,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_customization_update_from_object is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_customization_update_from_object", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_customization_update_from_object(Tag setup, Tag destinationObject, Tag sourceObject);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CustomizationUpdateFromObject is built from its other declaration in this class
         /// <summary>
         /// Both objects are optional on the managed side. Each null becomes tag zero on its own, so
         /// one may be null while the other is not.
@@ -1133,6 +1318,7 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_open_part_to_customize_from", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -1158,10 +1344,13 @@ namespace NXOpen.CAM
             return (Part)NXObjectManager.Get(_tRet);
         }
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_set_machining_data is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_set_machining_data", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_set_machining_data(Tag setup, int count, Tag[] objects, out int failureCount, out IntPtr failures);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.SetMachiningData is built from its other declaration in this class
         /// <summary>
         /// Returns one ErrorItem per failure the native side reports. An empty result means no
         /// failures were reported for the objects sent.
@@ -1209,11 +1398,15 @@ namespace NXOpen.CAM
             JAM.SMFree(_failuresArray);
             return (CAMObject.ErrorItem[])_failures;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_has_suppressed_geom is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_has_suppressed_geom", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_has_suppressed_geom(Tag setup, Tag param, [MarshalAs(UnmanagedType.U1)] out bool hasSuppGeom);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.HasSuppressedGeom is built from its other declaration in this class
         /// <summary>
         /// Queries one object. A null object becomes tag zero. The flag is one byte wide because of
         /// U1.
@@ -1230,11 +1423,15 @@ namespace NXOpen.CAM
             }            
             return _hasSuppGeom;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_remove_suppressed_geom is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_remove_suppressed_geom", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_remove_suppressed_geom(Tag setup, Tag param);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.RemoveSuppressedGeom is built from its other declaration in this class
         /// <summary>
         /// Acts on one object and returns nothing. Use HasSuppressedGeom to check the outcome.
         /// </summary>
@@ -1248,11 +1445,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_tool_path_split_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_tool_path_split_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_tool_path_split_builder(Tag setup, int count, Tag[] tpObjectsToDivide, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateToolPathSplitBuilder is built from its other declaration in this class
         /// <summary>
         /// The parameter is named tpObjectsToDivide, as in the divide factory, but the returned
         /// builder is a ToolPathSplitBuilder meant for SplitToolPaths.
@@ -1269,11 +1470,15 @@ namespace NXOpen.CAM
             }
             return (ToolPathSplitBuilder)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_split_tool_paths is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_split_tool_paths", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_split_tool_paths(Tag setup, int count, Tag[] objects, Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.SplitToolPaths is built from its other declaration in this class
         /// <summary>
         /// Counterpart of CreateToolPathSplitBuilder. Its marshalling matches DivideToolPaths, with
         /// a null builder sent as tag zero.
@@ -1288,11 +1493,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_feeds_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_feeds_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_feeds_builder(Tag setup, int count, Tag[] @params, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateFeedsBuilder is built from its other declaration in this class
         public ObjectsFeedsBuilder CreateFeedsBuilder(CAMObject[] @params)
         {
             JAM.StartCall("cam_base");
@@ -1305,11 +1514,15 @@ namespace NXOpen.CAM
             }
             return (ObjectsFeedsBuilder)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_object_notes is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_object_notes", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_object_notes(Tag setup, Tag opr, out IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateObjectNotes is built from its other declaration in this class
         /// <summary>
         /// The native function returns a pointer and not a tag, so the result has to be converted
         /// before the wrapper can be looked up.
@@ -1328,11 +1541,15 @@ namespace NXOpen.CAM
             // the wrapper. The work instruction builders use the same two steps.
             return (ObjectNotes)NXObjectManager.Get(JAM.Lookup(_tRet));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_is_operation is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_is_operation", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_is_operation(Tag setup, Tag camobject, [MarshalAs(UnmanagedType.U1)] out bool isOperation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.IsOperation is built from its other declaration in this class
         /// <summary>
         /// Calls StartCall with no argument, unlike the cam_base members. A null object is sent as
         /// tag zero, and the result is read only after a zero status. IsGroup below has the same
@@ -1350,11 +1567,15 @@ namespace NXOpen.CAM
             }            
             return _isOperation;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_is_group is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_is_group", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_is_group(Tag setup, Tag camObject, [MarshalAs(UnmanagedType.U1)] out bool isGroup);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.IsGroup is built from its other declaration in this class
         public bool IsGroup(CAMObject camObject)
         {
             JAM.StartCall();
@@ -1367,11 +1588,15 @@ namespace NXOpen.CAM
             }            
             return _isGroup;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_get_root is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_get_root", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_get_root(Tag setup, View branch, out Tag rootObject);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.GetRoot is built from its other declaration in this class
         /// <summary>
         /// The View value picks which tree's root is returned. The result is cast to NCGroup, and a
         /// null wrapper passes through the cast as null.
@@ -1388,11 +1613,15 @@ namespace NXOpen.CAM
             }
             return (NCGroup)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_n_c_assistant_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_n_c_assistant_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_n_c_assistant_builder(Tag setup, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateNCAssistantBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes no input other than the setup and returns the builder looked up from the out tag.
         /// </summary>
@@ -1408,11 +1637,15 @@ namespace NXOpen.CAM
             }
             return (NCAssistantBuilder)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_feeds_optimize_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_feeds_optimize_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_feeds_optimize_builder(Tag setup, Tag param, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateFeedsOptimizeBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes one optional object. Null becomes tag zero, and the cast target is
         /// FeedsOptimizeBuilder.
@@ -1429,7 +1662,9 @@ namespace NXOpen.CAM
             }
             return (FeedsOptimizeBuilder)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_objects_ude_set is built from its other declaration in this class
         /// <summary>
         /// Two imports share this managed name. The one with the extra feature count and tag array
         /// binds to a separate export, and C# picks between them by parameter list.
@@ -1437,7 +1672,9 @@ namespace NXOpen.CAM
         [DllImport("libcamsja", EntryPoint = "X54JA_CAM_SETUP_create_objects_ude_set", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_objects_ude_set(Tag setup, int count, Tag[] @params, Ude udeType, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateObjectsUdeSet is built from its other declaration in this class
         public ObjectsUdeSet CreateObjectsUdeSet(CAMObject[] @params, Ude udeType)
         {
             JAM.StartCall("cam_base");
@@ -1450,14 +1687,18 @@ namespace NXOpen.CAM
             }
             return (ObjectsUdeSet)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_objects_ude_set is built from its other declaration in this class
         /// <summary>
         /// Carries two independent counts, each of which must match its own tag array.
         /// </summary>
         [DllImport("libcamsja", EntryPoint = "X55JA_CAM_SETUP_create_objects_ude_set", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_objects_ude_set(Tag setup, int count, Tag[] @params, Ude udeType, int fCount, Tag[] features, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateObjectsUdeSet is built from its other declaration in this class
         /// <summary>
         /// Extends the two-argument overload with a CAMFeature array. A null features array throws
         /// NullReferenceException at features.Length before the native call.
@@ -1476,11 +1717,15 @@ namespace NXOpen.CAM
             }
             return (ObjectsUdeSet)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_min_tool_len is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_min_tool_len", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_min_tool_len(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.MinToolLen is built from its other declaration in this class
         /// <summary>
         /// Returns nothing. MinimumToolLength further down binds to another export and hands back
         /// per-object results.
@@ -1495,11 +1740,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_feature_process_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_feature_process_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_feature_process_builder(Tag setup, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateFeatureProcessBuilder is built from its other declaration in this class
         /// <summary>
         /// The only member that starts its call with "ug_holemaking" instead of "cam_base" or no
         /// argument. Keep that string if the method is changed.
@@ -1518,11 +1767,15 @@ namespace NXOpen.CAM
             }
             return (FeatureProcessBuilder)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_retrieve_tool is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "X58JA_CAM_SETUP_retrieve_tool", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_retrieve_tool(Tag setup, IntPtr libRef, out Tag libTool, [MarshalAs(UnmanagedType.U1)] out bool success);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.RetrieveTool is built from its other declaration in this class
         /// <summary>
         /// The success flag is written straight into the caller's out parameter by the marshaller.
         /// After an exception the caller cannot read it, so it is only meaningful on a normal
@@ -1544,11 +1797,15 @@ namespace NXOpen.CAM
             }
             return (Tool)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_retrieve_tool is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "X59JA_CAM_SETUP_retrieve_tool", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_retrieve_tool(Tag setup, IntPtr libRef, Tag target, out Tag nextTarget, out Tag libTool, [MarshalAs(UnmanagedType.U1)] out bool success);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.RetrieveTool is built from its other declaration in this class
         /// <summary>
         /// Overload that also takes a target object and returns nextTarget. Its import binds to a
         /// separate export, and C# picks between the two retrieve_tool imports by parameter list.
@@ -1573,11 +1830,15 @@ namespace NXOpen.CAM
             nextTarget = (CAMObject)NXObjectManager.Get(_nexttRet);
             return (Tool)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_tool_path_tilt_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_tool_path_tilt_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_tool_path_tilt_builder(Tag setup, int count, Tag[] tpObjectsToTilt, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateToolPathTiltBuilder is built from its other declaration in this class
         /// <summary>
         /// First half of the tilt pair. The builder it returns is the one TiltToolPaths expects.
         /// </summary>
@@ -1593,11 +1854,15 @@ namespace NXOpen.CAM
             }
             return (ToolPathTiltBuilder)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_tilt_tool_paths is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_tilt_tool_paths", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_tilt_tool_paths(Tag setup, int count, Tag[] objects, Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.TiltToolPaths is built from its other declaration in this class
         /// <summary>
         /// Applies a tilt builder in the same way DivideToolPaths applies a divide builder. A null
         /// builder is sent as tag zero.
@@ -1612,11 +1877,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_ncmct_part_mounting_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_ncmct_part_mounting_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_ncmct_part_mounting_builder(Tag setup, IntPtr libRef, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateNcmctPartMountingBuilder is built from its other declaration in this class
         /// <summary>
         /// A single library reference string is converted, used and freed before the status check.
         /// The builder comes back as a tag.
@@ -1635,11 +1904,15 @@ namespace NXOpen.CAM
             }
             return (NcmctPartMountingBuilder)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_retrieve_device is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_retrieve_device", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_retrieve_device(Tag setup, IntPtr libRef, out Tag libDevice);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.RetrieveDevice is built from its other declaration in this class
         /// <summary>
         /// Returns the device as an NCGroup. StartCall is used without an argument, as in the other
         /// retrieve calls.
@@ -1658,11 +1931,15 @@ namespace NXOpen.CAM
             }
             return (NCGroup)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_parallel_generate is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_parallel_generate", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_parallel_generate(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.ParallelGenerate is built from its other declaration in this class
         /// <summary>
         /// Same arguments as GenerateToolPath but bound to its own export. The managed call still
         /// blocks until the native function returns.
@@ -1677,11 +1954,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_get_part_material is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_get_part_material", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_get_part_material(Tag setup, out IntPtr libRef);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.GetPartMaterial is built from its other declaration in this class
         /// <summary>
         /// The string is converted from the native locale buffer only after a zero status.
         /// </summary>
@@ -1698,11 +1979,15 @@ namespace NXOpen.CAM
             // JAM.ToStringFromLocale builds the managed string from the returned buffer.
             return JAM.ToStringFromLocale(_libRef);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_set_part_material is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_set_part_material", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_set_part_material(Tag setup, IntPtr libRef);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.SetPartMaterial is built from its other declaration in this class
         /// <summary>
         /// Setter counterpart of GetPartMaterial. It uses "cam_base" where the getter passes no
         /// argument, and it frees its buffer before the status check.
@@ -1719,11 +2004,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_cut_depth_checker is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_cut_depth_checker", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_cut_depth_checker(Tag setup, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateCutDepthChecker is built from its other declaration in this class
         /// <summary>
         /// Takes no input other than the setup. The cast target is CutDepthChecker.
         /// </summary>
@@ -1739,11 +2028,15 @@ namespace NXOpen.CAM
             }
             return (CutDepthChecker)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_remove_machine is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_remove_machine", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_remove_machine(Tag setup);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.RemoveMachine is built from its other declaration in this class
         /// <summary>
         /// Acts on the whole setup, with no arguments beyond its tag.
         /// </summary>
@@ -1757,11 +2050,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_delete_vnck_machine_data is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_delete_vnck_machine_data", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_delete_vnck_machine_data(Tag setup);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteVnckMachineData is built from its other declaration in this class
         /// <summary>
         /// Marked obsolete with a pointer to ResetVirtualControllerData. Both methods still call
         /// separate exports, so switching between them may change behaviour.
@@ -1777,6 +2074,7 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_reset_virtual_controller_data", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -1796,10 +2094,13 @@ namespace NXOpen.CAM
             }
         }
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_get_cam_exit_object is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_get_cam_exit_object", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_get_cam_exit_object(Tag setup, out Tag @object);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.GetCamExitObject is built from its other declaration in this class
         /// <summary>
         /// Returns whatever wrapper the out tag maps to, cast to CAMObject.
         /// </summary>
@@ -1815,11 +2116,15 @@ namespace NXOpen.CAM
             }            
             return (CAMObject)NXObjectManager.Get(_object);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_get_part_material_data is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_get_part_material_data", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_get_part_material_data(Tag setup, out IntPtr libref, out IntPtr name, out IntPtr description, out IntPtr code, out IntPtr hardness);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.GetPartMaterialData is built from its other declaration in this class
         /// <summary>
         /// Fetches five strings in one native call. All five out parameters are assigned only after
         /// a zero status, so on an exception the caller sees none of them.
@@ -1842,11 +2147,15 @@ namespace NXOpen.CAM
             code = JAM.ToStringFromLocale(_code);
             hardness = JAM.ToStringFromLocale(_hardness);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_get_machine_libref is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_get_machine_libref", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_get_machine_libref(Tag setup, out IntPtr libRef);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.GetMachineLibref is built from its other declaration in this class
         /// <summary>
         /// Read-only query that starts with StartCall() and converts the returned buffer after the
         /// status check.
@@ -1863,11 +2172,15 @@ namespace NXOpen.CAM
             }
             return JAM.ToStringFromLocale(_libRef);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_restore_dependencies is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_restore_dependencies", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_restore_dependencies(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.RestoreDependencies is built from its other declaration in this class
         /// <summary>
         /// RestoreDependencies, UpdateGeometryDependencies and RemoveDependencies share one array
         /// signature and differ only in their export.
@@ -1882,11 +2195,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_update_geometry_dependencies is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_update_geometry_dependencies", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_update_geometry_dependencies(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.UpdateGeometryDependencies is built from its other declaration in this class
         /// <summary>
         /// Same marshalling as RestoreDependencies. The array is sent whole in one call.
         /// </summary>
@@ -1900,11 +2217,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_remove_dependencies is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_remove_dependencies", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_remove_dependencies(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.RemoveDependencies is built from its other declaration in this class
         /// <summary>
         /// Third of the dependency calls, with identical array handling.
         /// </summary>
@@ -1918,11 +2239,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_switch_layer_layout is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_switch_layer_layout", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_switch_layer_layout(Tag setup, Tag @object);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.SwitchLayerLayout is built from its other declaration in this class
         /// <summary>
         /// One optional object. Null becomes tag zero.
         /// </summary>
@@ -1936,11 +2261,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_trim_tool_path is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_trim_tool_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_trim_tool_path(Tag setup, Tag operationBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.TrimToolPath is built from its other declaration in this class
         /// <summary>
         /// Takes an OperationBuilder instead of a CAMObject. Its tag is passed, or zero when it is
         /// null.
@@ -1955,11 +2284,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_mirror_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_mirror_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_mirror_builder(Tag setup, int count, Tag[] objectsToMirror, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateMirrorBuilder is built from its other declaration in this class
         /// <summary>
         /// CreateMirrorBuilder and CreateEditMirrorBuilder both return MirrorBuilder and take the
         /// same array, but they call different exports.
@@ -1976,11 +2309,15 @@ namespace NXOpen.CAM
             }
             return (MirrorBuilder)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_edit_mirror_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_edit_mirror_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_edit_mirror_builder(Tag setup, int count, Tag[] objectsToMirror, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateEditMirrorBuilder is built from its other declaration in this class
         /// <summary>
         /// Differs from CreateMirrorBuilder only in the export named in its attribute.
         /// </summary>
@@ -1996,11 +2333,15 @@ namespace NXOpen.CAM
             }
             return (MirrorBuilder)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_object_work_instruction_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_object_work_instruction_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_object_work_instruction_builder(Tag setup, Tag param, out IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateObjectWorkInstructionBuilder is built from its other declaration in this class
         /// <summary>
         /// Like CreateObjectNotes, receives a pointer rather than a tag and resolves it through
         /// JAM.Lookup before casting.
@@ -2019,11 +2360,15 @@ namespace NXOpen.CAM
             // tags.
             return (ObjectWorkInstructionBuilder)NXObjectManager.Get(JAM.Lookup(_tRet));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_work_instruction_output_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_work_instruction_output_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_work_instruction_output_builder(Tag setup, out IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateWorkInstructionOutputBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes no input other than the setup. The result is pointer based and resolved through
         /// JAM.Lookup.
@@ -2040,11 +2385,15 @@ namespace NXOpen.CAM
             }
             return (WorkInstructionOutputBuilder)NXObjectManager.Get(JAM.Lookup(_tRet));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_delete_work_instructions is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_delete_work_instructions", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_delete_work_instructions(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteWorkInstructions is built from its other declaration in this class
         /// <summary>
         /// Array-based deletion with the usual count and tag marshalling and no return value.
         /// </summary>
@@ -2058,11 +2407,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_work_instruction_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_work_instruction_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_work_instruction_builder(Tag setup, Tag param, out IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateWorkInstructionBuilder is built from its other declaration in this class
         /// <summary>
         /// Third pointer-returning work instruction factory. The null param becomes tag zero.
         /// </summary>
@@ -2078,11 +2431,15 @@ namespace NXOpen.CAM
             }
             return (WorkInstructionBuilder)NXObjectManager.Get(JAM.Lookup(_tRet));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_update_resources_on_rule is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_update_resources_on_rule", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_update_resources_on_rule(Tag setup, [MarshalAs(UnmanagedType.U1)] out bool isModified);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.UpdateResourcesOnRule is built from its other declaration in this class
         /// <summary>
         /// Returns the native isModified flag, read as one byte. The getter-style StartCall() is
         /// used even though the method may change data.
@@ -2099,11 +2456,15 @@ namespace NXOpen.CAM
             }            
             return _isModified;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_gouge_check_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_gouge_check_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_gouge_check_builder(Tag setup, int count, Tag[] objects, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateGougeCheckBuilder is built from its other declaration in this class
         /// <summary>
         /// Builder-based alternative to the GougeCheck methods. It takes the same array but returns
         /// a builder instead of running the check.
@@ -2120,11 +2481,15 @@ namespace NXOpen.CAM
             }
             return (GougeCheckBuilder)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_copy_from_component is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_copy_from_component", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_copy_from_component(Tag setup);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CopyFromComponent is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments beyond the setup tag and returns nothing.
         /// </summary>
@@ -2138,6 +2503,7 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_transition_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -2178,10 +2544,13 @@ namespace NXOpen.CAM
             }
         }
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_delete_transition_path is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_delete_transition_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_delete_transition_path(Tag setup, Tag nctask);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteTransitionPath is built from its other declaration in this class
         /// <summary>
         /// Acts on one task only. Null becomes tag zero.
         /// </summary>
@@ -2195,11 +2564,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_delete_operation_transition_path is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_delete_operation_transition_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_delete_operation_transition_path(Tag setup, Tag param);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteOperationTransitionPath is built from its other declaration in this class
         /// <summary>
         /// Takes an Operation instead of an NCGroup. Otherwise it has the same single-tag shape as
         /// DeleteTransitionPath.
@@ -2214,11 +2587,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_display_ipw_with_pick_on_path is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_display_ipw_with_pick_on_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_display_ipw_with_pick_on_path(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.DisplayIpwWithPickOnPath is built from its other declaration in this class
         /// <summary>
         /// Array-based display call with no result.
         /// </summary>
@@ -2232,11 +2609,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_display_2d_ipw_with_pick_on_path is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_display_2d_ipw_with_pick_on_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_display_2d_ipw_with_pick_on_path(Tag setup, bool display);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.Display2dIpwWithPickOnPath is built from its other declaration in this class
         /// <summary>
         /// The single bool is forwarded with default bool marshalling. The setup tag is the only
         /// other argument.
@@ -2251,11 +2632,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_delete_ipw_with_pick_on_path is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_delete_ipw_with_pick_on_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_delete_ipw_with_pick_on_path(Tag setup);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteIpwWithPickOnPath is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments beyond the setup tag.
         /// </summary>
@@ -2269,11 +2654,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_apply_robotic_rules is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_apply_robotic_rules", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_apply_robotic_rules(Tag setup, int count, Tag[] pOperations, bool askForValidation, bool doNotShowSuccessMessages, out int nResults, out IntPtr pResults);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.ApplyRoboticRules is built from its other declaration in this class
         /// <summary>
         /// Returns one int per entry the native side reports. The array length follows the native
         /// count, not the number of operations sent.
@@ -2292,11 +2681,15 @@ namespace NXOpen.CAM
             // JAM.ToIntArray copies the count and pointer pair into a managed int array.
             return (int[])JAM.ToIntArray(_pResultsSize, _pResults);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_validate_robotic_paths is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_validate_robotic_paths", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_validate_robotic_paths(Tag setup, int count, Tag[] pOperations, bool checkForCollisions, bool displayFindings);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.ValidateRoboticPaths is built from its other declaration in this class
         /// <summary>
         /// Forwards both flags unchanged and returns nothing. Findings stay on the native side.
         /// </summary>
@@ -2310,11 +2703,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_calculate_machining_times is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_calculate_machining_times", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_calculate_machining_times(Tag setup);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CalculateMachiningTimes is built from its other declaration in this class
         /// <summary>
         /// Setup-wide call with no inputs or outputs beyond the status.
         /// </summary>
@@ -2328,6 +2725,7 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_delete_machine_code", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -2347,10 +2745,13 @@ namespace NXOpen.CAM
             }
         }
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_tool_from_feature is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_tool_from_feature", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_create_tool_from_feature(Tag setup, Tag param, out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateToolFromFeature is built from its other declaration in this class
         /// <summary>
         /// One optional object in and a CreateTool wrapper out.
         /// </summary>
@@ -2366,11 +2767,15 @@ namespace NXOpen.CAM
             }
             return (CreateTool)NXObjectManager.Get(_tRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_postprocess_multichannel is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_postprocess_multichannel", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_postprocess_multichannel(Tag setup, int count, Tag[] objects, IntPtr outfileName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.PostprocessMultichannel is built from its other declaration in this class
         /// <summary>
         /// Unlike the other Postprocess members, takes only an output file name, with no units or
         /// machine type. The name is freed before the status check.
@@ -2387,11 +2792,15 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_calculate_process_forces is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_calculate_process_forces", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_calculate_process_forces(Tag setup, int count, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.CalculateProcessForces is built from its other declaration in this class
         /// <summary>
         /// Array-based call returning nothing.
         /// </summary>
@@ -2405,6 +2814,7 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
+#endif
 
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_fixture_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -2572,10 +2982,13 @@ namespace NXOpen.CAM
             minLengths = (double[])JAM.ToDoubleArray(_numObjects, _minLengths);
         }
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_get_is_library_setup is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_get_is_library_setup", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_get_is_library_setup(Tag setup, [MarshalAs(UnmanagedType.U1)] out bool isLibrarySetup);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.IsLibrarySetup is built from its other declaration in this class
         /// <summary>
         /// Each read makes a native call with no caching, so repeated reads can differ if the setup
         /// changes in between.
@@ -2595,15 +3008,21 @@ namespace NXOpen.CAM
                 return _isLibrarySetup;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_get_library_reference is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_get_library_reference", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_get_library_reference(Tag setup, out IntPtr libraryReference);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_set_library_reference is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_set_library_reference", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_set_library_reference(Tag setup, IntPtr libraryReference);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.LibraryReference is built from its other declaration in this class
         /// <summary>
         /// The getter starts with StartCall() and the setter with "cam_base". Neither side caches
         /// the value.
@@ -2637,15 +3056,21 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_get_output_ball_center is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_get_output_ball_center", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_get_output_ball_center(Tag setup, [MarshalAs(UnmanagedType.U1)] out bool outputBallCenter);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_set_output_ball_center is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_set_output_ball_center", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAM_SETUP_set_output_ball_center(Tag setup, bool outputBallCenter);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CAMSetup.OutputBallCenter is built from its other declaration in this class
         /// <summary>
         /// Get and set each make their own native call. The getter reads the flag as one byte
         /// through U1.
@@ -2678,5 +3103,6 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
     }
 }

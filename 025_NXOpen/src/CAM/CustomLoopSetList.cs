@@ -223,7 +223,7 @@ namespace NXOpen.CAM
         /// <summary>
         /// Erase the CustomLoopSet at specified index.  Indices are zero-based
         /// </summary>
-        public void Erase(int index, NXOpen.CAM.ObjectList.DeleteOption deleteOption)
+        public void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -257,7 +257,7 @@ namespace NXOpen.CAM
         /// The erase function erases the CustomLoopSet and removes the CustomLoopSet from 
         /// the object list.  Objects ordering in the list is preserved.    
         /// </summary>
-        public void Erase(CustomLoopSet obj, NXOpen.CAM.ObjectList.DeleteOption deleteOption)
+        public void Erase(CustomLoopSet obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -288,7 +288,7 @@ namespace NXOpen.CAM
         /// <summary>
         /// The clear function erases all the CustomLoopSet and resets the list to empty.
         /// </summary>
-        public void Clear(NXOpen.CAM.ObjectList.DeleteOption deleteOption)
+        public void Clear(NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();

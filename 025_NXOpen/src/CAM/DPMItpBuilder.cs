@@ -16,7 +16,7 @@ namespace NXOpen.CAM
     /// ParamBuilder. Two reads of the same property can therefore differ if the native builder
     /// changed in between, and each getter or setter costs a separate native round trip.
     /// </summary>
-    public class DPMItpBuilder : NXOpen.CAM.ParamBuilder
+    public partial class DPMItpBuilder : NXOpen.CAM.ParamBuilder
     {
         /// <summary>
         /// Every import returns an int status, and the callers treat zero as success. The Cdecl

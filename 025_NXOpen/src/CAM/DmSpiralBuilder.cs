@@ -109,7 +109,7 @@ namespace NXOpen.CAM
         /// The getter casts the object looked up for the returned tag to CAM.Point, so anything
         /// else behind that tag throws InvalidCastException.
         /// </summary>
-        public NXOpen.CAM.Point PatternCenterPoint
+        public NXOpen.Point PatternCenterPoint
         {
             get
             {
@@ -120,7 +120,7 @@ namespace NXOpen.CAM
 	            {
 		        throw NXException.Create(__temp_return_value);
 	            }
-                NXOpen.CAM.Point jret = (NXOpen.CAM.Point)NXObjectManager.Get(jret_tag);
+                NXOpen.Point jret = (NXOpen.Point)NXObjectManager.Get(jret_tag);
                 return jret;
             }
             set
@@ -128,7 +128,7 @@ namespace NXOpen.CAM
                 // Unlike the other setters in this class, this one names "cam_base" when it starts
                 // the call.
                 JAM.StartCall("cam_base");
-                NXOpen.CAM.Point __arg_centerPoint__ = value;
+                NXOpen.Point __arg_centerPoint__ = value;
                 // A null point is sent as Tag.Null rather than dereferenced, so assigning null is
                 // passed to the native side as "no point" and does not throw here.
                 int __temp_return_value = JA_DM_SPIRAL_BUILDER_set_pattern_center_point(Tag, __arg_centerPoint__ == null ? NXOpen.Tag.Null : __arg_centerPoint__.Tag);

@@ -28,11 +28,11 @@ namespace NXOpen.CAM
 
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_EXPRESSION_INTEGER_get_intent", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int JA_CAM_EXPRESSION_INTEGER_get_intent(System.IntPtr paramBuilder, out NXOpen.ParamValueIntent currentIntent);
+        private static extern int JA_CAM_EXPRESSION_INTEGER_get_intent(System.IntPtr paramBuilder, out NXOpen.CAM.ParamValueIntent currentIntent);
 
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_EXPRESSION_INTEGER_set_intent", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int JA_CAM_EXPRESSION_INTEGER_set_intent(System.IntPtr paramBuilder, NXOpen.ParamValueIntent newIntent);
+        private static extern int JA_CAM_EXPRESSION_INTEGER_set_intent(System.IntPtr paramBuilder, NXOpen.CAM.ParamValueIntent newIntent);
 
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_EXPRESSION_INTEGER_get_value", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
@@ -97,12 +97,12 @@ namespace NXOpen.CAM
         ///  Get and set the Intent. 
         ///  <br> Added in NX5.0.2 </br> 
         /// </summary>
-        public NXOpen.ParamValueIntent Intent
+        public NXOpen.CAM.ParamValueIntent Intent
         {
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
-                NXOpen.ParamValueIntent currentIntent;
+                NXOpen.CAM.ParamValueIntent currentIntent;
                 int __result = JA_CAM_EXPRESSION_INTEGER_get_intent(NXOpen.Utilities.JAM.Lookup(this.Tag), out currentIntent);
                 if (__result != 0)
                 {
@@ -113,7 +113,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
-                NXOpen.ParamValueIntent newIntent = value;
+                NXOpen.CAM.ParamValueIntent newIntent = value;
                 int __result = JA_CAM_EXPRESSION_INTEGER_set_intent(NXOpen.Utilities.JAM.Lookup(this.Tag), newIntent);
                 if (__result != 0)
                 {

@@ -103,7 +103,7 @@ gtom.SetLicenseContext();
 // only when the error code is zero.
 bool midPass;
 
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_add_center_passes(m_tag, out midPass);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_add_center_passes(Tag, out midPass);
 // A nonzero code means the native call failed. NXException.Create builds the exception from that
 // code, so the out value is never returned in that case.
 if (__errorCode != 0) throw NXException.Create(__errorCode);
@@ -119,7 +119,7 @@ gtom.SetLicenseContext();
 bool midPass = value;
 
 // Nothing is checked on the managed side, so the only failure path is a nonzero return code.
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_set_add_center_passes(m_tag, midPass);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_set_add_center_passes(Tag, midPass);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 
 }
@@ -138,7 +138,7 @@ gtom.StartCall();
 gtom.SetLicenseContext();
 bool cutBetween;
 
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_cut_between_levels(m_tag, out cutBetween);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_cut_between_levels(Tag, out cutBetween);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 return cutBetween;
 
@@ -150,7 +150,7 @@ gtom.StartCall("cam_base");
 gtom.SetLicenseContext();
 bool cutBetween = value;
 
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_set_cut_between_levels(m_tag, cutBetween);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_set_cut_between_levels(Tag, cutBetween);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 
 }
@@ -173,7 +173,7 @@ gtom.StartCall();
 gtom.SetLicenseContext();
 FlowCutSteepContainment.CutLevelTypes currentValue;
 
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_cut_level_type(m_tag, out currentValue);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_cut_level_type(Tag, out currentValue);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 return currentValue;
 
@@ -184,7 +184,7 @@ gtom.StartCall("cam_base");
 gtom.SetLicenseContext();
 FlowCutSteepContainment.CutLevelTypes newValue = value;
 
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_set_cut_level_type(m_tag, newValue);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_set_cut_level_type(Tag, newValue);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 
 }
@@ -204,7 +204,7 @@ gtom.StartCall();
 gtom.SetLicenseContext();
 Tag cutPatternBuilder;
 
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_cut_pattern(m_tag, out cutPatternBuilder);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_cut_pattern(Tag, out cutPatternBuilder);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 // NXObjectManager.Get maps the returned tag to its managed object. The explicit cast throws
 // InvalidCastException if that object is not a CutPatternBuilder.
@@ -228,7 +228,7 @@ gtom.StartCall();
 gtom.SetLicenseContext();
 Tag depthPerCutBuilder;
 
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_depth_per_cut(m_tag, out depthPerCutBuilder);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_depth_per_cut(Tag, out depthPerCutBuilder);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 // The cast follows the same rule as in CutPattern: a returned object of another type throws
 // InvalidCastException.
@@ -254,7 +254,7 @@ gtom.StartCall();
 gtom.SetLicenseContext();
 FlowCutSteepContainment.CutDirectionTypes flowCutDirection;
 
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_flow_cut_direction(m_tag, out flowCutDirection);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_flow_cut_direction(Tag, out flowCutDirection);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 return flowCutDirection;
 
@@ -265,7 +265,7 @@ gtom.StartCall("cam_base");
 gtom.SetLicenseContext();
 FlowCutSteepContainment.CutDirectionTypes flowCutDirection = value;
 
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_set_flow_cut_direction(m_tag, flowCutDirection);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_set_flow_cut_direction(Tag, flowCutDirection);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 
 }
@@ -285,7 +285,7 @@ gtom.StartCall();
 gtom.SetLicenseContext();
 Tag offsetsNumBuilder;
 
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_number_of_stepovers_per_side(m_tag, out offsetsNumBuilder);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_number_of_stepovers_per_side(Tag, out offsetsNumBuilder);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 InheritableIntBuilder __result = (InheritableIntBuilder)NXObjectManager.Get(offsetsNumBuilder);
 return __result;
@@ -307,7 +307,7 @@ gtom.StartCall();
 gtom.SetLicenseContext();
 Tag overlapDistanceBuilder;
 
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_overlap_distance_builder(m_tag, out overlapDistanceBuilder);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_overlap_distance_builder(Tag, out overlapDistanceBuilder);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 InheritableToolDepBuilder __result = (InheritableToolDepBuilder)NXObjectManager.Get(overlapDistanceBuilder);
 return __result;
@@ -331,7 +331,7 @@ gtom.StartCall();
 gtom.SetLicenseContext();
 FlowCutSteepContainment.PatternDirectionTypes propValue;
 
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_pattern_direction(m_tag, out propValue);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_pattern_direction(Tag, out propValue);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 return propValue;
 
@@ -342,7 +342,7 @@ gtom.StartCall("cam_base");
 gtom.SetLicenseContext();
 FlowCutSteepContainment.PatternDirectionTypes propValue = value;
 
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_set_pattern_direction(m_tag, propValue);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_set_pattern_direction(Tag, propValue);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 
 }
@@ -362,7 +362,7 @@ gtom.StartCall("cam_base");
 gtom.SetLicenseContext();
 Tag sequenceBuilder;
 
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_sequence(m_tag, out sequenceBuilder);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_sequence(Tag, out sequenceBuilder);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 Sequence __result = (Sequence)NXObjectManager.Get(sequenceBuilder);
 return __result;
@@ -387,7 +387,7 @@ gtom.StartCall();
 gtom.SetLicenseContext();
 FlowCutSteepContainment.SteepCutDirectionTypes flowSteepCutDirect;
 
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_steep_cut_direction(m_tag, out flowSteepCutDirect);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_steep_cut_direction(Tag, out flowSteepCutDirect);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 return flowSteepCutDirect;
 
@@ -398,7 +398,7 @@ gtom.StartCall("cam_base");
 gtom.SetLicenseContext();
 FlowCutSteepContainment.SteepCutDirectionTypes flowSteepCutDirect = value;
 
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_set_steep_cut_direction(m_tag, flowSteepCutDirect);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_set_steep_cut_direction(Tag, flowSteepCutDirect);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 
 }
@@ -417,7 +417,7 @@ gtom.StartCall();
 gtom.SetLicenseContext();
 Tag stepoverBuilder;
 
-int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_stepover(m_tag, out stepoverBuilder);
+int __errorCode = JA_FLOW_CUT_STEEP_CONTAINMENT_get_stepover(Tag, out stepoverBuilder);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 StepoverBuilder __result = (StepoverBuilder)NXObjectManager.Get(stepoverBuilder);
 return __result;

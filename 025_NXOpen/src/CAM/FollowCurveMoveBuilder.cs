@@ -42,7 +42,7 @@ gtom.SetLicenseContext();
 Tag location;
 
 // The native handle is looked up from m_tag on every call rather than stored in a field.
-int __errorCode = JA_CAM_FOLLOW_CURVE_MOVE_BUILDER_get_end_point(gtom.Lookup(m_tag), out location);
+int __errorCode = JA_CAM_FOLLOW_CURVE_MOVE_BUILDER_get_end_point(gtom.Lookup(Tag), out location);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 Point __result = (Point)NXObjectManager.Get(location);
 return __result;
@@ -56,7 +56,7 @@ Point location = value;
 
 // A null Point is sent as Tag.Null instead of being dereferenced, so assigning null does not throw
 // on the managed side.
-int __errorCode = JA_CAM_FOLLOW_CURVE_MOVE_BUILDER_set_end_point(gtom.Lookup(m_tag), location == null ? Tag.Null : location.Tag);
+int __errorCode = JA_CAM_FOLLOW_CURVE_MOVE_BUILDER_set_end_point(gtom.Lookup(Tag), location == null ? Tag.Null : location.Tag);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 
 }
@@ -75,7 +75,7 @@ gtom.StartCall();
 gtom.SetLicenseContext();
 Tag vec;
 
-int __errorCode = JA_CAM_FOLLOW_CURVE_MOVE_BUILDER_get_end_tool_axis(gtom.Lookup(m_tag), out vec);
+int __errorCode = JA_CAM_FOLLOW_CURVE_MOVE_BUILDER_get_end_tool_axis(gtom.Lookup(Tag), out vec);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 Direction __result = (Direction)NXObjectManager.Get(vec);
 return __result;
@@ -88,7 +88,7 @@ gtom.SetLicenseContext();
 Direction vec = value;
 
 // Null handling matches EndPoint: a null Direction crosses as Tag.Null.
-int __errorCode = JA_CAM_FOLLOW_CURVE_MOVE_BUILDER_set_end_tool_axis(gtom.Lookup(m_tag), vec == null ? Tag.Null : vec.Tag);
+int __errorCode = JA_CAM_FOLLOW_CURVE_MOVE_BUILDER_set_end_tool_axis(gtom.Lookup(Tag), vec == null ? Tag.Null : vec.Tag);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 
 }
@@ -109,7 +109,7 @@ IntPtr geometryCollector;
 
 // The geometry comes back as a native pointer, not a tag. It is passed through gtom.Lookup before
 // NXObjectManager.Get maps it to a Section.
-int __errorCode = JA_CAM_FOLLOW_CURVE_MOVE_BUILDER_get_geometry(gtom.Lookup(m_tag), out geometryCollector);
+int __errorCode = JA_CAM_FOLLOW_CURVE_MOVE_BUILDER_get_geometry(gtom.Lookup(Tag), out geometryCollector);
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 Section __result = (Section)NXObjectManager.Get(gtom.Lookup(geometryCollector));
 return __result;
@@ -123,7 +123,7 @@ Section geometryCollector = value;
 
 // The set path mirrors the get: a Section's tag is looked up to a pointer, and a null Section
 // becomes IntPtr.Zero.
-int __errorCode = JA_CAM_FOLLOW_CURVE_MOVE_BUILDER_set_geometry(gtom.Lookup(m_tag), geometryCollector == null ? IntPtr.Zero : gtom.Lookup(geometryCollector.Tag));
+int __errorCode = JA_CAM_FOLLOW_CURVE_MOVE_BUILDER_set_geometry(gtom.Lookup(Tag), geometryCollector == null ? IntPtr.Zero : gtom.Lookup(geometryCollector.Tag));
 if (__errorCode != 0) throw NXException.Create(__errorCode);
 
 }

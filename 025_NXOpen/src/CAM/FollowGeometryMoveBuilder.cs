@@ -180,7 +180,7 @@ namespace NXOpen.CAM
         ///<para>License requirements : None</para>
         ///</remarks>
         ///<returns> start point </returns>
-        public NXOpen.CAM.Point StartPoint
+        public NXOpen.Point StartPoint
         {
             get 
             {
@@ -196,13 +196,13 @@ namespace NXOpen.CAM
                 }
                 // The result must be an NXOpen.CAM.Point; a tag naming any other kind of object
                 // makes this cast throw.
-                return (NXOpen.CAM.Point) NXObjectManager.Get( tmp_location);
+                return (NXOpen.Point) NXObjectManager.Get( tmp_location);
             }
             set 
             {
                 JAM.StartCall("cam_base");
                 JAM.SetLicenseContext();
-                NXOpen.CAM.Point location = value;
+                NXOpen.Point location = value;
                 // Passing null sends tag 0 to the start-point setter, in the same way as the
                 // extension setters.
                 int __jf_status = JA_CAM_FOLLOW_GEOMETRY_MOVE_BUILDER_set_start_point(JAM.Lookup(this.Tag), location == null ? (Tag)0 : location.Tag);
@@ -220,7 +220,7 @@ namespace NXOpen.CAM
         ///<para>License requirements : None</para>
         ///</remarks>
         ///<returns> start tool axis </returns>
-        public NXOpen.CAM.Direction StartToolAxis
+        public NXOpen.Direction StartToolAxis
         {
             get 
             {
@@ -236,13 +236,13 @@ namespace NXOpen.CAM
                 }
                 // Cast to NXOpen.CAM.Direction; a mismatched object type throws here rather than
                 // returning a wrong wrapper.
-                return (NXOpen.CAM.Direction) NXObjectManager.Get( tmp_vec);
+                return (NXOpen.Direction) NXObjectManager.Get( tmp_vec);
             }
             set 
             {
                 JAM.StartCall("cam_base");
                 JAM.SetLicenseContext();
-                NXOpen.CAM.Direction vec = value;
+                NXOpen.Direction vec = value;
                 // A null direction is sent as tag 0; otherwise the direction object's own Tag is
                 // passed, so the builder refers to that object and holds no copy of its vector.
                 int __jf_status = JA_CAM_FOLLOW_GEOMETRY_MOVE_BUILDER_set_start_tool_axis(JAM.Lookup(this.Tag), vec == null ? (Tag)0 : vec.Tag);

@@ -88,7 +88,7 @@ namespace NXOpen.CAM
         ///<para>License requirements : None</para>
         ///</remarks>
         ///<returns> end point </returns>
-        public NXOpen.CAM.Point EndPoint
+        public NXOpen.Point EndPoint
         {
             get 
             {
@@ -104,13 +104,13 @@ namespace NXOpen.CAM
                 }
                 // Throws InvalidCastException if the tag maps to something other than an
                 // NXOpen.CAM.Point.
-                return (NXOpen.CAM.Point) NXObjectManager.Get( tmp_location);
+                return (NXOpen.Point) NXObjectManager.Get( tmp_location);
             }
             set 
             {
                 JAM.StartCall("cam_base");
                 JAM.SetLicenseContext();
-                NXOpen.CAM.Point location = value;
+                NXOpen.Point location = value;
                 // Null is sent as tag 0, matching the inherited StartPoint setter.
                 int __jf_status = JA_CAM_FOLLOW_PART_MOVE_BUILDER_set_end_point(JAM.Lookup(this.Tag), location == null ? (Tag)0 : location.Tag);
                 if (__jf_status != 0)

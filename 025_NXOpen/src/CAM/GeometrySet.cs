@@ -463,7 +463,7 @@ namespace NXOpen.CAM
                 // JAM.Lookup turns the returned handle into a tag, and NXObjectManager.Get maps
                 // that tag to its managed wrapper. If the wrapper found is not a ScCollector, the
                 // cast throws InvalidCastException.
-                return (NXOpen.CAM.ScCollector) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(value));
+                return (NXOpen.ScCollector) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(value));
                 
             }
             
@@ -1244,7 +1244,7 @@ namespace NXOpen.CAM
                 }
                 // As in BoundaryEdges, the handle is looked up to a tag, and the tag is mapped to
                 // a wrapper. A wrapper of another type makes the cast throw.
-                return (NXOpen.CAM.ScCollector) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(value));
+                return (NXOpen.ScCollector) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(value));
                 
             }
             

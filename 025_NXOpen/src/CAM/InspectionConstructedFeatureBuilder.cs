@@ -294,7 +294,7 @@ namespace NXOpen.CAM
         /// OperationBuilder. Any setup specific to this builder would have to be added after the
         /// base call.
         /// </summary>
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

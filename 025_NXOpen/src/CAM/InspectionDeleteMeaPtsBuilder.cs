@@ -16,7 +16,7 @@ namespace NXOpen.CAM
 	/// <summary>
 	/// This class is a managed wrapper around the NX class <c>InspectionDeleteMeaPtsBuilder</c>.
 	/// </summary>
-	public  class InspectionDeleteMeaPtsBuilder : NXOpen.CAM.Builder
+	public  class InspectionDeleteMeaPtsBuilder : NXOpen.Builder
 	{
 		/// <summary>
 		/// Returns the operation count and a pointer to the operations through out parameters;

@@ -174,7 +174,7 @@ namespace NXOpen.CAM
             }
         }
         
-        public NXOpen.CAM.CoordinateSystem McsCsys
+        public NXOpen.CoordinateSystem McsCsys
         {
             get
             {
@@ -188,14 +188,14 @@ namespace NXOpen.CAM
                 }
                 // NXObjectManager.Get maps the returned tag to its managed object. The explicit
                 // cast throws InvalidCastException if that object is not a CoordinateSystem.
-                NXOpen.CAM.CoordinateSystem tmpReturnValue = (NXOpen.CAM.CoordinateSystem)NXObjectManager.Get(mcsTag);
+                NXOpen.CoordinateSystem tmpReturnValue = (NXOpen.CoordinateSystem)NXObjectManager.Get(mcsTag);
                 return tmpReturnValue;
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.CAM.CoordinateSystem tmpMcsTag = value;
+                NXOpen.CoordinateSystem tmpMcsTag = value;
                 // A null value is sent as Tag.Null, so assigning null does not throw a
                 // NullReferenceException here. What Tag.Null means is left to the native builder.
                 int errorCode = JA_INSPECTION_IMPORT_DMIS_BUILDER_set_McsCsys(NXOpen.Utilities.JAM.Lookup(Tag), tmpMcsTag == null ? NXOpen.Tag.Null : tmpMcsTag.Tag);

@@ -632,7 +632,7 @@ namespace NXOpen.CAM
         /// <remarks>
         /// <para>Created in NX6.0.0.</para>
         /// </remarks>
-        public NXOpen.CAM.Direction LineDirection
+        public NXOpen.Direction LineDirection
         {
             get
             {
@@ -642,12 +642,12 @@ namespace NXOpen.CAM
                 if (status != 0) throw NXException.Create(status);
                 // A Tag.Null result is handed to NXObjectManager.Get as is, so the value returned
                 // for an unset direction depends on that manager, not on this code.
-                return (NXOpen.CAM.Direction)NXObjectManager.Get(lineDirection);
+                return (NXOpen.Direction)NXObjectManager.Get(lineDirection);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
-                NXOpen.CAM.Direction lineDirection = value;
+                NXOpen.Direction lineDirection = value;
                 // Setting null sends Tag.Null, which is how a caller detaches the current
                 // direction object from this builder.
                 int status = JA_INSPECTION_LINE_FEATURE_BUILDER_set_LineDirection(NXOpen.Utilities.JAM.Lookup(Tag), (null == lineDirection) ? NXOpen.Tag.Null : lineDirection.Tag);

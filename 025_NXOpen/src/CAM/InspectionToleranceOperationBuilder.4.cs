@@ -11,7 +11,7 @@ namespace NXOpen.CAM
     /// <summary>
     /// OperationBuilder for Inspection Tolerance Operation
     /// </summary>
-    public class InspectionToleranceOperationBuilder : OperationBuilder
+    public partial class InspectionToleranceOperationBuilder : OperationBuilder
     {
         public enum TolType
         {

@@ -26,12 +26,15 @@ namespace NXOpen.CAM
     public partial class InspectionToleranceOperationBuilder : OperationBuilder
     {
         #region Internal methods
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.InspectionToleranceOperationBuilder is built from its other declaration in this class
         /// <summary>
         /// Protected internal and empty, so code outside the assembly can only reach it through a
         /// derived class; all setup is left to the OperationBuilder constructor.
         /// </summary>
         protected internal InspectionToleranceOperationBuilder() : base() { }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Only forwards to the base initialisation, so a builder of this type is set up exactly as
         /// an OperationBuilder is and adds no state of its own.
@@ -40,10 +43,12 @@ namespace NXOpen.CAM
         {
             base.initialize();
         }
+#endif
         #endregion internal
 
 
         #region Public methods
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UpdateParameters is built from its other declaration in this class
         /// <summary>
         /// Updates the user interface on this builder.<br> License requirements : cam_general
         /// ("CAM General") </br>
@@ -69,7 +74,9 @@ namespace NXOpen.CAM
                 throw NXException.Create(errorCode);
             }
         }
+#endif
         #endregion
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.CompositeToleranceValueSource is built from its other declaration in this class
         ///<summary>
         /// Returns the way the tolerance value is to be specified.
         /// <br /> Created in NX5.0.0. 
@@ -109,6 +116,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.CoordinateTolerancePCSLabel is built from its other declaration in this class
         ///<summary>
         /// Returns a string label of the PCS coordinate system.
         /// <br /> Created in NX5.0.0. 
@@ -153,6 +162,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DatumPlaneFittingModeBuilder is built from its other declaration in this class
         ///<summary>
         /// Returns the datum plane fitting mode builder.
         /// <br /> Created in NX5.0.0. 
@@ -180,6 +191,8 @@ namespace NXOpen.CAM
                     return (InspectionDatumPlaneFittingModeBuilder)NXObjectManager.Get(datumPlaneFittingModeBuilder);
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DirVec is built from its other declaration in this class
         ///<summary>
         /// Returns the direction vector.
         /// <br /> Created in NX5.0.0. 
@@ -221,6 +234,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DofCsysMode is built from its other declaration in this class
         ///<summary>
         /// Returns DOF CSYS mode of this inspection operation.
         /// <br /> Created in NX5.0.0. 
@@ -257,6 +272,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleDirVecI is built from its other declaration in this class
         ///<summary>
         /// Returns the x component of the direction vector.
         /// <br /> Created in NX5.0.0. 
@@ -291,6 +308,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleDirVecJ is built from its other declaration in this class
         ///<summary>
         /// Returns the y component of the direction vector.
         /// <br /> Created in NX5.0.0. 
@@ -325,6 +344,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleDirVecK is built from its other declaration in this class
         ///<summary>
         /// Returns the z component of the direction vector.
         /// <br /> Created in NX5.0.0. 
@@ -359,6 +380,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleLower is built from its other declaration in this class
         ///<summary>
         /// Returns the tolerance 1D lower limit or 2D lower bound for profile.
         /// <br /> Created in NX5.0.0. 
@@ -396,6 +419,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleLowerParamOuterProfile is built from its other declaration in this class
         ///<summary>
         /// Returns the lower value of the variable modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -432,6 +457,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleNominal is built from its other declaration in this class
         ///<summary>
         /// Returns the tolerance 1D or 2D nominal value.
         /// <br /> Created in NX5.0.0. 
@@ -468,6 +495,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleParamExtArea is built from its other declaration in this class
         ///<summary>
         /// Returns the extracted area.
         /// <br /> Created in NX5.0.0. 
@@ -503,6 +532,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleParamExtLength is built from its other declaration in this class
         ///<summary>
         /// Returns the extracted length.
         /// <br /> Created in NX5.0.0. 
@@ -539,6 +570,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleParamOuterProfile is built from its other declaration in this class
         ///<summary>
         /// Returns the variable modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -575,6 +608,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleParamTolValue is built from its other declaration in this class
         ///<summary>
         /// Returns the tolerance value.
         /// <br /> Created in NX5.0.0. 
@@ -611,6 +646,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleParamTolValue1 is built from its other declaration in this class
         ///<summary>
         /// Returns the value of the tolerance value.
         /// <br /> Created in NX5.0.0. 
@@ -646,6 +683,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleUpper is built from its other declaration in this class
         ///<summary>
         /// Returns the tolerance 1D upper limit or 2D upper bound for profile.
         /// <br /> Created in NX5.0.0. 
@@ -683,6 +722,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleViewVecI is built from its other declaration in this class
         ///<summary>
         /// Returns the x component of the view vector.
         /// <br /> Created in NX5.0.0. 
@@ -718,6 +759,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleViewVecJ is built from its other declaration in this class
         ///<summary>
         /// Returns the y component of the view vector.
         /// <br /> Created in NX5.0.0. 
@@ -753,6 +796,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleViewVecK is built from its other declaration in this class
         ///<summary>
         /// Returns the z component of the view vector.
         /// <br /> Created in NX5.0.0. 
@@ -786,6 +831,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumPCSABS is built from its other declaration in this class
         ///<summary>
         /// Returns the way the V-vector is specified.
         /// <br /> Created in NX5.0.0. 
@@ -822,6 +869,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamPriMatModifier is built from its other declaration in this class
         ///<summary>
         /// Gets a primary datum modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -858,6 +907,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamPriMatModifier1 is built from its other declaration in this class
         ///<summary>
         /// Gets a primary reference datum modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -893,6 +944,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamSecMatModifier is built from its other declaration in this class
         ///<summary>
         /// Gets a secondary datum modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -929,6 +982,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamSecMatModifier1 is built from its other declaration in this class
         ///<summary>
         /// Gets a secondary reference datum modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -963,6 +1018,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamSubType is built from its other declaration in this class
         ///<summary>
         /// Returns a secondary variable parameter subtype.
         /// <br /> Created in NX5.0.0. 
@@ -999,6 +1056,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTerMatModifier is built from its other declaration in this class
         ///<summary>
         /// Gets a tertiary datum modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -1034,6 +1093,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTerMatModifier1 is built from its other declaration in this class
         ///<summary>
         /// Gets a tertiary reference datum modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -1068,6 +1129,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTolDistbCalcMode is built from its other declaration in this class
         ///<summary>
         /// Returns the  tolerance calculation mode.
         /// <br /> Created in NX5.0.0. 
@@ -1103,6 +1166,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTolMatModifier is built from its other declaration in this class
         ///<summary>
         /// Gets a tolerance  modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -1137,6 +1202,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTolMatModifier1 is built from its other declaration in this class
         ///<summary>
         /// Gets a  tolerance  modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -1172,6 +1239,8 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTolMatModifierDup is built from its other declaration in this class
         ///<summary>
         /// Gets a tolerance  modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -1208,5 +1277,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
+#endif
     }
 }

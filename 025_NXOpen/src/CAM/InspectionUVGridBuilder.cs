@@ -599,7 +599,7 @@ namespace NXOpen.CAM
         /// is no setter, so callers change the value on the returned object. Every access repeats
         /// the native lookup, so keeping the returned builder in a local avoids extra round trips.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder ApproachDist
+        public NXOpen.CAM.InheritableDoubleBuilder ApproachDist
         {
             get
             {
@@ -615,7 +615,7 @@ namespace NXOpen.CAM
 
                 // The explicit cast throws InvalidCastException if the object behind the tag is
                 // not an InheritableDoubleBuilder. A null result passes through the cast as null.
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
@@ -695,7 +695,7 @@ namespace NXOpen.CAM
         /// <summary>
         /// Another get-only child builder for a distance; edit the value on the returned object.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder DistanceFromEdge
+        public NXOpen.CAM.InheritableDoubleBuilder DistanceFromEdge
         {
             get
             {
@@ -711,7 +711,7 @@ namespace NXOpen.CAM
 
                 // Same cast rule as ApproachDist: a wrong object type throws InvalidCastException,
                 // while null stays null.
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
@@ -719,7 +719,7 @@ namespace NXOpen.CAM
         /// One of four separate end-of-U builders (EndU, EndUDeg, EndUDist, EndUSweep). Nothing in
         /// this class chooses between them by EndUMode or copies a value from one to another.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder EndU
+        public NXOpen.CAM.InheritableDoubleBuilder EndU
         {
             get
             {
@@ -733,7 +733,7 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
@@ -741,7 +741,7 @@ namespace NXOpen.CAM
         /// Its own native getter and its own child object; a change made on it is not mirrored into
         /// EndU by this wrapper.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder EndUDeg
+        public NXOpen.CAM.InheritableDoubleBuilder EndUDeg
         {
             get
             {
@@ -755,7 +755,7 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
@@ -763,7 +763,7 @@ namespace NXOpen.CAM
         /// Separate child builder, read through its own export and independent of the other
         /// end-of-U variants in managed code.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder EndUDist
+        public NXOpen.CAM.InheritableDoubleBuilder EndUDist
         {
             get
             {
@@ -777,7 +777,7 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
@@ -821,7 +821,7 @@ namespace NXOpen.CAM
         /// <summary>
         /// Last of the end-of-U builders, get-only like the others.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder EndUSweep
+        public NXOpen.CAM.InheritableDoubleBuilder EndUSweep
         {
             get
             {
@@ -835,14 +835,14 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
         /// <summary>
         /// V counterpart of EndU, with the same four variants and its own mode in EndVMode.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder EndV
+        public NXOpen.CAM.InheritableDoubleBuilder EndV
         {
             get
             {
@@ -856,14 +856,14 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
         /// <summary>
         /// Independent child builder for the V end, fetched through its own export on each access.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder EndVDeg
+        public NXOpen.CAM.InheritableDoubleBuilder EndVDeg
         {
             get
             {
@@ -877,7 +877,7 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
@@ -885,7 +885,7 @@ namespace NXOpen.CAM
         /// Independent child builder for the V end; it shares no managed state with EndVDeg or
         /// EndVSweep.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder EndVDist
+        public NXOpen.CAM.InheritableDoubleBuilder EndVDist
         {
             get
             {
@@ -899,7 +899,7 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
@@ -940,7 +940,7 @@ namespace NXOpen.CAM
         /// <summary>
         /// Last of the end-of-V builders, get-only.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder EndVSweep
+        public NXOpen.CAM.InheritableDoubleBuilder EndVSweep
         {
             get
             {
@@ -954,7 +954,7 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
@@ -1000,7 +1000,7 @@ namespace NXOpen.CAM
         /// Get-only child builder for the U point count; set the count on the returned
         /// InheritableIntBuilder.
         /// </summary>
-        public NXOpen.InheritableIntBuilder NumberOfUPoints
+        public NXOpen.CAM.InheritableIntBuilder NumberOfUPoints
         {
             get
             {
@@ -1016,14 +1016,14 @@ namespace NXOpen.CAM
 
                 // The explicit cast throws InvalidCastException if the tag resolves to something
                 // other than an InheritableIntBuilder.
-                return (NXOpen.InheritableIntBuilder)(NXOpen.Utilities.NXObjectManager.Get(intBuilder));
+                return (NXOpen.CAM.InheritableIntBuilder)(NXOpen.Utilities.NXObjectManager.Get(intBuilder));
             }
         }
 
         /// <summary>
         /// V counterpart of NumberOfUPoints, also a get-only child builder.
         /// </summary>
-        public NXOpen.InheritableIntBuilder NumberOfVPoints
+        public NXOpen.CAM.InheritableIntBuilder NumberOfVPoints
         {
             get
             {
@@ -1037,7 +1037,7 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableIntBuilder)(NXOpen.Utilities.NXObjectManager.Get(intBuilder));
+                return (NXOpen.CAM.InheritableIntBuilder)(NXOpen.Utilities.NXObjectManager.Get(intBuilder));
             }
         }
 
@@ -1186,7 +1186,7 @@ namespace NXOpen.CAM
         /// Get-only child builder for the retract distance; change the value on the returned
         /// object.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder RetractDist
+        public NXOpen.CAM.InheritableDoubleBuilder RetractDist
         {
             get
             {
@@ -1200,14 +1200,14 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
         /// <summary>
         /// Get-only child builder for the search distance; change the value on the returned object.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder SearchDist
+        public NXOpen.CAM.InheritableDoubleBuilder SearchDist
         {
             get
             {
@@ -1221,7 +1221,7 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
@@ -1371,7 +1371,7 @@ namespace NXOpen.CAM
         /// One of four separate start-of-U builders (StartU, StartUDeg, StartUDist, StartUSweep);
         /// none is chosen by StartUMode in this class.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder StartU
+        public NXOpen.CAM.InheritableDoubleBuilder StartU
         {
             get
             {
@@ -1385,7 +1385,7 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
@@ -1393,7 +1393,7 @@ namespace NXOpen.CAM
         /// Its own export and child object; a change here is not copied into StartU by this
         /// wrapper.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder StartUDeg
+        public NXOpen.CAM.InheritableDoubleBuilder StartUDeg
         {
             get
             {
@@ -1407,14 +1407,14 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
         /// <summary>
         /// Independent start-of-U child builder, fetched anew on each access.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder StartUDist
+        public NXOpen.CAM.InheritableDoubleBuilder StartUDist
         {
             get
             {
@@ -1428,7 +1428,7 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
@@ -1470,7 +1470,7 @@ namespace NXOpen.CAM
         /// <summary>
         /// Last of the start-of-U builders, get-only.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder StartUSweep
+        public NXOpen.CAM.InheritableDoubleBuilder StartUSweep
         {
             get
             {
@@ -1484,14 +1484,14 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
         /// <summary>
         /// V counterpart of StartU, with its own mode in StartVMode.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder StartV
+        public NXOpen.CAM.InheritableDoubleBuilder StartV
         {
             get
             {
@@ -1505,14 +1505,14 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
         /// <summary>
         /// Independent start-of-V child builder, read through its own export.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder StartVDeg
+        public NXOpen.CAM.InheritableDoubleBuilder StartVDeg
         {
             get
             {
@@ -1526,14 +1526,14 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
         /// <summary>
         /// Independent start-of-V child builder, sharing no managed state with the others.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder StartVDist
+        public NXOpen.CAM.InheritableDoubleBuilder StartVDist
         {
             get
             {
@@ -1547,7 +1547,7 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 
@@ -1588,7 +1588,7 @@ namespace NXOpen.CAM
         /// <summary>
         /// Last of the start-of-V builders, get-only.
         /// </summary>
-        public NXOpen.InheritableDoubleBuilder StartVSweep
+        public NXOpen.CAM.InheritableDoubleBuilder StartVSweep
         {
             get
             {
@@ -1602,7 +1602,7 @@ namespace NXOpen.CAM
                     throw NXException.Create(__result);
                 }
 
-                return (NXOpen.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
+                return (NXOpen.CAM.InheritableDoubleBuilder)(NXOpen.Utilities.NXObjectManager.Get(doubleBuilder));
             }
         }
 

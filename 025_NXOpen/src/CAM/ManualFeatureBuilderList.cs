@@ -49,7 +49,7 @@ namespace NXOpen.CAM
 
         [DllImport ("libpart", EntryPoint = "X7JA_OBJECT_LIST_erase", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
-        extern static int JA_OBJECT_LIST_erase(IntPtr objectList, int index, NXOpen.CAM.ObjectList.DeleteOption deleteOption);
+        extern static int JA_OBJECT_LIST_erase(IntPtr objectList, int index, NXOpen.ObjectList.DeleteOption deleteOption);
 
         [DllImport ("libpart", EntryPoint = "X8JA_OBJECT_LIST_erase", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -57,7 +57,7 @@ namespace NXOpen.CAM
 
         [DllImport ("libpart", EntryPoint = "X9JA_OBJECT_LIST_erase", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
-        extern static int JA_OBJECT_LIST_erase(IntPtr objectList, Tag obj, NXOpen.CAM.ObjectList.DeleteOption deleteOption);
+        extern static int JA_OBJECT_LIST_erase(IntPtr objectList, Tag obj, NXOpen.ObjectList.DeleteOption deleteOption);
 
         [DllImport ("libpart", EntryPoint = "X10JA_OBJECT_LIST_clear", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -65,7 +65,7 @@ namespace NXOpen.CAM
 
         [DllImport ("libpart", EntryPoint = "X11JA_OBJECT_LIST_clear", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
-        extern static int JA_OBJECT_LIST_clear(IntPtr objectList, NXOpen.CAM.ObjectList.DeleteOption deleteOption);
+        extern static int JA_OBJECT_LIST_clear(IntPtr objectList, NXOpen.ObjectList.DeleteOption deleteOption);
 
         /// <summary>
         /// get_contents reports the element count and a pointer to the tags separately, and

@@ -55,7 +55,7 @@ namespace NXOpen.CAM
         /// 
         ///  @since NX7.5.3
         /// </summary>
-        public NXOpen.Geometry CheckGeometry
+        public NXOpen.CAM.Geometry CheckGeometry
         {
             get
             {
@@ -69,7 +69,7 @@ namespace NXOpen.CAM
                 {
                     throw NXException.Create(err);
                 }
-                return (NXOpen.Geometry)NXObjectManager.Get(JAM.Lookup(value));
+                return (NXOpen.CAM.Geometry)NXObjectManager.Get(JAM.Lookup(value));
             }
         }
 

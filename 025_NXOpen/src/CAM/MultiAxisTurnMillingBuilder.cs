@@ -47,7 +47,7 @@ namespace NXOpen.CAM
         /// 
         ///  @since NX8.5.1
         /// </summary>
-        public NXOpen.Geometry CheckGeometry
+        public NXOpen.CAM.Geometry CheckGeometry
         {
             get
             {
@@ -61,7 +61,7 @@ namespace NXOpen.CAM
                 {
                     throw NXException.Create(err);
                 }
-                return (NXOpen.Geometry)NXObjectManager.Get(JAM.Lookup(value));
+                return (NXOpen.CAM.Geometry)NXObjectManager.Get(JAM.Lookup(value));
             }
         }
 

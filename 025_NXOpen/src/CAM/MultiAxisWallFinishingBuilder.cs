@@ -56,7 +56,7 @@ namespace NXOpen.CAM
         /// [RETURN_BY_VALUE] gets a shared check geometry
         ///  @since NX9.0.0
         /// </summary>
-        public NXOpen.Geometry CheckGeometry
+        public NXOpen.CAM.Geometry CheckGeometry
         {
             get
             {
@@ -69,7 +69,7 @@ namespace NXOpen.CAM
                 {
                     throw NXException.Create(err);
                 }
-                return (NXOpen.Geometry)NXObjectManager.Get(JAM.Lookup(value));
+                return (NXOpen.CAM.Geometry)NXObjectManager.Get(JAM.Lookup(value));
             }
         }
 
@@ -122,7 +122,7 @@ namespace NXOpen.CAM
         /// [RETURN_BY_VALUE] gets a shared wall geometry
         ///  @since NX9.0.0
         /// </summary>
-        public NXOpen.Geometry WallGeometry
+        public NXOpen.CAM.Geometry WallGeometry
         {
             get
             {
@@ -135,7 +135,7 @@ namespace NXOpen.CAM
                 {
                     throw NXException.Create(err);
                 }
-                return (NXOpen.Geometry)NXObjectManager.Get(JAM.Lookup(value));
+                return (NXOpen.CAM.Geometry)NXObjectManager.Get(JAM.Lookup(value));
             }
         }
     }

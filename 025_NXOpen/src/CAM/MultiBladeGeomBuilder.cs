@@ -213,7 +213,7 @@ namespace NXOpen.CAM
         /// 
         ///  @since NX8.0.0
         /// </summary>
-        public NXOpen.CAM.Direction PartAxisVector
+        public NXOpen.Direction PartAxisVector
         {
             get
             {
@@ -227,13 +227,13 @@ namespace NXOpen.CAM
                 {
                     throw NXException.Create(err);
                 }
-                return (NXOpen.CAM.Direction)NXObjectManager.Get(value);
+                return (NXOpen.Direction)NXObjectManager.Get(value);
             }
             set
             {
                 JAM.StartCall("cam_base");
                 JAM.SetLicenseContext();
-                NXOpen.CAM.Direction value2 = value;
+                NXOpen.Direction value2 = value;
                 // Null maps to Tag.Null here too, so the point and vector setters treat an empty
                 // value the same way.
                 int err = JA_MULTI_BLADE_GEOM_BUILDER_set_part_axis_vector(JAM.Lookup(Tag), value2 == null ? Tag.Null : value2.Tag);

@@ -15,7 +15,7 @@ namespace NXOpen.CAM
     /// <summary>
     /// Represents a list builder for stepovers in <see cref="NXOpen.CAM.ToolBuilder"/>
     /// </summary>
-    public class MultipleStepoverBuilder : NXOpen.CAM.Builder
+    public class MultipleStepoverBuilder : NXOpen.Builder
     {
        /// <summary>
        /// Each native entry point returns 0 on success and an error code otherwise. The builder is

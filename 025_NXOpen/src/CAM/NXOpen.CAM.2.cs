@@ -101,7 +101,7 @@ namespace NXOpen.CAM
         /// <summary>
         /// Get the current point used if 'Point' is specified in position.
         /// </summary>
-        public NXOpen.CAM.Point Point
+        public NXOpen.Point Point
         {
             set
             {
@@ -109,7 +109,7 @@ namespace NXOpen.CAM
                 // argument.
                 JAM.StartCall("cam_base");
                 JAM.SetLicenseContext();
-                NXOpen.CAM.Point temppoint = value;
+                NXOpen.Point temppoint = value;
                 // A null value is sent as Tag.Null, so assigning null hands native code an empty
                 // reference instead of throwing in managed code.
                 int returnValue = JA_FIRST_PLUNGE_set_point(JAM.Lookup(Tag), temppoint == null ? Tag.Null : temppoint.Tag);
@@ -134,7 +134,7 @@ namespace NXOpen.CAM
                 }
                 // The cast to NXOpen.CAM.Point fails with InvalidCastException if the tag resolves
                 // to a different object type.
-                return (NXOpen.CAM.Point)NXObjectManager.Get(temppoint);
+                return (NXOpen.Point)NXObjectManager.Get(temppoint);
             }
         }
         /// <summary>
@@ -263,7 +263,7 @@ namespace NXOpen.CAM
         /// <summary>
         /// Setting Csys via API will cause it to become the reference csys - interpolation often not what you want in this case.
         /// </summary>
-        public NXOpen.CAM.CoordinateSystem Csys
+        public NXOpen.CoordinateSystem Csys
         {
             set
             {
@@ -271,7 +271,7 @@ namespace NXOpen.CAM
                 // always call SetLicenseContext before the native call.
                 JAM.StartCall("cam_base");
                 JAM.SetLicenseContext();
-                NXOpen.CAM.CoordinateSystem tempcsys = value;
+                NXOpen.CoordinateSystem tempcsys = value;
                 // A null coordinate system is sent as Tag.Null, so clearing the Csys is expressed
                 // by assigning null.
                 int returnValue = JA_FIXTURE_BUILDER_set_Csys(Tag, tempcsys == null ? Tag.Null : tempcsys.Tag);
@@ -296,7 +296,7 @@ namespace NXOpen.CAM
                 }
                 // The result is cast to NXOpen.CAM.CoordinateSystem, so a tag that resolves to
                 // another type raises InvalidCastException.
-                return (NXOpen.CAM.CoordinateSystem)NXObjectManager.Get(tempcsys);
+                return (NXOpen.CoordinateSystem)NXObjectManager.Get(tempcsys);
             }
         }
         /// <summary>

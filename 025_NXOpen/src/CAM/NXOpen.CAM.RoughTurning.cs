@@ -14,7 +14,7 @@ namespace NXOpen.CAM
     /// To create a new instance of this class, use <see cref="NXOpen.CAM.RoughTurningBuilder">RoughTurningBuilder</see>
     /// </remarks>
     /// <seealso cref="NXOpen.CAM.RoughTurningBuilder" />
-    public class RoughTurning : RoughFinishTurning
+    public partial class RoughTurning : RoughFinishTurning
     {
         #region Internal Constructor
         

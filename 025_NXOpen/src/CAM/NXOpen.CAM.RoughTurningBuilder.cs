@@ -19,7 +19,7 @@ namespace NXOpen.CAM
     /// Builds a <see cref="NXOpen.CAM.RoughTurning">RoughTurning</see> object
     /// </summary>
     /// <seealso cref="NXOpen.CAM.RoughTurning" />
-    public class RoughTurningBuilder : RoughFinishTurningBuilder
+    public partial class RoughTurningBuilder : RoughFinishTurningBuilder
     {
         #region External Functions
         

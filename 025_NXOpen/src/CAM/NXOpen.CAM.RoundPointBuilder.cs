@@ -15,7 +15,7 @@ namespace NXOpen.CAM
     /// <summary>
     /// Builder class for rounding point
     /// </summary>
-    public class RoundPointBuilder : TaggedObject
+    public partial class RoundPointBuilder : TaggedObject
     {
         #region External Functions
         

@@ -247,7 +247,7 @@ namespace NXOpen.CAM
         /// Returns the n points.
         /// </para>
         /// </remarks>
-        public void GetPoints (out NXOpen.CAM.Point[] points)
+        public void GetPoints (out NXOpen.Point[] points)
         {
             // Every getter in this class opens the call with StartCall() and no argument, while
             // every setter passes "cam_base". Keep that pairing when adding members.
@@ -262,7 +262,7 @@ namespace NXOpen.CAM
             // The count and pointer from the native call are converted into a typed array. A count
             // of 0 gives an empty array rather than null, as long as ToObjectArray keeps to that
             // contract.
-            points = (NXOpen.CAM.Point[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAM.Point), points_count, points_ptrTag);
+            points = (NXOpen.Point[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Point), points_count, points_ptrTag);
         }
         /// <summary>
         /// Sets the n points.
@@ -271,7 +271,7 @@ namespace NXOpen.CAM
         /// Sets the n points.
         /// </para>
         /// </remarks>
-        public void SetPoints (NXOpen.CAM.Point[] points)
+        public void SetPoints (NXOpen.Point[] points)
         {
             // This is a write, so it uses the "cam_base" form of StartCall like the property
             // setters.
@@ -729,7 +729,7 @@ namespace NXOpen.CAM
         /// Returns the plane
         /// </para>
         /// </remarks>
-        public NXOpen.CAM.Plane Plane
+        public NXOpen.Plane Plane
         {
             get
             {
@@ -979,7 +979,7 @@ namespace NXOpen.CAM
         /// Returns the vector
         /// </para>
         /// </remarks>
-        public NXOpen.CAM.Direction Vector
+        public NXOpen.Direction Vector
         {
             get
             {

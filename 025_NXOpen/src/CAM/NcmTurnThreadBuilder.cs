@@ -364,7 +364,7 @@ namespace NXOpen.CAM
         /// The getter maps the returned Tag to a Point through NXObjectManager, and the cast throws
         /// if the object is another type. The setter accepts null.
         /// </summary>
-        public NXOpen.CAM.Point LocalReturnFinishPoint
+        public NXOpen.Point LocalReturnFinishPoint
         {
             get 
             {
@@ -373,13 +373,13 @@ namespace NXOpen.CAM
                 NXOpen.Tag method_result = NXOpen.Tag.Null;
                 int jam_status = JA_NCM_TURN_THREAD_BUILDER_get_local_return_finish_point(Tag, out method_result);
                 if (jam_status != 0) throw NXException.Create(jam_status);
-                return (NXOpen.CAM.Point)NXOpen.Utilities.NXObjectManager.Get(method_result);
+                return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(method_result);
             }
             set 
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.CAM.Point paramValue = value;
+                NXOpen.Point paramValue = value;
                 // Null becomes Tag.Null here, so assigning null does not throw on the .Tag access.
                 // What follows depends only on the status the native setter returns.
                 int jam_status = JA_NCM_TURN_THREAD_BUILDER_set_local_return_finish_point(Tag, paramValue == null ? Tag.Null : paramValue.Tag);
@@ -439,7 +439,7 @@ namespace NXOpen.CAM
         /// Main local-return point, with the same Tag mapping on read and null-to-Tag.Null
         /// conversion on write as the rough and finish points.
         /// </summary>
-        public NXOpen.CAM.Point LocalReturnPoint
+        public NXOpen.Point LocalReturnPoint
         {
             get 
             {
@@ -448,13 +448,13 @@ namespace NXOpen.CAM
                 NXOpen.Tag method_result = NXOpen.Tag.Null;
                 int jam_status = JA_NCM_TURN_THREAD_BUILDER_get_local_return_point(Tag, out method_result);
                 if (jam_status != 0) throw NXException.Create(jam_status);
-                return (NXOpen.CAM.Point)NXOpen.Utilities.NXObjectManager.Get(method_result);
+                return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(method_result);
             }
             set 
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.CAM.Point paramValue = value;
+                NXOpen.Point paramValue = value;
                 // As with the other point setters, a null assignment is sent as Tag.Null rather
                 // than raising an exception in managed code.
                 int jam_status = JA_NCM_TURN_THREAD_BUILDER_set_local_return_point(Tag, paramValue == null ? Tag.Null : paramValue.Tag);
@@ -569,7 +569,7 @@ namespace NXOpen.CAM
         /// Rough-return point. The getter casts the mapped object to Point, and the setter converts
         /// null to Tag.Null.
         /// </summary>
-        public NXOpen.CAM.Point LocalReturnRoughPoint
+        public NXOpen.Point LocalReturnRoughPoint
         {
             get 
             {
@@ -578,13 +578,13 @@ namespace NXOpen.CAM
                 NXOpen.Tag method_result = NXOpen.Tag.Null;
                 int jam_status = JA_NCM_TURN_THREAD_BUILDER_get_local_return_rough_point(Tag, out method_result);
                 if (jam_status != 0) throw NXException.Create(jam_status);
-                return (NXOpen.CAM.Point)NXOpen.Utilities.NXObjectManager.Get(method_result);
+                return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(method_result);
             }
             set 
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.CAM.Point paramValue = value;
+                NXOpen.Point paramValue = value;
                 // The null check lets callers clear the rough point by assigning null without
                 // touching .Tag on a null reference.
                 int jam_status = JA_NCM_TURN_THREAD_BUILDER_set_local_return_rough_point(Tag, paramValue == null ? Tag.Null : paramValue.Tag);

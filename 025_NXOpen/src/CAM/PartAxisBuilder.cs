@@ -119,10 +119,10 @@ namespace NXOpen.CAM
                 {
                     throw NXException.Create(inter_return);
                 }
-                NXOpen.CAM.Point inter_basetype;
+                NXOpen.Point inter_basetype;
                 // Maps the returned Tag to a wrapper; the cast throws InvalidCastException if the
                 // object is not an NXOpen.CAM.Point.
-                inter_basetype = (NXOpen.CAM.Point)NXOpen.Utilities.NXObjectManager.Get(inter_basetag);
+                inter_basetype = (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(inter_basetag);
                 return inter_basetype;
             }
             set
@@ -163,10 +163,10 @@ namespace NXOpen.CAM
                 {
                     throw NXException.Create(inter_return);
                 }
-                NXOpen.CAM.Direction inter_basetype;
+                NXOpen.Direction inter_basetype;
                 // Uses the same Tag-to-wrapper mapping as PartAxisPoint; the cast throws
                 // InvalidCastException if the object is not an NXOpen.CAM.Direction.
-                inter_basetype = (NXOpen.CAM.Direction)NXOpen.Utilities.NXObjectManager.Get(inter_basetag);
+                inter_basetype = (NXOpen.Direction)NXOpen.Utilities.NXObjectManager.Get(inter_basetag);
                 return inter_basetype;
             }
             set

@@ -12,7 +12,7 @@ namespace NXOpen.CAM
    /// Wraps a native laser geometry handle; the native object is released through FreeResource,
    /// which calls the library's dispose entry point on this handle.
    /// </summary>
-   public class PathLaserGeometryData : TransientObject
+   public partial class PathLaserGeometryData : TransientObject
    {
       #region Internal methods
       //------------------------------------------------------------------------------

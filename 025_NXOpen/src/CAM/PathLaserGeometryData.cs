@@ -19,14 +19,17 @@ namespace NXOpen.CAM
     /// <summary>
     /// Represents data on geometries associated to the laser optimization
     /// </summary>
-    public class PathLaserGeometryData : TransientObject
+    public partial class PathLaserGeometryData : TransientObject
     {
+#if NXOPEN_REPEAT // repeat: PathLaserGeometryData.JA_CAM_PATH_LASER_GEOMETRY_DATA_dispose is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_CAM_PATH_LASER_GEOMETRY_DATA_dispose", CallingConvention=CallingConvention.Cdecl, SetLastError=false, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]///<summary>
         ///Extern method declarations.
         ///</summary>
         private static extern int JA_CAM_PATH_LASER_GEOMETRY_DATA_dispose(IntPtr laserGeometryData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserGeometryData.JA_CAM_PATH_LASER_GEOMETRY_DATA_get_in_process_bodies is built from its other declaration in this class
         /// <summary>
         /// Array imports return two outputs: the number of entries and a native pointer to them.
         /// The managed code never reads the pointer itself; it passes both on to JAM.ToObjectArray.
@@ -36,7 +39,9 @@ namespace NXOpen.CAM
         ///Extern method declarations.
         ///</summary>
         private static extern int JA_CAM_PATH_LASER_GEOMETRY_DATA_get_in_process_bodies(IntPtr laserGeometryData, out Int32 count, out IntPtr inProcessBody);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserGeometryData.JA_CAM_PATH_LASER_GEOMETRY_DATA_get_number_of_in_process_bodies is built from its other declaration in this class
         /// <summary>
         /// This import returns only the count, without the pointer, so it is shaped differently
         /// from get_in_process_bodies.
@@ -46,7 +51,9 @@ namespace NXOpen.CAM
         ///Extern method declarations.
         ///</summary>
         private static extern int JA_CAM_PATH_LASER_GEOMETRY_DATA_get_number_of_in_process_bodies(IntPtr laserGeometryData, out Int32 count);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserGeometryData.JA_CAM_PATH_LASER_GEOMETRY_DATA_get_am_feature_body is built from its other declaration in this class
         /// <summary>
         /// This import returns one NXOpen.Tag instead of a count and pointer, so it yields a single
         /// body where get_am_feature_bodies yields a list.
@@ -56,6 +63,7 @@ namespace NXOpen.CAM
         ///Extern method declarations.
         ///</summary>
         private static extern int JA_CAM_PATH_LASER_GEOMETRY_DATA_get_am_feature_body(IntPtr laserGeometryData, out NXOpen.Tag amFeatureBody);
+#endif
 
         [DllImport("libcamsja", EntryPoint="XJA_CAM_PATH_LASER_GEOMETRY_DATA_get_am_feature_bodies", CallingConvention=CallingConvention.Cdecl, SetLastError=false, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]///<summary>
@@ -69,6 +77,7 @@ namespace NXOpen.CAM
         ///</summary>
         private static extern int JA_CAM_PATH_LASER_GEOMETRY_DATA_get_merged_operations(IntPtr laserGeometryData, out Int32 count, out IntPtr mergedOprs);
 
+#if NXOPEN_REPEAT // repeat: PathLaserGeometryData.PathLaserGeometryData is built from its other declaration in this class
         ///<summary>
         ///Creates this object in its wrapper environment.
         ///</summary>
@@ -82,12 +91,16 @@ namespace NXOpen.CAM
                 base(ptr)
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserGeometryData.initialize is built from its other declaration in this class
         internal new void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserGeometryData.FreeResource is built from its other declaration in this class
         /// <summary>
         /// Only this record's Handle is passed to the dispose import. The Body, TaggedObject and
         /// Operation objects handed out by the getters are separate objects and are not part of
@@ -99,7 +112,9 @@ namespace NXOpen.CAM
             int stat = JA_CAM_PATH_LASER_GEOMETRY_DATA_dispose(Handle);
             if (stat != 0) throw NXException.Create(stat);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserGeometryData.GetInProcessBodies is built from its other declaration in this class
         /// <summary>
         /// Returns the body(ies) in NX model representing the in-process model. 
         /// </summary>
@@ -120,7 +135,9 @@ namespace NXOpen.CAM
             // Callers must test or cast each one to reach body members.
             return (NXOpen.TaggedObject[])JAM.ToObjectArray(typeof(NXOpen.TaggedObject), count, inProcessBody);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserGeometryData.GetNumberOfInProcessBodies is built from its other declaration in this class
         /// <summary>
         /// Returns number of in-process body(ies) in NX model 
         /// </summary>
@@ -138,7 +155,9 @@ namespace NXOpen.CAM
             if (stat != 0) throw NXException.Create(stat);    
             return count;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserGeometryData.GetAmFeatureBody is built from its other declaration in this class
         /// <summary>
         /// Returns the body in NX model representing the manufacturing feature. 
         /// </summary>
@@ -156,6 +175,7 @@ namespace NXOpen.CAM
             // TaggedObject with no cast, so no type check is made here.
             return NXObjectManager.Get(amFeatureBody);
         }
+#endif
 
         /// <summary>
         /// Returns the body(ies) in NX model representing the manufacturing feature. 

@@ -12,7 +12,7 @@ namespace NXOpen.CAM
    /// Wraps a native laser machine handle, released through the library's dispose entry point when
    /// the resource is freed.
    /// </summary>
-   public class PathLaserMachineData : TransientObject
+   public partial class PathLaserMachineData : TransientObject
    {
       #region Internal methods
       //------------------------------------------------------------------------------

@@ -18,14 +18,17 @@ namespace NXOpen.CAM
     /// <summary>
     /// Represents data on machine data associated to the laser optimization
     /// </summary>
-    public class PathLaserMachineData : TransientObject
+    public partial class PathLaserMachineData : TransientObject
     {
+#if NXOPEN_REPEAT // repeat: PathLaserMachineData.JA_CAM_PATH_LASER_MACHINE_DATA_dispose is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_CAM_PATH_LASER_MACHINE_DATA_dispose", CallingConvention=CallingConvention.Cdecl, SetLastError=false, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]///<summary>
         ///Extern method declarations.
         ///</summary>
         private static extern int JA_CAM_PATH_LASER_MACHINE_DATA_dispose(IntPtr laserMachineData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserMachineData.JA_CAM_PATH_LASER_MACHINE_DATA_get_max_laser_power is built from its other declaration in this class
         /// <summary>
         /// The maximum and minimum power use separate imports of the same shape: a handle in, a
         /// double out.
@@ -35,6 +38,7 @@ namespace NXOpen.CAM
         ///Extern method declarations.
         ///</summary>
         private static extern int JA_CAM_PATH_LASER_MACHINE_DATA_get_max_laser_power(IntPtr laserMachineData, out Double power);
+#endif
 
         [DllImport("libcamsja", EntryPoint="XJA_CAM_PATH_LASER_MACHINE_DATA_get_min_laser_power", CallingConvention=CallingConvention.Cdecl, SetLastError=false, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]///<summary>
@@ -48,6 +52,7 @@ namespace NXOpen.CAM
         ///</summary>
         private static extern int JA_CAM_PATH_LASER_MACHINE_DATA_get_tool(IntPtr laserMachineData, out NXOpen.Tag tool);
 
+#if NXOPEN_REPEAT // repeat: PathLaserMachineData.PathLaserMachineData is built from its other declaration in this class
         ///<summary>
         ///Creates this object in its wrapper environment.
         ///</summary>
@@ -61,12 +66,16 @@ namespace NXOpen.CAM
                 base(ptr)
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserMachineData.initialize is built from its other declaration in this class
         internal new void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserMachineData.FreeResource is built from its other declaration in this class
         /// <summary>
         /// Only JAM.StartCall runs before disposal, and a nonzero status from the dispose import is
         /// thrown as an NXException.
@@ -77,7 +86,9 @@ namespace NXOpen.CAM
             int stat = JA_CAM_PATH_LASER_MACHINE_DATA_dispose(Handle);
             if (stat != 0) throw NXException.Create(stat);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserMachineData.GetMaxLaserPower is built from its other declaration in this class
         /// <summary>
         /// Returns the maximum laser power.
         /// </summary>
@@ -95,6 +106,7 @@ namespace NXOpen.CAM
             if (stat != 0) throw NXException.Create(stat);    
             return power;
         }
+#endif
 
         /// <summary>
         /// Returns the minimum laser power.

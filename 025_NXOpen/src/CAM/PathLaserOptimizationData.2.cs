@@ -12,7 +12,7 @@ namespace NXOpen.CAM
    /// Root of the laser optimization data; each getter below hands back a new wrapper around a
    /// separate native handle, and each of those wrappers frees its own handle.
    /// </summary>
-   public class PathLaserOptimizationData : TransientObject
+   public partial class PathLaserOptimizationData : TransientObject
    {
       #region Internal methods
       //------------------------------------------------------------------------------

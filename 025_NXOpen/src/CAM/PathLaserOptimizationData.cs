@@ -20,20 +20,25 @@ namespace NXOpen.CAM
     /// <summary>
     /// Root object for all additive manufacturing (Laser) optimization used in Operations
     /// </summary>
-    public class PathLaserOptimizationData : TransientObject
+    public partial class PathLaserOptimizationData : TransientObject
     {
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.JA_CAM_PATH_LASER_OPTIMIZATION_DATA_dispose is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_CAM_PATH_LASER_OPTIMIZATION_DATA_dispose", CallingConvention=CallingConvention.Cdecl, SetLastError=false, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]///<summary>
         ///Extern method declarations.
         ///</summary>
         private static extern int JA_CAM_PATH_LASER_OPTIMIZATION_DATA_dispose(IntPtr laserOptimizationData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.JA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_version_number is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_version_number", CallingConvention=CallingConvention.Cdecl, SetLastError=false, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]///<summary>
         ///Extern method declarations.
         ///</summary>
         private static extern int JA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_version_number(IntPtr laserOptimizationData, out Int32 versionNumber);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.JA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_is_valid is built from its other declaration in this class
         /// <summary>
         /// MarshalAs U1 makes the flag a single byte instead of the default four-byte Win32 BOOL.
         /// The native side writes one byte, and any nonzero byte reads as true.
@@ -43,7 +48,9 @@ namespace NXOpen.CAM
         ///Extern method declarations.
         ///</summary>
         private static extern int JA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_is_valid(IntPtr laserOptimizationData, [MarshalAs(UnmanagedType.U1)] out bool isValid);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.JA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_laser_geometry_data is built from its other declaration in this class
         /// <summary>
         /// The sub-record imports return a raw IntPtr, not a Tag, because each result is a native
         /// record that gets its own wrapper in the getter below.
@@ -53,31 +60,41 @@ namespace NXOpen.CAM
         ///Extern method declarations.
         ///</summary>
         private static extern int JA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_laser_geometry_data(IntPtr laserOptimizationData, out IntPtr geomData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.JA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_laser_deposition_data is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_laser_deposition_data", CallingConvention=CallingConvention.Cdecl, SetLastError=false, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]///<summary>
         ///Extern method declarations.
         ///</summary>
         private static extern int JA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_laser_deposition_data(IntPtr laserOptimizationData, out IntPtr depData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.JA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_laser_powder_data is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_laser_powder_data", CallingConvention=CallingConvention.Cdecl, SetLastError=false, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]///<summary>
         ///Extern method declarations.
         ///</summary>
         private static extern int JA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_laser_powder_data(IntPtr laserOptimizationData, out IntPtr powderData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.JA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_laser_machine_data is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_laser_machine_data", CallingConvention=CallingConvention.Cdecl, SetLastError=false, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]///<summary>
         ///Extern method declarations.
         ///</summary>
         private static extern int JA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_laser_machine_data(IntPtr laserOptimizationData, out IntPtr machineData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.JA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_laser_processor_data is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_laser_processor_data", CallingConvention=CallingConvention.Cdecl, SetLastError=false, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]///<summary>
         ///Extern method declarations.
         ///</summary>
         private static extern int JA_CAM_PATH_LASER_OPTIMIZATION_DATA_get_laser_processor_data(IntPtr laserOptimizationData, out IntPtr processorData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.PathLaserOptimizationData is built from its other declaration in this class
         ///<summary>
         ///Creates this object in its wrapper environment.
         ///</summary>
@@ -91,12 +108,16 @@ namespace NXOpen.CAM
                 base(ptr)
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.initialize is built from its other declaration in this class
         internal new void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.FreeResource is built from its other declaration in this class
         /// <summary>
         /// Disposes only this root record through Handle. The geometry, deposition and machine
         /// wrappers returned by the getters hold their own pointers, and each passes its own Handle
@@ -108,7 +129,9 @@ namespace NXOpen.CAM
             int stat = JA_CAM_PATH_LASER_OPTIMIZATION_DATA_dispose(Handle);
             if (stat != 0) throw NXException.Create(stat);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetVersionNumber is built from its other declaration in this class
         /// <summary>
         /// Returns the version of this additive manufacturing(laser) optimization API.
         /// </summary>
@@ -126,7 +149,9 @@ namespace NXOpen.CAM
             if (stat != 0) throw NXException.Create(stat);    
             return versionNumber;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetIsValid is built from its other declaration in this class
         /// <summary>
         /// Tells if data fetch was successful 
         /// </summary>
@@ -144,7 +169,9 @@ namespace NXOpen.CAM
             if (stat != 0) throw NXException.Create(stat);    
             return isValid;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetLaserGeometryData is built from its other declaration in this class
         /// <summary>
         /// Returns the laser geometry data
         /// </summary>
@@ -175,7 +202,9 @@ namespace NXOpen.CAM
 
             return geomData__temp;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetLaserDepositionData is built from its other declaration in this class
         /// <summary>
         /// Returns the laser deposition data 
         /// </summary>
@@ -205,7 +234,9 @@ namespace NXOpen.CAM
 
             return depData__temp;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetLaserPowderData is built from its other declaration in this class
         /// <summary>
         /// Returns the laser powder deposition data 
         /// </summary>
@@ -233,7 +264,9 @@ namespace NXOpen.CAM
 
             return powderData__temp;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetLaserMachineData is built from its other declaration in this class
         /// <summary>
         /// Returns the laser machine data.
         /// </summary>
@@ -263,7 +296,9 @@ namespace NXOpen.CAM
 
             return machineData__temp;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetLaserProcessorData is built from its other declaration in this class
         /// <summary>
         /// Returns the laser processor data.
         /// </summary>
@@ -293,5 +328,6 @@ namespace NXOpen.CAM
 
             return processorData__temp;
         }
+#endif
     }
 }

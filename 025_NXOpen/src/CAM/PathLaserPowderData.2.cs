@@ -11,7 +11,7 @@ namespace NXOpen.CAM
    /// <summary>
    /// Wraps a native powder data handle; its only query is the material name.
    /// </summary>
-   public class PathLaserPowderData : TransientObject
+   public partial class PathLaserPowderData : TransientObject
    {
       #region Internal methods
       //------------------------------------------------------------------------------

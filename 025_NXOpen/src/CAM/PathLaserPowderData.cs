@@ -15,14 +15,19 @@ namespace NXOpen.CAM
     /// <summary>
     /// Represent laser powder data in a CLSF event that can be accessed by UG_POST through its NX CAM plugin mechanism. This object is internal to CAM and only accessible from CAM APIs.
     /// </summary>
-    public class PathLaserPowderData : NXOpen.TransientObject
+    public partial class PathLaserPowderData : NXOpen.TransientObject
     {
+#if NXOPEN_REPEAT // repeat: PathLaserPowderData.JA_CAM_PATH_LASER_POWDER_DATA_dispose is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LASER_POWDER_DATA_dispose", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CAM_PATH_LASER_POWDER_DATA_dispose(System.IntPtr laserPowderData);
+#endif
+#if NXOPEN_REPEAT // repeat: PathLaserPowderData.JA_CAM_PATH_LASER_POWDER_DATA_get_material is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LASER_POWDER_DATA_get_material", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CAM_PATH_LASER_POWDER_DATA_get_material(System.IntPtr laserPowderData, out System.IntPtr material);
+#endif
+#if NXOPEN_REPEAT // repeat: PathLaserPowderData.PathLaserPowderData is built from its other declaration in this class
         /// <summary>
         /// Internal.Do not use.
         /// </summary>
@@ -31,6 +36,8 @@ namespace NXOpen.CAM
                 base(ptr)
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PathLaserPowderData.initialize is built from its other declaration in this class
         /// <summary>
         /// Hides the base initialize with new so that internal callers reach it through this type;
         /// it only forwards and adds no work.
@@ -39,6 +46,8 @@ namespace NXOpen.CAM
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PathLaserPowderData.FreeResource is built from its other declaration in this class
         /// <summary>
         /// Internal.Do not use.
         /// </summary>
@@ -54,6 +63,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(res);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PathLaserPowderData.GetMaterial is built from its other declaration in this class
         /// <summary>
         /// Gets the material name of the laser powder.
         /// </summary>
@@ -73,5 +84,6 @@ JAM.SetLicenseContext();
             // instead.
             return NXOpen.Utilities.JAM.ToStringFromLocale(material);
         }
+#endif
     }
 }

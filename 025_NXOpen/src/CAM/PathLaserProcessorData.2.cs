@@ -11,7 +11,7 @@ namespace NXOpen.CAM
    /// <summary>
    /// Wraps a native processor data handle that exposes resolution and power rounding.
    /// </summary>
-   public class PathLaserProcessorData : TransientObject
+   public partial class PathLaserProcessorData : TransientObject
    {
       #region Internal methods
       //------------------------------------------------------------------------------

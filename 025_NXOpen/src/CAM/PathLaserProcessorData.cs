@@ -17,17 +17,24 @@ namespace NXOpen.CAM
     /// <summary>
     /// Represent laser processor data in a CLSF event that can be accessed by UG_POST through its NX CAM plugin mechanism. This object is internal to CAM and only accessible from CAM APIs.
     /// </summary>
-    public class PathLaserProcessorData : NXOpen.TransientObject
+    public partial class PathLaserProcessorData : NXOpen.TransientObject
     {
+#if NXOPEN_REPEAT // repeat: PathLaserProcessorData.JA_CAM_PATH_LASER_PROCESSOR_DATA_dispose is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LASER_PROCESSOR_DATA_dispose", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CAM_PATH_LASER_PROCESSOR_DATA_dispose(System.IntPtr laserProcessorData);
+#endif
+#if NXOPEN_REPEAT // repeat: PathLaserProcessorData.JA_CAM_PATH_LASER_PROCESSOR_DATA_get_resolution is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LASER_PROCESSOR_DATA_get_resolution", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CAM_PATH_LASER_PROCESSOR_DATA_get_resolution(System.IntPtr laserProcessorData, out int resolution);
+#endif
+#if NXOPEN_REPEAT // repeat: PathLaserProcessorData.JA_CAM_PATH_LASER_PROCESSOR_DATA_get_power_rounding_value is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LASER_PROCESSOR_DATA_get_power_rounding_value", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CAM_PATH_LASER_PROCESSOR_DATA_get_power_rounding_value(System.IntPtr laserProcessorData, out double rndValue);
+#endif
+#if NXOPEN_REPEAT // repeat: PathLaserProcessorData.PathLaserProcessorData is built from its other declaration in this class
         /// <summary>
         /// Internal.Do not use.
         /// </summary>
@@ -36,6 +43,8 @@ namespace NXOpen.CAM
                 base(ptr)
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PathLaserProcessorData.initialize is built from its other declaration in this class
         /// <summary>
         /// Hides the base initialize and only forwards to it; it adds no work.
         /// </summary>
@@ -43,6 +52,8 @@ namespace NXOpen.CAM
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PathLaserProcessorData.FreeResource is built from its other declaration in this class
         /// <summary>
         /// Internal.Do not use.
         /// </summary>
@@ -58,6 +69,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(res);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PathLaserProcessorData.GetResolution is built from its other declaration in this class
         /// <summary>
         /// Gets the resolution of the laser processor.
         /// </summary>
@@ -78,6 +91,8 @@ JAM.SetLicenseContext();
             }
             return resolution;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PathLaserProcessorData.GetPowerRoundingValue is built from its other declaration in this class
         /// <summary>
         /// Gets the power rounding value of the laser processor.
         /// </summary>
@@ -96,5 +111,6 @@ JAM.SetLicenseContext();
             }
             return rndValue;
         }
+#endif
     }
 }

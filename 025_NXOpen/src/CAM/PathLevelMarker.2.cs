@@ -12,7 +12,7 @@ namespace NXOpen.CAM
    /// Unlike the laser data classes, this wrapper can also write its fields; every setter pushes
    /// the new value to the native object at once.
    /// </summary>
-   public class PathLevelMarker : TransientObject
+   public partial class PathLevelMarker : TransientObject
    {
       #region Internal methods
       //------------------------------------------------------------------------------

@@ -18,36 +18,53 @@ namespace NXOpen.CAM
     /// <summary>
     /// Represents level marker in a CLSF event that can be accessed by UG_POST through its NX CAM plugin mechanism. This object is internal to CAM and is only accessible from UG_POST APIs
     /// </summary>
-    public class PathLevelMarker : NXOpen.TransientObject
+    public partial class PathLevelMarker : NXOpen.TransientObject
     {
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.JA_CAM_PATH_LEVEL_MARKER_dispose is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LEVEL_MARKER_dispose", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CAM_PATH_LEVEL_MARKER_dispose(System.IntPtr levelMarkerData);
+#endif
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.JA_CAM_PATH_LEVEL_MARKER_get_level_depth is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LEVEL_MARKER_get_level_depth", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CAM_PATH_LEVEL_MARKER_get_level_depth(System.IntPtr levelMarkerData, out double levelDepth);
+#endif
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.JA_CAM_PATH_LEVEL_MARKER_set_level_depth is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LEVEL_MARKER_set_level_depth", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CAM_PATH_LEVEL_MARKER_set_level_depth(System.IntPtr levelMarkerData, double levelDepth);
+#endif
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.JA_CAM_PATH_LEVEL_MARKER_get_level_normal is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LEVEL_MARKER_get_level_normal", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
-        private static extern int JA_CAM_PATH_LEVEL_MARKER_get_level_normal(System.IntPtr levelMarkerData, out NXOpen.CAM.Vector3d levelNormal);
+        private static extern int JA_CAM_PATH_LEVEL_MARKER_get_level_normal(System.IntPtr levelMarkerData, out NXOpen.Vector3d levelNormal);
+#endif
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.JA_CAM_PATH_LEVEL_MARKER_set_level_normal is built from its other declaration in this class
         /// <summary>
         /// The normal is passed by ref, so the native side reads it from the local copy that the
         /// setter makes, not from the caller's struct.
         /// </summary>
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LEVEL_MARKER_set_level_normal", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
-        private static extern int JA_CAM_PATH_LEVEL_MARKER_set_level_normal(System.IntPtr levelMarkerData, ref NXOpen.CAM.Vector3d levelNormal);
+        private static extern int JA_CAM_PATH_LEVEL_MARKER_set_level_normal(System.IntPtr levelMarkerData, ref NXOpen.Vector3d levelNormal);
+#endif
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.JA_CAM_PATH_LEVEL_MARKER_get_level_number is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LEVEL_MARKER_get_level_number", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CAM_PATH_LEVEL_MARKER_get_level_number(System.IntPtr levelMarkerData, out int levelnumber);
+#endif
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.JA_CAM_PATH_LEVEL_MARKER_set_level_number is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LEVEL_MARKER_set_level_number", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CAM_PATH_LEVEL_MARKER_set_level_number(System.IntPtr levelMarkerData, int levelnumber);
+#endif
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.JA_CAM_PATH_LEVEL_MARKER_get_operation_name is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LEVEL_MARKER_get_operation_name", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CAM_PATH_LEVEL_MARKER_get_operation_name(System.IntPtr levelMarkerData, out System.IntPtr operName);
+#endif
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.JA_CAM_PATH_LEVEL_MARKER_set_operation_name is built from its other declaration in this class
         /// <summary>
         /// Takes a native text pointer, not a managed string; the setter builds that pointer before
         /// the call and frees it after.
@@ -55,7 +72,9 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LEVEL_MARKER_set_operation_name", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_CAM_PATH_LEVEL_MARKER_set_operation_name(System.IntPtr levelMarkerData, System.IntPtr operName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.PathLevelMarker is built from its other declaration in this class
         /// <summary>
         /// Internal.Do not use.
         /// </summary>
@@ -64,6 +83,8 @@ namespace NXOpen.CAM
                 base(ptr)
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.initialize is built from its other declaration in this class
         /// <summary>
         /// Hides the base initialize and only forwards to it.
         /// </summary>
@@ -71,6 +92,8 @@ namespace NXOpen.CAM
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.FreeResource is built from its other declaration in this class
         /// <summary>
         /// Releases the native record through its dispose entry. Only StartCall runs before it, and
         /// any nonzero status is thrown.
@@ -85,6 +108,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(res);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.LevelDepth is built from its other declaration in this class
         /// <summary>
         ///* Level help property. This can be a non zero value.
         /// </summary>
@@ -120,10 +145,12 @@ JAM.SetLicenseContext();
                 return levelDepth;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.LevelNormal is built from its other declaration in this class
         /// <summary>
         ///* Level help property. This should always be a non zero value.
         /// </summary>
-        public NXOpen.CAM.Vector3d LevelNormal
+        public NXOpen.Vector3d LevelNormal
         {
             set
             {
@@ -155,6 +182,8 @@ JAM.SetLicenseContext();
                 return levelNormal;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.LevelNumber is built from its other declaration in this class
         /// <summary>
         ///* Level help property. This should always be a non zero value.
         /// </summary>
@@ -188,6 +217,8 @@ JAM.SetLicenseContext();
                 return levelnumber;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.OperationName is built from its other declaration in this class
         /// <summary>
         ///* Operation name.
         /// </summary>
@@ -225,5 +256,6 @@ JAM.SetLicenseContext();
                 return NXOpen.Utilities.JAM.ToStringFromText(operName);
             }
         }
+#endif
     }
 }

@@ -46,10 +46,10 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_PATH_LINEAR_MOTION_set_contact_data(System.IntPtr linearMotionData, System.IntPtr contactMotion);
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LINEAR_MOTION_get_end_point", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
-        private static extern int JA_CAM_PATH_LINEAR_MOTION_get_end_point(System.IntPtr linearMotionData, out NXOpen.CAM.Point3d endPoint);
+        private static extern int JA_CAM_PATH_LINEAR_MOTION_get_end_point(System.IntPtr linearMotionData, out NXOpen.Point3d endPoint);
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LINEAR_MOTION_set_end_point", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
-        private static extern int JA_CAM_PATH_LINEAR_MOTION_set_end_point(System.IntPtr linearMotionData, ref NXOpen.CAM.Point3d endPoint);
+        private static extern int JA_CAM_PATH_LINEAR_MOTION_set_end_point(System.IntPtr linearMotionData, ref NXOpen.Point3d endPoint);
         /// <summary>
         /// The out bool is marshaled as a single byte (UnmanagedType.U1), so the native side writes
         /// one byte for the flag.
@@ -78,10 +78,10 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_PATH_LINEAR_MOTION_set_motion_type(System.IntPtr linearMotionData, NXOpen.CAM.CamPathMotionType motionType);
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LINEAR_MOTION_get_tool_axis", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
-        private static extern int JA_CAM_PATH_LINEAR_MOTION_get_tool_axis(System.IntPtr linearMotionData, out NXOpen.CAM.Vector3d toolAxis);
+        private static extern int JA_CAM_PATH_LINEAR_MOTION_get_tool_axis(System.IntPtr linearMotionData, out NXOpen.Vector3d toolAxis);
         [DllImport ("libcamsja", EntryPoint = "XJA_CAM_PATH_LINEAR_MOTION_set_tool_axis", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
-        private static extern int JA_CAM_PATH_LINEAR_MOTION_set_tool_axis(System.IntPtr linearMotionData, ref NXOpen.CAM.Vector3d toolAxis);
+        private static extern int JA_CAM_PATH_LINEAR_MOTION_set_tool_axis(System.IntPtr linearMotionData, ref NXOpen.Vector3d toolAxis);
         /// <summary>
         /// Internal.Do not use.
         /// </summary>
@@ -194,14 +194,14 @@ JAM.SetLicenseContext();
         /// <summary>
         ///* Ending point associated with this linear motion.
         /// </summary>
-        public NXOpen.CAM.Point3d EndPoint
+        public NXOpen.Point3d EndPoint
         {
             set
             {
                     JAM.StartCall("cam_base");
 JAM.SetLicenseContext();
 
-                    NXOpen.CAM.Point3d endPoint = value;
+                    NXOpen.Point3d endPoint = value;
                 // The point is copied into a local struct and passed by ref. The native side reads
                 // from that copy, and the caller's Point3d is left as it was.
                 int res = JA_CAM_PATH_LINEAR_MOTION_set_end_point(this.Handle, ref endPoint);
@@ -215,7 +215,7 @@ JAM.SetLicenseContext();
                     JAM.StartCall();
 JAM.SetLicenseContext();
 
-                    NXOpen.CAM.Point3d endPoint;
+                    NXOpen.Point3d endPoint;
                 // Point3d is filled by the native out parameter and returned by value, so editing
                 // the result has no effect until it is written back through the setter.
                 int res = JA_CAM_PATH_LINEAR_MOTION_get_end_point(this.Handle, out endPoint);
@@ -329,14 +329,14 @@ JAM.SetLicenseContext();
         /// <summary>
         ///* Tool axis vector of this linear motion.
         /// </summary>
-        public NXOpen.CAM.Vector3d ToolAxis
+        public NXOpen.Vector3d ToolAxis
         {
             set
             {
                     JAM.StartCall("cam_base");
 JAM.SetLicenseContext();
 
-                    NXOpen.CAM.Vector3d toolAxis = value;
+                    NXOpen.Vector3d toolAxis = value;
                 // Passed by ref from a local copy. No normalization is done here, so a non-unit or
                 // zero vector reaches the native call unchanged.
                 int res = JA_CAM_PATH_LINEAR_MOTION_set_tool_axis(this.Handle, ref toolAxis);
@@ -350,7 +350,7 @@ JAM.SetLicenseContext();
                     JAM.StartCall();
 JAM.SetLicenseContext();
 
-                    NXOpen.CAM.Vector3d toolAxis;
+                    NXOpen.Vector3d toolAxis;
                 // Returned by value: change the copy and assign it back through the setter to
                 // update the motion.
                 int res = JA_CAM_PATH_LINEAR_MOTION_get_tool_axis(this.Handle, out toolAxis);

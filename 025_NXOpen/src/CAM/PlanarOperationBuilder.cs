@@ -321,7 +321,7 @@ namespace NXOpen.CAM
         /// Resolves in three steps: the native call gives an IntPtr, JAM.Lookup turns it into a
         /// Tag, and NXObjectManager.Get maps that tag to a Geometry object.
         /// </summary>
-        public NXOpen.Geometry CheckGeometry 
+        public NXOpen.CAM.Geometry CheckGeometry 
         { 
             get
             {
@@ -342,7 +342,7 @@ namespace NXOpen.CAM
                 
                 // When errorCode is nonzero the pointer never reaches JAM.Lookup, because the
                 // throw above exits first.
-                return (NXOpen.Geometry)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(geom));
+                return (NXOpen.CAM.Geometry)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(geom));
             }
         }
 
@@ -396,7 +396,7 @@ namespace NXOpen.CAM
         /// Resolves exactly like CheckGeometry and PartGeometry; only the native entry point
         /// differs.
         /// </summary>
-        public NXOpen.Geometry CutAreaGeometry 
+        public NXOpen.CAM.Geometry CutAreaGeometry 
         { 
             get
             {
@@ -415,7 +415,7 @@ namespace NXOpen.CAM
                     throw NXException.Create(errorCode);
                 }
                 
-                return (NXOpen.Geometry)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(geom));
+                return (NXOpen.CAM.Geometry)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(geom));
             }
         }
 
@@ -596,7 +596,7 @@ namespace NXOpen.CAM
         /// Resolved like CheckGeometry: an IntPtr from the native call, then JAM.Lookup, then
         /// NXObjectManager.Get and a cast to Geometry.
         /// </summary>
-        public NXOpen.Geometry PartGeometry 
+        public NXOpen.CAM.Geometry PartGeometry 
         { 
             get
             {
@@ -615,7 +615,7 @@ namespace NXOpen.CAM
                     throw NXException.Create(errorCode);
                 }
                 
-                return (NXOpen.Geometry)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(geom));
+                return (NXOpen.CAM.Geometry)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(geom));
             }
         }
 

@@ -107,7 +107,7 @@ namespace NXOpen.CAM
             }
         }
 
-        public NXOpen.ExpressionDouble DiameterBuilder
+        public NXOpen.CAM.ExpressionDouble DiameterBuilder
         {
             get
             {
@@ -122,7 +122,7 @@ namespace NXOpen.CAM
                 // The returned pointer is passed through Lookup before NXObjectManager.Get. If the
                 // resulting object is not an ExpressionDouble, the cast throws
                 // InvalidCastException.
-                return (NXOpen.ExpressionDouble)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(diameterBuilder));
+                return (NXOpen.CAM.ExpressionDouble)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(diameterBuilder));
             }
         }
 
@@ -189,7 +189,7 @@ namespace NXOpen.CAM
             }
         }
 
-        public NXOpen.ReferencePoint PointBuilder
+        public NXOpen.CAM.ReferencePoint PointBuilder
         {
             get
             {
@@ -203,7 +203,7 @@ namespace NXOpen.CAM
                 }
                 // Uses the same pointer-then-Lookup path as DiameterBuilder, with the result cast
                 // to ReferencePoint.
-                return (NXOpen.ReferencePoint)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(pointBuilder));
+                return (NXOpen.CAM.ReferencePoint)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(pointBuilder));
             }
         }
 

@@ -401,7 +401,7 @@ namespace NXOpen.CAM
                 int retValue = JA_CAM_PROBE_CALIBRATE_STYLUS_MOVE_BUILDER_get_calibration_depth_builder(JAM.Lookup(this.Tag), out diameterBuilder);
                 if (retValue != 0) { NXException ex = NXException.Create(retValue); throw ex; }
 
-                return (NXOpen.ExpressionDouble)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(diameterBuilder));
+                return (NXOpen.CAM.ExpressionDouble)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(diameterBuilder));
             }
         }
         /// <summary>
@@ -525,7 +525,7 @@ namespace NXOpen.CAM
                 int retValue = JA_CAM_PROBE_CALIBRATE_STYLUS_MOVE_BUILDER_get_diameter_builder(JAM.Lookup(this.Tag), out diameterBuilder);
                 if (retValue != 0) { NXException ex = NXException.Create(retValue); throw ex; }
 
-                return (NXOpen.ExpressionDouble)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(diameterBuilder));
+                return (NXOpen.CAM.ExpressionDouble)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(diameterBuilder));
             }
         }
         /// <summary>
@@ -622,7 +622,7 @@ namespace NXOpen.CAM
                 int retValue = JA_CAM_PROBE_CALIBRATE_STYLUS_MOVE_BUILDER_get_point_builder(JAM.Lookup(this.Tag), out pointBuilder);
                 if (retValue != 0) { NXException ex = NXException.Create(retValue); throw ex; }
 
-                return (NXOpen.ReferencePoint)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(pointBuilder));
+                return (NXOpen.CAM.ReferencePoint)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(pointBuilder));
             }
         }
         /// <summary>

@@ -784,7 +784,7 @@ namespace NXOpen.CAM
         /// <summary>
         /// Gets the PointBuilder <see cref="NXOpen.ReferencePoint"/>, or <c>null</c> if it does not exist.
         /// </summary>
-        public NXOpen.ReferencePoint PointBuilder
+        public NXOpen.CAM.ReferencePoint PointBuilder
         {
             // This property is read-only and separate from Point. The wrapper keeps no link
             // between the selected Point and this ReferencePoint.
@@ -800,7 +800,7 @@ namespace NXOpen.CAM
                 }
                  // The pointer is resolved through JAM.Lookup and NXObjectManager.Get and then
                  // cast to NXOpen.ReferencePoint.
-                 return (NXOpen.ReferencePoint)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(pointBuilder));
+                 return (NXOpen.CAM.ReferencePoint)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(pointBuilder));
             }
         }
 

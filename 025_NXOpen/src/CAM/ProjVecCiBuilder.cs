@@ -104,7 +104,7 @@ namespace NXOpen.CAM
 
         /// <summary> Returns the value of the <see cref="NXOpen.CAM.Point"/> property.
         /// </summary>
-        public NXOpen.CAM.Point Point
+        public NXOpen.Point Point
         {
             get
             {
@@ -117,14 +117,14 @@ namespace NXOpen.CAM
                 }
                 // A Null tag from native code goes through NXObjectManager.Get like any other tag;
                 // this getter adds no null handling of its own.
-                return (NXOpen.CAM.Point)NXObjectManager.Get(pointTag);
+                return (NXOpen.Point)NXObjectManager.Get(pointTag);
             }
 
             set
             {
 
                 JAM.StartCall("cam_base");
-                NXOpen.CAM.Point pointTagValue = value;
+                NXOpen.Point pointTagValue = value;
                 // A null Point is sent as Tag.Null, so assigning null clears the point on the
                 // native side rather than throwing here.
                 int retValMustCheck = JA_PROJ_VEC_CI_BUILDER_set_point(this.Tag, pointTagValue == null ? global::NXOpen.Tag.Null : pointTagValue.Tag);
@@ -145,7 +145,7 @@ namespace NXOpen.CAM
 
         /// <summary> Returns the value of the <see cref="NXOpen.CAM.Direction"/> property.
         /// </summary>
-        public NXOpen.CAM.Direction Vector
+        public NXOpen.Direction Vector
         {
             get
             {
@@ -157,14 +157,14 @@ namespace NXOpen.CAM
                     throw NXException.Create(retValMustCheck);
                 }
                 // The cast assumes the returned tag maps to a Direction wrapper.
-                return (NXOpen.CAM.Direction)NXObjectManager.Get(vector);
+                return (NXOpen.Direction)NXObjectManager.Get(vector);
             }
 
             set
             {
 
                 JAM.StartCall("cam_base");
-                NXOpen.CAM.Direction vectorValue = value;
+                NXOpen.Direction vectorValue = value;
                 // As with Point, assigning null sends Tag.Null.
                 int retValMustCheck = JA_PROJ_VEC_CI_BUILDER_set_vector(this.Tag, vectorValue == null ? global::NXOpen.Tag.Null : vectorValue.Tag);
                 if (retValMustCheck != 0)

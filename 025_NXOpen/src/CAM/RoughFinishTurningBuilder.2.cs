@@ -7,7 +7,7 @@ namespace NXOpen.CAM
     ///  <summary>
     ///  Represents a turning rough/finish cut operation builder.
     ///  </summary>
-    public class RoughFinishTurningBuilder : TurningOperationBuilder
+    public partial class RoughFinishTurningBuilder : TurningOperationBuilder
     {
         /// <summary>
         /// Represents the <see cref="CustomMemberData"/> types.

@@ -21,8 +21,9 @@ namespace NXOpen.CAM
     /// Tag. The properties that return sub-builder objects are get-only, so any change to those
     /// settings goes through the returned object, not through an assignment here.
     /// </summary>
-    public class RoughFinishTurningBuilder : TurningOperationBuilder
+    public partial class RoughFinishTurningBuilder : TurningOperationBuilder
     {
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CustomMemberDataTypes is built from its other declaration in this class
         /// <summary>
         /// The underlying type is the default int, so WithinRegion is 0 and WithinDistance is 1.
         /// The extern declarations pass that int straight through under the parameter name
@@ -37,7 +38,9 @@ namespace NXOpen.CAM
             /// </summary>
             WithinDistance,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CutRegionsTypes is built from its other declaration in this class
         /// <summary>
         /// Values run from 0 to 4 in declaration order and cross the native boundary as bare ints.
         /// Inserting or reordering members therefore changes which native option each name selects.
@@ -54,7 +57,9 @@ namespace NXOpen.CAM
             /// </summary>
             Alternate,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.ExtendModeTypes is built from its other declaration in this class
         /// <summary>
         /// Three names but only two values, because the last member is an alias: Specify is 0 and
         /// Tangential is 1.
@@ -70,7 +75,9 @@ namespace NXOpen.CAM
             /// </summary>
             Tagential = Tangential,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumAreaModes is built from its other declaration in this class
         /// <summary>
         /// None is 0, Partunit is 1 and Tool is 2, with no aliases. The limit itself is set through
         /// MaximumAreaSize and its unit through MaximumAreaUnit, and each of these is a separate
@@ -82,7 +89,9 @@ namespace NXOpen.CAM
             Partunit,
             Tool,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumAreaTypes is built from its other declaration in this class
         /// <summary>
         /// Declared with an alias, so it has three distinct values, not four: None is 0, Specify
         /// and Partunit are both 1, and Tool is 2.
@@ -102,7 +111,9 @@ namespace NXOpen.CAM
             /// </summary>
             Tool,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinmaxAreaUnits is built from its other declaration in this class
         /// <summary>
         /// Used by both MaximumAreaUnit and MinimumAreaUnit, which are stored through separate
         /// native calls. Square is 0 and Percentage is 1. This wrapper converts neither
@@ -113,7 +124,9 @@ namespace NXOpen.CAM
             Square,
             Percentage,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinmaxSizeModes is built from its other declaration in this class
         /// <summary>
         /// Shared by MaximumSizeMode and MinimumSizeMode: None is 0, Axial 1, Radial 2 and
         /// AxialAndRadial 3. On this class the size limits are not doubles but
@@ -131,7 +144,9 @@ namespace NXOpen.CAM
             /// </summary>
             AxialAndRadial,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinmaxSizeUnits is built from its other declaration in this class
         /// <summary>
         /// Has the same 0 and 1 layout as MinmaxAreaUnits but is a distinct type, so a value of one
         /// must be cast before it can stand where the other is expected.
@@ -141,7 +156,9 @@ namespace NXOpen.CAM
             Length,
             Percentage,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadModeTypes is built from its other declaration in this class
         /// <summary>
         /// Distance is 0, TimeFromDistnace 1, Time 2 and Revolutions 3. The matching numbers live
         /// in three separate double properties, and this wrapper writes any of them whatever mode
@@ -158,7 +175,9 @@ namespace NXOpen.CAM
             Time,
             Revolutions,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningModeTypes is built from its other declaration in this class
         /// <summary>
         /// None is 0, Balanced 1 and Merged 2. The second tool, the safe distance to the centerline
         /// and the lead settings are each written through their own property, independently of this
@@ -170,7 +189,9 @@ namespace NXOpen.CAM
             Balanced,
             Merged,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RegionMachiningTypes is built from its other declaration in this class
         /// <summary>
         /// Single is 0 and Multiple is 1. Within this class the enum is read and written only
         /// through RegionMachining.
@@ -180,7 +201,9 @@ namespace NXOpen.CAM
             Single,
             Multiple,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RegionSelectionTypes is built from its other declaration in this class
         /// <summary>
         /// Automatic is 0 and Manual is 1. The point that goes with this choice is set through
         /// RegionSelectionPoint, whose setter turns null into Tag.Null.
@@ -190,7 +213,9 @@ namespace NXOpen.CAM
             Automatic,
             Manual,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.ToleranceOffsetTypes is built from its other declaration in this class
         /// <summary>
         /// AfterContainment is 0 and BeforeContainment is 1, so default(ToleranceOffsetTypes) and a
         /// zeroed int both mean AfterContainment.
@@ -200,7 +225,9 @@ namespace NXOpen.CAM
             AfterContainment,
             BeforeContainment,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_axial_trim_plane1 is built from its other declaration in this class
         /// <summary>
         /// All imports share this shape. EntryPoint names the exported symbol, which has a leading
         /// X that the managed name drops. Cdecl makes the caller clean the stack, and the int
@@ -213,7 +240,9 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_axial_trim_plane1", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_axial_trim_plane1(Tag paramBuilder, out Tag trimPlaneBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_axial_trim_plane2 is built from its other declaration in this class
         /// <summary>
         /// Differs from the previous import only in the export name. The class is private and not
         /// partial, so AxialTrimPlane2 is its only caller.
@@ -221,6 +250,7 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_axial_trim_plane2", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_axial_trim_plane2(Tag paramBuilder, out Tag trimPlaneBuilder);
+#endif
 
         /// <summary>
         /// Names its handle parameter builder instead of paramBuilder. A parameter name has no
@@ -230,6 +260,7 @@ namespace NXOpen.CAM
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_circular_feed_comp_builder(Tag builder, out Tag circularFeedCompBuilder);
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_custom_member_data is built from its other declaration in this class
         /// <summary>
         /// The out enum is marshaled as a 4-byte int written by native code. Any int arrives
         /// unchanged, including one outside the two declared members.
@@ -237,7 +268,9 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_custom_member_data", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_custom_member_data(Tag paramBuilder, out CustomMemberDataTypes surfaceSensitivityMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_custom_member_data is built from its other declaration in this class
         /// <summary>
         /// Sends the enum by value as an int. No managed validation sits between the
         /// CustomMemberData setter and this call.
@@ -245,7 +278,9 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_custom_member_data", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_custom_member_data(Tag paramBuilder, CustomMemberDataTypes surfaceSensitivityMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_custom_member_data_distance is built from its other declaration in this class
         /// <summary>
         /// Doubles pass as 8-byte values in both directions, and the wrapper does no unit or range
         /// handling on them.
@@ -253,11 +288,15 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_custom_member_data_distance", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_custom_member_data_distance(Tag paramBuilder, out double surfaceSensitivityTolerance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_custom_member_data_distance is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_custom_member_data_distance", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_custom_member_data_distance(Tag paramBuilder, double surfaceSensitivityTolerance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_custom_part_boundary is built from its other declaration in this class
         /// <summary>
         /// Returns a tag for a boundary object. CustomPartBoundary casts whatever NXObjectManager
         /// yields for that tag to NXOpen.CAM.Boundary.
@@ -265,7 +304,9 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_custom_part_boundary", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_custom_part_boundary(Tag builder, out Tag bndBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_cut_parameters is built from its other declaration in this class
         /// <summary>
         /// Yields the tag of the object exposed by CutParameters. There is no matching set export,
         /// which is why that property is get-only.
@@ -273,7 +314,9 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_cut_parameters", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_cut_parameters(Tag builder, out Tag cutParamsTag);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_cut_regions is built from its other declaration in this class
         /// <summary>
         /// Reads the CutRegions setting as an int. The out name multipleCutRegions is only a
         /// parameter name and does not change the marshaled value.
@@ -281,11 +324,15 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_cut_regions", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_cut_regions(Tag paramBuilder, out CutRegionsTypes multipleCutRegions);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_cut_regions is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_cut_regions", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_cut_regions(Tag paramBuilder, CutRegionsTypes multipleCutRegions);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_end_angle is built from its other declaration in this class
         /// <summary>
         /// The start and end angles and the start and end offsets each have a get and set pair of
         /// this form, four doubles in all.
@@ -293,19 +340,27 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_end_angle", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_end_angle(Tag paramBuilder, out double endAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_end_angle is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_end_angle", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_end_angle(Tag paramBuilder, double endAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_end_offset is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_end_offset", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_end_offset(Tag paramBuilder, out double endOffset);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_end_offset is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_end_offset", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_end_offset(Tag paramBuilder, double endOffset);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_extend_mode is built from its other declaration in this class
         /// <summary>
         /// The out parameter named tangentialStartEndExtension carries ExtendModeTypes as an int, 0
         /// or 1 for the declared members.
@@ -313,11 +368,15 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_extend_mode", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_extend_mode(Tag paramBuilder, out ExtendModeTypes tangentialStartEndExtension);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_extend_mode is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_extend_mode", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_extend_mode(Tag paramBuilder, ExtendModeTypes tangentialStartEndExtension);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_ignore_minimum_boring_diameter is built from its other declaration in this class
         /// <summary>
         /// U1 tells the marshaler that native code writes a single byte, and any nonzero byte
         /// becomes true.
@@ -325,11 +384,15 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_ignore_minimum_boring_diameter", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_ignore_minimum_boring_diameter(Tag paramBuilder, [MarshalAs(UnmanagedType.U1)] out bool ignoreMinBoringDia);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_ignore_minimum_boring_diameter is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_ignore_minimum_boring_diameter", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_ignore_minimum_boring_diameter(Tag paramBuilder, bool ignoreMinBoringDia);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_level_angle_builder is built from its other declaration in this class
         /// <summary>
         /// The level angle and step angle builders both come back as tags mapped to
         /// NXOpen.CAM.CutAngle. Neither has a set export.
@@ -337,7 +400,9 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_level_angle_builder", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_level_angle_builder(Tag builder, out Tag levelAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_area_mode is built from its other declaration in this class
         /// <summary>
         /// The three maximum-area settings (mode, size and unit) use separate exports, so changing
         /// one sends nothing for the other two.
@@ -345,19 +410,27 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_area_mode", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_area_mode(Tag paramBuilder, out MaximumAreaModes maximumAreaMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_maximum_area_mode is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_maximum_area_mode", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_maximum_area_mode(Tag paramBuilder, MaximumAreaModes maximumAreaMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_area_size is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_area_size", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_area_size(Tag paramBuilder, out double maxSize);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_maximum_area_size is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_maximum_area_size", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_maximum_area_size(Tag paramBuilder, double maxSize);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_area_unit is built from its other declaration in this class
         /// <summary>
         /// Passes MinmaxAreaUnits as an int. The minimum-area unit uses its own export with the
         /// same enum type.
@@ -365,11 +438,15 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_area_unit", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_area_unit(Tag paramBuilder, out MinmaxAreaUnits maxAreaUnit);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_maximum_area_unit is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_maximum_area_unit", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_maximum_area_unit(Tag paramBuilder, MinmaxAreaUnits maxAreaUnit);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_size_axial is built from its other declaration in this class
         /// <summary>
         /// Writes the tag of an InheritableToolDepBuilder. The maximum and minimum sizes each have
         /// an axial and a radial export, four sub-builders in all, and none of them has a setter.
@@ -377,22 +454,30 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_size_axial", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_size_axial(Tag paramBuilder, out Tag compBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_size_mode is built from its other declaration in this class
         /// <summary>
         /// The size mode crosses as an int from MinmaxSizeModes, 0 to 3 for the declared members.
         /// </summary>
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_size_mode", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_size_mode(Tag paramBuilder, out MinmaxSizeModes maximumSizeMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_maximum_size_mode is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_maximum_size_mode", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_maximum_size_mode(Tag paramBuilder, MinmaxSizeModes maximumSizeMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_size_radial is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_size_radial", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_maximum_size_radial(Tag paramBuilder, out Tag compBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_area is built from its other declaration in this class
         /// <summary>
         /// The minimum-area mode uses MinimumAreaTypes, whose alias means the int sent for Partunit
         /// and for Specify is the same 1.
@@ -400,43 +485,63 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_area", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_area(Tag paramBuilder, out MinimumAreaTypes minimumAreaActive);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_minimum_area is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_minimum_area", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_minimum_area(Tag paramBuilder, MinimumAreaTypes minimumAreaActive);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_area_size is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_area_size", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_area_size(Tag paramBuilder, out double minArea);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_minimum_area_size is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_minimum_area_size", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_minimum_area_size(Tag paramBuilder, double minArea);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_area_unit is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_area_unit", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_area_unit(Tag paramBuilder, out MinmaxAreaUnits minAreaUnit);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_minimum_area_unit is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_minimum_area_unit", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_minimum_area_unit(Tag paramBuilder, MinmaxAreaUnits minAreaUnit);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_size_axial is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_size_axial", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_size_axial(Tag paramBuilder, out Tag compBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_size_mode is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_size_mode", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_size_mode(Tag paramBuilder, out MinmaxSizeModes minimumSizeMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_minimum_size_mode is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_minimum_size_mode", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_minimum_size_mode(Tag paramBuilder, MinmaxSizeModes minimumSizeMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_size_radial is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_size_radial", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_minimum_size_radial(Tag paramBuilder, out Tag compBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_multi_channel_turning_lead_distance is built from its other declaration in this class
         /// <summary>
         /// The lead distance, lead time and lead revolutions are three separate doubles, each with
         /// its own get and set export.
@@ -444,21 +549,28 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_multi_channel_turning_lead_distance", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_multi_channel_turning_lead_distance(Tag paramBuilder, out double multiChannelTurningLeadDistance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_multi_channel_turning_lead_distance is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_multi_channel_turning_lead_distance", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_multi_channel_turning_lead_distance(Tag paramBuilder, double multiChannelTurningLeadDistance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_multi_channel_turning_lead_mode is built from its other declaration in this class
         /// <summary>
         /// The lead mode crosses as an int from 0 to 3 taken from MultiChannelTurningLeadModeTypes.
         /// </summary>
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_multi_channel_turning_lead_mode", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_multi_channel_turning_lead_mode(Tag paramBuilder, out MultiChannelTurningLeadModeTypes multiChannelTurningLeadMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_multi_channel_turning_lead_mode is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_multi_channel_turning_lead_mode", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_multi_channel_turning_lead_mode(Tag paramBuilder, MultiChannelTurningLeadModeTypes multiChannelTurningLeadMode);
+#endif
 
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_multi_channel_turning_lead_revolutions", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
@@ -468,24 +580,32 @@ namespace NXOpen.CAM
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_multi_channel_turning_lead_revolutions(Tag paramBuilder, double multiChannelTurningLeadRevolutions);
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_multi_channel_turning_lead_time is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_multi_channel_turning_lead_time", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_multi_channel_turning_lead_time(Tag paramBuilder, out double multiChannelTurningLeadTime);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_multi_channel_turning_lead_time is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_multi_channel_turning_lead_time", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_multi_channel_turning_lead_time(Tag paramBuilder, double multiChannelTurningLeadTime);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_multi_channel_turning_mode is built from its other declaration in this class
         /// <summary>
         /// The multi-channel mode crosses as an int from 0 to 2.
         /// </summary>
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_multi_channel_turning_mode", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_multi_channel_turning_mode(Tag paramBuilder, out MultiChannelTurningModeTypes multiChannelTurningMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_multi_channel_turning_mode is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_multi_channel_turning_mode", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_multi_channel_turning_mode(Tag paramBuilder, MultiChannelTurningModeTypes multiChannelTurningMode);
+#endif
 
         /// <summary>
         /// The safe distance to the centerline is a double with its own pair of exports,
@@ -499,6 +619,7 @@ namespace NXOpen.CAM
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_multi_channel_turning_safe_distance_to_centerline(Tag paramBuilder, double multiChannelTurningSafeDistanceToCenterline);
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_multi_channel_turning_second_tool is built from its other declaration in this class
         /// <summary>
         /// Reads the tag of the second tool. The set import below takes a tag by value, and the
         /// setter sends Tag.Null there when it is given a null Tool.
@@ -506,22 +627,30 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_multi_channel_turning_second_tool", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_multi_channel_turning_second_tool(Tag paramBuilder, out Tag multiChannelTurningSecondTool);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_multi_channel_turning_second_tool is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_multi_channel_turning_second_tool", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_multi_channel_turning_second_tool(Tag paramBuilder, Tag multiChannelTurningSecondTool);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_omit_reversals is built from its other declaration in this class
         /// <summary>
         /// Like the boring-diameter getter, reads a one-byte bool through U1.
         /// </summary>
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_omit_reversals", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_omit_reversals(Tag paramBuilder, [MarshalAs(UnmanagedType.U1)] out bool omitReversals);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_omit_reversals is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_omit_reversals", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_omit_reversals(Tag paramBuilder, bool omitReversals);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_radial_trim_plane1 is built from its other declaration in this class
         /// <summary>
         /// The radial trim planes mirror the axial pair: two exports, each returning one TrimPlane
         /// tag, with no setters.
@@ -529,33 +658,45 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_radial_trim_plane1", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_radial_trim_plane1(Tag paramBuilder, out Tag trimPlaneBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_radial_trim_plane2 is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_radial_trim_plane2", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_radial_trim_plane2(Tag paramBuilder, out Tag trimPlaneBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_region_machining is built from its other declaration in this class
         /// <summary>
         /// The region machining mode crosses as 0 or 1.
         /// </summary>
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_region_machining", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_region_machining(Tag paramBuilder, out RegionMachiningTypes regionMachining);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_region_machining is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_region_machining", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_region_machining(Tag paramBuilder, RegionMachiningTypes regionMachining);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_region_selection is built from its other declaration in this class
         /// <summary>
         /// The selection mode crosses as 0 for Automatic or 1 for Manual.
         /// </summary>
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_region_selection", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_region_selection(Tag paramBuilder, out RegionSelectionTypes cutRegionSelectionMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_region_selection is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_region_selection", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_region_selection(Tag paramBuilder, RegionSelectionTypes cutRegionSelectionMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_region_selection_point is built from its other declaration in this class
         /// <summary>
         /// Reads the selection point's tag. The set import below passes a tag by value in the other
         /// direction.
@@ -563,30 +704,42 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_region_selection_point", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_region_selection_point(Tag paramBuilder, out Tag cutRegionSelectionPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_region_selection_point is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_region_selection_point", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_region_selection_point(Tag paramBuilder, Tag cutRegionSelectionPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_start_angle is built from its other declaration in this class
         /// <summary>
         /// The start angle and start offset pairs mirror the end angle and end offset pairs.
         /// </summary>
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_start_angle", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_start_angle(Tag paramBuilder, out double startAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_start_angle is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_start_angle", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_start_angle(Tag paramBuilder, double startAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_start_offset is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_start_offset", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_start_offset(Tag paramBuilder, out double startOffset);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_start_offset is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_start_offset", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_start_offset(Tag paramBuilder, double startOffset);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_step_angle_builder is built from its other declaration in this class
         /// <summary>
         /// Writes the tag of the step angle builder, which is mapped to CutAngle in the same way as
         /// the level angle.
@@ -594,29 +747,39 @@ namespace NXOpen.CAM
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_step_angle_builder", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_step_angle_builder(Tag builder, out Tag stepAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_tolerance_offset is built from its other declaration in this class
         /// <summary>
         /// Carries ToleranceOffsetTypes as an int, 0 or 1.
         /// </summary>
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_tolerance_offset", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_tolerance_offset(Tag paramBuilder, out ToleranceOffsetTypes toleranceOffsetMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_set_tolerance_offset is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_set_tolerance_offset", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_set_tolerance_offset(Tag paramBuilder, ToleranceOffsetTypes toleranceOffsetMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_trim_point1 is built from its other declaration in this class
         /// <summary>
         /// The two trim point exports each return one TrimPoint tag and have no setters.
         /// </summary>
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_trim_point1", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_trim_point1(Tag paramBuilder, out Tag trimPointBuilde);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.JA_ROUGH_FINISH_TURNING_BUILDER_get_trim_point2 is built from its other declaration in this class
         [DllImport ("libcamsja", EntryPoint = "XJA_ROUGH_FINISH_TURNING_BUILDER_get_trim_point2", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_FINISH_TURNING_BUILDER_get_trim_point2(Tag paramBuilder, out Tag trimPointBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RoughFinishTurningBuilder is built from its other declaration in this class
         /// <summary>
         /// Empty and protected internal, so code outside this assembly can reach it only through a
         /// subclass. It sets no state and leaves all setup to initialize.
@@ -624,7 +787,9 @@ namespace NXOpen.CAM
         protected internal RoughFinishTurningBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Declared new, so it hides the base method instead of overriding it. A call through a
         /// TurningOperationBuilder reference runs only the base version, and this one runs only
@@ -636,7 +801,9 @@ namespace NXOpen.CAM
             // this call so that it runs on an initialized base.
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.AxialTrimPlane1 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member AxialTrimPlane1 
         /// </summary>
@@ -667,7 +834,9 @@ namespace NXOpen.CAM
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.AxialTrimPlane2 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member AxialTrimPlane2 
         /// </summary>
@@ -688,6 +857,7 @@ namespace NXOpen.CAM
 
             }
         }
+#endif
 
         /// <summary>
         /// Returns the value of member CircularFeedCompBuilder 
@@ -709,6 +879,7 @@ namespace NXOpen.CAM
             }
         }
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CustomMemberData is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member CustomMemberData 
         /// </summary>
@@ -745,7 +916,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CustomMemberDataDistance is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member CustomMemberDataDistance 
         /// </summary>
@@ -775,7 +948,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CustomPartBoundary is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member CustomPartBoundary 
         /// </summary>
@@ -795,7 +970,9 @@ namespace NXOpen.CAM
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CutParameters is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member CutParameters 
         /// </summary>
@@ -815,7 +992,9 @@ namespace NXOpen.CAM
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CutRegions is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member CutRegions 
         /// </summary>
@@ -843,7 +1022,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.EndAngle is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member EndAngle 
         /// </summary>
@@ -873,7 +1054,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.EndOffset is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member EndOffset 
         /// </summary>
@@ -902,7 +1085,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.ExtendMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member ExtendMode 
         /// </summary>
@@ -930,7 +1115,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.IgnoreMinimumBoringDiameter is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member IgnoreMinimumBoringDiameter 
         /// </summary>
@@ -958,7 +1145,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.LevelAngleBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member LevelAngleBuilder 
         /// </summary>
@@ -978,7 +1167,9 @@ namespace NXOpen.CAM
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumAreaMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MaximumAreaMode 
         /// </summary>
@@ -1007,7 +1198,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumAreaSize is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MaximumAreaSize 
         /// </summary>
@@ -1037,7 +1230,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumAreaUnit is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MaximumAreaUnit 
         /// </summary>
@@ -1066,7 +1261,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumSizeAxial is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member MaximumSizeAxial 
         /// </summary>
@@ -1086,7 +1283,9 @@ namespace NXOpen.CAM
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumSizeMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MaximumSizeMode 
         /// </summary>
@@ -1114,7 +1313,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumSizeRadial is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member MaximumSizeRadial 
         /// </summary>
@@ -1133,7 +1334,9 @@ namespace NXOpen.CAM
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumArea is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MinimumArea 
         /// </summary>
@@ -1162,7 +1365,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumAreaSize is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MinimumAreaSize 
         /// </summary>
@@ -1191,7 +1396,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumAreaUnit is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MinimumAreaUnit 
         /// </summary>
@@ -1220,7 +1427,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumSizeAxial is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member MinimumSizeAxial 
         /// </summary>
@@ -1239,7 +1448,9 @@ namespace NXOpen.CAM
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumSizeMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MinimumSizeMode 
         /// </summary>
@@ -1268,7 +1479,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumSizeRadial is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member MinimumSizeRadial 
         /// </summary>
@@ -1287,7 +1500,9 @@ namespace NXOpen.CAM
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadDistance is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningLeadDistance 
         /// </summary>
@@ -1316,7 +1531,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningLeadMode 
         /// </summary>
@@ -1345,6 +1562,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningLeadRevolutions 
@@ -1375,6 +1593,7 @@ namespace NXOpen.CAM
             }
         }
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadTime is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningLeadTime 
         /// </summary>
@@ -1402,7 +1621,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningMode 
         /// </summary>
@@ -1430,6 +1651,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningSafeDistanceToCenterline 
@@ -1459,6 +1681,7 @@ namespace NXOpen.CAM
             }
         }
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningSecondTool is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningSecondTool 
         /// </summary>
@@ -1490,7 +1713,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.OmitReversals is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member OmitReversals 
         /// </summary>
@@ -1518,7 +1743,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RadialTrimPlane1 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member RadialTrimPlane1 
         /// </summary>
@@ -1537,7 +1764,9 @@ namespace NXOpen.CAM
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RadialTrimPlane2 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member RadialTrimPlane2 
         /// </summary>
@@ -1556,7 +1785,9 @@ namespace NXOpen.CAM
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RegionMachining is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member RegionMachining 
         /// </summary>
@@ -1584,7 +1815,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RegionSelection is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member RegionSelection 
         /// </summary>
@@ -1613,11 +1846,13 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RegionSelectionPoint is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member RegionSelectionPoint 
         /// </summary>
-        public NXOpen.CAM.Point RegionSelectionPoint
+        public NXOpen.Point RegionSelectionPoint
         {
             get
             {
@@ -1644,7 +1879,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.StartAngle is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member StartAngle 
         /// </summary>
@@ -1672,7 +1909,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.StartOffset is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member StartOffset 
         /// </summary>
@@ -1700,7 +1939,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.StepAngleBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member StepAngleBuilder 
         /// </summary>
@@ -1720,7 +1961,9 @@ namespace NXOpen.CAM
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.ToleranceOffset is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member ToleranceOffset 
         /// </summary>
@@ -1748,7 +1991,9 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.TrimPoint1 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member TrimPoint1 
         /// </summary>
@@ -1767,7 +2012,9 @@ namespace NXOpen.CAM
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.TrimPoint2 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member TrimPoint2 
         /// </summary>
@@ -1787,5 +2034,6 @@ namespace NXOpen.CAM
 
             }
         }
+#endif
     }
 }

@@ -10,60 +10,109 @@ namespace NXOpen.CAM
     /// to libcamsja and turns any nonzero return code into an NXException, so no property ever
     /// returns a value from a failed native call.
     /// </summary>
-    public class RoughTurningBuilder : RoughFinishTurningBuilder
+    public partial class RoughTurningBuilder : RoughFinishTurningBuilder
     {
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_get_cleanup is built from its other declaration in this class
         /// <summary>
         /// Each extern returns 0 on success and an error code otherwise; out parameters are only
         /// meaningful when the return is 0.
         /// </summary>
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_get_cleanup", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_get_cleanup(Tag paramBuilder, out CleanupTypes cleanupMode);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_get_cut_strategy is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_get_cut_strategy", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_get_cut_strategy(Tag paramBuilder, out Tag cutMethod);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_get_direction is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_get_direction", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_get_direction(Tag paramBuilder, out Tag roughDirection);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_get_first_plunge is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_get_first_plunge", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_get_first_plunge(Tag paramBuilder, out Tag firstPlunge);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_get_level_depth is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_get_level_depth", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_get_level_depth(Tag paramBuilder, out double levelDepth);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_get_level_depth_mode is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_get_level_depth_mode", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_get_level_depth_mode(Tag paramBuilder, out LevelDepthModeTypes levelDepthMode);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_get_non_cutting_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_get_non_cutting_builder", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_get_non_cutting_builder(Tag paramBuilder, out Tag ncmBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_get_part_off_depth_mode is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_get_part_off_depth_mode", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_get_part_off_depth_mode(Tag paramBuilder, out PartOffDepthModeTypes partOffDepthMode);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_get_part_off_depth_value is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_get_part_off_depth_value", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_get_part_off_depth_value(Tag paramBuilder, out double partOffDepthValue);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_get_part_off_events is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_get_part_off_events", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_get_part_off_events(Tag paramBuilder, out Tag postBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_get_part_off_position_mode is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_get_part_off_position_mode", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_get_part_off_position_mode(Tag paramBuilder, out PartOffPositionModeTypes partOffPositionMode);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_get_part_off_position_point is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_get_part_off_position_point", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_get_part_off_position_point(Tag paramBuilder, out Tag partOffPositionPoint);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_get_reversal_mode is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_get_reversal_mode", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_get_reversal_mode(Tag paramBuilder, out ReversalModeTypes reversalMode);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_get_safe_distance is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_get_safe_distance", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_get_safe_distance(Tag paramBuilder, out double safeDistanceValue);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_get_stepover is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_get_stepover", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_get_stepover(Tag paramBuilder, out Tag stepoverBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_set_cleanup is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_set_cleanup", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_set_cleanup(Tag paramBuilder, CleanupTypes cleanupMode);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_set_level_depth is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_set_level_depth", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_set_level_depth(Tag paramBuilder, double levelDepth);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_set_level_depth_mode is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_set_level_depth_mode", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_set_level_depth_mode(Tag paramBuilder, LevelDepthModeTypes levelDepthMode);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_set_part_off_depth_mode is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_set_part_off_depth_mode", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_set_part_off_depth_mode(Tag paramBuilder, PartOffDepthModeTypes partOffDepthMode);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_set_part_off_depth_value is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_set_part_off_depth_value", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_set_part_off_depth_value(Tag paramBuilder, double partOffDepthValue);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_set_part_off_position_mode is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_set_part_off_position_mode", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_set_part_off_position_mode(Tag paramBuilder, PartOffPositionModeTypes partOffPositionMode);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_set_part_off_position_point is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_set_part_off_position_point", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_set_part_off_position_point(Tag paramBuilder, Tag partOffPositionPoint);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_set_reversal_mode is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_set_reversal_mode", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_set_reversal_mode(Tag paramBuilder, ReversalModeTypes reversalMode);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.JA_ROUGH_TURNING_BUILDER_set_safe_distance is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint="XJA_ROUGH_TURNING_BUILDER_set_safe_distance", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUGH_TURNING_BUILDER_set_safe_distance(Tag paramBuilder, double safeDistanceValue);
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.RoughTurningBuilder is built from its other declaration in this class
         /// <summary>
         /// Instances are created by the object manager rather than by scripts, which is why the
         /// constructor is not public.
@@ -71,7 +120,9 @@ namespace NXOpen.CAM
         protected internal RoughTurningBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Must run the base initialize so the inherited builder state is set up before any
         /// property here is used.
@@ -80,7 +131,9 @@ namespace NXOpen.CAM
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.Cleanup is built from its other declaration in this class
         public CleanupTypes Cleanup
         {
             get
@@ -112,7 +165,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.CutStrategy is built from its other declaration in this class
         /// <summary>
         /// Read-only: the strategy object is owned by the builder, and changes are made on the
         /// returned object, not by replacing it.
@@ -134,7 +189,9 @@ namespace NXOpen.CAM
                 return (CutStrategy) NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.Direction is built from its other declaration in this class
         /// <summary>
         /// Read-only, like the other linked sub-objects; the direction object is reached through
         /// the builder, and changes go to that object.
@@ -153,7 +210,9 @@ namespace NXOpen.CAM
                 return (CAM.TurnDirection) NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.FirstPlunge is built from its other declaration in this class
         public FirstPlunge FirstPlunge
         {
             get
@@ -168,7 +227,9 @@ namespace NXOpen.CAM
                 return (FirstPlunge) NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.LevelDepth is built from its other declaration in this class
         /// <summary>
         /// Passed straight through with no range check here; whether this value is used can depend
         /// on LevelDepthMode, with FromTool and Specify as the two choices.
@@ -197,7 +258,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.LevelDepthMode is built from its other declaration in this class
         public LevelDepthModeTypes LevelDepthMode
         {
             get
@@ -222,7 +285,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.NonCuttingBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns the builder for non-cutting moves; settings for those moves are changed on that
         /// object, not here.
@@ -241,7 +306,9 @@ namespace NXOpen.CAM
                 return (NcmTurnRoughBuilder) NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.PartOffDepthMode is built from its other declaration in this class
         /// <summary>
         /// PartOffDepthValue pairs with this mode; Distance is one of five modes, and any
         /// validation of the value against the mode happens natively.
@@ -270,7 +337,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.PartOffDepthValue is built from its other declaration in this class
         public double PartOffDepthValue
         {
             get
@@ -295,7 +364,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.PartOffEvents is built from its other declaration in this class
         /// <summary>
         /// Unlike the other getters, this read starts the call with "cam_base", the same as the
         /// setters do.
@@ -314,7 +385,9 @@ namespace NXOpen.CAM
                 return (PostEventsCiBuilder) NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.PartOffPositionMode is built from its other declaration in this class
         /// <summary>
         /// With Specify, PartOffPositionPoint supplies the position; Automatic is the other choice.
         /// </summary>
@@ -342,7 +415,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.PartOffPositionPoint is built from its other declaration in this class
         public NXOpen.Point PartOffPositionPoint
         {
             get
@@ -371,7 +446,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.ReversalMode is built from its other declaration in this class
         public ReversalModeTypes ReversalMode
         {
             get
@@ -396,7 +473,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.SafeDistance is built from its other declaration in this class
         public double SafeDistance
         {
             get
@@ -421,7 +500,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.Stepover is built from its other declaration in this class
         public StepoverBuilder Stepover
         {
             get
@@ -436,6 +517,8 @@ namespace NXOpen.CAM
                 return (StepoverBuilder) NXObjectManager.Get(tag);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.CleanupTypes is built from its other declaration in this class
         /// <summary>
         /// Integer values run from None = 0 to PerReversal = 7 in declaration order and must match
         /// the native numbering.
@@ -451,7 +534,9 @@ namespace NXOpen.CAM
             DownOnly,
             PerReversal
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.LevelDepthModeTypes is built from its other declaration in this class
         /// <summary>
         /// FromTool = 0, Specify = 1; order must match the native side.
         /// </summary>
@@ -460,7 +545,9 @@ namespace NXOpen.CAM
             FromTool,
             Specify
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.PartOffDepthModeTypes is built from its other declaration in this class
         /// <summary>
         /// Values run Divide = 0 through Distance = 4 in declaration order, matching the native
         /// numbering.
@@ -473,13 +560,17 @@ namespace NXOpen.CAM
             Stock,
             Distance
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.PartOffPositionModeTypes is built from its other declaration in this class
         public enum PartOffPositionModeTypes
         {
             Automatic,
             Specify
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughTurningBuilder.ReversalModeTypes is built from its other declaration in this class
         /// <summary>
         /// AsLevel = 0 through Omit = 4; reordering would change the meaning of stored settings.
         /// </summary>
@@ -491,5 +582,6 @@ namespace NXOpen.CAM
             CutLater,
             Omit
         }
+#endif
     }
 }

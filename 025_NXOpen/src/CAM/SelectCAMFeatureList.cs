@@ -107,7 +107,7 @@ namespace NXOpen.CAM
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libpartdisp", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "X17JA_SELECT_OBJECT_LIST_add")]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_SELECT_OBJECT_LIST_add(System.IntPtr objectList, NXOpen.Tag selection, NXOpen.Utilities.CaeObjectType.CaeSubType caeSubType, int caeSubId, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool added);
+        private static extern int JA_SELECT_OBJECT_LIST_add(System.IntPtr objectList, NXOpen.Tag selection, NXOpen.CaeObjectType.CaeSubType caeSubType, int caeSubId, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool added);
         [System.Runtime.InteropServices.DllImport("libpartdisp", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_SELECT_OBJECT_LIST_get_duplicates_allowed")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SELECT_OBJECT_LIST_get_duplicates_allowed(System.IntPtr objectList, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool duplicatesAllowed);
@@ -531,7 +531,7 @@ namespace NXOpen.CAM
         ///   Input cae subtype id.
         /// </param>
         [System.Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObjectList.Add.")]
-        public bool Add(NXOpen.CAM.CAMFeature selection, NXOpen.Utilities.CaeObjectType.CaeSubType caeSubType, int caeSubId)
+        public bool Add(NXOpen.CAM.CAMFeature selection, NXOpen.CaeObjectType.CaeSubType caeSubType, int caeSubId)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();

@@ -536,7 +536,7 @@ namespace NXOpen.CAM
 
         // <summary>
         // Auxiliary machining floor geometry. </summary>
-        public NXOpen.Geometry AuxiliaryFloorGeometry
+        public NXOpen.CAM.Geometry AuxiliaryFloorGeometry
         {
             get
             {
@@ -555,7 +555,7 @@ namespace NXOpen.CAM
                 // Two-step conversion: JAM.Lookup turns the pointer into a tag, NXObjectManager
                 // maps that tag to a wrapper, and the cast requires a Geometry. There is no
                 // setter, so this class offers no way to replace the floor geometry.
-                return (NXOpen.Geometry) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(geom));
+                return (NXOpen.CAM.Geometry) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(geom));
             }
         }
 
@@ -706,7 +706,7 @@ namespace NXOpen.CAM
 
         // <summary>
         // Check geometry. </summary>
-        public NXOpen.Geometry CheckGeometry
+        public NXOpen.CAM.Geometry CheckGeometry
         {
             // Geometry getter using the pointer path, like AuxiliaryFloorGeometry.
             get
@@ -723,7 +723,7 @@ namespace NXOpen.CAM
                 }
                 // The pointer is resolved by JAM.Lookup before NXObjectManager maps it to a
                 // Geometry wrapper.
-                return (NXOpen.Geometry) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(geom));
+                return (NXOpen.CAM.Geometry) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(geom));
             }
         }
 
@@ -830,7 +830,7 @@ namespace NXOpen.CAM
 
         // <summary>
         // Area geometry. </summary>
-        public NXOpen.Geometry CutAreaGeometry
+        public NXOpen.CAM.Geometry CutAreaGeometry
         {
             // Pointer-based geometry getter for the cut area, with no setter.
             get
@@ -847,7 +847,7 @@ namespace NXOpen.CAM
                 }
                 // Same two-step resolution as the other geometry getters: pointer to tag through
                 // JAM.Lookup, then tag to a Geometry wrapper.
-                return (NXOpen.Geometry) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(geom));
+                return (NXOpen.CAM.Geometry) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(geom));
             }
         }
 
@@ -1305,7 +1305,7 @@ namespace NXOpen.CAM
 
         // <summary>
         // Surface contoured part geometry. </summary>
-        public NXOpen.Geometry PartGeometry
+        public NXOpen.CAM.Geometry PartGeometry
         {
             // Pointer-based geometry getter for the part, resolved like the check and wall
             // geometry.
@@ -1323,7 +1323,7 @@ namespace NXOpen.CAM
                 }
                 // JAM.Lookup turns the pointer into a tag before NXObjectManager maps it and the
                 // result is cast to Geometry.
-                return (NXOpen.Geometry) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(geom));
+                return (NXOpen.CAM.Geometry) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(geom));
             }
         }
 
@@ -1707,7 +1707,7 @@ namespace NXOpen.CAM
 
         // <summary>
         // Wall geometry. </summary>
-        public NXOpen.Geometry WallGeometry
+        public NXOpen.CAM.Geometry WallGeometry
         {
             // The last pointer-based geometry getter, reading the wall geometry export.
             get
@@ -1724,7 +1724,7 @@ namespace NXOpen.CAM
                 }
                 // Same two-step resolution as the other geometry getters: pointer to tag through
                 // JAM.Lookup, then tag to a wrapper cast to Geometry.
-                return (NXOpen.Geometry) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(geom));
+                return (NXOpen.CAM.Geometry) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(geom));
             }
         }
     }

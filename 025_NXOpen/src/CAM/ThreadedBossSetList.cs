@@ -197,13 +197,13 @@ namespace NXOpen.CAM
         /// </summary>
         #region Erase
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint = "X7JA_OBJECT_LIST_erase", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, int index, NXOpen.CAM.ObjectList.DeleteOption deleteOption);
+        private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, int index, NXOpen.ObjectList.DeleteOption deleteOption);
         #endregion
         /// <summary>
         /// deleteOption is an enum and crosses as its underlying integer value. The wrapper passes
         /// it untouched, so its effect is applied entirely by the native erase.
         /// </summary>
-        public void Erase(int index, NXOpen.CAM.ObjectList.DeleteOption deleteOption)
+        public void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -243,13 +243,13 @@ namespace NXOpen.CAM
         /// </summary>
         #region Erase
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint = "X9JA_OBJECT_LIST_erase", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, NXOpen.Tag obj, NXOpen.CAM.ObjectList.DeleteOption deleteOption);
+        private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, NXOpen.Tag obj, NXOpen.ObjectList.DeleteOption deleteOption);
         #endregion
         /// <summary>
         /// Combines the by-object form with a delete option; both arguments are passed through
         /// unchanged apart from the set being reduced to its tag.
         /// </summary>
-        public void Erase(NXOpen.CAM.ThreadedBossSet obj, NXOpen.CAM.ObjectList.DeleteOption deleteOption)
+        public void Erase(NXOpen.CAM.ThreadedBossSet obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -281,11 +281,11 @@ namespace NXOpen.CAM
         }
 
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint = "X11JA_OBJECT_LIST_clear", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OBJECT_LIST_clear(IntPtr objectList, NXOpen.CAM.ObjectList.DeleteOption deleteOption);
+        private static extern int JA_OBJECT_LIST_clear(IntPtr objectList, NXOpen.ObjectList.DeleteOption deleteOption);
         /// <summary>
         /// Clear the ObjectList itself with the DeleteOption
         /// </summary>
-        public void Clear(NXOpen.CAM.ObjectList.DeleteOption deleteOption)
+        public void Clear(NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();

@@ -664,7 +664,7 @@ namespace NXOpen.CAM
         <summary> Returns the tilting drive curve.  </summary> 
         <returns>  </returns>
         */
-        public NXOpen.CAM.Section TiltingDriveCurve
+        public NXOpen.Section TiltingDriveCurve
         {
             get
             {
@@ -678,12 +678,12 @@ namespace NXOpen.CAM
                 // The native call hands back a pointer, not a Tag, so JAM.Lookup turns it into a
                 // Tag before NXObjectManager.Get resolves the wrapper; the cast throws
                 // InvalidCastException if the object found is not a CAM.Section.
-                return (NXOpen.CAM.Section)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(section));
+                return (NXOpen.Section)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(section));
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
-                NXOpen.CAM.Section section = value;
+                NXOpen.Section section = value;
                 // A null section is sent as IntPtr.Zero; any other section's Tag is first passed
                 // through JAM.Lookup, because this entry point takes a pointer, not a Tag as the
                 // rotation axis setters do.
@@ -797,7 +797,7 @@ namespace NXOpen.CAM
         <summary> Returns the rotation axis.  </summary> 
         <returns>  </returns>
         */
-        public NXOpen.CAM.Direction RotationAxis
+        public NXOpen.Direction RotationAxis
         {
             get
             {
@@ -808,12 +808,12 @@ namespace NXOpen.CAM
                 {
                     throw NXException.Create(pInvokeResult);
                 }
-                return (NXOpen.CAM.Direction)NXOpen.Utilities.NXObjectManager.Get(vector);
+                return (NXOpen.Direction)NXOpen.Utilities.NXObjectManager.Get(vector);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
-                NXOpen.CAM.Direction vector = value;
+                NXOpen.Direction vector = value;
                 // A null direction is passed as Tag.Null rather than dereferenced, so assigning
                 // null does not throw in managed code; whether the native side accepts Tag.Null is
                 // decided there, and a nonzero result surfaces as NXException.
@@ -940,7 +940,7 @@ namespace NXOpen.CAM
         <summary> Returns the zag rotation axis.  </summary> 
         <returns>  </returns>
         */
-        public NXOpen.CAM.Direction ZagRotationAxis
+        public NXOpen.Direction ZagRotationAxis
         {
             get
             {
@@ -951,12 +951,12 @@ namespace NXOpen.CAM
                 {
                     throw NXException.Create(pInvokeResult);
                 }
-                return (NXOpen.CAM.Direction)NXOpen.Utilities.NXObjectManager.Get(vector);
+                return (NXOpen.Direction)NXOpen.Utilities.NXObjectManager.Get(vector);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
-                NXOpen.CAM.Direction vector = value;
+                NXOpen.Direction vector = value;
                 // Same null rule as RotationAxis: null becomes Tag.Null, otherwise the direction's
                 // own Tag is passed straight through without a lookup.
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_zag_rotation_axis(this.Tag,  (vector == null) ? Tag.Null : vector.Tag);

@@ -720,7 +720,7 @@ namespace NXOpen.CAM
         /// <summary>
         /// Returns or sets a point  
         ///</summary>
-        public NXOpen.CAM.Point Point
+        public NXOpen.Point Point
         {
             get
             {
@@ -735,13 +735,13 @@ namespace NXOpen.CAM
                 }
                 // The tag is mapped to its managed wrapper and cast to Point. A wrapper of another
                 // type makes the cast throw, and a null from Get comes back as null.
-                return (NXOpen.CAM.Point) NXObjectManager.Get(localReturnPoint);
+                return (NXOpen.Point) NXObjectManager.Get(localReturnPoint);
             }
             set
             {
                 JAM.StartCall("cam_base");
                 JAM.SetLicenseContext();
-                NXOpen.CAM.Point local_localReturnPoint;
+                NXOpen.Point local_localReturnPoint;
                 local_localReturnPoint = value;
                 // A null Point is sent as Tag.Null, so assigning null never throws here and passes
                 // the empty tag to the native side. Any other Point sends its own Tag, not a copy

@@ -496,7 +496,7 @@ namespace NXOpen.CAM
         /// Exposes the measuring point as a managed Point object, while the native side stores only
         /// its Tag.
         /// </summary>
-        public NXOpen.CAM.Point MeasuringPoint
+        public NXOpen.Point MeasuringPoint
         {
             get
             {
@@ -510,13 +510,13 @@ namespace NXOpen.CAM
                 }
                 // The result comes from NXObjectManager.Get, so it is the managed object
                 // registered for that Tag and not a copy held by this class.
-                return (NXOpen.CAM.Point) NXObjectManager.Get(tag);
+                return (NXOpen.Point) NXObjectManager.Get(tag);
             }
             set
             {
                 JAM.StartCall("cam_base");
                 JAM.SetLicenseContext();
-                NXOpen.CAM.Point measuringPoint = value;
+                NXOpen.Point measuringPoint = value;
                 // Assigning null sends Tag.Null. Any other Point is sent by its Tag, so the point
                 // must already exist as a native object before it is assigned.
                 int errorCode = JA_TURN_ROUGH_FINISH_TEST_CUT_set_measuring_point(JAM.Lookup(base.Tag), (measuringPoint == null) ? Tag.Null : measuringPoint.Tag);
@@ -647,7 +647,7 @@ namespace NXOpen.CAM
         /// The return move point is handled like the measuring point: a Tag on the native side and
         /// a managed Point here.
         /// </summary>
-        public NXOpen.CAM.Point ReturnMovePoint
+        public NXOpen.Point ReturnMovePoint
         {
             get
             {
@@ -659,13 +659,13 @@ namespace NXOpen.CAM
                 {
                     throw NXException.Create(errorCode);
                 }
-                return (NXOpen.CAM.Point) NXObjectManager.Get(tag);
+                return (NXOpen.Point) NXObjectManager.Get(tag);
             }
             set
             {
                 JAM.StartCall("cam_base");
                 JAM.SetLicenseContext();
-                NXOpen.CAM.Point returnMovePoint = value;
+                NXOpen.Point returnMovePoint = value;
                 // Null maps to Tag.Null, so assigning null clears the point reference as far as
                 // this wrapper sends it.
                 int errorCode = JA_TURN_ROUGH_FINISH_TEST_CUT_set_return_move_point(JAM.Lookup(base.Tag), (returnMovePoint == null) ? Tag.Null : returnMovePoint.Tag);
@@ -965,7 +965,7 @@ namespace NXOpen.CAM
         /// The stop point, exchanged as a Tag with the same null-to-Tag.Null mapping on writes as
         /// the other point properties.
         /// </summary>
-        public NXOpen.CAM.Point StopPoint
+        public NXOpen.Point StopPoint
         {
             get
             {
@@ -977,13 +977,13 @@ namespace NXOpen.CAM
                 {
                     throw NXException.Create(errorCode);
                 }
-                return (NXOpen.CAM.Point) NXObjectManager.Get(tag);
+                return (NXOpen.Point) NXObjectManager.Get(tag);
             }
             set
             {
                 JAM.StartCall("cam_base");
                 JAM.SetLicenseContext();
-                NXOpen.CAM.Point stopPoint = value;
+                NXOpen.Point stopPoint = value;
                 // A Point whose Tag no longer names a native object is still sent. Any failure
                 // surfaces only through the native status.
                 int errorCode = JA_TURN_ROUGH_FINISH_TEST_CUT_set_stop_point(JAM.Lookup(base.Tag), (stopPoint == null) ? Tag.Null : stopPoint.Tag);

@@ -116,11 +116,11 @@ namespace NXOpen.CAM
         [SuppressUnmanagedCodeSecurity, DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X6JA_OBJECT_LIST_erase")]
         private static extern int JA_OBJECT_LIST_erase(System.IntPtr objectList, int index);
         [SuppressUnmanagedCodeSecurity, DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X7JA_OBJECT_LIST_erase")]
-        private static extern int JA_OBJECT_LIST_erase(System.IntPtr objectList, int index, NXOpen.CAM.ObjectList.DeleteOption deleteOption);
+        private static extern int JA_OBJECT_LIST_erase(System.IntPtr objectList, int index, NXOpen.ObjectList.DeleteOption deleteOption);
         [SuppressUnmanagedCodeSecurity, DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X8JA_OBJECT_LIST_erase")]
         private static extern int JA_OBJECT_LIST_erase(System.IntPtr objectList, NXOpen.Tag obj);
         [SuppressUnmanagedCodeSecurity, DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X9JA_OBJECT_LIST_erase")]
-        private static extern int JA_OBJECT_LIST_erase(System.IntPtr objectList, NXOpen.Tag obj, NXOpen.CAM.ObjectList.DeleteOption deleteOption);
+        private static extern int JA_OBJECT_LIST_erase(System.IntPtr objectList, NXOpen.Tag obj, NXOpen.ObjectList.DeleteOption deleteOption);
         /// <summary>
         /// Erases the Ude at a given index in the Ude list.  
         /// </summary>
@@ -142,7 +142,7 @@ namespace NXOpen.CAM
         /// </summary>
         /// <param name="index">Input, the index whose Ude is to be erased.</param>
         /// <param name="deleteOption">Input, what to do with the deleted Ude.</param>
-        public void Erase(int index, NXOpen.CAM.ObjectList.DeleteOption deleteOption)
+        public void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             // The delete option is passed through unchanged to say what becomes of the removed
@@ -173,7 +173,7 @@ namespace NXOpen.CAM
         /// </summary>
         /// <param name="obj">Input, Ude to be erased.</param>
         /// <param name="deleteOption">Input, what to do with the deleted Ude.</param>
-        public void Erase(NXOpen.CAM.Ude obj, NXOpen.CAM.ObjectList.DeleteOption deleteOption)
+        public void Erase(NXOpen.CAM.Ude obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             int num = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(base.Tag), obj == null ? NXOpen.Tag.Null : obj.Tag, deleteOption);
@@ -185,7 +185,7 @@ namespace NXOpen.CAM
         [SuppressUnmanagedCodeSecurity, DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X10JA_OBJECT_LIST_clear")]
         private static extern int JA_OBJECT_LIST_clear(System.IntPtr objectList);
         [SuppressUnmanagedCodeSecurity, DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X11JA_OBJECT_LIST_clear")]
-        private static extern int JA_OBJECT_LIST_clear(System.IntPtr objectList, NXOpen.CAM.ObjectList.DeleteOption deleteOption);
+        private static extern int JA_OBJECT_LIST_clear(System.IntPtr objectList, NXOpen.ObjectList.DeleteOption deleteOption);
         /// <summary>
         /// Erases all the Udes from the Ude list.  
         /// </summary>
@@ -204,7 +204,7 @@ namespace NXOpen.CAM
         /// Erases all the Udes from the Ude list, with a choice of what to do with the deleted Udes.  
         /// </summary>
         /// <param name="deleteOption">Input, what to do with the deleted Udes.</param>
-        public void Clear(NXOpen.CAM.ObjectList.DeleteOption deleteOption)
+        public void Clear(NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             int num = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(base.Tag), deleteOption);

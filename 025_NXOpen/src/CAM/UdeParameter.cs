@@ -302,7 +302,7 @@ namespace NXOpen.CAM
         /// Read-only; it returns the expression object the native side gives for this parameter,
         /// not the numeric value itself.
         /// </summary>
-        public NXOpen.ExpressionDouble ExpressionDouble
+        public NXOpen.CAM.ExpressionDouble ExpressionDouble
         {
             get
             {
@@ -316,7 +316,7 @@ namespace NXOpen.CAM
                 }
                 // The cast assumes the tag refers to an ExpressionDouble; a tag of another kind
                 // makes it throw.
-                global::NXOpen.ExpressionDouble returnValue = (global::NXOpen.ExpressionDouble)NXObjectManager.Get(expressionString);
+                NXOpen.CAM.ExpressionDouble returnValue = (NXOpen.CAM.ExpressionDouble)NXObjectManager.Get(expressionString);
                 return returnValue;
             }
         }
@@ -325,7 +325,7 @@ namespace NXOpen.CAM
         /// Same shape as ExpressionDouble but for a string expression; the returned tag is cast to
         /// an ExpressionString wrapper.
         /// </summary>
-        public NXOpen.ExpressionString ExpressionString
+        public NXOpen.CAM.ExpressionString ExpressionString
         {
             get
             {
@@ -337,7 +337,7 @@ namespace NXOpen.CAM
                 {
                     throw NXException.Create(__result);
                 }
-                global::NXOpen.ExpressionString returnValue = (global::NXOpen.ExpressionString)NXObjectManager.Get(expressionStringBuilerTag);
+                NXOpen.CAM.ExpressionString returnValue = (NXOpen.CAM.ExpressionString)NXObjectManager.Get(expressionStringBuilerTag);
                 return returnValue;
             }
         }

@@ -12,7 +12,7 @@ using NXOpen.Utilities;
 
 namespace NXOpen.CloudDM
 {
-    public class PartUtils : NXRemotableObject
+    public partial class PartUtils : NXRemotableObject
     {
         /// <summary>
         /// The owner supplied at construction, read only through the Tag property.

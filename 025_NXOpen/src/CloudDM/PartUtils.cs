@@ -11,29 +11,42 @@ namespace NXOpen.CloudDM
     /// Wraps the native cloud data management part calls; every native error code other than zero
     /// is rethrown as an NXException.
     /// </summary>
-    public class PartUtils : NXRemotableObject
+    public partial class PartUtils : NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: PartUtils.m_owner is built from its other declaration in this class
         /// <summary>
         /// The data manager that created this object; its tag is reported as this object's own tag.
         /// </summary>
         private DataManager m_owner;
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartUtils.JA_CLOUD_DM_PART_UTILS_GetDocumentIdentifier is built from its other declaration in this class
         [DllImport("libclouddmcore", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_CLOUD_DM_PART_UTILS_GetDocumentIdentifier"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CLOUD_DM_PART_UTILS_GetDocumentIdentifier(Tag inputPart, out IntPtr document);
+#endif
         [DllImport("libclouddmcore", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_CLOUD_DM_PART_UTILS_Revise"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CLOUD_DM_PART_UTILS_Revise(Tag inputPart, out IntPtr saveStatus, out IntPtr newFileName);
+#if NXOPEN_REPEAT // repeat: PartUtils.JA_CLOUD_DM_PART_UTILS_SaveAs is built from its other declaration in this class
         [DllImport("libclouddmcore", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_CLOUD_DM_PART_UTILS_SaveAs"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CLOUD_DM_PART_UTILS_SaveAs(Tag inputPart, IntPtr newFileName, IntPtr newDesignInfo, out IntPtr saveStatus);
+#endif
+#if NXOPEN_REPEAT // repeat: PartUtils.JA_CLOUD_DM_PART_UTILS_checkin_parts is built from its other declaration in this class
         [DllImport("libclouddmcore", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_CLOUD_DM_PART_UTILS_checkin_parts"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CLOUD_DM_PART_UTILS_checkin_parts(int numberOfParts, Tag[] partsToCheckIn);
+#endif
+#if NXOPEN_REPEAT // repeat: PartUtils.JA_CLOUD_DM_PART_UTILS_checkout_parts is built from its other declaration in this class
         [DllImport("libclouddmcore", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_CLOUD_DM_PART_UTILS_checkout_parts"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CLOUD_DM_PART_UTILS_checkout_parts(int numberOfParts, Tag[] partsToCheckOut);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartUtils.PartUtils is built from its other declaration in this class
         protected internal PartUtils(DataManager owner)
         {
             this.m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartUtils.CheckinParts is built from its other declaration in this class
         public void CheckinParts(Part[] partsToCheckIn)
         {
             JAM.StartCall();
@@ -45,7 +58,9 @@ namespace NXOpen.CloudDM
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartUtils.CheckoutParts is built from its other declaration in this class
         public void CheckoutParts(Part[] partsToCheckOut)
         {
             JAM.StartCall();
@@ -55,7 +70,9 @@ namespace NXOpen.CloudDM
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartUtils.GetDocumentIdentifier is built from its other declaration in this class
         /// <summary>
         /// A null part is passed to the native call as Tag.Null rather than rejected here.
         /// </summary>
@@ -70,11 +87,14 @@ namespace NXOpen.CloudDM
             }
             return new DocumentIdentifier(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartUtils.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
         public PartSaveStatus Revise(Part inputPart, out string newFileName)
         {
@@ -93,6 +113,7 @@ namespace NXOpen.CloudDM
             return status;
         }
 
+#if NXOPEN_REPEAT // repeat: PartUtils.SaveAs is built from its other declaration in this class
         /// <summary>
         /// A null newDesignInfo is sent as IntPtr.Zero.
         /// </summary>
@@ -111,11 +132,14 @@ namespace NXOpen.CloudDM
             }
             return new PartSaveStatus(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartUtils.Tag is built from its other declaration in this class
         /// <summary>
         /// Returns the owner's tag, so this object and its data manager share one tag.
         /// </summary>
         public Tag Tag =>
             this.m_owner.Tag;
+#endif
     }
 }

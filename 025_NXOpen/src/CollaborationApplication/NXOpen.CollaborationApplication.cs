@@ -14,7 +14,7 @@ namespace NXOpen.CollaborationApplication
     /// to send commands, get subscription information/edit the
     /// subscription.
     /// </summary>
-    public class SessionManager : NXOpen.Utilities.NXRemotableObject
+    public partial class SessionManager : NXOpen.Utilities.NXRemotableObject
     {
         /// <summary>
         /// Returns subscription manager/ edit subscription.

@@ -455,11 +455,11 @@ namespace NXOpen.DRAMEREL
                 {
                     throw NXException.Create(ex);
                 }
-                NXOpen.DRAMEREL.SelectTaggedObjectList objectToReplace_unmarshalled;
+                NXOpen.SelectTaggedObjectList objectToReplace_unmarshalled;
                 // The native call returns a pointer, which is first turned into a Tag and then
                 // resolved by type name to the managed SelectTaggedObjectList.
                 var __taglobjectToReplace_retVal = NXOpen.Utilities.JAM.Lookup(objectToReplace);
-                objectToReplace_unmarshalled = (NXOpen.DRAMEREL.SelectTaggedObjectList)NXOpen.Utilities.NXObjectManager.Get(__taglobjectToReplace_retVal, "SelectTaggedObjectList");
+                objectToReplace_unmarshalled = (NXOpen.SelectTaggedObjectList)NXOpen.Utilities.NXObjectManager.Get(__taglobjectToReplace_retVal, "SelectTaggedObjectList");
                 return objectToReplace_unmarshalled;
             }
         }

@@ -1473,7 +1473,7 @@ namespace NXOpen.DRAMEREL
         /// base.initialize runs first, so the base state exists before the collection is built
         /// around this object. Only then does the collection get its own initialize call.
         /// </summary>
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
             // The collection is built with a reference to this configurator and replaces nothing,

@@ -12,7 +12,7 @@ namespace NXOpen.DRAMEREL
     /// A program reference; line numbers given here are passed straight to native code without
     /// validation.
     /// </summary>
-    public class NcProgram : NXObject
+    public partial class NcProgram : NXObject
     {
         #region Extern Methods
 

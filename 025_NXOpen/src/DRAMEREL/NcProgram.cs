@@ -13,18 +13,23 @@ namespace NXOpen.DRAMEREL
     using System.Runtime.InteropServices;
     using System.Security;
 
-    public class NcProgram : NXObject
+    public partial class NcProgram : NXObject
     {
+#if NXOPEN_REPEAT // repeat: NcProgram.NcProgram is built from its other declaration in this class
         protected internal NcProgram() : 
                 base()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NcProgram.initialize is built from its other declaration in this class
         internal new void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NcProgram.AddBreakpoint is built from its other declaration in this class
         [Obsolete("Deprecated in NX12.0.0.  Use DRAMEREL.NcProgram.InsertBreakpoint instead which returns the added Breakpoint.")]
         public void AddBreakpoint(int line)
         {
@@ -36,7 +41,9 @@ namespace NXOpen.DRAMEREL
                 throw NXException.Create(__ret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NcProgram.InsertBreakpoint is built from its other declaration in this class
         public NXOpen.DRAMEREL.Breakpoint InsertBreakpoint(int line)
         {
             NXOpen.Utilities.JAM.StartCall("ug_isv_full");
@@ -52,7 +59,9 @@ namespace NXOpen.DRAMEREL
             }
             return (NXOpen.DRAMEREL.Breakpoint)NXOpen.Utilities.NXObjectManager.Get(breakpoint);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NcProgram.Export is built from its other declaration in this class
         public void Export(string file)
         {
             NXOpen.Utilities.JAM.StartCall("ug_isv_full");
@@ -67,6 +76,7 @@ namespace NXOpen.DRAMEREL
                 throw NXException.Create(__ret);
             }
         }
+#endif
 
         public string GetLine(int line)
         {
@@ -96,16 +106,22 @@ namespace NXOpen.DRAMEREL
             }
         }
 
+#if NXOPEN_REPEAT // repeat: NcProgram.JA_DRAMEREL_NC_PROGRAM_add_breakpoint is built from its other declaration in this class
         /// <summary>
         /// Every import returns an int status where zero means success, and the wrappers above
         /// check it.
         /// </summary>
         [DllImport("libsimsja", EntryPoint="XJA_DRAMEREL_NC_PROGRAM_add_breakpoint", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_NC_PROGRAM_add_breakpoint(Tag program, int line);
+#endif
+#if NXOPEN_REPEAT // repeat: NcProgram.JA_DRAMEREL_NC_PROGRAM_insert_breakpoint is built from its other declaration in this class
         [DllImport("libsimsja", EntryPoint="XJA_DRAMEREL_NC_PROGRAM_insert_breakpoint", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_NC_PROGRAM_insert_breakpoint(Tag program, int line, out Tag breakpoint);
+#endif
+#if NXOPEN_REPEAT // repeat: NcProgram.JA_DRAMEREL_NC_PROGRAM_export is built from its other declaration in this class
         [DllImport("libsimsja", EntryPoint="XJA_DRAMEREL_NC_PROGRAM_export", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_NC_PROGRAM_export(Tag program, IntPtr file);
+#endif
         [DllImport("libsimsja", EntryPoint="XJA_DRAMEREL_NC_PROGRAM_get_line", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_NC_PROGRAM_get_line(Tag program, int line, out IntPtr lineContent);
         [DllImport("libsimsja", EntryPoint="XJA_DRAMEREL_NC_PROGRAM_post_all_lines", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

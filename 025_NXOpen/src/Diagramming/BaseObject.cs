@@ -7,7 +7,7 @@ namespace NXOpen.Diagramming
     /// <summary>
     /// Diagramming hierachy top-level object
     /// </summary>
-    public  class BaseObject : NXOpen.Diagramming.DisplayableObject
+    public  class BaseObject : NXOpen.DisplayableObject
     {
         /// <summary>
         /// Adds nothing to DisplayableObject; it only anchors the diagramming object hierarchy.

@@ -7,7 +7,7 @@ namespace NXOpen.Diagramming
     /// <summary>
     /// Diagramming object builder base class
     /// </summary>
-    public  class BaseObjectBuilder : NXOpen.Diagramming.Builder
+    public  class BaseObjectBuilder : NXOpen.Builder
     {
         /// <summary>
         /// Adds no members beyond Builder; it serves as a common base type for diagramming object

@@ -13,7 +13,7 @@ namespace NXOpen.Diagramming
     /// <br/> To obtain an instance of this class, refer to 
     /// <see cref="NXOpen.Diagramming.DiagrammingSession.CreateBulkEditBuilder()"/>.
     /// </summary>
-    public  class BulkEditBuilder : NXOpen.Diagramming.Builder
+    public  class BulkEditBuilder : NXOpen.Builder
     {
         protected internal  BulkEditBuilder () {}
         internal void initialize()

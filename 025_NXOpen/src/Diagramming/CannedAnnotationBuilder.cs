@@ -14,7 +14,7 @@ namespace NXOpen.Diagramming
     /// <see cref="NXOpen.Diagramming.CannedBalloonSet.CreateCannedAnnotationBuilder(NXOpen.Diagramming.CannedAnnotation)">NXOpen.Diagramming.CannedBalloonSet.CreateCannedAnnotationBuilder(NXOpen.Diagramming.CannedAnnotation)</see>
     /// 
     /// </summary>
-    public  class CannedAnnotationBuilder : NXOpen.Diagramming.Builder
+    public  class CannedAnnotationBuilder : NXOpen.Builder
     {
         /// <summary>
         /// Instances come from CannedBalloonSet.CreateCannedAnnotationBuilder, not from this

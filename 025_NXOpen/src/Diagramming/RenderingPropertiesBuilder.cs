@@ -58,7 +58,7 @@ namespace NXOpen.Diagramming
         private static extern int JA_RENDERING_PROPERTIES_BUILDER_get_LineFont
         (
             IntPtr builder,
-            out NXOpen.Diagramming.DisplayableObject.ObjectFont font
+            out NXOpen.DisplayableObject.ObjectFont font
         );
 
         [DllImport ("libjadiagramming", EntryPoint="XJA_RENDERING_PROPERTIES_BUILDER_set_LineFont", CallingConvention = CallingConvention.Cdecl)]
@@ -66,7 +66,7 @@ namespace NXOpen.Diagramming
         private static extern int JA_RENDERING_PROPERTIES_BUILDER_set_LineFont
         (
             IntPtr builder,
-            NXOpen.Diagramming.DisplayableObject.ObjectFont font
+            NXOpen.DisplayableObject.ObjectFont font
         );
 
         [DllImport ("libjadiagramming", EntryPoint="XJA_RENDERING_PROPERTIES_BUILDER_get_LineWidth", CallingConvention = CallingConvention.Cdecl)]
@@ -74,7 +74,7 @@ namespace NXOpen.Diagramming
         private static extern int JA_RENDERING_PROPERTIES_BUILDER_get_LineWidth
         (
             IntPtr builder,
-            out NXOpen.Diagramming.DisplayableObject.ObjectWidth width
+            out NXOpen.DisplayableObject.ObjectWidth width
         );
 
         [DllImport ("libjadiagramming", EntryPoint="XJA_RENDERING_PROPERTIES_BUILDER_set_LineWidth", CallingConvention = CallingConvention.Cdecl)]
@@ -82,7 +82,7 @@ namespace NXOpen.Diagramming
         private static extern int JA_RENDERING_PROPERTIES_BUILDER_set_LineWidth
         (
             IntPtr builder,
-            NXOpen.Diagramming.DisplayableObject.ObjectWidth width
+            NXOpen.DisplayableObject.ObjectWidth width
         );
 
         [DllImport ("libjadiagramming", EntryPoint="XJA_RENDERING_PROPERTIES_BUILDER_get_StrokeColor", CallingConvention = CallingConvention.Cdecl)]
@@ -235,7 +235,7 @@ namespace NXOpen.Diagramming
         /// <summary>
         /// Returns line font of the annotation.
         /// </summary>
-        public NXOpen.Diagramming.DisplayableObject.ObjectFont LineFont
+        public NXOpen.DisplayableObject.ObjectFont LineFont
         {
             get 
             { 
@@ -244,7 +244,7 @@ namespace NXOpen.Diagramming
                 
                 // The enum is marshalled by value, so its numeric values must match the native
                 // font codes.
-                NXOpen.Diagramming.DisplayableObject.ObjectFont font;
+                NXOpen.DisplayableObject.ObjectFont font;
                 
                 int returnValue = JA_RENDERING_PROPERTIES_BUILDER_get_LineFont
                 (
@@ -264,7 +264,7 @@ namespace NXOpen.Diagramming
             { 
                 JAM.StartCall();
                 
-                NXOpen.Diagramming.DisplayableObject.ObjectFont font = value;
+                NXOpen.DisplayableObject.ObjectFont font = value;
 
                 
                 
@@ -284,7 +284,7 @@ namespace NXOpen.Diagramming
         /// <summary>
         /// Returns line width of the annotation.
         /// </summary>
-        public NXOpen.Diagramming.DisplayableObject.ObjectWidth LineWidth
+        public NXOpen.DisplayableObject.ObjectWidth LineWidth
         {
             get 
             { 
@@ -293,7 +293,7 @@ namespace NXOpen.Diagramming
                 
                 // Same enum-by-value rule as LineFont: the managed numbering must match the native
                 // width codes.
-                NXOpen.Diagramming.DisplayableObject.ObjectWidth width;
+                NXOpen.DisplayableObject.ObjectWidth width;
                 
                 int returnValue = JA_RENDERING_PROPERTIES_BUILDER_get_LineWidth
                 (
@@ -313,7 +313,7 @@ namespace NXOpen.Diagramming
             { 
                 JAM.StartCall();
                 
-                NXOpen.Diagramming.DisplayableObject.ObjectWidth width = value;
+                NXOpen.DisplayableObject.ObjectWidth width = value;
 
                 
                 

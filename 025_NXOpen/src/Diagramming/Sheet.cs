@@ -9,7 +9,7 @@ namespace NXOpen.Diagramming
     /// <summary>
     /// This class is an NX object class that derives from <see cref="NXOpen.BaseObject" />.
     /// </summary>
-    public class Sheet : NXOpen.BaseObject
+    public class Sheet : NXOpen.Diagramming.BaseObject
     {
         [DllImport ("libjadiagramming", EntryPoint="XJA_SHEET_LogGroupToDelete", CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]

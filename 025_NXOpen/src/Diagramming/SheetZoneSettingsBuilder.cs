@@ -505,7 +505,7 @@ namespace NXOpen.Diagramming
         /// <summary>
         /// Returns the marking line color width
         /// </summary>
-        public NXOpen.Diagramming.LineColorFontWidthBuilder MarkingLineColorWidth
+        public NXOpen.LineColorFontWidthBuilder MarkingLineColorWidth
         {
             get
             {
@@ -516,7 +516,7 @@ namespace NXOpen.Diagramming
                     throw NXException.Create(__status);
                 // The returned pointer is mapped back to a tag and then to the managed wrapper for
                 // it. The cast throws InvalidCastException if the object is of another type.
-                return (NXOpen.Diagramming.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(__value));
+                return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(__value));
             }
         }
         /// <summary>

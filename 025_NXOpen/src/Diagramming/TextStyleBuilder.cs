@@ -269,7 +269,7 @@ namespace NXOpen.Diagramming
         }
         
         /// builder for text color and font width
-        public NXOpen.Diagramming.TextColorFontWidthBuilder TextColorFontWidth
+        public NXOpen.TextColorFontWidthBuilder TextColorFontWidth
         {
             get
             {
@@ -287,7 +287,7 @@ namespace NXOpen.Diagramming
                 // The pointer is looked up and resolved to its managed object, then cast. An
                 // object of any other type makes the cast throw InvalidCastException. Repeated
                 // reads each perform this resolution afresh.
-                return (NXOpen.Diagramming.TextColorFontWidthBuilder)(object)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(temp_textColorFontWidth));
+                return (NXOpen.TextColorFontWidthBuilder)(object)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(temp_textColorFontWidth));
             }
         }
         

@@ -11,7 +11,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
     /// <summary>
     ///   Represents a list of NXOpen::DiagrammingLibraryAuthor::LineTypeBuilder objects. 
     /// </summary>
-    public  class LineTypeBuilderList : TaggedObject
+    public  partial class LineTypeBuilderList : TaggedObject
     {
         /// <summary>
         /// Two entry points share the name JA_OBJECT_LIST_append, and C# overload resolution picks

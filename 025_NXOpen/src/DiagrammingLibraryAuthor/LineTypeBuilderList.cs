@@ -19,8 +19,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
     /// Has no fields of its own; every member reads or changes the native list through the tag
     /// inherited from TaggedObject.
     /// </summary>
-    public class LineTypeBuilderList : TaggedObject
+    public partial class LineTypeBuilderList : TaggedObject
     {
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_append is built from its other declaration in this class
         /// <summary>
         /// The two append overloads bind to distinct native entry points and take the list's raw
         /// tag, not a looked-up pointer; this one receives a count plus a tag array, the next a
@@ -29,11 +30,15 @@ namespace NXOpen.DiagrammingLibraryAuthor
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X0JA_OBJECT_LIST_append")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_append(NXOpen.Tag objectList, int nItems, NXOpen.Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_append is built from its other declaration in this class
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X1JA_OBJECT_LIST_append")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_append(NXOpen.Tag objectList, NXOpen.Tag @object);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_clear_index is built from its other declaration in this class
         /// <summary>
         /// Like append, the clear_index, find_index and find_item declarations take the raw tag;
         /// every declaration after them takes the IntPtr produced by JAM.Lookup.
@@ -41,15 +46,21 @@ namespace NXOpen.DiagrammingLibraryAuthor
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_OBJECT_LIST_clear_index")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_clear_index(NXOpen.Tag objectList, int deleteIdx);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_find_index is built from its other declaration in this class
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_OBJECT_LIST_find_index")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_find_index(NXOpen.Tag objectList, NXOpen.Tag obj, out int index);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_find_item is built from its other declaration in this class
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_OBJECT_LIST_find_item")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_find_item(NXOpen.Tag objectList, int index, out NXOpen.Tag obj);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_erase is built from its other declaration in this class
         /// <summary>
         /// Four erase declarations, each with its own entry point: by index or by object tag, each
         /// with or without an ObjectList.DeleteOption.
@@ -57,19 +68,27 @@ namespace NXOpen.DiagrammingLibraryAuthor
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X6JA_OBJECT_LIST_erase")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, int index);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_erase is built from its other declaration in this class
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X7JA_OBJECT_LIST_erase")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, int index, NXOpen.ObjectList.DeleteOption deleteOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_erase is built from its other declaration in this class
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X8JA_OBJECT_LIST_erase")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, NXOpen.Tag obj);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_erase is built from its other declaration in this class
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X9JA_OBJECT_LIST_erase")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, NXOpen.Tag obj, NXOpen.ObjectList.DeleteOption deleteOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_clear is built from its other declaration in this class
         /// <summary>
         /// The two clear declarations differ only in the extra DeleteOption argument and use
         /// separate entry points.
@@ -77,11 +96,15 @@ namespace NXOpen.DiagrammingLibraryAuthor
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X10JA_OBJECT_LIST_clear")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_clear(IntPtr objectList);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_clear is built from its other declaration in this class
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X11JA_OBJECT_LIST_clear")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_clear(IntPtr objectList, NXOpen.ObjectList.DeleteOption deleteOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_get_contents is built from its other declaration in this class
         /// <summary>
         /// get_contents reports a count and a pointer to the native objects through out parameters;
         /// GetContents turns the pair into managed wrappers.
@@ -89,34 +112,48 @@ namespace NXOpen.DiagrammingLibraryAuthor
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_OBJECT_LIST_get_contents")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_get_contents(IntPtr objectList, out int numObjects, out IntPtr objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_set_contents is built from its other declaration in this class
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_OBJECT_LIST_set_contents")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_set_contents(IntPtr objectList, int numObjects, NXOpen.Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_swap is built from its other declaration in this class
         /// <summary>
         /// swap works on two positions, while swap_objects works on two object tags.
         /// </summary>
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X14JA_OBJECT_LIST_swap")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_swap(IntPtr objectList, int index1, int index2);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_swap_objects is built from its other declaration in this class
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "X15JA_OBJECT_LIST_swap_objects")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_swap_objects(IntPtr objectList, NXOpen.Tag object1, NXOpen.Tag object2);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_insert is built from its other declaration in this class
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_OBJECT_LIST_insert")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_insert(IntPtr objectList, int location, NXOpen.Tag @object);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_move_to_top is built from its other declaration in this class
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_OBJECT_LIST_move_to_top")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_move_to_top(IntPtr objectList, int index);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_move_to_bottom is built from its other declaration in this class
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_OBJECT_LIST_move_to_bottom")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_move_to_bottom(IntPtr objectList, int index);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.JA_OBJECT_LIST_get_length is built from its other declaration in this class
         /// <summary>
         /// get_length writes the current count through its out parameter; the Length property is
         /// its only caller.
@@ -124,8 +161,10 @@ namespace NXOpen.DiagrammingLibraryAuthor
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_OBJECT_LIST_get_length")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_get_length(IntPtr self, out int length);
+#endif
 
         #region class declaration
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.LineTypeBuilderList is built from its other declaration in this class
         /// <summary>
         /// The empty protected internal constructor means instances are made only inside this
         /// assembly or by derived types; initialize only forwards to the base.
@@ -133,12 +172,16 @@ namespace NXOpen.DiagrammingLibraryAuthor
         protected internal LineTypeBuilderList()
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
         #endregion
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Append is built from its other declaration in this class
         /// <summary>
         /// objects.Length is sent as the count beside the converted tag array, so the two always
         /// agree; a null array raises NullReferenceException at objects.Length before any native
@@ -160,7 +203,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Append is built from its other declaration in this class
         public void Append(LineTypeBuilder @object)
         {
             JAM.StartCall();
@@ -175,7 +220,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.ClearIndex is built from its other declaration in this class
         /// <summary>
         /// Only the index crosses to the native side; there is no managed range check, so an
         /// out-of-range value reaches the native call and any failure surfaces as NXException.
@@ -191,7 +238,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.FindIndex is built from its other declaration in this class
         /// <summary>
         /// The position arrives through the out parameter and is returned only when the error code
         /// is zero; otherwise the exception replaces the result.
@@ -210,7 +259,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
             }
             return index;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.FindItem is built from its other declaration in this class
         public LineTypeBuilder FindItem(int index)
         {
             JAM.StartCall();
@@ -226,7 +277,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
             // of another type at that position would raise InvalidCastException.
             return (LineTypeBuilder) NXObjectManager.Get(obj);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// From here on every member passes JAM.Lookup(base.Tag) instead of the tag, matching the
         /// IntPtr declarations above.
@@ -242,7 +295,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// deleteOption is forwarded unchanged; the overload without it calls a separate entry
         /// point rather than filling in a default here.
@@ -258,7 +313,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// Erases by identity: the builder's tag, or Tag.Null for null, is sent instead of a
         /// position.
@@ -275,7 +332,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Erase is built from its other declaration in this class
         public void Erase(LineTypeBuilder obj, ObjectList.DeleteOption deleteOption)
         {
             JAM.StartCall();
@@ -288,7 +347,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Clear is built from its other declaration in this class
         /// <summary>
         /// Empties the whole list in one native call; Clear(deleteOption) makes the same kind of
         /// call with the option forwarded.
@@ -304,7 +365,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Clear is built from its other declaration in this class
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
             JAM.StartCall();
@@ -316,7 +379,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.GetContents is built from its other declaration in this class
         /// <summary>
         /// The count and native pointer are read only after the error check passes, then handed to
         /// JAM.ToObjectArray with typeof(LineTypeBuilder) and cast to LineTypeBuilder[].
@@ -335,7 +400,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
             }
             return (LineTypeBuilder[]) JAM.ToObjectArray(typeof(LineTypeBuilder), numObjects, objects);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.SetContents is built from its other declaration in this class
         /// <summary>
         /// Replaces the contents in a single call, using the same length and tag conversion as
         /// Append(LineTypeBuilder[]); a null array fails at objects.Length.
@@ -354,7 +421,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Swap is built from its other declaration in this class
         public void Swap(int index1, int index2)
         {
             JAM.StartCall();
@@ -366,7 +435,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Swap is built from its other declaration in this class
         /// <summary>
         /// Each builder is converted on its own, so either may be null and is then sent as
         /// Tag.Null.
@@ -384,7 +455,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Insert is built from its other declaration in this class
         /// <summary>
         /// location is passed as given, ahead of the builder's tag, with no range check on the
         /// managed side.
@@ -401,7 +474,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.MoveToTop is built from its other declaration in this class
         /// <summary>
         /// MoveToTop and MoveToBottom take only an index; a caller holding a builder can get its
         /// position first from FindIndex.
@@ -417,7 +492,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.MoveToBottom is built from its other declaration in this class
         public void MoveToBottom(int index)
         {
             JAM.StartCall();
@@ -429,7 +506,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Length is built from its other declaration in this class
         /// <summary>
         /// Nothing is cached: each read makes a fresh get_length call, so a loop testing Length on
         /// every pass calls native code each time and always sees the current count.
@@ -450,5 +529,6 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 return length;
             }
         }
+#endif
     }
 }

@@ -12,7 +12,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
     /// <summary>
     ///  Represents a builder that creates NXOpen::DiagrammingLibraryAuthor::PipeStock objects.
     /// </summary>
-    public  class PipeStockBuilder : TaggedObject, IComponentBuilder
+    public  partial class PipeStockBuilder : TaggedObject, IComponentBuilder
     {
         /// <summary>
         /// This native library serves the pipe stock calls, but Validate at the end uses the shared

@@ -20,8 +20,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
     /// Implements IComponentBuilder; its Validate call goes through libpart, while every pipe-stock
     /// operation uses the diagramming library author entry points.
     /// </summary>
-    public class PipeStockBuilder : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
+    public partial class PipeStockBuilder : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.JA_PIPE_STOCK_BUILDER_SelectFolder is built from its other declaration in this class
         /// <summary>
         /// Pipe-stock declarations take the IntPtr from JAM.Lookup for the builder and native text
         /// pointers for strings, never managed strings.
@@ -29,15 +30,21 @@ namespace NXOpen.DiagrammingLibraryAuthor
         [DllImport("libjadiagramminglibauthor", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_PIPE_STOCK_BUILDER_SelectFolder")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PIPE_STOCK_BUILDER_SelectFolder(IntPtr builder, IntPtr classId);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.JA_PIPE_STOCK_BUILDER_SelectPipeStock is built from its other declaration in this class
         [DllImport("libjadiagramminglibauthor", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_PIPE_STOCK_BUILDER_SelectPipeStock")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PIPE_STOCK_BUILDER_SelectPipeStock(IntPtr builder, IntPtr symbolId);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.JA_PIPE_STOCK_BUILDER_GetPipeStockObjects is built from its other declaration in this class
         [DllImport("libjadiagramminglibauthor", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_PIPE_STOCK_BUILDER_GetPipeStockObjects")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PIPE_STOCK_BUILDER_GetPipeStockObjects(IntPtr builder, out int numObjects, out IntPtr pipeStockObjects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.JA_PIPE_STOCK_BUILDER_CreatePipeStock is built from its other declaration in this class
         /// <summary>
         /// Takes four text pointers in the order instanceId, partId, partName, numberName and
         /// returns the new object's tag through the out parameter.
@@ -45,19 +52,25 @@ namespace NXOpen.DiagrammingLibraryAuthor
         [DllImport("libjadiagramminglibauthor", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_PIPE_STOCK_BUILDER_CreatePipeStock")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PIPE_STOCK_BUILDER_CreatePipeStock(IntPtr builder, IntPtr instanceId, IntPtr partId, IntPtr partName, IntPtr numberName, out NXOpen.Tag pipeStockObject);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.JA_PIPE_STOCK_BUILDER_DeletePipeStock is built from its other declaration in this class
         [DllImport("libjadiagramminglibauthor", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_PIPE_STOCK_BUILDER_DeletePipeStock")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PIPE_STOCK_BUILDER_DeletePipeStock(IntPtr builder, NXOpen.Tag pipeStockObject);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.JA_ICOMPONENT_BUILDER_validate is built from its other declaration in this class
         /// <summary>
         /// Takes the builder's raw tag and marshals the result as a one-byte bool.
         /// </summary>
         [DllImport("libpart", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ICOMPONENT_BUILDER_validate")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ICOMPONENT_BUILDER_validate(NXOpen.Tag iComponentBuilder, [MarshalAs( UnmanagedType.U1 )] out bool result);
+#endif
 
         #region class declaration
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.PipeStockBuilder is built from its other declaration in this class
         /// <summary>
         /// Empty protected internal constructor, so instances come only from this assembly or
         /// derived types; initialize only forwards to the base.
@@ -65,12 +78,16 @@ namespace NXOpen.DiagrammingLibraryAuthor
         protected internal PipeStockBuilder()
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
         #endregion
 
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.SelectFolder is built from its other declaration in this class
         public void SelectFolder(string classId)
         {
             JAM.StartCall();
@@ -84,7 +101,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.SelectPipeStock is built from its other declaration in this class
         public void SelectPipeStock(string symbolId)
         {
             JAM.StartCall();
@@ -98,7 +117,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.GetPipeStockObjects is built from its other declaration in this class
         /// <summary>
         /// Results come back through an out array rather than a return value; on a nonzero error
         /// the method throws before the array is built from the native pointer.
@@ -117,7 +138,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
             }
             pipeStockObjects = (AttributeHolder[]) JAM.ToObjectArray(typeof(AttributeHolder), numObjects, _pipeStockObjects);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.CreatePipeStock is built from its other declaration in this class
         /// <summary>
         /// The four strings must stay in this order to match the native declaration, since all are
         /// plain text pointers and a swap would not be caught.
@@ -145,7 +168,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
             // same type GetPipeStockObjects returns and DeletePipeStock accepts.
             return (AttributeHolder) NXObjectManager.Get(pipeStockObject);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.DeletePipeStock is built from its other declaration in this class
         public void DeletePipeStock(AttributeHolder pipeStockObject)
         {
             JAM.StartCall();
@@ -160,7 +185,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.Validate is built from its other declaration in this class
         /// <summary>
         /// Unlike the pipe-stock members, this passes base.Tag directly, and the result is returned
         /// only when the error code is zero.
@@ -178,5 +205,6 @@ namespace NXOpen.DiagrammingLibraryAuthor
             }
             return result;
         }
+#endif
     }
 }

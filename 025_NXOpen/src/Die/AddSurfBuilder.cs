@@ -205,7 +205,7 @@ namespace NXOpen.Die
                 }
                 // The native side returns a handle, which is mapped through Lookup before the
                 // object manager wraps it as an Expression.
-                NXObject __value2 = Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(__value));
+                NXObject __value2 = (NXOpen.NXObject)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(__value));
                 return (Expression)__value2;
             }
         }
@@ -266,7 +266,7 @@ namespace NXOpen.Die
                 }
                 // The limits object is a child builder owned by this builder; edits go through its
                 // own members, and this property has no setter.
-                NXObject __value2 = Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(__value));
+                TaggedObject __value2 = Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(__value));
                 return (DieLimitsBuilder)__value2;
             }
         }
@@ -327,7 +327,7 @@ namespace NXOpen.Die
 
                 // The reference point comes back as a Tag, not an IntPtr, so it goes straight to
                 // the object manager without a Lookup.
-                NXObject __value2 = Utilities.NXObjectManager.Get(__value);
+                NXObject __value2 = (NXOpen.NXObject)Utilities.NXObjectManager.Get(__value);
                 return (Point)__value2;
             }
             set
@@ -369,7 +369,7 @@ namespace NXOpen.Die
 
                 // The type name is passed to the object manager because the returned handle is
                 // wrapped as a SelectNXObjectList rather than resolved by its own type.
-                NXObject __value2 = Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(__value), "NXOpen.SelectNXObjectList");
+                TaggedObject __value2 = Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(__value), "NXOpen.SelectNXObjectList");
                 return (SelectNXObjectList)__value2;
             }
         }
@@ -428,7 +428,7 @@ namespace NXOpen.Die
                 }
                 // Spine is read-only here; its contents are changed through the returned collector
                 // or by calling CreateDefaultSpine.
-                NXObject __value2 = Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(__value));
+                NXObject __value2 = (NXOpen.NXObject)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(__value));
                 return (ScCollector)__value2;
 
             }
@@ -490,7 +490,7 @@ namespace NXOpen.Die
                 }
                 // As with Spine, the trim bound is exposed only as a collector to be edited in
                 // place.
-                NXObject __value2 = Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(__value));
+                NXObject __value2 = (NXOpen.NXObject)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(__value));
                 return (ScCollector)__value2;
             }
         }

@@ -51,7 +51,7 @@ namespace NXOpen.Die
                 throw NXException.Create(__funcrc__);
             }
 
-            NXObject selfUnlookup = Utilities.NXObjectManager.Get(self);
+            NXObject selfUnlookup = (NXOpen.NXObject)Utilities.NXObjectManager.Get(self);
             // The cast fails if the created object is not a Curve.
             return (Curve)selfUnlookup;
         }
@@ -103,7 +103,7 @@ namespace NXOpen.Die
                 }
                 // The section handle is mapped through Lookup before wrapping; the property is
                 // read-only, so the section is edited through the returned object.
-                NXObject __value2 = Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(__value));
+                NXObject __value2 = (NXOpen.NXObject)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(__value));
                 return (Section)__value2;
             }
         }

@@ -29,9 +29,9 @@ namespace NXOpen.Die
         [DllImport("libjaautomotive", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DIE_ASSISTANT_TRIM_PROFILE_get_trim_profile"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DIE_ASSISTANT_TRIM_PROFILE_get_trim_profile(IntPtr builder, out IntPtr trimProfile);
         [DllImport("libjaautomotive", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DIE_ASSISTANT_TRIM_PROFILE_get_trim_profile_direction"), SuppressUnmanagedCodeSecurity]
-        private static extern int JA_DIE_ASSISTANT_TRIM_PROFILE_get_trim_profile_direction(IntPtr builder, out NXOpen.Die.DieAssistantTrimProfile.DirectionOption trimProfileDirection);
+        private static extern int JA_DIE_ASSISTANT_TRIM_PROFILE_get_trim_profile_direction(IntPtr builder, out NXOpen.Die.DirectionOption trimProfileDirection);
         [DllImport("libjaautomotive", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DIE_ASSISTANT_TRIM_PROFILE_set_trim_profile_direction"), SuppressUnmanagedCodeSecurity]
-        private static extern int JA_DIE_ASSISTANT_TRIM_PROFILE_set_trim_profile_direction(IntPtr builder, NXOpen.Die.DieAssistantTrimProfile.DirectionOption trimProfileDirection);
+        private static extern int JA_DIE_ASSISTANT_TRIM_PROFILE_set_trim_profile_direction(IntPtr builder, NXOpen.Die.DirectionOption trimProfileDirection);
         /// <summary>
         /// The getter's bool is marshaled as a single byte through MarshalAs(UnmanagedType.U1).
         /// </summary>
@@ -124,13 +124,13 @@ namespace NXOpen.Die
         /// The DirectionOption value is marshaled as-is in both directions, with no managed check
         /// that it is a defined member of the enum.
         /// </summary>
-        public NXOpen.Die.DieAssistantTrimProfile.DirectionOption TrimProfileDirection
+        public NXOpen.Die.DirectionOption TrimProfileDirection
         {
             get
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                NXOpen.Die.DieAssistantTrimProfile.DirectionOption trimProfileDirection;
+                NXOpen.Die.DirectionOption trimProfileDirection;
                 int num2 = JA_DIE_ASSISTANT_TRIM_PROFILE_get_trim_profile_direction(JAM.Lookup(base.Tag), out trimProfileDirection);
                 if (num2 != 0)
                 {
@@ -142,7 +142,7 @@ namespace NXOpen.Die
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                NXOpen.Die.DieAssistantTrimProfile.DirectionOption trimProfileDirection = value;
+                NXOpen.Die.DirectionOption trimProfileDirection = value;
                 int num = JA_DIE_ASSISTANT_TRIM_PROFILE_set_trim_profile_direction(JAM.Lookup(base.Tag), trimProfileDirection);
                 if (num != 0)
                 {

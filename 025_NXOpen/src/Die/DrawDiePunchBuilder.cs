@@ -513,7 +513,7 @@ namespace NXOpen.Die
         /// This method sets the closed start orientation.
         /// </summary>
         /// <value>The closed start orientation</value>                      
-        public NXOpen.Die.IOrientation ClosedStartOrientation
+        public NXOpen.IOrientation ClosedStartOrientation
         {
             get
             {
@@ -529,7 +529,7 @@ namespace NXOpen.Die
                 }
                 // The cast is to IOrientation, an interface, so the object found for the tag only
                 // has to implement it.
-                return (NXOpen.Die.IOrientation)NXObjectManager.Get(closedStartOrientation);
+                return (NXOpen.IOrientation)NXObjectManager.Get(closedStartOrientation);
             }
             set
             {
@@ -537,7 +537,7 @@ namespace NXOpen.Die
                 JAM.SetLicenseContext();
             
                 int _error;
-                NXOpen.Die.IOrientation closedStartOrientation = value;
+                NXOpen.IOrientation closedStartOrientation = value;
                 // Follows the same rule as the BaseOrientation setter: null becomes Tag.Null, and
                 // any other value must be a TaggedObject for its Tag to be read.
                 _error = JA_DRAW_DIE_PUNCH_set_closed_start_orientation(Tag, null == closedStartOrientation ? NXOpen.Tag.Null : ((NXOpen.TaggedObject)closedStartOrientation).Tag);

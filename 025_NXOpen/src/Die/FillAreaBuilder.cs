@@ -150,7 +150,7 @@ namespace NXOpen.Die
             }
         }
         
-        public NXOpen.Die.Section Boundary
+        public NXOpen.Section Boundary
         {
             get
             {
@@ -163,7 +163,7 @@ namespace NXOpen.Die
                 }
                 // Boundary is read-only here; callers edit the returned Section object in place
                 // rather than assigning a new one.
-                return ((NXOpen.Die.Section)(global::NXOpen.Utilities.NXObjectManager.Get(global::NXOpen.Utilities.JAM.Lookup(convertedCall__))));
+                return ((NXOpen.Section)(global::NXOpen.Utilities.NXObjectManager.Get(global::NXOpen.Utilities.JAM.Lookup(convertedCall__))));
             }
         }
         

@@ -427,7 +427,7 @@ namespace NXOpen.Die
         }
         
         // Property 'Faces'
-        public NXOpen.Die.ScCollector Faces
+        public NXOpen.ScCollector Faces
         {
             get
             {
@@ -442,7 +442,7 @@ namespace NXOpen.Die
                 // Follows the same handle-to-tag route as the expression getters but casts to
                 // ScCollector. If the native side returned an object of another kind, the cast
                 // would throw InvalidCastException.
-                return (NXOpen.Die.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(faces));            
+                return (NXOpen.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(faces));            
             }
         }
         

@@ -330,7 +330,7 @@ namespace NXOpen.Die
             {
                 JAM.StartCall("ug_die_design");
                 JAM.SetLicenseContext();
-                NXOpen.Die.IOrientation bottom1 = value;
+                NXOpen.IOrientation bottom1 = value;
                 // Null becomes Tag.Null rather than an error. A non-null value must be a
                 // TaggedObject, or the cast throws InvalidCastException before the native call is
                 // made.
@@ -367,7 +367,7 @@ namespace NXOpen.Die
             {
                 JAM.StartCall("ug_die_design");
                 JAM.SetLicenseContext();
-                NXOpen.Die.IOrientation bottomEnd1 = value;
+                NXOpen.IOrientation bottomEnd1 = value;
                 // Null maps to Tag.Null; a non-null value must derive from TaggedObject for the
                 // cast to succeed.
                 int __retVal = 0; __retVal = JA_DIE_RIB_CHILD_set_bottom_end(this.Tag, bottomEnd1 == null ? Tag.Null : ((TaggedObject)bottomEnd1).Tag);
@@ -784,7 +784,7 @@ namespace NXOpen.Die
             {
                 JAM.StartCall("ug_die_design");
                 JAM.SetLicenseContext();
-                NXOpen.Die.IOrientation start1 = value;
+                NXOpen.IOrientation start1 = value;
                 // Null becomes Tag.Null; otherwise the value's TaggedObject tag is sent through
                 // the two-argument set_start overload.
                 int __retVal = 0; __retVal = JA_DIE_RIB_CHILD_set_start(this.Tag, start1 == null ? Tag.Null : ((TaggedObject)start1).Tag);
@@ -853,7 +853,7 @@ namespace NXOpen.Die
             {
                 JAM.StartCall("ug_die_design");
                 JAM.SetLicenseContext();
-                NXOpen.Die.IOrientation top1 = value;
+                NXOpen.IOrientation top1 = value;
                 // Same null-to-Tag.Null handling and TaggedObject cast as the other orientation
                 // setters.
                 int __retVal = 0; __retVal = JA_DIE_RIB_CHILD_set_top(this.Tag, top1 == null ? Tag.Null : ((TaggedObject)top1).Tag);
@@ -889,7 +889,7 @@ namespace NXOpen.Die
             {
                 JAM.StartCall("ug_die_design");
                 JAM.SetLicenseContext();
-                NXOpen.Die.IOrientation topEnd1 = value;
+                NXOpen.IOrientation topEnd1 = value;
                 // Null becomes Tag.Null; a non-TaggedObject value throws InvalidCastException
                 // before the native call.
                 int __retVal = 0; __retVal = JA_DIE_RIB_CHILD_set_top_end(this.Tag, topEnd1 == null ? Tag.Null : ((TaggedObject)topEnd1).Tag);

@@ -160,7 +160,7 @@ namespace NXOpen.Die
             // The native call hands back an IntPtr, so it goes through JAM.Lookup to become a Tag
             // before the object manager can resolve it; passing the raw pointer to Get would not
             // match this overload.
-            NXObject trimProfile = NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(trimProfile_inner));
+            NXObject trimProfile = (NXOpen.NXObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(trimProfile_inner));
 
             // A direct cast rather than "as", so a resolved object of another type raises
             // InvalidCastException here instead of returning null to the caller.
@@ -190,7 +190,7 @@ namespace NXOpen.Die
 
             // The returned IntPtr is mapped to a Tag before resolution, as for every
             // pointer-returning accessor in this class.
-            NXObject flangeProfile = NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(flangeProfile_inner));
+            NXObject flangeProfile = (NXOpen.NXObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(flangeProfile_inner));
 
             // Throws InvalidCastException if the resolved object is not a
             // DieAssistantFlangeProfile.
@@ -442,7 +442,7 @@ namespace NXOpen.Die
                 // No type name is passed here, so the object manager resolves the tag by its own
                 // kind; the cast to ScCollector then fails if the stored object is of another
                 // type.
-                NXObject flangeProfile = NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(flangeProfile_inner));
+                NXObject flangeProfile = (NXOpen.NXObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(flangeProfile_inner));
 
                 return (ScCollector)flangeProfile;
             }
@@ -478,7 +478,7 @@ namespace NXOpen.Die
                 // The expected type name is given to the object manager so it builds this list
                 // wrapper type for the returned tag; it must match the cast on the next line or
                 // the cast fails.
-                NXObject flangeProfileSet = NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(flangeProfileSet_inner), "NXOpen.Die.DieAssistantFlangeProfileList");
+                TaggedObject flangeProfileSet = NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(flangeProfileSet_inner), "NXOpen.Die.DieAssistantFlangeProfileList");
 
                 return (NXOpen.Die.DieAssistantFlangeProfileList)flangeProfileSet;
             }
@@ -513,7 +513,7 @@ namespace NXOpen.Die
 
                 // The base-plane getters declare the out value as a Tag, so it is handed to the
                 // object manager directly, with no JAM.Lookup step as the IntPtr getters need.
-                NXObject lowerBase = NXOpen.Utilities.NXObjectManager.Get(lowerBase_inner);
+                NXObject lowerBase = (NXOpen.NXObject)NXOpen.Utilities.NXObjectManager.Get(lowerBase_inner);
 
                 // If the native side reports Tag.Null, the cast of the resolved object determines
                 // what the caller sees, so callers should be prepared for no plane being set.
@@ -568,7 +568,7 @@ namespace NXOpen.Die
 
                 // Same rule as the profile sets: the type name passed here and the SelectPointList
                 // cast below have to stay in step.
-                NXObject pierceLocations = NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(pierceLocations_inner), "NXOpen.SelectPointList");
+                TaggedObject pierceLocations = NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(pierceLocations_inner), "NXOpen.SelectPointList");
 
                 return (SelectPointList)pierceLocations;
             }
@@ -602,7 +602,7 @@ namespace NXOpen.Die
                     throw NXException.Create(__result__);
 
                 // The type name and the SelectBody cast below must name the same class.
-                NXObject sheetMetal = NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(sheetMetal_inner), "NXOpen.SelectBody");
+                TaggedObject sheetMetal = NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(sheetMetal_inner), "NXOpen.SelectBody");
 
                 return (SelectBody)sheetMetal;
             }
@@ -687,7 +687,7 @@ namespace NXOpen.Die
 
                 // The type name and the DieAssistantTrimProfileList cast below must name the same
                 // class.
-                NXObject trimProfileSet = NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(trimProfileSet_inner), "NXOpen.Die.DieAssistantTrimProfileList");
+                TaggedObject trimProfileSet = NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(trimProfileSet_inner), "NXOpen.Die.DieAssistantTrimProfileList");
 
                 return (NXOpen.Die.DieAssistantTrimProfileList)trimProfileSet;
             }
@@ -719,7 +719,7 @@ namespace NXOpen.Die
                 if (__result__ != 0)
                     throw NXException.Create(__result__);
 
-                NXObject upperBase = NXOpen.Utilities.NXObjectManager.Get(upperBase_inner);
+                NXObject upperBase = (NXOpen.NXObject)NXOpen.Utilities.NXObjectManager.Get(upperBase_inner);
 
                 return (Plane)upperBase;
             }

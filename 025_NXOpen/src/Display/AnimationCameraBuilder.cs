@@ -16,7 +16,6 @@ using NXOpen.Utilities;
 using NXOpen.GeometricUtilities;
 using NXOpen.Features;
 using NXOpen.Drawings;
-using NXOpen.PowerSearch;
 using NXOpen.Preferences;
 
 namespace NXOpen.Display

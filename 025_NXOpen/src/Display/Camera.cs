@@ -50,7 +50,7 @@ using NXOpen.Utilities;
         /// Can be null
         /// </param>
         /// <exception cref="NXException" />
-        public void ApplyToView(NXOpen.Display.ModelingView view)
+        public void ApplyToView(NXOpen.ModelingView view)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();

@@ -12,7 +12,7 @@ namespace NXOpen.Display
     /// <para>Coarse granularity</para>
     /// <para>None</para>
     /// <para>Value Initialization</para>
-    public class DecalBuilder : NXOpen.Builder
+    public partial class DecalBuilder : NXOpen.Builder
     {
 ///<summary>
     ///Represents the possible anchor types for NXOpen.Display.DecalBuilder.AnchorType

@@ -21,9 +21,10 @@ namespace NXOpen.Display
 	/// derives from Builder and uses the inherited Tag to reach the native object.
 	/// </summary>
 	[System.Obsolete("Deprecated in NX1980.0.0.  Please use NXOpen.Display.DecalStickerBuilder instead.")]
-	public class DecalBuilder : Builder
+	public partial class DecalBuilder : Builder
 	{
 		#region Nested Types
+#if NXOPEN_REPEAT // repeat: DecalBuilder.Anchor is built from its other declaration in this class
 		/// <summary>
 		/// Codes exchanged through AnchorType. They are not in grid order (Center is 1, BottomLeft
 		/// 2, TopMiddle 3), so code must use the names and not arithmetic on the values. The
@@ -47,7 +48,9 @@ namespace NXOpen.Display
 			BottomMiddle = 7,
 			BottomRight = 8
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.Projection is built from its other declaration in this class
 		/// <summary>
 		/// Passed by value through ProjectionType. C# allows any integer to be cast to this enum
 		/// and the managed side adds no check, so a value outside 0 to 3 still reaches the native
@@ -61,7 +64,9 @@ namespace NXOpen.Display
 			Spherical = 2,
 			Uv = 3
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.ImageSize is built from its other declaration in this class
 		/// <summary>
 		/// Codes 0 to 6 travel unchanged through ImageSizeType. The wrapper does no arithmetic with
 		/// them and keeps the member names as they stand.
@@ -81,7 +86,9 @@ namespace NXOpen.Display
 			TwoOFourEight = 5,
 			FourONineSix = 6
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.DecalReflectivities is built from its other declaration in this class
 		/// <summary>
 		/// Preset codes exchanged through ReflectivityType. They are stored by a different native
 		/// entry from the numeric DecalReflectivity property, and this class never writes one when
@@ -96,7 +103,9 @@ namespace NXOpen.Display
 			UseMetal = 3,
 			UseGlass = 4
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.DecalIllumination is built from its other declaration in this class
 		/// <summary>
 		/// Two-value choice passed through IlluminationType. UseUnderlyingMaterial is 0 and so is
 		/// the default of the type.
@@ -107,7 +116,9 @@ namespace NXOpen.Display
 			UseUnderlyingMaterial = 0,
 			UseDecalMaterial = 1
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.Scaling is built from its other declaration in this class
 		/// <summary>
 		/// Mode exchanged through ScalingType. Scale, WidthScale, HeightScale, AtormeRotio and
 		/// ImageSizeType are each written by their own setter whatever the mode, because none of
@@ -121,9 +132,11 @@ namespace NXOpen.Display
 			ToUniformScale = 2,
 			ToNonUniformScale = 3
 		}
+#endif
 		#endregion
 
 		#region Native Methods
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_transparency_color is built from its other declaration in this class
 		/// <summary>
 		/// Returns the colour as a count plus a pointer to that many doubles, and
 		/// GetTransparencyColor turns the pair into a managed array. As with every entry here, the
@@ -132,7 +145,9 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_transparency_color", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_transparency_color(IntPtr builder, out int nTransparencyColor, out IntPtr transparencyColor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_transparency_color is built from its other declaration in this class
 		/// <summary>
 		/// The count goes first, and the double[] is marshalled as a pointer to its first element.
 		/// The count is therefore the only length information the native side receives, and
@@ -141,7 +156,9 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_transparency_color", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_transparency_color(IntPtr builder, int nTransparencyColor, double[] transparencyColor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_GetImagesInPart is built from its other declaration in this class
 		/// <summary>
 		/// Yields a count and a pointer to native text entries, which GetImagesInPart turns into
 		/// strings.
@@ -149,7 +166,9 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_GetImagesInPart", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_GetImagesInPart(IntPtr builder, out int count, out IntPtr imageSimpleName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_SetImageFromPart is built from its other declaration in this class
 		/// <summary>
 		/// Takes a pointer to already converted native text, not a string, so the caller owns both
 		/// the conversion and its release.
@@ -157,7 +176,9 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_SetImageFromPart", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_SetImageFromPart(IntPtr builder, IntPtr imageName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_anchor_type is built from its other declaration in this class
 		/// <summary>
 		/// Enum parameters marshal as their underlying int, so the explicit Anchor numbers are what
 		/// the native side sees. The same holds for every enum entry below.
@@ -165,7 +186,9 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_anchor_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_anchor_type(IntPtr builder, out Anchor anchorType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_anchor_type is built from its other declaration in this class
 		/// <summary>
 		/// The setter passes the enum by value with no range test, so whatever integer the Anchor
 		/// holds is sent.
@@ -173,26 +196,36 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_anchor_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_anchor_type(IntPtr builder, Anchor anchorType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_aspect_ratio is built from its other declaration in this class
 		/// <summary>
 		/// Aspect ratio travels as a plain double in both directions, with no conversion.
 		/// </summary>
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_aspect_ratio", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_aspect_ratio(IntPtr builder, out double atormeRotio);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_aspect_ratio is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_aspect_ratio", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_aspect_ratio(IntPtr builder, double atormeRotio);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_AxialRotation is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_AxialRotation", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_AxialRotation(IntPtr builder, out double axialRotation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_AxialRotation is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_AxialRotation", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_AxialRotation(IntPtr builder, double axialRotation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_decal_name is built from its other declaration in this class
 		/// <summary>
 		/// Returns a pointer to native text that DecalName reads back with JAM.ToStringFromLocale,
 		/// not with the ToText family used for image names.
@@ -200,19 +233,27 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_decal_name", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_decal_name(IntPtr builder, out IntPtr decalName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_decal_name is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_decal_name", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_decal_name(IntPtr builder, IntPtr decalName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_decal_reflectivity is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_decal_reflectivity", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_decal_reflectivity(IntPtr builder, out double decalReflectivity);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_decal_reflectivity is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_decal_reflectivity", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_decal_reflectivity(IntPtr builder, double decalReflectivity);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_enable_engraving is built from its other declaration in this class
 		/// <summary>
 		/// The out flag is marshalled as a single byte (U1), so only one byte is written back.
 		/// Every bool getter entry in this class carries the same attribute.
@@ -220,11 +261,15 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_enable_engraving", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_enable_engraving(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool enableEngraving);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_enable_engraving is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_enable_engraving", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_enable_engraving(IntPtr builder, bool enableEngraving);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_engraving_amplitude is built from its other declaration in this class
 		/// <summary>
 		/// Engraving amplitude and softness use separate entries from the engraving flag, so each
 		/// can be read or written while engraving is off.
@@ -232,19 +277,27 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_engraving_amplitude", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_engraving_amplitude(IntPtr builder, out double engravingAmplitude);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_engraving_amplitude is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_engraving_amplitude", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_engraving_amplitude(IntPtr builder, double engravingAmplitude);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_engraving_softness is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_engraving_softness", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_engraving_softness(IntPtr builder, out double engravingSoftness);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_engraving_softness is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_engraving_softness", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_engraving_softness(IntPtr builder, double engravingSoftness);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_height_scale is built from its other declaration in this class
 		/// <summary>
 		/// Height and width scales are separate doubles with separate entries. No ratio between
 		/// them is kept on the managed side.
@@ -252,11 +305,15 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_height_scale", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_height_scale(IntPtr builder, out double heightScale);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_height_scale is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_height_scale", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_height_scale(IntPtr builder, double heightScale);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_illumination_type is built from its other declaration in this class
 		/// <summary>
 		/// The illumination code comes back through an out enum, filled with whatever int the
 		/// native side writes.
@@ -264,11 +321,15 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_illumination_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_illumination_type(IntPtr builder, out DecalIllumination illuminationType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_illumination_type is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_illumination_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_illumination_type(IntPtr builder, DecalIllumination illuminationType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_image is built from its other declaration in this class
 		/// <summary>
 		/// The image comes back as a native pointer, not a Tag, so the Image getter has to pass it
 		/// through JAM.Lookup before NXObjectManager can resolve it.
@@ -276,11 +337,15 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_image", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_image(IntPtr builder, out IntPtr imageBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_image is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_image", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_image(IntPtr builder, IntPtr imageBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_image_filename is built from its other declaration in this class
 		/// <summary>
 		/// The file name is exchanged as locale text in both directions, the same as the decal
 		/// name.
@@ -288,22 +353,30 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_image_filename", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_image_filename(IntPtr builder, out IntPtr imageFileName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_image_filename is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_image_filename", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_image_filename(IntPtr builder, IntPtr imageFileName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_image_size_type is built from its other declaration in this class
 		/// <summary>
 		/// Fills an ImageSize directly from the native int, with no mapping step.
 		/// </summary>
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_image_size_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_image_size_type(IntPtr builder, out ImageSize imageSizeType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_image_size_type is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_image_size_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_image_size_type(IntPtr builder, ImageSize imageSizeType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_normal_vector is built from its other declaration in this class
 		/// <summary>
 		/// Normal direction as an object Tag. get_normal_vector_value below exchanges a raw
 		/// Vector3d through its own entry.
@@ -311,18 +384,24 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_normal_vector", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_normal_vector(IntPtr builder, out Tag normalVector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_normal_vector is built from its other declaration in this class
 		/// <summary>
 		/// Takes a Tag by value. NormalVector sends Tag.Null when the caller assigns null.
 		/// </summary>
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_normal_vector", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_normal_vector(IntPtr builder, Tag normalVector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_normal_vector_value is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_normal_vector_value", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_normal_vector_value(IntPtr builder, out Vector3d normalVectorValue);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_normal_vector_value is built from its other declaration in this class
 		/// <summary>
 		/// The Vector3d goes by reference, so the native side receives a pointer to the setter's
 		/// local copy.
@@ -330,7 +409,9 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_normal_vector_value", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_normal_vector_value(IntPtr builder, ref Vector3d normalVectorValue);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_object is built from its other declaration in this class
 		/// <summary>
 		/// Unlike the Tag-based getters, this entry yields a pointer to the list object, and the
 		/// Object property built on it is get-only.
@@ -338,37 +419,51 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "X16JA_DISPLAY_DECAL_BUILDER_get_object", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_object(IntPtr builder, out IntPtr @object);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_origin is built from its other declaration in this class
 		/// <summary>
 		/// Origin as a Point Tag. get_origin_position below carries plain coordinates instead.
 		/// </summary>
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_origin", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_origin(IntPtr builder, out Tag origin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_origin is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_origin", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_origin(IntPtr builder, Tag origin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_origin_position is built from its other declaration in this class
 		/// <summary>
 		/// Coordinates are filled into an out Point3d and returned to the caller by value.
 		/// </summary>
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_origin_position", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_origin_position(IntPtr builder, out Point3d originPosition);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_origin_position is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_origin_position", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_origin_position(IntPtr builder, ref Point3d originPosition);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_overwrite_existing_file is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_overwrite_existing_file", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_overwrite_existing_file(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool overwriteExistingFile);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_overwrite_existing_file is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_overwrite_existing_file", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_overwrite_existing_file(IntPtr builder, bool overwriteExistingFile);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_ProjectionType is built from its other declaration in this class
 		/// <summary>
 		/// Projection codes are read into an out enum. Any int the native side writes is accepted,
 		/// named or not.
@@ -376,11 +471,15 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_ProjectionType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_ProjectionType(IntPtr builder, out Projection projectionType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_ProjectionType is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_ProjectionType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_ProjectionType(IntPtr builder, Projection projectionType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_reflectivity_type is built from its other declaration in this class
 		/// <summary>
 		/// Preset reflectivity code. It is independent of the double read by
 		/// get_decal_reflectivity.
@@ -388,11 +487,15 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_reflectivity_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_reflectivity_type(IntPtr builder, out DecalReflectivities reflectivityType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_reflectivity_type is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_reflectivity_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_reflectivity_type(IntPtr builder, DecalReflectivities reflectivityType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_rotation is built from its other declaration in this class
 		/// <summary>
 		/// Rotation is one of five separate angle entries, alongside AxialRotation and the three
 		/// per-axis ones.
@@ -400,46 +503,66 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_rotation", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_rotation(IntPtr builder, out double rotation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_rotation is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_rotation", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_rotation(IntPtr builder, double rotation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_RotationX is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_RotationX", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_RotationX(IntPtr builder, out double rotationX);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_RotationX is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_RotationX", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_RotationX(IntPtr builder, double rotationX);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_RotationY is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_RotationY", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_RotationY(IntPtr builder, out double rotationY);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_RotationY is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_RotationY", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_RotationY(IntPtr builder, double rotationY);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_RotationZ is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_RotationZ", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_RotationZ(IntPtr builder, out double rotationZ);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_RotationZ is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_RotationZ", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_RotationZ(IntPtr builder, double rotationZ);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_scale is built from its other declaration in this class
 		/// <summary>
 		/// Uniform scale is stored apart from the width and height scales.
 		/// </summary>
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_scale", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_scale(IntPtr builder, out double scale);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_scale is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_scale", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_scale(IntPtr builder, double scale);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_scaling_type is built from its other declaration in this class
 		/// <summary>
 		/// The scaling mode is a plain enum value. No other entry here reads it before storing its
 		/// own value.
@@ -447,88 +570,124 @@ namespace NXOpen.Display
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_scaling_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_scaling_type(IntPtr builder, out Scaling scalingType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_scaling_type is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_scaling_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_scaling_type(IntPtr builder, Scaling scalingType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_stencil_preview is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_stencil_preview", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_stencil_preview(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool stencilPreview);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_stencil_preview is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_stencil_preview", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_stencil_preview(IntPtr builder, bool stencilPreview);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_TranslationX is built from its other declaration in this class
 		/// <summary>
 		/// Translation is split into three scalar entries, one per axis, rather than one vector.
 		/// </summary>
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_TranslationX", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_TranslationX(IntPtr builder, out double translationX);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_TranslationX is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_TranslationX", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_TranslationX(IntPtr builder, double translationX);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_TranslationY is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_TranslationY", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_TranslationY(IntPtr builder, out double translationY);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_TranslationY is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_TranslationY", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_TranslationY(IntPtr builder, double translationY);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_TranslationZ is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_TranslationZ", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_TranslationZ(IntPtr builder, out double translationZ);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_TranslationZ is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_TranslationZ", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_TranslationZ(IntPtr builder, double translationZ);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_transparency_tolerance is built from its other declaration in this class
 		/// <summary>
 		/// The tolerance is an int, unlike the other numeric settings, which are doubles.
 		/// </summary>
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_transparency_tolerance", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_transparency_tolerance(IntPtr builder, out int transparencyTolerance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_transparency_tolerance is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_transparency_tolerance", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_transparency_tolerance(IntPtr builder, int transparencyTolerance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_up_vector is built from its other declaration in this class
 		/// <summary>
 		/// Up direction as an object Tag, the counterpart of get_normal_vector.
 		/// </summary>
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_up_vector", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_up_vector(IntPtr builder, out Tag upVector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_up_vector is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_up_vector", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_up_vector(IntPtr builder, Tag upVector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_up_vector_value is built from its other declaration in this class
 		/// <summary>
 		/// Raw up vector as a Vector3d out parameter, kept apart from the Tag form.
 		/// </summary>
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_up_vector_value", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_up_vector_value(IntPtr builder, out Vector3d upVectorValue);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_up_vector_value is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_up_vector_value", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_up_vector_value(IntPtr builder, ref Vector3d upVectorValue);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_get_width_scale is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_width_scale", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_get_width_scale(IntPtr builder, out double widthScale);
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.JA_DISPLAY_DECAL_BUILDER_set_width_scale is built from its other declaration in this class
 		[DllImport("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_width_scale", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_DISPLAY_DECAL_BUILDER_set_width_scale(IntPtr builder, double widthScale);
+#endif
 		#endregion
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.DecalBuilder is built from its other declaration in this class
 		/// <summary>
 		/// The constructor is empty and protected internal, so code outside the assembly that is
 		/// not a subclass cannot call new on this class directly.
@@ -536,7 +695,9 @@ namespace NXOpen.Display
 		protected internal DecalBuilder()
 		{
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.initialize is built from its other declaration in this class
 		/// <summary>
 		/// Runs the Builder base initialisation and adds nothing of its own. It takes no arguments
 		/// and sets no fields here.
@@ -545,8 +706,10 @@ namespace NXOpen.Display
 		{
 			base.initialize();
 		}
+#endif
 
 		#region Methods
+#if NXOPEN_REPEAT // repeat: DecalBuilder.GetTransparencyColor is built from its other declaration in this class
 		[System.Obsolete("Deprecated in NX1980.0.0.  Please use NXOpen.Display.DecalStickerBuilder instead.")]
 		public double[] GetTransparencyColor()
 		{
@@ -567,7 +730,9 @@ namespace NXOpen.Display
 			}
 			return JAM.ToDoubleArray(colorCount, colorValues);
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.SetTransparencyColor is built from its other declaration in this class
 		/// <summary>
 		/// Passes the array length as the count, so the native side is told exactly how many values
 		/// the caller supplied, and an empty array sends a count of 0. A null array throws
@@ -584,7 +749,9 @@ namespace NXOpen.Display
 				throw NXException.Create(errorCode);
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.GetImagesInPart is built from its other declaration in this class
 		/// <summary>
 		/// Returns the names listed by the native builder, converted by JAM.ToStringArrayFromText
 		/// into imageCount strings. It throws instead of returning when the code is nonzero.
@@ -603,7 +770,9 @@ namespace NXOpen.Display
 			}
 			return JAM.ToStringArrayFromText(imageCount, imageNames);
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.SetImageFromPart is built from its other declaration in this class
 		/// <summary>
 		/// Converts the name with JAM.ToText, calls the native entry, and then releases the text
 		/// with JAM.TextFree before the code is checked, so the buffer is freed on both the success
@@ -624,9 +793,11 @@ namespace NXOpen.Display
 				throw NXException.Create(errorCode);
 			}
 		}
+#endif
 		#endregion
 
 		#region Properties
+#if NXOPEN_REPEAT // repeat: DecalBuilder.AnchorType is built from its other declaration in this class
 		/// <summary>
 		/// The getter returns whatever int the native side writes. A value with no named member
 		/// therefore comes back as an unnamed Anchor rather than throwing.
@@ -657,7 +828,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.AtormeRotio is built from its other declaration in this class
 		/// <summary>
 		/// AtormeRotio is stored by its own native entry. Setting it does not recompute WidthScale
 		/// or HeightScale anywhere in this class.
@@ -688,7 +861,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.AxialRotation is built from its other declaration in this class
 		/// <summary>
 		/// Both accessors pass the double through unchanged, with no unit conversion and no
 		/// wrapping into a range. For example, 370 is sent as 370, not 10.
@@ -719,7 +894,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.DecalName is built from its other declaration in this class
 		/// <summary>
 		/// The getter converts native text with JAM.ToStringFromLocale. The setter converts with
 		/// JAM.ToLocaleString and releases the buffer with JAM.FreeLocaleString right after the
@@ -754,7 +931,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.DecalReflectivity is built from its other declaration in this class
 		/// <summary>
 		/// No bounds are checked on this side. A value the native call rejects comes back as a
 		/// nonzero code and is thrown as NXException, so the caller learns of it only through the
@@ -786,7 +965,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.EnableEngraving is built from its other declaration in this class
 		/// <summary>
 		/// Engraving is toggled here. EngravingAmplitude and EngravingSoftness can be read and
 		/// written whether this flag is on or off, because none of the three accessors checks the
@@ -818,7 +999,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.EngravingAmplitude is built from its other declaration in this class
 		/// <summary>
 		/// The amplitude is passed through unchanged. A zero or negative value is not filtered
 		/// before it reaches the native call.
@@ -849,7 +1032,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.EngravingSoftness is built from its other declaration in this class
 		[System.Obsolete("Deprecated in NX1980.0.0.  Please use NXOpen.Display.DecalStickerBuilder instead.")]
 		public double EngravingSoftness
 		{
@@ -876,7 +1061,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.HeightScale is built from its other declaration in this class
 		/// <summary>
 		/// HeightScale is a plain double stored as given. Its relation to WidthScale and
 		/// AtormeRotio is not enforced by this class.
@@ -907,7 +1094,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.IlluminationType is built from its other declaration in this class
 		[System.Obsolete("Deprecated in NX1980.0.0.  Please use NXOpen.Display.DecalStickerBuilder instead.")]
 		public DecalIllumination IlluminationType
 		{
@@ -934,7 +1123,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.Image is built from its other declaration in this class
 		/// <summary>
 		/// The getter receives a native pointer, maps it through JAM.Lookup, resolves it with
 		/// NXObjectManager.Get and casts the result to Image. If the resolved object were of
@@ -969,7 +1160,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.ImageFilename is built from its other declaration in this class
 		/// <summary>
 		/// The file name is handled like DecalName: locale text comes out, locale text goes in, and
 		/// the buffer is freed before the error check. This setter does not read
@@ -1003,7 +1196,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.ImageSizeType is built from its other declaration in this class
 		/// <summary>
 		/// ImageSizeType is sent as one of the ImageSize codes whatever ScalingType currently is.
 		/// </summary>
@@ -1033,7 +1228,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.NormalVector is built from its other declaration in this class
 		/// <summary>
 		/// This is the object form of the normal. The getter resolves the returned Tag through
 		/// NXObjectManager.Get and casts it to Direction, and the setter sends Tag.Null for null.
@@ -1067,7 +1264,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.NormalVectorValue is built from its other declaration in this class
 		/// <summary>
 		/// The getter returns the struct the native side fills. The setter copies value into a
 		/// local and passes that by reference, so anything written through the reference stays in
@@ -1100,7 +1299,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.Object is built from its other declaration in this class
 		/// <summary>
 		/// The property is get-only. The native call hands back a pointer, which is mapped with
 		/// JAM.Lookup and passed to NXObjectManager.Get together with the explicit type name
@@ -1122,7 +1323,9 @@ namespace NXOpen.Display
 				return (SelectNXObjectList)NXObjectManager.Get(JAM.Lookup(selectedObjects), "NXOpen.SelectNXObjectList");
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.Origin is built from its other declaration in this class
 		/// <summary>
 		/// This is the Point object form of the origin, and assigning null sends Tag.Null.
 		/// OriginPosition carries coordinates through a different native entry.
@@ -1154,7 +1357,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.OriginPosition is built from its other declaration in this class
 		/// <summary>
 		/// The Point3d leaves the getter by value. The setter copies value into a local before
 		/// passing it by reference.
@@ -1186,7 +1391,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.OverwriteExistingFile is built from its other declaration in this class
 		/// <summary>
 		/// The flag is only stored in the native builder. No file is opened, checked or written by
 		/// this class.
@@ -1217,7 +1424,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.ProjectionType is built from its other declaration in this class
 		/// <summary>
 		/// Codes come back exactly as the native side writes them, so compare them with Projection
 		/// members rather than with raw numbers.
@@ -1248,7 +1457,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.ReflectivityType is built from its other declaration in this class
 		/// <summary>
 		/// The reflectivity preset is read and written by value. Setting it leaves
 		/// DecalReflectivity untouched on the managed side.
@@ -1279,7 +1490,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.Rotation is built from its other declaration in this class
 		/// <summary>
 		/// Rotation is one of five angle settings (Rotation, AxialRotation, RotationX, RotationY
 		/// and RotationZ), each with its own native entry. Setting one leaves the others as they
@@ -1311,7 +1524,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.RotationX is built from its other declaration in this class
 		/// <summary>
 		/// The per-axis angles are three independent doubles, so changing all three takes three
 		/// native calls, each of which can throw on its own.
@@ -1342,7 +1557,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.RotationY is built from its other declaration in this class
 		[System.Obsolete("Deprecated in NX1980.0.0.  Please use NXOpen.Display.DecalStickerBuilder instead.")]
 		public double RotationY
 		{
@@ -1369,7 +1586,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.RotationZ is built from its other declaration in this class
 		[System.Obsolete("Deprecated in NX1980.0.0.  Please use NXOpen.Display.DecalStickerBuilder instead.")]
 		public double RotationZ
 		{
@@ -1396,7 +1615,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.Scale is built from its other declaration in this class
 		/// <summary>
 		/// The factor is stored exactly as given. A value of 0 or a negative factor is not filtered
 		/// here.
@@ -1427,7 +1648,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.ScalingType is built from its other declaration in this class
 		/// <summary>
 		/// Setting ScalingType does not reset or recompute Scale, WidthScale or HeightScale on the
 		/// managed side.
@@ -1458,7 +1681,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.StencilPreview is built from its other declaration in this class
 		/// <summary>
 		/// The bool is read through a single-byte out parameter and written by value, like the
 		/// other flags.
@@ -1489,7 +1714,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.TranslationX is built from its other declaration in this class
 		/// <summary>
 		/// The X, Y and Z offsets go through three separate entries. Setting (1, 2, 3) therefore
 		/// takes three calls, and if the Y call throws, the X value has already been accepted.
@@ -1520,7 +1747,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.TranslationY is built from its other declaration in this class
 		[System.Obsolete("Deprecated in NX1980.0.0.  Please use NXOpen.Display.DecalStickerBuilder instead.")]
 		public double TranslationY
 		{
@@ -1547,7 +1776,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.TranslationZ is built from its other declaration in this class
 		[System.Obsolete("Deprecated in NX1980.0.0.  Please use NXOpen.Display.DecalStickerBuilder instead.")]
 		public double TranslationZ
 		{
@@ -1574,7 +1805,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.TransparencyTolerance is built from its other declaration in this class
 		/// <summary>
 		/// The tolerance is an integer, and in this code it is unrelated to the colour returned by
 		/// GetTransparencyColor, because each is stored by its own entry.
@@ -1605,7 +1838,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.UpVector is built from its other declaration in this class
 		/// <summary>
 		/// This is the Direction object for the up direction, resolved and sent the same way as
 		/// NormalVector. UpVectorValue holds a raw Vector3d through a separate entry.
@@ -1637,7 +1872,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.UpVectorValue is built from its other declaration in this class
 		/// <summary>
 		/// The getter returns the struct the native side fills. The setter passes a local copy by
 		/// reference, the same way as NormalVectorValue.
@@ -1669,7 +1906,9 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.WidthScale is built from its other declaration in this class
 		/// <summary>
 		/// WidthScale is a plain double passed straight through in both directions, paired with
 		/// HeightScale but stored independently of it.
@@ -1700,6 +1939,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
+#endif
 		#endregion
 	}
 }

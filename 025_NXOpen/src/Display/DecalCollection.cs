@@ -41,18 +41,18 @@ namespace NXOpen.Display
             return DecalCollectionEnumerate(Tag, ref currentTag, state);
         }
         
-        public NXOpen.Display.Decal[] ToArray()
+        public NXOpen.Decal[] ToArray()
         {
             System.Collections.ArrayList resultAsArrayList = new System.Collections.ArrayList();
             // Each enumerated object is cast to Decal by the foreach; a part with no decals gives
             // an empty ArrayList and so a zero-length array.
-            foreach (NXOpen.Display.Decal item in this)
+            foreach (NXOpen.Decal item in this)
             {
                 resultAsArrayList.Add(item);
             }
             // Passing typeof(Decal) makes ArrayList build a Decal[] instead of an object[], so the
             // cast succeeds.
-            return (NXOpen.Display.Decal[])resultAsArrayList.ToArray(typeof(NXOpen.Display.Decal));
+            return (NXOpen.Decal[])resultAsArrayList.ToArray(typeof(NXOpen.Decal));
         }
         
         protected internal DecalCollection(BasePart owner)
@@ -142,7 +142,7 @@ namespace NXOpen.Display
                 throw NXException.Create(result);
             // The native call returns a tag directly, so no Lookup step is needed here, unlike the
             // builder methods.
-            return (NXOpen.Display.Decal)NXOpen.Utilities.NXObjectManager.Get(foundDecal);
+            return (NXOpen.Decal)NXOpen.Utilities.NXObjectManager.Get(foundDecal);
         }
     }
 }

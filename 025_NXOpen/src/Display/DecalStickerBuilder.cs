@@ -1189,7 +1189,7 @@ namespace NXOpen.Display
       /// Returns the UV transformation
       /// <br> Created in NX5.0.4.</br> <br> </br>
       /// </summary>
-        public NXOpen.UVTransformationData UVTransformationData
+        public NXOpen.Display.UVTransformationData UVTransformationData
         {
             get
             {
@@ -1205,7 +1205,7 @@ namespace NXOpen.Display
                 // Resolved through Lookup and NXObjectManager.Get and cast to
                 // UVTransformationData. An object of another type would throw
                 // InvalidCastException.
-                return (NXOpen.UVTransformationData)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(uvTransdata));
+                return (NXOpen.Display.UVTransformationData)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(uvTransdata));
             }
         }
 

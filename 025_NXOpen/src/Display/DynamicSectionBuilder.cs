@@ -167,7 +167,7 @@ namespace NXOpen.Display
         // 
         //  <param name="view">                     view The type of ModelingView should be either View or WorkingView, if other type of ModelingView passed in, a warning message will be given.</param>
         //----------------------------------------------------------------------------
-        public void EditView (NXOpen.Display.ModelingView view)
+        public void EditView (NXOpen.ModelingView view)
         {
             // EditView opens the call like the other wrappers; it differs from the View property
             // setter only in the export it binds, edit_view rather than set_view.
@@ -2480,7 +2480,7 @@ namespace NXOpen.Display
         // 
         // <returns>  view            </returns>
         //----------------------------------------------------------------------------
-        public NXOpen.Display.ModelingView View
+        public NXOpen.ModelingView View
         {
             // View reads and writes the modeling view by Tag.
             get
@@ -2494,7 +2494,7 @@ namespace NXOpen.Display
                     throw NXException.Create(__jam_status);
                 // The Tag is mapped to its managed object, and the cast requires a ModelingView;
                 // any other type raises InvalidCastException.
-                return (NXOpen.Display.ModelingView)NXOpen.Utilities.NXObjectManager.Get(__jam_ret_val);
+                return (NXOpen.ModelingView)NXOpen.Utilities.NXObjectManager.Get(__jam_ret_val);
             }
             // The setter binds set_view, while EditView binds edit_view; the two take the same Tag
             // argument but go to different exports.

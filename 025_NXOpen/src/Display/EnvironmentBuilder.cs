@@ -736,7 +736,7 @@ namespace NXOpen.Display
         ///<param name="view"> View(s) to update                    </param>
         ///<param name="updateIblDisplay"> Update Ibl display                    </param>
         ///<param name="updateEnvCubeDisplay"> Update EnvCube display         </param> 
-        public void CommitAndDisplay(NXOpen.Display.View view, bool updateIblDisplay, bool updateEnvCubeDisplay)
+        public void CommitAndDisplay(NXOpen.View view, bool updateIblDisplay, bool updateEnvCubeDisplay)
         {
             // This commits the builder's settings and refreshes the display of one view. The two
             // bools are forwarded unchanged to choose whether the IBL display and the environment
@@ -762,7 +762,7 @@ namespace NXOpen.Display
         /// Commits the offset and updates the given view.
         /// </summary>
         ///<param name="view"> View to update                     </param> 
-        public void CommitOffset(NXOpen.Display.View view)
+        public void CommitOffset(NXOpen.View view)
         {
             // This is the narrower commit that takes only a view and no display flags. It uses the
             // same "studio_render" prologue as CommitAndDisplay.

@@ -986,7 +986,7 @@ namespace NXOpen.Display
 
         ///<summary> Returns the object for the dynamic ray traced studio time property </summary>
         [Obsolete("Deprecated in NX1980.0.0.  Use NXOpen.Display.IRayPlusStudioPreferencesBuilder instead.")]
-        public NXOpen.Display.DateBuilder DynamicIRayPlusStudioTime
+        public NXOpen.DateBuilder DynamicIRayPlusStudioTime
         {
             // The property has only a get accessor, so callers obtain the DateBuilder and work on
             // that object rather than assigning a new one.
@@ -1004,7 +1004,7 @@ namespace NXOpen.Display
                 // JAM.Lookup maps the native pointer to an object identity, and
                 // NXObjectManager.Get turns it into the managed wrapper. The explicit cast throws
                 // InvalidCastException if that wrapper is not a DateBuilder.
-                return (NXOpen.Display.DateBuilder) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(dynamicIRayPlusStudioTime));
+                return (NXOpen.DateBuilder) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(dynamicIRayPlusStudioTime));
             }
         }
 
@@ -1930,7 +1930,7 @@ namespace NXOpen.Display
 
         ///<summary> Returns the object for the static ray traced studio time property </summary>
         [Obsolete("Deprecated in NX1980.0.0.  Use NXOpen.Display.IRayPlusStudioPreferencesBuilder instead.")]
-        public NXOpen.Display.DateBuilder StaticIRayPlusStudioTime
+        public NXOpen.DateBuilder StaticIRayPlusStudioTime
         {
             // Read-only, like the dynamic time property. Callers receive the DateBuilder object
             // rather than assigning one.
@@ -1947,7 +1947,7 @@ namespace NXOpen.Display
 
                 // The pointer is mapped to an object identity and then to its managed wrapper. The
                 // cast throws InvalidCastException if that wrapper is not a DateBuilder.
-                return (NXOpen.Display.DateBuilder) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(staticIRayPlusStudioTime));
+                return (NXOpen.DateBuilder) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(staticIRayPlusStudioTime));
             }
         }
 

@@ -5,7 +5,7 @@ namespace NXOpen.Display
     ///  <summary>
     ///  Represents an <see cref="NXOpen.Display.ImageBasedLighting" />  builder
     ///  </summary>
-    public class ImageBasedLighting : Builder
+    public partial class ImageBasedLighting : Builder
     {
         ///  <summary>
         ///  Represents the type of image blur.

@@ -21,8 +21,9 @@ namespace NXOpen.Display
     /// the object named by base.Tag, so two reads in a row can differ if something else changed the
     /// native object between them.
     /// </summary>
-    public class ImageBasedLighting : Builder
+    public partial class ImageBasedLighting : Builder
     {
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_commit_and_display is built from its other declaration in this class
         /// <summary>
         /// Every import below binds to the liblwks library with the Cdecl convention, and each
         /// returns an int status where zero means success. The first argument is always the pointer
@@ -32,121 +33,201 @@ namespace NXOpen.Display
         [DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_commit_and_display")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_commit_and_display(IntPtr builder, Tag view, bool updateDisplay);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_accuracy is built from its other declaration in this class
         /// <summary>
         /// Getters for doubles receive their value through an out double. The wrapper adds no range
         /// check on what comes back.
         /// </summary>
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_accuracy")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_accuracy(IntPtr builder, out double accuracy);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_color_saturation is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_color_saturation")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_color_saturation(IntPtr builder, out double colorSaturation);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_image is built from its other declaration in this class
         /// <summary>
         /// The image comes back as a raw pointer, not a Tag. The Image getter turns that pointer
         /// into a wrapper in two steps: JAM.Lookup, then NXObjectManager.Get.
         /// </summary>
         [DllImport("liblwks", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_image"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_image(IntPtr builder, out IntPtr imageBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_blur is built from its other declaration in this class
         [DllImport("liblwks", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_blur"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_blur(IntPtr builder, out ImageBlurType imageBlurr);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_filename is built from its other declaration in this class
         [DllImport("liblwks", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_filename"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_filename(IntPtr builder, out IntPtr imageFileName);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_rotation is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_rotation")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_rotation(IntPtr builder, out double imageRotation);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_type is built from its other declaration in this class
         [DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_type"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_type(IntPtr builder, out ImagesType imageType);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_up_vector is built from its other declaration in this class
         /// <summary>
         /// The up vector comes back as a Tag, not a pointer, so the getter passes it straight to
         /// NXObjectManager.Get with no JAM.Lookup step. This differs from the image getter.
         /// </summary>
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_up_vector")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_up_vector(IntPtr builder, out Tag imageUpVector);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_up_vector_type is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_up_vector_type")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_image_up_vector_type(IntPtr builder, out ImageUpVectorTypes imageUpVector);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_intensity is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_intensity")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_intensity(IntPtr builder, out double intensity);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_lwrt_angle is built from its other declaration in this class
         [DllImport("liblwks", EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_lwrt_angle", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_lwrt_angle(IntPtr builder, out double lwrtAngle);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_lwrt_intensity is built from its other declaration in this class
         [DllImport("liblwks", EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_lwrt_intensity", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_lwrt_intensity(IntPtr builder, out double lwrtIntensity);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_lwrt_quality is built from its other declaration in this class
         [DllImport("liblwks", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_lwrt_quality"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_lwrt_quality(IntPtr builder, out double lwrtQuality);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_shadow_softness is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_shadow_softness")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_shadow_softness(IntPtr builder, out double shadowSoftness);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_shadow_type is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_shadow_type")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_shadow_type(IntPtr builder, out ShadowsType shadowType);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_use_image_based_lighting is built from its other declaration in this class
         /// <summary>
         /// MarshalAs U1 reads the out flag as a single byte, and the marshaller turns any nonzero
         /// byte into true. The other out-bool getters below use the same one-byte form.
         /// </summary>
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_use_image_based_lighting")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_use_image_based_lighting(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool useIBL);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_use_lights_for_shadow_catcher_in_hqi is built from its other declaration in this class
         [DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_use_lights_for_shadow_catcher_in_hqi"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_use_lights_for_shadow_catcher_in_hqi(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool useLightsForShadowCatcherInHqi);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_use_lights_for_shadow_catcher_in_lwrt is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_use_lights_for_shadow_catcher_in_lwrt")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_use_lights_for_shadow_catcher_in_lwrt(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool useLightsForShadowCatcherInLwrt);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_get_use_lwrt_image_based_lighting is built from its other declaration in this class
         [DllImport("liblwks", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_get_use_lwrt_image_based_lighting"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_get_use_lwrt_image_based_lighting(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool useLwrtIBL);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_accuracy is built from its other declaration in this class
         [DllImport("liblwks", EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_accuracy", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_accuracy(IntPtr builder, double accuracy);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_color_saturation is built from its other declaration in this class
         [DllImport("liblwks", EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_color_saturation", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_color_saturation(IntPtr builder, double colorSaturation);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_image is built from its other declaration in this class
         /// <summary>
         /// Takes the image as a pointer. The Image setter passes IntPtr.Zero for a null value, or
         /// else the looked-up pointer of the image's Tag.
         /// </summary>
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_image")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_image(IntPtr builder, IntPtr imageBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_blur is built from its other declaration in this class
         [DllImport("liblwks", EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_blur", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_blur(IntPtr builder, ImageBlurType imageBlurr);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_filename is built from its other declaration in this class
         /// <summary>
         /// Receives a pointer to a buffer built by JAM.ToLocaleString. The ImageFilename setter
         /// frees that buffer right after this call returns.
         /// </summary>
         [DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_filename"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_filename(IntPtr builder, IntPtr imageFileName);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_rotation is built from its other declaration in this class
         [DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_rotation"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_rotation(IntPtr builder, double imageRotation);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_type is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_type")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_type(IntPtr builder, ImagesType imageType);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_up_vector is built from its other declaration in this class
         /// <summary>
         /// Takes a Tag, not a pointer. The ImageUpVector setter sends Tag.Null when it is given
         /// null.
         /// </summary>
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_up_vector")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_up_vector(IntPtr builder, Tag imageUpVector);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_up_vector_type is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_up_vector_type")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_image_up_vector_type(IntPtr builder, ImageUpVectorTypes imageUpVector);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_intensity is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_intensity")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_intensity(IntPtr builder, double intensity);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_lwrt_angle is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_lwrt_angle")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_lwrt_angle(IntPtr builder, double lwrtAngle);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_lwrt_intensity is built from its other declaration in this class
         [DllImport("liblwks", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_lwrt_intensity"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_lwrt_intensity(IntPtr builder, double lwrtIntensity);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_lwrt_quality is built from its other declaration in this class
         [DllImport("liblwks", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_lwrt_quality"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_lwrt_quality(IntPtr builder, double lwrtQuality);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_shadow_softness is built from its other declaration in this class
         [DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_shadow_softness"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_shadow_softness(IntPtr builder, double shadowSoftness);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_shadow_type is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_shadow_type", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_shadow_type(IntPtr builder, ShadowsType shadowType);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_use_image_based_lighting is built from its other declaration in this class
         /// <summary>
         /// Unlike the out-bool getters, the bool setters carry no MarshalAs attribute, so they use
         /// the default bool marshalling for a by-value argument.
         /// </summary>
         [DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_use_image_based_lighting"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_use_image_based_lighting(IntPtr builder, bool useIBL);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_use_lights_for_shadow_catcher_in_hqi is built from its other declaration in this class
         [DllImport("liblwks", EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_use_lights_for_shadow_catcher_in_hqi", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_use_lights_for_shadow_catcher_in_hqi(IntPtr builder, bool useLightsForShadowCatcherInHqi);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_use_lights_for_shadow_catcher_in_lwrt is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_use_lights_for_shadow_catcher_in_lwrt")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_use_lights_for_shadow_catcher_in_lwrt(IntPtr builder, bool useLightsForShadowCatcherInLwrt);
+#endif
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.JA_DISPLAY_IMAGE_BASED_LIGHTING_set_use_lwrt_image_based_lighting is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("liblwks", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_DISPLAY_IMAGE_BASED_LIGHTING_set_use_lwrt_image_based_lighting")]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_use_lwrt_image_based_lighting(IntPtr builder, bool useLwrtIBL);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageBasedLighting is built from its other declaration in this class
         /// <summary>
         /// No public constructor is exposed, so instances are only built from inside the assembly
         /// or by derived types. They are then initialized through initialize before use.
         /// </summary>
         protected internal ImageBasedLighting() { }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.initialize is built from its other declaration in this class
         /// <summary>
         /// Adds no setup of its own. It only forwards to the base builder, and that base sets up
         /// whatever base.Tag refers to.
@@ -155,7 +236,9 @@ namespace NXOpen.Display
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.CommitAndDisplay is built from its other declaration in this class
         /// <summary>
         /// Sends the current settings to the native side for the given view. It passes
         /// updateDisplay through unchanged. A null view is allowed and goes down as Tag.Null, so
@@ -180,7 +263,9 @@ namespace NXOpen.Display
                 throw NXException.Create(ex);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.Accuracy is built from its other declaration in this class
         /// <summary>
         /// Reads and writes the accuracy value through the native object with no managed
         /// validation. An out-of-range or NaN value reaches the native side as is, and only a
@@ -216,7 +301,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ColorSaturation is built from its other declaration in this class
         /// <summary>
         /// Color saturation follows the same double pattern as Accuracy: one native call per
         /// access, no range check here, and any nonzero status becomes an NXException.
@@ -247,7 +334,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.Image is built from its other declaration in this class
         /// <summary>
         /// Exposes the image object linked to this lighting setup. Reads map the native pointer
         /// back to a managed wrapper, and writes accept null to clear the link.
@@ -286,7 +375,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageBlur is built from its other declaration in this class
         /// <summary>
         /// The blur level travels as the enum's integer value, for example Medium as 2. A value
         /// read back that matches no member is still returned, because C# does not check enum
@@ -318,7 +409,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageFilename is built from its other declaration in this class
         /// <summary>
         /// The file name crosses the boundary as a locale-encoded string in both directions. Reads
         /// convert the native buffer, and writes allocate a temporary buffer.
@@ -357,7 +450,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageRotation is built from its other declaration in this class
         /// <summary>
         /// Rotation is a plain double, sent and read without conversion. The wrapper applies no
         /// unit or range rule, so any limits come from the native side.
@@ -388,7 +483,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageType is built from its other declaration in this class
         /// <summary>
         /// Selects the image type by integer value, for example Stage as 1 or LightingOnly as 3.
         /// The numbers in ImagesType must stay matched to what liblwks expects.
@@ -419,7 +516,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageUpVector is built from its other declaration in this class
         /// <summary>
         /// The up direction is a Direction object passed by Tag. Reads resolve the Tag straight
         /// through NXObjectManager.Get, and writes accept null.
@@ -455,7 +554,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageUpVectorType is built from its other declaration in this class
         /// <summary>
         /// Chooses how the up vector is set, by integer value: AlignWithFloorPlane is 0 and
         /// UserDefined is 1. The wrapper does not connect this choice to the ImageUpVector
@@ -487,7 +588,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.Intensity is built from its other declaration in this class
         /// <summary>
         /// Intensity is another unchecked double. Any value reaches the native object, and a
         /// rejection shows up only as a nonzero status turned into NXException.
@@ -518,7 +621,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.LwrtAngle is built from its other declaration in this class
         /// <summary>
         /// LwrtAngle, LwrtIntensity and LwrtQuality are three independent doubles. Each has its own
         /// pair of native entry points, and none of them is read or changed by the others in this
@@ -550,7 +655,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.LwrtIntensity is built from its other declaration in this class
         /// <summary>
         /// Kept separate from Intensity by its own native entry points. Setting one does not touch
         /// the other here.
@@ -581,7 +688,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.LwrtQuality is built from its other declaration in this class
         /// <summary>
         /// Sent as a double even though a quality setting might be expected to be whole-numbered. A
         /// fractional value is passed through without rounding.
@@ -612,7 +721,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ShadowSoftness is built from its other declaration in this class
         /// <summary>
         /// Shadow softness is a double passed straight through. No managed code ties it to
         /// ShadowType, so it can be set whatever shadow type is chosen.
@@ -643,7 +754,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ShadowType is built from its other declaration in this class
         /// <summary>
         /// The shadow type goes by integer value, for example HardEdged as 2. ShadowsType.None is
         /// 0, the same number as ImageBlurType.None, but the two enums are separate types and
@@ -675,7 +788,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.UseImageBasedLighting is built from its other declaration in this class
         /// <summary>
         /// The main on/off flag. It is read through the one-byte out-bool form and written as a
         /// by-value bool. The wrapper does not stop the other properties from being set while it is
@@ -707,7 +822,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.UseLightsForShadowCatcherInHqi is built from its other declaration in this class
         /// <summary>
         /// The Hqi and Lwrt shadow-catcher flags are stored separately in the native object.
         /// Changing one leaves the other as it was.
@@ -738,7 +855,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.UseLightsForShadowCatcherInLwrt is built from its other declaration in this class
         /// <summary>
         /// Uses the same read and write pattern as the Hqi flag, but through its own pair of entry
         /// points.
@@ -769,7 +888,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.UseLwrtImageBasedLighting is built from its other declaration in this class
         /// <summary>
         /// Kept apart from UseImageBasedLighting by separate native entry points. The two flags can
         /// differ, and this wrapper never syncs them.
@@ -800,7 +921,9 @@ namespace NXOpen.Display
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageBlurType is built from its other declaration in this class
         /// <summary>
         /// The explicit numbers are the values passed across the native boundary. Renumbering or
         /// reordering members would change what liblwks receives for the same name.
@@ -812,7 +935,9 @@ namespace NXOpen.Display
             Medium = 2,
             High = 3
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageUpVectorTypes is built from its other declaration in this class
         /// <summary>
         /// Only two values are defined, 0 and 1. Any other integer the native side returns would
         /// still come back as an unnamed ImageUpVectorTypes value.
@@ -822,7 +947,9 @@ namespace NXOpen.Display
             AlignWithFloorPlane = 0,
             UserDefined = 1
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImagesType is built from its other declaration in this class
         /// <summary>
         /// UserDefined is 2 here but 1 in ImageUpVectorTypes, so code that compares these enums as
         /// numbers must not treat same-named members as equal.
@@ -834,7 +961,9 @@ namespace NXOpen.Display
             UserDefined = 2,
             LightingOnly = 3
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ShadowsType is built from its other declaration in this class
         /// <summary>
         /// None, SoftEdged, HardEdged and TranslucentHard map to 0 through 3. These values are
         /// passed unchanged by the ShadowType property in both directions.
@@ -846,5 +975,6 @@ namespace NXOpen.Display
             HardEdged = 2,
             TranslucentHard = 3
         }
+#endif
     }
 }

@@ -49,11 +49,11 @@ namespace NXOpen.Display
 
         [System.Security.SuppressUnmanagedCodeSecurity]
         [DllImport("liblwks", EntryPoint = "XJA_DISPLAY_LIGHT_BUILDER_get_light_type", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int JA_DISPLAY_LIGHT_BUILDER_get_light_type(IntPtr builder, out NXOpen.Display.LightType lightType);
+        private static extern int JA_DISPLAY_LIGHT_BUILDER_get_light_type(IntPtr builder, out NXOpen.LightType lightType);
 
         [System.Security.SuppressUnmanagedCodeSecurity]
         [DllImport("liblwks", EntryPoint = "XJA_DISPLAY_LIGHT_BUILDER_set_light_type", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int JA_DISPLAY_LIGHT_BUILDER_set_light_type(IntPtr builder, NXOpen.Display.LightType lightType);
+        private static extern int JA_DISPLAY_LIGHT_BUILDER_set_light_type(IntPtr builder, NXOpen.LightType lightType);
 
         [System.Security.SuppressUnmanagedCodeSecurity]
         [DllImport("liblwks", EntryPoint = "XJA_DISPLAY_LIGHT_BUILDER_get_source_position", CallingConvention = CallingConvention.Cdecl)]
@@ -220,12 +220,12 @@ namespace NXOpen.Display
         /// <summary>
         /// Gets and sets the <see cref="LightType"/>
         /// </summary>
-        public NXOpen.Display.LightType LightType
+        public NXOpen.LightType LightType
         {
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
-                NXOpen.Display.LightType lightType;
+                NXOpen.LightType lightType;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_get_light_type(NXOpen.Utilities.JAM.Lookup(Tag), out lightType);
                 if (ret != 0) { throw NXException.Create(ret); }
                 return lightType;
@@ -233,7 +233,7 @@ namespace NXOpen.Display
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
-                NXOpen.Display.LightType lightType = value;
+                NXOpen.LightType lightType = value;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_set_light_type(NXOpen.Utilities.JAM.Lookup(Tag), lightType);
                 if (ret != 0) { throw NXException.Create(ret); }
             }

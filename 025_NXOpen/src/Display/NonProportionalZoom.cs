@@ -118,7 +118,7 @@ namespace NXOpen.Display
         /// Sets the view to be used for any subsequent actions
         /// </summary>
         /// <param name="view">the view to be used, can be NULL (Refers to the part's work view then)</param>
-        public void Start( NXOpen.Display.View view)
+        public void Start( NXOpen.View view)
         {
             // A null view becomes a default Tag so the native call still runs, and FirstPoint,
             // SecondPoint and Finish use the same substitution.
@@ -139,7 +139,7 @@ namespace NXOpen.Display
         /// </remarks>
         /// <param name="point1">The first point in the model space</param>
         /// <param name="view">The view to be used for the display</param>
-        public void FirstPoint(  NXOpen.Point3d point1,  NXOpen.Display.View view)
+        public void FirstPoint(  NXOpen.Point3d point1,  NXOpen.View view)
         {
             JAM.StartCall("studio_analyze");
             JAM.SetLicenseContext();
@@ -161,7 +161,7 @@ namespace NXOpen.Display
         /// </remarks>
         /// <param name="point2">second point in the model space</param>
         /// <param name="view">The view to be used for the display</param>
-        public void SecondPoint(  NXOpen.Point3d point2,  NXOpen.Display.View view)
+        public void SecondPoint(  NXOpen.Point3d point2,  NXOpen.View view)
         {
             JAM.StartCall("studio_analyze");
             JAM.SetLicenseContext();
@@ -178,7 +178,7 @@ namespace NXOpen.Display
         /// Finishes both the points and commits the delta magnification value
         /// </summary>
         /// <param name="view">the view with which the point is associated with</param>
-        public void Finish( NXOpen.Display.View view)
+        public void Finish( NXOpen.View view)
         {
             JAM.StartCall("studio_analyze");
             JAM.SetLicenseContext();

@@ -54,19 +54,19 @@ namespace NXOpen.Display
         private static extern int JA_OBJECT_LIST_erase(System.IntPtr objectList, int index);
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint = "X7JA_OBJECT_LIST_erase", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OBJECT_LIST_erase(System.IntPtr objectList, int index, NXOpen.Utilities.ObjectList.DeleteOption deleteOption);
+        private static extern int JA_OBJECT_LIST_erase(System.IntPtr objectList, int index, NXOpen.ObjectList.DeleteOption deleteOption);
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint = "X8JA_OBJECT_LIST_erase", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_erase(System.IntPtr objectList, NXOpen.Tag obj);
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint = "X9JA_OBJECT_LIST_erase", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OBJECT_LIST_erase(System.IntPtr objectList, NXOpen.Tag obj, NXOpen.Utilities.ObjectList.DeleteOption deleteOption);
+        private static extern int JA_OBJECT_LIST_erase(System.IntPtr objectList, NXOpen.Tag obj, NXOpen.ObjectList.DeleteOption deleteOption);
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint = "X10JA_OBJECT_LIST_clear", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_clear(System.IntPtr objectList);
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint = "X11JA_OBJECT_LIST_clear", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OBJECT_LIST_clear(System.IntPtr objectList, NXOpen.Utilities.ObjectList.DeleteOption deleteOption);
+        private static extern int JA_OBJECT_LIST_clear(System.IntPtr objectList, NXOpen.ObjectList.DeleteOption deleteOption);
         /// <summary>
         /// Reports the item count and a native pointer to the tags through out parameters, and the
         /// caller turns them into a managed array.
@@ -225,7 +225,7 @@ namespace NXOpen.Display
         /// <summary>
         /// The DeleteOption value is passed to native code unchanged, with no check here.
         /// </summary>
-        public void Erase(int index, NXOpen.Utilities.ObjectList.DeleteOption deleteOption)
+        public void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -251,7 +251,7 @@ namespace NXOpen.Display
         /// <summary>
         /// Removes by identity and also passes a DeleteOption to native code.
         /// </summary>
-        public void Erase(PointCloudClippingBoxesListItemBuilder obj, NXOpen.Utilities.ObjectList.DeleteOption deleteOption)
+        public void Erase(PointCloudClippingBoxesListItemBuilder obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -277,7 +277,7 @@ namespace NXOpen.Display
         /// <summary>
         /// Empties the list and passes the DeleteOption to native code.
         /// </summary>
-        public void Clear(NXOpen.Utilities.ObjectList.DeleteOption deleteOption)
+        public void Clear(NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();

@@ -11,7 +11,7 @@ namespace NXOpen.Drafting
 {
     /// <summary>
     /// Builder for smashing a drawing view</summary>
-    public class SmashDrawingViewBuilder : NXOpen.Drafting.Builder
+    public class SmashDrawingViewBuilder : NXOpen.Builder
     {
 
         [DllImport ("libdrafting", EntryPoint="XJA_SMASH_DRAWING_VIEW_BUILDER_get_SelectView", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)] [SuppressUnmanagedCodeSecurity]

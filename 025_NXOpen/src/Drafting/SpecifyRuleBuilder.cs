@@ -15,7 +15,7 @@ namespace NXOpen.Drafting
     /// <summary>
     /// Class representing the Specify Rule builder
     /// </summary>
-    public class SpecifyRuleBuilder : NXOpen.Drafting.Builder
+    public class SpecifyRuleBuilder : NXOpen.Builder
     {
 
 

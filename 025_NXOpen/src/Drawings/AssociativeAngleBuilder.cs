@@ -366,7 +366,7 @@ namespace NXOpen.Drawings
         /// The getter resolves the returned Tag with NXObjectManager.Get and casts the result to
         /// View. An object of another type would make the cast throw InvalidCastException.
         /// </summary>
-        public NXOpen.Drawings.View FirstMapView
+        public NXOpen.View FirstMapView
         {
             get
             {
@@ -375,14 +375,14 @@ namespace NXOpen.Drawings
                 Tag resultLocal;
                 int ex = JA_ASSOCIATIVE_ANGLE_BUILDER_get_FirstMapView(JAM.Lookup(Tag), out resultLocal);
                 if (ex != 0) throw NXException.Create(ex);
-                return (NXOpen.Drawings.View)(NXObjectManager.Get(resultLocal));
+                return (NXOpen.View)(NXObjectManager.Get(resultLocal));
             }
             set
             {
                 JAM.StartCall("drafting");
                 JAM.SetLicenseContext();
                 {
-                    NXOpen.Drawings.View valueLocal =  value;
+                    NXOpen.View valueLocal =  value;
                     // A null value is sent as default(Tag) instead of dereferencing
                     // valueLocal.Tag. The same pattern guards every object-valued setter below.
                     int ex = JA_ASSOCIATIVE_ANGLE_BUILDER_set_FirstMapView(JAM.Lookup(Tag), (object)valueLocal == null ? default(Tag) : valueLocal.Tag);
@@ -522,7 +522,7 @@ namespace NXOpen.Drawings
         /// Mirror of FirstMapView for the second side, with the same cast on read and the same
         /// null-to-default(Tag) mapping on write.
         /// </summary>
-        public NXOpen.Drawings.View SecondMapView
+        public NXOpen.View SecondMapView
         {
             get
             {
@@ -531,14 +531,14 @@ namespace NXOpen.Drawings
                 Tag resultLocal;
                 int ex = JA_ASSOCIATIVE_ANGLE_BUILDER_get_SecondMapView(JAM.Lookup(Tag), out resultLocal);
                 if (ex != 0) throw NXException.Create(ex);
-                return (NXOpen.Drawings.View)(NXObjectManager.Get(resultLocal));
+                return (NXOpen.View)(NXObjectManager.Get(resultLocal));
             }
             set
             {
                 JAM.StartCall("drafting");
                 JAM.SetLicenseContext();
                 {
-                    NXOpen.Drawings.View valueLocal =  value;
+                    NXOpen.View valueLocal =  value;
                     int ex = JA_ASSOCIATIVE_ANGLE_BUILDER_set_SecondMapView(JAM.Lookup(Tag), (object)valueLocal == null ? default(Tag) : valueLocal.Tag);
                     if (ex != 0) throw NXException.Create(ex);
                 }

@@ -10,7 +10,7 @@ namespace NXOpen.Drawings
     /// Represents the base view style.
     ///<para> Created in NX8.5.0. </para>
     /// </summary>
-    public class BaseViewStyle : NXOpen.Utilities.NXRemotableObject, NXOpen.Preferences.IBaseViewPreferences
+    public partial class BaseViewStyle : NXOpen.Utilities.NXRemotableObject, NXOpen.Preferences.IBaseViewPreferences
     {
         #region Initialization
         /// <summary>

@@ -16,33 +16,48 @@ namespace NXOpen.Drawings
     using System.Runtime.InteropServices;
     using System.Security;
 
-    public class BaseViewStyle : NXRemotableObject, IBaseViewPreferences
+    public partial class BaseViewStyle : NXRemotableObject, IBaseViewPreferences
     {
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.JA_BASE_VIEW_STYLE_set_faceted_representation is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BASE_VIEW_STYLE_set_faceted_representation", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_VIEW_STYLE_set_faceted_representation(Tag view, bool isFacetedRepresentation);
+#endif
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.JA_BASE_VIEW_STYLE_set_inherit_clipping_boundary is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BASE_VIEW_STYLE_set_inherit_clipping_boundary", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_VIEW_STYLE_set_inherit_clipping_boundary(Tag view, bool isInheritClippingBoundary);
+#endif
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.JA_BASE_VIEW_STYLE_set_transfer_annotation is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BASE_VIEW_STYLE_set_transfer_annotation", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_VIEW_STYLE_set_transfer_annotation(Tag view, bool isTransferAnnotation);
+#endif
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.JA_BASE_VIEW_STYLE_set_assembly_arrangement is built from its other declaration in this class
         /// <summary>
         /// String parameters cross as raw pointers, so the managed side must allocate and free them
         /// itself.
         /// </summary>
         [DllImport("libdraw", EntryPoint="XJA_BASE_VIEW_STYLE_set_assembly_arrangement", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_VIEW_STYLE_set_assembly_arrangement(Tag view, IntPtr config);
+#endif
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.JA_BASE_VIEW_STYLE_load_model_from_part is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BASE_VIEW_STYLE_load_model_from_part", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BASE_VIEW_STYLE_load_model_from_part(Tag view, IntPtr loadPartName, bool loadPartToggle);
+#endif
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.m_owner is built from its other declaration in this class
         /// <summary>
         /// Set once by the constructor and never reassigned. A null owner would make Tag, and so
         /// every method, throw NullReferenceException.
         /// </summary>
         private ViewStyle m_owner;
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.BaseViewStyle is built from its other declaration in this class
         protected internal BaseViewStyle(ViewStyle owner)
         {
             this.m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.Tag is built from its other declaration in this class
         public Tag Tag
         {
             get
@@ -50,12 +65,16 @@ namespace NXOpen.Drawings
                 return this.m_owner.Tag;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.SetFacetedRepresentation is built from its other declaration in this class
         /// <summary>
         /// Marked obsolete, so callers get a compiler warning naming the replacement property.
         /// </summary>
@@ -72,7 +91,9 @@ namespace NXOpen.Drawings
                 throw NXException.Create(jAReturnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.SetInheritClippingBoundary is built from its other declaration in this class
         public void SetInheritClippingBoundary(bool isInheritClippingBoundary)
         {
             JAM.StartCall("drafting");
@@ -83,7 +104,9 @@ namespace NXOpen.Drawings
                 throw NXException.Create(jAReturnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.SetTransferAnnotation is built from its other declaration in this class
         public void SetTransferAnnotation(bool isTransferAnnotation)
         {
             JAM.StartCall("drafting");
@@ -94,7 +117,9 @@ namespace NXOpen.Drawings
                 throw NXException.Create(jAReturnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.SetAssemblyArrangement is built from its other declaration in this class
         public void SetAssemblyArrangement(string config)
         {
             JAM.StartCall("drafting");
@@ -109,7 +134,9 @@ namespace NXOpen.Drawings
                 throw NXException.Create(jAReturnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.LoadModelFromPart is built from its other declaration in this class
         /// <summary>
         /// The part name and the toggle go to the native function together in one call; this
         /// wrapper checks neither.
@@ -126,5 +153,6 @@ namespace NXOpen.Drawings
                 throw NXException.Create(jAReturnValue);
             }
         }
+#endif
     }
 }

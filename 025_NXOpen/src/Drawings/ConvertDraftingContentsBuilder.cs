@@ -294,7 +294,7 @@ namespace NXOpen.Drawings
          /// <summary>
         /// Gets the settings builder. 
         /// </summary>
-        public NXOpen.SettingsBuilder SettingsBuilder
+        public NXOpen.Drawings.SettingsBuilder SettingsBuilder
         {
             get
             {
@@ -307,7 +307,7 @@ namespace NXOpen.Drawings
                  // Unlike the selection lists, this call gives no type name to
                  // NXObjectManager.Get, so the returned object is checked only by the cast to
                  // SettingsBuilder.
-                 return (NXOpen.SettingsBuilder)NXObjectManager.Get(JAM.Lookup(intermediate0));
+                 return (NXOpen.Drawings.SettingsBuilder)NXObjectManager.Get(JAM.Lookup(intermediate0));
             }
         }
         /// <summary>

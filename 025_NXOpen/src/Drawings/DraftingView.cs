@@ -14,7 +14,7 @@ using System.Runtime.InteropServices;
 namespace NXOpen.Drawings
 {
     ///NXOpen::Drawings::DraftingView<para>Represents a drawing view in a drawing. </para> <para>Drafting views can be added to a drawing using one of the drawing creation methods or NXOpen::Drawings::DrawingSheet::AddDraftingView. Drafting views can be deleted from the master model using one of the drafting view deletion methods.</para> <para>Drafting views can be accessed using one of the drafting view collection methods.</para> <para>The drafting view methods will result in duplicate segments if a parent baseview has been deleted. Using NXOpen.UF.UFView.CheckForInvalidParentModelView before the other methods will correct this problem.</para> <para>Created in NX9.0.3</para> <para>License requirements : drafting ("DRAFTING") or sheet_metal ("VIEW_UPDATE")</para> 
-    public class DraftingView : NXOpen.Drawings.View, NXOpen.Drawings.IFitTo, NXOpen.INXObject
+    public class DraftingView : NXOpen.View, NXOpen.Drawings.IFitTo, NXOpen.INXObject
     {
         /// <summary>
         /// Style object bound to this view. It is created in initialize and returned by Style, so

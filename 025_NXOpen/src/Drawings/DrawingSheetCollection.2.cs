@@ -16,7 +16,7 @@ namespace NXOpen.Drawings
     /// </para>
     /// <para> This class is not extensible.</para>
     /// </remarks>
-    public class DrawingSheetCollection : TaggedObjectCollection
+    public partial class DrawingSheetCollection : TaggedObjectCollection
     {
         private Part m_owner;
         private SheetTemplateManager sheetTemplates;

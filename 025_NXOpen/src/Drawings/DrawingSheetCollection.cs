@@ -15,8 +15,9 @@ namespace NXOpen.Drawings
     /// <summary>
     ///  Represents a drawing sheet collection.
     /// </summary>
-    public  class DrawingSheetCollection : TaggedObjectCollection
+    public  partial class DrawingSheetCollection : TaggedObjectCollection
     {
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.DrawingSheetCollectionEnumerate is built from its other declaration in this class
         /// <summary>
         /// Native enumeration step: takes the owning part's tag, the current tag by reference so
         /// the native side can replace it, and a state buffer that is handed back on each step; its
@@ -25,6 +26,8 @@ namespace NXOpen.Drawings
         [DllImport("libdraw", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_DrawingSheetCollection_enumerate")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private  static extern int DrawingSheetCollectionEnumerate(Tag context, ref Tag tag, byte[] state);
+#endif
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.EnumerateMoveNext is built from its other declaration in this class
         /// <summary>
         /// The base collection calls this on each step of a foreach. It adds only the owner's tag,
         /// so enumeration always walks the sheets of m_owner.
@@ -33,6 +36,8 @@ namespace NXOpen.Drawings
         {
             return DrawingSheetCollectionEnumerate(Tag, ref currentTag, state);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.ToArray is built from its other declaration in this class
         /// <summary>
         ///  Returns an array with all the objects managed by the collection.
         /// </summary>
@@ -51,16 +56,22 @@ namespace NXOpen.Drawings
             // succeeds; the untyped overload would give object[] and the cast would fail.
             return (DrawingSheet[])result.ToArray(typeof(DrawingSheet));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// Part whose tag is sent to every native call in this class; only the Part constructor
         /// sets it.
         /// </summary>
         private Part m_owner;
+#endif
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.sheetTemplates is built from its other declaration in this class
         /// <summary>
         /// Created in initialize and null until then.
         /// </summary>
         private SheetTemplateManager sheetTemplates;
+#endif
         #region "Constructor"
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.DrawingSheetCollection is built from its other declaration in this class
         /// <summary>
         /// Initializes a new instance of the DrawingSheetCollection class.
         /// </summary>
@@ -70,6 +81,8 @@ namespace NXOpen.Drawings
             // stays null, and reading Tag throws NullReferenceException.
             m_owner = owner;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.DrawingSheetCollection is built from its other declaration in this class
         /// <summary>
         /// Initializes a new instance of the <see cref="DrawingSheetCollection"/> class.
         /// </summary>
@@ -77,8 +90,10 @@ namespace NXOpen.Drawings
             : base()
         {
         }
+#endif
         #endregion
 
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.Tag is built from its other declaration in this class
         /// <summary>
         /// Gets the tag value of the Part that owns the collection
         /// </summary>
@@ -90,7 +105,9 @@ namespace NXOpen.Drawings
                 return m_owner.Tag;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.initialize is built from its other declaration in this class
         /// <summary>
         /// Base initialization runs first, then the template manager is built around this
         /// collection. Reading SheetTemplates before this call returns null.
@@ -102,6 +119,8 @@ namespace NXOpen.Drawings
             sheetTemplates = new SheetTemplateManager(this);
             sheetTemplates.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.SheetTemplates is built from its other declaration in this class
         /// <summary>
         /// Gets the manager for drawing sheet orientation and template
         /// </summary>
@@ -109,6 +128,7 @@ namespace NXOpen.Drawings
         {
             get { return sheetTemplates; }
         }
+#endif
 
         /// <summary>
         /// Native insert: the name as a locale-encoded string pointer, the units, the width and
@@ -119,6 +139,7 @@ namespace NXOpen.Drawings
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAWING_SHEET_COLLECTION_insert_sheet(Tag part, IntPtr drawingName, DrawingSheet.Unit drawingUnits, double width, double height, double numerator, double denominator, DrawingSheet.ProjectionAngleType projectionAngle, out Tag drawingSheet);
 
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.InsertSheet is built from its other declaration in this class
         /// <summary>
         ///  Inserts a new sheet into the collection
         /// </summary>
@@ -166,6 +187,7 @@ namespace NXOpen.Drawings
             // if that wrapper is not a DrawingSheet.
             return (DrawingSheet)NXOpen.Utilities.NXObjectManager.Get(drawingSheet);
         }
+#endif
 
         /// <summary>
         /// Takes a StandardSheetSize value in place of units, width and height; the other arguments
@@ -175,6 +197,7 @@ namespace NXOpen.Drawings
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAWING_SHEET_COLLECTION_insert_sheet_by_paper_size(Tag part, IntPtr drawingName, DrawingSheet.StandardSheetSize sheetSize, double numerator, double denominator, DrawingSheet.ProjectionAngleType projectionAngle, out Tag drawingSheet);
 
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.InsertSheet is built from its other declaration in this class
         /// <summary>
         ///  Inserts a new sheet into the collection based on standard sheet sizes. This will default to landscape orientation.
         /// </summary>
@@ -208,6 +231,7 @@ namespace NXOpen.Drawings
             if (ex != 0) { throw NXException.Create(ex); }
             return (DrawingSheet)NXOpen.Utilities.NXObjectManager.Get(drawingSheet);
         }
+#endif
 
         /// <summary>
         /// The found object's tag comes back through the out parameter named sketch, and the
@@ -217,6 +241,7 @@ namespace NXOpen.Drawings
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAWING_SHEET_COLLECTION_find_object(Tag owningPart, IntPtr journalIdentifier, out Tag sketch);
 
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.FindObject is built from its other declaration in this class
         /// <summary>
         ///  Looks for objects owned by the collection by the journal identifier.
         /// </summary>
@@ -240,11 +265,13 @@ namespace NXOpen.Drawings
             // InvalidCastException.
             return (DrawingSheet)NXOpen.Utilities.NXObjectManager.Get(sketch);
         }
+#endif
 
         [DllImport("libdraw", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_DRAWING_SHEET_COLLECTION_drawing_sheet_builder")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAWING_SHEET_COLLECTION_drawing_sheet_builder(Tag owningPart, Tag sheet, out Tag builder);
 
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.DrawingSheetBuilder is built from its other declaration in this class
         /// <summary>
         ///  Create drawing sheet builder.
         /// </summary>
@@ -266,11 +293,13 @@ namespace NXOpen.Drawings
             // none were converted.
             return (DrawingSheetBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
 
         [DllImport("libdraw", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_DRAWING_SHEET_COLLECTION_refresh_current_sheet")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAWING_SHEET_COLLECTION_refresh_current_sheet(Tag owningPart);
 
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.RefreshCurrentSheet is built from its other declaration in this class
         /// <summary>
         ///  EXPERT USE ONLY: Immediately updates all draft objects contained on the current sheet according to the current
         ///  view dependencies and view references settings. This function is generally only
@@ -289,11 +318,13 @@ namespace NXOpen.Drawings
             int ex = JA_DRAWING_SHEET_COLLECTION_refresh_current_sheet(Tag);
             if (ex != 0) { throw NXException.Create(ex); }
         }
+#endif
 
         [DllImport("libdraw", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_DRAWING_SHEET_COLLECTION_paste_drawing_sheets")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAWING_SHEET_COLLECTION_paste_drawing_sheets(Tag part, int numDwgSheets, Tag[] dwgSheets, out int numPastedDrawingSheets, out IntPtr newPastedDwgSheets);
 
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.PasteDrawingSheets is built from its other declaration in this class
         /// <summary>
         ///  Pastes dragged sheets into the working part associated with this collection.
         /// </summary>
@@ -318,11 +349,13 @@ namespace NXOpen.Drawings
             // reported back give a 2-element array.
             newPastedDwgSheets = (DrawingSheet[])NXOpen.Utilities.JAM.ToObjectArray(typeof(DrawingSheet), numPastedDrawingSheets, newPastedDwgSheets_temp);
         }
+#endif
 
         [DllImport("libdraw", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_DRAWING_SHEET_COLLECTION_get_current_drawing_sheet")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAWING_SHEET_COLLECTION_get_current_drawing_sheet(Tag part, out Tag drawingSheet);
 
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.CurrentDrawingSheet is built from its other declaration in this class
         /// <summary>
         ///  Returns a handle to the current drawing sheet when the input part
         ///  is open in the user interface as a work part. If the input part
@@ -348,5 +381,6 @@ namespace NXOpen.Drawings
                 return (DrawingSheet)NXOpen.Utilities.NXObjectManager.Get(drawingSheet);
             }
         }
+#endif
     }
 }

@@ -105,7 +105,7 @@ namespace NXOpen.Drawings
                 // The native side hands back a pointer, which Lookup turns into a Tag before
                 // NXObjectManager resolves it to a managed object.
                 Tag objectTag = JAM.Lookup(retValue);
-                NXObject retObj = NXObjectManager.Get(objectTag);
+                TaggedObject retObj = NXObjectManager.Get(objectTag);
                 // The cast throws InvalidCastException if the tag resolves to another type; a null
                 // result passes through the cast as null.
                 return (StyleBuilder)retObj;
@@ -126,7 +126,7 @@ namespace NXOpen.Drawings
                 if (ret != 0)
                     throw NXException.Create(ret);
                 Tag objectTag = JAM.Lookup(retValue);
-                NXObject retObj = NXObjectManager.Get(objectTag);
+                TaggedObject retObj = NXObjectManager.Get(objectTag);
                 return (ViewCommonViewLabelBuilder)retObj;
             }
         }
@@ -144,7 +144,7 @@ namespace NXOpen.Drawings
                 if (ret != 0)
                     throw NXException.Create(ret);
                 Tag objectTag = JAM.Lookup(retValue);
-                NXObject retObj = NXObjectManager.Get(objectTag);
+                TaggedObject retObj = NXObjectManager.Get(objectTag);
                 return (ViewDetailLabelBuilder)retObj;
             }
         }
@@ -162,7 +162,7 @@ namespace NXOpen.Drawings
                 if (ret != 0)
                     throw NXException.Create(ret);
                 Tag objectTag = JAM.Lookup(retValue);
-                NXObject retObj = NXObjectManager.Get(objectTag);
+                TaggedObject retObj = NXObjectManager.Get(objectTag);
                 return (ViewLabelBuilder)retObj;
             }
         }
@@ -180,7 +180,7 @@ namespace NXOpen.Drawings
                 if (ret != 0)
                     throw NXException.Create(ret);
                 Tag objectTag = JAM.Lookup(retValue);
-                NXObject retObj = NXObjectManager.Get(objectTag);
+                TaggedObject retObj = NXObjectManager.Get(objectTag);
                 return (ViewProjectedLabelBuilder)retObj;
             }
         }
@@ -198,7 +198,7 @@ namespace NXOpen.Drawings
                 if (ret != 0)
                     throw NXException.Create(ret);
                 Tag objectTag = JAM.Lookup(retValue);
-                NXObject retObj = NXObjectManager.Get(objectTag);
+                TaggedObject retObj = NXObjectManager.Get(objectTag);
                 return (ViewSectionLabelBuilder)retObj;
             }
         }

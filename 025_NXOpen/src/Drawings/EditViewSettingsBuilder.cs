@@ -93,7 +93,7 @@ namespace NXOpen.Drawings
                 // The out value is a pointer and must pass through JAM.Lookup before
                 // NXObjectManager can use it as a Tag.
                 Tag objectTag = JAM.Lookup(retValue);
-                NXObject retObj = NXObjectManager.Get(objectTag);
+                TaggedObject retObj = NXObjectManager.Get(objectTag);
                 return (ViewDetailLabelBuilder)retObj;
             }
         }
@@ -108,7 +108,7 @@ namespace NXOpen.Drawings
                 if (ret != 0)
                     throw NXException.Create(ret);
                 Tag objectTag = JAM.Lookup(retValue);
-                NXObject retObj = NXObjectManager.Get(objectTag);
+                TaggedObject retObj = NXObjectManager.Get(objectTag);
                 return (ViewLabelBuilder)retObj;
             }
         }
@@ -123,7 +123,7 @@ namespace NXOpen.Drawings
                 if (ret != 0)
                     throw NXException.Create(ret);
                 Tag objectTag = JAM.Lookup(retValue);
-                NXObject retObj = NXObjectManager.Get(objectTag);
+                TaggedObject retObj = NXObjectManager.Get(objectTag);
                 return (ViewProjectedLabelBuilder)retObj;
             }
         }
@@ -138,7 +138,7 @@ namespace NXOpen.Drawings
                 if (ret != 0)
                     throw NXException.Create(ret);
                 Tag objectTag = JAM.Lookup(retValue);
-                NXObject retObj = NXObjectManager.Get(objectTag);
+                TaggedObject retObj = NXObjectManager.Get(objectTag);
                 return (ViewSectionLabelBuilder)retObj;
             }
         }
@@ -157,7 +157,7 @@ namespace NXOpen.Drawings
                 if (ret != 0)
                     throw NXException.Create(ret);
                 Tag objectTag = JAM.Lookup(retValue);
-                NXObject retObj = NXObjectManager.Get(objectTag);
+                TaggedObject retObj = NXObjectManager.Get(objectTag);
                 return (ViewStyleBuilder)retObj;
             }
         }

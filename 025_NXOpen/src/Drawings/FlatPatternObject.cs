@@ -47,7 +47,7 @@ namespace NXOpen.Drawings
             // NXObjectManager.Get.
             Tag objectTag = retValue;
             // Despite the "solid object" name, the result is cast to CartesianCoordinateSystem.
-            NXObject retObj = NXObjectManager.Get(objectTag);
+            NXObject retObj = (NXOpen.NXObject)NXObjectManager.Get(objectTag);
             return (CartesianCoordinateSystem)retObj;
         }
         /// <summary>

@@ -46,7 +46,7 @@ namespace NXOpen.Drawings
             if (ret != 0)
                 throw NXException.Create(ret);
             Tag objectTag = retValue;
-            NXObject retObj = NXObjectManager.Get(objectTag);
+            TaggedObject retObj = NXObjectManager.Get(objectTag);
             return (FlatPatternSettings)retObj;
         }
         /// <summary>

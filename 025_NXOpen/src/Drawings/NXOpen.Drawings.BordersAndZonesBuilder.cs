@@ -20,10 +20,11 @@ namespace NXOpen.Drawings
     /// values for these settings are taken from the session's
     /// <see cref="NXOpen.Session.DrawingSettings"/>.
     /// </summary>
-    public class BordersAndZonesBuilder : Builder
+    public partial class BordersAndZonesBuilder : Builder
     {
         #region Internal Native methods
         
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_BorderAndZoneStyle is built from its other declaration in this class
         /// <summary>
         /// The native layer returns the nested builder as a raw pointer; the property below maps it
         /// back to a managed object, so this signature must stay an out IntPtr.
@@ -31,18 +32,28 @@ namespace NXOpen.Drawings
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_BorderAndZoneStyle", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_BorderAndZoneStyle(IntPtr builder, out IntPtr borderAnsZoneStyle);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_BottomMargin is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_BottomMargin", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_BottomMargin(IntPtr builder, out double bottomMargin);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_BottomMargin is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_BottomMargin", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_BottomMargin(IntPtr builder, double bottomMargin);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_CenteringMarkExtension is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_CenteringMarkExtension", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_CenteringMarkExtension(IntPtr builder, out double centeringMarkExtension);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_CenteringMarkExtension is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_CenteringMarkExtension", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_CenteringMarkExtension(IntPtr builder, double centeringMarkExtension);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_CreateBorders is built from its other declaration in this class
         /// <summary>
         /// The getters marshal bool as one byte (U1), so the native side is read as a single byte.
         /// Removing the attribute would read four bytes through the default BOOL marshalling.
@@ -50,6 +61,8 @@ namespace NXOpen.Drawings
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_CreateBorders", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_CreateBorders(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool createBorders);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_CreateBorders is built from its other declaration in this class
         /// <summary>
         /// Unlike the getter, the setter's bool has no MarshalAs attribute, so it goes out with the
         /// default bool marshalling for P/Invoke. Change the two sides only together with the
@@ -58,24 +71,38 @@ namespace NXOpen.Drawings
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_CreateBorders", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_CreateBorders(IntPtr builder, bool createBorders);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_CreateTrimmingMarks is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_CreateTrimmingMarks", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_CreateTrimmingMarks(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool createTrimmingMarks);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_CreateTrimmingMarks is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_CreateTrimmingMarks", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_CreateTrimmingMarks(IntPtr builder, bool createTrimmingMarks);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_CreateZoneLabels is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_CreateZoneLabels", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_CreateZoneLabels(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool createZoneLabels);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_CreateZoneLabels is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_CreateZoneLabels", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_CreateZoneLabels(IntPtr builder, bool createZoneLabels);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_CreateZoneMarking is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_CreateZoneMarking", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_CreateZoneMarking(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool createZoneMarking);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_CreateZoneMarking is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_CreateZoneMarking", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_CreateZoneMarking(IntPtr builder, bool createZoneMarking);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_HorizontalCenteringMark is built from its other declaration in this class
         /// <summary>
         /// Enum parameters cross as their underlying int. The numeric values declared in
         /// HorizontalCenteringMarkType must keep matching the native constants, or get and set will
@@ -84,15 +111,23 @@ namespace NXOpen.Drawings
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_HorizontalCenteringMark", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_HorizontalCenteringMark(IntPtr builder, out NXOpen.Drawings.BordersAndZonesBuilder.HorizontalCenteringMarkType horizontalCenteringMark);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_HorizontalCenteringMark is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_HorizontalCenteringMark", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_HorizontalCenteringMark(IntPtr builder, NXOpen.Drawings.BordersAndZonesBuilder.HorizontalCenteringMarkType horizontalCenteringMark);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_HorizontalSize is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_HorizontalSize", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_HorizontalSize(IntPtr builder, out double horizontalSize);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_HorizontalSize is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_HorizontalSize", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_HorizontalSize(IntPtr builder, double horizontalSize);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_LabelFont is built from its other declaration in this class
         /// <summary>
         /// LabelFont crosses as a plain int, not as FontEnum, so any integer reaches the native
         /// side unchecked here. Blockfont is 0.
@@ -100,27 +135,43 @@ namespace NXOpen.Drawings
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_LabelFont", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_LabelFont(IntPtr builder, out int labelFont);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_LabelFont is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_LabelFont", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_LabelFont(IntPtr builder, int labelFont);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_LabelHeight is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_LabelHeight", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_LabelHeight(IntPtr builder, out double labelHeight);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_LabelHeight is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_LabelHeight", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_LabelHeight(IntPtr builder, double labelHeight);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_LeftMargin is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_LeftMargin", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_LeftMargin(IntPtr builder, out double leftMargin);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_LeftMargin is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_LeftMargin", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_LeftMargin(IntPtr builder, double leftMargin);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_MarkingHeight is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_MarkingHeight", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_MarkingHeight(IntPtr builder, out double markingHeight);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_MarkingHeight is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_MarkingHeight", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_MarkingHeight(IntPtr builder, double markingHeight);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_Method is built from its other declaration in this class
         /// <summary>
         /// ZoneMethod, ZoneOrigin and VerticalCenteringMarkType are marshalled by value the same
         /// way. Renumbering or reordering their members changes what the native side receives.
@@ -128,65 +179,103 @@ namespace NXOpen.Drawings
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_Method", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_Method(IntPtr builder, out NXOpen.Drawings.BordersAndZonesBuilder.ZoneMethod method);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_Method is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_Method", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_Method(IntPtr builder, NXOpen.Drawings.BordersAndZonesBuilder.ZoneMethod method);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_Origin is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_Origin", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_Origin(IntPtr builder, out NXOpen.Drawings.BordersAndZonesBuilder.ZoneOrigin origin);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_Origin is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_Origin", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_Origin(IntPtr builder, NXOpen.Drawings.BordersAndZonesBuilder.ZoneOrigin origin);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_RightMargin is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_RightMargin", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_RightMargin(IntPtr builder, out double rightMargin);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_RightMargin is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_RightMargin", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_RightMargin(IntPtr builder, double rightMargin);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_TopMargin is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_TopMargin", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_TopMargin(IntPtr builder, out double topMargin);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_TopMargin is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_TopMargin", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_TopMargin(IntPtr builder, double topMargin);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_TrimmingMarkLength is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_TrimmingMarkLength", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_TrimmingMarkLength(IntPtr builder, out double trimmingMarkLength);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_TrimmingMarkLength is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_TrimmingMarkLength", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_TrimmingMarkLength(IntPtr builder, double trimmingMarkLength);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_TrimmingMarkThickness is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_TrimmingMarkThickness", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_TrimmingMarkThickness(IntPtr builder, out double trimmingMarkThickness);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_TrimmingMarkThickness is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_TrimmingMarkThickness", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_TrimmingMarkThickness(IntPtr builder, double trimmingMarkThickness);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_VerticalCenteringMark is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_VerticalCenteringMark", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_VerticalCenteringMark(IntPtr builder, out NXOpen.Drawings.BordersAndZonesBuilder.VerticalCenteringMarkType verticalCenteringMark);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_VerticalCenteringMark is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_VerticalCenteringMark", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_VerticalCenteringMark(IntPtr builder, NXOpen.Drawings.BordersAndZonesBuilder.VerticalCenteringMarkType verticalCenteringMark);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_VerticalSize is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_VerticalSize", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_VerticalSize(IntPtr builder, out double verticalSize);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_VerticalSize is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_VerticalSize", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_VerticalSize(IntPtr builder, double verticalSize);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_get_Width is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_get_Width", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_get_Width(IntPtr builder, out double width);
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.JA_BORDERS_AND_ZONES_BUILDER_set_Width is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint="XJA_BORDERS_AND_ZONES_BUILDER_set_Width", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_BORDERS_AND_ZONES_BUILDER_set_Width(IntPtr builder, double width);
+#endif
         #endregion
         #region .ctor (internal)
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.BordersAndZonesBuilder is built from its other declaration in this class
         /// <summary>
         /// .ctor 
         /// </summary>
         protected internal BordersAndZonesBuilder() {}
+#endif
         #endregion
 
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Hides the base initialize with "new" and only forwards to it, so a call through a
         /// Builder reference and a call through this type run the same setup.
@@ -195,7 +284,9 @@ namespace NXOpen.Drawings
         {
             base.initialize();
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.BorderAndZoneStyle is built from its other declaration in this class
         /// <summary>
         /// Returns handle to Border And Zone Style.
         /// </summary>
@@ -224,7 +315,9 @@ namespace NXOpen.Drawings
                 return (BorderAndZoneStyleBuilder)NXObjectManager.Get(JAM.Lookup(borderAnsZoneStyle));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.BottomMargin is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the margin value from the bottom of the sheet to the bottom
         /// sheet marking as a decimal value greater than 0.0.  
@@ -278,6 +371,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.CenteringMarkExtension is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the centering mark extension length as a
         /// decimal.  Default value is 0.375.
@@ -316,6 +411,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.CreateBorders is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Returns true if border node should be created using the current settings or sets the create border node 
@@ -356,6 +453,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.CreateTrimmingMarks is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Returns true if trimming marks should be created or sets create trimming marks option.  Trimming marks are created at 
@@ -397,6 +496,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.CreateZoneLabels is built from its other declaration in this class
         /// <summary>
         /// Returns or sets an option to create zone labels.
         /// If not checked, no zone labels will be created or edited, even if 
@@ -436,6 +537,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.CreateZoneMarking is built from its other declaration in this class
         /// <summary>
         /// Returns or set an option to create zone markings.
         /// If not checked, no zone markings will be created or edited, even if
@@ -473,6 +576,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.HorizontalCenteringMark is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the type of horizontal centering mark 
         /// to use.  Default is LeftandRightLine.
@@ -511,6 +616,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.HorizontalSize is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the horizontal size of a zone to be created or edited.  This value must be a
         /// decimal value greater than zero.  Default value is 1.5.
@@ -549,6 +656,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.LabelFont is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Returns font type constant used for the zone label text, or sets font type constant used for the zone label text.
@@ -588,6 +697,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.LabelHeight is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the height to use for the zone label text.  This value must be
         /// a decimal value greater than zero. Default value is 0.25.
@@ -626,6 +737,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.LeftMargin is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the margin value from the left edge of the sheet to the left
         /// sheet marking in a decimal value greater than 0.0.  
@@ -674,6 +787,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.MarkingHeight is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the height to use for the zone marking text.  This value must be a
         /// decimal value greater than zero.  Default value is 0.2.
@@ -712,6 +827,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.Method is built from its other declaration in this class
         /// <summary>
         /// Returns or sets method type <see cref="NXOpen.Drawings.BordersAndZonesBuilder.ZoneMethod"/> 
         /// zone creation and editing.  
@@ -750,6 +867,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.Origin is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the origin constant that specifies which corner of the sheet is the origin
         /// point for the zone columns and rows.  Default value is top-right.
@@ -788,6 +907,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.RightMargin is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the margin value from the right edge of the sheet to the right sheet marking 
         /// in a decimal value greater than 0.0.  
@@ -835,6 +956,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.TopMargin is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the margin value from the top edge of the sheet to the top sheet marking
         /// in a decimal value greater than 0.0.  
@@ -883,6 +1006,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.TrimmingMarkLength is built from its other declaration in this class
         /// <summary>
         /// <para>
         ///Returns or sets the trimming mark length to use if trimming marks are created.  This is the length of the black section of the 
@@ -923,6 +1048,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.TrimmingMarkThickness is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Returns or sets the trimming mark thickness to use if trimming marks are created.  This is the 
@@ -964,6 +1091,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.VerticalCenteringMark is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the type of vertical centering mark 
         /// to use.  Default value is BottomandTopLine.
@@ -1002,6 +1131,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.VerticalSize is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the vertical size of a zone to be created or edited.  This value must be a
         /// decimal value greater than zero.  Default value is 2.
@@ -1040,6 +1171,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.Width is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the width to use for the sheet border lines.  Default
         /// value is 0.8.  
@@ -1078,6 +1211,8 @@ namespace NXOpen.Drawings
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.FontEnum is built from its other declaration in this class
         /// <summary>
         /// Represents font type.  Choices are 
         /// Block.
@@ -1096,6 +1231,8 @@ namespace NXOpen.Drawings
             /// </summary>
             Blockfont = 0 ,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.HorizontalCenteringMarkType is built from its other declaration in this class
         /// <summary>
         /// Represents horizontal centering mark type.  The choice is either No Marks, 
         /// LeftandRightLine, LeftandRightArrow, LeftArrow, or RightArrow.
@@ -1149,6 +1286,8 @@ namespace NXOpen.Drawings
             /// </summary>
             LeftandRightLine = 4 ,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.VerticalCenteringMarkType is built from its other declaration in this class
         /// <summary>
         /// Represents vertical centering mark type.  The choice is either No Marks,
         /// BottomandTopLine, BottomandTopArrow, BottomArrow, or TopArrow.
@@ -1201,6 +1340,8 @@ namespace NXOpen.Drawings
             /// </summary>
             BottomandTopLine = 4 ,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.ZoneMethod is built from its other declaration in this class
         /// <summary>
         /// Determines the method in which sheet borders and zones are created.  The choices
         /// are a standard method, or a custom method that the user must supply the sizes.
@@ -1240,6 +1381,8 @@ namespace NXOpen.Drawings
             /// </summary>
             Custom = 2 ,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BordersAndZonesBuilder.ZoneOrigin is built from its other declaration in this class
         /// <summary>
         /// Represents a zone origin.  The choices are BottomRight,  TopLeft, TopRight and BottomLeft.
         /// <para>
@@ -1278,5 +1421,6 @@ namespace NXOpen.Drawings
             /// </summary>
             BottomLeft = 3 ,
         }
+#endif
     }
 }

@@ -17,7 +17,7 @@ namespace NXOpen.Drawings
     /// Instances carry no style data of their own; every value read or written lives behind the
     /// native call for the owner's view tag.
     /// </summary>
-    public class ShipbuildingLinesViewStyle : NXOpen.Utilities.NXRemotableObject
+    public partial class ShipbuildingLinesViewStyle : NXOpen.Utilities.NXRemotableObject
     {
         /// <summary>
         /// Set once by the constructor and read only by Tag; a null owner is not checked here and

@@ -111,7 +111,7 @@ namespace NXOpen.Drawings
         /// Deprecated in NX10.0.0.  This API is not supported yet and should not be used.
         /// </summary>
         [Obsolete("Deprecated in NX10.0.0.  This API is not supported yet and should not be used.")]
-        public NXOpen.Drawings.Point EndLocation1
+        public NXOpen.Point EndLocation1
         {
             // The getter runs StartCall, then SetLicenseContext, then the native call; StartCall
             // takes no argument on the read path.
@@ -129,14 +129,14 @@ namespace NXOpen.Drawings
                 // The tag returned by native code is mapped to a managed object through the object
                 // manager. The explicit cast throws InvalidCastException if that object is not a
                 // Point; a null result simply stays null.
-                return (NXOpen.Drawings.Point)NXOpen.Utilities.NXObjectManager.Get(__retVal);
+                return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(__retVal);
             }
             set
             {
                 // Writes start the call with "drafting", unlike every getter in this class.
                 Utilities.JAM.StartCall("drafting");
                 Utilities.JAM.SetLicenseContext();
-                NXOpen.Drawings.Point endLocation1 = value;
+                NXOpen.Point endLocation1 = value;
                 // A null value is sent as Tag.Null, so assigning null does not throw here. An
                 // exception follows only if native code rejects the empty tag and returns a
                 // nonzero status.
@@ -155,7 +155,7 @@ namespace NXOpen.Drawings
         /// Deprecated in NX10.0.0.  This API is not supported yet and should not be used.
         /// </summary>
         [Obsolete("Deprecated in NX10.0.0.  This API is not supported yet and should not be used.")]
-        public NXOpen.Drawings.Point EndLocation2
+        public NXOpen.Point EndLocation2
         {
             get
             {
@@ -169,13 +169,13 @@ namespace NXOpen.Drawings
 
                 // The cast rule is the same as for EndLocation1: a non-Point object throws, and
                 // null passes through.
-                return (NXOpen.Drawings.Point)NXOpen.Utilities.NXObjectManager.Get(__retVal);
+                return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(__retVal);
             }
             set
             {
                 Utilities.JAM.StartCall("drafting");
                 Utilities.JAM.SetLicenseContext();
-                NXOpen.Drawings.Point endLocation2 = value;
+                NXOpen.Point endLocation2 = value;
                 // Null is again mapped to Tag.Null before the native setter runs.
                 int __result = JA_REVOLVED_SECTION_LINE_BUILDER_set_EndLocation2(Utilities.JAM.Lookup(this.Tag), endLocation2 == null ? NXOpen.Tag.Null : endLocation2.Tag);
 
@@ -236,7 +236,7 @@ namespace NXOpen.Drawings
         /// Deprecated in NX10.0.0.  Use Drawings.SectionLineSegmentsBuilder.RotationPoint
         /// </summary>
         [Obsolete("Deprecated in NX10.0.0.  Use Drawings.SectionLineSegmentsBuilder.RotationPoint")]
-        public NXOpen.Drawings.Point RotationPoint
+        public NXOpen.Point RotationPoint
         {
             get
             {
@@ -248,13 +248,13 @@ namespace NXOpen.Drawings
                 if ((__result != 0))
                     throw NXException.Create(__result);
 
-                return (NXOpen.Drawings.Point)NXOpen.Utilities.NXObjectManager.Get(__retVal);
+                return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(__retVal);
             }
             set
             {
                 Utilities.JAM.StartCall("drafting");
                 Utilities.JAM.SetLicenseContext();
-                NXOpen.Drawings.Point rotationPoint = value;
+                NXOpen.Point rotationPoint = value;
                 // Null becomes Tag.Null here too, so clearing the rotation point is passed to
                 // native code rather than rejected in managed code.
                 int __result = JA_REVOLVED_SECTION_LINE_BUILDER_set_RotationPoint(Utilities.JAM.Lookup(this.Tag), rotationPoint == null ? NXOpen.Tag.Null : rotationPoint.Tag);

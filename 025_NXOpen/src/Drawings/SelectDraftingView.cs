@@ -30,7 +30,7 @@ namespace NXOpen.Drawings
         /// <param name="selection">The drafting view member </param>
         /// <param name="view">The owning view of drafting view member </param>
         /// <param name="point">Position of the drafting view member</param> 
-        public void SetValue(NXOpen.Drawings.DraftingView selection, NXOpen.Drawings.View view, NXOpen.Point3d point)
+        public void SetValue(NXOpen.Drawings.DraftingView selection, NXOpen.View view, NXOpen.Point3d point)
         {
             NXOpen.Utilities.JAM.StartCall();
             // A null selection or view is sent as Tag.Null rather than throwing, so clearing a
@@ -47,7 +47,7 @@ namespace NXOpen.Drawings
         /// <param name="selection">The drafting view member </param>
         /// <param name="view">The owning view of drafting view member </param>
         /// <param name="point">Position of the drafting view member</param> 
-        public void GetValue(out NXOpen.Drawings.DraftingView selection, out NXOpen.Drawings.View view, out NXOpen.Point3d point)
+        public void GetValue(out NXOpen.Drawings.DraftingView selection, out NXOpen.View view, out NXOpen.Point3d point)
         {
             NXOpen.Utilities.JAM.StartCall();
             Tag __localSelection, __localView;
@@ -60,7 +60,7 @@ namespace NXOpen.Drawings
             // the out parameters for selection and view are not assigned here. The cast throws if
             // the looked-up object is not of the expected type.
             selection = (NXOpen.Drawings.DraftingView)NXOpen.Utilities.NXObjectManager.Get(__localSelection);
-            view = (NXOpen.Drawings.View)NXOpen.Utilities.NXObjectManager.Get(__localView);
+            view = (NXOpen.View)NXOpen.Utilities.NXObjectManager.Get(__localView);
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace NXOpen.Drawings
         /// <param name="selection2">The drafting view member </param>
         /// <param name="view2">The owning view of drafting view member </param>
         /// <param name="point2">Position of the drafting view member</param> 
-        public void SetValue(NXOpen.InferSnapType.SnapType snapType, NXOpen.Drawings.DraftingView selection1, NXOpen.Drawings.View view1, NXOpen.Point3d point1, NXOpen.Drawings.DraftingView selection2, NXOpen.Drawings.View view2, NXOpen.Point3d point2)
+        public void SetValue(NXOpen.InferSnapType.SnapType snapType, NXOpen.Drawings.DraftingView selection1, NXOpen.View view1, NXOpen.Point3d point1, NXOpen.Drawings.DraftingView selection2, NXOpen.View view2, NXOpen.Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
             // The first and second selection, view and point are passed in this order, and that
@@ -94,7 +94,7 @@ namespace NXOpen.Drawings
         /// <param name="selection2">The drafting view member </param>
         /// <param name="view2">The owning view of drafting view member </param>
         /// <param name="point2">Position of the drafting view member</param> 
-        public void GetValue(out NXOpen.InferSnapType.SnapType snapType, out NXOpen.Drawings.DraftingView selection1, out NXOpen.Drawings.View view1, out NXOpen.Point3d point1, out NXOpen.Drawings.DraftingView selection2, out NXOpen.Drawings.View view2, out NXOpen.Point3d point2)
+        public void GetValue(out NXOpen.InferSnapType.SnapType snapType, out NXOpen.Drawings.DraftingView selection1, out NXOpen.View view1, out NXOpen.Point3d point1, out NXOpen.Drawings.DraftingView selection2, out NXOpen.View view2, out NXOpen.Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
             Tag __localSelection1, __localView1, __localSelection2, __localView2;
@@ -104,9 +104,9 @@ namespace NXOpen.Drawings
             if (__funcReturn != 0)
             throw NXException.Create(__funcReturn);
             selection1 = (NXOpen.Drawings.DraftingView)NXOpen.Utilities.NXObjectManager.Get(__localSelection1);
-            view1 = (NXOpen.Drawings.View)NXOpen.Utilities.NXObjectManager.Get(__localView1);
+            view1 = (NXOpen.View)NXOpen.Utilities.NXObjectManager.Get(__localView1);
             selection2 = (NXOpen.Drawings.DraftingView)NXOpen.Utilities.NXObjectManager.Get(__localSelection2);
-            view2 = (NXOpen.Drawings.View)NXOpen.Utilities.NXObjectManager.Get(__localView2);
+            view2 = (NXOpen.View)NXOpen.Utilities.NXObjectManager.Get(__localView2);
         }
 
         /// <summary>

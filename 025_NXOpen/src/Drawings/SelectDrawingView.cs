@@ -13,20 +13,16 @@ using NXOpen;
 using NXOpen.Annotations;
 using NXOpen.Assemblies;
 using NXOpen.CAE;
-using NXOpen.CoordinateSystems;
 using NXOpen.Display;
 using NXOpen.Drawings;
 using NXOpen.Features;
 using NXOpen.GeometricUtilities;
 using NXOpen.Motion;
-using NXOpen.PlottingUtilities;
-using NXOpen.PMI;
 using NXOpen.Preferences;
 using NXOpen.Routing;
 using NXOpen.UF;
 using NXOpen.UIStyler;
 using NXOpen.Utilities;
-using NXOpenUI;
 
 
 namespace NXOpen.Drawings
@@ -195,7 +191,7 @@ namespace NXOpen.Drawings
         /// and casting element Id in <paramref name="caeSubId" />
         /// </summary>
         [Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObject.SetValue.")]
-        public  void SetValue(NXOpen.Drawings.DrawingView selection, NXOpen.CAE.CaeObjectType.CaeSubType caeSubType, int caeSubId)
+        public  void SetValue(NXOpen.Drawings.DrawingView selection, NXOpen.CaeObjectType.CaeSubType caeSubType, int caeSubId)
         {
                     NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -210,7 +206,7 @@ namespace NXOpen.Drawings
         /// and casting element Id in <paramref name="caeSubId" />
         /// </summary>
         [Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObject.GetValue.")]
-        public  NXOpen.Drawings.DrawingView GetValue(out NXOpen.CAE.CaeObjectType.CaeSubType caeSubType, out int caeSubId)
+        public  NXOpen.Drawings.DrawingView GetValue(out NXOpen.CaeObjectType.CaeSubType caeSubType, out int caeSubId)
         {
                     NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();

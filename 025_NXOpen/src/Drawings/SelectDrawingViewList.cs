@@ -14,20 +14,16 @@ using NXOpen;
 using NXOpen.Annotations;
 using NXOpen.Assemblies;
 using NXOpen.CAE;
-using NXOpen.CoordinateSystems;
 using NXOpen.Display;
 using NXOpen.Drawings;
 using NXOpen.Features;
 using NXOpen.GeometricUtilities;
 using NXOpen.Motion;
-using NXOpen.PlottingUtilities;
-using NXOpen.PMI;
 using NXOpen.Preferences;
 using NXOpen.Routing;
 using NXOpen.UF;
 using NXOpen.UIStyler;
 using NXOpen.Utilities;
-using NXOpenUI;
 
 
 namespace NXOpen.Drawings
@@ -198,7 +194,7 @@ namespace NXOpen.Drawings
         /// <summary>
         /// Adds <paramref name="inputSelectionMethod" />
         /// </summary>
-        public  bool Add(NXOpen.Drawings.SelectionMethod inputSelectionMethod)
+        public  bool Add(NXOpen.SelectionMethod inputSelectionMethod)
         {
                     NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -279,7 +275,7 @@ namespace NXOpen.Drawings
         /// <summary>
         /// Removes <paramref name="inputSelectionMethod" />
         /// </summary>
-        public  bool Remove(NXOpen.Drawings.SelectionMethod inputSelectionMethod)
+        public  bool Remove(NXOpen.SelectionMethod inputSelectionMethod)
         {
                     NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -382,7 +378,7 @@ namespace NXOpen.Drawings
         /// Adds <paramref name="selection" />, casting selectionType, and casting subId
         /// </summary>
         [Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObjectList.Add.")]
-        public  bool Add(NXOpen.Drawings.DrawingView selection, NXOpen.CAE.CaeObjectType.CaeSubType caeSubType, int caeSubId)
+        public  bool Add(NXOpen.Drawings.DrawingView selection, NXOpen.CaeObjectType.CaeSubType caeSubType, int caeSubId)
         {
                     NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();

@@ -59,7 +59,7 @@ namespace NXOpen.Drawings
         /// Returns the property Selected View as a <see cref="NXOpen.Drawings.ModelingView" />
         /// </summary>
 
-        public NXOpen.Drawings.ModelingView SelectedView
+        public NXOpen.ModelingView SelectedView
         {
             get
             {
@@ -78,7 +78,7 @@ namespace NXOpen.Drawings
                 }
                 // The cast throws InvalidCastException if the selected object is not a
                 // ModelingView.
-                return (NXOpen.Drawings.ModelingView)NXOpen.Utilities.NXObjectManager.Get(view);
+                return (NXOpen.ModelingView)NXOpen.Utilities.NXObjectManager.Get(view);
             }
             set
             {
@@ -87,7 +87,7 @@ namespace NXOpen.Drawings
 
                 NXOpen.Utilities.JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Drawings.ModelingView value_temp = value;
+                NXOpen.ModelingView value_temp = value;
                 // A null view is sent as Tag 0, so assigning null reaches the native builder
                 // instead of throwing in managed code.
                 int ex = NXOpen.Drawings.SelectModelViewBuilder.JA_SELECT_MODEL_VIEW_BUILDER_set_selected_view(NXOpen.Utilities.JAM.Lookup(this.Tag), value_temp == null ? (Tag)0 : value_temp.Tag);

@@ -99,7 +99,7 @@ namespace NXOpen.Drawings
         /// <summary>
         /// Method for setting the value selected for selection method with one selection per level
         /// </summary>
-        public void SetValue(NXOpen.Drawings.SectionLine selection, NXOpen.Drawings.View view, NXOpen.Point3d point)
+        public void SetValue(NXOpen.Drawings.SectionLine selection, NXOpen.View view, NXOpen.Point3d point)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -112,7 +112,7 @@ namespace NXOpen.Drawings
         /// <summary>
         /// Method for getting the value selected for selection method with one selection per level
         /// </summary>
-        public void GetValue(out NXOpen.Drawings.SectionLine selection, out NXOpen.Drawings.View view, out NXOpen.Point3d point)
+        public void GetValue(out NXOpen.Drawings.SectionLine selection, out NXOpen.View view, out NXOpen.Point3d point)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -124,12 +124,12 @@ namespace NXOpen.Drawings
             // Each cast throws InvalidCastException if the tag's object is not of the expected
             // type; the same holds for the view below.
             selection = (NXOpen.Drawings.SectionLine)NXOpen.Utilities.NXObjectManager.Get(selection_inner);
-            view = (NXOpen.Drawings.View)NXOpen.Utilities.NXObjectManager.Get(view_inner);
+            view = (NXOpen.View)NXOpen.Utilities.NXObjectManager.Get(view_inner);
         }
         /// <summary>
         /// Method for setting the value selected for selection method with two selections per level
         /// </summary>
-        public void SetValue(NXOpen.InferSnapType.SnapType snapType, NXOpen.Drawings.SectionLine selection1, NXOpen.Drawings.View view1, NXOpen.Point3d point1, NXOpen.Drawings.SectionLine selection2, NXOpen.Drawings.View view2, NXOpen.Point3d point2)
+        public void SetValue(NXOpen.InferSnapType.SnapType snapType, NXOpen.Drawings.SectionLine selection1, NXOpen.View view1, NXOpen.Point3d point1, NXOpen.Drawings.SectionLine selection2, NXOpen.View view2, NXOpen.Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -142,7 +142,7 @@ namespace NXOpen.Drawings
         /// <summary>
         /// Method for getting the value selected for selection method with two selections per level
         /// </summary>
-        public void GetValue(out NXOpen.InferSnapType.SnapType snapType, out NXOpen.Drawings.SectionLine selection1, out NXOpen.Drawings.View view1, out NXOpen.Point3d point1, out NXOpen.Drawings.SectionLine selection2, out NXOpen.Drawings.View view2, out NXOpen.Point3d point2)
+        public void GetValue(out NXOpen.InferSnapType.SnapType snapType, out NXOpen.Drawings.SectionLine selection1, out NXOpen.View view1, out NXOpen.Point3d point1, out NXOpen.Drawings.SectionLine selection2, out NXOpen.View view2, out NXOpen.Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -153,9 +153,9 @@ namespace NXOpen.Drawings
             int ex = SelectSectionLine.JA_SELECT_OBJECT_get_value(NXOpen.Utilities.JAM.Lookup(this.Tag), out snapType, out selection1_inner, out view1_inner, out point1, out selection2_inner, out view2_inner, out point2);
             if (ex != 0) { throw NXException.Create(ex); }
             selection1 = (NXOpen.Drawings.SectionLine)NXOpen.Utilities.NXObjectManager.Get(selection1_inner);
-            view1 = (NXOpen.Drawings.View)NXOpen.Utilities.NXObjectManager.Get(view1_inner);
+            view1 = (NXOpen.View)NXOpen.Utilities.NXObjectManager.Get(view1_inner);
             selection2 = (NXOpen.Drawings.SectionLine)NXOpen.Utilities.NXObjectManager.Get(selection2_inner);
-            view2 = (NXOpen.Drawings.View)NXOpen.Utilities.NXObjectManager.Get(view2_inner);
+            view2 = (NXOpen.View)NXOpen.Utilities.NXObjectManager.Get(view2_inner);
         }
         /// <summary>
         /// Method for setting the cae element/ node selection

@@ -391,7 +391,7 @@ namespace NXOpen.Drawings
         /// Returns the centering marks color width builder<br />
         ///  License requirements: None</para>
         /// </summary>
-        public NXOpen.Drawings.LineColorFontWidthBuilder CenteringMarksColorWidth
+        public NXOpen.LineColorFontWidthBuilder CenteringMarksColorWidth
         {
             // This property only has a getter. Its line settings are changed through the returned
             // child builder, not by assigning a new one here.
@@ -410,7 +410,7 @@ namespace NXOpen.Drawings
                 // into a tag and NXObjectManager.Get returns the managed wrapper for that tag. The
                 // cast throws InvalidCastException if the object found is not a
                 // LineColorFontWidthBuilder.
-                return (NXOpen.Drawings.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__nx_result));
+                return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__nx_result));
             }
         }
         /// <summary>
@@ -630,7 +630,7 @@ namespace NXOpen.Drawings
         /// Returns the inner line width builder<br />
         ///  License requirements: None</para>
         /// </summary>
-        public NXOpen.Drawings.LineColorFontWidthBuilder InnerLineCFW
+        public NXOpen.LineColorFontWidthBuilder InnerLineCFW
         {
             get
             {
@@ -643,7 +643,7 @@ namespace NXOpen.Drawings
             }
                 // Same pointer-to-tag-to-wrapper path as CenteringMarksColorWidth. The inner line
                 // settings are edited on the returned object, which has no setter on this class.
-                return (NXOpen.Drawings.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__nx_result));
+                return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__nx_result));
             }
         }
         /// <summary>
@@ -682,7 +682,7 @@ namespace NXOpen.Drawings
         /// Returns the outer line width builder<br />
         ///  License requirements: None</para>
         /// </summary>
-        public NXOpen.Drawings.LineColorFontWidthBuilder OuterLineCFW
+        public NXOpen.LineColorFontWidthBuilder OuterLineCFW
         {
             get
             {
@@ -695,7 +695,7 @@ namespace NXOpen.Drawings
             }
                 // Same pointer-to-tag-to-wrapper path as the other line builders. Outer line
                 // changes go through the returned object.
-                return (NXOpen.Drawings.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__nx_result));
+                return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__nx_result));
             }
         }
         /// <summary>

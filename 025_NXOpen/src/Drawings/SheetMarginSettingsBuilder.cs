@@ -248,7 +248,7 @@ namespace NXOpen.Drawings
                 if (__result != 0) throw NXOpen.NXException.Create(__result);
                 // The cast throws if the object behind the pointer is not a
                 // LineColorFontWidthBuilder.
-                return (NXOpen.Drawings.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(marginLineColorFontWidth));
+                return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(marginLineColorFontWidth));
             }
         }
 

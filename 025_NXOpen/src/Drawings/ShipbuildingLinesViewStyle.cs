@@ -9,16 +9,19 @@ namespace NXOpen.Drawings
     ///<summary>
     /// Represents the Shipbuilding Lines section in View Styles. 
     ///</summary>
-    public class ShipbuildingLinesViewStyle : NXOpen.Utilities.NXRemotableObject
+    public partial class ShipbuildingLinesViewStyle : NXOpen.Utilities.NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.m_owner is built from its other declaration in this class
         /// <summary>
         /// Every native call is addressed through this owner's Tag. This object has no tag of its
         /// own, so a null owner fails only on the first call, not at construction.
         /// </summary>
         private ViewStyle m_owner;
+#endif
 
         #region Overload for main class constructor
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.ShipbuildingLinesViewStyle is built from its other declaration in this class
         /// <summary>
         /// The owner is stored as given, with no check for null.
         /// </summary>
@@ -26,21 +29,25 @@ namespace NXOpen.Drawings
         {
             this.m_owner = owner;
         }
+#endif
 
         #endregion
 
         #region Overload for main class Tag property:
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.Tag is built from its other declaration in this class
         /// <summary>
         /// This Tag belongs to the owning ViewStyle. All wrappers below pass it as the view
         /// argument, so every setting lands on that view style.
         /// </summary>
         public Tag Tag  { get { return m_owner.Tag; } }
+#endif
 
         #endregion
 
         #region Overload for main class initialize() method:
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.initialize is built from its other declaration in this class
         /// <summary>
         /// This only forwards to the base initialization. The class keeps no state beyond the
         /// owner.
@@ -49,6 +56,7 @@ namespace NXOpen.Drawings
         {
             base.initialize();
         }
+#endif
 
         #endregion
 
@@ -56,6 +64,7 @@ namespace NXOpen.Drawings
 
         #region Enumeration Lines
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.Lines is built from its other declaration in this class
         ///<summary>
 		/// Represents the Shipbuilding Lines Type.         
         ///</summary>
@@ -70,6 +79,7 @@ namespace NXOpen.Drawings
             ///</summary> 
             Visible = 1
         }
+#endif
 
         #endregion
 
@@ -79,6 +89,7 @@ namespace NXOpen.Drawings
 
         #region Enumeration shipbuildingLines
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.ShipbuildingLines is built from its other declaration in this class
         ///<summary>
 		/// Represents the Shipbuilding line type.         
         ///</summary>
@@ -93,6 +104,7 @@ namespace NXOpen.Drawings
             ///</summary> 
             Plate = 1
         }
+#endif
 
         #endregion
 
@@ -100,6 +112,7 @@ namespace NXOpen.Drawings
 
         #region Wrappers dictionary for method SetSingleLineRepresentation
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.JA_SHIP_LN_VIEW_STYLE_set_single_line_representation is built from its other declaration in this class
         /// <summary>
         /// The single-line entry points take featureType before featureName. The color, font and
         /// width entry points take featureName first, then linesType. Keep each argument order as
@@ -108,10 +121,12 @@ namespace NXOpen.Drawings
         [DllImport("libdraw", EntryPoint = "XJA_SHIP_LN_VIEW_STYLE_set_single_line_representation", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHIP_LN_VIEW_STYLE_set_single_line_representation(Tag view, ShipbuildingLines featureType, IntPtr featureName, bool singleLine);
+#endif
         #endregion
 
         #region Wrappers dictionary for method GetSingleLineRepresentation
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.JA_SHIP_LN_VIEW_STYLE_get_single_line_representation is built from its other declaration in this class
         /// <summary>
         /// The out flag is marshaled as a single byte (U1), unlike the bool passed into the setter
         /// above. Keep this attribute in step with the native signature.
@@ -119,52 +134,66 @@ namespace NXOpen.Drawings
         [DllImport("libdraw", EntryPoint = "XJA_SHIP_LN_VIEW_STYLE_get_single_line_representation", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHIP_LN_VIEW_STYLE_get_single_line_representation(Tag view, ShipbuildingLines featureType, IntPtr featureName, [MarshalAs(UnmanagedType.U1)] out bool singleLine);
+#endif
         #endregion
 
         #region Wrappers dictionary for method SetColor
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.JA_SHIP_LN_VIEW_STYLE_set_color is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint = "XJA_SHIP_LN_VIEW_STYLE_set_color", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHIP_LN_VIEW_STYLE_set_color(Tag view, IntPtr featureName, Lines linesType, int color);
+#endif
         #endregion
 
         #region Wrappers dictionary for method GetColor
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.JA_SHIP_LN_VIEW_STYLE_get_color is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint = "XJA_SHIP_LN_VIEW_STYLE_get_color", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHIP_LN_VIEW_STYLE_get_color(Tag view, IntPtr featureName, Lines linesType, out int color);
+#endif
         #endregion
 
         #region Wrappers dictionary for method SetFont
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.JA_SHIP_LN_VIEW_STYLE_set_font is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint = "XJA_SHIP_LN_VIEW_STYLE_set_font", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHIP_LN_VIEW_STYLE_set_font(Tag view, IntPtr featureName, Lines linesType, NXOpen.Preferences.Font font);
+#endif
         #endregion
 
         #region Wrappers dictionary for method GetFont
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.JA_SHIP_LN_VIEW_STYLE_get_font is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint = "XJA_SHIP_LN_VIEW_STYLE_get_font", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHIP_LN_VIEW_STYLE_get_font(Tag view, IntPtr featureName, Lines linesType, out NXOpen.Preferences.Font font);
+#endif
         #endregion
 
         #region Wrappers dictionary for method SetWidth
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.JA_SHIP_LN_VIEW_STYLE_set_width is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint = "XJA_SHIP_LN_VIEW_STYLE_set_width", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHIP_LN_VIEW_STYLE_set_width(Tag view, IntPtr featureName, Lines linesType, NXOpen.Preferences.Width width);
+#endif
         #endregion
 
         #region Wrappers dictionary for method GetWidth
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.JA_SHIP_LN_VIEW_STYLE_get_width is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint = "XJA_SHIP_LN_VIEW_STYLE_get_width", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHIP_LN_VIEW_STYLE_get_width(Tag view, IntPtr featureName, Lines linesType, out NXOpen.Preferences.Width width);
+#endif
         #endregion
 
         #region Overload for method SetSingleLineRepresentation
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.SetSingleLineRepresentation is built from its other declaration in this class
         ///<summary>
         ///Sets Single Line Representation for the given Shipbuilding Lines feature name
         ///</summary>
@@ -199,11 +228,13 @@ namespace NXOpen.Drawings
 
             return;
         }
+#endif
 
         #endregion
 
         #region Overload for method GetSingleLineRepresentation
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.GetSingleLineRepresentation is built from its other declaration in this class
         ///<summary>
         ///Gets Single Line Representation for the given Shipbuilding Lines feature name
         ///</summary>
@@ -235,11 +266,13 @@ namespace NXOpen.Drawings
 
             return singleLine;
         }
+#endif
 
         #endregion
 
         #region Overload for method SetColor
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.SetColor is built from its other declaration in this class
         ///<summary>
         ///Sets color of the shipbuilding visible and hidden lines
         ///</summary>
@@ -268,11 +301,13 @@ namespace NXOpen.Drawings
 
             return;
         }
+#endif
 
         #endregion
 
         #region Overload for method GetColor
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.GetColor is built from its other declaration in this class
         ///<summary>
         ///Gets color of the shipbuilding visible and hidden lines
         ///</summary>
@@ -302,11 +337,13 @@ namespace NXOpen.Drawings
 
             return color;
         }
+#endif
 
         #endregion
 
         #region Overload for method SetFont
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.SetFont is built from its other declaration in this class
         ///<summary>
         ///Sets font for shipbuilding visible and hidden lines
         ///</summary>
@@ -335,11 +372,13 @@ namespace NXOpen.Drawings
 
             return;
         }
+#endif
 
         #endregion
 
         #region Overload for method GetFont
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.GetFont is built from its other declaration in this class
         ///<summary>
         ///Gets the font of the shipbuilding visible and hidden lines
         ///</summary>
@@ -368,11 +407,13 @@ namespace NXOpen.Drawings
 
             return font;
         }
+#endif
 
         #endregion
 
         #region Overload for method SetWidth
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.SetWidth is built from its other declaration in this class
         ///<summary>
         ///Sets width of the visible and hidden lines for shipbuilding visible and hidden lines
         ///</summary>
@@ -401,11 +442,13 @@ namespace NXOpen.Drawings
 
             return;
         }
+#endif
 
         #endregion
 
         #region Overload for method GetWidth
 
+#if NXOPEN_REPEAT // repeat: ShipbuildingLinesViewStyle.GetWidth is built from its other declaration in this class
         ///<summary>
         ///Gets the width of the visible and hidden lines for shipbuilding visible and hidden lines
         ///</summary>
@@ -434,6 +477,7 @@ namespace NXOpen.Drawings
 
             return width;
         }
+#endif
 
         #endregion
     }

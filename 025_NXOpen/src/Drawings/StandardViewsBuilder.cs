@@ -610,6 +610,7 @@ namespace NXOpen.Drawings
         }
     }
 
+#if NXOPEN_REPEAT // repeat: NXOpen.Drawings.SteppedSectionLineBuilder is built from its other declaration in this class
     /// <summary>    
     /// Represents a stepped section line builder
     /// </summary>
@@ -764,4 +765,5 @@ namespace NXOpen.Drawings
             return result;
         }
     }
+#endif
 }

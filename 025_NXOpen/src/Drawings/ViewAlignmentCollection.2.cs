@@ -9,7 +9,7 @@ namespace NXOpen.Drawings
     /// </summary>
     /// <endgroup>NXOpenUI_Drawings_DraftingViewsAndSection</endgroup>
     /// <unmanaged>Dcollection Folder/ViewAlignmentsCollection</unmanaged>
-    public class ViewAlignmentCollection: TaggedObjectCollection
+    public partial class ViewAlignmentCollection: TaggedObjectCollection
     {
         #region Instance Properties
         /// <summary>

@@ -12,7 +12,7 @@ using NXOpen.Utilities;
 
 namespace NXOpen.Drawings
 {
-    public class ViewAlignmentCollection : TaggedObjectCollection
+    public partial class ViewAlignmentCollection : TaggedObjectCollection
     {
         /// <summary>
         /// Part whose tag is the context for every native call; set only by the one-argument
@@ -20,10 +20,13 @@ namespace NXOpen.Drawings
         /// </summary>
         private Part owner;
 
+#if NXOPEN_REPEAT // repeat: ViewAlignmentCollection.ViewAlignmentCollectionEnumerate is built from its other declaration in this class
         [DllImport("libdraw", EntryPoint = "XJA_ViewAlignmentCollection_enumerate", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int ViewAlignmentCollectionEnumerate(Tag context, ref Tag tag, byte[] state);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ViewAlignmentCollection.EnumerateMoveNext is built from its other declaration in this class
         /// <summary>
         /// The native enumerator advances currentTag in place and keeps its position in the
         /// caller's state buffer; its int result is returned unchanged for the base class to
@@ -33,7 +36,9 @@ namespace NXOpen.Drawings
         {
             return ViewAlignmentCollectionEnumerate(Tag, ref currentTag, state);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ViewAlignmentCollection.ToArray is built from its other declaration in this class
         /// <summary>
         /// Returns all of the view alignments in the part.
         /// </summary>
@@ -66,13 +71,19 @@ namespace NXOpen.Drawings
             // A part with no alignments gives a zero-length array, never null.
             return (ViewAlignment[])resultArray.ToArray(typeof(ViewAlignment));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ViewAlignmentCollection.ViewAlignmentCollection is built from its other declaration in this class
         protected internal ViewAlignmentCollection(Part owner)
         {
             this.owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ViewAlignmentCollection.ViewAlignmentCollection is built from its other declaration in this class
         protected internal ViewAlignmentCollection() { }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ViewAlignmentCollection.Tag is built from its other declaration in this class
         /// <summary>
         /// The collection has no tag of its own and reports its owning part's tag.
         /// </summary>
@@ -80,16 +91,22 @@ namespace NXOpen.Drawings
         {
             get { return owner.Tag; }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ViewAlignmentCollection.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ViewAlignmentCollection.JA_VIEW_ALIGNMENT_COLLECTION_create_view_alignment_builder is built from its other declaration in this class
         [DllImport ("libdraw", EntryPoint = "XJA_VIEW_ALIGNMENT_COLLECTION_create_view_alignment_builder", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_VIEW_ALIGNMENT_COLLECTION_create_view_alignment_builder(Tag part, out IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ViewAlignmentCollection.CreateViewAlignmentBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns the ViewAlignmentBuilder object
         /// </summary>
@@ -105,11 +122,15 @@ namespace NXOpen.Drawings
             if (__result != 0) throw NXException.Create(__result);
             return (ViewAlignmentBuilder)NXObjectManager.Get(Utilities.JAM.Lookup(__result0));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ViewAlignmentCollection.JA_VIEW_ALIGNMENT_COLLECTION_find_object is built from its other declaration in this class
         [DllImport ("libdraw", EntryPoint = "XJA_VIEW_ALIGNMENT_COLLECTION_find_object", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_VIEW_ALIGNMENT_COLLECTION_find_object(Tag @object, IntPtr journalIdentifier, out Tag found);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ViewAlignmentCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Returns the tagged object for the given persistent identifier. journalIdentifier The user-specified, journal record, or persistent identifier of the object.
         /// The user-specified, journal record, or persistent identifier of the object.
@@ -129,5 +150,6 @@ namespace NXOpen.Drawings
             if (__result != 0) throw NXException.Create(__result);
             return (ViewAlignment)NXObjectManager.Get(__result0);
         }
+#endif
     }
 }

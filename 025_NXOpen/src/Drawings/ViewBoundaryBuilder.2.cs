@@ -28,7 +28,7 @@ namespace NXOpen.Drawings
     /// <seealso cref="NXOpen.Drawings.DraftingViewCollection.CreateViewBoundaryBuilder">NXOpen::Drawings::DraftingViewCollection::CreateViewBoundaryBuilder</seealso>
     /// <endgroup>NXOpenUI_Drawings_DraftingViewsAndSection</endgroup>
     /// <unmanaged>Dialog Folder/ViewBoundaryCondition</unmanaged>
-    public class ViewBoundaryBuilder: TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
+    public partial class ViewBoundaryBuilder: TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
         #region Enum ViewBoundaryBuilder.Type
         ///<summary>

@@ -12,12 +12,13 @@ using NXOpen.Utilities;
 
 namespace NXOpen.Drawings
 {
-    public class ViewBoundaryBuilder : NXOpen.TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
+    public partial class ViewBoundaryBuilder : NXOpen.TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
         #region Nested classes
 
 
 
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.Type is built from its other declaration in this class
         /// <summary>
         /// Values cross the native boundary as their int codes 0 to 3, so the numbers must stay as
         /// written.
@@ -29,19 +30,29 @@ namespace NXOpen.Drawings
             BreakLine = 2,
             Bound = 3
         };
+#endif
         #endregion
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.JA_VIEW_BOUNDARY_BUILDER_get_boundary_point1 is built from its other declaration in this class
         [DllImport ("libdraw", EntryPoint = "XJA_VIEW_BOUNDARY_BUILDER_get_boundary_point1", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_VIEW_BOUNDARY_BUILDER_get_boundary_point1(IntPtr builder, out Tag boundaryPoint1);
+#endif
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.JA_VIEW_BOUNDARY_BUILDER_set_boundary_point1 is built from its other declaration in this class
         [DllImport ("libdraw", EntryPoint = "XJA_VIEW_BOUNDARY_BUILDER_set_boundary_point1", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_VIEW_BOUNDARY_BUILDER_set_boundary_point1(IntPtr builder, Tag boundaryPoint1);
+#endif
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.JA_VIEW_BOUNDARY_BUILDER_get_boundary_point2 is built from its other declaration in this class
         [DllImport ("libdraw", EntryPoint = "XJA_VIEW_BOUNDARY_BUILDER_get_boundary_point2", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_VIEW_BOUNDARY_BUILDER_get_boundary_point2(IntPtr builder, out Tag boundaryPoint2);
+#endif
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.JA_VIEW_BOUNDARY_BUILDER_set_boundary_point2 is built from its other declaration in this class
         [DllImport ("libdraw", EntryPoint = "XJA_VIEW_BOUNDARY_BUILDER_set_boundary_point2", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_VIEW_BOUNDARY_BUILDER_set_boundary_point2(IntPtr builder, Tag boundaryPoint2);
+#endif
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.JA_VIEW_BOUNDARY_BUILDER_get_boundary_type is built from its other declaration in this class
         /// <summary>
         /// The out Type is marshalled as the enum's underlying int, written directly by the native
         /// side.
@@ -49,17 +60,25 @@ namespace NXOpen.Drawings
         [DllImport ("libdraw", EntryPoint = "XJA_VIEW_BOUNDARY_BUILDER_get_boundary_type", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_VIEW_BOUNDARY_BUILDER_get_boundary_type(IntPtr builder, out Type type);
+#endif
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.JA_VIEW_BOUNDARY_BUILDER_set_boundary_type is built from its other declaration in this class
         [DllImport ("libdraw", EntryPoint = "XJA_VIEW_BOUNDARY_BUILDER_set_boundary_type", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_VIEW_BOUNDARY_BUILDER_set_boundary_type(IntPtr builder, Type type);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.ViewBoundaryBuilder is built from its other declaration in this class
         protected internal ViewBoundaryBuilder() {  }
+#endif
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.BoundaryPoint1 is built from its other declaration in this class
         /// <summary>
         /// First corner point; the setter sends Tag.Null for null, and the getter's cast throws
         /// InvalidCastException if the tag is not a Point.
@@ -85,7 +104,9 @@ namespace NXOpen.Drawings
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.BoundaryPoint2 is built from its other declaration in this class
         /// <summary>
         /// Second corner point, with the same null handling and casting as BoundaryPoint1.
         /// </summary>
@@ -109,7 +130,9 @@ namespace NXOpen.Drawings
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.BoundaryType is built from its other declaration in this class
         /// <summary>
         /// There is no range check on the managed side: any int cast to Type, such as 7, is passed
         /// through and only the native status decides whether it is accepted.
@@ -134,9 +157,11 @@ namespace NXOpen.Drawings
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.JA_ICOMPONENT_BUILDER_validate is built from its other declaration in this class
         /// <summary>
         /// Lives in libpart rather than libdraw and takes the object's Tag itself, not the pointer
         /// from JAM.Lookup.
@@ -144,7 +169,9 @@ namespace NXOpen.Drawings
         [DllImport ("libpart", EntryPoint = "XJA_ICOMPONENT_BUILDER_validate", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ICOMPONENT_BUILDER_validate(Tag iComponentBuilder, [MarshalAs (UnmanagedType.I1)] out bool result);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.Validate is built from its other declaration in this class
         /// <summary>
         /// Applies side effects and validates the contents. The result indicates whether 
         /// validation succeeded.
@@ -162,5 +189,6 @@ namespace NXOpen.Drawings
             if (__result != 0) throw NXException.Create(__result);
             return __result0;
         }
+#endif
     }
 }

@@ -9,7 +9,7 @@ namespace NXOpen.Drawings
     /// <para>Created in NX4</para>
     /// <para>To obtain an instance of this class, refer to <see cref="NXOpen.Drawings.ViewBreakCollection">NXOpen.Drawings.ViewBreakCollection</see> </para>
     /// </summary>
-    public class ViewBreak : NXObject
+    public partial class ViewBreak : NXObject
     {
         #region Instance Properties
         #region ViewBreak Local Methods

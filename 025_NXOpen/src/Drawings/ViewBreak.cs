@@ -11,18 +11,25 @@ using NXOpen.Utilities;
 
 namespace NXOpen.Drawings
 {
-    public class ViewBreak : NXObject
+    public partial class ViewBreak : NXObject
     {
+#if NXOPEN_REPEAT // repeat: ViewBreak.JA_VIEW_BREAK_get_view_break_displayable_objects_and_offsets is built from its other declaration in this class
         [DllImport ("libdraw", EntryPoint = "XJA_VIEW_BREAK_get_view_break_displayable_objects_and_offsets", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_VIEW_BREAK_get_view_break_displayable_objects_and_offsets(Tag viewBreak, out int nDisplayObjects, out IntPtr displayObjects, out IntPtr offsetPosition);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ViewBreak.ViewBreak is built from its other declaration in this class
         protected internal ViewBreak() {}
+#endif
+#if NXOPEN_REPEAT // repeat: ViewBreak.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ViewBreak.GetViewBreakDisplayableObjectsAndOffsets is built from its other declaration in this class
         /// <summary>
         /// Returns the offsets and hands back the objects through the out parameter; both arrays
         /// have nDisplayObjects entries.
@@ -55,5 +62,6 @@ namespace NXOpen.Drawings
             Utilities.JAM.SMFree(__result2);
             return __result1;
         }
+#endif
     }
 }

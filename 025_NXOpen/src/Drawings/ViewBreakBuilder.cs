@@ -258,7 +258,7 @@ namespace NXOpen.Drawings
         /// <para>The color and width of the curve</para> 
         ///<para>Created in NX4.0.2.</para>
         ///</summary>
-        public NXOpen.Drawings.LineColorFontWidthBuilder BreakLineColorWidth
+        public NXOpen.LineColorFontWidthBuilder BreakLineColorWidth
         {
             get 
             { 
@@ -271,7 +271,7 @@ namespace NXOpen.Drawings
                 }
                 // The sub-builder arrives as a raw pointer and is resolved to a tag with Lookup
                 // before wrapping, as with the builders from the collections.
-                return (NXOpen.Drawings.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get((NXOpen.Utilities.JAM.Lookup(breakLineColorWidth_tmp)));
+                return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get((NXOpen.Utilities.JAM.Lookup(breakLineColorWidth_tmp)));
             }
         }
 

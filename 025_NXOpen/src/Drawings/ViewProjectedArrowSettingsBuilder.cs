@@ -354,7 +354,7 @@ namespace NXOpen.Drawings
                 // The pointer goes back through JAM.Lookup, NXObjectManager.Get maps the result to
                 // a managed object, and the explicit cast throws InvalidCastException if that
                 // object is not a LineColorFontWidthBuilder.
-                return (NXOpen.Drawings.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(result));
+                return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(result));
             }
         }
 

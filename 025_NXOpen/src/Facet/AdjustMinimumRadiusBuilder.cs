@@ -14,7 +14,7 @@ namespace NXOpen.Facet
 
     using NXOpen.Utilities;
 
-    public class AdjustMinimumRadiusBuilder : NXOpen.Builder
+    public partial class AdjustMinimumRadiusBuilder : NXOpen.Builder
     {
         /// <summary>
         /// P/Invoke table for libjafacetmodel. Each entry point returns an int status where 0 means
@@ -63,7 +63,7 @@ namespace NXOpen.Facet
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                NXOpen.Facet.FacetCollector ret_val;
+                NXOpen.FacetCollector ret_val;
                 System.IntPtr jA_builder = JAM.Lookup(Tag);
                 System.IntPtr jA_facets;
                 int result;
@@ -78,7 +78,7 @@ namespace NXOpen.Facet
                 // The cast throws InvalidCastException if the resolved object is not a
                 // FacetCollector. The property has no setter, so this returned collector is the
                 // only handle this class gives on the target facets.
-                ret_val = (NXOpen.Facet.FacetCollector)NXObjectManager.Get(JAM.Lookup(jA_facets));
+                ret_val = (NXOpen.FacetCollector)NXObjectManager.Get(JAM.Lookup(jA_facets));
                 return ret_val;
             }
         }

@@ -155,7 +155,7 @@ namespace NXOpen.Facet
             /// <summary>
         /// Gets the facet region to remesh in the Region section
         /// </summary>
-        public NXOpen.Facet.FacetCollector FacetRegion
+        public NXOpen.FacetCollector FacetRegion
         {
             get
             {
@@ -165,7 +165,7 @@ namespace NXOpen.Facet
                 if (result != 0) { throw NXException.Create(result); };
                 // The region is edited through the returned FacetCollector, as the builder has no
                 // setter for it.
-                return (NXOpen.Facet.FacetCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
+                return (NXOpen.FacetCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
 

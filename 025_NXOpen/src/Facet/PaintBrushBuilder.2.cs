@@ -17,7 +17,7 @@ namespace NXOpen.Facet
     /// To switch to this dialog, use <c>File &rarr; New</c> and specify the <c>Templates</c> of <c>NX Facet</c> in the <c>New</c> dialog box.
     /// </remarks>
     /// <seealso cref="NXOpen.Facet.PaintFacetBodyBuilder.PaintBrush"/>
-    public class PaintBrushBuilder : Builder
+    public partial class PaintBrushBuilder : Builder
     {
         /// <summary>
         /// The native call reports the colour as a count plus a pointer, and the wrapper turns the

@@ -9,38 +9,55 @@
  */
 namespace NXOpen.Facet
 {
-    public class PaintBrushBuilder : Builder
+    public partial class PaintBrushBuilder : Builder
     {
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.JA_PAINT_BRUSH_BUILDER_GetPaintBrushColor is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_BRUSH_BUILDER_GetPaintBrushColor", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_BRUSH_BUILDER_GetPaintBrushColor(System.IntPtr builder, out int nPaintBrushColor, out System.IntPtr paintBrushColor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.JA_PAINT_BRUSH_BUILDER_SetPaintBrushColor is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_BRUSH_BUILDER_SetPaintBrushColor", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_BRUSH_BUILDER_SetPaintBrushColor(System.IntPtr builder, int nPaintBrushColor, double[] paintBrushColor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.JA_PAINT_BRUSH_BUILDER_SetFacetBeingPainted is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_BRUSH_BUILDER_SetFacetBeingPainted", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_BRUSH_BUILDER_SetFacetBeingPainted(System.IntPtr builder, NXOpen.Tag facet);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.JA_PAINT_BRUSH_BUILDER_SetBodyBeingPainted is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_BRUSH_BUILDER_SetBodyBeingPainted", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_BRUSH_BUILDER_SetBodyBeingPainted(System.IntPtr builder, NXOpen.Tag body);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.JA_PAINT_BRUSH_BUILDER_PaintVertexColor is built from its other declaration in this class
         /// <summary>
         /// Point3d is passed by ref, so the native side receives a pointer to the struct instead of
         /// its fields by value.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_BRUSH_BUILDER_PaintVertexColor", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_BRUSH_BUILDER_PaintVertexColor(System.IntPtr builder, ref NXOpen.Point3d position);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.JA_PAINT_BRUSH_BUILDER_ClearThePaintPath is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_BRUSH_BUILDER_ClearThePaintPath", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_BRUSH_BUILDER_ClearThePaintPath(System.IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.JA_PAINT_BRUSH_BUILDER_SetupPaintFacetBody is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_BRUSH_BUILDER_SetupPaintFacetBody", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_BRUSH_BUILDER_SetupPaintFacetBody(System.IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.JA_PAINT_BRUSH_BUILDER_SetTemporaryFacetDisplay is built from its other declaration in this class
         /// <summary>
         /// A bool with no MarshalAs attribute is marshalled by default as a 4-byte Win32 BOOL.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_BRUSH_BUILDER_SetTemporaryFacetDisplay", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_BRUSH_BUILDER_SetTemporaryFacetDisplay(System.IntPtr builder, bool tempDisplay);
+#endif
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.PaintBrushBuilder is built from its other declaration in this class
         /// <summary>
         /// The constructor is not public, so callers receive instances from the object manager, as
         /// PaintFacetBodyBuilder.PaintBrush does, not through new.
@@ -48,10 +65,14 @@ namespace NXOpen.Facet
         protected internal PaintBrushBuilder()
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.GetPaintBrushColor is built from its other declaration in this class
         public double[] GetPaintBrushColor()
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -67,6 +88,8 @@ namespace NXOpen.Facet
             }
             return NXOpen.Utilities.JAM.ToDoubleArray(nPaintBrushColor, paintBrushColor);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.SetPaintBrushColor is built from its other declaration in this class
         /// <summary>
         /// The count is taken from paintBrushColor.Length, so a three-element array is sent as 3
         /// followed by its three doubles. A null array throws NullReferenceException when Length is
@@ -82,8 +105,10 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
+#endif
         #region Marked for deletion
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.SetFacetBeingPainted is built from its other declaration in this class
         /// <summary>
         /// Marked Obsolete, and it accepts only a FacetedBody, whereas SetBodyBeingPainted takes
         /// any DisplayableObject. It calls its own export, and a null argument is sent as Tag.Null
@@ -100,8 +125,10 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
+#endif
 
         #endregion
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.SetBodyBeingPainted is built from its other declaration in this class
         /// <summary>   <para> Use this method to set the body to be painted so that the brush know the back ground color when painting </para>    </summary>
         public void SetBodyBeingPainted(NXOpen.DisplayableObject body)
         {
@@ -115,8 +142,10 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
+#endif
         #region Marked for deletion
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.PaintVertexColor is built from its other declaration in this class
         /// <summary>
         /// Marked Obsolete with no replacement. The parameter is a copy of the caller's struct, so
         /// passing it by ref to the native call leaves the caller's Point3d unchanged.
@@ -132,7 +161,9 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
+#endif
         #endregion
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.ClearThePaintPath is built from its other declaration in this class
         /// <summary>   <para> Use this method to clear the visual brush size indicator that intermittently poped up on screen while you are using the brush to paint on the body. </para>    </summary>
         public void ClearThePaintPath()
         {
@@ -146,7 +177,9 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.SetupPaintFacetBody is built from its other declaration in this class
         /// <summary>   <para> Use this method to notify the PaintBrushBuilder that the facet purpose is changed by application programm rather than the PaintBrush Tool Panel. </para>    </summary>
         public void SetupPaintFacetBody()
         {
@@ -160,7 +193,9 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.SetTemporaryFacetDisplay is built from its other declaration in this class
         /// <summary>
         /// The flag is forwarded as given. No managed copy is kept, and this class has no getter to
         /// read it back.
@@ -175,5 +210,6 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
+#endif
     }
 }

@@ -17,7 +17,7 @@ namespace NXOpen.Facet
     /// To switch to this dialog, use <c>File &rarr; New</c> and specify the <c>Templates</c> of <c>NX Facet</c> in the <c>New</c> dialog box.
     /// </remarks>
     /// <seealso cref="NXOpen.Session.FeatureManager.CreatePaintFacetBodyBuilder"/>
-    public class PaintFacetBodyBuilder : Builder
+    public partial class PaintFacetBodyBuilder : Builder
     {
         /// <summary>
         /// This mirrors the colour entry points of the paint brush builder but acts on the body
@@ -215,7 +215,7 @@ namespace NXOpen.Facet
         /// Returns the facet collector.
         ///
         /// </summary>
-        public NXOpen.Facet.FacetCollector FacetCollector
+        public NXOpen.FacetCollector FacetCollector
         {
             get
             {
@@ -230,7 +230,7 @@ namespace NXOpen.Facet
                 }
                 // The cast assumes the object manager returns a FacetCollector for this handle,
                 // and a different type would throw InvalidCastException.
-                return (NXOpen.Facet.FacetCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp1));
+                return (NXOpen.FacetCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp1));
             }
         }
 

@@ -11,51 +11,76 @@
 using System;
 namespace NXOpen.Facet
 {
-    public class PaintFacetBodyBuilder : Builder
+    public partial class PaintFacetBodyBuilder : Builder
     {
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.JA_PAINT_FACET_BODY_BUILDER_GetPaintBrushColor is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_FACET_BODY_BUILDER_GetPaintBrushColor", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_FACET_BODY_BUILDER_GetPaintBrushColor(System.IntPtr builder, out int nPaintBrushColor, out System.IntPtr paintBrushColor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.JA_PAINT_FACET_BODY_BUILDER_SetPaintBrushColor is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_FACET_BODY_BUILDER_SetPaintBrushColor", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_FACET_BODY_BUILDER_SetPaintBrushColor(System.IntPtr builder, int nPaintBrushColor, double[] paintBrushColor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.JA_PAINT_FACET_BODY_BUILDER_SetupBodyColorData is built from its other declaration in this class
         /// <summary>
         /// Bodies cross as a count and a Tag array; the managed wrapper objects themselves stay on
         /// this side.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_FACET_BODY_BUILDER_SetupBodyColorData", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_FACET_BODY_BUILDER_SetupBodyColorData(System.IntPtr builder, int nBodies, NXOpen.Tag[] bodies);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.JA_PAINT_FACET_BODY_BUILDER_SetupColorData is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_FACET_BODY_BUILDER_SetupColorData", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_FACET_BODY_BUILDER_SetupColorData(System.IntPtr builder, int nFacets, NXOpen.Tag[] facets);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.JA_PAINT_FACET_BODY_BUILDER_PaintBodiesBackgroundColor is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_FACET_BODY_BUILDER_PaintBodiesBackgroundColor", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_FACET_BODY_BUILDER_PaintBodiesBackgroundColor(System.IntPtr builder, int nBodies, NXOpen.Tag[] bodies);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.JA_PAINT_FACET_BODY_BUILDER_PaintFacetsBackGroundColor is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_FACET_BODY_BUILDER_PaintFacetsBackGroundColor", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_FACET_BODY_BUILDER_PaintFacetsBackGroundColor(System.IntPtr builder, int nFacets, NXOpen.Tag[] facets);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.JA_PAINT_FACET_BODY_BUILDER_PaintSelectedFacets is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_FACET_BODY_BUILDER_PaintSelectedFacets", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_FACET_BODY_BUILDER_PaintSelectedFacets(System.IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.JA_PAINT_FACET_BODY_BUILDER_get_FacetCollector is built from its other declaration in this class
         /// <summary>
         /// Each get_ export writes an out handle, which the matching property getter maps back to a
         /// managed wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_FACET_BODY_BUILDER_get_FacetCollector", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_FACET_BODY_BUILDER_get_FacetCollector(System.IntPtr builder, out System.IntPtr collector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.JA_PAINT_FACET_BODY_BUILDER_get_InheritBodyColorPick is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_FACET_BODY_BUILDER_get_InheritBodyColorPick", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_FACET_BODY_BUILDER_get_InheritBodyColorPick(System.IntPtr builder, out System.IntPtr inheritColorPick);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.JA_PAINT_FACET_BODY_BUILDER_get_InheritColorPick is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_FACET_BODY_BUILDER_get_InheritColorPick", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_FACET_BODY_BUILDER_get_InheritColorPick(System.IntPtr builder, out System.IntPtr inheritColorPick);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.JA_PAINT_FACET_BODY_BUILDER_get_PaintBrush is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_FACET_BODY_BUILDER_get_PaintBrush", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_FACET_BODY_BUILDER_get_PaintBrush(System.IntPtr builder, out System.IntPtr paintBrush);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.JA_PAINT_FACET_BODY_BUILDER_get_PaintBrushSize is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjafacetmodel", EntryPoint = "XJA_PAINT_FACET_BODY_BUILDER_get_PaintBrushSize", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_PAINT_FACET_BODY_BUILDER_get_PaintBrushSize(System.IntPtr builder, out System.IntPtr paintBrushSize);
+#endif
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.PaintFacetBodyBuilder is built from its other declaration in this class
         /// <summary>
         /// The constructor is not public, so instances are obtained from the object manager, not
         /// built with new.
@@ -63,10 +88,14 @@ namespace NXOpen.Facet
         protected internal PaintFacetBodyBuilder()
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.GetPaintBrushColor is built from its other declaration in this class
         /// <summary>
         /// If the native call fails, the exception is thrown before any conversion, so a partly
         /// written count or pointer is never turned into an array.
@@ -84,6 +113,8 @@ namespace NXOpen.Facet
             }
             return NXOpen.Utilities.JAM.ToDoubleArray(nPaintBrushColor, paintBrushColor);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.SetPaintBrushColor is built from its other declaration in this class
         /// <summary>
         /// The count comes from Length: a four-element array is sent as 4, and an empty array is
         /// sent as 0, in which case only the native return code decides whether that is accepted. A
@@ -99,6 +130,8 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.SetupBodyColorData is built from its other declaration in this class
         /// <summary>
         /// Converts the bodies with JAM.ToTagArray and sends bodies.Length as the count, so two
         /// bodies go across as 2 plus a two-element tag array. Arguments are evaluated left to
@@ -115,7 +148,9 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
+#endif
         #region Marked for deletion
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.SetupColorData is built from its other declaration in this class
         /// <summary>
         /// Marked Obsolete in favour of SetupBodyColorData. It has the same count-and-tags shape
         /// but accepts only FacetedBody objects and calls its own native export.
@@ -131,7 +166,9 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
+#endif
         #endregion
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.PaintBodiesBackgroundColor is built from its other declaration in this class
         /// <summary>   <para>
         /// Use this method to set the paint back ground color to all specified bodies. </para>
         /// <para>If the setting is the color pick options, it will copy color of the body picked by the color pick option </para>
@@ -149,7 +186,9 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
+#endif
         #region Marked for deletion
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.PaintFacetsBackGroundColor is built from its other declaration in this class
         /// <summary>
         /// Obsolete counterpart of PaintBodiesBackgroundColor for FacetedBody arrays, marshalled
         /// the same way but sent to its own export.
@@ -165,7 +204,9 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
+#endif
         #endregion
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.PaintSelectedFacets is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments, so the facets that get painted are whatever the native builder
         /// already holds; nothing is passed from the managed side.
@@ -180,6 +221,8 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.FacetCollector is built from its other declaration in this class
         /// <summary>   <para>
         /// Returns the underlying ui collector used for the facet face selection step for each of the operations supported. </para>    </summary>
         public FacetCollector FacetCollector
@@ -201,6 +244,8 @@ namespace NXOpen.Facet
                 return (FacetCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(collector));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.InheritBodyColorPick is built from its other declaration in this class
         /// <summary>   <para> Returns inherit body color pick object </para>    </summary>
         public SelectDisplayableObject InheritBodyColorPick
         {
@@ -219,7 +264,9 @@ namespace NXOpen.Facet
                 return (SelectDisplayableObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(inheritColorPick), "NXOpen.SelectDisplayableObject");
             }
         }
+#endif
         #region Marked for deletion
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.InheritColorPick is built from its other declaration in this class
         /// <summary>
         /// Obsolete. It returns the narrower SelectFacetedBody from its own export, passing a type
         /// name to Get in the same way as InheritBodyColorPick.
@@ -240,7 +287,9 @@ namespace NXOpen.Facet
                 return (SelectFacetedBody)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(inheritColorPick), "NXOpen.Facet.SelectFacetedBody");
             }
         }
+#endif
         #endregion
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.PaintBrush is built from its other declaration in this class
         /// <summary>
         /// Obsolete. It returns the PaintBrushBuilder handed back by the native builder, using the
         /// same handle lookup as the other getters, so that builder's colour and body methods can
@@ -262,6 +311,8 @@ namespace NXOpen.Facet
                 return (PaintBrushBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(paintBrush));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.PaintBrushSize is built from its other declaration in this class
         /// <summary>
         /// Obsolete. The brush size is returned as an Expression object, not as a number, so its
         /// value is read and changed through that Expression.
@@ -282,5 +333,6 @@ namespace NXOpen.Facet
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(paintBrushSize));
             }
         }
+#endif
     }
 }

@@ -240,7 +240,7 @@ namespace NXOpen.Facet {
         /// <para>
         /// Returns the facet collector for this builder </para>
         /// </summary>
-        public NXOpen.Facet.FacetCollector FacetCollector
+        public NXOpen.FacetCollector FacetCollector
         {
             // The collector getter is the only object getter here that calls Get without a type
             // name string. The cast alone decides the returned type.
@@ -257,7 +257,7 @@ namespace NXOpen.Facet {
                 }
                 // If the wrapper Get returns is not a FacetCollector, this cast throws
                 // InvalidCastException.
-                return (NXOpen.Facet.FacetCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(facetCollector));
+                return (NXOpen.FacetCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(facetCollector));
             }
             set
             {
@@ -265,7 +265,7 @@ namespace NXOpen.Facet {
                 // argument. Reading a property and writing it therefore start differently.
                 NXOpen.Utilities.JAM.StartCall("studio_free_form");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Facet.FacetCollector collector = value;
+                NXOpen.FacetCollector collector = value;
                 // A null value is sent as IntPtr.Zero, so assigning null never dereferences
                 // collector.Tag. Any other collector is turned into a handle through its own Tag.
                 int result = JA_SMOOTH_FACET_BODY_BUILDER_set_FacetCollector(NXOpen.Utilities.JAM.Lookup(this.Tag), (collector == null ? System.IntPtr.Zero : NXOpen.Utilities.JAM.Lookup(collector.Tag)));

@@ -490,13 +490,13 @@ namespace NXOpen.Facet
                 }
                 // Unlike the list getters, Get is called here without a type name, and the result
                 // is cast to FacetCollector, throwing InvalidCastException on another type.
-                return (NXOpen.Facet.FacetCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(collectorAsNXOpenFacetFacetCollector));
+                return (NXOpen.FacetCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(collectorAsNXOpenFacetFacetCollector));
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall("studio_free_form");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Facet.FacetCollector collector = value;
+                NXOpen.FacetCollector collector = value;
                 // The (object) cast forces a reference comparison so no overloaded equality
                 // operator runs; null sends System.IntPtr.Zero, otherwise collector.Tag is
                 // converted with JAM.Lookup because this import takes a pointer, not a tag.

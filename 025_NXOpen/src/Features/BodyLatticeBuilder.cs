@@ -21,7 +21,7 @@ namespace NXOpen.Features
     /// the native builder handle. The two nested enums at the end hold the integer codes that the
     /// Type and Parameterization accessors exchange with the native side.
     /// </summary>
-    public class BodyLatticeBuilder : NXOpen.FeatureBuilder
+    public class BodyLatticeBuilder : NXOpen.Features.FeatureBuilder
     {
         /// <summary>
         /// The constructor is protected internal and empty, so outside this assembly only a derived

@@ -16,7 +16,7 @@ namespace NXOpen.Features
     /// <seealso href="nx_api:userfunctions"/>
     /// <seealso href="nx_api:geometry"/>
     /// <seealso href="nx_api:interoperability"/>
-    public  class BooleanFeature : CombineBodyFeature, NXOpen.Features.Unite, NXOpen.Features.IBoolean, NXOpen.Features.Intersect, NXOpen.Features.Subtract
+    public  partial class BooleanFeature : CombineBodyFeature, NXOpen.Features.Unite, NXOpen.Features.IBoolean, NXOpen.Features.Intersect, NXOpen.Features.Subtract
     {
         #region GetterSetters
 

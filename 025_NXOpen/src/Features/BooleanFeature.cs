@@ -15,24 +15,33 @@ namespace NXOpen.Features
     /// One class implements the Unite, IBoolean, Intersect and Subtract interfaces, so a single
     /// wrapper serves all of these boolean kinds.
     /// </summary>
-    public class BooleanFeature : CombineBodyFeature, NXOpen.Features.Unite, NXOpen.Features.IBoolean, NXOpen.Features.Intersect, NXOpen.Features.Subtract
+    public partial class BooleanFeature : CombineBodyFeature, NXOpen.Features.Unite, NXOpen.Features.IBoolean, NXOpen.Features.Intersect, NXOpen.Features.Subtract
     {
+#if NXOPEN_REPEAT // repeat: BooleanFeature.JA_UNITE_get_target is built from its other declaration in this class
         /// <summary>
         /// These natives carry UNITE in their names but back Target and Tool for every interface
         /// this class implements.
         /// </summary>
         [DllImport ("libjacombinebodies", EntryPoint = "XJA_UNITE_get_target", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_UNITE_get_target(Tag unite, out Tag targetBody);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BooleanFeature.JA_UNITE_get_tool is built from its other declaration in this class
         [DllImport ("libjacombinebodies", EntryPoint = "XJA_UNITE_get_tool", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)][System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_UNITE_get_tool(Tag unite, out Tag toolBody);
+#endif
+#if NXOPEN_REPEAT // repeat: BooleanFeature.BooleanFeature is built from its other declaration in this class
         protected internal BooleanFeature() : base()
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BooleanFeature.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BooleanFeature.Target is built from its other declaration in this class
         [Obsolete ("Deprecated in NX4.0.0.  Use NXOpen.Features.BooleanFeature instead.")]
         public Body Target
         {
@@ -51,6 +60,8 @@ namespace NXOpen.Features
                 return (Body)NXObjectManager.Get(targetBody);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BooleanFeature.Tool is built from its other declaration in this class
         [Obsolete ("Deprecated in NX4.0.0.  Use NXOpen.Features.BooleanFeature instead.")]
         public Body Tool
         {
@@ -67,6 +78,7 @@ namespace NXOpen.Features
                 return (Body)NXObjectManager.Get(toolBody);
             }
         }
+#endif
     }
 
 }

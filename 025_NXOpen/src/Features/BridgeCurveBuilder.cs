@@ -11,10 +11,13 @@ namespace NXOpen.Features
     /// NXException. No value is cached on the managed side, so every read reflects the native state
     /// at that moment.
     /// </summary>
+#if NXOPEN_REPEAT // repeat: the attribute stands on the other declaration of this class
     [System.Obsolete("Deprecated in NX8.5.0.  Use NXOpen.Features.BridgeCurveBuilderEx instead.")]
-    public class BridgeCurveBuilder : FeatureBuilder
+#endif
+    public partial class BridgeCurveBuilder : FeatureBuilder
     {
         #region Nested Types
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.SelectedObject is built from its other declaration in this class
         /// <summary>
         /// Represents the type of selected object for the bridge curve
         /// </summary>
@@ -29,7 +32,9 @@ namespace NXOpen.Features
             /// </summary>
             Two
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.ConstraintTypes is built from its other declaration in this class
         /// <summary>
         /// Represents the type of continuity constraint used at the ends of the curve
         /// </summary>
@@ -52,7 +57,9 @@ namespace NXOpen.Features
             /// </summary>
             G3
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.CurveDirectionTypes is built from its other declaration in this class
         /// <summary>
         /// Represents the type of constraint on the curve direction at the ends of the curve
         /// </summary>
@@ -67,7 +74,9 @@ namespace NXOpen.Features
             /// </summary>
             Perpendicular
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.CurveFitTypes is built from its other declaration in this class
         /// <summary>
         /// Represents the types of boundary curve fitting available
         /// </summary>
@@ -86,7 +95,9 @@ namespace NXOpen.Features
             /// </summary>
             Advanced
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.EndObjectTypes is built from its other declaration in this class
         /// <summary>
         /// Represents the types of end curve constraint objects available
         /// </summary>
@@ -101,7 +112,9 @@ namespace NXOpen.Features
             /// </summary>
             Vector
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.MinRadiusTypes is built from its other declaration in this class
         /// <summary>
         /// Represents the minimum radius options for a bridge curve
         /// </summary>
@@ -120,7 +133,9 @@ namespace NXOpen.Features
             /// </summary>
             Peak
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.ShapeControlTypes is built from its other declaration in this class
         /// <summary>
         /// Represents the shape control options for the curve
         /// </summary>
@@ -143,7 +158,9 @@ namespace NXOpen.Features
             /// </summary>
             ShapeCurve
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.SurfaceDirectionTypes is built from its other declaration in this class
         /// <summary>
         /// Represents the type of constraint on the curve surface direction at the ends of the curve
         /// </summary>
@@ -162,10 +179,12 @@ namespace NXOpen.Features
             /// </summary>
             IsoV
         }
+#endif
 
 
         #endregion
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_constraint_faces is built from its other declaration in this class
         /// <summary>
         /// Enum, int, double and bool arguments in these imports travel as plain values under the
         /// Cdecl convention. Object results come back either as an IntPtr that must go through
@@ -174,7 +193,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_constraint_faces", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_constraint_faces(IntPtr builder, out IntPtr constraintFaces);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.ConstraintFaces is built from its other declaration in this class
         /// <summary>
         /// Returns the constraint faces
         /// </summary>
@@ -201,7 +222,9 @@ namespace NXOpen.Features
                 return (ScCollector)NXObjectManager.Get(JAM.Lookup(constraintFaces));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_curve_fit_data is built from its other declaration in this class
         /// <summary>
         /// The fit data object lives inside the builder. Callers change fitting by editing the
         /// returned object, not by replacing it.
@@ -209,7 +232,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_curve_fit_data", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_curve_fit_data(IntPtr builder, out IntPtr curveFitData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.CurveFitData is built from its other declaration in this class
         /// <summary>
         /// Returns the curve fit data
         /// </summary>
@@ -232,7 +257,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.CurveFitData)NXObjectManager.Get(JAM.Lookup(curveFitData));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_curve_fit_option is built from its other declaration in this class
         /// <summary>
         /// The enum is marshalled by its underlying int value. CurveFitTypes members must keep
         /// their declared order, because Cubic=0, Quintic=1 and Advanced=2 are the values the
@@ -241,7 +268,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_curve_fit_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_curve_fit_option(IntPtr builder, out BridgeCurveBuilder.CurveFitTypes curveFitOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_curve_fit_option is built from its other declaration in this class
         /// <summary>
         /// The native value goes in unchecked on the managed side, so an out-of-range cast int
         /// reaches the library, which may reject it with a non-zero status.
@@ -249,7 +278,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_curve_fit_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_curve_fit_option(IntPtr builder, BridgeCurveBuilder.CurveFitTypes curveFitOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.CurveFitOption is built from its other declaration in this class
         /// <summary>
         /// Returns the curve fit option
         /// </summary>
@@ -291,7 +322,9 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_depth is built from its other declaration in this class
         /// <summary>
         /// Depth is exposed as an Expression owned by the builder. To change it, edit the
         /// expression's value; there is no setter on the builder.
@@ -299,7 +332,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_depth", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_depth(IntPtr builder, out IntPtr depth);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.Depth is built from its other declaration in this class
         /// <summary>
         /// Returns the depth value
         /// </summary>
@@ -321,7 +356,9 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(depth));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_end_continuity_option is built from its other declaration in this class
         /// <summary>
         /// ConstraintTypes travels as its int value. G0 through G3 must stay at 0 to 3 in that
         /// order, or start and end continuity will be misread.
@@ -329,7 +366,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_end_continuity_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_end_continuity_option(IntPtr builder, out BridgeCurveBuilder.ConstraintTypes endContinuityOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_end_continuity_option is built from its other declaration in this class
         /// <summary>
         /// This is the setter counterpart for the end continuity. It uses the same enum layout as
         /// the start continuity imports.
@@ -337,7 +376,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_end_continuity_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_end_continuity_option(IntPtr builder, BridgeCurveBuilder.ConstraintTypes endContinuityOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.EndContinuityOption is built from its other declaration in this class
         /// <summary>
         /// Returns the continuity option of the end curve
         /// </summary>
@@ -378,21 +419,27 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_end_curve_direction_option is built from its other declaration in this class
         /// <summary>
         /// CurveDirectionTypes is marshalled by int: Tangent=0, Perpendicular=1. Keep that order.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_end_curve_direction_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_end_curve_direction_option(IntPtr builder, out BridgeCurveBuilder.CurveDirectionTypes endCurveDirectionOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_end_curve_direction_option is built from its other declaration in this class
         /// <summary>
         /// This sets the end curve direction using the same int layout as the getter.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_end_curve_direction_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_end_curve_direction_option(IntPtr builder, BridgeCurveBuilder.CurveDirectionTypes endCurveDirectionOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.EndCurveDirectionOption is built from its other declaration in this class
         /// <summary>
         /// Returns the end curve direction
         /// </summary>
@@ -430,7 +477,9 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_end_direction_angle is built from its other declaration in this class
         /// <summary>
         /// The end angle is an Expression owned by the builder. It is changed through the
         /// expression, so there is no setter.
@@ -438,7 +487,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_end_direction_angle", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_end_direction_angle(IntPtr builder, out IntPtr endDirectionAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.EndDirectionAngle is built from its other declaration in this class
         /// <summary>
         /// Returns the end direction angle value
         /// </summary>
@@ -459,7 +510,9 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(endDirectionAngle));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_end_object is built from its other declaration in this class
         /// <summary>
         /// The end object is a selection holder owned by the builder. Objects are changed through
         /// it, not replaced.
@@ -467,7 +520,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_end_object", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_end_object(IntPtr builder, out IntPtr endObject);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.EndObject is built from its other declaration in this class
         /// <summary>
         /// Returns the end object
         /// </summary>
@@ -488,21 +543,27 @@ namespace NXOpen.Features
                 return (SelectObject)NXObjectManager.Get(JAM.Lookup(endObject));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_end_object_option is built from its other declaration in this class
         /// <summary>
         /// EndObjectTypes is marshalled by int: Object=0, Vector=1.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_end_object_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_end_object_option(IntPtr builder, out BridgeCurveBuilder.EndObjectTypes endObjectOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_end_object_option is built from its other declaration in this class
         /// <summary>
         /// This writes the end object kind using the same int layout.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_end_object_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_end_object_option(IntPtr builder, BridgeCurveBuilder.EndObjectTypes endObjectOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.EndObjectOption is built from its other declaration in this class
         /// <summary>
         /// Returns the end object type
         /// </summary>
@@ -540,14 +601,18 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_end_perpendicular_face is built from its other declaration in this class
         /// <summary>
         /// The perpendicular face is held in a builder-owned selection object.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_end_perpendicular_face", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_end_perpendicular_face(IntPtr builder, out IntPtr endPerpFace);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.EndPerpendicularFace is built from its other declaration in this class
         /// <summary>
         /// Returns the end perpendicular face
         /// </summary>
@@ -568,7 +633,9 @@ namespace NXOpen.Features
                 return (SelectObject)NXObjectManager.Get(JAM.Lookup(endPerpFace));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_end_point_direction is built from its other declaration in this class
         /// <summary>
         /// Unlike the Expression and SelectObject imports, this one returns a Tag directly, so the
         /// getter skips JAM.Lookup.
@@ -576,14 +643,18 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_end_point_direction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_end_point_direction(IntPtr builder, out Tag endPointDirection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_end_point_direction is built from its other declaration in this class
         /// <summary>
         /// The setter sends a Tag. Tag.Null stands for "no direction".
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_end_point_direction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_end_point_direction(IntPtr builder, Tag endPointDirection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.EndPointDirection is built from its other declaration in this class
         /// <summary>
         /// Returns the end point direction
         /// </summary>
@@ -621,21 +692,27 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_end_reference_point is built from its other declaration in this class
         /// <summary>
         /// This returns a Tag directly, so no JAM.Lookup is used.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_end_reference_point", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_end_reference_point(IntPtr builder, out Tag endReferencePoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_end_reference_point is built from its other declaration in this class
         /// <summary>
         /// Accepts a Tag. Tag.Null clears the reference point.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_end_reference_point", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_end_reference_point(IntPtr builder, Tag endReferencePoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.EndReferencePoint is built from its other declaration in this class
         /// <summary>
         /// Returns the end reference point
         /// </summary>
@@ -673,7 +750,9 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_end_surface_direction_option is built from its other declaration in this class
         /// <summary>
         /// SurfaceDirectionTypes is marshalled by int: Sectional=0, IsoU=1, IsoV=2. The order must
         /// be kept.
@@ -681,14 +760,18 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_end_surface_direction_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_end_surface_direction_option(IntPtr builder, out BridgeCurveBuilder.SurfaceDirectionTypes endSurfaceDirectionOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_end_surface_direction_option is built from its other declaration in this class
         /// <summary>
         /// This writes the end surface direction with the same layout.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_end_surface_direction_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_end_surface_direction_option(IntPtr builder, BridgeCurveBuilder.SurfaceDirectionTypes endSurfaceDirectionOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.EndSurfaceDirectionOption is built from its other declaration in this class
         /// <summary>
         /// Returns the end side surface direction
         /// </summary>
@@ -726,7 +809,9 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_end_tangent_magnitude is built from its other declaration in this class
         /// <summary>
         /// The end tangent magnitude is a builder-owned Expression, edited through the expression
         /// itself.
@@ -734,7 +819,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_end_tangent_magnitude", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_end_tangent_magnitude(IntPtr builder, out IntPtr endTangentMagnitude);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.EndTangentMagnitude is built from its other declaration in this class
         /// <summary>
         /// Returns the end tangent magnitude
         /// </summary>
@@ -755,21 +842,27 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(endTangentMagnitude));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_end_vector_object is built from its other declaration in this class
         /// <summary>
         /// This returns a Tag directly, so no Lookup is used.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_end_vector_object", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_end_vector_object(IntPtr builder, out Tag endVectorObject);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_end_vector_object is built from its other declaration in this class
         /// <summary>
         /// Accepts a Tag. Tag.Null clears the vector.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_end_vector_object", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_end_vector_object(IntPtr builder, Tag endVectorObject);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.EndVectorObject is built from its other declaration in this class
         /// <summary>
         /// Returns the end vector object
         /// </summary>
@@ -806,21 +899,27 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_is_associative is built from its other declaration in this class
         /// <summary>
         /// The out bool is marshalled as a single byte (U1). Non-zero is read as true.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_is_associative", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_is_associative(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool associative);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_is_associative is built from its other declaration in this class
         /// <summary>
         /// Sets whether the feature stays associative.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_is_associative", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_is_associative(IntPtr builder, bool associative);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.IsAssociative is built from its other declaration in this class
         /// <summary>
         /// Returns the associative option value
         /// </summary>
@@ -858,14 +957,18 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_maximum_degree is built from its other declaration in this class
         /// <summary>
         /// The maximum degree is a plain int held natively, not an Expression.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_maximum_degree", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_maximum_degree(IntPtr builder, out int maxDegree);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_maximum_degree is built from its other declaration in this class
         /// <summary>
         /// The int is passed as it is. No range check happens on the managed side, so zero or
         /// negative values reach the library.
@@ -873,7 +976,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_maximum_degree", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_maximum_degree(IntPtr builder, int maximumDegree);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.MaximumDegree is built from its other declaration in this class
         /// <summary>
         /// Returns the maximum degree
         /// </summary>
@@ -911,21 +1016,27 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_maximum_segment is built from its other declaration in this class
         /// <summary>
         /// The maximum segment count is a plain int held natively.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_maximum_segment", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_maximum_segment(IntPtr builder, out int maximumSegment);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_maximum_segment is built from its other declaration in this class
         /// <summary>
         /// This is passed without managed-side range checks.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_maximum_segment", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_maximum_segment(IntPtr builder, int maximumSegment);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.MaximumSegment is built from its other declaration in this class
         /// <summary>
         /// Returns the maximum segment
         /// </summary>
@@ -963,21 +1074,27 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_minimum_radius_option is built from its other declaration in this class
         /// <summary>
         /// MinRadiusTypes is marshalled by int: None=0, Minimum=1, Peak=2.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_minimum_radius_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_minimum_radius_option(IntPtr builder, out BridgeCurveBuilder.MinRadiusTypes minimumRadiusOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_minimum_radius_option is built from its other declaration in this class
         /// <summary>
         /// This writes the minimum radius option with the same layout.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_minimum_radius_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_minimum_radius_option(IntPtr builder, BridgeCurveBuilder.MinRadiusTypes minimumRadiusOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.MinimumRadiusOption is built from its other declaration in this class
         /// <summary>
         /// Returns the minimum radius option
         /// </summary>
@@ -1015,7 +1132,9 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_minimum_radius_value is built from its other declaration in this class
         /// <summary>
         /// The radius value is a builder-owned Expression, separate from the option that selects
         /// how it is used.
@@ -1023,7 +1142,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_minimum_radius_value", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_minimum_radius_value(IntPtr builder, out IntPtr minRadiusValue);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.MinimumRadiusValue is built from its other declaration in this class
         /// <summary>
         /// Returns the minimum radius value
         /// </summary>
@@ -1044,21 +1165,27 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(minRadiusValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_object_selection_option is built from its other declaration in this class
         /// <summary>
         /// SelectedObject is marshalled by int: One=0, Two=1.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_object_selection_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_object_selection_option(IntPtr builder, out BridgeCurveBuilder.SelectedObject objectSelectionOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_object_selection_option is built from its other declaration in this class
         /// <summary>
         /// This writes which selected object is current.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_object_selection_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_object_selection_option(IntPtr builder, BridgeCurveBuilder.SelectedObject objectSelectionOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.ObjectSelectionOption is built from its other declaration in this class
         /// <summary>
         /// Returns the object selection option for the bridge curve
         /// </summary>
@@ -1096,21 +1223,27 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_reverse_end_direction is built from its other declaration in this class
         /// <summary>
         /// The flag is read as one byte. Non-zero means reversed.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_reverse_end_direction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_reverse_end_direction(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool reverseEndDirection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_reverse_end_direction is built from its other declaration in this class
         /// <summary>
         /// Sets the end reversal flag.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_reverse_end_direction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_reverse_end_direction(IntPtr builder, bool reverseEndDirection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.ReverseEndDirection is built from its other declaration in this class
         /// <summary>
         /// Returns the flag to reverse direction of the end curve
         /// </summary>
@@ -1147,21 +1280,27 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_reverse_start_direction is built from its other declaration in this class
         /// <summary>
         /// The flag is read as one byte. Non-zero means reversed.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_reverse_start_direction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_reverse_start_direction(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool reverseStartDirection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_reverse_start_direction is built from its other declaration in this class
         /// <summary>
         /// Sets the start reversal flag.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_reverse_start_direction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_reverse_start_direction(IntPtr builder, bool reverseStartDirection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.ReverseStartDirection is built from its other declaration in this class
         /// <summary>
         /// Returns the flag to reverse direction of the start curve
         /// </summary>
@@ -1198,14 +1337,18 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_rho is built from its other declaration in this class
         /// <summary>
         /// Rho is a builder-owned Expression, edited through the expression itself.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_rho", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_rho(IntPtr builder, out IntPtr rho);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.Rho is built from its other declaration in this class
         /// <summary>
         /// Returns the rho value
         /// </summary>
@@ -1226,21 +1369,27 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(rho));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_shape_control_option is built from its other declaration in this class
         /// <summary>
         /// ShapeControlTypes is marshalled by int: EndPoint=0, PeakPoint=1, Conic=2, ShapeCurve=3.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_shape_control_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_shape_control_option(IntPtr builder, out BridgeCurveBuilder.ShapeControlTypes shapeControlOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_shape_control_option is built from its other declaration in this class
         /// <summary>
         /// This writes the shape control mode with the same layout.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_shape_control_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_shape_control_option(IntPtr builder, BridgeCurveBuilder.ShapeControlTypes shapeControlOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.ShapeControlOption is built from its other declaration in this class
         /// <summary>
         /// Returns the shape control option of the curve
         /// </summary>
@@ -1278,14 +1427,18 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_shape_curve is built from its other declaration in this class
         /// <summary>
         /// The shape curve sits in a builder-owned selection holder.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_shape_curve", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_shape_curve(IntPtr builder, out IntPtr shapeCurve);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.ShapeCurve is built from its other declaration in this class
         /// <summary>
         /// Returns the shape curve
         /// </summary>
@@ -1306,14 +1459,18 @@ namespace NXOpen.Features
                 return (SelectObject)NXObjectManager.Get(JAM.Lookup(shapeCurve));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_skew is built from its other declaration in this class
         /// <summary>
         /// Skew is a builder-owned Expression.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_skew", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_skew(IntPtr builder, out IntPtr skew);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.Skew is built from its other declaration in this class
         /// <summary>
         /// Returns the skew value
         /// </summary>
@@ -1334,21 +1491,27 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(skew));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_start_continuity_option is built from its other declaration in this class
         /// <summary>
         /// This uses the same ConstraintTypes int layout as the end continuity.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_start_continuity_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_start_continuity_option(IntPtr builder, out BridgeCurveBuilder.ConstraintTypes startContinuityOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_start_continuity_option is built from its other declaration in this class
         /// <summary>
         /// This writes the start continuity.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_start_continuity_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_start_continuity_option(IntPtr builder, BridgeCurveBuilder.ConstraintTypes startContinuityOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.StartContinuityOption is built from its other declaration in this class
         /// <summary>
         /// Returns the continuity option of the start curve
         /// </summary>
@@ -1386,21 +1549,27 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_start_curve_direction_option is built from its other declaration in this class
         /// <summary>
         /// This uses the same CurveDirectionTypes int layout as the end side.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_start_curve_direction_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_start_curve_direction_option(IntPtr builder, out BridgeCurveBuilder.CurveDirectionTypes startCurveDirectionOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_start_curve_direction_option is built from its other declaration in this class
         /// <summary>
         /// This writes the start curve direction.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_start_curve_direction_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_start_curve_direction_option(IntPtr builder, BridgeCurveBuilder.CurveDirectionTypes startCurveDirectionOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.StartCurveDirectionOption is built from its other declaration in this class
         /// <summary>
         /// Returns the start curve direction option value
         /// </summary>
@@ -1438,14 +1607,18 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_start_direction_angle is built from its other declaration in this class
         /// <summary>
         /// The start angle is a builder-owned Expression with no setter.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_start_direction_angle", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_start_direction_angle(IntPtr builder, out IntPtr startDirectionAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.StartDirectionAngle is built from its other declaration in this class
         /// <summary>
         /// Returns the start direction angle value
         /// </summary>
@@ -1466,14 +1639,18 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(startDirectionAngle));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_start_object is built from its other declaration in this class
         /// <summary>
         /// The start object sits in a builder-owned selection holder.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_start_object", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_start_object(IntPtr builder, out IntPtr startObject);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.StartObject is built from its other declaration in this class
         /// <summary>
         /// Returns the start object
         /// </summary>
@@ -1494,14 +1671,18 @@ namespace NXOpen.Features
                 return (SelectObject)NXObjectManager.Get(JAM.Lookup(startObject));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_start_perpendicular_face is built from its other declaration in this class
         /// <summary>
         /// The start perpendicular face sits in a builder-owned selection holder.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_start_perpendicular_face", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_start_perpendicular_face(IntPtr builder, out IntPtr startPerpFace);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.StartPerpendicularFace is built from its other declaration in this class
         /// <summary>
         /// Returns the perpendicular face
         /// </summary>
@@ -1522,21 +1703,27 @@ namespace NXOpen.Features
                 return (SelectObject)NXObjectManager.Get(JAM.Lookup(startPerpFace));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_start_point_direction is built from its other declaration in this class
         /// <summary>
         /// This returns a Tag directly, so no Lookup is used.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_start_point_direction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_start_point_direction(IntPtr builder, out Tag startPointDirection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_start_point_direction is built from its other declaration in this class
         /// <summary>
         /// Accepts a Tag. Tag.Null clears the direction.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_start_point_direction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_start_point_direction(IntPtr builder, Tag startPointDirection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.StartPointDirection is built from its other declaration in this class
         /// <summary>
         /// Returns the start point direction
         /// </summary>
@@ -1573,21 +1760,27 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_start_reference_point is built from its other declaration in this class
         /// <summary>
         /// This returns a Tag directly, so no Lookup is used.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_start_reference_point", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_start_reference_point(IntPtr builder, out Tag startReferencePoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_start_reference_point is built from its other declaration in this class
         /// <summary>
         /// Accepts a Tag. Tag.Null clears the point.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_start_reference_point", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_start_reference_point(IntPtr builder, Tag startReferencePoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.StartReferencePoint is built from its other declaration in this class
         /// <summary>
         /// Returns the start reference point
         /// </summary>
@@ -1624,21 +1817,27 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_start_surface_direction_option is built from its other declaration in this class
         /// <summary>
         /// This uses the same SurfaceDirectionTypes int layout as the end side.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_start_surface_direction_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_start_surface_direction_option(IntPtr builder, out BridgeCurveBuilder.SurfaceDirectionTypes startSurfaceDirectionOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_start_surface_direction_option is built from its other declaration in this class
         /// <summary>
         /// This writes the start surface direction.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_start_surface_direction_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_start_surface_direction_option(IntPtr builder, BridgeCurveBuilder.SurfaceDirectionTypes startSurfaceDirectionOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.StartSurfaceDirectionOption is built from its other declaration in this class
         /// <summary>
         /// Returns the start side surface direction
         /// </summary>
@@ -1676,14 +1875,18 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_start_tangent_magnitude is built from its other declaration in this class
         /// <summary>
         /// The start tangent magnitude is a builder-owned Expression.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_start_tangent_magnitude", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_start_tangent_magnitude(IntPtr builder, out IntPtr startTangentMagnitude);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.StartTangentMagnitude is built from its other declaration in this class
         /// <summary>
         /// Returns the start tangent magnitude
         /// </summary>
@@ -1704,7 +1907,9 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(startTangentMagnitude));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_tolerance is built from its other declaration in this class
         /// <summary>
         /// The tolerance is a plain double, not an Expression, so it is set directly on the
         /// builder.
@@ -1712,7 +1917,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_tolerance", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_tolerance(IntPtr builder, out double tolerance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_set_tolerance is built from its other declaration in this class
         /// <summary>
         /// The double is passed as it is. Zero, negative or NaN values are not checked on the
         /// managed side.
@@ -1720,7 +1927,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_set_tolerance", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_set_tolerance(IntPtr builder, double tolerance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.Tolerance is built from its other declaration in this class
         /// <summary>
         /// Returns the tolerance value
         /// </summary>
@@ -1757,14 +1966,18 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_u_percent_end is built from its other declaration in this class
         /// <summary>
         /// The end parameter is a builder-owned Expression.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_u_percent_end", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_u_percent_end(IntPtr builder, out IntPtr uPercentEnd);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.UPercentEnd is built from its other declaration in this class
         /// <summary>
         /// Returns the normalized end curve u,v or sectional parameter
         /// </summary>
@@ -1785,14 +1998,18 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(uPercentEnd));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_u_percent_start is built from its other declaration in this class
         /// <summary>
         /// The start parameter is a builder-owned Expression.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_u_percent_start", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_u_percent_start(IntPtr builder, out IntPtr uPercentStart);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.UPercentStart is built from its other declaration in this class
         /// <summary>
         /// Returns the normalized start curve u,v or sectional parameter
         /// </summary>
@@ -1813,14 +2030,18 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(uPercentStart));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_v_percent_end is built from its other declaration in this class
         /// <summary>
         /// The end v parameter is a builder-owned Expression.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_v_percent_end", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_v_percent_end(IntPtr builder, out IntPtr vPercentEnd);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.VPercentEnd is built from its other declaration in this class
         /// <summary>
         /// Returns the normalized end curve u,v or sectional parameter
         /// </summary>
@@ -1841,14 +2062,18 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(vPercentEnd));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.JA_BRIDGE_CURVE_BUILDER_get_v_percent_start is built from its other declaration in this class
         /// <summary>
         /// The start v parameter is a builder-owned Expression.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_BRIDGE_CURVE_BUILDER_get_v_percent_start", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BRIDGE_CURVE_BUILDER_get_v_percent_start(IntPtr builder, out IntPtr vPercentStart);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.VPercentStart is built from its other declaration in this class
         /// <summary>
         /// Returns the normalized start curve u,v or sectional parameter
         /// </summary>
@@ -1869,7 +2094,9 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(vPercentStart));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Adds no state of its own and only forwards to the base initialisation.
         /// </summary>
@@ -1878,11 +2105,14 @@ namespace NXOpen.Features
             // The base step must run so the inherited builder state is set up.
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BridgeCurveBuilder.BridgeCurveBuilder is built from its other declaration in this class
         /// <summary>
         /// The constructor is not public, so callers obtain instances through the library rather
         /// than by constructing them.
         /// </summary>
         protected internal BridgeCurveBuilder() {}
+#endif
     }
 }

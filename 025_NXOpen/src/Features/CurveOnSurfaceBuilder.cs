@@ -159,7 +159,7 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
                 // The returned pointer is looked up back to a tag so the shared object manager can
                 // return the wrapper registered for it.
-                return (NXOpen.GeometricConstraintDataManager)NXObjectManager.Get(JAM.Lookup(tmp0));
+                return (NXOpen.Features.GeometricConstraintDataManager)NXObjectManager.Get(JAM.Lookup(tmp0));
             }
 
         }

@@ -20,7 +20,7 @@ namespace NXOpen.Features
     /// <br></br>
     /// <br> Created in NX6.0.0. </br>
     /// </summary>
-    public class CustomFeatureEvent : TaggedObject
+    public partial class CustomFeatureEvent : TaggedObject
     {
         /// <summary>
         /// Returns a status code, where the wrappers treat zero as success, and writes the
@@ -94,7 +94,7 @@ namespace NXOpen.Features
             NXOpen.Features.CustomFeatureEvent.ParasolidId _returnValue;
             // A null solid is sent as NXObject.None rather than dereferenced, so any rejection
             // comes back as a nonzero status.
-            int ____returnCode__ = JA_CUSTOM_FEATURE_EVENT_GetParasolidId(this.Tag, solidTag == null ? NXObject.None : solidTag.Tag, out _returnValue);
+            int ____returnCode__ = JA_CUSTOM_FEATURE_EVENT_GetParasolidId(this.Tag, solidTag == null ? Tag.Null : solidTag.Tag, out _returnValue);
             // Every native status other than zero is an error; the out value is returned only
             // after this check passes.
             if (____returnCode__ != 0)

@@ -14,7 +14,7 @@ namespace NXOpen.Features
     /// </para>
     /// <para>License requirements:  None</para> 
     /// </remarks>
-    public class CustomFeatureHighlightEvent : CustomFeatureEvent
+    public partial class CustomFeatureHighlightEvent : CustomFeatureEvent
     {
         /// <summary>
         /// Every entry point returns an integer status where zero means success and any other value

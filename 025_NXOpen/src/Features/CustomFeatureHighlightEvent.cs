@@ -17,8 +17,9 @@ namespace NXOpen.Features
     /// <br></br>
     /// <br> Created in NX6.0.0. </br>
     /// </summary>
-    public class CustomFeatureHighlightEvent : NXOpen.Features.CustomFeatureEvent
+    public partial class CustomFeatureHighlightEvent : NXOpen.Features.CustomFeatureEvent
     {
+#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.JA_CUSTOM_FEATURE_HIGHLIGHT_EVENT_ObjectsToHighlightUnhighlight is built from its other declaration in this class
         /// <summary>
         /// Receives a count and a Tag array; the wrapper keeps the two consistent by passing the
         /// array's own Length as the count.
@@ -29,7 +30,9 @@ namespace NXOpen.Features
             Tag cfEventTag, 
             int numObjects, 
             Tag[] objectsToHighlight);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.JA_CUSTOM_FEATURE_HIGHLIGHT_EVENT_GetHighlightFlag is built from its other declaration in this class
         /// <summary>
         /// MarshalAs U1 reads the native flag as a single byte, with zero meaning false and any
         /// other value true.
@@ -40,7 +43,9 @@ namespace NXOpen.Features
             Tag cfEventTag, 
             [MarshalAs(UnmanagedType.U1)]
             out bool highlightFlag);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.JA_CUSTOM_FEATURE_HIGHLIGHT_EVENT_GetHighlightOnlySuppliedObjectsOption is built from its other declaration in this class
         /// <summary>
         /// Also read as a one-byte bool, the same way as the highlight flag.
         /// </summary>
@@ -50,7 +55,9 @@ namespace NXOpen.Features
             Tag cfEventTag, 
             [MarshalAs(UnmanagedType.U1)]
             out bool highlightOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.JA_CUSTOM_FEATURE_HIGHLIGHT_EVENT_SetHighlightOnlySuppliedObjectsOption is built from its other declaration in this class
         /// <summary>
         /// With no MarshalAs attribute, this bool is sent as a four-byte value, unlike the one-byte
         /// values read by the two getters above.
@@ -60,7 +67,9 @@ namespace NXOpen.Features
         private static extern int JA_CUSTOM_FEATURE_HIGHLIGHT_EVENT_SetHighlightOnlySuppliedObjectsOption(
             Tag cfEventTag, 
             bool highlightOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.ObjectsToHighlightUnhighlight is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Sets the objects to highlight in the highlight event.
@@ -83,7 +92,9 @@ namespace NXOpen.Features
                 throw NXException.Create(____returnCode__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.GetHighlightFlag is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Gets the highlight Flag in the highlight event.
@@ -107,7 +118,9 @@ namespace NXOpen.Features
             }
             return _returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.GetHighlightOnlySuppliedObjectsOption is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Gets the highlight only supplied object option in the highlight event.
@@ -130,7 +143,9 @@ namespace NXOpen.Features
             }
             return _returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.SetHighlightOnlySuppliedObjectsOption is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Sets the highlight supplied only option in the highlight event.
@@ -150,6 +165,8 @@ namespace NXOpen.Features
                 throw NXException.Create(____returnCode__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.initialize is built from its other declaration in this class
         /// <summary>
         /// Only defers to the base initialization.
         /// </summary>
@@ -157,11 +174,14 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.CustomFeatureHighlightEvent is built from its other declaration in this class
         /// <summary>
         /// This is an internal constructor used by NXOpen and the class users shouldn't use it directly.
         /// </summary>
         protected internal CustomFeatureHighlightEvent()
         {
         }
+#endif
     }
 }

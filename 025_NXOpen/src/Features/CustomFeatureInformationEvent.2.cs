@@ -16,7 +16,7 @@ namespace NXOpen.Features
     /// </para>
     /// <para>License requirements:  None</para> 
     /// </remarks>
-    public class CustomFeatureInformationEvent : CustomFeatureEvent
+    public partial class CustomFeatureInformationEvent : CustomFeatureEvent
     {
         /// <summary>
         /// The information argument is a pointer to a locale-encoded copy made by the caller, not a

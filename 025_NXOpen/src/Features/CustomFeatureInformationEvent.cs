@@ -14,8 +14,9 @@ namespace NXOpen.Features
     ///  The information event. It allows you to present feature specific information. 
     /// <br></br><para>  Created in NX6.0.0.  </para>
     /// </summary>
-    public class CustomFeatureInformationEvent : NXOpen.Features.CustomFeatureEvent
+    public partial class CustomFeatureInformationEvent : NXOpen.Features.CustomFeatureEvent
     {
+#if NXOPEN_REPEAT // repeat: CustomFeatureInformationEvent.JA_CUSTOM_FEATURE_INFORMATION_EVENT_SetInformation is built from its other declaration in this class
         /// <summary>
         /// Takes a pointer to a native string rather than a managed string, so the CharSet setting
         /// plays no part; SetInformation allocates and frees that buffer itself.
@@ -25,7 +26,9 @@ namespace NXOpen.Features
         private static extern int JA_CUSTOM_FEATURE_INFORMATION_EVENT_SetInformation(
             Tag cfEvent, 
             IntPtr information);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureInformationEvent.SetInformation is built from its other declaration in this class
         /// <summary>
         /// <para> 
         ///  This method allows you to pass back information that you wish to have displayed in the Information window. 
@@ -51,15 +54,20 @@ namespace NXOpen.Features
                 throw NXException.Create(____returnCode__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeatureInformationEvent.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeatureInformationEvent.CustomFeatureInformationEvent is built from its other declaration in this class
         /// <summary>
         /// This is an internal constructor used by NXOpen and the class users shouldn't use it directly.
         /// </summary>
         protected internal CustomFeatureInformationEvent()
         {
         }
+#endif
     }
 }

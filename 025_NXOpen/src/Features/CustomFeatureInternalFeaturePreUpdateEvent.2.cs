@@ -17,7 +17,7 @@ namespace NXOpen.Features
     /// </para>
     /// <para>License requirements:  None</para> 
     /// </remarks>
-    public class CustomFeatureInternalFeaturePreUpdateEvent : CustomFeatureEvent
+    public partial class CustomFeatureInternalFeaturePreUpdateEvent : CustomFeatureEvent
     {
         [DllImport ("libjafeatures", EntryPoint = "XJA_CUSTOM_FEATURE_INTERNAL_FEATURE_PRE_UPDATE_EVENT_GetFeature", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]

@@ -14,8 +14,9 @@ namespace NXOpen.Features
     /// <br></br>
     /// <br> Created in NX7.5.0. </br>
     /// </summary>
-    public class CustomFeatureInternalFeaturePreUpdateEvent : NXOpen.Features.CustomFeatureEvent
+    public partial class CustomFeatureInternalFeaturePreUpdateEvent : NXOpen.Features.CustomFeatureEvent
     {
+#if NXOPEN_REPEAT // repeat: CustomFeatureInternalFeaturePreUpdateEvent.JA_CUSTOM_FEATURE_INTERNAL_FEATURE_PRE_UPDATE_EVENT_GetFeature is built from its other declaration in this class
         /// <summary>
         /// Writes the tag of the internal feature the event concerns.
         /// </summary>
@@ -24,7 +25,9 @@ namespace NXOpen.Features
         private static extern int JA_CUSTOM_FEATURE_INTERNAL_FEATURE_PRE_UPDATE_EVENT_GetFeature(
             Tag cfEvent, 
             out Tag frec);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureInternalFeaturePreUpdateEvent.GetFeature is built from its other declaration in this class
         /// <summary>
         /// <para> 
         ///  Extracts the internal feature as a feature object. 
@@ -48,15 +51,20 @@ namespace NXOpen.Features
             // tag is not a Feature.
             return ((NXOpen.Features.Feature)(NXOpen.Utilities.NXObjectManager.Get(____returnValue__)));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeatureInternalFeaturePreUpdateEvent.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeatureInternalFeaturePreUpdateEvent.CustomFeatureInternalFeaturePreUpdateEvent is built from its other declaration in this class
         /// <summary>
         /// This is an internal constructor used by NXOpen and the class users shouldn't use it directly.
         /// </summary>
         protected internal CustomFeatureInternalFeaturePreUpdateEvent()
         {
         }
+#endif
     }
 }

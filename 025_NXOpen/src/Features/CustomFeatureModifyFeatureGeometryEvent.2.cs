@@ -18,7 +18,7 @@ namespace NXOpen.Features
     /// </para>
     /// <para>License requirements:  None</para> 
     /// </remarks>
-    public class CustomFeatureModifyFeatureGeometryEvent : CustomFeatureEvent
+    public partial class CustomFeatureModifyFeatureGeometryEvent : CustomFeatureEvent
     {
         /// <summary>
         /// The native side reports the body count separately from a pointer to the array, and the

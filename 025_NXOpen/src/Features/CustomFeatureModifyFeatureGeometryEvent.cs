@@ -18,8 +18,9 @@ namespace NXOpen.Features
     /// <br></br>
     /// <br> Created in NX6.0.0. </br>
     /// </summary>
-    public class CustomFeatureModifyFeatureGeometryEvent : NXOpen.Features.CustomFeatureEvent
+    public partial class CustomFeatureModifyFeatureGeometryEvent : NXOpen.Features.CustomFeatureEvent
     {
+#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.JA_CUSTOM_FEATURE_MODIFY_FEATURE_GEOMETRY_EVENT_getbodies is built from its other declaration in this class
         /// <summary>
         /// Same signature as the GetCreatedBodies entry point: a count and a pointer to that many
         /// identifiers.
@@ -30,7 +31,9 @@ namespace NXOpen.Features
             Tag cfEvent, 
             out int numBodies, 
             out IntPtr bodies);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.JA_CUSTOM_FEATURE_MODIFY_FEATURE_GEOMETRY_EVENT_GetCreatedBodies is built from its other declaration in this class
         /// <summary>
         /// Writes the number of created bodies and a pointer to their identifiers.
         /// </summary>
@@ -40,7 +43,9 @@ namespace NXOpen.Features
             Tag cfEvent, 
             out int numBodies, 
             out IntPtr bodies);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.JA_CUSTOM_FEATURE_MODIFY_FEATURE_GEOMETRY_EVENT_CreateTrackingDataForNXObject is built from its other declaration in this class
         /// <summary>
         /// Writes a pointer to new native tracking data, or zero, which the wrapper returns as
         /// null.
@@ -51,7 +56,9 @@ namespace NXOpen.Features
             Tag cfEvent, 
             Tag nxObject, 
             out IntPtr trackingData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.JA_CUSTOM_FEATURE_MODIFY_FEATURE_GEOMETRY_EVENT_AppendOutputTrackingData is built from its other declaration in this class
         /// <summary>
         /// Receives a count and an array of native tracking data pointers.
         /// </summary>
@@ -61,7 +68,9 @@ namespace NXOpen.Features
             Tag cfEvent, 
             int numTrackingData, 
             IntPtr[] trackingData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.Getbodies is built from its other declaration in this class
         [Obsolete("Deprecated in NX12.0.1.  Please use CustomFeatureModifyFeatureGeometryEvent.GetCreatedBodies instead, this api will not return any bodies.")]
         public NXOpen.Features.CustomFeatureEvent.ParasolidId[] Getbodies()
         {
@@ -78,7 +87,9 @@ namespace NXOpen.Features
             // cast exposes it as ParasolidId[].
             return ((CustomFeatureEvent.ParasolidId[])(NXOpen.Utilities.JAM.ToEnumArray(typeof(CustomFeatureEvent.ParasolidId), _numBodies, _bodies)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.GetCreatedBodies is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Gets the bodies created by the custom feature.
@@ -105,7 +116,9 @@ namespace NXOpen.Features
             // object, which can then go to CreateTrackingDataForNXObject.
             return ((CustomFeatureEvent.ParasolidId[])(NXOpen.Utilities.JAM.ToEnumArray(typeof(CustomFeatureEvent.ParasolidId), _numBodies, _bodies)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.CreateTrackingDataForNXObject is built from its other declaration in this class
         /// <summary>
         /// <para> 
         /// Creates tracking data for the passed object.
@@ -143,7 +156,9 @@ namespace NXOpen.Features
             }
             return ____returnValue__;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.AppendOutputTrackingData is built from its other declaration in this class
         /// <summary>
         /// <para> 
         /// Appends output tracking data to the event.
@@ -166,6 +181,8 @@ namespace NXOpen.Features
                 throw NXException.Create(____returnCode__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.initialize is built from its other declaration in this class
         /// <summary>
         /// Only defers to the base initialization.
         /// </summary>
@@ -173,11 +190,14 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.CustomFeatureModifyFeatureGeometryEvent is built from its other declaration in this class
         /// <summary>
         /// This is an internal constructor used by NXOpen and the class users shouldn't use it directly.
         /// </summary>
         protected internal CustomFeatureModifyFeatureGeometryEvent()
         {
         }
+#endif
     }
 }

@@ -184,7 +184,7 @@ namespace NXOpen.Features
     /// </para>
     /// <para>License requirements:  None</para> 
     /// </remarks>
-    public class CustomFeaturePostUpdateEvent : CustomFeatureEvent
+    public partial class CustomFeaturePostUpdateEvent : CustomFeatureEvent
     {
         /// <summary>
         /// Output feature data travel as raw pointers taken from their managed wrappers.

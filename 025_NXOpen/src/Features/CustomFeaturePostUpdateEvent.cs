@@ -17,8 +17,9 @@ namespace NXOpen.Features
     /// <br></br>
     /// <br> Created in NX6.0.0. </br>
     /// </summary>
-    public class CustomFeaturePostUpdateEvent : NXOpen.Features.CustomFeatureEvent
+    public partial class CustomFeaturePostUpdateEvent : NXOpen.Features.CustomFeatureEvent
     {
+#if NXOPEN_REPEAT // repeat: CustomFeaturePostUpdateEvent.JA_CUSTOM_FEATURE_POST_UPDATE_EVENT_SetOutputFeatures is built from its other declaration in this class
         /// <summary>
         /// Receives a count and an array of native output feature data pointers.
         /// </summary>
@@ -28,7 +29,9 @@ namespace NXOpen.Features
             Tag cfEvent, 
             int numOutputFeatureData, 
             IntPtr[] outputFeatureData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeaturePostUpdateEvent.JA_CUSTOM_FEATURE_POST_UPDATE_EVENT_CreateOutputFeatureData is built from its other declaration in this class
         /// <summary>
         /// Writes a pointer to new native output feature data for the given feature tag, or zero.
         /// </summary>
@@ -38,7 +41,9 @@ namespace NXOpen.Features
             Tag cfEvent, 
             Tag feature, 
             out IntPtr outputFeatureData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeaturePostUpdateEvent.SetOutputFeatures is built from its other declaration in this class
         /// <summary>
         /// <para> 
         ///  This method should be called in the post-update event to set back the intended result/output features. 
@@ -61,7 +66,9 @@ namespace NXOpen.Features
                 throw NXException.Create(____returnCode__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeaturePostUpdateEvent.CreateOutputFeatureData is built from its other declaration in this class
         /// <summary>
         /// <para> 
         ///  This method should be called in the post-update event to create the object (suitable to pass back to 
@@ -98,6 +105,8 @@ namespace NXOpen.Features
             }
             return ____returnValue__;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeaturePostUpdateEvent.initialize is built from its other declaration in this class
         /// <summary>
         /// Only defers to the base initialization.
         /// </summary>
@@ -105,11 +114,14 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeaturePostUpdateEvent.CustomFeaturePostUpdateEvent is built from its other declaration in this class
         /// <summary>
         /// This is an internal constructor used by NXOpen and the class users shouldn't use it directly.
         /// </summary>
         protected internal CustomFeaturePostUpdateEvent()
         {
         }
+#endif
     }
 }

@@ -18,7 +18,7 @@ namespace NXOpen.Features
     /// </para>
     /// <para>License requirements:  None</para> 
     /// </remarks>
-    public class CustomFeaturePreUpdateEvent : CustomFeatureEvent
+    public partial class CustomFeaturePreUpdateEvent : CustomFeatureEvent
     {
         /// <summary>
         /// Construction data travel as an array of raw pointers, not as tags, despite the parameter

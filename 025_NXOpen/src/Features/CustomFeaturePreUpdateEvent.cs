@@ -18,8 +18,9 @@ namespace NXOpen.Features
     /// <br></br>
     /// <br> Created in NX6.0.0. </br>
     /// </summary>
-    public class CustomFeaturePreUpdateEvent : NXOpen.Features.CustomFeatureEvent
+    public partial class CustomFeaturePreUpdateEvent : NXOpen.Features.CustomFeatureEvent
     {
+#if NXOPEN_REPEAT // repeat: CustomFeaturePreUpdateEvent.JA_CUSTOM_FEATURE_PRE_UPDATE_EVENT_SetConstructionFeatures is built from its other declaration in this class
         /// <summary>
         /// Receives a count and an array of native construction feature data pointers.
         /// </summary>
@@ -29,7 +30,9 @@ namespace NXOpen.Features
             Tag cfEvent, 
             int numConstructionFeaturesTags, 
             IntPtr[] constructionFeaturesTags);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeaturePreUpdateEvent.JA_CUSTOM_FEATURE_PRE_UPDATE_EVENT_CreateConstructionFeatureData is built from its other declaration in this class
         /// <summary>
         /// Writes a pointer to new native construction feature data for the given feature tag, or
         /// zero.
@@ -40,7 +43,9 @@ namespace NXOpen.Features
             Tag cfEvent, 
             Tag feature, 
             out IntPtr constructionFeatureData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeaturePreUpdateEvent.SetConstructionFeatures is built from its other declaration in this class
         /// <summary>
         /// <para> 
         ///  Sets the construction features of the event. 
@@ -63,7 +68,9 @@ namespace NXOpen.Features
                 throw NXException.Create(____returnCode__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeaturePreUpdateEvent.CreateConstructionFeatureData is built from its other declaration in this class
         /// <summary>
         /// <para> 
         ///  This method should be called in the pre-update event to create the object (suitable to pass back to 
@@ -100,6 +107,8 @@ namespace NXOpen.Features
             }
             return ____returnValue__;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeaturePreUpdateEvent.initialize is built from its other declaration in this class
         /// <summary>
         /// Only defers to the base initialization.
         /// </summary>
@@ -107,11 +116,14 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeaturePreUpdateEvent.CustomFeaturePreUpdateEvent is built from its other declaration in this class
         /// <summary>
         /// This is an internal constructor used by NXOpen and the class users shouldn't use it directly.
         /// </summary>
         protected internal CustomFeaturePreUpdateEvent()
         {
         }
+#endif
     }
 }

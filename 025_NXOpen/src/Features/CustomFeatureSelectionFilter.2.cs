@@ -16,7 +16,7 @@ namespace NXOpen.Features
     /// This openapi wrapper requires NX version 5 or later.
     /// </para>
     /// </remarks>
-    public class CustomFeatureSelectionFilter : TransientObject
+    public partial class CustomFeatureSelectionFilter : TransientObject
     {
         /// <summary>
         /// Releases the native filter behind the handle; it is called only from FreeResource.

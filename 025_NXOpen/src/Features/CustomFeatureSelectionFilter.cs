@@ -17,8 +17,9 @@ namespace NXOpen.Features
     /// <br></br>
     /// <br> Created in NX6.0.0. </br>
     /// </summary>
-    public class CustomFeatureSelectionFilter : NXOpen.TransientObject
+    public partial class CustomFeatureSelectionFilter : NXOpen.TransientObject
     {
+#if NXOPEN_REPEAT // repeat: CustomFeatureSelectionFilter.JA_CUSTOM_FEATURE_SELECTION_FILTER_dispose is built from its other declaration in this class
         /// <summary>
         /// Receives the filter's pointer, the same Handle that Filter passes.
         /// </summary>
@@ -26,14 +27,18 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CUSTOM_FEATURE_SELECTION_FILTER_dispose(
             IntPtr itself);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureSelectionFilter.JA_CUSTOM_FEATURE_SELECTION_FILTER_Filter is built from its other declaration in this class
         [DllImport("libjafeatures", EntryPoint = "XJA_CUSTOM_FEATURE_SELECTION_FILTER_Filter", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CUSTOM_FEATURE_SELECTION_FILTER_Filter(
             IntPtr filter, 
             Tag objectToFilter, 
             out int isValidObject);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureSelectionFilter.FreeResource is built from its other declaration in this class
         protected override void FreeResource()
         {
             // Uses StartCall without the "solid_modeling" argument and sets no license context,
@@ -46,7 +51,9 @@ namespace NXOpen.Features
                 throw NXException.Create(____returnCode__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureSelectionFilter.Filter is built from its other declaration in this class
         /// <summary>
         /// Returns the native integer unchanged rather than as a bool, so callers interpret the
         /// value themselves.
@@ -65,6 +72,8 @@ namespace NXOpen.Features
             }
             return _isValidObject;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeatureSelectionFilter.initialize is built from its other declaration in this class
         /// <summary>
         /// Only defers to the base initialization.
         /// </summary>
@@ -72,6 +81,8 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeatureSelectionFilter.CustomFeatureSelectionFilter is built from its other declaration in this class
         /// <summary>
         /// This is an internal constructor used by NXOpen and the class users shouldn't use it directly.
         /// </summary>
@@ -79,5 +90,6 @@ namespace NXOpen.Features
         : base(ptr)
         {
         }
+#endif
     }
 }

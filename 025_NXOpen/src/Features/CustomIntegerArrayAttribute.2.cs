@@ -17,7 +17,7 @@ namespace NXOpen.Features
     /// </para>
     /// <para>License requirements:  None</para> 
     /// </remarks>
-    public class CustomIntegerArrayAttribute : CustomAttribute
+    public partial class CustomIntegerArrayAttribute : CustomAttribute
     {
         /// <summary>
         /// The values are passed as a managed int array with an explicit count.

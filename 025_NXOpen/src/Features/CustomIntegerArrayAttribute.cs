@@ -19,8 +19,9 @@ namespace NXOpen.Features
     /// <remarks>
     /// <para>  Created in NX6.0.0.  </para>
     /// </remarks>
-    public class CustomIntegerArrayAttribute : NXOpen.Features.CustomAttribute
+    public partial class CustomIntegerArrayAttribute : NXOpen.Features.CustomAttribute
     {
+#if NXOPEN_REPEAT // repeat: CustomIntegerArrayAttribute.JA_CUSTOM_INTEGER_ARRAY_ATTRIBUTE_set_values is built from its other declaration in this class
         /// <summary>
         /// int is blittable, so the marshaller gives native code the array's own buffer for the
         /// duration of the call, and numValues says how many elements to read.
@@ -31,7 +32,9 @@ namespace NXOpen.Features
             IntPtr attr, 
             int numValues, 
             int[] intValues);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomIntegerArrayAttribute.JA_CUSTOM_INTEGER_ARRAY_ATTRIBUTE_get_values is built from its other declaration in this class
         /// <summary>
         /// Writes a count and a pointer to that many integers.
         /// </summary>
@@ -41,7 +44,9 @@ namespace NXOpen.Features
             IntPtr attr, 
             out int numValues, 
             out IntPtr intValues);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomIntegerArrayAttribute.SetValues is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Sets the integer values this attribute stores.
@@ -62,7 +67,9 @@ namespace NXOpen.Features
                 throw NXException.Create(____returnCode__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomIntegerArrayAttribute.GetValues is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Gets the integer values this attribute stores.
@@ -89,6 +96,8 @@ namespace NXOpen.Features
             // JAM.ToIntArray converts the count and the native pointer into the returned array.
             return NXOpen.Utilities.JAM.ToIntArray(_numValues, _intValues);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomIntegerArrayAttribute.initialize is built from its other declaration in this class
         /// <summary>
         /// Only defers to the base initialization.
         /// </summary>
@@ -96,6 +105,8 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomIntegerArrayAttribute.CustomIntegerArrayAttribute is built from its other declaration in this class
         /// <summary>
         /// This is an internal constructor used by NXOpen and the class users shouldn't use it directly.
         /// </summary>
@@ -103,5 +114,6 @@ namespace NXOpen.Features
         : base(ptr)
         {
         }
+#endif
     }
 }

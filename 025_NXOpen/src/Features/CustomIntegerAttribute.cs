@@ -19,7 +19,7 @@ namespace NXOpen.Features
     /// </para>
     /// <para>License requirements:  None</para> 
     /// </remarks>
-    public class CustomIntegerAttribute : CustomAttribute
+    public partial class CustomIntegerAttribute : CustomAttribute
     {
         /// <summary>
         /// The value is read through a pointer-based attribute handle rather than a tag.

@@ -17,7 +17,7 @@ namespace NXOpen.Features
     /// </para>
     /// <para>License requirements:  None</para> 
     /// </remarks>
-    public class CustomLogicalArrayAttribute : CustomAttribute
+    public partial class CustomLogicalArrayAttribute : CustomAttribute
     {
         /// <summary>
         /// Booleans are sent as one byte each rather than as a bool array.

@@ -19,7 +19,7 @@ namespace NXOpen.Features
     /// </para>
     /// <para>License requirements:  None</para> 
     /// </remarks>
-    public class CustomLogicalAttribute : CustomAttribute
+    public partial class CustomLogicalAttribute : CustomAttribute
     {
         /// <summary>
         /// The out value is marshalled as one byte, despite the plural parameter name.

@@ -17,7 +17,7 @@ namespace NXOpen.Features
     /// </para>
     /// <para>License requirements:  None</para> 
     /// </remarks>
-    public class CustomStringArrayAttribute : CustomAttribute
+    public partial class CustomStringArrayAttribute : CustomAttribute
     {
         /// <summary>
         /// Strings go to native code as an array of locale-encoded pointers that the caller owns.

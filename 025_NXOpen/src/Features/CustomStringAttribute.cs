@@ -19,7 +19,7 @@ namespace NXOpen.Features
     /// </para>
     /// <para>License requirements:  None</para> 
     /// </remarks>
-    public class CustomStringAttribute : CustomAttribute
+    public partial class CustomStringAttribute : CustomAttribute
     {
         /// <summary>
         /// The string is returned as a locale-encoded pointer that is decoded after the status

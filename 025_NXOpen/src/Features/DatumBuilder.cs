@@ -108,7 +108,7 @@ namespace NXOpen.Features
         ///  Sets the datum constraints.
         ///  </summary>
         /// <param name="constraints"> The datum constraints </param>   
-        public void SetConstraints ( NXOpen.Features.DatumConstraint[] constraints )
+        public void SetConstraints ( NXOpen.DatumConstraint[] constraints )
         {
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();

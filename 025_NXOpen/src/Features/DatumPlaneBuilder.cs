@@ -415,7 +415,7 @@ namespace NXOpen.Features
         ///<summary>    
         ///Gets the datum.
         ///</summary>
-        public new NXOpen.Features.DatumPlane GetDatum()
+        public new NXOpen.DatumPlane GetDatum()
         {
             // Unlike the other members of this class, this list omits "geometric_tol".
             NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
@@ -427,7 +427,7 @@ namespace NXOpen.Features
             }
             // The result is cast to DatumPlane, so a datum of another kind fails with
             // InvalidCastException.
-            return ((NXOpen.Features.DatumPlane)(NXOpen.Utilities.NXObjectManager.Get(datum)));
+            return ((NXOpen.DatumPlane)(NXOpen.Utilities.NXObjectManager.Get(datum)));
         }
 
         ///<summary>    

@@ -23,7 +23,7 @@ namespace NXOpen.Features
             ///<summary>    
             ///Returns the datum plane
             ///</summary>
-        public NXOpen.Features.DatumPlane DatumPlane
+        public NXOpen.DatumPlane DatumPlane
         {
             get
             {
@@ -38,7 +38,7 @@ namespace NXOpen.Features
                 }
                 // The tag is resolved to its managed object and cast to DatumPlane, so a
                 // mismatched type throws InvalidCastException.
-                return ((NXOpen.Features.DatumPlane)(NXOpen.Utilities.NXObjectManager.Get(datumPlane)));
+                return ((NXOpen.DatumPlane)(NXOpen.Utilities.NXObjectManager.Get(datumPlane)));
             }
         }
 

@@ -5,7 +5,7 @@ namespace NXOpen.Features
     /// same sequence: open the call with JAM.StartCall, resolve the builder, invoke the native
     /// entry point, and turn any nonzero return code into an NXException.
     /// </summary>
-    public class ExtractFaceBuilder : FeatureBuilder
+    public partial class ExtractFaceBuilder : FeatureBuilder
     {
         internal void initialize() => base.initialize();
 

@@ -43,10 +43,11 @@ namespace NXOpen.Features
     /// </para>
     /// Created in NX5.0.0.
     /// </summary>
-    public class ExtractFaceBuilder : Features.FeatureBuilder
+    public partial class ExtractFaceBuilder : Features.FeatureBuilder
     {
 #pragma warning disable 1591
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FaceOptionType is built from its other declaration in this class
         // C++: enum FaceOptionType
         public enum FaceOptionType
         {
@@ -75,7 +76,9 @@ namespace NXOpen.Features
             /// </summary>
             FaceChain = 3
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.ExtractType is built from its other declaration in this class
         // C++: enum ExtractType
         public enum ExtractType
         {
@@ -98,7 +101,9 @@ namespace NXOpen.Features
             /// </summary>
             Body = 2
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FeatureOptionType is built from its other declaration in this class
         // C++: enum FeatureOptionType
         public enum FeatureOptionType
         {
@@ -115,7 +120,9 @@ namespace NXOpen.Features
             /// </summary>
             SeparateFeatureForEachBody = 1
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FaceSurfaceType is built from its other declaration in this class
         // C++: enum FaceSurfaceType
         public enum FaceSurfaceType
         {
@@ -138,7 +145,9 @@ namespace NXOpen.Features
             /// </summary>
             GeneralBSurface = 2
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.ParentPartType is built from its other declaration in this class
         // C++: enum ParentPartType
         public enum ParentPartType
         {
@@ -161,42 +170,61 @@ namespace NXOpen.Features
             /// </summary>
             PositionIndependent = 2
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_face_chain_direction_sense is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_face_chain_direction_sense", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_face_chain_direction_sense(IntPtr builder, Tag face, [MarshalAs(UnmanagedType.U1)]out bool faceNormal); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_flip_face_chain_direction_sense is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_flip_face_chain_direction_sense", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_flip_face_chain_direction_sense(IntPtr builder, Tag face); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_commit_create_on_the_fly is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_commit_create_on_the_fly", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_commit_create_on_the_fly(Tag builder, out Tag feature); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_wave_link_information is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_wave_link_information", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_wave_link_information(IntPtr builder, out IntPtr info, [MarshalAs(UnmanagedType.U1)]out bool xformExists, out Point3d xformOrigin, out Matrix3x3 xformOrientation, out double xformScale); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_recreate_vector_of_help_dir_vector is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_recreate_vector_of_help_dir_vector", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_recreate_vector_of_help_dir_vector(IntPtr builder); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_product_interface_objects is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_product_interface_objects", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_product_interface_objects(IntPtr builder, out int nSelectedObjects, out IntPtr selectedObjects); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_product_interface_objects is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_product_interface_objects", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_product_interface_objects(IntPtr builder, int nSelectedObjects, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 1)]Tag[] selectedObjects); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_GetSourcePartOccurrences is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_GetSourcePartOccurrences", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_GetSourcePartOccurrences(IntPtr builder, out int nSourcePartOccurrences, out IntPtr sourcePartOccurrences); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_SetSourcePartOccurrences is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_SetSourcePartOccurrences", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_SetSourcePartOccurrences(IntPtr builder, int nSourcePartOccurrences, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=1)] Tag[] sourcePartOccurrences); // IGNORE-LINT
+#endif
 
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_selected_body", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -206,37 +234,53 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_create_replace_manual_match_builder(IntPtr builder, out IntPtr replMatchBuilder); // IGNORE-LINT
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_angle_tolerance is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_angle_tolerance", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_angle_tolerance(IntPtr builder, out double angleTolerance); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_angle_tolerance is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_angle_tolerance", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_angle_tolerance(IntPtr builder, double angleTolerance); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_associative is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_associative", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_associative(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool associative); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_associative is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_associative", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_associative(IntPtr builder, bool associative); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_body_reverse_direction is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_body_reverse_direction", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_body_reverse_direction(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool bodyNormal); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_body_reverse_direction is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_body_reverse_direction", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_body_reverse_direction(IntPtr builder, bool bodyNormal); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_body_to_extract is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_body_to_extract", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_body_to_extract(IntPtr builder, out IntPtr bodies); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_boundary_faces is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_boundary_faces", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_boundary_faces(IntPtr builder, out IntPtr boundaryFaces); // IGNORE-LINT
+#endif
 
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_CopyGroups", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -246,188 +290,277 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_CopyGroups(IntPtr builder, bool copyGroups); // IGNORE-LINT
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_copy_threads is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_copy_threads", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_copy_threads(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool copyThreads); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_copy_threads is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_copy_threads", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_copy_threads(IntPtr builder, bool copyThreads); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_delete_holes is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_delete_holes", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_delete_holes(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool deleteHoles); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_delete_holes is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_delete_holes", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_delete_holes(IntPtr builder, bool deleteHoles); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_extract_body_collector is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_extract_body_collector", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_extract_body_collector(IntPtr builder, out IntPtr extractBodyCollector); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_face_chain is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_face_chain", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_face_chain(IntPtr builder, out IntPtr faces); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_face_option is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_face_option", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_face_option(IntPtr builder, out FaceOptionType faceOptionType); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_face_option is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_face_option", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_face_option(IntPtr builder, FaceOptionType faceOptionType); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_face_reverse_direction is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_face_reverse_direction", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_face_reverse_direction(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool faceNormal); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_face_reverse_direction is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_face_reverse_direction", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_face_reverse_direction(IntPtr builder, bool faceNormal); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_faces_to_extract is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_faces_to_extract", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_faces_to_extract(IntPtr builder, out IntPtr faces); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_feature_option is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_feature_option", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_feature_option(IntPtr builder, out FeatureOptionType featureOptionType); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_feature_option is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_feature_option", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_feature_option(IntPtr builder, FeatureOptionType featureOptionType); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_fix_at_current_timestamp is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_fix_at_current_timestamp", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_fix_at_current_timestamp(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool fixAtTimestamp); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_fix_at_current_timestamp is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_fix_at_current_timestamp", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_fix_at_current_timestamp(IntPtr builder, bool fixAtTimestamp); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_frec_at_time_stamp is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_frec_at_time_stamp", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_frec_at_time_stamp(IntPtr builder, out Tag terminalFrec); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_frec_at_time_stamp is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_frec_at_time_stamp", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_frec_at_time_stamp(IntPtr builder, Tag terminalFrec); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_hide_original is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_hide_original", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_hide_original(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool hideOriginal); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_hide_original is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_hide_original", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_hide_original(IntPtr builder, bool hideOriginal); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_inherit_display_properties is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_inherit_display_properties", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_inherit_display_properties(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool inheritDisplayProperties); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_inherit_display_properties is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_inherit_display_properties", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_inherit_display_properties(IntPtr builder, bool inheritDisplayProperties); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_is_psm_output_body is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_is_psm_output_body", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_is_psm_output_body(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool psmBodyOutput); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_is_psm_output_body is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_is_psm_output_body", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_is_psm_output_body(IntPtr builder, bool psmBodyOutput); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_make_position_independent is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_make_position_independent", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_make_position_independent(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool makePositionIndependent); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_make_position_independent is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_make_position_independent", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_make_position_independent(IntPtr builder, bool makePositionIndependent); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_object_to_extract is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_object_to_extract", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_object_to_extract(IntPtr builder, out IntPtr faces); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_parent_part is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_parent_part", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_parent_part(IntPtr builder, out ParentPartType parentPart); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_parent_part is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_parent_part", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_parent_part(IntPtr builder, ParentPartType parentPart); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_replacement_assistant is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_replacement_assistant", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_replacement_assistant(IntPtr builder, out IntPtr replacementAssistantBuilder); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_seed_face is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_seed_face", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_seed_face(IntPtr builder, out IntPtr seedFace); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_seed_reverse_direction is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_seed_reverse_direction", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_seed_reverse_direction(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool seedNormal); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_seed_reverse_direction is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_seed_reverse_direction", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_seed_reverse_direction(IntPtr builder, bool seedNormal); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_SourcePartOccurrence is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_SourcePartOccurrence", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_SourcePartOccurrence(IntPtr builder, out Tag sourcePartOcc); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_SourcePartOccurrence is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_SourcePartOccurrence", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_SourcePartOccurrence(IntPtr builder, Tag sourcePartOcc); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_surface_type is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_surface_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_surface_type(IntPtr builder, out FaceSurfaceType surfaceType); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_surface_type is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_surface_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_surface_type(IntPtr builder, FaceSurfaceType surfaceType); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_traverse_interior_edges is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_traverse_interior_edges", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_traverse_interior_edges(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool traverseInteriorEdges); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_traverse_interior_edges is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_traverse_interior_edges", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_traverse_interior_edges(IntPtr builder, bool traverseInteriorEdges); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_type is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_type(IntPtr builder, out ExtractType type); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_type is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_type(IntPtr builder, ExtractType type); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_get_use_tangent_edge_angles is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_use_tangent_edge_angles", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_get_use_tangent_edge_angles(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool useTangentAngles); // IGNORE-LINT
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.JA_EXTRACT_FACE_BUILDER_set_use_tangent_edge_angles is built from its other declaration in this class
         [DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_use_tangent_edge_angles", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXTRACT_FACE_BUILDER_set_use_tangent_edge_angles(IntPtr builder, bool useTangentAngles); // IGNORE-LINT
+#endif
     #pragma warning restore 1591
 
         // Exists on NXOpen.Features.ExtractFaceBuilder
 #if DEBUG_UF
         [DebuggerHidden]
 #endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.ExtractFaceBuilder is built from its other declaration in this class
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected internal ExtractFaceBuilder() : base()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.initialize is built from its other declaration in this class
         internal new void initialize()
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.GetFaceChainDirectionSense is built from its other declaration in this class
         /// <summary>
         /// Returns TRUE if the selected face chain direction sense is the same as that of the selected base face,
         /// otherwise returns FALSE.
@@ -442,6 +575,8 @@ namespace NXOpen.Features
                 throw NXException.Create(returnValue);
             return faceNormal;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FlipFaceChainDirectionSense is built from its other declaration in this class
         /// <summary>
         /// Reverses the direction sense of the selected face chain.
         /// </summary>
@@ -453,7 +588,9 @@ namespace NXOpen.Features
             if (returnValue != 0)
                 throw NXException.Create(returnValue);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.CommitCreateOnTheFly is built from its other declaration in this class
         /// <summary>
         /// Creates the feature on the fly and returns it.
         /// </summary>
@@ -467,7 +604,9 @@ namespace NXOpen.Features
                 throw NXException.Create(returnValue);
             return ((Features.Feature)NXObjectManager.Get(feature));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.GetWaveLinkInformation is built from its other declaration in this class
         /// <summary>
         /// Returns current parent feature wavelink information.
         /// </summary>
@@ -481,7 +620,9 @@ namespace NXOpen.Features
                 throw NXException.Create(returnValue);
             info = JAM.ToStringFromText(intPtr_info);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.RecreateVectorOfHelpDirVector is built from its other declaration in this class
         /// <summary>
         /// Recreate VectorOfStructure of HelpDirVector and then it updated HelpPlaneDirLineGroup data
         /// </summary>
@@ -493,7 +634,9 @@ namespace NXOpen.Features
             if (returnValue != 0)
                 throw NXException.Create(returnValue);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.GetProductInterfaceObjects is built from its other declaration in this class
         /// <summary>
         /// Returns the product interface objects selected.
         /// </summary>
@@ -509,7 +652,9 @@ namespace NXOpen.Features
                 throw NXException.Create(returnValue);
             selectedObjects = (NXOpen.Assemblies.ProductInterface.InterfaceObject[])JAM.ToObjectArray(typeof(NXOpen.Assemblies.ProductInterface.InterfaceObject), NSelectedObjects, SelectedObjects);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SetProductInterfaceObjects is built from its other declaration in this class
         /// <summary>
         /// Sets the product interface objects selected.
         /// </summary>
@@ -521,7 +666,9 @@ namespace NXOpen.Features
             if (returnValue != 0)
                 throw NXException.Create(returnValue);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.GetSourcePartOccurrences is built from its other declaration in this class
         /// <summary>
         /// Returns source part occurrences.
         /// </summary>
@@ -537,7 +684,9 @@ namespace NXOpen.Features
                 throw NXException.Create(returnValue);
             sourcePartOccurrences = (NXOpen.TaggedObject[])JAM.ToObjectArray(typeof(NXOpen.TaggedObject), nSourcePartOccurrences, SourcePartOccurrences);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SetSourcePartOccurrences is built from its other declaration in this class
         /// <summary>
         /// Sets the source part occurrences.
         /// </summary>
@@ -549,6 +698,7 @@ namespace NXOpen.Features
             if (returnValue != 0)
                 throw NXException.Create(returnValue);
         }
+#endif
 
         public void SetSelectedBody(NXOpen.TaggedObject body)
         {
@@ -570,6 +720,7 @@ namespace NXOpen.Features
             return (NXOpen.GeometricUtilities.ReplaceManualMatchBuilder)NXObjectManager.Get(JAM.Lookup(replMatchBuilder));
         }
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.AngleTolerance is built from its other declaration in this class
         /// <summary>
         /// <para>    Returns the tolerance used to decide whether one edge is considered tangent to another or not.   </para> 
         /// </summary>
@@ -595,7 +746,9 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.Associative is built from its other declaration in this class
         /// <summary>
         /// <para>    Returns TRUE if the extracted face should be associative. Only certain conditions allow associative extracting.</para> 
         /// </summary>
@@ -621,6 +774,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.BodyReverseDirection is built from its other declaration in this class
         /// <summary>
         /// <para>   Direction of body, inward or outward?   </para> 
         /// </summary>
@@ -646,6 +801,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.BodyToExtract is built from its other declaration in this class
         /// <summary>
         /// <para>    Specifies the source body to be extracted.  </para> 
         /// <para>    Deprecated in NX9.0.0.  Use <see cref="NXOpen.Features.ExtractFaceBuilder.ExtractBodyCollector"/> instead.&gt;</para>
@@ -664,6 +821,8 @@ namespace NXOpen.Features
                 return ((NXOpen.SelectObjectList)NXObjectManager.Get(JAM.Lookup(bodies)));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.BoundaryFaces is built from its other declaration in this class
         /// <summary>
         /// <para>    Specifies the boundary faces used in a region extraction. These faces must be faces of the extraction seed (base) face that are located at the boundary of the extraction set.   </para> 
         /// </summary>
@@ -680,6 +839,7 @@ namespace NXOpen.Features
                 return ((NXOpen.SelectFaceList)NXObjectManager.Get(JAM.Lookup(boundaryFaces), "NXOpen.SelectFaceList")); 
             }
         }
+#endif
         /// <summary>
         /// <para>    Determines if the feature should copy the groups of the extracted body.   </para> 
         /// </summary>
@@ -705,6 +865,7 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.CopyThreads is built from its other declaration in this class
         /// <summary>
         /// <para>   Should holes have threads or just pins?   </para> 
         /// </summary>
@@ -730,6 +891,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.DeleteHoles is built from its other declaration in this class
         /// <summary>
         /// <para>    Determines whether the feature should delete holes.   </para> 
         /// </summary>
@@ -755,6 +918,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.ExtractBodyCollector is built from its other declaration in this class
         /// <summary>
         /// <para>    Specifies the body to be extracted.  </para> 
         /// </summary>
@@ -771,6 +936,8 @@ namespace NXOpen.Features
                 return ((NXOpen.ScCollector)NXObjectManager.Get(JAM.Lookup(extractBodyCollector)));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FaceChain is built from its other declaration in this class
         /// <summary>
         /// <para>   Specifies the faces to extract.   </para> 
         /// </summary>
@@ -787,6 +954,8 @@ namespace NXOpen.Features
                 return ((NXOpen.ScCollector)NXObjectManager.Get(JAM.Lookup(faces)));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FaceOption is built from its other declaration in this class
         /// <summary>
         /// <para>    Defines the method used to select faces to extract     </para> 
         /// </summary>
@@ -812,6 +981,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FaceReverseDirection is built from its other declaration in this class
         /// <summary>
         /// <para>    Should the seed face direction be swapped?  </para> 
         /// </summary>
@@ -837,6 +1008,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FacesToExtract is built from its other declaration in this class
         /// <summary>
         /// <para>    Specifies the faces to extract for region extraction.  </para> 
         /// <para>    Deprecated in NX7.5.0.  Use <see cref="NXOpen.Features.ExtractFaceBuilder.ObjectToExtract"/> instead.&gt;</para>
@@ -855,6 +1028,8 @@ namespace NXOpen.Features
                 return ((NXOpen.SelectFaceList)NXObjectManager.Get(JAM.Lookup(faces), "NXOpen.SelectFaceList")); 
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FeatureOption is built from its other declaration in this class
         /// <summary>
         /// <para>    Defines if individual ExtractFace features are created for each body in a multibody extraction, or a single feature for all bodies.   </para> 
         /// </summary>
@@ -880,6 +1055,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FixAtCurrentTimestamp is built from its other declaration in this class
         /// <summary>
         /// <para>    Fix the extraction at the current timestamp?  </para> 
         /// </summary>
@@ -905,6 +1082,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FrecAtTimeStamp is built from its other declaration in this class
         /// <summary>
         /// <para>   Record in history where geometry was extracted.   </para> 
         /// </summary>
@@ -930,6 +1109,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.HideOriginal is built from its other declaration in this class
         /// <summary>
         /// <para>   Hide the original source selections?  </para> 
         /// </summary>
@@ -955,6 +1136,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.InheritDisplayProperties is built from its other declaration in this class
         /// <summary>
         /// <para>   Support inherit display properties of the extracted features?   </para> 
         /// </summary>
@@ -980,6 +1163,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.IsPsmOutputBody is built from its other declaration in this class
         /// <summary>
         /// <para>    Return a position-independent body rather than a native body (SYNC only).   </para> 
         /// </summary>
@@ -1005,6 +1190,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.MakePositionIndependent is built from its other declaration in this class
         /// <summary>
         /// <para>    Determines whether the extracted face is to be made position independent, and have the full power of associativity disconnected from its seed face.   </para> 
         /// </summary>
@@ -1030,6 +1217,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.ObjectToExtract is built from its other declaration in this class
         /// <summary>
         /// <para>    Select the objects to be extracted from.  Objects can be faces, bodies, or datum planes and datum csys in direct modeling.   </para> 
         /// </summary>
@@ -1046,6 +1235,8 @@ namespace NXOpen.Features
                 return ((NXOpen.SelectDisplayableObjectList)NXObjectManager.Get(JAM.Lookup(faces), "NXOpen.SelectDisplayableObjectList"));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.ParentPart is built from its other declaration in this class
         /// <summary>
         /// <para>    Determines what part will contain any created attached expressions.   </para> 
         /// </summary>
@@ -1071,6 +1262,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.ReplacementAssistant is built from its other declaration in this class
         /// <summary>
         /// <para>    Returns the replacement assistant instance. The replacement assistant is 
         /// <para>     only available if the Surface Type is PolynomialCubic.             </para></para> 
@@ -1088,6 +1281,8 @@ namespace NXOpen.Features
                 return ((NXOpen.GeometricUtilities.ReplAsstBuilder)NXObjectManager.Get(JAM.Lookup(replacementAssistantBuilder)));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SeedFace is built from its other declaration in this class
         /// <summary>
         /// <para>     Specifies the faces to extract.  </para> 
         /// </summary>
@@ -1104,6 +1299,8 @@ namespace NXOpen.Features
                 return ((NXOpen.SelectFace)NXObjectManager.Get(JAM.Lookup(seedFace), "NXOpen.SelectFace")); 
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SeedReverseDirection is built from its other declaration in this class
         /// <summary>
         /// <para>    Determines the direction sense of the faces extracted from a region belonging to multi-faced body.   </para> 
         /// </summary>
@@ -1129,6 +1326,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SourcePartOccurrence is built from its other declaration in this class
         public NXOpen.TaggedObject SourcePartOccurrence
         {
             get
@@ -1151,6 +1350,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SurfaceType is built from its other declaration in this class
         /// <summary>
         /// <para>    Defines the surface type of extracted faces.  </para> 
         /// </summary>
@@ -1176,6 +1377,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.TraverseInteriorEdges is built from its other declaration in this class
         /// <summary>
         /// <para>   Extract surfaces on the interior (4-sided isolated holes) of the extraction set?   </para> 
         /// </summary>
@@ -1201,7 +1404,9 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.Type is built from its other declaration in this class
         /// <summary>
         /// <para>    Gets the form of extraction.  </para> 
         /// </summary>
@@ -1227,6 +1432,8 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.UseTangentEdgeAngles is built from its other declaration in this class
         /// <summary>
         /// <para> If TRUE, then the tolerance used to decide whether one edge is considered tangent to another is decided based 
         /// <para> on the tangent edge angle.  </para></para> 
@@ -1253,5 +1460,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
+#endif
     }
 }

@@ -1054,7 +1054,7 @@ namespace NXOpen.Features
         
         /** Returns the sections in the feature 
         */
-        public NXOpen.Features.Section[] GetSections()
+        public NXOpen.Section[] GetSections()
         {
             NXOpen.Utilities.JAM.StartCall(new string[]{"solid_modeling","cam_base","geometric_tol","insp_programming"});
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -1066,7 +1066,7 @@ namespace NXOpen.Features
             }
             // Elements are typed as Features.Section, and the same cast rule as the other array
             // getters applies.
-            return (NXOpen.Features.Section[])(NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Features.Section),section_nElements,section_pArray));
+            return (NXOpen.Section[])(NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Section),section_nElements,section_pArray));
         }
       
         

@@ -7,18 +7,13 @@ namespace NXOpen.Features
     using System.Runtime.InteropServices.ComTypes;
     using NXOpen;
     using NXOpen.Assemblies;
-    using NXOpen.BlockStyler.UIBlocks;
-    using NXOpen.BusinessModeling;
     using NXOpen.CAM;
-    using NXOpen.DesignTools.Rules;
     using NXOpen.Drawings;
     using NXOpen.Features.SheetMetal;
     using NXOpen.Gateway;
     using NXOpen.GeometricAnalysis;
-    using NXOpen.Layouts;
-    using NXOpen.TablesAndGraphs;
     using NXOpen.Utilities;
-    using NXOpen.Validation;
+    using static NXOpen.Validation;
     
     public partial class FeatureCollection : TaggedObjectCollection
     {

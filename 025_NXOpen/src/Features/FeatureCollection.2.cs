@@ -17,6 +17,7 @@ namespace NXOpen.Features {
 
 public partial class FeatureCollection : TaggedObjectCollection
 {
+#if NXOPEN_REPEAT // repeat: FeatureCollection.EnumerateMoveNext is built from its other declaration in this class
     /// <summary>
     /// Advances the enumeration by one step. It passes the owner part's tag, the current feature
     /// tag and the caller's state buffer to FeatureCollectionEnumerate, and it returns that call's
@@ -27,7 +28,9 @@ public partial class FeatureCollection : TaggedObjectCollection
     {
         return FeatureCollectionEnumerate (this.Tag, ref currentTag, state);
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.ToArray is built from its other declaration in this class
     /// <summary>
     /// Builds a typed copy of the collection by running the inherited enumerator to the end. For
     /// example, with three features the loop adds three items and the final conversion yields a
@@ -66,7 +69,9 @@ public partial class FeatureCollection : TaggedObjectCollection
         // which is why the outer cast succeeds.
         return (Feature[])(elements.ToArray(typeof(Feature)));
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.FeatureCollection is built from its other declaration in this class
     /// <summary>
     /// Stores the owning part. Every kernel call in this class reads the part's tag through the Tag
     /// property, so m_owner must be set before any of those calls run.
@@ -75,7 +80,9 @@ public partial class FeatureCollection : TaggedObjectCollection
     {
          m_owner = owner ;
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.FeatureCollection is built from its other declaration in this class
     /// <summary>
     /// Leaves m_owner unassigned, so Tag and every method that uses it depend on m_owner being set
     /// before they are called.
@@ -83,7 +90,9 @@ public partial class FeatureCollection : TaggedObjectCollection
     protected internal FeatureCollection ()
     {
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.Tag is built from its other declaration in this class
     /// <summary>
     /// The collection has no tag of its own. It lends the owning part's tag, which every JA_FEATURE
     /// call below receives as its first argument.
@@ -92,7 +101,9 @@ public partial class FeatureCollection : TaggedObjectCollection
     {
         get { return m_owner.Tag; }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.initialize is built from its other declaration in this class
     /// <summary>
     /// Declared with new, so it hides the base initialize instead of overriding it. Only calls made
     /// through a FeatureCollection reference reach this version.
@@ -163,7 +174,9 @@ public partial class FeatureCollection : TaggedObjectCollection
         aVDACollection = new AVDACollection(this);
         aVDACollection.initialize();
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.SheetmetalManager is built from its other declaration in this class
     /// <summary>
     /// This getter and the ones that follow only return fields assigned in initialize. They create
     /// nothing and make no kernel call.
@@ -172,131 +185,182 @@ public partial class FeatureCollection : TaggedObjectCollection
     {
         get { return sheetmetalManager; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.AeroSheetmetalManager is built from its other declaration in this class
     public NXOpen.Features.SheetMetal.AeroSheetmetalManager AeroSheetmetalManager
     {
         get { return aeroSheetmetalManager; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.Dies is built from its other declaration in this class
     public NXOpen.Die.DieCollection Dies
     {
         get { return dies; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.WeldManager is built from its other declaration in this class
     public NXOpen.Weld.WeldManager WeldManager
     {
         get { return weldManager; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.AutomotiveCollection is built from its other declaration in this class
     public AutomotiveCollection AutomotiveCollection
     {
         get { return automotiveCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.ShipCollection is built from its other declaration in this class
     public ShipCollection ShipCollection
     {
         get { return shipCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.ToolingCollection is built from its other declaration in this class
     public ToolingCollection ToolingCollection
     {
         get { return toolingCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.SynchronousEdgeCollection is built from its other declaration in this class
     public SynchronousEdgeCollection SynchronousEdgeCollection
     {
         get { return synchronousEdgeCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.SweepFeatureCollection is built from its other declaration in this class
     public SweepFeatureCollection SweepFeatureCollection
     {
         get { return sweepFeatureCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.SynchronousCurveCollection is built from its other declaration in this class
     public SynchronousCurveCollection SynchronousCurveCollection
     {
         get { return synchronousCurveCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.VehicleDesignCollection is built from its other declaration in this class
     public VehicleDesignCollection VehicleDesignCollection
     {
         get { return vehicleDesignCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.DesignFeatureCollection is built from its other declaration in this class
     public DesignFeatureCollection DesignFeatureCollection
     {
         get { return designFeatureCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.FreeformCurveCollection is built from its other declaration in this class
     public FreeformCurveCollection FreeformCurveCollection
     {
         get { return freeformCurveCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.FreeformSurfaceCollection is built from its other declaration in this class
     public FreeformSurfaceCollection FreeformSurfaceCollection
     {
         get { return freeformSurfaceCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.TrimFeatureCollection is built from its other declaration in this class
     public TrimFeatureCollection TrimFeatureCollection
     {
         get { return trimFeatureCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.ToolingFeatureCollection is built from its other declaration in this class
     public ToolingFeatureCollection ToolingFeatureCollection
     {
         get { return toolingFeatureCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CustomAttributeCollection is built from its other declaration in this class
     public CustomAttributeCollection CustomAttributeCollection
     {
         get { return customAttributeCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.AeroCollection is built from its other declaration in this class
     public AeroCollection AeroCollection
     {
         get { return aeroCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CurveFeatureCollection is built from its other declaration in this class
     public CurveFeatureCollection CurveFeatureCollection
     {
         get { return curveFeatureCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.GeodesicSketchCollection is built from its other declaration in this class
     public GeodesicSketchCollection GeodesicSketchCollection
     {
         get { return geodesicSketchCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CustomFeatureDataCollection is built from its other declaration in this class
     public CustomFeatureDataCollection CustomFeatureDataCollection
     {
         get { return customFeatureDataCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.LatticeFeatureCollection is built from its other declaration in this class
     public LatticeFeatureCollection LatticeFeatureCollection
     {
         get { return latticeFeatureCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.PrintCsysFeatureCollection is built from its other declaration in this class
     public PrintCsysFeatureCollection PrintCsysFeatureCollection
     {
         get { return printCsysFeatureCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.DetailFeatureCollection is built from its other declaration in this class
     public DetailFeatureCollection DetailFeatureCollection
     {
         get { return detailFeatureCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.MorphMeshCollection is built from its other declaration in this class
     public MorphMeshCollection MorphMeshCollection
     {
         get { return morphMeshCollection; }
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.StructureDesignCollection is built from its other declaration in this class
     public StructureDesignCollection StructureDesignCollection
     {
         get { return structureDesignCollection; }
     }
+#endif
     
     public AECDesignCollection AECDesignCollection
     {
@@ -308,6 +372,7 @@ public partial class FeatureCollection : TaggedObjectCollection
         get { return aVDACollection; }
     }
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMeshSurfaceBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates the mesh surface builder for the collector.
     /// 
@@ -336,8 +401,10 @@ public partial class FeatureCollection : TaggedObjectCollection
         // InvalidCastException if that object is not a MeshSurfaceBuilder.
         return (MeshSurfaceBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
    
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateBlockFeatureBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates the block feature builder for the collector.
     /// 
@@ -360,7 +427,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (BlockFeatureBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateCopyPasteBuilder is built from its other declaration in this class
     /// <summary>
     /// Create builder for Copy/Paste/Transform functions
     /// </summary>
@@ -383,7 +452,9 @@ public partial class FeatureCollection : TaggedObjectCollection
         // NXObjectManager.Get maps it to the managed builder.
         return (CopyPasteBuilder)NXObjectManager.Get(JAM.Lookup(result)); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateReferenceMapperBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a reference mapper builder for the given feature builder. The signature accepts any
     /// FeatureBuilder, and a null one is sent as tag 0. As in CreateCopyPasteBuilder, both the
@@ -403,8 +474,10 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (ReferenceMapperBuilder)NXObjectManager.Get(JAM.Lookup(result)); 
     }
+#endif
     
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateExtrudeBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates the extrude builder.
     /// 
@@ -427,7 +500,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (ExtrudeBuilder)NXObjectManager.Get(result); 
     }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateUserDefinedObjectFeatureBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates the user-defined object feature builder.
     /// </summary>
@@ -448,7 +523,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (UserDefinedObjectFeatureBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateRevolveBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a revolve builder from the given feature, sending tag 0 when revolve is null. A
     /// nonzero kernel return code is thrown as NXException, and the returned tag is cast to
@@ -468,7 +545,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (RevolveBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateEmbossBuilder is built from its other declaration in this class
     /// <summary>
     /// Registers features_modeling and solid_modeling in two StartCall calls, then creates an
     /// emboss builder from the given feature, or from tag 0 when it is null.
@@ -488,7 +567,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (EmbossBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateOffsetEmbossBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a builder for the specified feature object.
     /// </summary>
@@ -509,7 +590,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (OffsetEmbossBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateDividefaceBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a divide-face builder. Its StartCall list is the block builder's list without
     /// features_modeling.
@@ -528,7 +611,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (DividefaceBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateOvercrownFeatureBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates an overcrown builder
     /// 
@@ -550,8 +635,10 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (OvercrownBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateCurvelengthBuilder is built from its other declaration in this class
     /// <summary>
     /// Returns a builder based on the given feature. The feature must 
     /// be of type curvelength
@@ -573,8 +660,10 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (CurveLengthBuilder)NXObjectManager.Get(result); 
     }
+#endif
 
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateDatumAxisBuilder is built from its other declaration in this class
     /// <summary>
     /// Returns a builder based on the given feature. The feature must be of 
     /// type datumAxis
@@ -594,7 +683,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (DatumAxisBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateDatumPlaneBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a builder for the specified feature object.
     /// </summary>
@@ -614,7 +705,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (DatumPlaneBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateResizePlaneBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a builder for the specified feature object.
     /// </summary>
@@ -634,7 +727,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (ResizePlaneBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateHoleFeatureBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a builder for the given feature object.  The feature must be of
     /// the type "Hole" or "multiple hole".
@@ -656,7 +751,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (HoleFeatureBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateRpoBuilder is built from its other declaration in this class
     /// <summary>
     /// Returns a builder based on the given feature. The feature must be of 
     /// type RPO
@@ -676,7 +773,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (RPOBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateChamferBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a builder for the given feature object.  The feature must be of
     /// the type "traditional chamfer"
@@ -697,7 +796,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (ChamferBuilder)NXObjectManager.Get(result); 
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateEdgeBlendBuilder is built from its other declaration in this class
     /// <summary>
     /// Converts a standard edge blend feature to one based on the class EdgeBlendBuilder.
     /// 
@@ -720,7 +821,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (EdgeBlendBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateUniteFeature is built from its other declaration in this class
     /// <summary>
     /// Unites the tool bodies into the target body in one kernel call and returns the resulting
     /// boolean features. The retain flags and allowNonAssociativeBoolean are passed through
@@ -746,7 +849,9 @@ public partial class FeatureCollection : TaggedObjectCollection
         // kernel returned.
         return (NXOpen.Features.BooleanFeature[])JAM.ToObjectArray(typeof(NXOpen.Features.BooleanFeature), __jamResult__, __jamResult__1); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSubtractFeature is built from its other declaration in this class
     /// <summary>
     /// Takes the same parameters and uses the same marshaling as CreateUniteFeature, but calls the
     /// subtract entry point. A null toolBodies array also throws at toolBodies.Length.
@@ -766,7 +871,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (NXOpen.Features.BooleanFeature[])JAM.ToObjectArray(typeof(NXOpen.Features.BooleanFeature), __jamResult__, __jamResult__1); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateIntersectFeature is built from its other declaration in this class
     /// <summary>
     /// Takes the same parameters and uses the same marshaling as CreateUniteFeature and
     /// CreateSubtractFeature, but calls the intersect entry point and returns its boolean features.
@@ -786,7 +893,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (NXOpen.Features.BooleanFeature[])JAM.ToObjectArray(typeof(NXOpen.Features.BooleanFeature), __jamResult__, __jamResult__1); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateVarsweepBuilder is built from its other declaration in this class
     /// <summary>
     /// Makes an existing varsweep feature editable.
     /// </summary>
@@ -805,7 +914,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (VarsweepBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateFaceBlendBuilder is built from its other declaration in this class
     /// <summary>
     /// Converts a standard face blend feature to one based on the class FaceBlendBuilder.
     /// 
@@ -828,7 +939,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (FaceBlendBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.GetFeatures is built from its other declaration in this class
     /// <summary>
     /// Gets the feature objects in this collection.
     /// </summary>
@@ -850,7 +963,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (NXOpen.Features.Feature[])JAM.ToObjectArray(typeof(NXOpen.Features.Feature), __jamResult__, __jamResult__1); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.FindObject is built from its other declaration in this class
     /// <summary>
     /// Finds a particular feature in the collection by its journal identifier. 
     /// The journal identifiers of undo marks cannot be found by this method. The
@@ -881,7 +996,9 @@ public partial class FeatureCollection : TaggedObjectCollection
         // is not a Feature.
         return (Feature)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.SuppressFeatures is built from its other declaration in this class
     /// <summary>
     /// Suppresses the specified set of features.
     /// </summary>
@@ -898,7 +1015,9 @@ public partial class FeatureCollection : TaggedObjectCollection
            throw NXException.Create(__jamReturn);
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.UnsuppressFeatures is built from its other declaration in this class
     /// <summary>
     /// Unsuppresses features when in a part opened in PMI mode. An array of the features that
     /// are actually unsuppressed is returned. This array may contain features that were not part
@@ -922,7 +1041,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (Feature[])JAM.ToObjectArray(typeof(Feature), __jamResult__, __jamResult__1); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSnapshotsOfFeatures is built from its other declaration in this class
     /// <summary>
     /// Takes snapshots of existing features.&lt;br&gt;&lt;br&gt;Snapshots are used for resolving &lt;br&gt;
     /// dependencies, during a save operation, that are broken because of previously &lt;br&gt;
@@ -951,7 +1072,9 @@ public partial class FeatureCollection : TaggedObjectCollection
         // reading errors. Any other handle is wrapped in a new ErrorList.
         return errlisthandle == IntPtr.Zero ? null : new ErrorList(errlisthandle); 
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.DeleteSnapshot is built from its other declaration in this class
     /// <summary>
     /// Removes snapshots taken for resolving dependencies, saved
     /// for boolean operations between solid bodies and sheet bodies, using 
@@ -970,8 +1093,10 @@ public partial class FeatureCollection : TaggedObjectCollection
            throw NXException.Create(__jamReturn);
         }
     }
+#endif
 
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.GetAssociatedFeature is built from its other declaration in this class
     /// <summary>
     /// Returns the feature associated with object in this collection.
     /// </summary>
@@ -991,7 +1116,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (Feature)NXObjectManager.Get(result); 
     }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateHumanBuilder is built from its other declaration in this class
     /// <summary>
     /// Registers solid_modeling and ug_human in two StartCall calls, then creates a human builder
     /// from the given feature, or from tag 0 when it is null.
@@ -1011,7 +1138,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (HumanBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateHumanPosturePredictionBuilder is built from its other declaration in this class
     public HumanPosturePredictionBuilder CreateHumanPosturePredictionBuilder(HumanPosturePrediction posturePrediction)
     {
         JAM.StartCall("solid_modeling");
@@ -1029,7 +1158,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (HumanPosturePredictionBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateOffsetSurfaceBuilder is built from its other declaration in this class
     /// <summary>
     /// Returns a builder based on the given feature. The feature must be of 
     /// type offsetSurface
@@ -1049,7 +1180,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (OffsetSurfaceBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateRibbonBuilder is built from its other declaration in this class
     /// <summary>
     /// Returns a builder based on the given feature. The feature must be of 
     /// type ribbon
@@ -1070,7 +1203,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (RibbonBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePatchBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a patch builder with only the solid_modeling license name. A null patch is sent as
     /// tag 0, and the returned tag is cast to PatchBuilder.
@@ -1089,8 +1224,10 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (PatchBuilder)NXObjectManager.Get(result); 
     }
+#endif
 
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateBooleanBuilder is built from its other declaration in this class
     /// <summary>
     /// Returns a builder based on the given feature.  The given feature
     /// must be of one of the following types:  subtract, unite or
@@ -1113,7 +1250,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (BooleanBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateBooleanBuilderUsingCollector is built from its other declaration in this class
     /// <summary>
     /// Returns a builder based on the given feature.  The given feature
     /// must be of one of the following types:  subtract, unite or
@@ -1136,7 +1275,9 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (BooleanBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateTrimBodyBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a builder for the trim body feature object.
     /// </summary>
@@ -1157,6 +1298,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (TrimBodyBuilder)NXObjectManager.Get(result); 
     }
+#endif
     
 }
 

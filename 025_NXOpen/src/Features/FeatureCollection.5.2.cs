@@ -1037,7 +1037,7 @@ namespace NXOpen.Features
         /// </summary>
         /// <param name="spline">Spline to edit, or NXOpen.Features.Spline.Null if new is to be created 
         ///  </param>
-        public NXOpen.Features.SketchSplineBuilder CreateSketchSplineBuilder(NXOpen.Features.Spline spline)
+        public NXOpen.Features.SketchSplineBuilder CreateSketchSplineBuilder(NXOpen.Spline spline)
         {
             Utilities.JAM.StartCall("features_modeling","geometric_tol");
             Utilities.JAM.StartCall("solid_modeling","geometric_tol");
@@ -1062,7 +1062,7 @@ namespace NXOpen.Features
         /// </summary>
         /// <param name="spline"> An existing spline, or NXOpen.NXObject.Null if a new spline is to be created 
         ///  </param>
-        public NXOpen.Features.DraftingSplineBuilder CreateDraftingSplineBuilder(NXOpen.Features.Spline spline)
+        public NXOpen.Features.DraftingSplineBuilder CreateDraftingSplineBuilder(NXOpen.Spline spline)
         {
             Utilities.JAM.StartCall("features_modeling");
             Utilities.JAM.StartCall("solid_modeling");

@@ -15,6 +15,7 @@ namespace NXOpen.Features
 
     public partial class FeatureCollection : TaggedObjectCollection
     {
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateWindshieldDatumBuilder is built from its other declaration in this class
         /// <summary>
         /// The Obsolete attribute only makes the compiler warn callers; at run time the method
         /// still runs the full native sequence. The result is typed as the general FeatureBuilder,
@@ -43,7 +44,9 @@ namespace NXOpen.Features
             // is not a FeatureBuilder at all.
             return (FeatureBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateVisionPlaneBuilder is built from its other declaration in this class
         /// <summary>
         /// Same sequence and license as CreateWindshieldDatumBuilder; only the native entry point
         /// and the argument differ.
@@ -63,7 +66,9 @@ namespace NXOpen.Features
             }
             return (FeatureBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateHoodVisibilityBuilder is built from its other declaration in this class
         /// <summary>
         /// Identical pattern to the two methods above: one license name, a nullable feature sent as
         /// a tag, and a FeatureBuilder result.
@@ -83,7 +88,9 @@ namespace NXOpen.Features
             }
             return (FeatureBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePedestrianProtectionBuilder is built from its other declaration in this class
         /// <summary>
         /// The last of the four single-license vehicle builders. It differs from them only in the
         /// native call it makes.
@@ -103,7 +110,9 @@ namespace NXOpen.Features
             }
             return (FeatureBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.SuspendModelDelayBeforeReorder is built from its other declaration in this class
         /// <summary>
         /// Takes only the collection's tag and returns nothing; success shows only as the absence
         /// of an exception. It uses the same license names, solid_modeling and geometric_tol, as
@@ -120,7 +129,9 @@ namespace NXOpen.Features
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.ReorderFeature is built from its other declaration in this class
         /// <summary>
         /// Moves the given features relative to target, and passes beforeOrAfter through unchanged.
         /// The features array must not be null: its Length is read while the native arguments are
@@ -143,7 +154,9 @@ namespace NXOpen.Features
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.RestoreModelDelayAfterReorder is built from its other declaration in this class
         /// <summary>
         /// Counterpart of SuspendModelDelayBeforeReorder, with the same license names and no
         /// argument beyond the collection's tag. This method does not check that a suspend came
@@ -159,7 +172,9 @@ namespace NXOpen.Features
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMirrorCurveBuilder is built from its other declaration in this class
         /// <summary>
         /// Typed builder factory. If the object under the returned tag is of another type, the
         /// final cast throws InvalidCastException even though the native call has already
@@ -177,7 +192,9 @@ namespace NXOpen.Features
             }
             return (MirrorCurveBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePromotionBuilder is built from its other declaration in this class
         /// <summary>
         /// The parameter is typed Promotion rather than Feature, so the compiler limits what
         /// callers can pass. A null value still crosses as Tag.Null.
@@ -194,7 +211,9 @@ namespace NXOpen.Features
             }
             return (PromotionBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateRefitFaceBuilder is built from its other declaration in this class
         /// <summary>
         /// Single solid_modeling license. A null refitFace becomes Tag.Null, and the result is cast
         /// to RefitFaceBuilder.
@@ -211,7 +230,9 @@ namespace NXOpen.Features
             }
             return (RefitFaceBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateEditDimensionBuilder is built from its other declaration in this class
         /// <summary>
         /// Unlike most factories here, this one takes no feature, so the native call receives only
         /// the collection's tag. It requests solid_modeling together with drafting.
@@ -228,7 +249,9 @@ namespace NXOpen.Features
             }
             return (EditDimensionBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateAdaptiveShellBuilder is built from its other declaration in this class
         /// <summary>
         /// StartCall runs twice, first with features_modeling and then with solid_modeling, each
         /// paired with cam_base and insp_programming. The license context is set once, after both
@@ -247,7 +270,9 @@ namespace NXOpen.Features
             }
             return (AdaptiveShellBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateShellFaceBuilder is built from its other declaration in this class
         /// <summary>
         /// Same two-list license sequence as CreateAdaptiveShellBuilder, here taking a ShellFace
         /// and returning a ShellFaceBuilder.
@@ -265,7 +290,9 @@ namespace NXOpen.Features
             }
             return (ShellFaceBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateChangeShellThicknessBuilder is built from its other declaration in this class
         /// <summary>
         /// Reuses the shellFace parameter name from the two previous methods, but takes a
         /// ChangeShellThickness and calls the change-shell-thickness native entry point.
@@ -283,7 +310,9 @@ namespace NXOpen.Features
             }
             return (ChangeShellThicknessBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateLinkedFacetBuilder is built from its other declaration in this class
         /// <summary>
         /// Single solid_modeling license. A null linkedFacet becomes Tag.Null, and the returned tag
         /// is cast to LinkedFacetBuilder.
@@ -300,7 +329,9 @@ namespace NXOpen.Features
             }
             return (LinkedFacetBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSilhouetteFlangeBuilder is built from its other declaration in this class
         /// <summary>
         /// Requests solid_modeling together with studio_free_form, the same pair
         /// CreateEdgeSymmetryBuilder uses.
@@ -317,7 +348,9 @@ namespace NXOpen.Features
             }
             return (SilhouetteFlangeBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateReplaceFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Uses the pointer-based convention. JAM.Lookup turns the collection's tag into a native
         /// pointer for the call, and the pointer returned in ptr is later turned back into a tag.
@@ -336,7 +369,9 @@ namespace NXOpen.Features
             // object. The cast to ReplaceFeatureBuilder comes last.
             return (ReplaceFeatureBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePaintParametersBuilder is built from its other declaration in this class
         /// <summary>
         /// Same pointer-in, pointer-out convention as CreateReplaceFeatureBuilder, with no feature
         /// argument.
@@ -355,7 +390,9 @@ namespace NXOpen.Features
             // as in CreateReplaceFeatureBuilder.
             return (PaintParametersBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSmoothSplineBuilder is built from its other declaration in this class
         /// <summary>
         /// Requests solid_modeling and drafting, the same pair as CreateEditDimensionBuilder.
         /// </summary>
@@ -371,7 +408,9 @@ namespace NXOpen.Features
             }
             return (SmoothSplineBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSymmetricBuilder is built from its other declaration in this class
         /// <summary>
         /// Follows the two-StartCall license sequence. A null symmetric is sent as Tag.Null.
         /// </summary>
@@ -388,7 +427,9 @@ namespace NXOpen.Features
             }
             return (SymmetricBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateFeatureReplayBuilder is built from its other declaration in this class
         /// <summary>
         /// Uses a mixed convention. The collection's tag is passed directly, as in the tag-based
         /// factories, but the result comes back as a pointer that JAM.Lookup turns into a tag.
@@ -405,7 +446,9 @@ namespace NXOpen.Features
             }
             return (FeatureReplayBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSplitBodyBuilder is built from its other declaration in this class
         /// <summary>
         /// Two split-body factories take the same SplitBody argument and return the same builder
         /// type. They differ only in the native entry point.
@@ -422,7 +465,9 @@ namespace NXOpen.Features
             }
             return (SplitBodyBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSplitBodyBuilderUsingCollector is built from its other declaration in this class
         public SplitBodyBuilder CreateSplitBodyBuilderUsingCollector(SplitBody splitBody)
         {
             JAM.StartCall("solid_modeling");
@@ -437,7 +482,9 @@ namespace NXOpen.Features
             }
             return (SplitBodyBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateTrimBody2Builder is built from its other declaration in this class
         /// <summary>
         /// Single-license, tag-based factory. A null trimBody2 becomes Tag.Null, and the result is
         /// cast to TrimBody2Builder.
@@ -454,7 +501,9 @@ namespace NXOpen.Features
             }
             return (TrimBody2Builder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateAngularDimensionBuilder is built from its other declaration in this class
         /// <summary>
         /// Uses the two-StartCall license sequence. A null angularDimension is sent as Tag.Null,
         /// and the result is cast to AngularDimBuilder.
@@ -472,7 +521,9 @@ namespace NXOpen.Features
             }
             return (AngularDimBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSectionEditBuilder is built from its other declaration in this class
         /// <summary>
         /// Single solid_modeling license. Nonzero status throws before the cast to
         /// SectionEditBuilder is attempted.
@@ -489,7 +540,9 @@ namespace NXOpen.Features
             }
             return (SectionEditBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePullFaceBuilder is built from its other declaration in this class
         /// <summary>
         /// Uses the same two license lists as the shell factories, then a single native call for
         /// the pull-face builder.
@@ -507,7 +560,9 @@ namespace NXOpen.Features
             }
             return (PullFaceBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMidSurfaceByFacePairsBuilder is built from its other declaration in this class
         /// <summary>
         /// Accepts the general Feature type, and this method does no type check of its own; the
         /// feature's tag is passed as it is.
@@ -524,7 +579,9 @@ namespace NXOpen.Features
             }
             return (MidSurfaceByFacePairsBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMidSurfaceUserDefinedBuilder is built from its other declaration in this class
         /// <summary>
         /// Single solid_modeling license. A null midsurfaceUserDefined becomes Tag.Null.
         /// </summary>
@@ -540,7 +597,9 @@ namespace NXOpen.Features
             }
             return (MidSurfaceUserDefinedBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePatternFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Also accepts a plain Feature. Only the result is narrowed, by the cast to
         /// PatternFeatureBuilder.
@@ -557,7 +616,9 @@ namespace NXOpen.Features
             }
             return (PatternFeatureBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateInstanceFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Single-feature overload. It passes one tag, or Tag.Null when instanceFeature is null.
         /// </summary>
@@ -573,7 +634,9 @@ namespace NXOpen.Features
             }
             return (InstanceFeatureBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateInstanceFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Array overload. It sends the count first and the tag array second, the reverse of
         /// ReorderFeature's order, followed by forClocking unchanged. Both overloads call the
@@ -598,7 +661,9 @@ namespace NXOpen.Features
             }
             return (InstanceFeatureBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateVehicleCoordinateSystemBuilder is built from its other declaration in this class
         /// <summary>
         /// One StartCall requests three license names here: nx_general_packaging, ug_body_design
         /// and nx_posture. The other deprecated vehicle builders request only the first.
@@ -616,7 +681,9 @@ namespace NXOpen.Features
             }
             return (FeatureBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateAestheticFaceBlendBuilder is built from its other declaration in this class
         /// <summary>
         /// Requests only studio_free_form without solid_modeling, as CreateIformBuilder also does.
         /// </summary>
@@ -632,7 +699,9 @@ namespace NXOpen.Features
             }
             return (AestheticFaceBlendBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateEdgeSymmetryBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes a general Feature but returns the specific EdgeSymmetryBuilder. The cast throws
         /// InvalidCastException if the returned tag maps to another type.
@@ -649,7 +718,9 @@ namespace NXOpen.Features
             }
             return (EdgeSymmetryBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateReplaceBlendBuilder is built from its other declaration in this class
         /// <summary>
         /// Two-list license sequence. A null replaceBlend becomes Tag.Null before the native call.
         /// </summary>
@@ -666,7 +737,9 @@ namespace NXOpen.Features
             }
             return (ReplaceBlendBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.ReplaceWithIndependentSketch is built from its other declaration in this class
         /// <summary>
         /// Converts the given features to independent sketches and returns a conversion report, or
         /// null. StartCall is given no license names here, and the features cross as native
@@ -697,7 +770,9 @@ namespace NXOpen.Features
             }
             return report;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMakeOffsetBuilder is built from its other declaration in this class
         /// <summary>
         /// Same two-list license sequence as the other face-editing factories. A null makeOffset
         /// becomes Tag.Null.
@@ -715,7 +790,9 @@ namespace NXOpen.Features
             }
             return (MakeOffsetBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateOptimizeFaceBuilder is built from its other declaration in this class
         /// <summary>
         /// No feature argument; the builder comes from the collection's tag alone, after both
         /// license lists have been started.
@@ -733,7 +810,9 @@ namespace NXOpen.Features
             }
             return (OptimizeFaceBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateShowRelatedFacesBuilder is built from its other declaration in this class
         /// <summary>
         /// Like CreateOptimizeFaceBuilder, it takes no argument and returns a builder cast from the
         /// returned tag.
@@ -751,7 +830,9 @@ namespace NXOpen.Features
             }
             return (ShowRelatedFacesBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateFixedBuilder is built from its other declaration in this class
         /// <summary>
         /// A null makeFix becomes Tag.Null, and the result is cast to FixedBuilder.
         /// </summary>
@@ -768,7 +849,9 @@ namespace NXOpen.Features
             }
             return (FixedBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateLabelChamferBuilder is built from its other declaration in this class
         /// <summary>
         /// This chamfer factory and CreateResizeChamferBuilder below share the two-list license
         /// sequence and differ only in feature type and native entry point.
@@ -786,7 +869,9 @@ namespace NXOpen.Features
             }
             return (LabelChamferBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateResizeChamferBuilder is built from its other declaration in this class
         /// <summary>
         /// A null resizeChamfer is sent as Tag.Null, and a nonzero status throws before the cast.
         /// </summary>
@@ -803,7 +888,9 @@ namespace NXOpen.Features
             }
             return (ResizeChamferBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMapleBuilder is built from its other declaration in this class
         /// <summary>
         /// Marked obsolete in favor of CreateMathIntegrationBuilder in this class, which runs the
         /// identical sequence with MathIntegration types. Callers get a compile-time warning, but
@@ -822,7 +909,9 @@ namespace NXOpen.Features
             }
             return (MapleBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMathIntegrationBuilder is built from its other declaration in this class
         /// <summary>
         /// Single solid_modeling license, with the same steps as CreateMapleBuilder and a different
         /// native entry point.
@@ -839,7 +928,9 @@ namespace NXOpen.Features
             }
             return (MathIntegrationBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateConcaveFacesBuilder is built from its other declaration in this class
         /// <summary>
         /// Tag-based factory. A null concaveFaces becomes Tag.Null.
         /// </summary>
@@ -855,7 +946,9 @@ namespace NXOpen.Features
             }
             return (ConcaveFacesBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateVirtualCurveBuilder is built from its other declaration in this class
         /// <summary>
         /// Single solid_modeling license. The returned tag is cast to VirtualCurveBuilder.
         /// </summary>
@@ -871,7 +964,9 @@ namespace NXOpen.Features
             }
             return (VirtualCurveBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateVirtualBlendEdgeBuilder is built from its other declaration in this class
         /// <summary>
         /// As in ReplaceWithIndependentSketch, StartCall is given no license names. It takes no
         /// feature and builds from the collection's tag alone.
@@ -888,7 +983,9 @@ namespace NXOpen.Features
             }
             return (VirtualBlendEdgeBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateIformBuilder is built from its other declaration in this class
         /// <summary>
         /// Requests studio_free_form only. A null iform becomes Tag.Null, and the result is cast to
         /// IFormBuilder.
@@ -905,7 +1002,9 @@ namespace NXOpen.Features
             }
             return (IFormBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateLawCurveBuilder is built from its other declaration in this class
         /// <summary>
         /// Same tag-based pattern with a single solid_modeling license: a null lawCurve becomes
         /// Tag.Null, a nonzero status throws, and the returned tag maps to a LawCurveBuilder.
@@ -922,5 +1021,6 @@ namespace NXOpen.Features
             }
             return (LawCurveBuilder) NXObjectManager.Get(tag);
         }
+#endif
     }
 }

@@ -198,7 +198,7 @@ namespace NXOpen.Features
         /// value.
         /// </summary>
         [DllImport("libjafeatures", EntryPoint = "XJA_FEATURE_create_raster_image", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-        static extern int JA_FEATURE_create_raster_image(Tag part, ref Point3d origin, ref Matrix3x3 matrix, double length, double height, IntPtr imageFileName, double translucency, NXOpen.RasterImage.MaxTextureSize maximumTextureSize, out Tag rasterImage);
+        static extern int JA_FEATURE_create_raster_image(Tag part, ref Point3d origin, ref Matrix3x3 matrix, double length, double height, IntPtr imageFileName, double translucency, NXOpen.Features.RasterImage.MaxTextureSize maximumTextureSize, out Tag rasterImage);
         [DllImport("libjafeatures", EntryPoint = "XJA_FEATURE_create_master_cut_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         static extern int JA_FEATURE_create_master_cut_builder(Tag part, Tag masterCut, out Tag builder);
         [DllImport("libjafeatures", EntryPoint = "XJA_FEATURE_create_aocs_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

@@ -18,62 +18,117 @@ namespace NXOpen.Features
     /// </summary>
     public partial class FeatureCollection : TaggedObjectCollection
     {
+#if NXOPEN_REPEAT // repeat: FeatureCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// Owning part, held as a managed BasePart. The declarations below take the part only as a
         /// Tag or as a raw IntPtr, never as a BasePart, so whatever calls them has to supply the
         /// part in the form the chosen declaration expects.
         /// </summary>
         private BasePart m_owner;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.sheetmetalManager is built from its other declaration in this class
         /// <summary>
         /// From here down, each field holds one specialised collection or manager. As reference
         /// fields they start as null, and no declaration here assigns them, so code that reads one
         /// must either set it first or cope with null.
         /// </summary>
         private NXOpen.Features.SheetMetal.SheetmetalManager sheetmetalManager;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.aeroSheetmetalManager is built from its other declaration in this class
         /// <summary>
         /// A separate type from the manager on the line above, although both come from the
         /// NXOpen.Features.SheetMetal namespace; neither field can be substituted for the other.
         /// </summary>
         private NXOpen.Features.SheetMetal.AeroSheetmetalManager aeroSheetmetalManager;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.dies is built from its other declaration in this class
         /// <summary>
         /// Fully qualified because the Die namespace is not imported; only the System namespaces
         /// are.
         /// </summary>
         private NXOpen.Die.DieCollection dies;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.weldManager is built from its other declaration in this class
         /// <summary>
         /// Fully qualified for the same reason: NXOpen.Weld is not among the using directives.
         /// </summary>
         private NXOpen.Weld.WeldManager weldManager;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.automotiveCollection is built from its other declaration in this class
         /// <summary>
         /// Unqualified collection types from here down resolve through the enclosing
         /// NXOpen.Features and NXOpen namespaces, since the using directives bring in only System
         /// namespaces.
         /// </summary>
         private AutomotiveCollection automotiveCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.shipCollection is built from its other declaration in this class
         private ShipCollection shipCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.toolingCollection is built from its other declaration in this class
         private ToolingCollection toolingCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.synchronousEdgeCollection is built from its other declaration in this class
         private SynchronousEdgeCollection synchronousEdgeCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.sweepFeatureCollection is built from its other declaration in this class
         private SweepFeatureCollection sweepFeatureCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.synchronousCurveCollection is built from its other declaration in this class
         private SynchronousCurveCollection synchronousCurveCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.vehicleDesignCollection is built from its other declaration in this class
         private VehicleDesignCollection vehicleDesignCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.designFeatureCollection is built from its other declaration in this class
         private DesignFeatureCollection designFeatureCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.freeformCurveCollection is built from its other declaration in this class
         private FreeformCurveCollection freeformCurveCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.freeformSurfaceCollection is built from its other declaration in this class
         private FreeformSurfaceCollection freeformSurfaceCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.trimFeatureCollection is built from its other declaration in this class
         private TrimFeatureCollection trimFeatureCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.toolingFeatureCollection is built from its other declaration in this class
         private ToolingFeatureCollection toolingFeatureCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.customAttributeCollection is built from its other declaration in this class
         private CustomAttributeCollection customAttributeCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.aeroCollection is built from its other declaration in this class
         private AeroCollection aeroCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.curveFeatureCollection is built from its other declaration in this class
         private CurveFeatureCollection curveFeatureCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.geodesicSketchCollection is built from its other declaration in this class
         private GeodesicSketchCollection geodesicSketchCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.customFeatureDataCollection is built from its other declaration in this class
         private CustomFeatureDataCollection customFeatureDataCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.latticeFeatureCollection is built from its other declaration in this class
         private LatticeFeatureCollection latticeFeatureCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.printCsysFeatureCollection is built from its other declaration in this class
         private PrintCsysFeatureCollection printCsysFeatureCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.detailFeatureCollection is built from its other declaration in this class
         private DetailFeatureCollection detailFeatureCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.morphMeshCollection is built from its other declaration in this class
         private MorphMeshCollection morphMeshCollection;
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureCollection.structureDesignCollection is built from its other declaration in this class
         private StructureDesignCollection structureDesignCollection;
+#endif
         private AECDesignCollection aECDesignCollection;
         private AVDACollection aVDACollection;
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.FeatureCollectionEnumerate is built from its other declaration in this class
         /// <summary>
         /// Walks the collection with a context tag instead of a part. Because tag is passed by
         /// reference, the native code sees the caller's value and can overwrite it. state is passed
@@ -85,8 +140,10 @@ namespace NXOpen.Features
         /// </summary>
         [DllImport("libjafeatures", EntryPoint = "XJA_FeatureCollection_enumerate", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int FeatureCollectionEnumerate(Tag context, ref Tag tag, byte[] state);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_mesh_surface_builder is built from its other declaration in this class
         /// <summary>
         /// This is the common builder-factory shape used by most declarations below. The part tag
         /// and one object tag go in by value, and the new builder comes back only through the out
@@ -97,7 +154,9 @@ namespace NXOpen.Features
         Tag part,
         Tag meshSurf,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_block_feature_builder is built from its other declaration in this class
         /// <summary>
         /// Block counterpart of the mesh-surface factory. The block tag goes in by value, so the
         /// native call cannot change the caller's copy.
@@ -107,8 +166,10 @@ namespace NXOpen.Features
         Tag part,
         Tag block,
         out Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_copy_paste_builder is built from its other declaration in this class
         /// <summary>
         /// The part goes in as a raw IntPtr and the builder comes back as an IntPtr, not a Tag, so
         /// the caller converts both sides itself. The array goes in as a pointer to its first
@@ -121,7 +182,9 @@ namespace NXOpen.Features
             int nFeatures,
             Tag[] features,
             out IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_reference_mapper_builder is built from its other declaration in this class
         /// <summary>
         /// The argument forms are mixed: the part is a raw pointer, the Boolean builder is a Tag,
         /// and the result is a pointer. Each needs its own conversion before and after the call.
@@ -131,7 +194,9 @@ namespace NXOpen.Features
             IntPtr part,
             Tag booleanBuilderTag,
             out IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_extrude_builder is built from its other declaration in this class
         /// <summary>
         /// The managed name drops the leading X of the export. The EntryPoint string, not the
         /// method name, decides which symbol is bound, and a missing symbol raises
@@ -142,7 +207,9 @@ namespace NXOpen.Features
         Tag part,
         Tag extrude,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_user_defined_object_feature_builder is built from its other declaration in this class
         /// <summary>
         /// The object tag here is named udoFeature. Otherwise the marshalling is the same as the
         /// extrude factory: two tags in, one builder tag out.
@@ -152,7 +219,9 @@ namespace NXOpen.Features
         Tag part,
         Tag udoFeature,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_revolve_builder is built from its other declaration in this class
         /// <summary>
         /// Revolve counterpart of the extrude factory, with identical parameter order and types.
         /// </summary>
@@ -161,7 +230,9 @@ namespace NXOpen.Features
         Tag part,
         Tag revolve,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_emboss_builder is built from its other declaration in this class
         /// <summary>
         /// Part tag and emboss tag in, builder tag out. The neighbouring offset-emboss factory has
         /// the same signature.
@@ -171,7 +242,9 @@ namespace NXOpen.Features
         Tag part,
         Tag emboss,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_offset_emboss_builder is built from its other declaration in this class
         /// <summary>
         /// Shares its signature with the emboss factory above. Only the export name separates them,
         /// so calling the wrong one still compiles and simply runs a different native routine.
@@ -181,7 +254,9 @@ namespace NXOpen.Features
         Tag part,
         Tag offsetEmboss,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_divideface_builder is built from its other declaration in this class
         /// <summary>
         /// Divide-face factory. The second tag is passed exactly as the caller supplies it.
         /// </summary>
@@ -190,7 +265,9 @@ namespace NXOpen.Features
         Tag part,
         Tag divideface,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_overcrown_feature_builder is built from its other declaration in this class
         /// <summary>
         /// Overcrown factory, with the same two-tags-in, tag-out layout.
         /// </summary>
@@ -199,7 +276,9 @@ namespace NXOpen.Features
         Tag part,
         Tag overcrown,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_curvelength_builder is built from its other declaration in this class
         /// <summary>
         /// Curve-length factory, with the same marshalling as its neighbours.
         /// </summary>
@@ -208,7 +287,9 @@ namespace NXOpen.Features
         Tag part,
         Tag curvelength,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_datum_axis_builder is built from its other declaration in this class
         /// <summary>
         /// Datum-axis factory. The paired datum-plane and datum-csys factories below keep the same
         /// parameter order.
@@ -218,7 +299,9 @@ namespace NXOpen.Features
         Tag part,
         Tag datumAxis,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_datum_plane_builder is built from its other declaration in this class
         /// <summary>
         /// Datum-plane factory. The object tag is named dplane.
         /// </summary>
@@ -227,7 +310,9 @@ namespace NXOpen.Features
         Tag part,
         Tag dplane,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_resize_plane_builder is built from its other declaration in this class
         /// <summary>
         /// Resize-plane factory, bound to a separate export from the datum-plane one.
         /// </summary>
@@ -236,7 +321,9 @@ namespace NXOpen.Features
         Tag part,
         Tag resizePlane,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_hole_feature_builder is built from its other declaration in this class
         /// <summary>
         /// Hole factory. A hole-package factory and a resize-hole factory appear further down, each
         /// with its own export.
@@ -246,7 +333,9 @@ namespace NXOpen.Features
         Tag part,
         Tag hole,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_rpo_builder is built from its other declaration in this class
         /// <summary>
         /// The second tag is named rpo and is passed as given, with no conversion.
         /// </summary>
@@ -255,7 +344,9 @@ namespace NXOpen.Features
         Tag part,
         Tag rpo,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_chamfer_builder is built from its other declaration in this class
         /// <summary>
         /// Chamfer factory. Label-chamfer and resize-chamfer factories later use the same signature
         /// with different exports.
@@ -265,7 +356,9 @@ namespace NXOpen.Features
         Tag part,
         Tag chamfer,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_edge_blend_builder is built from its other declaration in this class
         /// <summary>
         /// Edge-blend factory. Face, styled, aesthetic, flow and replace blend factories appear
         /// separately below.
@@ -275,7 +368,9 @@ namespace NXOpen.Features
         Tag part,
         Tag edgeblend,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_unite_feature is built from its other declaration in this class
         /// <summary>
         /// Runs the Boolean directly and returns features, not a builder. toolBodies must hold
         /// numToolBodies tags. The input bools have no MarshalAs, so each is sent as a four-byte
@@ -297,7 +392,9 @@ namespace NXOpen.Features
         [MarshalAs(UnmanagedType.U1)] out bool unparameterizedSolids, 
         out int numFeatures,
         out IntPtr features);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_subtract_feature is built from its other declaration in this class
         /// <summary>
         /// Uses the same parameter list and marshalling as the unite import; only the export
         /// differs. Shared caller code must keep this order: target, retain flag, tool count,
@@ -316,8 +413,10 @@ namespace NXOpen.Features
         [MarshalAs(UnmanagedType.U1)] out bool unparameterizedSolids,        
         out int numFeatures,
         out IntPtr features);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_intersect_feature is built from its other declaration in this class
         /// <summary>
         /// The third Boolean import, identical in shape to unite and subtract. An empty tool array
         /// would be paired with numToolBodies 0.
@@ -335,7 +434,9 @@ namespace NXOpen.Features
         [MarshalAs(UnmanagedType.U1)] out bool unparameterizedSolids, 
         out int numFeatures,
         out IntPtr features);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_varsweep_builder is built from its other declaration in this class
         /// <summary>
         /// Variational-sweep factory, taking the part and one tag and returning a builder tag.
         /// </summary>
@@ -344,7 +445,9 @@ namespace NXOpen.Features
         Tag part,
         Tag varsweep,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_face_blend_builder is built from its other declaration in this class
         /// <summary>
         /// Face-blend factory. Its signature matches the edge-blend factory, but it binds a
         /// different export.
@@ -354,7 +457,9 @@ namespace NXOpen.Features
         Tag part,
         Tag faceBlend,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_get_features is built from its other declaration in this class
         /// <summary>
         /// Lists the part's features as a count plus a pointer to an unmanaged array. Nothing here
         /// copies the array into managed memory, so the reader bounds its walk with nFeatures, and
@@ -363,7 +468,9 @@ namespace NXOpen.Features
         [DllImport("libjafeatures", EntryPoint = "XJA_FEATURE_get_features", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_get_features(
         Tag part, out int nFeatures, out IntPtr features);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_find_object is built from its other declaration in this class
         /// <summary>
         /// The identifier is a raw IntPtr, so CharSet.Ansi does not convert it. The caller must put
         /// the text in unmanaged memory, for example with Marshal.StringToHGlobalAnsi, and release
@@ -373,8 +480,10 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_find_object(
         Tag @object,
         IntPtr journalIdentifier, out Tag found);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_suppress_features is built from its other declaration in this class
         /// <summary>
         /// Suppression takes a counted feature array and returns nothing but the int. nFeatures
         /// must equal features.Length.
@@ -384,7 +493,9 @@ namespace NXOpen.Features
         Tag part,
         int nFeatures,
         Tag[] features);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_unsuppress_features is built from its other declaration in this class
         /// <summary>
         /// Same input as suppression, but adds a second counted list that the native code fills. An
         /// nErrorFeatures of zero leaves nothing to read behind errorFeatures.
@@ -396,8 +507,10 @@ namespace NXOpen.Features
         Tag[] features,
         out int nErrorFeatures, 
         out IntPtr errorFeatures);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_snapshots_of_features is built from its other declaration in this class
         /// <summary>
         /// errors comes back as a lone IntPtr with no companion count. This signature therefore
         /// gives no size for what it points to, and the reader must know the layout from elsewhere.
@@ -408,7 +521,9 @@ namespace NXOpen.Features
         int nFeatures,
         Tag[] features,
         out IntPtr errors);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_delete_snapshot is built from its other declaration in this class
         /// <summary>
         /// Takes the part and a single feature tag and returns nothing but the int, so any effect
         /// is visible only on the native side.
@@ -417,13 +532,17 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_delete_snapshot(
         Tag part,
         Tag feature);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_get_associated_feature is built from its other declaration in this class
         [DllImport("libjafeatures", EntryPoint = "XJA_FEATURE_get_associated_feature", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_get_associated_feature(
         Tag part,
         Tag @object,
         out Tag feature);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_human_builder is built from its other declaration in this class
         /// <summary>
         /// Human factory, with the usual two tags in and one builder tag out.
         /// </summary>
@@ -432,7 +551,9 @@ namespace NXOpen.Features
         Tag part,
         Tag human,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_human_posture_prediction_builder is built from its other declaration in this class
         /// <summary>
         /// Here the second argument is a raw IntPtr, not a Tag, while the builder still returns as
         /// a Tag. The caller must pass a pointer value, not a tag.
@@ -442,7 +563,9 @@ namespace NXOpen.Features
         Tag part,
         IntPtr posturePrediction,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_offset_surface_builder is built from its other declaration in this class
         /// <summary>
         /// Offset-surface factory. Offset-face, offset-region and variable-offset factories are
         /// bound separately.
@@ -452,7 +575,9 @@ namespace NXOpen.Features
         Tag part,
         Tag offsetSurface,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_ribbon_builder is built from its other declaration in this class
         /// <summary>
         /// Ribbon factory, same layout.
         /// </summary>
@@ -461,7 +586,9 @@ namespace NXOpen.Features
         Tag part,
         Tag ribbon,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_patch_builder is built from its other declaration in this class
         /// <summary>
         /// Patch factory. The patch-openings factory below uses a different export.
         /// </summary>
@@ -470,8 +597,10 @@ namespace NXOpen.Features
         Tag part,
         Tag patch,
         out Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_boolean_builder is built from its other declaration in this class
         /// <summary>
         /// Boolean builder factory. Unlike the direct unite, subtract and intersect imports, this
         /// returns a builder tag, not a counted feature list.
@@ -481,7 +610,9 @@ namespace NXOpen.Features
         Tag part,
         Tag booleanFeature,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_boolean_builder_using_collector is built from its other declaration in this class
         /// <summary>
         /// Signature identical to the Boolean builder factory above, but bound to the
         /// collector-based export. Callers pick between them only by which method they call.
@@ -491,8 +622,10 @@ namespace NXOpen.Features
         Tag part,
         Tag booleanFeature,
         out Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_trim_body_builder is built from its other declaration in this class
         /// <summary>
         /// Trim-body factory. A trim-body2 factory with the same signature appears further down.
         /// </summary>
@@ -501,7 +634,9 @@ namespace NXOpen.Features
         Tag part,
         Tag trimbodyFeat,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_shell_builder is built from its other declaration in this class
         /// <summary>
         /// Shell factory. The adaptive-shell, shell-face and change-thickness factories below are
         /// separate exports.
@@ -511,8 +646,10 @@ namespace NXOpen.Features
         Tag part,
         Tag shell,
         out Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_datum_csys_builder is built from its other declaration in this class
         /// <summary>
         /// Datum coordinate-system factory, keeping the part-then-object order.
         /// </summary>
@@ -521,7 +658,9 @@ namespace NXOpen.Features
         Tag part,
         Tag datumCsys,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_draft_builder is built from its other declaration in this class
         /// <summary>
         /// Draft factory. The draft-body factory below has the same signature and a different
         /// export.
@@ -531,7 +670,9 @@ namespace NXOpen.Features
         Tag part,
         Tag draft,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_raster_image is built from its other declaration in this class
         /// <summary>
         /// Creates the image object directly, without a builder. origin and matrix are passed by
         /// reference, so the native code gets pointers to the caller's structs, not copies.
@@ -550,8 +691,10 @@ namespace NXOpen.Features
         double translucency,
         RasterImage.MaxTextureSize maximumTextureSize, 
         out Tag rasterImage);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_master_cut_builder is built from its other declaration in this class
         /// <summary>
         /// Master-cut factory. A visibility query for master cuts is declared further down.
         /// </summary>
@@ -560,7 +703,9 @@ namespace NXOpen.Features
         Tag part,
         Tag masterCut,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_aocs_builder is built from its other declaration in this class
         /// <summary>
         /// The second tag is passed straight through under the name aocs.
         /// </summary>
@@ -569,7 +714,9 @@ namespace NXOpen.Features
         Tag part,
         Tag aocs,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_CreateOffsetFaceBuilder is built from its other declaration in this class
         /// <summary>
         /// The export spelling differs in style from its neighbours. The EntryPoint string must
         /// match the library symbol as written, or the first call fails to bind.
@@ -579,8 +726,10 @@ namespace NXOpen.Features
         Tag part,
         Tag offsetface,
         out Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_tube_builder is built from its other declaration in this class
         /// <summary>
         /// Tube factory, same two-tag layout.
         /// </summary>
@@ -589,8 +738,10 @@ namespace NXOpen.Features
         Tag part,
         Tag tube,
         out Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_mirror_feature_builder is built from its other declaration in this class
         /// <summary>
         /// Mirror-feature factory. Its signature equals the mirror factory that follows, but the
         /// exports differ.
@@ -600,8 +751,10 @@ namespace NXOpen.Features
         Tag part,
         Tag mirrorFea,
         out Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_mirror_builder is built from its other declaration in this class
         /// <summary>
         /// A distinct export from the mirror-feature factory above, taking a tag named
         /// mirrorFeature. The similar names must not be swapped.
@@ -611,8 +764,10 @@ namespace NXOpen.Features
         Tag part,
         Tag mirrorFeature,
         out Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_scale_builder is built from its other declaration in this class
         /// <summary>
         /// Scale factory.
         /// </summary>
@@ -621,7 +776,9 @@ namespace NXOpen.Features
         Tag part,
         Tag scale,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_sew_builder is built from its other declaration in this class
         /// <summary>
         /// Sew factory. The unsew factory further down has its own export.
         /// </summary>
@@ -630,7 +787,9 @@ namespace NXOpen.Features
         Tag part,
         Tag sew,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_section_curve_builder is built from its other declaration in this class
         /// <summary>
         /// Section-curve factory. The object tag is named sectionCurves.
         /// </summary>
@@ -639,7 +798,9 @@ namespace NXOpen.Features
         Tag part,
         Tag sectionCurves,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_intersection_curve_builder is built from its other declaration in this class
         /// <summary>
         /// Intersection-curve factory, same marshalling.
         /// </summary>
@@ -648,7 +809,9 @@ namespace NXOpen.Features
         Tag part,
         Tag intersectionCurve,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_thicken_builder is built from its other declaration in this class
         /// <summary>
         /// Thicken factory.
         /// </summary>
@@ -657,7 +820,9 @@ namespace NXOpen.Features
         Tag part,
         Tag thicken,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_trim_extend_builder is built from its other declaration in this class
         /// <summary>
         /// Trim-extend factory.
         /// </summary>
@@ -666,7 +831,9 @@ namespace NXOpen.Features
         Tag part,
         Tag trimExtend,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_geomcopy_builder is built from its other declaration in this class
         /// <summary>
         /// Geometry-copy factory, taking a tag named geomcopy.
         /// </summary>
@@ -675,7 +842,9 @@ namespace NXOpen.Features
         Tag part,
         Tag geomcopy,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_project_curve_builder is built from its other declaration in this class
         /// <summary>
         /// Project-curve factory.
         /// </summary>
@@ -684,7 +853,9 @@ namespace NXOpen.Features
         Tag part,
         Tag projectCurve,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_extract_face_builder is built from its other declaration in this class
         /// <summary>
         /// Extract-face factory. Its parameter is named copyFace, like the copy-face factory below,
         /// but the two bind different exports.
@@ -694,7 +865,9 @@ namespace NXOpen.Features
         Tag part,
         Tag copyFace,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_join_curves_builder is built from its other declaration in this class
         /// <summary>
         /// Takes the part as a Tag but returns the builder as a raw IntPtr, so the result needs a
         /// pointer-to-object conversion instead of tag lookup.
@@ -704,7 +877,9 @@ namespace NXOpen.Features
         Tag part,
         Tag joinCurves,
         out IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_studio_spline_builder is built from its other declaration in this class
         /// <summary>
         /// Studio-spline factory. A separate _ex export with the same signature is declared later.
         /// </summary>
@@ -713,7 +888,9 @@ namespace NXOpen.Features
         Tag part,
         Tag splineFeature,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_curve_on_surface_builder is built from its other declaration in this class
         /// <summary>
         /// Curve-on-surface factory, taking a tag named cosFeature.
         /// </summary>
@@ -722,7 +899,9 @@ namespace NXOpen.Features
         Tag part,
         Tag cosFeature,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_untrim_builder is built from its other declaration in this class
         /// <summary>
         /// Untrim factory.
         /// </summary>
@@ -731,7 +910,9 @@ namespace NXOpen.Features
         Tag part,
         Tag untrim,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_wave_datum_builder is built from its other declaration in this class
         /// <summary>
         /// Wave datum factory. The next three wave factories repeat this signature with their own
         /// exports.
@@ -741,7 +922,9 @@ namespace NXOpen.Features
         Tag part,
         Tag wavedatum,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_wave_sketch_builder is built from its other declaration in this class
         /// <summary>
         /// Wave-sketch factory.
         /// </summary>
@@ -750,7 +933,9 @@ namespace NXOpen.Features
         Tag part,
         Tag wavesketch,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_wave_routing_builder is built from its other declaration in this class
         /// <summary>
         /// Wave-routing factory.
         /// </summary>
@@ -759,7 +944,9 @@ namespace NXOpen.Features
         Tag part,
         Tag waverouting,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_wave_point_builder is built from its other declaration in this class
         /// <summary>
         /// Wave-point factory.
         /// </summary>
@@ -768,7 +955,9 @@ namespace NXOpen.Features
         Tag part,
         Tag wavepoint,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_trimsheet_builder is built from its other declaration in this class
         /// <summary>
         /// Trim-sheet factory.
         /// </summary>
@@ -777,7 +966,9 @@ namespace NXOpen.Features
         Tag part,
         Tag trimSheet,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_circular_blend_curve_builder is built from its other declaration in this class
         /// <summary>
         /// Circular blend-curve factory.
         /// </summary>
@@ -786,7 +977,9 @@ namespace NXOpen.Features
         Tag part,
         Tag circularBlendCurve,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_rapid_surface_builder is built from its other declaration in this class
         /// <summary>
         /// Rapid-surface factory.
         /// </summary>
@@ -795,7 +988,9 @@ namespace NXOpen.Features
         Tag part,
         Tag rapidSurface,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_unsew_builder is built from its other declaration in this class
         /// <summary>
         /// Unsew factory, the counterpart of the sew export above.
         /// </summary>
@@ -804,7 +999,9 @@ namespace NXOpen.Features
         Tag part,
         Tag unsew,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_mirror_body_builder is built from its other declaration in this class
         /// <summary>
         /// Mirror-body factory, one of several mirror exports here.
         /// </summary>
@@ -813,7 +1010,9 @@ namespace NXOpen.Features
         Tag part,
         Tag mirrorBody,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_draft_body_builder is built from its other declaration in this class
         /// <summary>
         /// Draft-body factory, distinct from the plain draft factory.
         /// </summary>
@@ -822,7 +1021,9 @@ namespace NXOpen.Features
         Tag part,
         Tag draftBody,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_get_part_features_with_new_alerts is built from its other declaration in this class
         /// <summary>
         /// Returns a counted unmanaged list of features, like get_features. The count bounds how
         /// many tags may be read from the pointer.
@@ -832,7 +1033,9 @@ namespace NXOpen.Features
         Tag part,
         out int numFeatures, 
         out IntPtr features);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_get_all_part_features_with_alerts is built from its other declaration in this class
         /// <summary>
         /// Same shape as the query above but a different export; both write only through the two
         /// out parameters.
@@ -842,7 +1045,9 @@ namespace NXOpen.Features
         Tag part,
         out int numFeatures, 
         out IntPtr features);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_global_shaping_builder is built from its other declaration in this class
         /// <summary>
         /// Global-shaping factory.
         /// </summary>
@@ -851,7 +1056,9 @@ namespace NXOpen.Features
         Tag part,
         Tag globalShaping,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_trim_curve_builder is built from its other declaration in this class
         /// <summary>
         /// The EntryPoint carries an extra prefix before the JA_FEATURE name, so this binds a
         /// different symbol from the one the managed name suggests. The string has to stay exactly
@@ -862,7 +1069,9 @@ namespace NXOpen.Features
         Tag part,
         Tag trimCurve,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_trim_curve_builder_in_sketch is built from its other declaration in this class
         /// <summary>
         /// A sketch variant with its own prefixed export. Its signature equals the trim-curve
         /// import above, so the method name alone decides which export runs.
@@ -872,7 +1081,9 @@ namespace NXOpen.Features
         Tag part,
         Tag trimCurve,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_offset_curve_builder is built from its other declaration in this class
         /// <summary>
         /// Offset-curve factory.
         /// </summary>
@@ -881,7 +1092,9 @@ namespace NXOpen.Features
         Tag part,
         Tag offsetCurve,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_delete_all_part_informational_feature_alerts is built from its other declaration in this class
         /// <summary>
         /// Takes only the part and has no outputs besides the int. It acts on the whole part, not
         /// on a feature list; the counted delete_informational_alerts import further down covers
@@ -890,7 +1103,9 @@ namespace NXOpen.Features
         [DllImport("libjafeatures", EntryPoint = "XJA_FEATURE_delete_all_part_informational_feature_alerts", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_delete_all_part_informational_feature_alerts(
         Tag part);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_through_curve_mesh_builder is built from its other declaration in this class
         /// <summary>
         /// Returns the builder as a raw IntPtr, like join curves and through curves.
         /// </summary>
@@ -899,7 +1114,9 @@ namespace NXOpen.Features
         Tag part,
         Tag throughCurveMesh,
         out IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_bridge_curve_builder is built from its other declaration in this class
         /// <summary>
         /// Bridge-curve factory. A bridge-curve _ex export with the same signature is declared
         /// further down.
@@ -909,7 +1126,9 @@ namespace NXOpen.Features
         Tag part,
         Tag bridgeCurve,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_swept_builder is built from its other declaration in this class
         /// <summary>
         /// Swept factory.
         /// </summary>
@@ -918,7 +1137,9 @@ namespace NXOpen.Features
         Tag part,
         Tag swept,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_cylinder_builder is built from its other declaration in this class
         /// <summary>
         /// Cylinder factory. The cone and sphere factories below share the layout.
         /// </summary>
@@ -927,7 +1148,9 @@ namespace NXOpen.Features
         Tag part,
         Tag cylinder,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_composite_curve_builder is built from its other declaration in this class
         /// <summary>
         /// Composite-curve factory.
         /// </summary>
@@ -936,7 +1159,9 @@ namespace NXOpen.Features
         Tag part,
         Tag compositeCurve,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_through_curves_builder is built from its other declaration in this class
         /// <summary>
         /// Another import whose builder comes back as an IntPtr instead of a Tag.
         /// </summary>
@@ -945,7 +1170,9 @@ namespace NXOpen.Features
         Tag part,
         Tag throughCurves,
         out IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_studio_surface_builder is built from its other declaration in this class
         /// <summary>
         /// Studio-surface factory.
         /// </summary>
@@ -954,7 +1181,9 @@ namespace NXOpen.Features
         Tag part,
         Tag studioSurface,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_section_inertia_analysis_builder is built from its other declaration in this class
         /// <summary>
         /// Section-inertia-analysis factory.
         /// </summary>
@@ -963,7 +1192,9 @@ namespace NXOpen.Features
         Tag part,
         Tag sectionInertiaAnalysis,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_get_is_master_cut_visible_in_view is built from its other declaration in this class
         /// <summary>
         /// A query with three tags in and one boolean out. U1 makes the marshaller expect a single
         /// byte. Without it the default four-byte boolean would be read, and bytes the native side
@@ -975,7 +1206,9 @@ namespace NXOpen.Features
         Tag masterCut,
         Tag view,
         [MarshalAs(UnmanagedType.U1)] out bool isVisible);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_delete_face_builder is built from its other declaration in this class
         /// <summary>
         /// Delete-face factory.
         /// </summary>
@@ -984,7 +1217,9 @@ namespace NXOpen.Features
         Tag part,
         Tag deleteFace,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_resize_blend_builder is built from its other declaration in this class
         /// <summary>
         /// Resize-blend factory.
         /// </summary>
@@ -993,7 +1228,9 @@ namespace NXOpen.Features
         Tag part,
         Tag resizeBlend,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_patch_openings_builder is built from its other declaration in this class
         /// <summary>
         /// Patch-openings factory, distinct from the patch factory.
         /// </summary>
@@ -1002,7 +1239,9 @@ namespace NXOpen.Features
         Tag part,
         Tag patchOpenings,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_move_face_builder is built from its other declaration in this class
         /// <summary>
         /// Move-face factory. An adm move-face factory with the same signature binds another
         /// export.
@@ -1012,7 +1251,9 @@ namespace NXOpen.Features
         Tag part,
         Tag moveFace,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_offset_region_builder is built from its other declaration in this class
         /// <summary>
         /// Offset-region factory. The adm variant further down keeps the parameter name
         /// offsetRegion.
@@ -1022,7 +1263,9 @@ namespace NXOpen.Features
         Tag part,
         Tag offsetRegion,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_pattern_face_builder is built from its other declaration in this class
         /// <summary>
         /// Pattern-face factory. A pattern-face-feature factory later has its own export.
         /// </summary>
@@ -1031,7 +1274,9 @@ namespace NXOpen.Features
         Tag part,
         Tag patternFace,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_resize_face_builder is built from its other declaration in this class
         /// <summary>
         /// Resize-face factory, separate from the adm resize-face export.
         /// </summary>
@@ -1040,7 +1285,9 @@ namespace NXOpen.Features
         Tag part,
         Tag resizeFace,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_replace_face_builder is built from its other declaration in this class
         /// <summary>
         /// Replace-face factory.
         /// </summary>
@@ -1049,7 +1296,9 @@ namespace NXOpen.Features
         Tag part,
         Tag replaceFace,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_ruled_builder is built from its other declaration in this class
         /// <summary>
         /// Ruled factory.
         /// </summary>
@@ -1058,7 +1307,9 @@ namespace NXOpen.Features
         Tag part,
         Tag ruled,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_n_sided_surface_builder is built from its other declaration in this class
         /// <summary>
         /// N-sided-surface factory, taking a tag named nsidedSurface.
         /// </summary>
@@ -1067,7 +1318,9 @@ namespace NXOpen.Features
         Tag part,
         Tag nsidedSurface,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_section_surface_builder is built from its other declaration in this class
         /// <summary>
         /// Section-surface factory. The _ex export further down repeats this signature.
         /// </summary>
@@ -1076,7 +1329,9 @@ namespace NXOpen.Features
         Tag part,
         Tag sectionSurface,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_coplanar_builder is built from its other declaration in this class
         /// <summary>
         /// Coplanar factory. The parallel, coaxial, perpendicular, tangent, symmetric and fixed
         /// factories below follow the same layout.
@@ -1086,7 +1341,9 @@ namespace NXOpen.Features
         Tag part,
         Tag coplanar,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_snip_surface_builder is built from its other declaration in this class
         /// <summary>
         /// Snip-surface factory.
         /// </summary>
@@ -1095,7 +1352,9 @@ namespace NXOpen.Features
         Tag part,
         Tag snipSurface,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_linear_dimension_builder is built from its other declaration in this class
         /// <summary>
         /// Linear-dimension factory. The radial and angular dimension factories are declared later.
         /// </summary>
@@ -1104,7 +1363,9 @@ namespace NXOpen.Features
         Tag part,
         Tag linearDimension,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_enlarge_builder is built from its other declaration in this class
         /// <summary>
         /// Enlarge factory.
         /// </summary>
@@ -1113,7 +1374,9 @@ namespace NXOpen.Features
         Tag part,
         Tag enlargeFeature,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_law_extension_builder is built from its other declaration in this class
         /// <summary>
         /// Law-extension factory. The next declaration has the same signature under an _ex export.
         /// </summary>
@@ -1122,7 +1385,9 @@ namespace NXOpen.Features
         Tag part,
         Tag lawExtension,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_law_extension_builder_ex is built from its other declaration in this class
         /// <summary>
         /// Same parameters as the law-extension import above. Only the EntryPoint separates the two
         /// routines.
@@ -1132,7 +1397,9 @@ namespace NXOpen.Features
         Tag part,
         Tag lawExtension,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_guided_extension_builder_ex is built from its other declaration in this class
         /// <summary>
         /// Guided-extension factory, available here only as an _ex export.
         /// </summary>
@@ -1141,7 +1408,9 @@ namespace NXOpen.Features
         Tag part,
         Tag guidedExtension,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_free_transformer_builder is built from its other declaration in this class
         /// <summary>
         /// Free-transformer factory.
         /// </summary>
@@ -1150,8 +1419,10 @@ namespace NXOpen.Features
         Tag part,
         Tag freeTransformer,
         out Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_mesh_transformer_builder is built from its other declaration in this class
         /// <summary>
         /// Mesh-transformer factory.
         /// </summary>
@@ -1160,7 +1431,9 @@ namespace NXOpen.Features
         Tag part,
         Tag meshTransformer,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_combined_projection_builder is built from its other declaration in this class
         /// <summary>
         /// Combined-projection factory.
         /// </summary>
@@ -1169,7 +1442,9 @@ namespace NXOpen.Features
         Tag part,
         Tag combinedProjection,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_styled_sweep_builder is built from its other declaration in this class
         /// <summary>
         /// Styled-sweep factory.
         /// </summary>
@@ -1178,7 +1453,9 @@ namespace NXOpen.Features
         Tag part,
         Tag styledSweep,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_cut_face_builder is built from its other declaration in this class
         /// <summary>
         /// Cut-face factory.
         /// </summary>
@@ -1187,7 +1464,9 @@ namespace NXOpen.Features
         Tag part,
         Tag cutFace,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_cone_builder is built from its other declaration in this class
         /// <summary>
         /// Cone factory.
         /// </summary>
@@ -1196,7 +1475,9 @@ namespace NXOpen.Features
         Tag part,
         Tag cone,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_sphere_builder is built from its other declaration in this class
         /// <summary>
         /// Sphere factory.
         /// </summary>
@@ -1205,7 +1486,9 @@ namespace NXOpen.Features
         Tag part,
         Tag sphere,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_copy_face_builder is built from its other declaration in this class
         /// <summary>
         /// Copy-face factory. Paste-face follows with the same layout.
         /// </summary>
@@ -1214,7 +1497,9 @@ namespace NXOpen.Features
         Tag part,
         Tag copyFace,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_paste_face_builder is built from its other declaration in this class
         /// <summary>
         /// Paste-face factory.
         /// </summary>
@@ -1223,7 +1508,9 @@ namespace NXOpen.Features
         Tag part,
         Tag pasteFace,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_pole_smoothing_builder is built from its other declaration in this class
         /// <summary>
         /// Pole-smoothing factory.
         /// </summary>
@@ -1232,7 +1519,9 @@ namespace NXOpen.Features
         Tag part,
         Tag poleSmoothing,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_adm_move_face_builder is built from its other declaration in this class
         /// <summary>
         /// Adm move-face factory, separate from move_face.
         /// </summary>
@@ -1241,7 +1530,9 @@ namespace NXOpen.Features
         Tag part,
         Tag admMoveFace,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_wrap_geometry_builder is built from its other declaration in this class
         /// <summary>
         /// Wrap-geometry factory. The wrap factory below binds a different export.
         /// </summary>
@@ -1250,8 +1541,10 @@ namespace NXOpen.Features
         Tag part,
         Tag wrapGeometry,
         out Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_group_face_builder is built from its other declaration in this class
         /// <summary>
         /// Group-face factory.
         /// </summary>
@@ -1260,7 +1553,9 @@ namespace NXOpen.Features
         Tag part,
         Tag groupFace,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_color_face_builder is built from its other declaration in this class
         /// <summary>
         /// Takes only the part, with no object tag. The builder it returns therefore cannot be tied
         /// to an existing object through this call's arguments.
@@ -1269,7 +1564,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_color_face_builder(
         Tag part,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_seat_belt_anchorage_builder is built from its other declaration in this class
         /// <summary>
         /// Seat-belt-anchorage factory.
         /// </summary>
@@ -1278,8 +1575,10 @@ namespace NXOpen.Features
         Tag part,
         Tag seatBeltAnchorage,
         out Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_bounded_plane_builder is built from its other declaration in this class
         /// <summary>
         /// Bounded-plane factory.
         /// </summary>
@@ -1288,7 +1587,9 @@ namespace NXOpen.Features
         Tag part,
         Tag boundedPlane,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_assembly_cut_builder is built from its other declaration in this class
         /// <summary>
         /// Assembly-cut factory.
         /// </summary>
@@ -1297,7 +1598,9 @@ namespace NXOpen.Features
         Tag part,
         Tag assemblyCut,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_reflection_data_builder is built from its other declaration in this class
         /// <summary>
         /// Reflection-data factory.
         /// </summary>
@@ -1306,7 +1609,9 @@ namespace NXOpen.Features
         Tag part,
         Tag reflectionData,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_wrap_builder is built from its other declaration in this class
         /// <summary>
         /// Wrap factory, distinct from wrap geometry.
         /// </summary>
@@ -1315,7 +1620,9 @@ namespace NXOpen.Features
         Tag part,
         Tag wrap,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_remove_parameters_builder is built from its other declaration in this class
         /// <summary>
         /// Part tag in, raw pointer out, and no object tag. The result needs pointer-to-object
         /// conversion.
@@ -1324,7 +1631,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_remove_parameters_builder(
         Tag part,
         out IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_match_edge_builder is built from its other declaration in this class
         /// <summary>
         /// Match-edge factory.
         /// </summary>
@@ -1333,7 +1642,9 @@ namespace NXOpen.Features
         Tag part,
         Tag matchEdge,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_radial_dimension_builder is built from its other declaration in this class
         /// <summary>
         /// Radial-dimension factory.
         /// </summary>
@@ -1342,7 +1653,9 @@ namespace NXOpen.Features
         Tag part,
         Tag radialDimension,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_styled_blend_builder is built from its other declaration in this class
         /// <summary>
         /// Styled-blend factory.
         /// </summary>
@@ -1351,7 +1664,9 @@ namespace NXOpen.Features
         Tag part,
         Tag styledBlend,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_hole_package_builder is built from its other declaration in this class
         /// <summary>
         /// Hole-package factory, separate from the hole factory.
         /// </summary>
@@ -1360,7 +1675,9 @@ namespace NXOpen.Features
         Tag part,
         Tag holePackage,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_studio_xform_builder_ex is built from its other declaration in this class
         /// <summary>
         /// Studio transform factory through an _ex export. The object tag is named studioXform1 as
         /// written.
@@ -1370,7 +1687,9 @@ namespace NXOpen.Features
         Tag part,
         Tag studioXform1,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_sweep_along_guide_builder is built from its other declaration in this class
         /// <summary>
         /// Sweep-along-guide factory.
         /// </summary>
@@ -1379,7 +1698,9 @@ namespace NXOpen.Features
         Tag part,
         Tag sweepAlongGuide,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_parallel_builder is built from its other declaration in this class
         /// <summary>
         /// Parallel factory. The coaxial, perpendicular and tangent factories that follow differ
         /// only in export.
@@ -1389,7 +1710,9 @@ namespace NXOpen.Features
         Tag part,
         Tag parallel,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_coaxial_builder is built from its other declaration in this class
         /// <summary>
         /// Coaxial factory.
         /// </summary>
@@ -1398,7 +1721,9 @@ namespace NXOpen.Features
         Tag part,
         Tag coaxial,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_perpendicular_builder is built from its other declaration in this class
         /// <summary>
         /// Perpendicular factory.
         /// </summary>
@@ -1407,7 +1732,9 @@ namespace NXOpen.Features
         Tag part,
         Tag perpendicular,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_tangent_builder is built from its other declaration in this class
         /// <summary>
         /// Tangent factory.
         /// </summary>
@@ -1416,7 +1743,9 @@ namespace NXOpen.Features
         Tag part,
         Tag tangent,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_adm_resize_face_builder is built from its other declaration in this class
         /// <summary>
         /// Adm resize-face factory.
         /// </summary>
@@ -1425,7 +1754,9 @@ namespace NXOpen.Features
         Tag part,
         Tag admResizeFace,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_styled_corner_builder is built from its other declaration in this class
         /// <summary>
         /// Styled-corner factory.
         /// </summary>
@@ -1434,7 +1765,9 @@ namespace NXOpen.Features
         Tag part,
         Tag styledCorner,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_adm_offset_region_builder is built from its other declaration in this class
         /// <summary>
         /// Adm offset-region factory. It reuses the parameter name offsetRegion from the plain
         /// version.
@@ -1444,7 +1777,9 @@ namespace NXOpen.Features
         Tag part,
         Tag offsetRegion,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_mirror_face_builder is built from its other declaration in this class
         /// <summary>
         /// Mirror-face factory.
         /// </summary>
@@ -1453,7 +1788,9 @@ namespace NXOpen.Features
         Tag part,
         Tag mirrorFace,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_point_set_builder is built from its other declaration in this class
         /// <summary>
         /// Point-set factory.
         /// </summary>
@@ -1462,7 +1799,9 @@ namespace NXOpen.Features
         Tag part,
         Tag pointSet,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_windshield_datum_builder is built from its other declaration in this class
         /// <summary>
         /// Windshield-datum factory. Vision plane, hood visibility and pedestrian protection follow
         /// the same layout.
@@ -1472,7 +1811,9 @@ namespace NXOpen.Features
         Tag part,
         Tag windshieldDatum,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_vision_plane_builder is built from its other declaration in this class
         /// <summary>
         /// Vision-plane factory.
         /// </summary>
@@ -1481,7 +1822,9 @@ namespace NXOpen.Features
         Tag part,
         Tag visionPlane,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_hood_visibility_builder is built from its other declaration in this class
         /// <summary>
         /// Hood-visibility factory.
         /// </summary>
@@ -1490,7 +1833,9 @@ namespace NXOpen.Features
         Tag part,
         Tag hoodVisibility,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_pedestrian_protection_builder is built from its other declaration in this class
         /// <summary>
         /// Pedestrian-protection factory.
         /// </summary>
@@ -1499,7 +1844,9 @@ namespace NXOpen.Features
         Tag part,
         Tag pedestrianProtection,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_suspend_model_delay_before_reorder is built from its other declaration in this class
         /// <summary>
         /// Takes only the part and returns nothing but the int. It and the restore import are
         /// separate calls, so any pairing around a reorder must be kept by the caller.
@@ -1507,7 +1854,9 @@ namespace NXOpen.Features
         [DllImport("libjafeatures", EntryPoint = "XJA_FEATURE_suspend_model_delay_before_reorder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_suspend_model_delay_before_reorder(
         Tag part);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_reorder_feature is built from its other declaration in this class
         /// <summary>
         /// Moves a set of features relative to target. Here the count follows the array, the
         /// reverse of the suppress import's order, so the argument order must be taken from this
@@ -1521,15 +1870,19 @@ namespace NXOpen.Features
         int numberOfObjects, 
         Tag target,
         ReorderType beforeOrAfter);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_restore_model_delay_after_reorder is built from its other declaration in this class
         /// <summary>
         /// Part-only counterpart of the suspend import above, with the same shape.
         /// </summary>
         [DllImport("libjafeatures", EntryPoint = "XJA_FEATURE_restore_model_delay_after_reorder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_restore_model_delay_after_reorder(
         Tag part);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_mirror_curve_builder is built from its other declaration in this class
         /// <summary>
         /// Mirror-curve factory.
         /// </summary>
@@ -1538,7 +1891,9 @@ namespace NXOpen.Features
         Tag part,
         Tag mirrorCurve,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_promotion_builder is built from its other declaration in this class
         /// <summary>
         /// Promotion factory.
         /// </summary>
@@ -1547,7 +1902,9 @@ namespace NXOpen.Features
         Tag part,
         Tag promotion,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_refit_face_builder is built from its other declaration in this class
         /// <summary>
         /// Refit-face factory.
         /// </summary>
@@ -1556,7 +1913,9 @@ namespace NXOpen.Features
         Tag part,
         Tag refitFace,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_edit_dimension_builder is built from its other declaration in this class
         /// <summary>
         /// Part-only factory with no object tag; the builder tag comes back through out.
         /// </summary>
@@ -1564,7 +1923,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_edit_dimension_builder(
         Tag part,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_adaptive_shell_builder is built from its other declaration in this class
         /// <summary>
         /// Adaptive-shell factory. Its object tag is named shellFace, as in the next two imports.
         /// </summary>
@@ -1573,7 +1934,9 @@ namespace NXOpen.Features
         Tag part,
         Tag shellFace,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_shell_face_builder is built from its other declaration in this class
         /// <summary>
         /// Shell-face factory, same parameter name shellFace.
         /// </summary>
@@ -1582,7 +1945,9 @@ namespace NXOpen.Features
         Tag part,
         Tag shellFace,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_change_shell_thickness_builder is built from its other declaration in this class
         /// <summary>
         /// Change-shell-thickness factory. It shares the shellFace name, so the export alone
         /// distinguishes these three.
@@ -1592,7 +1957,9 @@ namespace NXOpen.Features
         Tag part,
         Tag shellFace,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_linked_facet_builder is built from its other declaration in this class
         /// <summary>
         /// Linked-facet factory.
         /// </summary>
@@ -1601,7 +1968,9 @@ namespace NXOpen.Features
         Tag part,
         Tag linkedFacet,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_silhouette_flange_builder is built from its other declaration in this class
         /// <summary>
         /// Silhouette-flange factory.
         /// </summary>
@@ -1610,8 +1979,10 @@ namespace NXOpen.Features
         Tag part,
         Tag silhouetteFlange,
         out Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_replace_feature_builder is built from its other declaration in this class
         /// <summary>
         /// Both the part and the builder are raw pointers. The caller converts the part to an
         /// IntPtr and turns the returned pointer into an object.
@@ -1620,7 +1991,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_replace_feature_builder(
         IntPtr part,
         out IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_paint_parameters_builder is built from its other declaration in this class
         /// <summary>
         /// Same all-pointer form as the replace-feature import, with no object tag.
         /// </summary>
@@ -1628,7 +2001,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_paint_parameters_builder(
         IntPtr part,
         out IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_smooth_spline_builder is built from its other declaration in this class
         /// <summary>
         /// Smooth-spline factory.
         /// </summary>
@@ -1637,7 +2012,9 @@ namespace NXOpen.Features
         Tag part,
         Tag smoothSpline,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_symmetric_builder is built from its other declaration in this class
         /// <summary>
         /// Symmetric factory.
         /// </summary>
@@ -1646,7 +2023,9 @@ namespace NXOpen.Features
         Tag part,
         Tag symmetric,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_feature_replay_builder is built from its other declaration in this class
         /// <summary>
         /// The part goes in as a Tag, but the builder comes back as a raw pointer.
         /// </summary>
@@ -1654,7 +2033,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_feature_replay_builder(
         Tag part,
         out IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_split_body_builder is built from its other declaration in this class
         /// <summary>
         /// Split-body factory. The next import has the same signature under a collector-based
         /// export.
@@ -1664,7 +2045,9 @@ namespace NXOpen.Features
         Tag part,
         Tag splitBody,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_split_body_builder_using_collector is built from its other declaration in this class
         /// <summary>
         /// Collector-based sibling of the split-body import. The signatures are identical, so the
         /// call site's method name picks the export.
@@ -1674,7 +2057,9 @@ namespace NXOpen.Features
         Tag part,
         Tag splitBody,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_trim_body2_builder is built from its other declaration in this class
         /// <summary>
         /// Trim-body2 factory, distinct from trim_body.
         /// </summary>
@@ -1683,8 +2068,10 @@ namespace NXOpen.Features
         Tag part,
         Tag trimBody2,
         out Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_angular_dimension_builder is built from its other declaration in this class
         /// <summary>
         /// Angular-dimension factory.
         /// </summary>
@@ -1693,7 +2080,9 @@ namespace NXOpen.Features
         Tag part,
         Tag angularDimension,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_section_edit_builder is built from its other declaration in this class
         /// <summary>
         /// Section-edit factory.
         /// </summary>
@@ -1702,7 +2091,9 @@ namespace NXOpen.Features
         Tag part,
         Tag sectionEdit,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_pull_face_builder is built from its other declaration in this class
         /// <summary>
         /// Pull-face factory.
         /// </summary>
@@ -1711,8 +2102,10 @@ namespace NXOpen.Features
         Tag part,
         Tag pullFace,
         out Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_mid_surface_by_face_pairs_builder is built from its other declaration in this class
         /// <summary>
         /// Mid-surface factory working by face pairs.
         /// </summary>
@@ -1721,7 +2114,9 @@ namespace NXOpen.Features
         Tag part,
         Tag midSurfaceByFacePairs,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_mid_surface_user_defined_builder is built from its other declaration in this class
         /// <summary>
         /// User-defined mid-surface factory, with its own export.
         /// </summary>
@@ -1730,8 +2125,10 @@ namespace NXOpen.Features
         Tag part,
         Tag midsurfaceUserDefined,
         out Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_pattern_feature_builder is built from its other declaration in this class
         /// <summary>
         /// Pattern-feature factory.
         /// </summary>
@@ -1740,7 +2137,9 @@ namespace NXOpen.Features
         Tag part,
         Tag patternFeature,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_instance_feature_builder is built from its other declaration in this class
         /// <summary>
         /// The export name carries a numeric prefix and is shared as a managed name with the
         /// overload below. The parameter list decides which declaration a call binds to.
@@ -1750,7 +2149,9 @@ namespace NXOpen.Features
         Tag part,
         Tag instanceFeature,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_instance_feature_builder is built from its other declaration in this class
         /// <summary>
         /// An overload of the managed name above, with its own prefixed export. A call with a
         /// count, a tag array and forClocking reaches this one. The count must equal
@@ -1763,9 +2164,11 @@ namespace NXOpen.Features
             Tag[] instanceFeatures,
             bool forClocking,
             out Tag builder);
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_vehicle_coordinate_system_builder is built from its other declaration in this class
         /// <summary>
         /// Vehicle coordinate-system factory.
         /// </summary>
@@ -1774,7 +2177,9 @@ namespace NXOpen.Features
         Tag part,
         Tag vehicleCoordinateSystem,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_aesthetic_face_blend_builder is built from its other declaration in this class
         /// <summary>
         /// Aesthetic face-blend factory.
         /// </summary>
@@ -1783,7 +2188,9 @@ namespace NXOpen.Features
         Tag part,
         Tag aestheticFaceBlend,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_edge_symmetry_builder is built from its other declaration in this class
         /// <summary>
         /// Edge-symmetry factory.
         /// </summary>
@@ -1792,7 +2199,9 @@ namespace NXOpen.Features
         Tag part,
         Tag edgeSymmetry,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_replace_blend_builder is built from its other declaration in this class
         /// <summary>
         /// Replace-blend factory.
         /// </summary>
@@ -1801,7 +2210,9 @@ namespace NXOpen.Features
         Tag part,
         Tag replaceBlend,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_replace_with_independent_sketch is built from its other declaration in this class
         /// <summary>
         /// The features are raw IntPtr values here, not tags, so nFeatures must equal
         /// features.Length and each element must already be a pointer. statusReport returns one
@@ -1813,8 +2224,10 @@ namespace NXOpen.Features
         int nFeatures,
         IntPtr[] features, 
         out IntPtr statusReport);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_make_offset_builder is built from its other declaration in this class
         /// <summary>
         /// Make-offset factory.
         /// </summary>
@@ -1823,7 +2236,9 @@ namespace NXOpen.Features
         Tag part,
         Tag makeOffset,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_optimize_face_builder is built from its other declaration in this class
         /// <summary>
         /// Part-only factory, with no object tag.
         /// </summary>
@@ -1831,7 +2246,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_optimize_face_builder(
         Tag part,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_show_related_faces_builder is built from its other declaration in this class
         /// <summary>
         /// Part-only factory, builder returned as a tag.
         /// </summary>
@@ -1839,7 +2256,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_show_related_faces_builder(
         Tag part,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_fixed_builder is built from its other declaration in this class
         /// <summary>
         /// Fixed factory. Its object tag is named makeFix.
         /// </summary>
@@ -1848,7 +2267,9 @@ namespace NXOpen.Features
         Tag part,
         Tag makeFix,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_label_chamfer_builder is built from its other declaration in this class
         /// <summary>
         /// Label-chamfer factory.
         /// </summary>
@@ -1857,7 +2278,9 @@ namespace NXOpen.Features
         Tag part,
         Tag labelChamfer,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_resize_chamfer_builder is built from its other declaration in this class
         /// <summary>
         /// Resize-chamfer factory.
         /// </summary>
@@ -1866,7 +2289,9 @@ namespace NXOpen.Features
         Tag part,
         Tag resizeChamfer,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_maple_builder is built from its other declaration in this class
         /// <summary>
         /// The second tag is named maple and is passed as given.
         /// </summary>
@@ -1875,7 +2300,9 @@ namespace NXOpen.Features
         Tag part,
         Tag maple,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_math_integration_builder is built from its other declaration in this class
         /// <summary>
         /// Math-integration factory.
         /// </summary>
@@ -1884,8 +2311,10 @@ namespace NXOpen.Features
         Tag part,
         Tag mathIntegration,
         out Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_concave_faces_builder is built from its other declaration in this class
         /// <summary>
         /// Concave-faces factory.
         /// </summary>
@@ -1894,7 +2323,9 @@ namespace NXOpen.Features
         Tag part,
         Tag concaveFaces,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_virtual_curve_builder is built from its other declaration in this class
         /// <summary>
         /// Virtual-curve factory.
         /// </summary>
@@ -1903,7 +2334,9 @@ namespace NXOpen.Features
         Tag part,
         Tag virtualCurve,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_virtual_blend_edge_builder is built from its other declaration in this class
         /// <summary>
         /// Part-only factory, unlike the virtual-curve import above, which takes an object tag.
         /// </summary>
@@ -1911,7 +2344,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_virtual_blend_edge_builder(
         Tag part,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_iform_builder is built from its other declaration in this class
         /// <summary>
         /// The second tag is named iform and is passed as given.
         /// </summary>
@@ -1920,7 +2355,9 @@ namespace NXOpen.Features
         Tag part,
         Tag iform,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_law_curve_builder is built from its other declaration in this class
         /// <summary>
         /// Law-curve factory.
         /// </summary>
@@ -1929,7 +2366,9 @@ namespace NXOpen.Features
         Tag part,
         Tag lawCurve,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_text_builder is built from its other declaration in this class
         /// <summary>
         /// Text factory.
         /// </summary>
@@ -1938,7 +2377,9 @@ namespace NXOpen.Features
         Tag part,
         Tag text,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_delete_edge_builder is built from its other declaration in this class
         /// <summary>
         /// Delete-edge factory.
         /// </summary>
@@ -1947,7 +2388,9 @@ namespace NXOpen.Features
         Tag part,
         Tag deleteEdge,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_copy_paste_builder_2 is built from its other declaration in this class
         /// <summary>
         /// Same signature as the first copy-paste import: a pointer part, a counted tag array and a
         /// pointer builder. Only the export differs, and the count must still match the array
@@ -1959,7 +2402,9 @@ namespace NXOpen.Features
         int nFeatures,
         Tag[] features,
         out IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_reorder_blends_builder is built from its other declaration in this class
         /// <summary>
         /// Reorder-blends factory. It returns a builder, unlike the direct reorder import.
         /// </summary>
@@ -1968,7 +2413,9 @@ namespace NXOpen.Features
         Tag part,
         Tag reorderBlends,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_isoparametric_curves_builder is built from its other declaration in this class
         /// <summary>
         /// Isoparametric-curves factory.
         /// </summary>
@@ -1977,7 +2424,9 @@ namespace NXOpen.Features
         Tag part,
         Tag isoparametricCurves,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_convert_to_new_feature_groups is built from its other declaration in this class
         /// <summary>
         /// Part-only whole-part conversion with no outputs. The next two imports share the
         /// signature and differ only in export.
@@ -1985,21 +2434,27 @@ namespace NXOpen.Features
         [DllImport("libjafeatures", EntryPoint = "XJA_FEATURE_convert_to_new_feature_groups", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_convert_to_new_feature_groups(
         Tag part);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_convert_to_floating_feature_groups is built from its other declaration in this class
         /// <summary>
         /// Part-only conversion, same shape as the one above.
         /// </summary>
         [DllImport("libjafeatures", EntryPoint = "XJA_FEATURE_convert_to_floating_feature_groups", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_convert_to_floating_feature_groups(
         Tag part);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_convert_to_sequential_feature_groups is built from its other declaration in this class
         /// <summary>
         /// Third part-only conversion of the same shape.
         /// </summary>
         [DllImport("libjafeatures", EntryPoint = "XJA_FEATURE_convert_to_sequential_feature_groups", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_convert_to_sequential_feature_groups(
         Tag part);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_variable_offset_builder is built from its other declaration in this class
         /// <summary>
         /// Variable-offset factory.
         /// </summary>
@@ -2008,7 +2463,9 @@ namespace NXOpen.Features
         Tag part,
         Tag variableOffset,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_extension_builder is built from its other declaration in this class
         /// <summary>
         /// Extension factory.
         /// </summary>
@@ -2017,7 +2474,9 @@ namespace NXOpen.Features
         Tag part,
         Tag extension,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_studio_spline_builder_ex is built from its other declaration in this class
         /// <summary>
         /// _ex export sharing the studio-spline factory's signature.
         /// </summary>
@@ -2026,7 +2485,9 @@ namespace NXOpen.Features
         Tag part,
         Tag spline,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_sketch_spline_builder is built from its other declaration in this class
         /// <summary>
         /// Sketch-spline factory, with the same layout as the studio-spline imports.
         /// </summary>
@@ -2035,7 +2496,9 @@ namespace NXOpen.Features
         Tag part,
         Tag spline,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_drafting_spline_builder is built from its other declaration in this class
         /// <summary>
         /// Drafting-spline factory, again the same spline layout under another export.
         /// </summary>
@@ -2044,7 +2507,9 @@ namespace NXOpen.Features
         Tag part,
         Tag spline,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_bridge_surface_builder is built from its other declaration in this class
         /// <summary>
         /// Bridge-surface factory.
         /// </summary>
@@ -2053,7 +2518,9 @@ namespace NXOpen.Features
         Tag part,
         Tag bridgeSurface,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_edit_cross_section_builder is built from its other declaration in this class
         /// <summary>
         /// Edit-cross-section factory.
         /// </summary>
@@ -2062,7 +2529,9 @@ namespace NXOpen.Features
         Tag part,
         Tag editCrossSection,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_label_notch_blend_builder is built from its other declaration in this class
         /// <summary>
         /// Label notch-blend factory.
         /// </summary>
@@ -2071,7 +2540,9 @@ namespace NXOpen.Features
         Tag part,
         Tag labelNotchBlend,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_set_edit_with_rollback_feature is built from its other declaration in this class
         /// <summary>
         /// Passes a part and a feature with no outputs. Whatever it changes is held on the native
         /// side.
@@ -2080,7 +2551,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_set_edit_with_rollback_feature(
         Tag part,
         Tag feature);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_set_can_reset_mcf is built from its other declaration in this class
         /// <summary>
         /// The flag has no MarshalAs, so it is sent as a four-byte value, not a single byte.
         /// </summary>
@@ -2088,8 +2561,10 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_set_can_reset_mcf(
         Tag part,
         bool canResetMcf);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_part_module_builder is built from its other declaration in this class
         /// <summary>
         /// Part-module factory. The relationship factory below reuses the parameter name
         /// partModule.
@@ -2099,7 +2574,9 @@ namespace NXOpen.Features
         Tag part,
         Tag partModule,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_part_module_relationship_builder is built from its other declaration in this class
         /// <summary>
         /// Same signature and parameter name as the part-module factory, bound to a different
         /// export.
@@ -2109,7 +2586,9 @@ namespace NXOpen.Features
         Tag part,
         Tag partModule,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_delete_body_builder is built from its other declaration in this class
         /// <summary>
         /// Delete-body factory.
         /// </summary>
@@ -2118,7 +2597,9 @@ namespace NXOpen.Features
         Tag part,
         Tag deleteBody,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_isolate_feature_builder is built from its other declaration in this class
         /// <summary>
         /// Isolate-feature factory.
         /// </summary>
@@ -2127,7 +2608,9 @@ namespace NXOpen.Features
         Tag part,
         Tag isolateFeature,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_helix_builder is built from its other declaration in this class
         /// <summary>
         /// Helix factory.
         /// </summary>
@@ -2136,7 +2619,9 @@ namespace NXOpen.Features
         Tag part,
         Tag helix,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_color_feature_builder is built from its other declaration in this class
         /// <summary>
         /// Part-only factory. The next import has the same signature for feature groups.
         /// </summary>
@@ -2144,7 +2629,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_color_feature_builder(
         Tag part,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_color_feature_group_builder is built from its other declaration in this class
         /// <summary>
         /// Part-only factory, identical in shape to the one above.
         /// </summary>
@@ -2152,7 +2639,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_color_feature_group_builder(
         Tag part,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_bridge_curve_builder_ex is built from its other declaration in this class
         /// <summary>
         /// _ex export with the same signature as the bridge-curve factory above.
         /// </summary>
@@ -2161,7 +2650,9 @@ namespace NXOpen.Features
         Tag part,
         Tag bridgeCurve,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_fit_curve_builder is built from its other declaration in this class
         /// <summary>
         /// Fit-curve factory. The sketch variant follows with the same signature.
         /// </summary>
@@ -2170,7 +2661,9 @@ namespace NXOpen.Features
         Tag part,
         Tag fitCurve,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_sketch_fit_curve_builder is built from its other declaration in this class
         /// <summary>
         /// Sketch fit-curve factory.
         /// </summary>
@@ -2179,7 +2672,9 @@ namespace NXOpen.Features
         Tag part,
         Tag fitCurve,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_emboss_body_builder is built from its other declaration in this class
         /// <summary>
         /// Emboss-body factory, separate from the emboss and offset-emboss imports.
         /// </summary>
@@ -2188,7 +2683,9 @@ namespace NXOpen.Features
         Tag part,
         Tag embossBody,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_general_conic_builder is built from its other declaration in this class
         /// <summary>
         /// General-conic factory.
         /// </summary>
@@ -2197,7 +2694,9 @@ namespace NXOpen.Features
         Tag part,
         Tag generalConic,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_fit_surface_builder is built from its other declaration in this class
         /// <summary>
         /// Fit-surface factory.
         /// </summary>
@@ -2206,7 +2705,9 @@ namespace NXOpen.Features
         Tag part,
         Tag fitSurface,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_spherical_corner_builder is built from its other declaration in this class
         /// <summary>
         /// Spherical-corner factory.
         /// </summary>
@@ -2215,7 +2716,9 @@ namespace NXOpen.Features
         Tag part,
         Tag sphericalCorner,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_get_parent_feature_of_face is built from its other declaration in this class
         /// <summary>
         /// Returns a single feature tag for a face, by value through out. The associated-features
         /// query below returns a counted list instead.
@@ -2225,7 +2728,9 @@ namespace NXOpen.Features
         Tag part,
         Tag face,
         out Tag parentFeature);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_get_associated_features_of_face is built from its other declaration in this class
         /// <summary>
         /// Counted result for a face. nFeatures bounds how many tags may be read from
         /// associatedFeatures, and zero means none.
@@ -2236,7 +2741,9 @@ namespace NXOpen.Features
         Tag face,
         out int nFeatures,
         out IntPtr associatedFeatures);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_get_parent_features_of_edge is built from its other declaration in this class
         /// <summary>
         /// Unlike the face and body parent queries, this returns a counted array, even though the
         /// pointer is named parentFeature in the singular.
@@ -2247,7 +2754,9 @@ namespace NXOpen.Features
         Tag edge,
         out int nFeatures,
         out IntPtr parentFeature);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_get_associated_features_of_edge is built from its other declaration in this class
         /// <summary>
         /// Counted associated-feature list for an edge, read the same way as the face version.
         /// </summary>
@@ -2257,7 +2766,9 @@ namespace NXOpen.Features
         Tag edge,
         out int nFeatures,
         out IntPtr associatedFeatures);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_get_parent_feature_of_body is built from its other declaration in this class
         /// <summary>
         /// Single parent tag for a body, matching the face form.
         /// </summary>
@@ -2266,7 +2777,9 @@ namespace NXOpen.Features
         Tag part,
         Tag body,
         out Tag parentFeature);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_get_associated_features_of_body is built from its other declaration in this class
         /// <summary>
         /// Counted associated-feature list for a body, read with nFeatures.
         /// </summary>
@@ -2276,7 +2789,9 @@ namespace NXOpen.Features
         Tag body,
         out int nFeatures,
         out IntPtr associatedFeatures);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_section_surface_builder_ex is built from its other declaration in this class
         /// <summary>
         /// _ex export with the same signature as the section-surface factory.
         /// </summary>
@@ -2285,7 +2800,9 @@ namespace NXOpen.Features
         Tag part,
         Tag sectionSurfaceEx,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_pattern_face_feature_builder is built from its other declaration in this class
         /// <summary>
         /// Pattern-face-feature factory, distinct from pattern_face.
         /// </summary>
@@ -2294,7 +2811,9 @@ namespace NXOpen.Features
         Tag part,
         Tag patternFaceFeature,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_rename_linked_part_module_part_builder is built from its other declaration in this class
         /// <summary>
         /// The part goes in as a raw pointer, but the builder comes back as a Tag, the reverse of
         /// the feature-replay import.
@@ -2303,7 +2822,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_rename_linked_part_module_part_builder(
         IntPtr part, 
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_convert_feature_groups_to_modules_builder is built from its other declaration in this class
         /// <summary>
         /// Part-only factory with a tag result.
         /// </summary>
@@ -2311,7 +2832,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_convert_feature_groups_to_modules_builder(
         Tag part,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_convert_feature_groups_to_design_groups_builder is built from its other declaration in this class
         /// <summary>
         /// Part-only factory, same shape as the one above.
         /// </summary>
@@ -2319,7 +2842,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_convert_feature_groups_to_design_groups_builder(
         Tag part,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_nest_module_builder is built from its other declaration in this class
         /// <summary>
         /// Part-only factory.
         /// </summary>
@@ -2327,7 +2852,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_nest_module_builder(
         Tag part, 
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_pattern_geometry_builder is built from its other declaration in this class
         /// <summary>
         /// Pattern-geometry factory.
         /// </summary>
@@ -2336,7 +2863,9 @@ namespace NXOpen.Features
         Tag part,
         Tag patternGeometry,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_unnest_module_builder is built from its other declaration in this class
         /// <summary>
         /// Part-only factory, counterpart in shape to the nest-module import.
         /// </summary>
@@ -2344,7 +2873,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_unnest_module_builder(
         Tag part,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_blend_pocket_builder is built from its other declaration in this class
         /// <summary>
         /// Blend-pocket factory.
         /// </summary>
@@ -2353,7 +2884,9 @@ namespace NXOpen.Features
         Tag part,
         Tag blendPocket,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_analyze_pocket_builder is built from its other declaration in this class
         /// <summary>
         /// Analyze-pocket factory.
         /// </summary>
@@ -2362,7 +2895,9 @@ namespace NXOpen.Features
         Tag part,
         Tag analyzePocket,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_optimize_curve_builder is built from its other declaration in this class
         /// <summary>
         /// Part-only factory.
         /// </summary>
@@ -2370,7 +2905,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_optimize_curve_builder(
         Tag part,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_reorganize_feature is built from its other declaration in this class
         /// <summary>
         /// Same parameter order as the reorder import, with the count after the array.
         /// numberOfObjects must equal features.Length.
@@ -2382,7 +2919,9 @@ namespace NXOpen.Features
         int numberOfObjects,
         Tag target,
         ReorderType beforeOrAfter);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_delete_informational_alerts is built from its other declaration in this class
         /// <summary>
         /// Here the count comes before the array, unlike reorder. numFrecs must equal
         /// feature.Length.
@@ -2392,7 +2931,9 @@ namespace NXOpen.Features
         Tag part,
         int numFrecs, 
         Tag[] feature);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_delete_warning_alerts is built from its other declaration in this class
         /// <summary>
         /// Same shape as the informational-alert import, with a separate export.
         /// </summary>
@@ -2401,7 +2942,9 @@ namespace NXOpen.Features
         Tag part,
         int numFrecs, 
         Tag[] feature);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_flow_blend_builder is built from its other declaration in this class
         /// <summary>
         /// Flow-blend factory.
         /// </summary>
@@ -2410,7 +2953,9 @@ namespace NXOpen.Features
         Tag part,
         Tag flowBlend,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_custom_feature_builder is built from its other declaration in this class
         /// <summary>
         /// Custom-feature factory.
         /// </summary>
@@ -2419,7 +2964,9 @@ namespace NXOpen.Features
         Tag part,
         Tag customFeature,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_var_offset_face_builder is built from its other declaration in this class
         /// <summary>
         /// Variable offset-face factory, separate from variable_offset.
         /// </summary>
@@ -2428,8 +2975,10 @@ namespace NXOpen.Features
         Tag part,
         Tag varOffsetFace,
         out Tag builder);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_renew_feature_builder is built from its other declaration in this class
         /// <summary>
         /// Part-only factory.
         /// </summary>
@@ -2437,7 +2986,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_renew_feature_builder(
         Tag part,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_start_edit_with_rollback_manager is built from its other declaration in this class
         /// <summary>
         /// Takes a feature and an undo mark, both by value, and returns a builder tag. The mark
         /// crosses as its value type, so the native side cannot change the caller's mark.
@@ -2448,7 +2999,9 @@ namespace NXOpen.Features
         Tag featureToEdit,
         Session.UndoMarkId featureEditMark,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_trim_curve2_feature_builder is built from its other declaration in this class
         /// <summary>
         /// Trim-curve2 factory, separate from the prefixed trim-curve exports.
         /// </summary>
@@ -2457,7 +3010,9 @@ namespace NXOpen.Features
         Tag part,
         Tag trimCurve2Feature,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_embed_manager_builder is built from its other declaration in this class
         /// <summary>
         /// Part-only factory.
         /// </summary>
@@ -2465,7 +3020,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_embed_manager_builder(
         Tag part,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_body_by_equation_builder is built from its other declaration in this class
         /// <summary>
         /// The object tag is named facetBodyByEquation.
         /// </summary>
@@ -2474,7 +3031,9 @@ namespace NXOpen.Features
             Tag part,
             Tag facetBodyByEquation,
             out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_InsertNewDesignGroup is built from its other declaration in this class
         /// <summary>
         /// Creates a group next to referenceFeature and returns its tag. relativeLocation uses the
         /// same ReorderType enum as the reorder imports.
@@ -2485,7 +3044,9 @@ namespace NXOpen.Features
         Tag referenceFeature,
         ReorderType relativeLocation,
         out Tag newDesignGroup);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_deform_definition_builder is built from its other declaration in this class
         /// <summary>
         /// Part-only factory.
         /// </summary>
@@ -2493,7 +3054,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_deform_definition_builder(
         Tag part,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_move_to_group_builder is built from its other declaration in this class
         /// <summary>
         /// Part-only factory.
         /// </summary>
@@ -2501,7 +3064,9 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_create_move_to_group_builder(
         Tag part,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_design_group_builder is built from its other declaration in this class
         /// <summary>
         /// Design-group factory.
         /// </summary>
@@ -2510,7 +3075,9 @@ namespace NXOpen.Features
         Tag part,
         Tag designGroup,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_move_body_builder is built from its other declaration in this class
         /// <summary>
         /// Move-body factory.
         /// </summary>
@@ -2519,7 +3086,9 @@ namespace NXOpen.Features
         Tag part,
         Tag moveBody,
         out Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_create_radiate_face_builder is built from its other declaration in this class
         /// <summary>
         /// Radiate-face factory.
         /// </summary>
@@ -2528,6 +3097,7 @@ namespace NXOpen.Features
         Tag part,
         Tag radiateFace,
         out Tag builder);
+#endif
 
         /// <summary>
         /// Thread factory.
@@ -2589,6 +3159,7 @@ namespace NXOpen.Features
         Tag combinePattern,
         out Tag builder);
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.JA_FEATURE_get_active_group is built from its other declaration in this class
         /// <summary>
         /// Returns one tag through out, given only the part.
         /// </summary>
@@ -2596,6 +3167,7 @@ namespace NXOpen.Features
         private static extern int JA_FEATURE_get_active_group(
         Tag part,
         out Tag feature);
+#endif
 
 
 

@@ -125,7 +125,7 @@ namespace NXOpen.Features
             }
         }
 
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

@@ -12,7 +12,7 @@ namespace NXOpen.Features
     /// Class for builder FilterLattice.  In general, builder classes are obtained from their builder factories.
     /// </summary>
     [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.FilterLattice2Builder instead.")]
-    public class FilterLatticeBuilder : Builder
+    public partial class FilterLatticeBuilder : Builder
     {
         #region Initialization
 

@@ -17,9 +17,12 @@ namespace NXOpen.Features
     /// <summary>
     /// Represents a ::FilterLattice builder
     /// </summary>
+#if NXOPEN_REPEAT // repeat: the attribute stands on the other declaration of this class
     [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.FilterLattice2Builder instead.")]
-    public class FilterLatticeBuilder : Builder
+#endif
+    public partial class FilterLatticeBuilder : Builder
     {
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.FilterDanglingRodsType is built from its other declaration in this class
         /// <summary>
         /// Same names and numbers as FilterLattice2Builder.FilterDanglingRodsType, but a distinct
         /// type. Native code reads it as an int, so the values 0, 1 and 2 must not change. A cast
@@ -31,7 +34,9 @@ namespace NXOpen.Features
             FirstLevel = 1,
             Iterative = 2
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.FilterByAngle is built from its other declaration in this class
         /// <summary>
         /// The Obsolete attribute sits on each member as well as the class, so every access to this
         /// property raises its own obsolete warning. This is the angle filter switch, and its reads
@@ -66,7 +71,9 @@ namespace NXOpen.Features
                     throw NXException.Create(a);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.FilterByLength is built from its other declaration in this class
         /// <summary>
         /// Length filter switch, following the same sequence as FilterByAngle.
         /// </summary>
@@ -93,7 +100,9 @@ namespace NXOpen.Features
                     throw NXException.Create(a);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.FilterDanglingRods is built from its other declaration in this class
         /// <summary>
         /// Dangling-rod removal mode, marshaled as the enum's int value in both directions.
         /// </summary>
@@ -120,7 +129,9 @@ namespace NXOpen.Features
                     throw NXException.Create(a);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.LatticeBodies is built from its other declaration in this class
         /// <summary>
         /// Collector of lattice bodies. Unlike FilterLattice2Builder, where it is read-only, this
         /// builder also lets the collector be replaced.
@@ -155,7 +166,9 @@ namespace NXOpen.Features
                     throw NXException.Create(a);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.MaximumRodLength is built from its other declaration in this class
         /// <summary>
         /// Rod-length limit, read-only. It is returned as the managed Expression that corresponds
         /// to the native handle.
@@ -174,7 +187,9 @@ namespace NXOpen.Features
                 return (Expression) NXObjectManager.Get(JAM.Lookup(maximumRodLength));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.MinimumAngle is built from its other declaration in this class
         /// <summary>
         /// Angle limit, read-only, fetched the same way as MaximumRodLength.
         /// </summary>
@@ -192,7 +207,9 @@ namespace NXOpen.Features
                 return (Expression) NXObjectManager.Get(JAM.Lookup(minimumAngle));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.PrintPlaneNormal is built from its other declaration in this class
         /// <summary>
         /// Print-plane direction. It is exchanged with native code as a Tag, so a read needs only
         /// NXObjectManager.Get.
@@ -222,7 +239,9 @@ namespace NXOpen.Features
                     throw NXException.Create(a);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.FilterLatticeBuilder is built from its other declaration in this class
         /// <summary>
         /// Empty constructor. Because it is protected internal, code outside this assembly can call
         /// it only from a subclass.
@@ -231,7 +250,9 @@ namespace NXOpen.Features
         {
 
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Forwards to Builder's initialize and adds nothing.
         /// </summary>
@@ -239,7 +260,9 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.JA_FILTER_LATTICE_BUILDER_get_FilterByAngle is built from its other declaration in this class
         /// <summary>
         /// Cdecl imports from libjalattice. Each one takes the builder handle first and returns an
         /// int status, and the security attribute skips the per-call stack walk.
@@ -247,37 +270,51 @@ namespace NXOpen.Features
         [System.Runtime.InteropServices.DllImport("libjalattice", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_FILTER_LATTICE_BUILDER_get_FilterByAngle")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_FILTER_LATTICE_BUILDER_get_FilterByAngle(global::System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool filterByAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.JA_FILTER_LATTICE_BUILDER_set_FilterByAngle is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjalattice", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_FILTER_LATTICE_BUILDER_set_FilterByAngle")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_FILTER_LATTICE_BUILDER_set_FilterByAngle(global::System.IntPtr builder, bool filterByAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.JA_FILTER_LATTICE_BUILDER_get_FilterByLength is built from its other declaration in this class
         /// <summary>
         /// Out bools are read as a single byte.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjalattice", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_FILTER_LATTICE_BUILDER_get_FilterByLength")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_FILTER_LATTICE_BUILDER_get_FilterByLength(global::System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool filterByLength);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.JA_FILTER_LATTICE_BUILDER_set_FilterByLength is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjalattice", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_FILTER_LATTICE_BUILDER_set_FilterByLength")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_FILTER_LATTICE_BUILDER_set_FilterByLength(global::System.IntPtr builder, bool filterByLength);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.JA_FILTER_LATTICE_BUILDER_get_FilterDanglingRods is built from its other declaration in this class
         /// <summary>
         /// The enum is passed as its underlying int.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjalattice", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_FILTER_LATTICE_BUILDER_get_FilterDanglingRods")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_FILTER_LATTICE_BUILDER_get_FilterDanglingRods(global::System.IntPtr builder, out FilterLatticeBuilder.FilterDanglingRodsType filterDanglingRods);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.JA_FILTER_LATTICE_BUILDER_set_FilterDanglingRods is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjalattice", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_FILTER_LATTICE_BUILDER_set_FilterDanglingRods")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_FILTER_LATTICE_BUILDER_set_FilterDanglingRods(global::System.IntPtr builder, FilterLatticeBuilder.FilterDanglingRodsType filterDanglingRods);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.JA_FILTER_LATTICE_BUILDER_get_LatticeBodies is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjalattice", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_FILTER_LATTICE_BUILDER_get_LatticeBodies")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_FILTER_LATTICE_BUILDER_get_LatticeBodies(global::System.IntPtr builder, out global::System.IntPtr latticeBodies);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.JA_FILTER_LATTICE_BUILDER_set_LatticeBodies is built from its other declaration in this class
         /// <summary>
         /// Only this builder imports a LatticeBodies setter, and it takes the collector as an
         /// IntPtr handle.
@@ -285,25 +322,34 @@ namespace NXOpen.Features
         [System.Runtime.InteropServices.DllImport("libjalattice", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_FILTER_LATTICE_BUILDER_set_LatticeBodies")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_FILTER_LATTICE_BUILDER_set_LatticeBodies(global::System.IntPtr builder, global::System.IntPtr latticeBodies);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.JA_FILTER_LATTICE_BUILDER_get_MaximumRodLength is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjalattice", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_FILTER_LATTICE_BUILDER_get_MaximumRodLength")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_FILTER_LATTICE_BUILDER_get_MaximumRodLength(global::System.IntPtr builder, out global::System.IntPtr maximumRodLength);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.JA_FILTER_LATTICE_BUILDER_get_MinimumAngle is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjalattice", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_FILTER_LATTICE_BUILDER_get_MinimumAngle")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_FILTER_LATTICE_BUILDER_get_MinimumAngle(global::System.IntPtr builder, out global::System.IntPtr minimumAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.JA_FILTER_LATTICE_BUILDER_get_PrintPlaneNormal is built from its other declaration in this class
         /// <summary>
         /// The print-plane functions take and return a Tag directly.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libjalattice", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_FILTER_LATTICE_BUILDER_get_PrintPlaneNormal")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_FILTER_LATTICE_BUILDER_get_PrintPlaneNormal(global::System.IntPtr builder, out global::NXOpen.Tag printPlaneNormal);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.JA_FILTER_LATTICE_BUILDER_set_PrintPlaneNormal is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libjalattice", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_FILTER_LATTICE_BUILDER_set_PrintPlaneNormal")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_FILTER_LATTICE_BUILDER_set_PrintPlaneNormal(global::System.IntPtr builder, global::NXOpen.Tag printPlaneNormal);
+#endif
     }
 }
 #pragma warning restore 1591

@@ -157,7 +157,7 @@ namespace NXOpen.Features
         {
             public NXOpen.Point FlatPatternObject;
             public NXOpen.CartesianCoordinateSystem FlatSolidObject;
-            public NXOpen.DatumCsys FormedBodyObject;
+            public NXOpen.Features.DatumCsys FormedBodyObject;
             public override string ToString()
             {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
@@ -171,7 +171,7 @@ namespace NXOpen.Features
                 sb.Append("]");
                 return sb.ToString();
             }
-            public ObjectDataCsys(NXOpen.Point FlatPatternObject, NXOpen.CartesianCoordinateSystem FlatSolidObject, NXOpen.DatumCsys FormedBodyObject)
+            public ObjectDataCsys(NXOpen.Point FlatPatternObject, NXOpen.CartesianCoordinateSystem FlatSolidObject, NXOpen.Features.DatumCsys FormedBodyObject)
             {
                 this.FlatPatternObject =  FlatPatternObject;
                 this.FlatSolidObject =  FlatSolidObject;
@@ -487,7 +487,7 @@ namespace NXOpen.Features
                 throw NXException.Create(ret);
             objects = new FlatPattern.ObjectDataCsys[objectsLength];
             // The casts follow field order: Point, CartesianCoordinateSystem, DatumCsys.
-            System.IntPtr temp = objectsPtr;int cnt1 = System.Runtime.InteropServices.Marshal.SizeOf(typeof(_ObjectDataCsys));for (int ii = 0; ii < objects.Length; ii++) { objects[ii].FlatPatternObject = (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get((NXOpen.Tag)System.Runtime.InteropServices.Marshal.ReadInt32(temp, (int)System.Runtime.InteropServices.Marshal.OffsetOf(typeof(NXOpen.Features.FlatPattern._ObjectDataCsys), "flat_pattern_object"))); objects[ii].FlatSolidObject = (NXOpen.CartesianCoordinateSystem)NXOpen.Utilities.NXObjectManager.Get((NXOpen.Tag)System.Runtime.InteropServices.Marshal.ReadInt32(temp, (int)System.Runtime.InteropServices.Marshal.OffsetOf(typeof(NXOpen.Features.FlatPattern._ObjectDataCsys), "flat_solid_object"))); objects[ii].FormedBodyObject = (NXOpen.DatumCsys)NXOpen.Utilities.NXObjectManager.Get((NXOpen.Tag)System.Runtime.InteropServices.Marshal.ReadInt32(temp, (int)System.Runtime.InteropServices.Marshal.OffsetOf(typeof(NXOpen.Features.FlatPattern._ObjectDataCsys), "formed_body_object"))); temp = (System.IntPtr)((long)temp + cnt1); }
+            System.IntPtr temp = objectsPtr;int cnt1 = System.Runtime.InteropServices.Marshal.SizeOf(typeof(_ObjectDataCsys));for (int ii = 0; ii < objects.Length; ii++) { objects[ii].FlatPatternObject = (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get((NXOpen.Tag)System.Runtime.InteropServices.Marshal.ReadInt32(temp, (int)System.Runtime.InteropServices.Marshal.OffsetOf(typeof(NXOpen.Features.FlatPattern._ObjectDataCsys), "flat_pattern_object"))); objects[ii].FlatSolidObject = (NXOpen.CartesianCoordinateSystem)NXOpen.Utilities.NXObjectManager.Get((NXOpen.Tag)System.Runtime.InteropServices.Marshal.ReadInt32(temp, (int)System.Runtime.InteropServices.Marshal.OffsetOf(typeof(NXOpen.Features.FlatPattern._ObjectDataCsys), "flat_solid_object"))); objects[ii].FormedBodyObject = (NXOpen.Features.DatumCsys)NXOpen.Utilities.NXObjectManager.Get((NXOpen.Tag)System.Runtime.InteropServices.Marshal.ReadInt32(temp, (int)System.Runtime.InteropServices.Marshal.OffsetOf(typeof(NXOpen.Features.FlatPattern._ObjectDataCsys), "formed_body_object"))); temp = (System.IntPtr)((long)temp + cnt1); }
             NXOpen.Utilities.JAM.SMFree(objectsPtr);
 
         }

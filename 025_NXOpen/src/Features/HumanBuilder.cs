@@ -58,8 +58,8 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_stature_data
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.StatureType stature_type, double stature, 
-            NXOpen.Features.HumanData.StatureUnitType stature_unit
+             NXOpen.Tag feature_builder,NXOpen.HumanData.StatureType stature_type, double stature, 
+            NXOpen.HumanData.StatureUnitType stature_unit
         );
 
         /// <summary>
@@ -70,8 +70,8 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_get_stature_data
         (
-             NXOpen.Tag feature_builder,out NXOpen.Features.HumanData.StatureType stature_type,out double stature, 
-            out NXOpen.Features.HumanData.StatureUnitType stature_unit
+             NXOpen.Tag feature_builder,out NXOpen.HumanData.StatureType stature_type,out double stature, 
+            out NXOpen.HumanData.StatureUnitType stature_unit
         );
 
         /// <summary>
@@ -82,8 +82,8 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_weight_data
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.WeightType weight_type, double weight, 
-            NXOpen.Features.HumanData.WeightUnitType weight_unit
+             NXOpen.Tag feature_builder,NXOpen.HumanData.WeightType weight_type, double weight, 
+            NXOpen.HumanData.WeightUnitType weight_unit
         );
 
         /// <summary>
@@ -94,8 +94,8 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_get_weight_data
         (
-             NXOpen.Tag feature_builder,out NXOpen.Features.HumanData.WeightType weight_type,out double weight, 
-            out NXOpen.Features.HumanData.WeightUnitType weight_unit
+             NXOpen.Tag feature_builder,out NXOpen.HumanData.WeightType weight_type,out double weight, 
+            out NXOpen.HumanData.WeightUnitType weight_unit
         );
 
         /// <summary>
@@ -106,21 +106,21 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_gender
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.GenderType gender
+             NXOpen.Tag feature_builder,NXOpen.HumanData.GenderType gender
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_set_appearance", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_appearance
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.AppearanceType appearance
+             NXOpen.Tag feature_builder,NXOpen.HumanData.AppearanceType appearance
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_set_database", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_database
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.DatabaseType database
+             NXOpen.Tag feature_builder,NXOpen.HumanData.DatabaseType database
         );
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace NXOpen.Features
         private static extern int JA_HUMAN_BUILDER_set_reference_point
         (
              NXOpen.Tag feature_builder, bool associative, 
-            NXOpen.Features.HumanData.ReferencePointType reference_point_type, 
+            NXOpen.HumanData.ReferencePointType reference_point_type, 
             NXOpen.Tag reference_point
         );
 
@@ -194,7 +194,7 @@ namespace NXOpen.Features
         private static extern int JA_HUMAN_BUILDER_set_reference_point_type
         (
              NXOpen.Tag feature_builder, 
-            NXOpen.Features.HumanData.ReferencePointType reference_point_type
+            NXOpen.HumanData.ReferencePointType reference_point_type
         );
 
         /// <summary>
@@ -219,7 +219,7 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_joint_limits
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.JointType joint_name, double joint_x_lower_limit, 
+             NXOpen.Tag feature_builder,NXOpen.HumanData.JointType joint_name, double joint_x_lower_limit, 
            double joint_x_upper_limit, double joint_y_lower_limit, double joint_y_upper_limit, 
            double joint_z_lower_limit, double joint_z_upper_limit, bool is_symmetric
         ); 
@@ -232,7 +232,7 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_joint_data
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.JointType joint_name, double joint_x_value, 
+             NXOpen.Tag feature_builder,NXOpen.HumanData.JointType joint_name, double joint_x_value, 
            double joint_y_value, double joint_z_value, bool is_symmetric
         ); 
 
@@ -267,7 +267,7 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_segment_scaling_data
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.SegmentScalingType segment_name, 
+             NXOpen.Tag feature_builder,NXOpen.HumanData.SegmentScalingType segment_name, 
             double depth_factor, double breadth_factor, double length_factor
         );
 
@@ -292,7 +292,7 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_advanced_scaling_data
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.AdvancedScalingType data_name, double data_value
+             NXOpen.Tag feature_builder,NXOpen.HumanData.AdvancedScalingType data_name, double data_value
         );
 
         /// <summary>
@@ -371,16 +371,16 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_get_hand_goal_type
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.SideType side, 
-            out NXOpen.Features.HumanData.HandGoalType goal_type
+             NXOpen.Tag feature_builder,NXOpen.HumanData.SideType side, 
+            out NXOpen.HumanData.HandGoalType goal_type
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_set_hand_goal_type", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_hand_goal_type
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.SideType side, 
-            NXOpen.Features.HumanData.HandGoalType goal_type
+             NXOpen.Tag feature_builder,NXOpen.HumanData.SideType side, 
+            NXOpen.HumanData.HandGoalType goal_type
         );
 
         /// <summary>
@@ -392,7 +392,7 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_get_hand_goal_allow_normal
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.SideType side, 
+             NXOpen.Tag feature_builder,NXOpen.HumanData.SideType side, 
             [MarshalAs(UnmanagedType.U1)] out bool allow_normal
         );
 
@@ -400,14 +400,14 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_hand_goal_allow_normal
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.SideType side, bool allow_normal
+             NXOpen.Tag feature_builder,NXOpen.HumanData.SideType side, bool allow_normal
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_get_hand_goal_allow_rotate", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_get_hand_goal_allow_rotate
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.SideType side, 
+             NXOpen.Tag feature_builder,NXOpen.HumanData.SideType side, 
             [MarshalAs(UnmanagedType.U1)] out bool allow_rotate
         );
 
@@ -415,7 +415,7 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_hand_goal_allow_rotate
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.SideType side, bool allow_rotate
+             NXOpen.Tag feature_builder,NXOpen.HumanData.SideType side, bool allow_rotate
         );
 
         /// <summary>
@@ -426,14 +426,14 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_get_hand_goal_position
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.SideType side, out NXOpen.Point3d goal_position
+             NXOpen.Tag feature_builder,NXOpen.HumanData.SideType side, out NXOpen.Point3d goal_position
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_set_hand_goal_position", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_hand_goal_position
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.SideType side, 
+             NXOpen.Tag feature_builder,NXOpen.HumanData.SideType side, 
             ref NXOpen.Point3d goal_position
         );
 
@@ -441,7 +441,7 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_get_hand_goal_orientation
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.SideType side, 
+             NXOpen.Tag feature_builder,NXOpen.HumanData.SideType side, 
             out NXOpen.Matrix3x3 goal_orientation
         );
 
@@ -449,7 +449,7 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_hand_goal_orientation
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.SideType side, 
+             NXOpen.Tag feature_builder,NXOpen.HumanData.SideType side, 
             ref NXOpen.Matrix3x3 goal_orientation
         );
 
@@ -461,28 +461,28 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_get_hand_goal_point
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.SideType side, out NXOpen.Tag goal_point
+             NXOpen.Tag feature_builder,NXOpen.HumanData.SideType side, out NXOpen.Tag goal_point
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_set_hand_goal_point", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_hand_goal_point
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.SideType side, NXOpen.Tag goal_point
+             NXOpen.Tag feature_builder,NXOpen.HumanData.SideType side, NXOpen.Tag goal_point
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_get_hand_goal_csys", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_get_hand_goal_csys
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.SideType side, out NXOpen.Tag goal_csys
+             NXOpen.Tag feature_builder,NXOpen.HumanData.SideType side, out NXOpen.Tag goal_csys
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_set_hand_goal_csys", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_hand_goal_csys
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.SideType side, NXOpen.Tag goal_csys
+             NXOpen.Tag feature_builder,NXOpen.HumanData.SideType side, NXOpen.Tag goal_csys
         );
 
         /// <summary>
@@ -543,7 +543,7 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_get_body_site_display_flag
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.EditDisplayBodyParts body_part, 
+             NXOpen.Tag feature_builder,NXOpen.HumanData.EditDisplayBodyParts body_part, 
             [MarshalAs(UnmanagedType.U1)] out bool display_flag
         );
 
@@ -551,7 +551,7 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_body_site_display_flag
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.EditDisplayBodyParts body_part, 
+             NXOpen.Tag feature_builder,NXOpen.HumanData.EditDisplayBodyParts body_part, 
             bool display_flag
         );
 
@@ -613,7 +613,7 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_get_appearance
         (
-             NXOpen.Tag feature_builder,out NXOpen.Features.HumanData.AppearanceType appearance
+             NXOpen.Tag feature_builder,out NXOpen.HumanData.AppearanceType appearance
         );
 
         /// <summary>
@@ -626,7 +626,7 @@ namespace NXOpen.Features
         private static extern int JA_HUMAN_BUILDER_get_balance_type
         (
              NXOpen.Tag feature_builder,
-            out NXOpen.Features.HumanData.InverseKinematicsBalanceType balance_type
+            out NXOpen.HumanData.InverseKinematicsBalanceType balance_type
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_set_balance_type", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -634,7 +634,7 @@ namespace NXOpen.Features
         private static extern int JA_HUMAN_BUILDER_set_balance_type
         (
              NXOpen.Tag feature_builder,
-            NXOpen.Features.HumanData.InverseKinematicsBalanceType balance_type
+            NXOpen.HumanData.InverseKinematicsBalanceType balance_type
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_get_body_parts", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -642,7 +642,7 @@ namespace NXOpen.Features
         private static extern int JA_HUMAN_BUILDER_get_body_parts
         (
              NXOpen.Tag feature_builder,
-            out NXOpen.Features.HumanData.InverseKinematicsBodyParts body_parts
+            out NXOpen.HumanData.InverseKinematicsBodyParts body_parts
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_set_body_parts", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -650,7 +650,7 @@ namespace NXOpen.Features
         private static extern int JA_HUMAN_BUILDER_set_body_parts
         (
              NXOpen.Tag feature_builder,
-            NXOpen.Features.HumanData.InverseKinematicsBodyParts body_parts
+            NXOpen.HumanData.InverseKinematicsBodyParts body_parts
         );
 
         /// <summary>
@@ -682,7 +682,7 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_get_database
         (
-             NXOpen.Tag feature_builder,out NXOpen.Features.HumanData.DatabaseType database
+             NXOpen.Tag feature_builder,out NXOpen.HumanData.DatabaseType database
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_get_expression_stature_data", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -721,7 +721,7 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_get_gender
         (
-             NXOpen.Tag feature_builder,out NXOpen.Features.HumanData.GenderType gender
+             NXOpen.Tag feature_builder,out NXOpen.HumanData.GenderType gender
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_get_head_eye_type", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -729,7 +729,7 @@ namespace NXOpen.Features
         private static extern int JA_HUMAN_BUILDER_get_head_eye_type
         (
              NXOpen.Tag feature_builder,
-            out NXOpen.Features.HumanData.InverseKinematicsHeadEyeType head_eye_type
+            out NXOpen.HumanData.InverseKinematicsHeadEyeType head_eye_type
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_set_head_eye_type", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -737,7 +737,7 @@ namespace NXOpen.Features
         private static extern int JA_HUMAN_BUILDER_set_head_eye_type
         (
              NXOpen.Tag feature_builder,
-            NXOpen.Features.HumanData.InverseKinematicsHeadEyeType head_eye_type
+            NXOpen.HumanData.InverseKinematicsHeadEyeType head_eye_type
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_get_init_joint", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -745,7 +745,7 @@ namespace NXOpen.Features
         private static extern int JA_HUMAN_BUILDER_get_init_joint
         (
              NXOpen.Tag feature_builder,
-            out NXOpen.Features.HumanData.InverseKinematicsInitJoint init_joint
+            out NXOpen.HumanData.InverseKinematicsInitJoint init_joint
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_set_init_joint", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -753,7 +753,7 @@ namespace NXOpen.Features
         private static extern int JA_HUMAN_BUILDER_set_init_joint
         (
              NXOpen.Tag feature_builder,
-            NXOpen.Features.HumanData.InverseKinematicsInitJoint init_joint
+            NXOpen.HumanData.InverseKinematicsInitJoint init_joint
         );
 
         /// <summary>
@@ -792,14 +792,14 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_get_inverse_kinematics_type
         (
-             NXOpen.Tag feature_builder,out NXOpen.Features.HumanData.InverseKinematicsType type
+             NXOpen.Tag feature_builder,out NXOpen.HumanData.InverseKinematicsType type
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_set_inverse_kinematics_type", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_HUMAN_BUILDER_set_inverse_kinematics_type
         (
-             NXOpen.Tag feature_builder,NXOpen.Features.HumanData.InverseKinematicsType type
+             NXOpen.Tag feature_builder,NXOpen.HumanData.InverseKinematicsType type
         );
 
         [DllImport("libhm", EntryPoint = "XJA_HUMAN_BUILDER_get_lock_wrist", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -857,7 +857,7 @@ namespace NXOpen.Features
         private static extern int JA_HUMAN_BUILDER_get_reference_point_type
         (
              NXOpen.Tag feature_builder,
-            out NXOpen.Features.HumanData.ReferencePointType reference_point_type
+            out NXOpen.HumanData.ReferencePointType reference_point_type
         );
 
         /*lint -esym(1960, HumanBuilder::HumanBuilder) */
@@ -950,9 +950,9 @@ namespace NXOpen.Features
 
         public void SetStatureData
         (
-            NXOpen.Features.HumanData.StatureType statureType,
+            NXOpen.HumanData.StatureType statureType,
             double stature,  
-            NXOpen.Features.HumanData.StatureUnitType statureUnit
+            NXOpen.HumanData.StatureUnitType statureUnit
         )
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -980,9 +980,9 @@ namespace NXOpen.Features
 
         public void GetStatureData
         (
-            out NXOpen.Features.HumanData.StatureType statureType,
+            out NXOpen.HumanData.StatureType statureType,
             out double stature,  
-            out NXOpen.Features.HumanData.StatureUnitType statureUnit
+            out NXOpen.HumanData.StatureUnitType statureUnit
         )
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -1010,9 +1010,9 @@ namespace NXOpen.Features
 
         public void SetWeightData
         (
-            NXOpen.Features.HumanData.WeightType weightType,
+            NXOpen.HumanData.WeightType weightType,
             double weight,  
-            NXOpen.Features.HumanData.WeightUnitType weightUnit
+            NXOpen.HumanData.WeightUnitType weightUnit
         )
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -1039,9 +1039,9 @@ namespace NXOpen.Features
 
         public void GetWeightData
         (
-            out NXOpen.Features.HumanData.WeightType weightType,
+            out NXOpen.HumanData.WeightType weightType,
             out double weight,  
-            out NXOpen.Features.HumanData.WeightUnitType weightUnit
+            out NXOpen.HumanData.WeightUnitType weightUnit
         )
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -1069,7 +1069,7 @@ namespace NXOpen.Features
         /// </summary>
         public void SetGender
         (
-            NXOpen.Features.HumanData.GenderType gender
+            NXOpen.HumanData.GenderType gender
         )
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -1091,7 +1091,7 @@ namespace NXOpen.Features
 
         public void SetAppearance
         (
-            NXOpen.Features.HumanData.AppearanceType appearance
+            NXOpen.HumanData.AppearanceType appearance
         )
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -1116,7 +1116,7 @@ namespace NXOpen.Features
 
         public void SetDatabase
         (
-            NXOpen.Features.HumanData.DatabaseType database
+            NXOpen.HumanData.DatabaseType database
         )
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -1254,7 +1254,7 @@ namespace NXOpen.Features
         public void SetReferencePoint
         (
             bool associative,
-            NXOpen.Features.HumanData.ReferencePointType referencePointType,  
+            NXOpen.HumanData.ReferencePointType referencePointType,  
             NXOpen.Point referencePoint
         )
         {
@@ -1308,7 +1308,7 @@ namespace NXOpen.Features
 
         public void SetReferencePointType
         (
-            NXOpen.Features.HumanData.ReferencePointType referencePointType
+            NXOpen.HumanData.ReferencePointType referencePointType
         )
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -1380,7 +1380,7 @@ namespace NXOpen.Features
 
         public void SetJointLimits
         (
-            NXOpen.Features.HumanData.JointType jointName,
+            NXOpen.HumanData.JointType jointName,
             double jointXLowerLimit,
             double jointXUpperLimit,  
             double jointYLowerLimit,
@@ -1421,7 +1421,7 @@ namespace NXOpen.Features
 
         public void SetJointData
         (
-            NXOpen.Features.HumanData.JointType jointName,
+            NXOpen.HumanData.JointType jointName,
             double jointXValue,
             double jointYValue,  
             double jointZValue,
@@ -1509,7 +1509,7 @@ namespace NXOpen.Features
 
         public void SetSegmentScalingData
         (
-            NXOpen.Features.HumanData.SegmentScalingType segmentName,
+            NXOpen.HumanData.SegmentScalingType segmentName,
             double depthFactor,
             double breadthFactor,  
             double lengthFactor
@@ -1591,7 +1591,7 @@ namespace NXOpen.Features
         /// </summary>
         public void SetAdvancedScalingData
         (
-            NXOpen.Features.HumanData.AdvancedScalingType dataName,
+            NXOpen.HumanData.AdvancedScalingType dataName,
             double dataValue
         )
         {
@@ -1839,16 +1839,16 @@ namespace NXOpen.Features
         /// </summary>
         
 
-        public NXOpen.Features.HumanData.HandGoalType GetHandGoalType
+        public NXOpen.HumanData.HandGoalType GetHandGoalType
         (
-            NXOpen.Features.HumanData.SideType side
+            NXOpen.HumanData.SideType side
         )
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.StartCall("ug_human");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
-            NXOpen.Features.HumanData.HandGoalType goal_type;
+            NXOpen.HumanData.HandGoalType goal_type;
             // The goal type is stored per side. The allow-normal, allow-rotate, position,
             // orientation, point and csys members below are also per side, while the barrier
             // members carry no side.
@@ -1871,8 +1871,8 @@ namespace NXOpen.Features
 
         public void SetHandGoalType
         (
-            NXOpen.Features.HumanData.SideType side,
-            NXOpen.Features.HumanData.HandGoalType goalType
+            NXOpen.HumanData.SideType side,
+            NXOpen.HumanData.HandGoalType goalType
         )
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -1898,7 +1898,7 @@ namespace NXOpen.Features
 
         public bool GetHandGoalAllowNormal
         (
-            NXOpen.Features.HumanData.SideType side
+            NXOpen.HumanData.SideType side
         )
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -1927,7 +1927,7 @@ namespace NXOpen.Features
 
         public void SetHandGoalAllowNormal
         (
-            NXOpen.Features.HumanData.SideType side,
+            NXOpen.HumanData.SideType side,
             bool allowNormal
         )
         {
@@ -1954,7 +1954,7 @@ namespace NXOpen.Features
 
         public bool GetHandGoalAllowRotate
         (
-            NXOpen.Features.HumanData.SideType side
+            NXOpen.HumanData.SideType side
         )
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -1983,7 +1983,7 @@ namespace NXOpen.Features
 
         public void SetHandGoalAllowRotate
         (
-            NXOpen.Features.HumanData.SideType side,
+            NXOpen.HumanData.SideType side,
             bool allowRotate
         )
         {
@@ -2010,7 +2010,7 @@ namespace NXOpen.Features
 
         public NXOpen.Point3d GetHandGoalPosition
         (
-            NXOpen.Features.HumanData.SideType side
+            NXOpen.HumanData.SideType side
         )
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -2037,7 +2037,7 @@ namespace NXOpen.Features
 
         public void SetHandGoalPosition
         (
-            NXOpen.Features.HumanData.SideType side,
+            NXOpen.HumanData.SideType side,
             NXOpen.Point3d goalPosition
         )
         {
@@ -2064,7 +2064,7 @@ namespace NXOpen.Features
 
         public NXOpen.Matrix3x3 GetHandGoalOrientation
         (
-            NXOpen.Features.HumanData.SideType side
+            NXOpen.HumanData.SideType side
         )
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -2092,7 +2092,7 @@ namespace NXOpen.Features
 
         public void SetHandGoalOrientation
         (
-            NXOpen.Features.HumanData.SideType side,
+            NXOpen.HumanData.SideType side,
             NXOpen.Matrix3x3 goalOrientation
         )
         {
@@ -2118,7 +2118,7 @@ namespace NXOpen.Features
 
         public NXOpen.Point GetHandGoalPoint
         (
-            NXOpen.Features.HumanData.SideType side
+            NXOpen.HumanData.SideType side
         )
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -2146,7 +2146,7 @@ namespace NXOpen.Features
 
         public void SetHandGoalPoint
         (
-            NXOpen.Features.HumanData.SideType side,
+            NXOpen.HumanData.SideType side,
             NXOpen.Point goalPoint
         )
         {
@@ -2173,7 +2173,7 @@ namespace NXOpen.Features
 
         public NXOpen.CoordinateSystem GetHandGoalCsys
         (
-            NXOpen.Features.HumanData.SideType side
+            NXOpen.HumanData.SideType side
         )
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -2199,7 +2199,7 @@ namespace NXOpen.Features
 
         public void SetHandGoalCsys
         (
-            NXOpen.Features.HumanData.SideType side,
+            NXOpen.HumanData.SideType side,
             NXOpen.CoordinateSystem goalCsys
         )
         {
@@ -2377,7 +2377,7 @@ namespace NXOpen.Features
 
         public bool GetBodySiteDisplayFlag
         (
-            NXOpen.Features.HumanData.EditDisplayBodyParts bodyPart
+            NXOpen.HumanData.EditDisplayBodyParts bodyPart
         )
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -2405,7 +2405,7 @@ namespace NXOpen.Features
 
         public void SetBodySiteDisplayFlag
         (
-            NXOpen.Features.HumanData.EditDisplayBodyParts bodyPart,
+            NXOpen.HumanData.EditDisplayBodyParts bodyPart,
             bool displayFlag
         )
         {
@@ -2493,7 +2493,7 @@ namespace NXOpen.Features
         /// </summary>
         
 
-        public NXOpen.Features.HumanPosturePrediction GetPosturePrediction
+        public NXOpen.HumanPosturePrediction GetPosturePrediction
         (
         )
         {
@@ -2511,7 +2511,7 @@ namespace NXOpen.Features
             // Two steps are needed because the native result is a pointer: JAM.Lookup maps it to a
             // Tag, and NXObjectManager.Get maps that Tag to an object, which is then cast to
             // HumanPosturePrediction.
-            return (NXOpen.Features.HumanPosturePrediction)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(posture_prediction));
+            return (NXOpen.HumanPosturePrediction)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(posture_prediction));
         }
 
         /// <summary>
@@ -2519,7 +2519,7 @@ namespace NXOpen.Features
         /// </summary>
         
 
-        public NXOpen.Features.HumanHandsDialogBuilder CreateHumanHandsDialogBuilder
+        public NXOpen.HumanHandsDialogBuilder CreateHumanHandsDialogBuilder
         (
         )
         {
@@ -2539,7 +2539,7 @@ namespace NXOpen.Features
             if (__lock_error_code != 0)   throw NXException.Create(__lock_error_code);
             // Resolved through JAM.Lookup and then NXObjectManager.Get, as for the posture
             // prediction, and cast to HumanHandsDialogBuilder.
-            return (NXOpen.Features.HumanHandsDialogBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
+            return (NXOpen.HumanHandsDialogBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
 
         /// <summary>
@@ -2547,7 +2547,7 @@ namespace NXOpen.Features
         /// </summary>
         
 
-        public NXOpen.Features.HumanH10DialogBuilder CreateHumanH10DialogBuilder
+        public NXOpen.HumanH10DialogBuilder CreateHumanH10DialogBuilder
         (
         )
         {
@@ -2565,12 +2565,12 @@ namespace NXOpen.Features
             if (__lock_error_code != 0)   throw NXException.Create(__lock_error_code);
             // Uses the same pointer-to-Tag-to-object resolution as the hands builder, with the
             // cast to HumanH10DialogBuilder.
-            return (NXOpen.Features.HumanH10DialogBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
+            return (NXOpen.HumanH10DialogBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
 
         /// <para>Gets the human appearance type</para> 
         /// 	 <related type="property">Appearance</related>
-        public NXOpen.Features.HumanData.AppearanceType Appearance 
+        public NXOpen.HumanData.AppearanceType Appearance 
         {
             // Read-only: the value is written through SetAppearance. Each read makes a fresh
             // native call, because nothing is cached in this class.
@@ -2580,7 +2580,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("ug_human");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
-                NXOpen.Features.HumanData.AppearanceType appearance;
+                NXOpen.HumanData.AppearanceType appearance;
                 int __lock_error_code = JA_HUMAN_BUILDER_get_appearance
                 (
                     this.Tag,
@@ -2594,7 +2594,7 @@ namespace NXOpen.Features
 
         /// <para>Gets the balance goal type for the human</para> 
         /// 	 <related type="property">BalanceType</related>
-        public NXOpen.Features.HumanData.InverseKinematicsBalanceType BalanceType 
+        public NXOpen.HumanData.InverseKinematicsBalanceType BalanceType 
         {
             // Every read goes to native code, so two reads around a native update can return
             // different values.
@@ -2604,7 +2604,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("ug_human");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
-                NXOpen.Features.HumanData.InverseKinematicsBalanceType balance_type;
+                NXOpen.HumanData.InverseKinematicsBalanceType balance_type;
                 int __lock_error_code = JA_HUMAN_BUILDER_get_balance_type
                 (
                     this.Tag,
@@ -2622,7 +2622,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("ug_human");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
-                NXOpen.Features.HumanData.InverseKinematicsBalanceType balance_type = value;
+                NXOpen.HumanData.InverseKinematicsBalanceType balance_type = value;
                 int __lock_error_code = JA_HUMAN_BUILDER_set_balance_type
                 (
                     this.Tag,
@@ -2635,7 +2635,7 @@ namespace NXOpen.Features
 
         /// <para>Gets the specified set of body parts to be used during inverse kinematics</para> 
         /// 	 <related type="property">BodyParts</related>
-        public NXOpen.Features.HumanData.InverseKinematicsBodyParts BodyParts 
+        public NXOpen.HumanData.InverseKinematicsBodyParts BodyParts 
         {
             // Body parts are read fresh from the builder on every access, like every property
             // here.
@@ -2645,7 +2645,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("ug_human");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
-                NXOpen.Features.HumanData.InverseKinematicsBodyParts body_parts;
+                NXOpen.HumanData.InverseKinematicsBodyParts body_parts;
                 int __lock_error_code = JA_HUMAN_BUILDER_get_body_parts
                 (
                     this.Tag,
@@ -2662,7 +2662,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("ug_human");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
-                NXOpen.Features.HumanData.InverseKinematicsBodyParts body_parts = value;
+                NXOpen.HumanData.InverseKinematicsBodyParts body_parts = value;
                 int __lock_error_code = JA_HUMAN_BUILDER_set_body_parts
                 (
                     this.Tag,
@@ -2742,7 +2742,7 @@ namespace NXOpen.Features
 
         /// <para>Gets the database used for the human</para> 
         /// 	 <related type="property">Database</related>
-        public NXOpen.Features.HumanData.DatabaseType Database 
+        public NXOpen.HumanData.DatabaseType Database 
         {
             // Read-only counterpart of SetDatabase.
             get
@@ -2751,7 +2751,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("ug_human");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
-                NXOpen.Features.HumanData.DatabaseType database;
+                NXOpen.HumanData.DatabaseType database;
                 int __lock_error_code = JA_HUMAN_BUILDER_get_database
                 (
                     this.Tag,
@@ -2851,7 +2851,7 @@ namespace NXOpen.Features
 
         /// <para>Gets the human gender</para> 
         /// 	 <related type="property">Gender</related>
-        public NXOpen.Features.HumanData.GenderType Gender 
+        public NXOpen.HumanData.GenderType Gender 
         {
             // Read-only counterpart of SetGender.
             get
@@ -2860,7 +2860,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("ug_human");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
-                NXOpen.Features.HumanData.GenderType gender;
+                NXOpen.HumanData.GenderType gender;
                 int __lock_error_code = JA_HUMAN_BUILDER_get_gender
                 (
                     this.Tag,
@@ -2874,7 +2874,7 @@ namespace NXOpen.Features
 
         /// <para>Gets the head eye type selected for inverse kinematics</para> 
         /// 	 <related type="property">HeadEyeType</related>
-        public NXOpen.Features.HumanData.InverseKinematicsHeadEyeType HeadEyeType 
+        public NXOpen.HumanData.InverseKinematicsHeadEyeType HeadEyeType 
         {
             // Read fresh on each access like the other inverse-kinematics settings.
             get
@@ -2883,7 +2883,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("ug_human");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
-                NXOpen.Features.HumanData.InverseKinematicsHeadEyeType head_eye_type;
+                NXOpen.HumanData.InverseKinematicsHeadEyeType head_eye_type;
                 int __lock_error_code = JA_HUMAN_BUILDER_get_head_eye_type
                 (
                     this.Tag,
@@ -2900,7 +2900,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("ug_human");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
-                NXOpen.Features.HumanData.InverseKinematicsHeadEyeType head_eye_type = value;
+                NXOpen.HumanData.InverseKinematicsHeadEyeType head_eye_type = value;
                 int __lock_error_code = JA_HUMAN_BUILDER_set_head_eye_type
                 (
                     this.Tag,
@@ -2913,7 +2913,7 @@ namespace NXOpen.Features
 
         /// <para>Gets the initial joint values used during inverse kinematics</para> 
         /// 	 <related type="property">InitJoint</related>
-        public NXOpen.Features.HumanData.InverseKinematicsInitJoint InitJoint 
+        public NXOpen.HumanData.InverseKinematicsInitJoint InitJoint 
         {
             // Returns the stored initial-joint choice as read from native code at the moment of
             // access.
@@ -2923,7 +2923,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("ug_human");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
-                NXOpen.Features.HumanData.InverseKinematicsInitJoint init_joint;
+                NXOpen.HumanData.InverseKinematicsInitJoint init_joint;
                 int __lock_error_code = JA_HUMAN_BUILDER_get_init_joint
                 (
                     this.Tag,
@@ -2940,7 +2940,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("ug_human");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
-                NXOpen.Features.HumanData.InverseKinematicsInitJoint init_joint = value;
+                NXOpen.HumanData.InverseKinematicsInitJoint init_joint = value;
                 int __lock_error_code = JA_HUMAN_BUILDER_set_init_joint
                 (
                     this.Tag,
@@ -3034,7 +3034,7 @@ namespace NXOpen.Features
 
         /// <para>Source for the joint parameters to be used during inverse kinematics</para> 
         /// 	 <related type="property">InverseKinematicsType</related>
-        public NXOpen.Features.HumanData.InverseKinematicsType InverseKinematicsType 
+        public NXOpen.HumanData.InverseKinematicsType InverseKinematicsType 
         {
             // Read fresh from native code on each access.
             get
@@ -3043,7 +3043,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("ug_human");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
-                NXOpen.Features.HumanData.InverseKinematicsType type;
+                NXOpen.HumanData.InverseKinematicsType type;
                 int __lock_error_code = JA_HUMAN_BUILDER_get_inverse_kinematics_type
                 (
                     this.Tag,
@@ -3060,7 +3060,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("ug_human");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
-                NXOpen.Features.HumanData.InverseKinematicsType type = value;
+                NXOpen.HumanData.InverseKinematicsType type = value;
                 int __lock_error_code = JA_HUMAN_BUILDER_set_inverse_kinematics_type
                 (
                     this.Tag,
@@ -3205,7 +3205,7 @@ namespace NXOpen.Features
 
         /// <para>Gets the reference point type</para> 
         /// 	 <related type="property">ReferencePointType</related>
-        public NXOpen.Features.HumanData.ReferencePointType ReferencePointType 
+        public NXOpen.HumanData.ReferencePointType ReferencePointType 
         {
             // Reflects the last type stored by either SetReferencePointType or SetReferencePoint,
             // since both write this value.
@@ -3215,7 +3215,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("ug_human");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
-                NXOpen.Features.HumanData.ReferencePointType reference_point_type;
+                NXOpen.HumanData.ReferencePointType reference_point_type;
                 int __lock_error_code = JA_HUMAN_BUILDER_get_reference_point_type
                 (
                     this.Tag,

@@ -13,7 +13,7 @@ namespace NXOpen.Features
     /// the native state at the time of the call.
     /// </summary>
     [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead.", false)]
-    public  class LatticeBuilder : FeatureBuilder
+    public  partial class LatticeBuilder : FeatureBuilder
     {
     #region Internal methods
     /// <summary>

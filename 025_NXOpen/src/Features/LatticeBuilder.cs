@@ -22,10 +22,13 @@ namespace NXOpen.Features
     ///<summary>
     /// Represents a <see cref="NXOpen.NXObject"/> builder.
     ///</summary>
+#if NXOPEN_REPEAT // repeat: the attribute stands on the other declaration of this class
     [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead.")]
-    public class LatticeBuilder : FeatureBuilder
+#endif
+    public partial class LatticeBuilder : FeatureBuilder
     {
         #region Nested types
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.BaseMeshType is built from its other declaration in this class
         /// <summary>
         /// Specifies the base model used for the lattice creation
         /// </summary>
@@ -41,7 +44,9 @@ namespace NXOpen.Features
             /// </summary>
             RemeshTriangular
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.FacetSizeType is built from its other declaration in this class
         /// <summary>
         /// Specifies mesh size type 
         /// </summary>
@@ -57,7 +62,9 @@ namespace NXOpen.Features
             /// </summary>
             Variable
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.LatticeTypes is built from its other declaration in this class
         /// <summary>
         /// Specifies the unit cell used to create the lattice
         /// </summary>
@@ -83,7 +90,9 @@ namespace NXOpen.Features
             /// </summary>
             ConformalGraph
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.ParameterizationType is built from its other declaration in this class
         /// <summary>
         /// Specifies parameterization type used for Lattice Creation
         /// </summary>
@@ -109,7 +118,9 @@ namespace NXOpen.Features
             /// </summary>     
             Cylindrical
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.SharpEdgesLockType is built from its other declaration in this class
         /// <summary>
         /// Specifies an enumeration for Lock Sharp Edges
         /// </summary>
@@ -130,7 +141,9 @@ namespace NXOpen.Features
             /// </summary>
             HardLock
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.ThicknessTypes is built from its other declaration in this class
         /// <summary>
         /// Specifies the way lattice geometry is created
         /// </summary>
@@ -146,7 +159,9 @@ namespace NXOpen.Features
             /// </summary>
             Density
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.Version is built from its other declaration in this class
         /// <summary>
         /// Specifies the version of the lattice feature.
         /// </summary>
@@ -162,15 +177,19 @@ namespace NXOpen.Features
             /// </summary>
             V2
         }
+#endif
 
 		#endregion
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.LatticeBuilder is built from its other declaration in this class
 		/// <summary>
 		/// Empty constructor. Being protected internal, it can be reached only from this assembly
 		/// or from subclasses, and it sets no state, because every property fetches its value from
 		/// the native side when it is used.
 		/// </summary>
 		protected internal LatticeBuilder() {}
+#endif
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Internal set-up hook that only forwards to the base class. The builder declares no
         /// managed fields, so there is nothing of its own to prepare, and only code inside this
@@ -180,7 +199,9 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.AngularThreshold is built from its other declaration in this class
         /// <summary>
         /// Every public property below carries this same Obsolete attribute, so each use compiles
         /// with a warning but still runs unchanged. AngularThreshold is a double passed by value in
@@ -231,7 +252,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.AverageFacetSize is built from its other declaration in this class
         /// <summary>
         /// AverageFacetSize has only a getter. The size lives in an Expression object that the
         /// native builder hands out, so callers change it by editing that Expression's value or
@@ -258,7 +281,9 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.BaseFace is built from its other declaration in this class
         /// <summary>
         /// BaseFace is read-only. It returns the selection list the native builder holds, and faces
         /// are added or removed through that list's own methods, never by replacing the property.
@@ -284,7 +309,9 @@ namespace NXOpen.Features
                 return (SelectDisplayableObjectList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue), "NXOpen.SelectDisplayableObjectList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.BoundaryBody is built from its other declaration in this class
         /// <summary>
         /// BoundaryBody follows the same read-only list pattern with a SelectBodyList. The list is
         /// empty or filled through its own methods, and this property only exposes it.
@@ -307,7 +334,9 @@ namespace NXOpen.Features
                 return (SelectBodyList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue), "NXOpen.SelectBodyList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.CellTypeName is built from its other declaration in this class
         /// <summary>
         /// CellTypeName is the only string property. Its text crosses the boundary as
         /// locale-encoded native memory handled by JAM helpers, not as a string marshaled by the
@@ -354,7 +383,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.ChordalTolerance is built from its other declaration in this class
         /// <summary>
         /// ChordalTolerance is another getter-only Expression. The object stays the same, and its
         /// value or formula is what callers change.
@@ -377,7 +408,9 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.ContourPoint1 is built from its other declaration in this class
         /// <summary>
         /// ContourPoint1 through ContourPoint4 share one pattern: each holds a reference to a Point
         /// object, and both directions exchange the Point's Tag rather than a native handle.
@@ -416,7 +449,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.ContourPoint2 is built from its other declaration in this class
         /// <summary>
         /// Second contour point, bound to its own pair of native entries. Nothing here checks that
         /// the four contour points differ or that all of them are set.
@@ -452,7 +487,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.ContourPoint3 is built from its other declaration in this class
         /// <summary>
         /// Third contour point. The getter returns whatever Tag the native builder stores, resolved
         /// by the object manager without a handle lookup.
@@ -486,7 +523,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.ContourPoint4 is built from its other declaration in this class
         /// <summary>
         /// Fourth contour point, with the same mechanics as the first three. A change to how one
         /// slot passes its Tag or names its entry has to be repeated in all four to keep them
@@ -521,7 +560,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.EdgeLength is built from its other declaration in this class
         /// <summary>
         /// EdgeLength is a getter-only Expression. The length is edited through the returned
         /// object, and the wrapper keeps no copy of it.
@@ -544,7 +585,9 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.FilterToolFace is built from its other declaration in this class
         /// <summary>
         /// FilterToolFace exposes a SelectFaceList held by the native builder. It is read-only, and
         /// faces are managed through the list's own methods.
@@ -567,7 +610,9 @@ namespace NXOpen.Features
                 return (SelectFaceList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue), "NXOpen.SelectFaceList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.IsRandom is built from its other declaration in this class
         /// <summary>
         /// IsRandom is a flag stored only on the native side. Each read goes back to the kernel.
         /// </summary>
@@ -602,7 +647,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.IsUniformCube is built from its other declaration in this class
         /// <summary>
         /// IsUniformCube is another native flag read and written with the same one-call pattern as
         /// IsRandom.
@@ -637,7 +684,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.LatticeType is built from its other declaration in this class
         /// <summary>
         /// LatticeType selects one of the four LatticeTypes members. The enum crosses the boundary
         /// as its underlying int in declaration order: UnitGraph 0, SurfaceGraph 1,
@@ -676,7 +725,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.LatticeVersion is built from its other declaration in this class
         /// <summary>
         /// LatticeVersion maps V1 to 0 and V2 to 1 by declaration order, the same positional rule
         /// that governs every enum in this class.
@@ -712,7 +763,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.Layers is built from its other declaration in this class
         /// <summary>
         /// Layers is a plain int passed by value. Zero and negative numbers are not filtered here,
         /// so how they are treated depends on the native builder and its status code.
@@ -748,7 +801,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.MaxDeviation is built from its other declaration in this class
         /// <summary>
         /// MaxDeviation is a getter-only Expression. Callers tune the deviation by changing the
         /// returned Expression.
@@ -771,7 +826,9 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.MaxEdgeLength is built from its other declaration in this class
         /// <summary>
         /// MaxEdgeLength follows the same read-only Expression pattern. It is a separate Expression
         /// from EdgeLength, and the wrapper does not relate the two.
@@ -794,7 +851,9 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.MinimumRodNumber is built from its other declaration in this class
         /// <summary>
         /// MinimumRodNumber is an int setting. As with Layers, the wrapper forwards zero or
         /// negative values unchanged and relies on the native status to report a problem.
@@ -828,7 +887,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.Offset is built from its other declaration in this class
         /// <summary>
         /// Offset is a getter-only Expression, edited through the returned object.
         /// </summary>
@@ -850,7 +911,9 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.Orientation is built from its other declaration in this class
         /// <summary>
         /// Orientation is a Matrix3x3 value type. It is copied out on every read, so changing a
         /// field of the returned matrix affects only the caller's copy until the whole matrix is
@@ -889,7 +952,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.OrientationPoint1 is built from its other declaration in this class
         /// <summary>
         /// OrientationPoint1 and OrientationPoint2 use the same Tag-based Point pattern as the
         /// contour points, with a separate pair of native entries for each.
@@ -925,7 +990,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.OrientationPoint2 is built from its other declaration in this class
         /// <summary>
         /// Second orientation point. It is independent of the first, and nothing here checks that
         /// the two points differ.
@@ -958,7 +1025,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.Origin is built from its other declaration in this class
         /// <summary>
         /// Origin is a Point3d coordinate, a value rather than a Point object, so no Tag or object
         /// lookup is involved and the three doubles are simply copied across.
@@ -994,7 +1063,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.Parameterization is built from its other declaration in this class
         /// <summary>
         /// Parameterization picks one of four ParameterizationType members, sent as ints by
         /// declaration order: Automatic 0, Planar 1, Contour 2, Cylindrical 3.
@@ -1030,7 +1101,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.RemeshMode is built from its other declaration in this class
         /// <summary>
         /// RemeshMode is typed as FacetSizeType rather than a type named after the property, so
         /// Constant is 0 and Variable is 1 when sent to the native builder.
@@ -1065,7 +1138,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.RemoveDanglingRods is built from its other declaration in this class
         /// <summary>
         /// RemoveDanglingRods is a clean-up flag kept natively, with the usual one-call getter and
         /// setter.
@@ -1100,7 +1175,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.RemoveDisconnectedRods is built from its other declaration in this class
         /// <summary>
         /// RemoveDisconnectedRods and RemoveDisconnectedRods2 use different native entries, each
         /// with its own getter and setter. This wrapper never routes one through the other, and the
@@ -1138,7 +1215,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.RemoveDisconnectedRods2 is built from its other declaration in this class
         /// <summary>
         /// RemoveDisconnectedRods2 is the entry the older property's Obsolete message names. Its
         /// mechanics are the same single boolean call.
@@ -1173,7 +1252,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.ReverseFaceDirection is built from its other declaration in this class
         /// <summary>
         /// ReverseFaceDirection is a flag stored natively, read and written with the same one-call
         /// boolean pattern.
@@ -1209,7 +1290,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.RodDiameter is built from its other declaration in this class
         /// <summary>
         /// RodDiameter is a getter-only Expression. The diameter is changed through the returned
         /// object, and its name is shared with the ThicknessTypes.RodDiameter enum member, which is
@@ -1233,7 +1316,9 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.SharpEdgesLockOption is built from its other declaration in this class
         /// <summary>
         /// SharpEdgesLockOption maps by declaration order: NoLock 0, SoftLock 1, HardLock 2.
         /// Inserting a member in the middle would shift the values the native side receives.
@@ -1268,7 +1353,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.SizeX is built from its other declaration in this class
         /// <summary>
         /// SizeX is the first of three getter-only Expressions for cell size along each axis. Each
         /// is fetched separately, and the wrapper enforces no relation among them.
@@ -1291,7 +1378,9 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.SizeY is built from its other declaration in this class
         /// <summary>
         /// SizeY works exactly like SizeX with its own native entry. Editing SizeX's Expression
         /// does not change this one through any code here.
@@ -1313,7 +1402,9 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.SizeZ is built from its other declaration in this class
         /// <summary>
         /// SizeZ completes the three axis sizes, again with its own native getter and no managed
         /// link to the other two.
@@ -1335,7 +1426,9 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.Source is built from its other declaration in this class
         /// <summary>
         /// Source is typed as BaseMeshType: UseExisting is sent as 0 and RemeshTriangular as 1, in
         /// declaration order.
@@ -1370,7 +1463,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.SplitCurve is built from its other declaration in this class
         /// <summary>
         /// SplitCurve is a getter-only Section. Its curves are changed through the Section object,
         /// not by replacing the property.
@@ -1393,7 +1488,9 @@ namespace NXOpen.Features
                 return (Section)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.TessellationFactor is built from its other declaration in this class
         /// <summary>
         /// TessellationFactor is a double passed by value, with no managed range check, so any
         /// factor, including zero or a negative number, reaches the native builder.
@@ -1428,7 +1525,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.ThicknessType is built from its other declaration in this class
         /// <summary>
         /// ThicknessType maps RodDiameter to 0 and Density to 1. The enum member RodDiameter is
         /// separate from the RodDiameter Expression property.
@@ -1464,7 +1563,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.UnitCell is built from its other declaration in this class
         /// <summary>
         /// UnitCell is the only property that stores a builder object. Both directions use an
         /// IntPtr handle mapped through JAM.Lookup, unlike the Point properties, which pass Tags.
@@ -1505,7 +1606,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_AngularThreshold is built from its other declaration in this class
         /// <summary>
         /// Each extern binds to an export of libjalattice whose entry point is the C# name with an
         /// X prefix, so the managed name can change as long as EntryPoint does not. The Cdecl
@@ -1515,7 +1618,9 @@ namespace NXOpen.Features
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_AngularThreshold", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_AngularThreshold(IntPtr builder, out double angularThreshold);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_AngularThreshold is built from its other declaration in this class
         /// <summary>
         /// SuppressUnmanagedCodeSecurity, repeated on every extern here, tells the .NET Framework
         /// runtime to skip its code-access security stack walk on each call, which lowers per-call
@@ -1524,7 +1629,9 @@ namespace NXOpen.Features
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_AngularThreshold", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_AngularThreshold(IntPtr builder, double angularThreshold);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_AverageFacetSize is built from its other declaration in this class
         /// <summary>
         /// Expression getters all receive an out IntPtr that the property later resolves with
         /// JAM.Lookup and NXObjectManager.
@@ -1532,7 +1639,9 @@ namespace NXOpen.Features
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_AverageFacetSize", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_AverageFacetSize(IntPtr builder, out IntPtr averageFacetSize);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_BaseFace is built from its other declaration in this class
         /// <summary>
         /// The selection-list getters also return a handle. The property supplies the wrapper type
         /// name when resolving it.
@@ -1540,14 +1649,18 @@ namespace NXOpen.Features
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_BaseFace", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_BaseFace(IntPtr builder, out IntPtr baseFace);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_BoundaryBody is built from its other declaration in this class
         /// <summary>
         /// Same handle-returning shape as BaseFace, used for the body list.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_BoundaryBody", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_BoundaryBody(IntPtr builder, out IntPtr boundaryBody);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_CellTypeName is built from its other declaration in this class
         /// <summary>
         /// The cell type name comes back as an IntPtr rather than a string, so the runtime does no
         /// automatic conversion, and the property decodes it with ToStringFromLocale.
@@ -1555,7 +1668,9 @@ namespace NXOpen.Features
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_CellTypeName", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_CellTypeName(IntPtr builder, out IntPtr cellTypeName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_CellTypeName is built from its other declaration in this class
         /// <summary>
         /// The incoming IntPtr is a locale buffer from ToLocaleString, which the property frees as
         /// soon as this call returns.
@@ -1563,11 +1678,15 @@ namespace NXOpen.Features
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_CellTypeName", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_CellTypeName(IntPtr builder, IntPtr cellTypeName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_ChordalTolerance is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_ChordalTolerance", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_ChordalTolerance(IntPtr builder, out IntPtr chordalTolerance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_ContourPoint1 is built from its other declaration in this class
         /// <summary>
         /// Point entries take and return a Tag, so the object's tag crosses the boundary as is,
         /// with no handle conversion.
@@ -1575,70 +1694,90 @@ namespace NXOpen.Features
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_ContourPoint1", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_ContourPoint1(IntPtr builder, out Tag contourPt1);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_ContourPoint1 is built from its other declaration in this class
         /// <summary>
         /// A tag of 0 here is what the property sends for a null Point.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_ContourPoint1", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_ContourPoint1(IntPtr builder, Tag contourPt1);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_ContourPoint2 is built from its other declaration in this class
         /// <summary>
         /// Second contour point read, same Tag-based shape.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_ContourPoint2", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_ContourPoint2(IntPtr builder, out Tag contourPt2);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_ContourPoint2 is built from its other declaration in this class
         /// <summary>
         /// Second contour point write.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_ContourPoint2", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_ContourPoint2(IntPtr builder, Tag contourPt2);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_ContourPoint3 is built from its other declaration in this class
         /// <summary>
         /// Third contour point read.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_ContourPoint3", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_ContourPoint3(IntPtr builder, out Tag contourPt3);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_ContourPoint3 is built from its other declaration in this class
         /// <summary>
         /// Third contour point write.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_ContourPoint3", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_ContourPoint3(IntPtr builder, Tag contourPt3);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_ContourPoint4 is built from its other declaration in this class
         /// <summary>
         /// Fourth contour point read.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_ContourPoint4", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_ContourPoint4(IntPtr builder, out Tag contourPt4);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_ContourPoint4 is built from its other declaration in this class
         /// <summary>
         /// Fourth contour point write.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_ContourPoint4", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_ContourPoint4(IntPtr builder, Tag contourPt4);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_EdgeLength is built from its other declaration in this class
         /// <summary>
         /// EdgeLength handle getter, resolved by the property into an Expression.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_EdgeLength", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_EdgeLength(IntPtr builder, out IntPtr edgeLength);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_FilterToolFace is built from its other declaration in this class
         /// <summary>
         /// FilterToolFace handle getter, resolved as a SelectFaceList.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_FilterToolFace", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_FilterToolFace(IntPtr builder, out IntPtr filterToolFace);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_IsRandom is built from its other declaration in this class
         /// <summary>
         /// MarshalAs U1 on the out bool makes the marshaler read exactly one byte. The boolean
         /// getters for IsUniformCube, RemoveDanglingRods, both disconnected-rod flags and
@@ -1647,7 +1786,9 @@ namespace NXOpen.Features
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_IsRandom", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_IsRandom(IntPtr builder, [MarshalAs (UnmanagedType.U1)]out bool random);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_IsRandom is built from its other declaration in this class
         /// <summary>
         /// The setter's bool has no MarshalAs attribute and takes the runtime's default bool
         /// marshaling.
@@ -1655,15 +1796,21 @@ namespace NXOpen.Features
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_IsRandom", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_IsRandom(IntPtr builder, bool random);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_IsUniformCube is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_IsUniformCube", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_IsUniformCube(IntPtr builder, [MarshalAs (UnmanagedType.U1)]out bool uniformCube);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_IsUniformCube is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_IsUniformCube", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_IsUniformCube(IntPtr builder, bool uniformCube);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_LatticeType is built from its other declaration in this class
         /// <summary>
         /// Enum parameters marshal as their underlying int, which is why the declaration order of
         /// the nested enums fixes the values the native side sees.
@@ -1671,68 +1818,90 @@ namespace NXOpen.Features
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_LatticeType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_LatticeType(IntPtr builder, out LatticeBuilder.LatticeTypes latticeType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_LatticeType is built from its other declaration in this class
         /// <summary>
         /// The LatticeTypes value is sent by value as that int.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_LatticeType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_LatticeType(IntPtr builder, LatticeBuilder.LatticeTypes latticeType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_LatticeVersion is built from its other declaration in this class
         /// <summary>
         /// The Version enum is read back as an int and cast.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_LatticeVersion", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_LatticeVersion(IntPtr builder, out LatticeBuilder.Version version);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_LatticeVersion is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_LatticeVersion", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_LatticeVersion(IntPtr builder, LatticeBuilder.Version version);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_Layers is built from its other declaration in this class
         /// <summary>
         /// A plain out int that needs no conversion.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_Layers", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_Layers(IntPtr builder, out int layers);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_Layers is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_Layers", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_Layers(IntPtr builder, int layers);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_MaxDeviation is built from its other declaration in this class
         /// <summary>
         /// MaxDeviation handle getter.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_MaxDeviation", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_MaxDeviation(IntPtr builder, out IntPtr maxDeviation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_MaxEdgeLength is built from its other declaration in this class
         /// <summary>
         /// MaxEdgeLength handle getter.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_MaxEdgeLength", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_MaxEdgeLength(IntPtr builder, out IntPtr maxEdgeLength);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_MinimumRodNumber is built from its other declaration in this class
         /// <summary>
         /// MinimumRodNumber comes back as a plain int.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_MinimumRodNumber", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_MinimumRodNumber(IntPtr builder, out int minimumRodNumber);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_MinimumRodNumber is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_MinimumRodNumber", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_MinimumRodNumber(IntPtr builder, int minimumRodNumber);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_Offset is built from its other declaration in this class
         /// <summary>
         /// Offset handle getter.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_Offset", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_Offset(IntPtr builder, out IntPtr offset);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_Orientation is built from its other declaration in this class
         /// <summary>
         /// The out Matrix3x3 is filled by native code and copied into the managed struct, so the
         /// two layouts must agree.
@@ -1740,42 +1909,54 @@ namespace NXOpen.Features
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_Orientation", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_Orientation(IntPtr builder, out Matrix3x3 orientMtx);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_Orientation is built from its other declaration in this class
         /// <summary>
         /// ref Matrix3x3 passes a pointer to the caller's struct for native code to read.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_Orientation", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_Orientation(IntPtr builder, ref Matrix3x3 orientMtx);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_OrientationPoint1 is built from its other declaration in this class
         /// <summary>
         /// First orientation point read as a Tag.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_OrientationPoint1", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_OrientationPoint1(IntPtr builder, out Tag orientationPoint1);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_OrientationPoint1 is built from its other declaration in this class
         /// <summary>
         /// First orientation point written as a Tag.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_OrientationPoint1", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_OrientationPoint1(IntPtr builder, Tag orientationPoint1);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_OrientationPoint2 is built from its other declaration in this class
         /// <summary>
         /// Second orientation point read as a Tag.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_OrientationPoint2", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_OrientationPoint2(IntPtr builder, out Tag orientationPoint2);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_OrientationPoint2 is built from its other declaration in this class
         /// <summary>
         /// Second orientation point written as a Tag.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_OrientationPoint2", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_OrientationPoint2(IntPtr builder, Tag orientationPoint2);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_Origin is built from its other declaration in this class
         /// <summary>
         /// Point3d is filled through the out struct, the same blittable-struct approach as
         /// Orientation.
@@ -1783,162 +1964,219 @@ namespace NXOpen.Features
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_Origin", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_Origin(IntPtr builder, out Point3d origin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_Origin is built from its other declaration in this class
         /// <summary>
         /// ref Point3d hands native code a pointer to the setter's local copy.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_Origin", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_Origin(IntPtr builder, ref Point3d origin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_Parameterization is built from its other declaration in this class
         /// <summary>
         /// ParameterizationType crosses as its int value.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_Parameterization", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_Parameterization(IntPtr builder, out LatticeBuilder.ParameterizationType parameterization);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_Parameterization is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_Parameterization", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_Parameterization(IntPtr builder, LatticeBuilder.ParameterizationType parameterization);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_RemeshMode is built from its other declaration in this class
         /// <summary>
         /// FacetSizeType is exchanged as an int under the RemeshMode entry name.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_RemeshMode", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_RemeshMode(IntPtr builder, out LatticeBuilder.FacetSizeType remeshMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_RemeshMode is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_RemeshMode", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_RemeshMode(IntPtr builder, LatticeBuilder.FacetSizeType remeshMode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_RemoveDanglingRods is built from its other declaration in this class
         /// <summary>
         /// Single-byte out bool, as with the other flag getters.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_RemoveDanglingRods", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_RemoveDanglingRods(IntPtr builder, [MarshalAs (UnmanagedType.U1)]out bool remove);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_RemoveDanglingRods is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_RemoveDanglingRods", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_RemoveDanglingRods(IntPtr builder, bool remove);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_RemoveDisconnectedRods is built from its other declaration in this class
         /// <summary>
         /// Older disconnected-rod entry, separate from the one with the 2 suffix.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_RemoveDisconnectedRods", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_RemoveDisconnectedRods(IntPtr builder, [MarshalAs (UnmanagedType.U1)]out bool remove);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_RemoveDisconnectedRods is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_RemoveDisconnectedRods", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_RemoveDisconnectedRods(IntPtr builder, bool remove);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_RemoveDisconnectedRods2 is built from its other declaration in this class
         /// <summary>
         /// Newer disconnected-rod entry that RemoveDisconnectedRods2 reads.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_RemoveDisconnectedRods2", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_RemoveDisconnectedRods2(IntPtr builder, [MarshalAs (UnmanagedType.U1)]out bool remove);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_RemoveDisconnectedRods2 is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_RemoveDisconnectedRods2", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_RemoveDisconnectedRods2(IntPtr builder, bool remove);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_ReverseFaceDirection is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_ReverseFaceDirection", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_ReverseFaceDirection(IntPtr builder, [MarshalAs (UnmanagedType.U1)]out bool reverseFaceDir);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_ReverseFaceDirection is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_ReverseFaceDirection", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_ReverseFaceDirection(IntPtr builder, bool reverseFaceDir);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_RodDiameter is built from its other declaration in this class
         /// <summary>
         /// RodDiameter handle getter, resolved into an Expression.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_RodDiameter", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_RodDiameter(IntPtr builder, out IntPtr rodDiameter);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_SharpEdgesLockOption is built from its other declaration in this class
         /// <summary>
         /// SharpEdgesLockType crosses as its int value.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_SharpEdgesLockOption", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_SharpEdgesLockOption(IntPtr builder, out LatticeBuilder.SharpEdgesLockType sharpEdgesLockOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_SharpEdgesLockOption is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_SharpEdgesLockOption", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_SharpEdgesLockOption(IntPtr builder, LatticeBuilder.SharpEdgesLockType sharpEdgesLockOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_SizeX is built from its other declaration in this class
         /// <summary>
         /// SizeX handle getter. SizeY and SizeZ below have the same shape with their own entries.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_SizeX", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_SizeX(IntPtr builder, out IntPtr sizeX);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_SizeY is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_SizeY", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_SizeY(IntPtr builder, out IntPtr sizeY);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_SizeZ is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_SizeZ", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_SizeZ(IntPtr builder, out IntPtr sizeZ);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_Source is built from its other declaration in this class
         /// <summary>
         /// BaseMeshType crosses as its int value under the Source entry name.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_Source", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_Source(IntPtr builder, out LatticeBuilder.BaseMeshType source);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_Source is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_Source", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_Source(IntPtr builder, LatticeBuilder.BaseMeshType source);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_SplitCurve is built from its other declaration in this class
         /// <summary>
         /// SplitCurve handle getter, resolved into a Section.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_SplitCurve", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_SplitCurve(IntPtr builder, out IntPtr splitCurve);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_TessellationFactor is built from its other declaration in this class
         /// <summary>
         /// Plain out double with no conversion.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_TessellationFactor", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_TessellationFactor(IntPtr builder, out double factor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_TessellationFactor is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_TessellationFactor", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_TessellationFactor(IntPtr builder, double factor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_ThicknessType is built from its other declaration in this class
         /// <summary>
         /// ThicknessTypes crosses as its int value.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_ThicknessType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_ThicknessType(IntPtr builder, out LatticeBuilder.ThicknessTypes thicknessType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_ThicknessType is built from its other declaration in this class
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_ThicknessType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_ThicknessType(IntPtr builder, LatticeBuilder.ThicknessTypes thicknessType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_UnitCell is built from its other declaration in this class
         /// <summary>
         /// The unit-cell builder is returned as a native handle, not a Tag.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_get_UnitCell", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_get_UnitCell(IntPtr builder, out IntPtr builderUnit);
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_set_UnitCell is built from its other declaration in this class
         /// <summary>
         /// The setter receives a native handle, or IntPtr.Zero when the property is set to null.
         /// </summary>
         [DllImport ("libjalattice", EntryPoint = "XJA_LATTICE_BUILDER_set_UnitCell", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_LATTICE_BUILDER_set_UnitCell(IntPtr builder, IntPtr builderUnit);
+#endif
     }
 }

@@ -101,7 +101,7 @@ namespace NXOpen.Features
         /// </summary>
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_MESH_SURFACE_BUILDER_build_profile_from_sections", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
-        extern static int JA_MESH_SURFACE_BUILDER_build_profile_from_sections(NXOpen.Tag featureBuilder, bool conehead, NXOpen.Features.MeshProfileString.Type profileStringType, NXOpen.Features.MeshParameterData.FeatureType skinType, NXOpen.Features.MeshProfileString.SelectedPoint stringPointType, int nSections, NXOpen.Tag[] sections, bool editInsertProfile, System.IntPtr profile);
+        extern static int JA_MESH_SURFACE_BUILDER_build_profile_from_sections(NXOpen.Tag featureBuilder, bool conehead, NXOpen.MeshProfileString.Type profileStringType, NXOpen.MeshParameterData.FeatureType skinType, NXOpen.MeshProfileString.SelectedPoint stringPointType, int nSections, NXOpen.Tag[] sections, bool editInsertProfile, System.IntPtr profile);
 
         /// <summary>
         /// Looks up a profile string by position and returns its raw handle. As long as the status
@@ -125,7 +125,7 @@ namespace NXOpen.Features
         /// </summary>
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_MESH_SURFACE_BUILDER_insert_profile_string", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
-        extern static int JA_MESH_SURFACE_BUILDER_insert_profile_string(NXOpen.Tag featureBuilder, int profileIndex, NXOpen.Features.MeshProfileString.InsertOrder order, int stringIndex);
+        extern static int JA_MESH_SURFACE_BUILDER_insert_profile_string(NXOpen.Tag featureBuilder, int profileIndex, NXOpen.MeshProfileString.InsertOrder order, int stringIndex);
 
         /// <summary>
         /// The new start curve is identified by its tag; ReorderProfileStringCurves sends Tag.Null
@@ -253,14 +253,14 @@ namespace NXOpen.Features
         /// </summary>
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_MESH_SURFACE_BUILDER_get_feature_type", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
-        extern static int JA_MESH_SURFACE_BUILDER_get_feature_type(NXOpen.Tag featureBuilder, out NXOpen.Features.MeshParameterData.FeatureType featureType);
+        extern static int JA_MESH_SURFACE_BUILDER_get_feature_type(NXOpen.Tag featureBuilder, out NXOpen.MeshParameterData.FeatureType featureType);
 
         /// <summary>
         /// Receives the feature type by value from the FeatureType setter.
         /// </summary>
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_MESH_SURFACE_BUILDER_set_feature_type", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
-        extern static int JA_MESH_SURFACE_BUILDER_set_feature_type(NXOpen.Tag featureBuilder, NXOpen.Features.MeshParameterData.FeatureType featureType);
+        extern static int JA_MESH_SURFACE_BUILDER_set_feature_type(NXOpen.Tag featureBuilder, NXOpen.MeshParameterData.FeatureType featureType);
 
         /// <summary>
         /// The out bool is marshalled as a single byte (UnmanagedType.U1), so native code writes
@@ -342,7 +342,7 @@ namespace NXOpen.Features
         /// </summary>
         /// 
         /// <returns>  Newly created profile string* </returns>
-        public NXOpen.Features.MeshProfileString NewProfile()
+        public NXOpen.MeshProfileString NewProfile()
         {
             // Both StartCall entries and SetLicenseContext run before anything else, including any
             // use of the arguments, so they happen even for calls that later throw. Every public
@@ -350,7 +350,7 @@ namespace NXOpen.Features
             NXOpen.Utilities.JAM.StartCall("features_modeling");
             NXOpen.Utilities.JAM.StartCall("nx_freeform_1");
             NXOpen.Utilities.JAM.SetLicenseContext();
-            NXOpen.Features.MeshProfileString retValue;
+            NXOpen.MeshProfileString retValue;
             System.IntPtr profile;
             // featureBuilder is the inherited Tag. A nonzero status becomes an NXException before
             // the handle is examined, so a failed call never yields a profile object.
@@ -360,7 +360,7 @@ namespace NXOpen.Features
             // A zero handle yields null rather than an empty wrapper. Any other handle gets a new
             // MeshProfileString on every call, so two calls never return the same managed
             // instance.
-            if (profile == System.IntPtr.Zero) { retValue = null;} else {retValue = new NXOpen.Features.MeshProfileString(profile);}
+            if (profile == System.IntPtr.Zero) { retValue = null;} else {retValue = new NXOpen.MeshProfileString(profile);}
             // The returned profile string can be passed as the profile argument of
             // BuildProfileFromSections, which sends its Handle back to native code.
             return retValue;
@@ -653,7 +653,7 @@ namespace NXOpen.Features
         /// <param name="profile"> 
         /// The profile string
         /// </param>
-        public void BuildProfileFromSections(bool conehead, NXOpen.Features.MeshProfileString.Type profileStringType, NXOpen.Features.MeshParameterData.FeatureType skinType, NXOpen.Features.MeshProfileString.SelectedPoint stringPointType, NXOpen.Section[] sections, bool editInsertProfile, NXOpen.Features.MeshProfileString profile)
+        public void BuildProfileFromSections(bool conehead, NXOpen.MeshProfileString.Type profileStringType, NXOpen.MeshParameterData.FeatureType skinType, NXOpen.MeshProfileString.SelectedPoint stringPointType, NXOpen.Section[] sections, bool editInsertProfile, NXOpen.MeshProfileString profile)
         {
             NXOpen.Utilities.JAM.StartCall("features_modeling");
             NXOpen.Utilities.JAM.StartCall("nx_freeform_1");
@@ -674,12 +674,12 @@ namespace NXOpen.Features
         /// <param name="index"> 
         /// The profile index
         /// </param>
-        public NXOpen.Features.MeshProfileString GetProfile(int index)
+        public NXOpen.MeshProfileString GetProfile(int index)
         {
             NXOpen.Utilities.JAM.StartCall("features_modeling");
             NXOpen.Utilities.JAM.StartCall("nx_freeform_1");
             NXOpen.Utilities.JAM.SetLicenseContext();
-            NXOpen.Features.MeshProfileString retValue;
+            NXOpen.MeshProfileString retValue;
             System.IntPtr profile;
             // index is forwarded with no managed bounds check; the status alone decides whether an
             // out-of-range index is an error.
@@ -689,7 +689,7 @@ namespace NXOpen.Features
             // As in NewProfile, zero maps to null and any other handle to a new wrapper. Comparing
             // two results of GetProfile(0) by reference therefore gives false, even when both
             // refer to the same native profile.
-            if (profile == System.IntPtr.Zero) { retValue = null;} else {retValue = new NXOpen.Features.MeshProfileString(profile);}
+            if (profile == System.IntPtr.Zero) { retValue = null;} else {retValue = new NXOpen.MeshProfileString(profile);}
             return retValue;
         }
 
@@ -727,7 +727,7 @@ namespace NXOpen.Features
         /// <param name="stringIndex"> 
         /// The string index
         /// </param>
-        public void InsertProfileString(int profileIndex, NXOpen.Features.MeshProfileString.InsertOrder order, int stringIndex)
+        public void InsertProfileString(int profileIndex, NXOpen.MeshProfileString.InsertOrder order, int stringIndex)
         {
             NXOpen.Utilities.JAM.StartCall("features_modeling");
             NXOpen.Utilities.JAM.StartCall("nx_freeform_1");
@@ -782,19 +782,19 @@ namespace NXOpen.Features
         /// </summary>
         /// 
         /// <returns>  newly created NXOpen::Features::SurfaceRebuildData* </returns>
-        public NXOpen.Features.SurfaceRebuildData NewRebuildData()
+        public NXOpen.SurfaceRebuildData NewRebuildData()
         {
             NXOpen.Utilities.JAM.StartCall("features_modeling");
             NXOpen.Utilities.JAM.StartCall("nx_freeform_1");
             NXOpen.Utilities.JAM.SetLicenseContext();
-            NXOpen.Features.SurfaceRebuildData retValue;
+            NXOpen.SurfaceRebuildData retValue;
             System.IntPtr rbData;
             int result = JA_MESH_SURFACE_BUILDER_new_rebuild_data(Tag, out rbData);
             if (result != 0)
                 throw NXException.Create(result);
             // Zero becomes null; otherwise the handle is wrapped in a new SurfaceRebuildData,
             // ready to be assigned to the RebuildData property.
-            if (rbData == System.IntPtr.Zero) { retValue = null;} else {retValue = new NXOpen.Features.SurfaceRebuildData(rbData);}
+            if (rbData == System.IntPtr.Zero) { retValue = null;} else {retValue = new NXOpen.SurfaceRebuildData(rbData);}
             return retValue;
         }
 
@@ -841,19 +841,19 @@ namespace NXOpen.Features
         /// </summary>
         /// 
         /// <returns>  newly created NXOpen::Features::MeshParameterData* </returns>
-        public NXOpen.Features.MeshParameterData NewParametersData()
+        public NXOpen.MeshParameterData NewParametersData()
         {
             NXOpen.Utilities.JAM.StartCall("features_modeling");
             NXOpen.Utilities.JAM.StartCall("nx_freeform_1");
             NXOpen.Utilities.JAM.SetLicenseContext();
-            NXOpen.Features.MeshParameterData retValue;
+            NXOpen.MeshParameterData retValue;
             System.IntPtr parameters;
             int result = JA_MESH_SURFACE_BUILDER_new_parameters_data(Tag, out parameters);
             if (result != 0)
                 throw NXException.Create(result);
             // Zero becomes null; otherwise a new MeshParameterData wraps the handle, and the
             // ParametersData setter can send that Handle back.
-            if (parameters == System.IntPtr.Zero) { retValue = null;} else {retValue = new NXOpen.Features.MeshParameterData(parameters);}
+            if (parameters == System.IntPtr.Zero) { retValue = null;} else {retValue = new NXOpen.MeshParameterData(parameters);}
             return retValue;
         }
 
@@ -1017,7 +1017,7 @@ namespace NXOpen.Features
         /// </summary>
         /// 
         /// <returns>  feature type </returns>
-        public NXOpen.Features.MeshParameterData.FeatureType FeatureType
+        public NXOpen.MeshParameterData.FeatureType FeatureType
         {
             // Reads the feature type from native state on every access, with nothing stored on the
             // managed object.
@@ -1026,7 +1026,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("features_modeling");
                 NXOpen.Utilities.JAM.StartCall("nx_freeform_1");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Features.MeshParameterData.FeatureType featureType;
+                NXOpen.MeshParameterData.FeatureType featureType;
                 int result = JA_MESH_SURFACE_BUILDER_get_feature_type(Tag, out featureType);
                 if (result != 0)
                     throw NXException.Create(result);
@@ -1039,7 +1039,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("features_modeling");
                 NXOpen.Utilities.JAM.StartCall("nx_freeform_1");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Features.MeshParameterData.FeatureType featureType = value;
+                NXOpen.MeshParameterData.FeatureType featureType = value;
                 int result = JA_MESH_SURFACE_BUILDER_set_feature_type(Tag, featureType);
                 if (result != 0)
                     throw NXException.Create(result);
@@ -1082,7 +1082,7 @@ namespace NXOpen.Features
         /// </summary>
         /// 
         /// <returns>  feature parameter data </returns>
-        public NXOpen.Features.MeshParameterData ParametersData
+        public NXOpen.MeshParameterData ParametersData
         {
             // Each read returns a new MeshParameterData wrapper, or null for a zero handle, so
             // successive reads are not reference-equal even if nothing changed.
@@ -1091,12 +1091,12 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("features_modeling");
                 NXOpen.Utilities.JAM.StartCall("nx_freeform_1");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Features.MeshParameterData retValue;
+                NXOpen.MeshParameterData retValue;
                 System.IntPtr parameters;
                 int result = JA_MESH_SURFACE_BUILDER_get_parameters_data(Tag, out parameters);
                 if (result != 0)
                     throw NXException.Create(result);
-                if (parameters == System.IntPtr.Zero) { retValue = null;} else {retValue = new NXOpen.Features.MeshParameterData(parameters);}
+                if (parameters == System.IntPtr.Zero) { retValue = null;} else {retValue = new NXOpen.MeshParameterData(parameters);}
                 return retValue;
             }
             // null is accepted and sent as IntPtr.Zero; a non-null value, such as one returned by
@@ -1106,7 +1106,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("features_modeling");
                 NXOpen.Utilities.JAM.StartCall("nx_freeform_1");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Features.MeshParameterData parameters = value;
+                NXOpen.MeshParameterData parameters = value;
                 int result = JA_MESH_SURFACE_BUILDER_set_parameters_data(Tag, parameters==null?System.IntPtr.Zero:parameters.Handle);
                 if (result != 0)
                     throw NXException.Create(result);
@@ -1117,7 +1117,7 @@ namespace NXOpen.Features
         /// </summary>
         /// 
         /// <returns>  rebuild data </returns>
-        public NXOpen.Features.SurfaceRebuildData RebuildData
+        public NXOpen.SurfaceRebuildData RebuildData
         {
             // Like ParametersData, each read builds a new SurfaceRebuildData wrapper, or returns
             // null for a zero handle.
@@ -1126,12 +1126,12 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("features_modeling");
                 NXOpen.Utilities.JAM.StartCall("nx_freeform_1");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Features.SurfaceRebuildData retValue;
+                NXOpen.SurfaceRebuildData retValue;
                 System.IntPtr rbData;
                 int result = JA_MESH_SURFACE_BUILDER_get_rebuild_data(Tag, out rbData);
                 if (result != 0)
                     throw NXException.Create(result);
-                if (rbData == System.IntPtr.Zero) { retValue = null;} else {retValue = new NXOpen.Features.SurfaceRebuildData(rbData);}
+                if (rbData == System.IntPtr.Zero) { retValue = null;} else {retValue = new NXOpen.SurfaceRebuildData(rbData);}
                 return retValue;
             }
             // A null value is sent as IntPtr.Zero; a value created by NewRebuildData is passed by
@@ -1141,7 +1141,7 @@ namespace NXOpen.Features
                 NXOpen.Utilities.JAM.StartCall("features_modeling");
                 NXOpen.Utilities.JAM.StartCall("nx_freeform_1");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Features.SurfaceRebuildData rbData = value;
+                NXOpen.SurfaceRebuildData rbData = value;
                 int result = JA_MESH_SURFACE_BUILDER_set_rebuild_data(Tag, rbData==null?System.IntPtr.Zero:rbData.Handle);
                 if (result != 0)
                     throw NXException.Create(result);

@@ -5,7 +5,7 @@ namespace NXOpen.Features
     /// any nonzero status from native code becomes an NXException before a value is returned or a
     /// change is kept.
     /// </summary>
-    public class MeshTransformerBuilder : NXOpen.Features.Builder
+    public class MeshTransformerBuilder : NXOpen.Builder
     {
         /// <summary>
         /// Native bool results are marshalled as one byte (U1) so the managed bool reads only that

@@ -13,7 +13,7 @@ namespace NXOpen.Features
     /// Adds no managed state of its own; every value lives on the native builder that this object's
     /// Tag refers to.
     /// </summary>
-    public class MirrorFeatureBuilder : FeatureBuilder
+    public partial class MirrorFeatureBuilder : FeatureBuilder
     {
         /// <summary>
         /// Each import is cdecl and returns an int status, and callers treat any nonzero status as

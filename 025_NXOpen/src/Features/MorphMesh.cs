@@ -3,7 +3,7 @@
  */
 namespace NXOpen.Features
 {
-    public class MorphMesh : BodyFeature
+    public partial class MorphMesh : BodyFeature
     {
         protected internal MorphMesh()
         {

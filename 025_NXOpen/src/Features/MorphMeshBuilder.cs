@@ -7,7 +7,7 @@ using System;
 
 namespace NXOpen.Features
 {
-    public class MorphMeshBuilder : FeatureBuilder
+    public partial class MorphMeshBuilder : FeatureBuilder
     {
         [System.Runtime.InteropServices.DllImport("libjafreeformsurfaces", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MORPH_MESH_BUILDER_get_SelectedBodies")]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]

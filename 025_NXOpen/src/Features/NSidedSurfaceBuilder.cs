@@ -219,7 +219,7 @@ namespace NXOpen.Features
         }
 
         // Getter for NXOpen.Features.ScCollector
-        public NXOpen.Features.ScCollector ConstraintFaces
+        public NXOpen.ScCollector ConstraintFaces
         {
             get
             {
@@ -233,7 +233,7 @@ namespace NXOpen.Features
                 }
                 // The result goes through JAM.Lookup on the IntPtr and is cast to ScCollector. A
                 // mismatch in the native type throws InvalidCastException here.
-                return (NXOpen.Features.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(constraint_faces));
+                return (NXOpen.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(constraint_faces));
             }
         }
 

@@ -11,21 +11,30 @@ namespace NXOpen.Features
     using System.Runtime.InteropServices;
     using System.Security;
 
-    public class CustomIntegerAttribute : CustomAttribute
+    public partial class CustomIntegerAttribute : CustomAttribute
     {
+#if NXOPEN_REPEAT // repeat: CustomIntegerAttribute.JA_CUSTOM_INTEGER_ATTRIBUTE_get_value is built from its other declaration in this class
         [DllImport("libjafeatures", CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_CUSTOM_INTEGER_ATTRIBUTE_get_value", CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CUSTOM_INTEGER_ATTRIBUTE_get_value(IntPtr attr, out int intValue);
+#endif
+#if NXOPEN_REPEAT // repeat: CustomIntegerAttribute.JA_CUSTOM_INTEGER_ATTRIBUTE_set_value is built from its other declaration in this class
         [DllImport("libjafeatures", CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_CUSTOM_INTEGER_ATTRIBUTE_set_value", CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CUSTOM_INTEGER_ATTRIBUTE_set_value(IntPtr attr, int intValue);
+#endif
+#if NXOPEN_REPEAT // repeat: CustomIntegerAttribute.CustomIntegerAttribute is built from its other declaration in this class
         protected internal CustomIntegerAttribute(IntPtr ptr) : base(ptr)
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomIntegerAttribute.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }        
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomIntegerAttribute.Value is built from its other declaration in this class
         public int Value
         {
             get
@@ -57,5 +66,6 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
     }
 }

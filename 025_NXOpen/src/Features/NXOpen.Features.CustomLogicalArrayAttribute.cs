@@ -12,21 +12,30 @@ namespace NXOpen.Features
     using System.Runtime.InteropServices;
     using System.Security;
 
-    public class CustomLogicalArrayAttribute : CustomAttribute
+    public partial class CustomLogicalArrayAttribute : CustomAttribute
     {
+#if NXOPEN_REPEAT // repeat: CustomLogicalArrayAttribute.JA_CUSTOM_LOGICAL_ARRAY_ATTRIBUTE_set_values is built from its other declaration in this class
         [DllImport("libjafeatures", CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_CUSTOM_LOGICAL_ARRAY_ATTRIBUTE_set_values", CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CUSTOM_LOGICAL_ARRAY_ATTRIBUTE_set_values(IntPtr attr, int numValues, byte[] logicalValues);
+#endif
+#if NXOPEN_REPEAT // repeat: CustomLogicalArrayAttribute.JA_CUSTOM_LOGICAL_ARRAY_ATTRIBUTE_get_values is built from its other declaration in this class
         [DllImport("libjafeatures", CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_CUSTOM_LOGICAL_ARRAY_ATTRIBUTE_get_values", CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CUSTOM_LOGICAL_ARRAY_ATTRIBUTE_get_values(IntPtr attr, out int numValues, out IntPtr logicalValues);
+#endif
+#if NXOPEN_REPEAT // repeat: CustomLogicalArrayAttribute.CustomLogicalArrayAttribute is built from its other declaration in this class
         protected internal CustomLogicalArrayAttribute(IntPtr ptr) : base(ptr)
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomLogicalArrayAttribute.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }        
+#endif
       
+#if NXOPEN_REPEAT // repeat: CustomLogicalArrayAttribute.SetValues is built from its other declaration in this class
         public void SetValues(bool[] logicalValues)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -40,7 +49,9 @@ namespace NXOpen.Features
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomLogicalArrayAttribute.GetValues is built from its other declaration in this class
         public bool[] GetValues()
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -56,5 +67,6 @@ namespace NXOpen.Features
             // example, a count of 3 yields a three-element bool array.
             return NXOpen.Utilities.JAM.ToBoolArray(numValues, logicalValues);
         }
+#endif
     }
 }

@@ -10,25 +10,34 @@ namespace NXOpen.Features
     using System.Runtime.InteropServices;
     using System.Security;
 
-    public class CustomLogicalAttribute : CustomAttribute
+    public partial class CustomLogicalAttribute : CustomAttribute
     {
+#if NXOPEN_REPEAT // repeat: CustomLogicalAttribute.JA_CUSTOM_LOGICAL_ATTRIBUTE_get_value is built from its other declaration in this class
         /// <summary>
         /// The out flag is marshalled as a one-byte value (UnmanagedType.U1), while the setter
         /// below passes its bool with default marshalling.
         /// </summary>
         [DllImport("libjafeatures", CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_CUSTOM_LOGICAL_ATTRIBUTE_get_value", CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CUSTOM_LOGICAL_ATTRIBUTE_get_value(IntPtr attr, [MarshalAs(UnmanagedType.U1)] out bool logicalValues);
+#endif
+#if NXOPEN_REPEAT // repeat: CustomLogicalAttribute.JA_CUSTOM_LOGICAL_ATTRIBUTE_set_value is built from its other declaration in this class
         [DllImport("libjafeatures", CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_CUSTOM_LOGICAL_ATTRIBUTE_set_value", CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CUSTOM_LOGICAL_ATTRIBUTE_set_value(IntPtr attr, bool logicalValue);
+#endif
+#if NXOPEN_REPEAT // repeat: CustomLogicalAttribute.CustomLogicalAttribute is built from its other declaration in this class
         protected internal CustomLogicalAttribute(IntPtr ptr) : base(ptr)
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomLogicalAttribute.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }        
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomLogicalAttribute.Value is built from its other declaration in this class
         public bool Value
         {
             get
@@ -57,5 +66,6 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
     }
 }

@@ -12,21 +12,30 @@ namespace NXOpen.Features
     using System.Runtime.InteropServices;
     using System.Security;
 
-    public class CustomStringArrayAttribute : CustomAttribute
+    public partial class CustomStringArrayAttribute : CustomAttribute
     {
+#if NXOPEN_REPEAT // repeat: CustomStringArrayAttribute.JA_CUSTOM_STRING_ARRAY_ATTRIBUTE_set_values is built from its other declaration in this class
         [DllImport("libjafeatures", CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_CUSTOM_STRING_ARRAY_ATTRIBUTE_set_values", CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CUSTOM_STRING_ARRAY_ATTRIBUTE_set_values(IntPtr attr, int numValues, IntPtr[] stringValues);
+#endif
+#if NXOPEN_REPEAT // repeat: CustomStringArrayAttribute.JA_CUSTOM_STRING_ARRAY_ATTRIBUTE_get_values is built from its other declaration in this class
         [DllImport("libjafeatures", CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_CUSTOM_STRING_ARRAY_ATTRIBUTE_get_values", CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CUSTOM_STRING_ARRAY_ATTRIBUTE_get_values(IntPtr attr, out int numValues, out IntPtr stringValues);
+#endif
+#if NXOPEN_REPEAT // repeat: CustomStringArrayAttribute.CustomStringArrayAttribute is built from its other declaration in this class
         protected internal CustomStringArrayAttribute(IntPtr ptr) : base(ptr)
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomStringArrayAttribute.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }        
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomStringArrayAttribute.SetValues is built from its other declaration in this class
         public void SetValues(string[] stringValues)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -41,7 +50,9 @@ namespace NXOpen.Features
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomStringArrayAttribute.GetValues is built from its other declaration in this class
         public string[] GetValues()
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -57,5 +68,6 @@ namespace NXOpen.Features
             // for example, yields a two-element string array.
             return NXOpen.Utilities.JAM.ToStringArrayFromLocale(numValues, stringValues);
         }
+#endif
     }
 }

@@ -11,21 +11,30 @@ namespace NXOpen.Features
     using System.Runtime.InteropServices;
     using System.Security;
 
-    public class CustomStringAttribute : CustomAttribute
+    public partial class CustomStringAttribute : CustomAttribute
     {
+#if NXOPEN_REPEAT // repeat: CustomStringAttribute.JA_CUSTOM_STRING_ATTRIBUTE_get_value is built from its other declaration in this class
         [DllImport("libjafeatures", CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_CUSTOM_STRING_ATTRIBUTE_get_value", CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CUSTOM_STRING_ATTRIBUTE_get_value(IntPtr attr, out IntPtr stringValue);
+#endif
+#if NXOPEN_REPEAT // repeat: CustomStringAttribute.JA_CUSTOM_STRING_ATTRIBUTE_set_value is built from its other declaration in this class
         [DllImport("libjafeatures", CallingConvention=CallingConvention.Cdecl, EntryPoint="XJA_CUSTOM_STRING_ATTRIBUTE_set_value", CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CUSTOM_STRING_ATTRIBUTE_set_value(IntPtr attr, IntPtr stringValue);
+#endif
+#if NXOPEN_REPEAT // repeat: CustomStringAttribute.CustomStringAttribute is built from its other declaration in this class
         protected internal CustomStringAttribute(IntPtr ptr) : base(ptr)
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomStringAttribute.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }        
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomStringAttribute.Value is built from its other declaration in this class
         public string Value
         {
             get
@@ -58,5 +67,6 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
     }
 }

@@ -4,7 +4,6 @@
  */
 using NXOpen.Utilities;
 using NXOpen;
-using JaUF = NXOpen.JaUnmarshallingFactory;
 namespace NXOpen.Features
 {
     ///  <summary>

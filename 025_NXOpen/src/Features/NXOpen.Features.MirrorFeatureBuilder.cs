@@ -9,10 +9,11 @@ namespace NXOpen.Features
     /// <summary>
     /// Represents the builder class for <see cref="NXOpen.Features.MirrorFeature"/>
     /// </summary>
-    public class MirrorFeatureBuilder : NXOpen.Features.FeatureBuilder
+    public partial class MirrorFeatureBuilder : NXOpen.Features.FeatureBuilder
     {
         #region External methods declaration
 
+#if NXOPEN_REPEAT // repeat: MirrorFeatureBuilder.JA_MIRROR_FEATURE_BUILDER_get_feature_set is built from its other declaration in this class
         /// <summary>
         /// Every native entry point returns an int status where zero means success; any other value
         /// is turned into an NXException by the calling property.
@@ -20,7 +21,9 @@ namespace NXOpen.Features
         [DllImport("libmodl", EntryPoint="XJA_MIRROR_FEATURE_BUILDER_get_feature_set", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_MIRROR_FEATURE_BUILDER_get_feature_set(IntPtr builder, out IntPtr featureSet);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MirrorFeatureBuilder.JA_MIRROR_FEATURE_BUILDER_get_plane is built from its other declaration in this class
         /// <summary>
         /// Hands back a native pointer, not a Tag, so the result has to be mapped with JAM.Lookup
         /// before it can be wrapped.
@@ -28,7 +31,9 @@ namespace NXOpen.Features
         [DllImport("libmodl", EntryPoint="XJA_MIRROR_FEATURE_BUILDER_get_plane", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_MIRROR_FEATURE_BUILDER_get_plane(IntPtr builder, out IntPtr plane);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MirrorFeatureBuilder.JA_MIRROR_FEATURE_BUILDER_get_plane_constructor is built from its other declaration in this class
         /// <summary>
         /// Unlike the selection getters, the plane constructor comes back as a Tag and is resolved
         /// with NXObjectManager.Get directly.
@@ -36,24 +41,32 @@ namespace NXOpen.Features
         [DllImport("libmodl", EntryPoint="XJA_MIRROR_FEATURE_BUILDER_get_plane_constructor", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_MIRROR_FEATURE_BUILDER_get_plane_constructor(IntPtr builder, out Tag planeConstructor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MirrorFeatureBuilder.JA_MIRROR_FEATURE_BUILDER_set_plane_constructor is built from its other declaration in this class
         [DllImport("libmodl", EntryPoint="XJA_MIRROR_FEATURE_BUILDER_set_plane_constructor", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_MIRROR_FEATURE_BUILDER_set_plane_constructor(IntPtr builder, Tag planeConstructor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MirrorFeatureBuilder.JA_MIRROR_FEATURE_BUILDER_get_plane_option is built from its other declaration in this class
         [DllImport("libmodl", EntryPoint="XJA_MIRROR_FEATURE_BUILDER_get_plane_option", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_MIRROR_FEATURE_BUILDER_get_plane_option(IntPtr builder, out PlaneOptions planeOptions);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MirrorFeatureBuilder.JA_MIRROR_FEATURE_BUILDER_set_plane_option is built from its other declaration in this class
         [DllImport("libmodl", EntryPoint="XJA_MIRROR_FEATURE_BUILDER_set_plane_option", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_MIRROR_FEATURE_BUILDER_set_plane_option(IntPtr builder, PlaneOptions planeOptions);
+#endif
 
         #endregion
 
 
         #region Plumbing
 
+#if NXOPEN_REPEAT // repeat: MirrorFeatureBuilder.MirrorFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Instances come from the object manager rather than user code, which is why the
         /// constructor is protected internal.
@@ -61,7 +74,9 @@ namespace NXOpen.Features
         [CLSCompliant(false)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         protected internal MirrorFeatureBuilder() {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: MirrorFeatureBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Hides the base initialize; adds no state of its own and only forwards.
         /// </summary>
@@ -71,7 +86,9 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MirrorFeatureBuilder.FeatureSet is built from its other declaration in this class
         /// <summary>
         /// Returns property FeatureSet
         /// </summary>
@@ -99,7 +116,9 @@ namespace NXOpen.Features
                 return (NXOpen.Features.SelectFeatureList)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(temp), "NXOpen.Features.SelectFeatureList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MirrorFeatureBuilder.Plane is built from its other declaration in this class
         /// <summary>
         /// Returns property Plane
         /// </summary>
@@ -125,7 +144,9 @@ namespace NXOpen.Features
                 return (NXOpen.SelectISurface)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(temp), "NXOpen.SelectISurface");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MirrorFeatureBuilder.PlaneConstructor is built from its other declaration in this class
         /// <summary>
         /// Gets or sets property PlaneConstructor
         /// </summary>
@@ -166,7 +187,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MirrorFeatureBuilder.PlaneOption is built from its other declaration in this class
         /// <summary>
         /// Gets or sets property PlaneOption
         /// </summary>
@@ -203,7 +226,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MirrorFeatureBuilder.PlaneOptions is built from its other declaration in this class
         /// <summary>
         /// Plane Options
         /// </summary>
@@ -218,6 +243,7 @@ namespace NXOpen.Features
             /// </summary>
             New = 1
         }
+#endif
 
         #endregion
     }

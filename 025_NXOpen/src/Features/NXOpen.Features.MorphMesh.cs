@@ -8,10 +8,11 @@ namespace NXOpen.Features
     /// <summary>
     /// Represents the <see cref="NXOpen.Features.MorphMesh"/> class
     /// </summary>
-    public class MorphMesh : NXOpen.Features.BodyFeature
+    public partial class MorphMesh : NXOpen.Features.BodyFeature
     {
         #region Plumbing
 
+#if NXOPEN_REPEAT // repeat: MorphMesh.MorphMesh is built from its other declaration in this class
         /// <summary>
         /// Built by the object manager when a feature tag is wrapped; not meant for direct
         /// construction.
@@ -19,7 +20,9 @@ namespace NXOpen.Features
         [CLSCompliant(false)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         protected internal MorphMesh() {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: MorphMesh.initialize is built from its other declaration in this class
         /// <summary>
         /// Only forwards to the base; this type has no members of its own.
         /// </summary>
@@ -29,6 +32,7 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#endif
 
         #endregion
     }

@@ -9,10 +9,11 @@ namespace NXOpen.Features
     /// <summary>
     /// Represents the <see cref="NXOpen.Features.MorphMeshBuilder"/> class
     /// </summary>
-    public class MorphMeshBuilder : NXOpen.Features.FeatureBuilder
+    public partial class MorphMeshBuilder : NXOpen.Features.FeatureBuilder
     {
         #region External methods declaration
 
+#if NXOPEN_REPEAT // repeat: MorphMeshBuilder.JA_MORPH_MESH_BUILDER_get_SelectedBodies is built from its other declaration in this class
         /// <summary>
         /// Imported from a separate native library from the one the mirror builder uses, with the
         /// same int status convention.
@@ -20,19 +21,23 @@ namespace NXOpen.Features
         [DllImport("libjafreeformsurfaces", EntryPoint="XJA_MORPH_MESH_BUILDER_get_SelectedBodies", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_MORPH_MESH_BUILDER_get_SelectedBodies(IntPtr builder, out IntPtr selectedBodies);
+#endif
 
         #endregion
 
 
         #region Plumbing
 
+#if NXOPEN_REPEAT // repeat: MorphMeshBuilder.MorphMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// The object manager creates this builder; user code does not call the constructor.
         /// </summary>
         [CLSCompliant(false)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         protected internal MorphMeshBuilder() {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: MorphMeshBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Hides the base initialize without adding setup.
         /// </summary>
@@ -42,7 +47,9 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MorphMeshBuilder.SelectedBodies is built from its other declaration in this class
         /// <summary>
         /// Returns property SelectedBodies
         /// </summary>
@@ -69,6 +76,7 @@ namespace NXOpen.Features
                 return (NXOpen.SelectBodyList)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(temp), "NXOpen.SelectBodyList");
             }
         }
+#endif
         #endregion
     }
 }

@@ -205,7 +205,7 @@ namespace NXOpen.Features
         /// Put curves in this section before calling that method; if it fails, the failure comes
         /// back as an NXException.
         /// </summary>
-        public NXOpen.Features.Section CurvesToOffset
+        public NXOpen.Section CurvesToOffset
         {
             //---Getter functions for property CurvesToOffset---
             get
@@ -220,7 +220,7 @@ namespace NXOpen.Features
                 }
                 // The section is reached through the pointer-to-tag lookup used by the other
                 // object getters, then cast to Section.
-                return (NXOpen.Features.Section)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__returnValue));
+                return (NXOpen.Section)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__returnValue));
             }
         }
         [System.Runtime.InteropServices.DllImportAttribute("libmodl", EntryPoint = "XJA_OFFSET_CURVE_BUILDER_get_curves_to_offset", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity()]

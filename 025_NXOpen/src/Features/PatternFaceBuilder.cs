@@ -200,7 +200,7 @@ namespace NXOpen.Features
         /// <summary>
         /// Axis
         /// </summary>
-        public NXOpen.Features.Axis Axis 
+        public NXOpen.Axis Axis 
         {
             get
             {
@@ -216,7 +216,7 @@ namespace NXOpen.Features
                         
                 // Unlike the Expression getters, the Tag from native goes straight to
                 // NXObjectManager.Get with no JAM.Lookup step.
-                return ((NXOpen.Features.Axis)(NXOpen.Utilities.NXObjectManager.Get(nxObject)));
+                return ((NXOpen.Axis)(NXOpen.Utilities.NXObjectManager.Get(nxObject)));
             }
             
             // Setters pass three names to StartCall, while the getter above passes none.
@@ -224,7 +224,7 @@ namespace NXOpen.Features
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Features.Axis value0;
+                NXOpen.Axis value0;
                 
                 value0 = value;
                 
@@ -271,7 +271,7 @@ namespace NXOpen.Features
         /// <summary>
         /// Face
         /// </summary>
-        public NXOpen.Features.ScCollector Face 
+        public NXOpen.ScCollector Face 
         {
             // Get-only: the builder supplies the ScCollector instance, and this property offers no
             // way to replace it.
@@ -287,7 +287,7 @@ namespace NXOpen.Features
                     throw NXOpen.NXException.Create(status); 
                 }
                         
-                return ((NXOpen.Features.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(nxObject))));
+                return ((NXOpen.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(nxObject))));
             }
             
         }

@@ -171,7 +171,7 @@ namespace NXOpen.Features
         /// <summary>
         /// Face collector
         /// </summary>
-        public NXOpen.Features.ScCollector FaceCollector 
+        public NXOpen.ScCollector FaceCollector 
         {
             get
             {
@@ -189,7 +189,7 @@ namespace NXOpen.Features
                         
                 // If Get returns something other than an ScCollector, the cast throws
                 // InvalidCastException, while a null result passes through.
-                return ((NXOpen.Features.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(match))));
+                return ((NXOpen.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(match))));
             }
             
         }

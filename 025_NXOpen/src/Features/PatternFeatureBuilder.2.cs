@@ -7,7 +7,7 @@ namespace NXOpen.Features
     /// <summary>
     /// Represents a <see cref="T:NXOpen.Features.PatternFeatureBuilder" />
     /// </summary>
-    public class PatternFeatureBuilder : FeatureBuilder
+    public partial class PatternFeatureBuilder : FeatureBuilder
     {
         //------------------------------------------------------------------------------
         //Enum for ExpressionTransferOptions

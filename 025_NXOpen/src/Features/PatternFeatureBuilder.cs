@@ -17,9 +17,10 @@ namespace NXOpen.Features
     /// <summary>
     /// Represents the pattern feature builder
     /// </summary>
-    public class PatternFeatureBuilder : NXOpen.Features.FeatureBuilder
+    public partial class PatternFeatureBuilder : NXOpen.Features.FeatureBuilder
     {
         #region Unmanaged methods
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_set_references_to_reuse is built from its other declaration in this class
         /// <summary>
         /// Unlike the container imports, every import here takes the builder's native pointer as
         /// its first argument rather than a Tag. That is why each wrapper below calls JAM.Lookup
@@ -27,64 +28,102 @@ namespace NXOpen.Features
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_set_references_to_reuse", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_set_references_to_reuse(System.IntPtr builder, NXOpen.Tag inputFeature, System.Int32 numReuseReferences, NXOpen.Tag[] referencesFromInputFeatures);
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_clear_references_to_reuse is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_clear_references_to_reuse", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_clear_references_to_reuse(System.IntPtr builder);
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_remove_all_clocking is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_remove_all_clocking", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_remove_all_clocking(System.IntPtr builder);
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_get_create_reference_pattern is built from its other declaration in this class
         /// <summary>
         /// The out bool is marshaled as a single byte (U1), so the native side is read as writing a
         /// one-byte flag here and in the matching reference-point getter.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_get_create_reference_pattern", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_get_create_reference_pattern(System.IntPtr builder, [MarshalAs(UnmanagedType.U1)] out System.Boolean createReferencePattern);
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_set_create_reference_pattern is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_set_create_reference_pattern", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_set_create_reference_pattern(System.IntPtr builder, System.Boolean createReferencePattern);
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_get_expression_option is built from its other declaration in this class
         /// <summary>
         /// Enum parameters cross the boundary as their underlying int values, so the numbers set in
         /// the enums below are exactly what native code receives and returns.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_get_expression_option", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_get_expression_option(System.IntPtr builder, out NXOpen.Features.PatternFeatureBuilder.ExpressionTransferOptions expressionOption);
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_set_expression_option is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_set_expression_option", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_set_expression_option(System.IntPtr builder, NXOpen.Features.PatternFeatureBuilder.ExpressionTransferOptions expressionOption);
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_get_feature_list is built from its other declaration in this class
         /// <summary>
         /// Hands back a native pointer rather than a Tag. FeatureList maps it back to a managed
         /// object in two steps.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_get_feature_list", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_get_feature_list(System.IntPtr builder, out System.IntPtr featureList);
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_get_output_option is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_get_output_option", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_get_output_option(System.IntPtr builder, out NXOpen.Features.PatternFeatureBuilder.OutputOptions outputOption);
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_set_output_option is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_set_output_option", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_set_output_option(System.IntPtr builder, NXOpen.Features.PatternFeatureBuilder.OutputOptions outputOption);
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_get_pattern_method is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_get_pattern_method", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_get_pattern_method(System.IntPtr builder, out NXOpen.Features.PatternFeatureBuilder.PatternMethodOptions methodOption);
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_set_pattern_method is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_set_pattern_method", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_set_pattern_method(System.IntPtr builder, NXOpen.Features.PatternFeatureBuilder.PatternMethodOptions methodOption);
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_get_pattern_service is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_get_pattern_service", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_get_pattern_service(System.IntPtr builder, out System.IntPtr patternService);
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_get_reference_point is built from its other declaration in this class
         /// <summary>
         /// The reference point travels as a Tag, while the reference-point service import below
         /// returns a pointer. The two getters therefore resolve their results differently.
         /// </summary>
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_get_reference_point", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_get_reference_point(System.IntPtr builder, out NXOpen.Tag referencePoint);
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_set_reference_point is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_set_reference_point", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_set_reference_point(System.IntPtr builder, NXOpen.Tag referencePoint);
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_get_reference_point_service is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_get_reference_point_service", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_get_reference_point_service(System.IntPtr builder, out System.IntPtr referencePoint);
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_get_use_inferred_reference_point is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_get_use_inferred_reference_point", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_get_use_inferred_reference_point(System.IntPtr builder, [MarshalAs(UnmanagedType.U1)] out System.Boolean useInferredReferencePoint);
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.JA_PATTERN_FEATURE_BUILDER_set_use_inferred_reference_point is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_set_use_inferred_reference_point", CallingConvention = CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_set_use_inferred_reference_point(System.IntPtr builder, System.Boolean useInferredReferencePoint);
+#endif
         #endregion
 
         #region Initialization
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.PatternFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Internal use only
         /// </summary>
         protected internal PatternFeatureBuilder() {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Only forwards to FeatureBuilder's initialize, because this class keeps no managed
         /// fields.
@@ -93,11 +132,13 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#endif
 
         #endregion
 
         #region Methods
 
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.SetReferencesToReuse is built from its other declaration in this class
         /// <summary>
         /// Records which references from inputFeature are to be reused. A null inputFeature is sent
         /// as Tag.Null rather than rejected. A null referencesFromInputFeatures throws
@@ -124,7 +165,9 @@ namespace NXOpen.Features
             }
             
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.ClearReferencesToReuse is built from its other declaration in this class
         public void ClearReferencesToReuse()
         {
             JAM.StartCall("solid_modeling");
@@ -140,7 +183,9 @@ namespace NXOpen.Features
             }
             
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.RemoveAllClocking is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments beyond the builder and returns nothing. Its effect shows only through
         /// the native builder, not through any member of this class.
@@ -160,10 +205,12 @@ namespace NXOpen.Features
             }
             
         }
+#endif
 
         #endregion
 
         #region Enumerated Types
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.ExpressionTransferOptions is built from its other declaration in this class
         /// <summary>
         /// define the pattern feature expression transfer option
         /// </summary>
@@ -184,7 +231,9 @@ namespace NXOpen.Features
             /// </summary>
             OriginalInstance = 2
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.OutputOptions is built from its other declaration in this class
         /// <summary>
         /// Output Options
         /// </summary>
@@ -198,7 +247,9 @@ namespace NXOpen.Features
             CopiesOfInputFeatures,
             CopiesOfInputFeaturesInGroup
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.PatternMethodOptions is built from its other declaration in this class
         /// <summary>
         /// These options control pattern method
         /// </summary>
@@ -220,11 +271,13 @@ namespace NXOpen.Features
             /// </summary>
             SingleOutput = 4
         };
+#endif
 
         #endregion
 
         #region Properties
 
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.CreateReferencePattern is built from its other declaration in this class
         /// <summary>
         /// Gets or sets create reference pattern
         /// </summary>
@@ -270,6 +323,8 @@ namespace NXOpen.Features
                 
             } 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.ExpressionOption is built from its other declaration in this class
         /// <summary>
         /// Gets or sets expression option
         /// </summary>
@@ -310,6 +365,8 @@ namespace NXOpen.Features
                 
             } 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.FeatureList is built from its other declaration in this class
         /// <summary>
         /// Gets the value of FeatureList.
         /// </summary>
@@ -339,6 +396,8 @@ namespace NXOpen.Features
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.OutputOption is built from its other declaration in this class
         /// <summary>
         /// Gets or sets output option
         /// </summary>
@@ -379,6 +438,8 @@ namespace NXOpen.Features
                 
             } 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.PatternMethod is built from its other declaration in this class
         /// <summary>
         /// Gets or sets pattern method
         /// </summary>
@@ -419,6 +480,8 @@ namespace NXOpen.Features
                 
             } 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.PatternService is built from its other declaration in this class
         /// <summary>
         /// Gets the value of PatternService.
         /// </summary>
@@ -446,6 +509,8 @@ namespace NXOpen.Features
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.ReferencePoint is built from its other declaration in this class
         /// <summary>
         /// Gets or sets reference point
         /// </summary>
@@ -490,6 +555,8 @@ namespace NXOpen.Features
                 
             } 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.ReferencePointService is built from its other declaration in this class
         /// <summary>
         /// Gets the value of ReferencePointService.
         /// </summary>
@@ -517,6 +584,8 @@ namespace NXOpen.Features
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.UseInferredReferencePoint is built from its other declaration in this class
         /// <summary>
         /// Gets or sets use inferred reference point
         /// </summary>
@@ -558,6 +627,7 @@ namespace NXOpen.Features
                 
             } 
         }
+#endif
         #endregion
     }
 }

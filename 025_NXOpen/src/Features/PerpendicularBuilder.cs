@@ -67,7 +67,7 @@ namespace NXOpen.Features
             }
         }
 
-        public NXOpen.FaceRecognitionBuilder MoveAlongFace
+        public NXOpen.Features.FaceRecognitionBuilder MoveAlongFace
         {
             get
             {
@@ -78,7 +78,7 @@ namespace NXOpen.Features
                 {
                     throw NXException.Create(num);
                 }
-                return (NXOpen.FaceRecognitionBuilder) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(otherFaces));
+                return (NXOpen.Features.FaceRecognitionBuilder) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(otherFaces));
             }
         }
 

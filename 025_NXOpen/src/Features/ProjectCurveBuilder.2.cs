@@ -16,7 +16,7 @@ namespace NXOpen.Features
     /// </para>
     /// </remarks>
     /// <seealso cref="NXOpen.Features.FeatureCollection"/>
-    public class ProjectCurveBuilder : FeatureBuilder
+    public partial class ProjectCurveBuilder : FeatureBuilder
     {    
         #region Enumerations
         /// <summary>

@@ -19,8 +19,9 @@ namespace NXOpen.Features
     /// every property reads or writes the native builder reached through the inherited Tag, so
     /// there is no managed copy of any setting to keep in step.
     /// </summary>
-    public class ProjectCurveBuilder : FeatureBuilder
+    public partial class ProjectCurveBuilder : FeatureBuilder
     {
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.ProjectCurveBuilder is built from its other declaration in this class
         /// <summary>
         /// Protected internal and empty, so only this assembly or a derived class can construct
         /// one; the instance does nothing useful until its Tag refers to a native builder, because
@@ -29,7 +30,9 @@ namespace NXOpen.Features
         protected internal ProjectCurveBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Performs no setup of its own and only forwards to FeatureBuilder.initialize; any setup
         /// added here that relies on base state belongs after that call.
@@ -38,7 +41,9 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.DirectionType is built from its other declaration in this class
         /// <summary>
         /// Method used to determine the projection direction.
         ///</summary>
@@ -73,7 +78,9 @@ namespace NXOpen.Features
             /// </summary>
             AngleToVector
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.ProjectionOptionType is built from its other declaration in this class
         /// <summary>
         /// Project curve feature projection options.
         ///</summary>
@@ -93,7 +100,9 @@ namespace NXOpen.Features
             /// </summary>
             EqualArcLength
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.ArcLengthType is built from its other declaration in this class
         /// <summary>
         /// Direction of projection on equal arc length
         ///</summary>
@@ -115,7 +124,9 @@ namespace NXOpen.Features
             XOnly,
             YOnly
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_angle_to_projection_vector is built from its other declaration in this class
         /// <summary>
         /// Binds to the X-prefixed exported symbol; only EntryPoint decides which native function
         /// runs, so renaming the extern method changes nothing on the native side. Cdecl makes the
@@ -125,7 +136,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_angle_to_projection_vector", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_angle_to_projection_vector(IntPtr builder, out IntPtr angleToVector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.AngleToProjectionVector is built from its other declaration in this class
         /// <summary>
         /// Returns the projection angle.
         ///</summary>
@@ -153,7 +166,9 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(returnValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_bridged_gap_size is built from its other declaration in this class
         /// <summary>
         /// Getter and setter bind to separate exports; the double goes in by value and comes back
         /// through an out parameter, with no conversion or scaling in between.
@@ -161,11 +176,15 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_bridged_gap_size", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_bridged_gap_size(IntPtr builder, out double bridgedGapSize);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_set_bridged_gap_size is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_set_bridged_gap_size", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_set_bridged_gap_size(IntPtr builder, double bridgedGapSize);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.BridgedGapSize is built from its other declaration in this class
         /// <summary>
         /// Returns the size of the gap.
         ///</summary>
@@ -200,7 +219,9 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_curve_fit_data is built from its other declaration in this class
         /// <summary>
         /// Returns a handle to a fit-settings object rather than a value; there is no setter, so
         /// fit settings change only through the returned object's own members.
@@ -208,7 +229,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_curve_fit_data", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_curve_fit_data(IntPtr builder, out IntPtr fitCurveData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.CurveFitData is built from its other declaration in this class
         /// <summary>
         /// Returns the curve fit data
         ///</summary>
@@ -228,7 +251,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.CurveFitData)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(returnValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_curve_fit_join_data is built from its other declaration in this class
         /// <summary>
         /// The property below is marked Obsolete, so callers get a compile warning that points to
         /// CurveFitData, yet the getter still runs and reads from its own export.
@@ -236,7 +261,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_curve_fit_join_data", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_curve_fit_join_data(IntPtr builder, out IntPtr curveFitMethod);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.CurveFitJoinData is built from its other declaration in this class
         /// <summary>
         /// Returns the fit join data<br /> 
         /// <br /> 
@@ -258,7 +285,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.CurveFitJoin)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(returnValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_equal_arc_length_method is built from its other declaration in this class
         /// <summary>
         /// The enum crosses the boundary as its int-sized value; the native side may write a code
         /// outside the declared members, and a C# enum holds such a value without complaint.
@@ -266,11 +295,15 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_equal_arc_length_method", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_equal_arc_length_method(IntPtr builder, out ArcLengthType arcLengthMethod);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_set_equal_arc_length_method is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_set_equal_arc_length_method", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_set_equal_arc_length_method(IntPtr builder, ArcLengthType arcLengthMethod);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.EqualArcLengthMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the equal arc length method.
         ///</summary>
@@ -297,7 +330,9 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_face_to_project_to is built from its other declaration in this class
         /// <summary>
         /// Returns a selection list rather than a single face, and there is no setter, so target
         /// faces are added or removed through the returned list.
@@ -305,7 +340,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_face_to_project_to", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_face_to_project_to(IntPtr builder, out IntPtr projectedFace);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.FaceToProjectTo is built from its other declaration in this class
         /// <summary>
         /// Returns the face to project to
         ///</summary>
@@ -322,7 +359,9 @@ namespace NXOpen.Features
                 return (SelectObjectList)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(returnValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_gap_option is built from its other declaration in this class
         /// <summary>
         /// MarshalAs U1 makes the out bool a single byte, read as false for 0 and true for any
         /// other value.
@@ -330,11 +369,15 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_gap_option", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_gap_option(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool gapOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_set_gap_option is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_set_gap_option", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_set_gap_option(IntPtr builder, bool gapOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.GapOption is built from its other declaration in this class
         /// <summary>
         /// Returns the gap option.
         ///</summary>
@@ -361,7 +404,9 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_input_curves_option is built from its other declaration in this class
         /// <summary>
         /// A getter-only handle to the curve options object; multiple-curve behavior is configured
         /// through that object's members, since this class has no setter for it.
@@ -369,7 +414,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_input_curves_option", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_input_curves_option(IntPtr builder, out IntPtr inputCurvesOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.InputCurvesOption is built from its other declaration in this class
         /// <summary>
         /// Returns the input curves option to project multiple curves
         ///</summary>
@@ -386,11 +433,15 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.CurveOptions)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(returnValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_line_to_project_toward is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_line_to_project_toward", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_line_to_project_toward(IntPtr builder, out IntPtr towardLine);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.LineToProjectToward is built from its other declaration in this class
         /// <summary>
         /// Gets the line for project toward algorithm
         ///</summary>
@@ -410,7 +461,9 @@ namespace NXOpen.Features
                 return (SelectDisplayableObject)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(returnValue), "NXOpen.SelectDisplayableObject");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_nearest_point_option is built from its other declaration in this class
         /// <summary>
         /// Same single-byte bool marshaling as GapOption; the getter reads a U1 value written by
         /// the native side.
@@ -418,11 +471,15 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_nearest_point_option", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_nearest_point_option(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool nearestPointOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_set_nearest_point_option is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_set_nearest_point_option", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_set_nearest_point_option(IntPtr builder, bool nearestPointOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.NearestPointOption is built from its other declaration in this class
         /// <summary>
         /// Returns the nearest point option
         ///</summary>
@@ -447,7 +504,9 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_plane_to_project_to is built from its other declaration in this class
         /// <summary>
         /// The plane, point and vector exports use Tag instead of IntPtr, so their results skip the
         /// second JAM.Lookup and go straight to NXObjectManager.Get.
@@ -455,11 +514,15 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_plane_to_project_to", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_plane_to_project_to(IntPtr builder, out Tag projectedPlane);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_set_plane_to_project_to is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_set_plane_to_project_to", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_set_plane_to_project_to(IntPtr builder, Tag projectedPlane);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.PlaneToProjectTo is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the plane for project to plane projection
         ///</summary>
@@ -489,15 +552,21 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_point_to_project_toward is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_point_to_project_toward", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_point_to_project_toward(IntPtr builder, out Tag towardPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_set_point_to_project_toward is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_set_point_to_project_toward", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_set_point_to_project_toward(IntPtr builder, Tag towardPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.PointToProjectToward is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the point for project toward point algorithm
         ///</summary>
@@ -526,15 +595,21 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_projection_direction_method is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_projection_direction_method", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_projection_direction_method(IntPtr builder, out DirectionType directionMethod);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_set_projection_direction_method is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_set_projection_direction_method", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_set_projection_direction_method(IntPtr builder, DirectionType directionMethod);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.ProjectionDirectionMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the projection direction method.
         ///</summary>
@@ -564,15 +639,21 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_projection_option is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_projection_option", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_projection_option(IntPtr builder, out ProjectionOptionType projectionOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_set_projection_option is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_set_projection_option", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_set_projection_option(IntPtr builder, ProjectionOptionType projectionOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.ProjectionOption is built from its other declaration in this class
         /// <summary>
         /// Returns the projection option
         ///</summary>
@@ -602,7 +683,9 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_projection_vector is built from its other declaration in this class
         /// <summary>
         /// Uses a Tag for the Direction, like the plane and point bindings, so no pointer lookup is
         /// needed on the result.
@@ -610,11 +693,15 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_projection_vector", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_projection_vector(IntPtr builder, out Tag alongVector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_set_projection_vector is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_set_projection_vector", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_set_projection_vector(IntPtr builder, Tag alongVector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.ProjectionVector is built from its other declaration in this class
         /// <summary>
         /// Returns the along vector for project along vector algorithm
         ///</summary>
@@ -641,7 +728,9 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_reference_point_for_equal_arc_length is built from its other declaration in this class
         /// <summary>
         /// Reference point and X vector for the equal arc length mode are stored through separate
         /// exports and are not cross-checked in managed code.
@@ -649,11 +738,15 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_reference_point_for_equal_arc_length", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_reference_point_for_equal_arc_length(IntPtr builder, out Tag referencePoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_set_reference_point_for_equal_arc_length is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_set_reference_point_for_equal_arc_length", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_set_reference_point_for_equal_arc_length(IntPtr builder, Tag referencePoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.ReferencePointForEqualArcLength is built from its other declaration in this class
         /// <summary>
         /// Returns the reference point for determining the direction
         /// for equal arc length projection.
@@ -683,7 +776,9 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_section_to_project is built from its other declaration in this class
         /// <summary>
         /// Pointer-based like the other getter-only handles; the Section is resolved through
         /// JAM.Lookup and NXObjectManager.
@@ -691,7 +786,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_section_to_project", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_section_to_project(IntPtr builder, out IntPtr sectionToProject);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.SectionToProject is built from its other declaration in this class
         /// <summary>
         /// Gets the section to project.
         ///</summary>
@@ -710,7 +807,9 @@ namespace NXOpen.Features
                 return (Section)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(returnValue));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_tolerance is built from its other declaration in this class
         /// <summary>
         /// Tolerance travels as a raw double exactly like BridgedGapSize, with separate get and set
         /// exports.
@@ -718,11 +817,15 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_tolerance", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_tolerance(IntPtr builder, out double tolerance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_set_tolerance is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_set_tolerance", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_set_tolerance(IntPtr builder, double tolerance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.Tolerance is built from its other declaration in this class
         /// <summary>
         /// Returns the tolerance
         ///</summary>
@@ -749,7 +852,9 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_x_vector_for_equal_arc_length is built from its other declaration in this class
         /// <summary>
         /// The X vector uses a Tag binding like ProjectionVector, but it is a separate native
         /// value, so setting one Direction never changes the other.
@@ -757,11 +862,15 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_x_vector_for_equal_arc_length", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_get_x_vector_for_equal_arc_length(IntPtr builder, out Tag xVector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_set_x_vector_for_equal_arc_length is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_set_x_vector_for_equal_arc_length", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
         [SuppressUnmanagedCodeSecurity]
         extern static int JA_PROJECT_CURVE_BUILDER_set_x_vector_for_equal_arc_length(IntPtr builder, Tag xVector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.XVectorForEqualArcLength is built from its other declaration in this class
         /// <summary>
         /// Returns the X Vector that decides the first axis of
         /// equal arc length projection.
@@ -790,5 +899,6 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
     }
 }

@@ -13,7 +13,7 @@ namespace NXOpen.Features
     /// </para>
     /// </remarks>
     /// <seealso cref="NXOpen.Features.FeatureCollection"/>
-    public class Promotion : BodyFeature
+    public partial class Promotion : BodyFeature
     {    
 
         #region Infrastructure

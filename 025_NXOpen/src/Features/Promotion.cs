@@ -12,16 +12,20 @@ namespace NXOpen.Features
     /// <para>Created by PromotionBuilder.CommitFeature</para> 
     /// </summary>
 
-    public class Promotion : BodyFeature
+    public partial class Promotion : BodyFeature
     {
+#if NXOPEN_REPEAT // repeat: Promotion.Promotion is built from its other declaration in this class
         /// <summary>Called from Tag to construct a new instance</summary>
         protected internal Promotion()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Promotion.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
     }
 }

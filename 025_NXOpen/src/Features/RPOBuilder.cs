@@ -102,7 +102,7 @@ namespace NXOpen.Features
         /// Sets the dimension subtype and both sides of the dimension in one native call, each side
         /// being an object, an associativity type and a help point.
         /// </summary>
-        public void SetTargetAndTool(NXOpen.Features.PositioningDimension.Subtype subtype, NXOpen.NXObject target, NXOpen.Features.RPOBuilder.AssociativityType targetAssociativity, NXOpen.Point3d targetHelpPoint, NXOpen.NXObject tool, NXOpen.Features.RPOBuilder.AssociativityType toolAssociativity, NXOpen.Point3d toolHelpPoint)
+        public void SetTargetAndTool(NXOpen.PositioningDimension.Subtype subtype, NXOpen.NXObject target, NXOpen.Features.RPOBuilder.AssociativityType targetAssociativity, NXOpen.Point3d targetHelpPoint, NXOpen.NXObject tool, NXOpen.Features.RPOBuilder.AssociativityType toolAssociativity, NXOpen.Point3d toolHelpPoint)
         {
             NXOpen.Utilities.JAM.StartCall("features_modeling");
             NXOpen.Utilities.JAM.StartCall("solid_modeling");

@@ -34,10 +34,10 @@ namespace NXOpen.Features
         private static extern int JA_RPO_DIMENSION_get_expression(System.IntPtr @object, out Tag expression);
         [System.Runtime.InteropServices.DllImport("librpo", EntryPoint = "XJA_RPO_DIMENSION_get_subtype", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_RPO_DIMENSION_get_subtype(System.IntPtr @object, out NXOpen.Features.PositioningDimension.Subtype subtype);
+        private static extern int JA_RPO_DIMENSION_get_subtype(System.IntPtr @object, out NXOpen.PositioningDimension.Subtype subtype);
         [System.Runtime.InteropServices.DllImport("librpo", EntryPoint = "XJA_RPO_DIMENSION_set_subtype", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_RPO_DIMENSION_set_subtype(System.IntPtr @object, NXOpen.Features.PositioningDimension.Subtype subtype);
+        private static extern int JA_RPO_DIMENSION_set_subtype(System.IntPtr @object, NXOpen.PositioningDimension.Subtype subtype);
         [System.Runtime.InteropServices.DllImport("librpo", EntryPoint = "XJA_RPO_DIMENSION_get_target", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_RPO_DIMENSION_get_target(System.IntPtr @object, out Tag target);
@@ -168,7 +168,7 @@ namespace NXOpen.Features
          Gets and sets the subtype of the RPO-dimension.
          </summary> 
         */
-        public NXOpen.Features.PositioningDimension.Subtype Subtype
+        public NXOpen.PositioningDimension.Subtype Subtype
         {
             get
             {
@@ -176,7 +176,7 @@ namespace NXOpen.Features
                 // the range.
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Features.PositioningDimension.Subtype subtype;
+                NXOpen.PositioningDimension.Subtype subtype;
                 int result = JA_RPO_DIMENSION_get_subtype(this.Handle, out subtype);
                 if (result != 0)
                 {
@@ -190,7 +190,7 @@ namespace NXOpen.Features
                 // subtype is left to the native status.
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Features.PositioningDimension.Subtype subtype = value;
+                NXOpen.PositioningDimension.Subtype subtype = value;
                 int result = JA_RPO_DIMENSION_set_subtype(this.Handle, subtype);
                 if (result != 0)
                 {

@@ -656,7 +656,7 @@ using NXOpen.Utilities;
         /// 
         /// <para> Returns boundary point set manager </para> 
         /// </summary> 
-        public NXOpen.GeometricConstraintDataSetManager BoundaryPointSetManager
+        public NXOpen.Features.GeometricConstraintDataSetManager BoundaryPointSetManager
         {
             // Unlike the selection-object getters, the manager getters call NXObjectManager.Get
             // without a type-name string before casting to GeometricConstraintDataSetManager.
@@ -667,7 +667,7 @@ using NXOpen.Utilities;
                 System.IntPtr boundaryPointSetManager;
                 System.Int32 ret__ = JA_RAPID_SURFACE_BUILDER_get_boundary_point_set_manager(JAM.Lookup(this.Tag), out boundaryPointSetManager);
                 if (ret__ != 0) throw NXException.Create(ret__);
-                return (NXOpen.GeometricConstraintDataSetManager)NXObjectManager.Get(JAM.Lookup(boundaryPointSetManager));
+                return (NXOpen.Features.GeometricConstraintDataSetManager)NXObjectManager.Get(JAM.Lookup(boundaryPointSetManager));
             }
         }
 
@@ -694,7 +694,7 @@ using NXOpen.Utilities;
         /// 
         /// <para> Returns constraint set manager </para> 
         /// </summary> 
-        public NXOpen.GeometricConstraintDataSetManager ConstraintSetManager
+        public NXOpen.Features.GeometricConstraintDataSetManager ConstraintSetManager
         {
             // Same shape as BoundaryPointSetManager: IntPtr out, JAM.Lookup, NXObjectManager.Get
             // without a type name, then the cast to the manager type.
@@ -705,7 +705,7 @@ using NXOpen.Utilities;
                 System.IntPtr constraintSetManager;
                 System.Int32 ret__ = JA_RAPID_SURFACE_BUILDER_get_constraint_set_manager(JAM.Lookup(this.Tag), out constraintSetManager);
                 if (ret__ != 0) throw NXException.Create(ret__);
-                return (NXOpen.GeometricConstraintDataSetManager)NXObjectManager.Get(JAM.Lookup(constraintSetManager));
+                return (NXOpen.Features.GeometricConstraintDataSetManager)NXObjectManager.Get(JAM.Lookup(constraintSetManager));
             }
         }
 
@@ -782,7 +782,7 @@ using NXOpen.Utilities;
         /// 
         /// <para> Returns drag curve point manager </para> 
         /// </summary> 
-        public NXOpen.GeometricConstraintDataSetManager DragCurvePointManager
+        public NXOpen.Features.GeometricConstraintDataSetManager DragCurvePointManager
         {
             // Resolved the same way as the other manager getters: JAM.Lookup, then
             // NXObjectManager.Get with no type name.
@@ -793,7 +793,7 @@ using NXOpen.Utilities;
                 System.IntPtr dragCurvePointManager;
                 System.Int32 ret__ = JA_RAPID_SURFACE_BUILDER_get_drag_curve_point_manager(JAM.Lookup(this.Tag), out dragCurvePointManager);
                 if (ret__ != 0) throw NXException.Create(ret__);
-                return (NXOpen.GeometricConstraintDataSetManager)NXObjectManager.Get(JAM.Lookup(dragCurvePointManager));
+                return (NXOpen.Features.GeometricConstraintDataSetManager)NXObjectManager.Get(JAM.Lookup(dragCurvePointManager));
             }
         }
 

@@ -43,7 +43,7 @@ public class ResizeCurveBuilder : NXOpen.Features.FeatureBuilder
     /// 
     /// <para>License requirements : None</para>
     /// </summary>
-    public NXOpen.CurveFinderBuilder CurveFinder
+    public NXOpen.Features.CurveFinderBuilder CurveFinder
     {
         get 
         {
@@ -58,7 +58,7 @@ public class ResizeCurveBuilder : NXOpen.Features.FeatureBuilder
             }
             // A null from NXObjectManager.Get passes the cast and is returned as null, while an
             // object of another type throws InvalidCastException.
-            return (NXOpen.CurveFinderBuilder) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmpReturnValue));
+            return (NXOpen.Features.CurveFinderBuilder) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmpReturnValue));
         }
     }
 

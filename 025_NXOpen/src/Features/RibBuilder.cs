@@ -275,7 +275,7 @@ namespace NXOpen.Features
         ///</summary>
         
         ///<instancemethodof>NXOpen.Features.RibBuilder</instancemethodof>
-        public NXOpen.Features.ScCollector CappingFaces
+        public NXOpen.ScCollector CappingFaces
         {
             // There is only a getter because the collector itself stays fixed, and callers change
             // its contents instead of replacing it.
@@ -292,7 +292,7 @@ namespace NXOpen.Features
                 // A nonzero status is thrown before the output handle is used, so a failed call
                 // never reaches the cast below.
                 if (__ != 0) throw NXException.Create(__);
-                return ((NXOpen.Features.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tempReturn))); 
+                return ((NXOpen.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tempReturn))); 
             }
             
         }
@@ -639,7 +639,7 @@ namespace NXOpen.Features
         ///</summary>
         
         ///<instancemethodof>NXOpen.Features.RibBuilder</instancemethodof>
-        public NXOpen.Features.ScCollector TargetBody
+        public NXOpen.ScCollector TargetBody
         {
             // The returned collector receives the solid body, and per the summary the change only
             // takes effect after Update or Apply.
@@ -649,7 +649,7 @@ namespace NXOpen.Features
                 IntPtr tempReturn;
                 int __ = RibBuilder.JA_RIB_BUILDER_get_TargetBody( NXOpen.Utilities.JAM.Lookup(this.Tag) ,out tempReturn);
                 if (__ != 0) throw NXException.Create(__);
-                return ((NXOpen.Features.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tempReturn))); 
+                return ((NXOpen.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tempReturn))); 
             }
             
         }

@@ -182,7 +182,7 @@ namespace NXOpen.Features
         /// The first of the two section curves. FirstSection and SecondSection each use their own
         /// pair of native functions, so setting one does nothing to the other on the managed side.
         /// </summary>
-        public NXOpen.Features.Section FirstSection
+        public NXOpen.Section FirstSection
         {
             get 
             {
@@ -197,7 +197,7 @@ namespace NXOpen.Features
                     {
                         throw NXException.Create(retValue);
                     }
-                    return (NXOpen.Features.Section)NXObjectManager.Get(JAM.Lookup(firstSection));
+                    return (NXOpen.Section)NXObjectManager.Get(JAM.Lookup(firstSection));
 
                 }
             }
@@ -208,7 +208,7 @@ namespace NXOpen.Features
                     JAM.StartCall( "features_modeling", "nx_freeform_1");
                     JAM.SetLicenseContext();
 
-                    NXOpen.Features.Section value1= value;
+                    NXOpen.Section value1= value;
 
                     // A non-null section is converted to its native pointer with
                     // JAM.Lookup(value1.Tag), and null becomes IntPtr.Zero. The native code
@@ -311,7 +311,7 @@ namespace NXOpen.Features
         /// The second section curve, handled exactly like FirstSection but through its own native
         /// getter and setter.
         /// </summary>
-        public NXOpen.Features.Section SecondSection
+        public NXOpen.Section SecondSection
         {
             get 
             {
@@ -326,7 +326,7 @@ namespace NXOpen.Features
                     {
                         throw NXException.Create(retValue);
                     }
-                    return (NXOpen.Features.Section)NXObjectManager.Get(JAM.Lookup(secondSection));
+                    return (NXOpen.Section)NXObjectManager.Get(JAM.Lookup(secondSection));
 
                 }
             }
@@ -337,7 +337,7 @@ namespace NXOpen.Features
                     JAM.StartCall( "features_modeling", "nx_freeform_1");
                     JAM.SetLicenseContext();
 
-                    NXOpen.Features.Section value1= value;
+                    NXOpen.Section value1= value;
 
                     // Null is sent as IntPtr.Zero; a nonzero status returned for it throws before
                     // the setter returns.

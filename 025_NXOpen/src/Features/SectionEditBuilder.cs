@@ -187,7 +187,7 @@ namespace NXOpen.Features
         ///<para>
         /// The name of this property is Sketch
         ///</para>
-        public NXOpen.Features.Sketch Sketch
+        public NXOpen.Sketch Sketch
         {
             get
             {
@@ -197,7 +197,7 @@ namespace NXOpen.Features
                     Utilities.JAM.Lookup(this.Tag),
                     out __execreturn);
                 if (__execreturn_temp != 0) throw NXException.Create(__execreturn_temp);
-                return (NXOpen.Features.Sketch)NXOpen.Utilities.NXObjectManager.Get(__execreturn);
+                return (NXOpen.Sketch)NXOpen.Utilities.NXObjectManager.Get(__execreturn);
             }
             set
             {

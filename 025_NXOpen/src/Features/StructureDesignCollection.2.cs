@@ -9,7 +9,7 @@ namespace NXOpen.Features
     ///<summary>
     /// This class provides methods to create <see cref="NXOpen.Features.StructureDesign"/> Feature objects in the current Part.
     ///</summary>
-    public class StructureDesignCollection : TaggedObjectCollection
+    public partial class StructureDesignCollection : TaggedObjectCollection
     {
         /// <summary>
         /// Owning feature collection; this collection has no tag of its own and borrows the

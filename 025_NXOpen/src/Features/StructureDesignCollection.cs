@@ -21,14 +21,17 @@ namespace NXOpen.Features
     /// To obtain an instance of this class, refer to <see cref="T:NXOpen.Features.Features" />.
     /// </remarks>
     /// <seealso cref="T:NXOpen.Features.Features" />
-    public class StructureDesignCollection : TaggedObjectCollection
+    public partial class StructureDesignCollection : TaggedObjectCollection
     {
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// Owning feature collection; its Tag is the only part identity passed to native code, and
         /// it stays null when the parameterless constructor is used.
         /// </summary>
         private NXOpen.Features.FeatureCollection m_owner;
+#endif
 
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.StructureDesignCollectionEnumerate is built from its other declaration in this class
         /// <summary>
         /// Native step function for enumeration: context selects the collection, tag is read and
         /// overwritten with the next element, and state is the byte buffer supplied by the base
@@ -36,7 +39,9 @@ namespace NXOpen.Features
         /// </summary>
         [DllImport("libstructuredesignja", EntryPoint="XJA_StructureDesignCollection_enumerate", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int StructureDesignCollectionEnumerate(NXOpen.Tag context, ref NXOpen.Tag tag, byte[] state);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.EnumerateMoveNext is built from its other declaration in this class
         /// <summary>
         /// Moves to the next element of the collection
         /// </summary>
@@ -46,7 +51,9 @@ namespace NXOpen.Features
             // returned as is, and how it ends the loop is decided by the base class.
             return StructureDesignCollectionEnumerate(this.Tag, ref currentTag, state);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.ToArray is built from its other declaration in this class
         /// <summary>
         /// Converts this collection to an array
         /// </summary>
@@ -89,7 +96,9 @@ namespace NXOpen.Features
             // zero-length array rather than null.
             return (NXOpen.Features.Feature[]) list.ToArray(typeof(NXOpen.Features.Feature));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.StructureDesignCollection is built from its other declaration in this class
         /// <summary>
         /// Constructor for initializing a new instance of the <see cref="T:NXOpen.Features.StructureDesignCollection" /> class.
         /// </summary>
@@ -100,14 +109,18 @@ namespace NXOpen.Features
             // it.
             this.m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.StructureDesignCollection is built from its other declaration in this class
         /// <summary>
         /// Constructor for sub classes
         /// </summary>
         protected internal StructureDesignCollection()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.Tag is built from its other declaration in this class
         /// <summary>
         /// Return the Tag
         /// </summary>
@@ -122,13 +135,17 @@ namespace NXOpen.Features
                 return this.m_owner.Tag;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.initialize is built from its other declaration in this class
         internal void initialize()
         {
             // Only forwards to the base initialization; no state of this class is set here.
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignMemberBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a structure detail feature or edits an existing structure detail feature
         /// <para>created in NX 3.0</para>
@@ -158,7 +175,9 @@ namespace NXOpen.Features
             // null.
             return (NXOpen.Features.StructureDesign.MemberBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.JA_FEATURE_create_structure_design_member_builder is built from its other declaration in this class
         /// <summary>
         /// Cdecl means the caller cleans the stack, and SuppressUnmanagedCodeSecurity skips the
         /// per-call unmanaged code permission stack walk. Every import in this class uses the same
@@ -166,6 +185,7 @@ namespace NXOpen.Features
         /// </summary>
         [DllImport("libstructuredesignja", EntryPoint="XJA_FEATURE_create_structure_design_member_builder", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_create_structure_design_member_builder(NXOpen.Tag part, NXOpen.Tag member, out NXOpen.Tag builder);
+#endif
         /// <summary>
         /// Creates a structure design create structure builder
         /// <para>created in NX 3.0</para>
@@ -192,6 +212,7 @@ namespace NXOpen.Features
         /// </summary>
         [DllImport("libstructuredesignja", EntryPoint="XJA_FEATURE_create_structure_design_create_structure_builder", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_create_structure_design_create_structure_builder(System.IntPtr part, out NXOpen.Tag builder);
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignEditCornerBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a structure design edit corner builder
         /// <para>created in NX 3.0</para>
@@ -210,9 +231,12 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.StructureDesign.EditCornerBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.JA_FEATURE_create_structure_design_edit_corner_builder is built from its other declaration in this class
         [DllImport("libstructuredesignja", EntryPoint="XJA_FEATURE_create_structure_design_edit_corner_builder", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_create_structure_design_edit_corner_builder(NXOpen.Tag part, NXOpen.Tag corner, out NXOpen.Tag builder);
+#endif
         /// <summary>
         /// Creates a structure design edit corner builder with parent
         /// builder, which is used for modifying Member without detail
@@ -242,6 +266,7 @@ namespace NXOpen.Features
         /// </summary>
         [DllImport("libstructuredesignja", EntryPoint="XJA_FEATURE_create_structure_design_edit_corner_builder_with_parent", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_create_structure_design_edit_corner_builder_with_parent(NXOpen.Tag part, NXOpen.Tag corner, bool bOnlyUpdateSize, NXOpen.Tag parentBuilder, out NXOpen.Tag builder);
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignEditStockBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a structure design edit stock builder
         /// <para>created in NX 3.0</para>
@@ -261,9 +286,13 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.StructureDesign.EditStockBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.JA_FEATURE_create_structure_design_edit_stock_builder is built from its other declaration in this class
         [DllImport("libstructuredesignja", EntryPoint="XJA_FEATURE_create_structure_design_edit_stock_builder", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_create_structure_design_edit_stock_builder(NXOpen.Tag part, out NXOpen.Tag builder);
+#endif
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignRuleBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a structure design rule builder
         /// <para>created in NX 3.0</para>
@@ -282,9 +311,13 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.StructureDesign.RuleBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.JA_FEATURE_create_structure_design_rule_builder is built from its other declaration in this class
         [DllImport("libstructuredesignja", EntryPoint="XJA_FEATURE_create_structure_design_rule_builder", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_create_structure_design_rule_builder(NXOpen.Tag part, out NXOpen.Tag builder);
+#endif
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignSuperFrameBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a structure design super frame design builder
         /// <para>created in NX 3.0</para>
@@ -303,9 +336,13 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.StructureDesign.SuperFrameBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.JA_FEATURE_create_structure_design_super_frame_builder is built from its other declaration in this class
         [DllImport("libstructuredesignja", EntryPoint="XJA_FEATURE_create_structure_design_super_frame_builder", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_create_structure_design_super_frame_builder(NXOpen.Tag part, NXOpen.Tag superFrame, out NXOpen.Tag builder);
+#endif
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignContainerBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a structure design create container builder
         /// <para>created in NX 3.0</para>
@@ -325,13 +362,16 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.StructureDesign.ContainerBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.JA_FEATURE_create_structure_design_container_builder is built from its other declaration in this class
         /// <summary>
         /// Declared with IntPtr like the create structure import, so callers must convert the Tag
         /// first rather than pass it directly.
         /// </summary>
         [DllImport("libstructuredesignja", EntryPoint="XJA_FEATURE_create_structure_design_container_builder", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_create_structure_design_container_builder(System.IntPtr part, out NXOpen.Tag builder);
+#endif
         /// <summary>
         /// Creates a structure design edit structure builder
         /// <para>created in NX 3.0</para>

@@ -6,7 +6,7 @@ namespace NXOpen.Features
 {
     ///* namespace NXOpen::Features */
     [Obsolete("Deprecated in NX8.0.0.  Use NXOpen.Features.StudioSplineBuilderEx instead.")]
-    public class StudioSplineBuilder : FeatureBuilder
+    public partial class StudioSplineBuilder : FeatureBuilder
     {
         #region Enums
 
@@ -303,7 +303,7 @@ namespace NXOpen.Features
                     throw NXException.Create(result);
                 // The pointer is turned back into a tag with JAM.Lookup so the object manager can
                 // find or create the managed wrapper.
-                return (NXOpen.GeometricConstraintDataManager)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(constraintManager));
+                return (NXOpen.Features.GeometricConstraintDataManager)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(constraintManager));
             }
         }
 

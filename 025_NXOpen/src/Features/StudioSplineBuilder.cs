@@ -18,25 +18,32 @@ namespace NXOpen.Features
     /// <summary>
     /// Represents the Studio Spline feature builder.
     /// </summary>
+#if NXOPEN_REPEAT // repeat: the attribute stands on the other declaration of this class
     [Obsolete("Deprecated in NX8.0.0.  Use NXOpen.Features.StudioSplineBuilderEx instead.")]
-    public class StudioSplineBuilder : FeatureBuilder
+#endif
+    public partial class StudioSplineBuilder : FeatureBuilder
     {
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.StudioSplineBuilder is built from its other declaration in this class
         /// <summary>
         /// The constructor is not public and does nothing. Only derived classes or code in the same
         /// assembly can create a builder with new.
         /// </summary>
         protected internal StudioSplineBuilder() { }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Only forwards to the base initialize; with no fields in this class there is nothing
         /// extra to set up.
         /// </summary>
         internal void initialize() { base.initialize(); }
+#endif
 
         #region Specific commands
 
 #region C API Commands
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_get_knots is built from its other declaration in this class
         /// <summary>
         /// Each extern maps a managed name, through EntryPoint, to a native export whose name has
         /// an extra leading X. The Cdecl convention, parameter order and types must match the
@@ -48,7 +55,9 @@ namespace NXOpen.Features
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_get_knots")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_get_knots(System.IntPtr featureBuilder, out int numberOfKnots, out System.IntPtr knots);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_set_knots is built from its other declaration in this class
         /// <summary>
         /// The managed double array is marshalled as a pointer to its first element, and the count
         /// travels separately, so the two must agree.
@@ -56,15 +65,21 @@ namespace NXOpen.Features
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_set_knots")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_set_knots(System.IntPtr featureBuilder, int numberOfKnots, double[] knots);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_get_parameters is built from its other declaration in this class
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_get_parameters")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_get_parameters(System.IntPtr featureBuilder, out int numberOfParameters, out System.IntPtr parameters);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_set_parameters is built from its other declaration in this class
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_set_parameters")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_set_parameters(System.IntPtr featureBuilder, int numberOfParameters, double[] parameters);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_set_non_parametric_spline is built from its other declaration in this class
         /// <summary>
         /// The spline crosses as a Tag value and the method as the integer value of the Method
         /// enum, so that enum's member order must stay in step with the native side.
@@ -72,18 +87,24 @@ namespace NXOpen.Features
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_set_non_parametric_spline")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_set_non_parametric_spline(System.IntPtr featureBuilder, NXOpen.Tag spline, NXOpen.Features.StudioSplineBuilder.Method method);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_get_associative is built from its other declaration in this class
         /// <summary>
         /// UnmanagedType.U1 marshals the out flag as a single byte.
         /// </summary>
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_get_associative")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_get_associative(System.IntPtr featureBuilder, [MarshalAs(UnmanagedType.U1)] out bool associative);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_set_associative is built from its other declaration in this class
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_set_associative")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_set_associative(System.IntPtr featureBuilder, bool associative);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_get_constraint_manager is built from its other declaration in this class
         /// <summary>
         /// Unlike get_curve, this export hands back a raw pointer rather than a Tag, so callers
         /// must translate it with Lookup before use.
@@ -91,57 +112,81 @@ namespace NXOpen.Features
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_get_constraint_manager")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_get_constraint_manager(System.IntPtr featureBuilder, out System.IntPtr constraintManager);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_get_curve is built from its other declaration in this class
         /// <summary>
         /// Returns the curve directly as a Tag, so no pointer translation is needed afterwards.
         /// </summary>
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_get_curve")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_get_curve(System.IntPtr featureBuilder, out NXOpen.Tag curve);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_get_degree is built from its other declaration in this class
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_get_degree")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_get_degree(System.IntPtr featureBuilder, out int degree);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_set_degree is built from its other declaration in this class
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_set_degree")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_set_degree(System.IntPtr featureBuilder, int degree);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_get_input_curve_option is built from its other declaration in this class
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_get_input_curve_option")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_get_input_curve_option(System.IntPtr featureBuilder, out NXOpen.Features.StudioSplineBuilder.CurveOption option);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_set_input_curve_option is built from its other declaration in this class
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_set_input_curve_option")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_set_input_curve_option(System.IntPtr featureBuilder, NXOpen.Features.StudioSplineBuilder.CurveOption option);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_get_is_periodic is built from its other declaration in this class
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_get_is_periodic")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_get_is_periodic(System.IntPtr featureBuilder, [MarshalAs(UnmanagedType.U1)] out bool periodicity);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_set_is_periodic is built from its other declaration in this class
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_set_is_periodic")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_set_is_periodic(System.IntPtr featureBuilder, bool periodicity);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_get_match_knots is built from its other declaration in this class
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_get_match_knots")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_get_match_knots(System.IntPtr featureBuilder, out NXOpen.Features.StudioSplineBuilder.MatchKnotsType matchKnots);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_set_match_knots is built from its other declaration in this class
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_set_match_knots")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_set_match_knots(System.IntPtr featureBuilder, NXOpen.Features.StudioSplineBuilder.MatchKnotsType matchKnots);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_get_spline_method is built from its other declaration in this class
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_get_spline_method")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_get_spline_method(System.IntPtr featureBuilder, out NXOpen.Features.StudioSplineBuilder.Method method);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.JA_STUDIO_SPLINE_BUILDER_set_spline_method is built from its other declaration in this class
         [DllImport("libpartmodl", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_STUDIO_SPLINE_BUILDER_set_spline_method")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_STUDIO_SPLINE_BUILDER_set_spline_method(System.IntPtr featureBuilder, NXOpen.Features.StudioSplineBuilder.Method method);
+#endif
 
 #endregion
 
 #region enums
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.CurveOption is built from its other declaration in this class
         /// <summary>
         /// Represents the side history options
         /// </summary>
@@ -155,7 +200,9 @@ namespace NXOpen.Features
             Blank, // Blank History.
             Delete // Delete History.
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.MatchKnotsType is built from its other declaration in this class
         /// <summary>
         /// Represents the match knot options
         /// </summary>
@@ -169,7 +216,9 @@ namespace NXOpen.Features
             Cubic, // Create a special spline in the cubic situation.
             General // Create a special spline with a general numerical method.
         };
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.Method is built from its other declaration in this class
         /// <summary>
         /// Represents the method used to create the spline
         /// </summary>
@@ -181,8 +230,10 @@ namespace NXOpen.Features
             ThroughPoints, // Attempt to create a spline that passes through the input points.
             ByPoles // Create a smooth spline with the input points as its polygon points.
         };
+#endif
 #endregion
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.GetKnots is built from its other declaration in this class
         /// <summary>
         /// Gets the knot vector for the spline if type is Blank.
         /// Units are part units.
@@ -207,7 +258,9 @@ namespace NXOpen.Features
             }
             return Utilities.JAM.ToDoubleArray(numberOfKnots, knots);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.SetKnots is built from its other declaration in this class
         /// <summary>
         /// Sets the knot vector for the spline if type is Blank.  This is just
         /// the knot vector.  It does not include the duplication of the first
@@ -229,7 +282,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.GetParameters is built from its other declaration in this class
         /// <summary>
         /// Gets the parameterization of the spline. This may only be called 
         /// for Blank splines.
@@ -251,7 +306,9 @@ namespace NXOpen.Features
             // The length of the returned array equals the count the native side reported.
             return Utilities.JAM.ToDoubleArray(numberOfParameters, parameters);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.SetParameters is built from its other declaration in this class
         /// <summary>
         /// Sets the parameterization of the spline.  This may only be 
         /// called for Blank splines (see
@@ -275,7 +332,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.SetNonParametricSpline is built from its other declaration in this class
         /// <summary>
         /// Sets the curve and the method to use when creating a non-parametric 
         /// spline with the studio spline feature.  If the spline is passed in as 
@@ -295,7 +354,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.Associative is built from its other declaration in this class
         /// <summary>
         /// Returns the creation associativity flag
         /// </summary>
@@ -334,12 +395,14 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.ConstraintManager is built from its other declaration in this class
         /// <summary>
         /// Returns geometric constraint manager
         /// </summary>
         [Obsolete("Deprecated in NX8.0.0.  Use NXOpen.Features.StudioSplineBuilderEx instead.")]
-        public NXOpen.GeometricConstraintDataManager ConstraintManager
+        public NXOpen.Features.GeometricConstraintDataManager ConstraintManager
         {
             get
             {
@@ -358,7 +421,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricConstraintDataManager)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(constraintManager));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.Curve is built from its other declaration in this class
         /// <summary>
         /// Returns the curve (actually the B-spline data feature as you may then
         /// edit the curve)
@@ -383,7 +448,9 @@ namespace NXOpen.Features
                 return (NXOpen.Spline)Utilities.NXObjectManager.Get(curve);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.Degree is built from its other declaration in this class
         /// <summary>
         /// Returns the degree
         /// </summary>
@@ -420,7 +487,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.InputCurveOption is built from its other declaration in this class
         /// <summary>
         /// Gets the side history options
         /// </summary>
@@ -455,7 +524,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.IsPeriodic is built from its other declaration in this class
         /// <summary>
         /// Gets whether the curve should be periodic
         /// </summary>
@@ -491,7 +562,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.MatchKnots is built from its other declaration in this class
         /// <summary>
         /// This option matches the knot vectors and basis functions of multiple 
         /// input curves which results in the creation of new curves. This matching 
@@ -530,7 +603,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.SplineMethod is built from its other declaration in this class
         /// <summary>
         /// Gets the method used to create the spline
         /// </summary>
@@ -568,6 +643,7 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 #endregion
     }
 }

@@ -14,7 +14,7 @@ namespace NXOpen.Features
     /// after a failed native call. State lives on the native side; this class keeps no fields of
     /// its own, so two wrappers over the same tag see the same settings.
     /// </summary>
-    public class StudioXformBuilderEx : FeatureBuilder
+    public partial class StudioXformBuilderEx : FeatureBuilder
     {
         /// <summary>
         /// The first four entry points and LockRegionNextObject take the builder Tag itself. All

@@ -16,13 +16,14 @@ using NXOpen.Utilities;
 namespace NXOpen.Features
 {
     //<summary>Represents a Studio Xform builder</summary>
-    public  class StudioXformBuilderEx : FeatureBuilder
+    public  partial class StudioXformBuilderEx : FeatureBuilder
     {
         #region Marshalling Functions
 
         
         #pragma warning disable 1591
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_proportional_reset is built from its other declaration in this class
         /// <summary>
         /// Each extern binds a private C# name to the symbol in EntryPoint, which adds a leading X.
         /// Only the EntryPoint string has to match libmodl, so renaming the C# method is harmless.
@@ -36,7 +37,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_proportional_reset", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_proportional_reset(Tag builder);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_fall_off_reset is built from its other declaration in this class
         /// <summary>
         /// FallOffReset's binding has the same Tag-by-value shape as the proportional reset above.
         /// The two resets differ only in the symbol they reach, and no managed code forwards one to
@@ -45,7 +48,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_fall_off_reset", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_fall_off_reset(Tag builder);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_insert_knots is built from its other declaration in this class
         /// <summary>
         /// insert_knots receives nothing but the builder Tag. The object, the knot position and the
         /// direction it works with therefore cannot come from this call; they must come from state
@@ -55,7 +60,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_insert_knots", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_insert_knots(Tag builder);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_restore_parent_face is built from its other declaration in this class
         /// <summary>
         /// RestoreParentFace's binding has only the builder parameter, so the face to restore
         /// cannot be named in the call. It must be one the native builder already holds, for
@@ -64,7 +71,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_restore_parent_face", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_restore_parent_face(Tag builder);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_convert_parameters is built from its other declaration in this class
         /// <summary>
         /// From here on the builder goes in as an IntPtr, the value JAM.Lookup returns for
         /// this.Tag, and the geometry to edit goes in as a Tag. Every public caller turns a null
@@ -74,7 +83,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_convert_parameters", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_convert_parameters(IntPtr builder, Tag xformObject);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_change_degree is built from its other declaration in this class
         /// <summary>
         /// The obsolete change_degree symbol has the same two-argument shape as convert_parameters,
         /// so the degrees it applies are not in its argument list. ChangeDegreeWithParameters below
@@ -84,7 +95,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_change_degree", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_change_degree(IntPtr builder, Tag xformObject);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_ChangeDegreeWithParameters is built from its other declaration in this class
         /// <summary>
         /// Four plain ints follow the object, in the order uDegree, vDegree, uPatch, vPatch.
         /// Because all four share one type, the compiler cannot catch a swapped pair at a call
@@ -94,7 +107,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_ChangeDegreeWithParameters", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_ChangeDegreeWithParameters(IntPtr builder, Tag xformObject, int uDegree, int vDegree, int uPatch, int vPatch);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_insert_knot is built from its other declaration in this class
         /// <summary>
         /// insert_knot and insert_knots differ by one letter and by signature. This one takes the
         /// IntPtr builder and an object Tag; the plural one takes only the builder Tag. Swapping
@@ -103,7 +118,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_insert_knot", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_insert_knot(IntPtr builder, Tag xformObject);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_change_flexibility is built from its other declaration in this class
         /// <summary>
         /// change_flexibility takes no flexibility numbers. The four lock region values are bound
         /// separately further down as get_/set_ pairs and reach native code only through their
@@ -112,7 +129,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_change_flexibility", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_change_flexibility(IntPtr builder, Tag xformObject);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_update_lock_region_geometry is built from its other declaration in this class
         /// <summary>
         /// update_lock_region_geometry has the plain builder-and-object shape with no option
         /// argument. It shares lock region state with the other lock region bindings only inside
@@ -121,7 +140,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_update_lock_region_geometry", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_update_lock_region_geometry(IntPtr builder, Tag xformObject);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_insert_pole is built from its other declaration in this class
         /// <summary>
         /// Enum parameters carry no MarshalAs and are marshalled as their underlying int. The
         /// explicit numbers in InsertPoleType and SurfaceDirectionType are therefore the values
@@ -131,7 +152,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_insert_pole", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_insert_pole(IntPtr builder, Tag xformObject, int poleIndex, NXOpen.Features.StudioXformBuilderEx.InsertPoleType insertType, NXOpen.Features.StudioXformBuilderEx.SurfaceDirectionType direction, double location);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_remove_pole is built from its other declaration in this class
         /// <summary>
         /// remove_pole drops insert_pole's insert type and location but keeps the index and the
         /// SurfaceDirectionType. The same direction enum serves both bindings, so its numbering, U
@@ -140,7 +163,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_remove_pole", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_remove_pole(IntPtr builder, Tag xformObject, int poleIndex, NXOpen.Features.StudioXformBuilderEx.SurfaceDirectionType direction);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_pole_edit_type is built from its other declaration in this class
         /// <summary>
         /// The pole is named by one int index. The signature has no separate U and V arguments, so
         /// how a grid position maps onto that single number is decided by native code, not here.
@@ -148,7 +173,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_pole_edit_type", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_pole_edit_type(IntPtr builder, Tag xformObject, int index, NXOpen.Features.StudioXformBuilderEx.PoleEditType poleEditType);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_rebase_original_geometry is built from its other declaration in this class
         /// <summary>
         /// rebase_original_geometry is another object-only action in the IntPtr builder form. Like
         /// convert_parameters it has no option argument, so anything that steers how it behaves has
@@ -157,7 +184,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_rebase_original_geometry", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_rebase_original_geometry(IntPtr builder, Tag xformObject);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_LockRegionNextObject is built from its other declaration in this class
         /// <summary>
         /// LockRegionNextObject is the fifth binding that takes the builder Tag by value. Keep it
         /// that way when editing, because the lock region bindings around it do not share one form:
@@ -166,7 +195,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_LockRegionNextObject", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_LockRegionNextObject(Tag builder);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_EndLockRegion is built from its other declaration in this class
         /// <summary>
         /// EndLockRegion takes the IntPtr builder and an explicit object Tag, while
         /// LockRegionNextObject names no object. The start and the end of a lock region step
@@ -175,6 +206,7 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_EndLockRegion", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_EndLockRegion(IntPtr builder, Tag xformObject);
+#endif
         
         /// <summary>
         /// UpdateSymmetryEditPlane also takes no object, yet it uses the IntPtr builder form rather
@@ -189,6 +221,7 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_UpdateSymmetryGeometry(IntPtr builder, bool checkPoles);
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_advanced_method is built from its other declaration in this class
         /// <summary>
         /// Each property comes as a get_/set_ pair of entry points. A getter returns only the
         /// status code and delivers its result through an out parameter, which is why every
@@ -197,7 +230,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_advanced_method", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_advanced_method(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.AdvancedMethodType advancedMethod);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_advanced_method is built from its other declaration in this class
         /// <summary>
         /// The obsolete AdvancedMethod pair and the AdvancedMethodOption pair below are separate
         /// symbols with separate enums, and nothing on the managed side converts between them.
@@ -207,7 +242,9 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_advanced_method", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_advanced_method(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.AdvancedMethodType advancedMethod);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_AdvancedMethodOption is built from its other declaration in this class
         /// <summary>
         /// Both parameters in this pair are named advancedMethod, as in the obsolete pair. Only the
         /// enum type tells the two bindings apart, and the runtime writes the native int directly
@@ -216,11 +253,15 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_AdvancedMethodOption", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_AdvancedMethodOption(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.AdvancedMethodOptionType advancedMethod);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_AdvancedMethodOption is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_AdvancedMethodOption", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_AdvancedMethodOption(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.AdvancedMethodOptionType advancedMethod);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_can_use_face_finder is built from its other declaration in this class
         /// <summary>
         /// Out flags are marked MarshalAs(UnmanagedType.U1), so the runtime reads exactly one byte
         /// for the bool. Removing the attribute would make the marshaller read the default
@@ -229,11 +270,15 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_can_use_face_finder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_can_use_face_finder(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool canUseFaceFinder);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_can_use_face_finder is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_can_use_face_finder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_can_use_face_finder(IntPtr builder, bool canUseFaceFinder);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_continuity_u_max is built from its other declaration in this class
         /// <summary>
         /// The four continuity getters return an out IntPtr, not a Tag. Their property bodies
         /// convert it with JAM.Lookup before asking NXObjectManager for the managed wrapper. There
@@ -242,19 +287,27 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_continuity_u_max", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_continuity_u_max(IntPtr builder, out IntPtr continuity);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_continuity_u_min is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_continuity_u_min", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_continuity_u_min(IntPtr builder, out IntPtr continuity);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_continuity_v_max is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_continuity_v_max", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_continuity_v_max(IntPtr builder, out IntPtr continuity);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_continuity_v_min is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_continuity_v_min", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_continuity_v_min(IntPtr builder, out IntPtr continuity);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_control_pole_manager is built from its other declaration in this class
         /// <summary>
         /// ControlPoleManager, CurveRange, DegreesAndSegmentsOrPatches, FaceFinder, SurfaceRange
         /// and XformOX all come back in the same out IntPtr form, and none of them has a set_
@@ -264,14 +317,19 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_control_pole_manager", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_control_pole_manager(IntPtr builder, out IntPtr controlPoleManager);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_curve_range is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_curve_range", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_curve_range(IntPtr builder, out IntPtr curveRange);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_degrees_and_segments_or_patches is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_degrees_and_segments_or_patches", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_degrees_and_segments_or_patches(IntPtr builder, out IntPtr degreesAndSegmentsOrPatches);
+#endif
         
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_EditSymmetrically", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -281,6 +339,7 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_EditSymmetrically(IntPtr builder, bool editSymmetrically);
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_ExtractMethod is built from its other declaration in this class
         /// <summary>
         /// The enum type name ExtrationMethodType is used as it stands in both this extern and the
         /// public property. Renaming it would change the public API but not the native binding,
@@ -289,11 +348,15 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_ExtractMethod", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_ExtractMethod(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.ExtrationMethodType extractMethod);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_ExtractMethod is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_ExtractMethod", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_ExtractMethod(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.ExtrationMethodType extractMethod);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_extract_tolerance is built from its other declaration in this class
         /// <summary>
         /// The extract tolerance, fall off scale and proportional fall off scale are passed by
         /// value as 64-bit floating-point numbers with no MarshalAs. Nothing on the managed side
@@ -302,39 +365,57 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_extract_tolerance", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_extract_tolerance(IntPtr builder, out double extractTolerance);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_extract_tolerance is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_extract_tolerance", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_extract_tolerance(IntPtr builder, double extractTolerance);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_face_finder is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_face_finder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_face_finder(IntPtr builder, out IntPtr faceFinder);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_fall_off_scale is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_fall_off_scale", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_fall_off_scale(IntPtr builder, out double fallOffScale);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_fall_off_scale is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_fall_off_scale", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_fall_off_scale(IntPtr builder, double fallOffScale);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_feature_save_method is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_feature_save_method", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_feature_save_method(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.FeatureType featureSaveMethod);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_feature_save_method is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_feature_save_method", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_feature_save_method(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.FeatureType featureSaveMethod);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_insert_knot_direction is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_insert_knot_direction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_insert_knot_direction(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.InsertKnotDirectionType insertKnotDirection);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_insert_knot_direction is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_insert_knot_direction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_insert_knot_direction(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.InsertKnotDirectionType insertKnotDirection);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_insert_knot_parameter is built from its other declaration in this class
         /// <summary>
         /// The insert-knot parameter crosses as an int, and the getter's out parameter is named
         /// insertKnotSlider, so only whole numbers reach native code. A value such as 0.5 cannot be
@@ -343,35 +424,51 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_insert_knot_parameter", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_insert_knot_parameter(IntPtr builder, out int insertKnotSlider);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_insert_knot_parameter is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_insert_knot_parameter", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_insert_knot_parameter(IntPtr builder, int insertKnotSlider);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_is_single_selection is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_is_single_selection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_is_single_selection(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool singleSelectionFlag);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_is_single_selection is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_is_single_selection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_is_single_selection(IntPtr builder, bool singleSelectionFlag);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_keep_all_continuity is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_keep_all_continuity", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_keep_all_continuity(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool keepAllContinuity);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_keep_all_continuity is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_keep_all_continuity", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_keep_all_continuity(IntPtr builder, bool keepAllContinuity);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_LockPoles is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_LockPoles", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_LockPoles(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool lockPoles);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_LockPoles is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_LockPoles", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_LockPoles(IntPtr builder, bool lockPoles);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_lock_region_u_end_flexibility is built from its other declaration in this class
         /// <summary>
         /// The four lock region flexibility values are separate int pairs for u end, u start, v end
         /// and v start, each with its own get and set symbol. ChangeFlexibility passes none of
@@ -380,35 +477,51 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_lock_region_u_end_flexibility", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_lock_region_u_end_flexibility(IntPtr builder, out int lockRegionUEndFlexibility);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_lock_region_u_end_flexibility is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_lock_region_u_end_flexibility", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_lock_region_u_end_flexibility(IntPtr builder, int lockRegionUEndFlexibility);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_lock_region_u_start_flexibility is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_lock_region_u_start_flexibility", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_lock_region_u_start_flexibility(IntPtr builder, out int lockRegionUStartFlexibility);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_lock_region_u_start_flexibility is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_lock_region_u_start_flexibility", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_lock_region_u_start_flexibility(IntPtr builder, int lockRegionUStartFlexibility);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_lock_region_v_end_flexibility is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_lock_region_v_end_flexibility", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_lock_region_v_end_flexibility(IntPtr builder, out int lockRegionVEndFlexibility);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_lock_region_v_end_flexibility is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_lock_region_v_end_flexibility", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_lock_region_v_end_flexibility(IntPtr builder, int lockRegionVEndFlexibility);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_lock_region_v_start_flexibility is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_lock_region_v_start_flexibility", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_lock_region_v_start_flexibility(IntPtr builder, out int lockRegionVStartFlexibility);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_lock_region_v_start_flexibility is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_lock_region_v_start_flexibility", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_lock_region_v_start_flexibility(IntPtr builder, int lockRegionVStartFlexibility);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_MovementArbitraryPlane is built from its other declaration in this class
         /// <summary>
         /// Planes, directions and points come back as an out Tag directly, not as an IntPtr. The
         /// matching property bodies therefore pass the result to NXObjectManager.Get without a
@@ -418,59 +531,87 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_MovementArbitraryPlane", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_MovementArbitraryPlane(IntPtr builder, out Tag movementArbitraryPlane);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_MovementArbitraryPlane is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_MovementArbitraryPlane", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_MovementArbitraryPlane(IntPtr builder, Tag movementArbitraryPlane);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_MovementArbitraryVector is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_MovementArbitraryVector", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_MovementArbitraryVector(IntPtr builder, out Tag movementArbitraryVector);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_MovementArbitraryVector is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_MovementArbitraryVector", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_MovementArbitraryVector(IntPtr builder, Tag movementArbitraryVector);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_MovementMethod is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_MovementMethod", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_MovementMethod(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.MovementMethodType movementMethod);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_MovementMethod is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_MovementMethod", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_MovementMethod(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.MovementMethodType movementMethod);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_PlanarizeArbitraryPlane is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_PlanarizeArbitraryPlane", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_PlanarizeArbitraryPlane(IntPtr builder, out Tag planarizeArbitraryPlane);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_PlanarizeArbitraryPlane is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_PlanarizeArbitraryPlane", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_PlanarizeArbitraryPlane(IntPtr builder, Tag planarizeArbitraryPlane);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_PlanarizeDirection is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_PlanarizeDirection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_PlanarizeDirection(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.PlanarizeDirectionType planarizeDirection);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_PlanarizeDirection is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_PlanarizeDirection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_PlanarizeDirection(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.PlanarizeDirectionType planarizeDirection);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_PlanarizeMethod is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_PlanarizeMethod", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_PlanarizeMethod(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.PlanarizeMethodType planarizeMethod);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_PlanarizeMethod is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_PlanarizeMethod", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_PlanarizeMethod(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.PlanarizeMethodType planarizeMethod);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_PlanarizeProjectionPlane is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_PlanarizeProjectionPlane", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_PlanarizeProjectionPlane(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.PlanarizeProjectionPlaneType planarizeProjectionPlane);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_PlanarizeProjectionPlane is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_PlanarizeProjectionPlane", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_PlanarizeProjectionPlane(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.PlanarizeProjectionPlaneType planarizeProjectionPlane);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_PrincipalMovementDirection is built from its other declaration in this class
         /// <summary>
         /// The principal movement, rotating axis and scaling direction bindings each carry their
         /// own enum, even though their first numbers agree. A change to one enum affects only its
@@ -479,43 +620,63 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_PrincipalMovementDirection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_PrincipalMovementDirection(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.PrincipalMovementDirectionType principalMovementDirection);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_PrincipalMovementDirection is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_PrincipalMovementDirection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_PrincipalMovementDirection(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.PrincipalMovementDirectionType principalMovementDirection);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_PrincipalRotatingAxis is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_PrincipalRotatingAxis", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_PrincipalRotatingAxis(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.PrincipalRotatingAxisType principalRotatingAxis);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_PrincipalRotatingAxis is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_PrincipalRotatingAxis", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_PrincipalRotatingAxis(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.PrincipalRotatingAxisType principalRotatingAxis);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_PrincipalScalingDirection is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_PrincipalScalingDirection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_PrincipalScalingDirection(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.PrincipalScalingDirectionType principalScalingDirection);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_PrincipalScalingDirection is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_PrincipalScalingDirection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_PrincipalScalingDirection(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.PrincipalScalingDirectionType principalScalingDirection);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_proportional_all_u is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_proportional_all_u", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_proportional_all_u(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool proportionalAllU);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_proportional_all_u is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_proportional_all_u", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_proportional_all_u(IntPtr builder, bool proportionalAllU);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_proportional_all_v is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_proportional_all_v", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_proportional_all_v(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool proportionalAllV);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_proportional_all_v is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_proportional_all_v", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_proportional_all_v(IntPtr builder, bool proportionalAllV);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_proportional_fall_off_scale is built from its other declaration in this class
         /// <summary>
         /// get/set_proportional_fall_off_scale are different symbols from get/set_fall_off_scale
         /// above. The obsolete ProportionalFallOffScale property uses this pair and FallOffScale
@@ -524,11 +685,15 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_proportional_fall_off_scale", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_proportional_fall_off_scale(IntPtr builder, out double proportionalFallOffScale);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_proportional_fall_off_scale is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_proportional_fall_off_scale", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_proportional_fall_off_scale(IntPtr builder, double proportionalFallOffScale);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_proportional_move_after_u is built from its other declaration in this class
         /// <summary>
         /// The proportional move before and after values for u and v are four int pairs with no
         /// range check. Negative or oversized counts reach native code as given, and any refusal
@@ -537,126 +702,187 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_proportional_move_after_u", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_proportional_move_after_u(IntPtr builder, out int proportionalMoveAfterU);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_proportional_move_after_u is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_proportional_move_after_u", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_proportional_move_after_u(IntPtr builder, int proportionalMoveAfterU);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_proportional_move_after_v is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_proportional_move_after_v", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_proportional_move_after_v(IntPtr builder, out int proportionalMoveAfterV);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_proportional_move_after_v is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_proportional_move_after_v", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_proportional_move_after_v(IntPtr builder, int proportionalMoveAfterV);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_proportional_move_before_u is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_proportional_move_before_u", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_proportional_move_before_u(IntPtr builder, out int proportionalMoveBeforeU);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_proportional_move_before_u is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_proportional_move_before_u", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_proportional_move_before_u(IntPtr builder, int proportionalMoveBeforeU);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_proportional_move_before_v is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_proportional_move_before_v", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_proportional_move_before_v(IntPtr builder, out int proportionalMoveBeforeV);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_proportional_move_before_v is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_proportional_move_before_v", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_proportional_move_before_v(IntPtr builder, int proportionalMoveBeforeV);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_ProportionalPoleControlOption is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_ProportionalPoleControlOption", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_ProportionalPoleControlOption(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.ProportionalPoleControlType poleControlOption);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_ProportionalPoleControlOption is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_ProportionalPoleControlOption", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_ProportionalPoleControlOption(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.ProportionalPoleControlType poleControlOption);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_RotatingArbitraryPlane is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_RotatingArbitraryPlane", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_RotatingArbitraryPlane(IntPtr builder, out Tag rotatingArbitraryPlane);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_RotatingArbitraryPlane is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_RotatingArbitraryPlane", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_RotatingArbitraryPlane(IntPtr builder, Tag rotatingArbitraryPlane);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_RotatingArbitraryVector is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_RotatingArbitraryVector", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_RotatingArbitraryVector(IntPtr builder, out Tag rotatingArbitraryVector);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_RotatingArbitraryVector is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_RotatingArbitraryVector", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_RotatingArbitraryVector(IntPtr builder, Tag rotatingArbitraryVector);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_RotatingAxis is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_RotatingAxis", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_RotatingAxis(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.RotatingAxisType rotatingAxis);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_RotatingAxis is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_RotatingAxis", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_RotatingAxis(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.RotatingAxisType rotatingAxis);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_RotatingPivot is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_RotatingPivot", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_RotatingPivot(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.RotatingPivotType rotatingPivot);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_RotatingPivot is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_RotatingPivot", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_RotatingPivot(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.RotatingPivotType rotatingPivot);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_RotatingPivotPoint is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_RotatingPivotPoint", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_RotatingPivotPoint(IntPtr builder, out Tag rotatingPivotPoint);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_RotatingPivotPoint is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_RotatingPivotPoint", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_RotatingPivotPoint(IntPtr builder, Tag rotatingPivotPoint);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_ScalingArbitraryPlane is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_ScalingArbitraryPlane", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_ScalingArbitraryPlane(IntPtr builder, out Tag scalingArbitraryPlane);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_ScalingArbitraryPlane is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_ScalingArbitraryPlane", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_ScalingArbitraryPlane(IntPtr builder, Tag scalingArbitraryPlane);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_ScalingArbitraryVector is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_ScalingArbitraryVector", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_ScalingArbitraryVector(IntPtr builder, out Tag scalingArbitraryVector);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_ScalingArbitraryVector is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_ScalingArbitraryVector", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_ScalingArbitraryVector(IntPtr builder, Tag scalingArbitraryVector);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_ScalingCenter is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_ScalingCenter", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_ScalingCenter(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.ScalingCenterType scalingCenter);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_ScalingCenter is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_ScalingCenter", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_ScalingCenter(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.ScalingCenterType scalingCenter);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_ScalingCenterPoint is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_ScalingCenterPoint", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_ScalingCenterPoint(IntPtr builder, out Tag scalingCenterPoint);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_ScalingCenterPoint is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_ScalingCenterPoint", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_ScalingCenterPoint(IntPtr builder, Tag scalingCenterPoint);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_ScalingDirection is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_ScalingDirection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_ScalingDirection(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.ScalingDirectionType scalingDirection);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_ScalingDirection is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_ScalingDirection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_ScalingDirection(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.ScalingDirectionType scalingDirection);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_surface_range is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_surface_range", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_surface_range(IntPtr builder, out IntPtr surfaceRange);
+#endif
         
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_SymmetryPlane", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -666,6 +892,7 @@ namespace NXOpen.Features
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_SymmetryPlane(IntPtr builder, Tag symmetryPlane);
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_type is built from its other declaration in this class
         /// <summary>
         /// get_type and set_type carry the Types enum, so the numbers Translate 0, Rotate 1, Scale
         /// 2 and Planarize 3 are the values native code receives for the kind of edit.
@@ -673,18 +900,25 @@ namespace NXOpen.Features
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_type", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_type(IntPtr builder, out NXOpen.Features.StudioXformBuilderEx.Types type);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_set_type is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_set_type", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_set_type(IntPtr builder, NXOpen.Features.StudioXformBuilderEx.Types type);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_XformOX is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_XformOX", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_XformOX(IntPtr builder, out IntPtr xformOX);
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.JA_STUDIO_XFORM_BUILDER_EX_get_xform_objects is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_STUDIO_XFORM_BUILDER_EX_get_xform_objects", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_STUDIO_XFORM_BUILDER_EX_get_xform_objects(IntPtr builder, out IntPtr @object);
+#endif
 
         #pragma warning restore 1591
 
@@ -692,6 +926,7 @@ namespace NXOpen.Features
 
         #region Common language runtime Only
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.StudioXformBuilderEx is built from its other declaration in this class
         /// <summary>
         /// The constructor is protected internal and empty, so instances can only be created inside
         /// this assembly or by subclasses. The class declares no fields: every setting lives in the
@@ -700,7 +935,9 @@ namespace NXOpen.Features
         protected internal  StudioXformBuilderEx()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.initialize is built from its other declaration in this class
         /// <summary>
         /// initialize is internal and only forwards to FeatureBuilder.initialize, so this type adds
         /// no set-up of its own beyond what the base class does.
@@ -709,8 +946,10 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#endif
         #endregion
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalReset is built from its other declaration in this class
         /// <summary>Obsolete and will be removed in a future release
 
         ///</summary>
@@ -734,7 +973,9 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.FallOffReset is built from its other declaration in this class
         /// <summary>Resets the fall off slider to zero and insures that the proportional movement method is used
 
         ///</summary>
@@ -752,7 +993,9 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.InsertKnots is built from its other declaration in this class
         /// <summary>Inserts the knots designated in the NXOpen.Features::StudioXformBuilderEx::InsertKnotParameter property into the given object (surface or curve) in the given direction(s)
 
         ///</summary>
@@ -770,7 +1013,9 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RestoreParentFace is built from its other declaration in this class
         /// <summary>Restores the parent face of the selected face
 
         ///</summary>
@@ -787,7 +1032,9 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ConvertParameters is built from its other declaration in this class
         /// <summary>Sets the number of poles needed on a body side to describe the selected surface</summary>
         /// <param name="xformObject">xform object</param>
         public void ConvertParameters( NXOpen.NXObject xformObject)
@@ -804,6 +1051,8 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ChangeDegree is built from its other declaration in this class
         /// <summary>Obsolete and will be removed in a future release
 
         /// Changes the degrees of the selected surface to be the degrees in the builder.</summary>
@@ -824,7 +1073,9 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ChangeDegreeWithParameters is built from its other declaration in this class
         /// <summary>Changes the degrees of the selected surface to be the given degrees
 
         /// Changes the degrees of the selected surface to be the given degrees</summary>
@@ -847,7 +1098,9 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.InsertKnot is built from its other declaration in this class
         /// <summary>Inserts knot into given xform box
 
         /// Inserts knot into given xform box</summary>
@@ -865,7 +1118,9 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ChangeFlexibility is built from its other declaration in this class
         /// <summary>Changes flexibility of lock region start and/or end based on the current setting of LockRegionVStartFlexibility, LockRegionVEndFlexibility, 
         /// LockRegionUStartFlexibility and LockRegionUEndFlexibility</summary>
         /// <param name="xformObject">xform object</param>
@@ -883,7 +1138,9 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.UpdateLockRegionGeometry is built from its other declaration in this class
         /// <summary>Updates the locked region geometry</summary>
         /// <param name="xformObject">xform object</param>
         public void UpdateLockRegionGeometry( NXOpen.NXObject xformObject)
@@ -900,7 +1157,9 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.InsertPole is built from its other declaration in this class
         /// <summary>Add a pole to a xform object</summary>
         /// <param name="xformObject">xform object</param>
         /// <param name="poleIndex">pole index</param>
@@ -921,7 +1180,9 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RemovePole is built from its other declaration in this class
         /// <summary>Removes pole from xform object</summary>
         /// <param name="xformObject">xformObject</param>
         /// <param name="poleIndex">poleIndex</param>
@@ -939,7 +1200,9 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.SetPoleEditType is built from its other declaration in this class
         /// <summary>Sets the pole edit type for a pole at given UV index on a surface</summary>
         /// <param name="xformObject">xformObject</param>
         /// <param name="index">index</param>
@@ -957,7 +1220,9 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RebaseOriginalGeometry is built from its other declaration in this class
         /// <summary>Rebases the original geometry of the selected object
 
         /// Rebases the original geometry of the selected object</summary>
@@ -975,7 +1240,9 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockRegionNextObject is built from its other declaration in this class
         /// <summary>Starts Lock Region with next object
 
         /// Starts Lock Region with next object</summary>
@@ -992,7 +1259,9 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.EndLockRegion is built from its other declaration in this class
         /// <summary>Finishes or closes lock region
 
         /// Finishes or closes lock region</summary>
@@ -1010,6 +1279,7 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
+#endif
 
         /// <summary>Updates the symmetry plane and if in view movement method to update the movement based on the move plane updates the move plane to move perpendicularly to the current view</summary>
         public void UpdateSymmetryEditPlane()
@@ -1041,6 +1311,7 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.AdvancedMethod is built from its other declaration in this class
         /// <summary>Obsolete and will be removed in a future release
         /// Sets the advanced method</summary>
         ///<deprecated>Deprecated in NX8.5.0.  Use NXOpen.Features.StudioXformBuilderEx.AdvancedMethodOption instead.
@@ -1083,7 +1354,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.AdvancedMethodOption is built from its other declaration in this class
         /// <summary>Advanced Method Option</summary>
         public NXOpen.Features.StudioXformBuilderEx.AdvancedMethodOptionType AdvancedMethodOption
         {
@@ -1117,7 +1390,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.CanUseFaceFinder is built from its other declaration in this class
         /// <summary>Flag indicating wether face select can be used
 
         ///</summary>
@@ -1151,7 +1426,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ContinuityUMax is built from its other declaration in this class
         /// <summary>Continuity user for maximum u</summary>
         public NXOpen.GeometricUtilities.Continuity ContinuityUMax
         {
@@ -1174,7 +1451,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.Continuity)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(continuity));
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ContinuityUMin is built from its other declaration in this class
         /// <summary>Continuity user for minimum u</summary>
         public NXOpen.GeometricUtilities.Continuity ContinuityUMin
         {
@@ -1193,7 +1472,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.Continuity)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(continuity));
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ContinuityVMax is built from its other declaration in this class
         /// <summary>Continuity user for maximum v</summary>
         public NXOpen.GeometricUtilities.Continuity ContinuityVMax
         {
@@ -1210,7 +1491,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.Continuity)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(continuity));
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ContinuityVMin is built from its other declaration in this class
         /// <summary>Continuity user for minimum v</summary>
         public NXOpen.GeometricUtilities.Continuity ContinuityVMin
         {
@@ -1227,7 +1510,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.Continuity)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(continuity));
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ControlPoleManager is built from its other declaration in this class
         /// <summary>Control Pole Manager data
 
         ///</summary>
@@ -1249,7 +1534,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.ControlPoleManagerData)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(controlPoleManager));
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.CurveRange is built from its other declaration in this class
         /// <summary>Curve Trim builder object
 
         ///</summary>
@@ -1271,7 +1558,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.CurveRangeBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(curveRange));
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.DegreesAndSegmentsOrPatches is built from its other declaration in this class
         /// <summary>Degrees And Segments Or Patches data Builder
 
         ///</summary>
@@ -1292,6 +1581,7 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.DegreesAndSegmentsOrPatchesBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(degreesAndSegmentsOrPatches));
              }
         }
+#endif
 
         /// <summary>Edit Symmetrically user option for symmetric operations</summary>
         public bool EditSymmetrically
@@ -1325,6 +1615,7 @@ namespace NXOpen.Features
              }
         }
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ExtractMethod is built from its other declaration in this class
         /// <summary>Extraction method</summary>
         public NXOpen.Features.StudioXformBuilderEx.ExtrationMethodType ExtractMethod
         {
@@ -1356,7 +1647,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ExtractTolerance is built from its other declaration in this class
         /// <summary>Extract Tolerance</summary>
         public double ExtractTolerance
         {
@@ -1387,7 +1680,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.FaceFinder is built from its other declaration in this class
         /// <summary>Builder object for face finder
 
         ///</summary>
@@ -1409,7 +1704,9 @@ namespace NXOpen.Features
                 return (FaceRecognitionBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(faceFinder));
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.FallOffScale is built from its other declaration in this class
         /// <summary>Fall off scale value for proportional movement method
 
         ///</summary>
@@ -1444,7 +1741,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.FeatureSaveMethod is built from its other declaration in this class
         /// <summary>Method of saving features
 
         ///</summary>
@@ -1478,7 +1777,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.InsertKnotDirection is built from its other declaration in this class
         /// <summary>Insert Knot Direction</summary>
         public NXOpen.Features.StudioXformBuilderEx.InsertKnotDirectionType InsertKnotDirection
         {
@@ -1509,7 +1810,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.InsertKnotParameter is built from its other declaration in this class
         /// <summary>Value of parameter where Knot is to be inserted</summary>
         public int InsertKnotParameter
         {
@@ -1541,7 +1844,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.IsSingleSelection is built from its other declaration in this class
         /// <summary>
         /// A flag with no summary. The getter reads a one-byte bool from get_is_single_selection,
         /// and the setter writes it with set_is_single_selection. Nothing else in this class reads
@@ -1574,7 +1879,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.KeepAllContinuity is built from its other declaration in this class
         /// <summary>Keep All Continuity</summary>
         public bool KeepAllContinuity
         {
@@ -1605,7 +1912,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockPoles is built from its other declaration in this class
         /// <summary>Lock poles user flag for advanced options</summary>
         public bool LockPoles
         {
@@ -1637,7 +1946,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockRegionUEndFlexibility is built from its other declaration in this class
         /// <summary>Lock Region end flexibility</summary>
         public int LockRegionUEndFlexibility
         {
@@ -1669,7 +1980,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockRegionUStartFlexibility is built from its other declaration in this class
         /// <summary>Lock Region start flexibility</summary>
         public int LockRegionUStartFlexibility
         {
@@ -1700,7 +2013,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockRegionVEndFlexibility is built from its other declaration in this class
         /// <summary>Lock Region end flexibility for v</summary>
         public int LockRegionVEndFlexibility
         {
@@ -1732,7 +2047,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockRegionVStartFlexibility is built from its other declaration in this class
         /// <summary>Lock Region start flexibility for v</summary>
         public int LockRegionVStartFlexibility
         {
@@ -1761,7 +2078,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.MovementArbitraryPlane is built from its other declaration in this class
         /// <summary>Abritrary Plane
 
         ///</summary>
@@ -1797,7 +2116,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.MovementArbitraryVector is built from its other declaration in this class
         /// <summary>Abritrary Vector
 
         ///</summary>
@@ -1831,7 +2152,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.MovementMethod is built from its other declaration in this class
         /// <summary>Method for movement
 
 
@@ -1871,7 +2194,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PlanarizeArbitraryPlane is built from its other declaration in this class
         /// <summary>Arbitrary Plane
 
         ///</summary>
@@ -1905,7 +2230,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PlanarizeDirection is built from its other declaration in this class
         /// <summary>Planarize direction
 
         ///</summary>
@@ -1939,7 +2266,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PlanarizeMethod is built from its other declaration in this class
         /// <summary>Planarize method
 
         ///</summary>
@@ -1972,7 +2301,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PlanarizeProjectionPlane is built from its other declaration in this class
         /// <summary>Planarize projection plane
 
         ///</summary>
@@ -2005,7 +2336,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PrincipalMovementDirection is built from its other declaration in this class
         /// <summary>Principal movement direction
 
         ///</summary>
@@ -2039,7 +2372,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PrincipalRotatingAxis is built from its other declaration in this class
         /// <summary>Principal rotating axis
 
         ///</summary>
@@ -2072,7 +2407,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PrincipalScalingDirection is built from its other declaration in this class
         /// <summary>Principal scaling direction
 
         ///</summary>
@@ -2103,7 +2440,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalAllU is built from its other declaration in this class
         /// <summary>Proportional all u user flag for advanced options</summary>
         public bool ProportionalAllU
         {
@@ -2134,7 +2473,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalAllV is built from its other declaration in this class
         /// <summary>Proportional all v user flag for advanced options</summary>
         public bool ProportionalAllV
         {
@@ -2163,7 +2504,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalFallOffScale is built from its other declaration in this class
         /// <summary>Obsolete and will be removed in a future release
 
         /// Fall off scale value for proportional movement method</summary>
@@ -2200,7 +2543,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalMoveAfterU is built from its other declaration in this class
         /// <summary>Proportional Move After U user value</summary>
         public int ProportionalMoveAfterU
         {
@@ -2231,7 +2576,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalMoveAfterV is built from its other declaration in this class
         /// <summary>Proportional Move After V user value</summary>
         public int ProportionalMoveAfterV
         {
@@ -2260,7 +2607,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalMoveBeforeU is built from its other declaration in this class
         /// <summary>Proportional Move Before U user value</summary>
         public int ProportionalMoveBeforeU
         {
@@ -2289,7 +2638,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalMoveBeforeV is built from its other declaration in this class
         /// <summary>Proportional Move Before V user value</summary>
         public int ProportionalMoveBeforeV
         {
@@ -2318,7 +2669,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalPoleControlOption is built from its other declaration in this class
         /// <summary>Proportional pole control option
 
         ///</summary>
@@ -2352,7 +2705,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RotatingArbitraryPlane is built from its other declaration in this class
         /// <summary>Rotating Arbitrary Plane
 
         ///</summary>
@@ -2385,7 +2740,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RotatingArbitraryVector is built from its other declaration in this class
         /// <summary>Rotating Arbitrary Vector
 
         ///</summary>
@@ -2416,7 +2773,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RotatingAxis is built from its other declaration in this class
         /// <summary>Rotating Axis
 
         ///</summary>
@@ -2451,7 +2810,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RotatingPivot is built from its other declaration in this class
         /// <summary>Rotating Pivot
 
         ///</summary>
@@ -2485,7 +2846,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RotatingPivotPoint is built from its other declaration in this class
         /// <summary>Rotating Pivot Point
 
         ///</summary>
@@ -2518,7 +2881,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ScalingArbitraryPlane is built from its other declaration in this class
         /// <summary>Scaling Arbitrary Plane
 
         ///</summary>
@@ -2549,7 +2914,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ScalingArbitraryVector is built from its other declaration in this class
         /// <summary>Scaling Arbitrary Vector
 
         ///</summary>
@@ -2580,7 +2947,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ScalingCenter is built from its other declaration in this class
         /// <summary>Scaling Center
 
         ///</summary>
@@ -2614,7 +2983,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ScalingCenterPoint is built from its other declaration in this class
         /// <summary>Scaling Center Point
 
         ///</summary>
@@ -2645,7 +3016,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ScalingDirection is built from its other declaration in this class
         /// <summary>Scaling Direction
 
         ///</summary>
@@ -2678,7 +3051,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.SurfaceRange is built from its other declaration in this class
         /// <summary>Surface Trim builder object
 
         ///</summary>
@@ -2699,6 +3074,7 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.SurfaceRangeBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(surfaceRange));
              }
         }
+#endif
 
         /// <summary>Symmetry Plane
 
@@ -2734,6 +3110,7 @@ namespace NXOpen.Features
              }
         }
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.Type is built from its other declaration in this class
         /// <summary>Type of movement
 
 
@@ -2774,7 +3151,9 @@ namespace NXOpen.Features
                  }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.XformOX is built from its other declaration in this class
         /// <summary>Reference orientation for all curve feature directions
 
         ///</summary>
@@ -2795,7 +3174,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.OrientXpressBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(xformOX));
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.XformObjects is built from its other declaration in this class
         /// <summary>Collector of selected NXObjects
 
         ///</summary>
@@ -2818,7 +3199,9 @@ namespace NXOpen.Features
                 return (NXOpen.SelectNXObjectList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(@object), "NXOpen.SelectNXObjectList");
              }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.AdvancedMethodOptionType is built from its other declaration in this class
         /// <summary>Specifies the AdvancedMethodOptionType property of a StudioXformBuilderEx.</summary>
         public enum AdvancedMethodOptionType
         {
@@ -2843,7 +3226,9 @@ namespace NXOpen.Features
             AdvancedOff = 3,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.AdvancedMethodType is built from its other declaration in this class
         /// <summary>Specifies the AdvancedMethodType property of a StudioXformBuilderEx
         ///</summary>
         ///<deprecated>Deprecated in NX8.5.0.  Use NXOpen.Features.StudioXformBuilderEx.AdvancedMethodOptionType instead.
@@ -2882,7 +3267,9 @@ namespace NXOpen.Features
             AdvanceOff = 5,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ExtrationMethodType is built from its other declaration in this class
         /// <summary>Specifies whether to use original, min bounded, or fit to boundary
 
         ///<para> Using original then no extraction will be performed</para>
@@ -2908,7 +3295,9 @@ namespace NXOpen.Features
             FittoBoundary = 2,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.FeatureType is built from its other declaration in this class
         /// <summary>Specifies the FeatureSaveMethod property of a StudioXformBuilderEx
         ///</summary>
         public enum FeatureType
@@ -2926,7 +3315,9 @@ namespace NXOpen.Features
             Absolute = 1,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.InsertKnotDirectionType is built from its other declaration in this class
         /// <summary>Represents the direction that a surface knot may be inserted
 
         ///</summary>
@@ -2943,7 +3334,9 @@ namespace NXOpen.Features
             VDirection = 1,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.InsertPoleType is built from its other declaration in this class
         /// <summary>Represents the direction that a surface pole may be inserted
 
         ///</summary>
@@ -2960,7 +3353,9 @@ namespace NXOpen.Features
             Previous = 1,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.MovementMethodType is built from its other declaration in this class
         /// <summary>Represents the XFORM feature&apos;s MovementMethodType used for translation and scaling</summary>
         public enum MovementMethodType
         {
@@ -3001,7 +3396,9 @@ namespace NXOpen.Features
             Polygon = 5,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PlanarizeDirectionType is built from its other declaration in this class
         /// <summary>Specifies the Planarize Direction property of the XForm builder
 
         ///</summary>
@@ -3018,7 +3415,9 @@ namespace NXOpen.Features
             V = 1,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PlanarizeMethodType is built from its other declaration in this class
         /// <summary>Specifies the XForms Planarize Method
 
         ///</summary>
@@ -3040,7 +3439,9 @@ namespace NXOpen.Features
             OnaBestFitPlane = 2,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PlanarizeProjectionPlaneType is built from its other declaration in this class
         /// <summary>Specifies the XForms Planarize Projection Plane
 
         ///</summary>
@@ -3067,7 +3468,9 @@ namespace NXOpen.Features
             Plane = 3,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PoleEditType is built from its other declaration in this class
         /// <summary>Represents the XFORMs pole edit type
 
         ///</summary>
@@ -3089,7 +3492,9 @@ namespace NXOpen.Features
             Free = 2,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PrincipalMovementDirectionType is built from its other declaration in this class
         /// <summary>Specifies the XForms Principal Movement Direction
 
         ///</summary>
@@ -3131,7 +3536,9 @@ namespace NXOpen.Features
             XYZ = 6,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PrincipalRotatingAxisType is built from its other declaration in this class
         /// <summary>Specifies the XForms Principal Rotating Axis
 
         ///</summary>
@@ -3153,7 +3560,9 @@ namespace NXOpen.Features
             Z = 2,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PrincipalScalingDirectionType is built from its other declaration in this class
         /// <summary>Specifies the XForms Principal Scaling Direction
 
         ///</summary>
@@ -3190,7 +3599,9 @@ namespace NXOpen.Features
             XY = 5,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalPoleControlType is built from its other declaration in this class
         /// <summary>Specifies the ProportionalPoleControlOption property of the XForm builder
 
         ///</summary>
@@ -3212,7 +3623,9 @@ namespace NXOpen.Features
             ByUV = 2,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RotatingAxisType is built from its other declaration in this class
         /// <summary>Specifies the XFORMs RotatingAxisType used for rotating the
 
         ///<para> control cage around an axis of movement.  Each method indicates</para>
@@ -3249,7 +3662,9 @@ namespace NXOpen.Features
             Plane = 3,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RotatingPivotType is built from its other declaration in this class
         /// <summary>Specifies the XFORMS RotatingPivotType used for rotating the
 
         ///<para> control cage around an axis of movement.  Each method indicates
@@ -3278,7 +3693,9 @@ namespace NXOpen.Features
             Rotateaboutpoint = 2,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ScalingCenterType is built from its other declaration in this class
         /// <summary>Specifies the XFORMs ScalingCenterType Scaling the
 
         ///<para> control cage around an axis of movement.  Each method indicates</para>
@@ -3311,7 +3728,9 @@ namespace NXOpen.Features
             Scaleaboutpoint = 2,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ScalingDirectionType is built from its other declaration in this class
         /// <summary>Specifies the XFORMS ScalingDirectionType Scaling the
 
         ///<para> control cage around an axis of movement.  Each method indicates</para>
@@ -3354,7 +3773,9 @@ namespace NXOpen.Features
             PlaneofCurve = 4,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.SurfaceDirectionType is built from its other declaration in this class
         /// <summary>Specifies the SurfaceDirectionType property of a NXOpen.Features.StudioXformBuilderEx
         ///</summary>
         public enum SurfaceDirectionType
@@ -3370,7 +3791,9 @@ namespace NXOpen.Features
             V = 1,
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.Types is built from its other declaration in this class
         /// <summary>Specifies the Type property of a StudioXformBuilderEx
         ///</summary>
         public enum Types
@@ -3396,6 +3819,7 @@ namespace NXOpen.Features
             Planarize = 3,
         
         }
+#endif
 
     }
 }

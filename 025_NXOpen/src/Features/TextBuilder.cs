@@ -927,7 +927,7 @@ namespace NXOpen.Features
         ///  For NX5.0.0(or later)
         ///</para> 
         ///<newpage />
-        public NXOpen.GeometricUtilities.RectangularFrameBuilder PlanarFrame
+        public NXOpen.Features.RectangularFrameBuilder PlanarFrame
         {
             get
             {
@@ -942,7 +942,7 @@ namespace NXOpen.Features
                     throw NXException.Create(error);
                 // Resolved and cast like FrameOnPath; an object of another type throws
                 // InvalidCastException at this cast.
-                return (NXOpen.GeometricUtilities.RectangularFrameBuilder)NXObjectManager.Get(JAM.Lookup(rectangularFrame));
+                return (NXOpen.Features.RectangularFrameBuilder)NXObjectManager.Get(JAM.Lookup(rectangularFrame));
             }
         }
 

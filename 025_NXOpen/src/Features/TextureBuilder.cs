@@ -21,7 +21,7 @@ namespace NXOpen.Features
     /// each accessor resolves again through Lookup on every call, so two reads in a row make two
     /// separate native round trips.
     /// </summary>
-    public class TextureBuilder : NXOpen.Features.Builder
+    public class TextureBuilder : NXOpen.Builder
     {
         /// <summary>
         /// Marshaled to and from native code as its underlying int, so the declared order fixes the

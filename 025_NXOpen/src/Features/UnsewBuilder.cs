@@ -57,7 +57,7 @@ namespace NXOpen.Features
             {
                 IntPtr ptr;
                 Utilities.JAM.StartCall();
-                int num = JA_UNSEW_BUILDER_get_EdgeCollector(Utilities.JAM.Lookup(base.m_tag), out ptr);
+                int num = JA_UNSEW_BUILDER_get_EdgeCollector(Utilities.JAM.Lookup(base.Tag), out ptr);
                 if (num != 0)
                 {
                     throw NXException.Create(num);
@@ -73,7 +73,7 @@ namespace NXOpen.Features
             {
                 IntPtr ptr;
                 Utilities.JAM.StartCall();
-                int num = JA_UNSEW_BUILDER_get_face_collector(Utilities.JAM.Lookup(base.m_tag), out ptr);
+                int num = JA_UNSEW_BUILDER_get_face_collector(Utilities.JAM.Lookup(base.Tag), out ptr);
                 if (num != 0)
                 {
                     throw NXException.Create(num);
@@ -88,7 +88,7 @@ namespace NXOpen.Features
             {
                 bool keepOriginal;
                 Utilities.JAM.StartCall();
-                int num = JA_UNSEW_BUILDER_get_keep_original(Utilities.JAM.Lookup(base.m_tag), out keepOriginal);
+                int num = JA_UNSEW_BUILDER_get_keep_original(Utilities.JAM.Lookup(base.Tag), out keepOriginal);
                 if (num != 0)
                 {
                     throw NXException.Create(num);
@@ -100,7 +100,7 @@ namespace NXOpen.Features
                 // Setters pass "solid_modeling" to StartCall, while getters pass nothing.
                 Utilities.JAM.StartCall("solid_modeling");
                 bool keepOriginal = value;
-                int num = JA_UNSEW_BUILDER_set_keep_original(Utilities.JAM.Lookup(base.m_tag), keepOriginal);
+                int num = JA_UNSEW_BUILDER_set_keep_original(Utilities.JAM.Lookup(base.Tag), keepOriginal);
                 if (num != 0)
                 {
                     throw NXException.Create(num);
@@ -114,7 +114,7 @@ namespace NXOpen.Features
             {
                 UnsewOutput output;
                 Utilities.JAM.StartCall();
-                int num = JA_UNSEW_BUILDER_get_output(Utilities.JAM.Lookup(base.m_tag), out output);
+                int num = JA_UNSEW_BUILDER_get_output(Utilities.JAM.Lookup(base.Tag), out output);
                 if (num != 0)
                 {
                     throw NXException.Create(num);
@@ -125,7 +125,7 @@ namespace NXOpen.Features
             {
                 Utilities.JAM.StartCall("solid_modeling");
                 UnsewOutput output = value;
-                int num = JA_UNSEW_BUILDER_set_output(Utilities.JAM.Lookup(base.m_tag), output);
+                int num = JA_UNSEW_BUILDER_set_output(Utilities.JAM.Lookup(base.Tag), output);
                 if (num != 0)
                 {
                     throw NXException.Create(num);
@@ -139,7 +139,7 @@ namespace NXOpen.Features
             {
                 UnsewTool toolOption;
                 Utilities.JAM.StartCall();
-                int num = JA_UNSEW_BUILDER_get_ToolOption(Utilities.JAM.Lookup(base.m_tag), out toolOption);
+                int num = JA_UNSEW_BUILDER_get_ToolOption(Utilities.JAM.Lookup(base.Tag), out toolOption);
                 if (num != 0)
                 {
                     throw NXException.Create(num);
@@ -150,7 +150,7 @@ namespace NXOpen.Features
             {
                 Utilities.JAM.StartCall("solid_modeling");
                 UnsewTool toolOption = value;
-                int num = JA_UNSEW_BUILDER_set_ToolOption(Utilities.JAM.Lookup(base.m_tag), toolOption);
+                int num = JA_UNSEW_BUILDER_set_ToolOption(Utilities.JAM.Lookup(base.Tag), toolOption);
                 if (num != 0)
                 {
                     throw NXException.Create(num);

@@ -14,7 +14,6 @@ using System.Security;
 using NXOpen;
 using NXOpen.GeometricUtilities;
 using NXOpen.Utilities;
-using Conversion = NXOpen.Utilities.Conversion;
 namespace NXOpen.Features
 {
     /// <summary>

@@ -5,7 +5,6 @@
 using System.Diagnostics.CodeAnalysis;
 using NXOpen;
 using NXOpen.Utilities;
-using Conversion = NXOpen.Utilities.Conversion;
 namespace NXOpen.Features
 {
     /// <summary>

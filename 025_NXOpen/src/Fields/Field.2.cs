@@ -8,7 +8,7 @@ namespace NXOpen.Fields
     /// <summary>
     /// Represents a field object
     /// </summary>
-    public class Field : DisplayableObject
+    public partial class Field : DisplayableObject
     {
         [DllImport("libpart", EntryPoint="XJA_FIELD_get_field_evaluator", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FIELD_get_field_evaluator(Tag fieldAbstractimpl, out IntPtr evaluator);

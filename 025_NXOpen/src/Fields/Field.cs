@@ -20,13 +20,16 @@ namespace NXOpen.Fields{
 /// unless it derives from the class. Outside code gets instances as return values, for example from
 /// CreateCopyInPart.
 /// </summary>
-public class Field : DisplayableObject {
+public partial class Field : DisplayableObject {
 
+#if NXOPEN_REPEAT // repeat: Field.Field is built from its other declaration in this class
             /// <summary>
             /// Constructor not available
             /// </summary>
             protected internal  Field() : base()
             { }
+#endif
+#if NXOPEN_REPEAT // repeat: Field.initialize is built from its other declaration in this class
     /// <summary>
     /// Hides the base initialize with new and only forwards to it. A call made through a
     /// DisplayableObject reference therefore runs the base method directly. Any Field-specific
@@ -36,9 +39,11 @@ public class Field : DisplayableObject {
         {
             base.initialize();
         }
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_get_field_evaluator is built from its other declaration in this class
     /// <summary>
     /// Unlike most imports in this class, this native entry writes a raw native pointer for the
     /// evaluator rather than a Tag, so the wrapper must translate that pointer before it can return
@@ -48,7 +53,9 @@ public class Field : DisplayableObject {
     [DllImport("libfields", EntryPoint="XJA_FIELD_get_field_evaluator", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_FIELD_get_field_evaluator( Tag fieldAbstractimpl, out IntPtr evaluator);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.GetFieldEvaluator is built from its other declaration in this class
     /// <summary>
     /// Creates a new field evaluator object using the field's data and unit definitions.
     /// </summary>
@@ -79,14 +86,18 @@ public class Field : DisplayableObject {
         // FieldEvaluator, and lets a null reference through unchanged.
         return (FieldEvaluator )NXObjectManager.Get(JAM.Lookup(evaluator));
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_set_part_context is built from its other declaration in this class
     /// <summary>
     /// Takes only the field's Tag; no part is passed from the managed side.
     /// </summary>
     [DllImport("libfields", EntryPoint="XJA_FIELD_set_part_context", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_FIELD_set_part_context(Tag fieldAbstractimpl);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.SetPartContext is built from its other declaration in this class
     /// <summary>
     /// <para>
     /// Sets the part in which a field object is meant to reside.
@@ -105,7 +116,9 @@ public class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_create_copy_in_part is built from its other declaration in this class
     /// <summary>
     /// Takes the source field's Tag and the target part's Tag, and writes the Tag of the newly
     /// created field into the out parameter.
@@ -113,7 +126,9 @@ public class Field : DisplayableObject {
     [DllImport("libfields", EntryPoint="XJA_FIELD_create_copy_in_part", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_FIELD_create_copy_in_part( Tag fieldAbstractimpl,  Tag targetPart, out Tag newField);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.CreateCopyInPart is built from its other declaration in this class
     /// <summary>
     /// <para>
     /// Copies the field
@@ -138,14 +153,18 @@ public class Field : DisplayableObject {
         // separate managed object from this one, since it is looked up by the new tag.
         return (Field )NXObjectManager.Get(newField);
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_create_table_in_part is built from its other declaration in this class
     /// <summary>
     /// Same shape as the copy import, but the out tag names a table object rather than a field.
     /// </summary>
     [DllImport("libfields", EntryPoint="XJA_FIELD_create_table_in_part", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_FIELD_create_table_in_part( Tag fieldAbstractimpl,  Tag targetPart, out Tag newTable);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.CreateTableInPart is built from its other declaration in this class
     /// <summary>
     /// <para>
     /// Converts the field to a field table
@@ -168,7 +187,9 @@ public class Field : DisplayableObject {
         }
         return (FieldTable )NXObjectManager.Get(newTable);
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_rename is built from its other declaration in this class
     /// <summary>
     /// newName is declared as IntPtr rather than string, so the CharSet setting does not encode the
     /// name. The caller hands over a buffer it has already converted.
@@ -176,7 +197,9 @@ public class Field : DisplayableObject {
     [DllImport("libfields", EntryPoint="XJA_FIELD_rename", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_FIELD_rename( Tag fieldAbstractimpl, IntPtr newName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.Rename is built from its other declaration in this class
     /// <summary>
     /// Rename an existing field.
     /// </summary>
@@ -198,7 +221,9 @@ public class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_set_spatial_map is built from its other declaration in this class
     /// <summary>
     /// Takes the field's Tag and the map's Tag, both as plain identifiers rather than native
     /// pointers.
@@ -206,7 +231,9 @@ public class Field : DisplayableObject {
     [DllImport("libfields", EntryPoint="XJA_FIELD_set_spatial_map", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_FIELD_set_spatial_map( Tag fieldAbstractimpl,  Tag overrideMap);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.SetSpatialMap is built from its other declaration in this class
     /// <summary>
     /// Sets spatial map
     /// </summary>
@@ -223,7 +250,9 @@ public class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_get_spatial_map is built from its other declaration in this class
     /// <summary>
     /// The current map comes back as a Tag through the out parameter, so no pointer translation is
     /// needed afterwards.
@@ -231,7 +260,9 @@ public class Field : DisplayableObject {
     [DllImport("libfields", EntryPoint="XJA_FIELD_get_spatial_map", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_FIELD_get_spatial_map( Tag fieldAbstractimpl, out Tag overrideMap);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.GetSpatialMap is built from its other declaration in this class
     /// <summary>
     /// Gets spatial map
     /// </summary>
@@ -250,14 +281,18 @@ public class Field : DisplayableObject {
         // yields null for the returned tag, the caller receives null rather than an exception.
         return (SpatialMap )NXObjectManager.Get(overrideMap);
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_delete is built from its other declaration in this class
     /// <summary>
     /// Takes only the field's Tag and returns an error code; nothing is written back.
     /// </summary>
     [DllImport("libfields", EntryPoint="XJA_FIELD_delete", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_FIELD_delete( Tag fieldAbstractimpl);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.Delete is built from its other declaration in this class
     /// <summary>
     /// <para>
     /// Deletes the field.
@@ -277,7 +312,9 @@ public class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_XYGraph is built from its other declaration in this class
     /// <summary>
     /// Every XYGraph overload binds the same managed name, JA_FIELD_XYGraph, to a different native
     /// entry point. C# overload resolution picks the import from the argument list, so changing the
@@ -287,7 +324,9 @@ public class Field : DisplayableObject {
     [DllImport("libfields", EntryPoint="X8JA_FIELD_XYGraph", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_FIELD_XYGraph( IntPtr field,  IntPtr indepVar, double abscissaMinimum, double abscissaMaximum, int abscissaPointCount, int constantIndepVarCount,  IntPtr[] constantIndepVarArray,  double[] constantIndepVarValueArray);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.XYGraph is built from its other declaration in this class
     /// <summary>
     /// Plots the field on an XY graph.Plots the field on an XY graph.
     /// This should only be called when the field is associated  with a vector or scalar independent variable type.When the field
@@ -330,6 +369,8 @@ public class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
+#endif
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_XYGraph is built from its other declaration in this class
     /// <summary>
     /// Adds viewIndex and overlay to the first form. overlay uses default P/Invoke bool marshaling,
     /// which sends a four-byte Win32 BOOL.
@@ -337,7 +378,9 @@ public class Field : DisplayableObject {
     [DllImport("libfields", EntryPoint="X9JA_FIELD_XYGraph", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_FIELD_XYGraph( IntPtr field,  IntPtr indepVar, double abscissaMinimum, double abscissaMaximum, int abscissaPointCount, int constantIndepVarCount,  IntPtr[] constantIndepVarArray,  double[] constantIndepVarValueArray, int viewIndex,  bool overlay);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.XYGraph is built from its other declaration in this class
     /// <summary>
     /// <para>Plots the field on an XY graph. This should only be called when the field is associated with a vector or scalar independent variable type. When the field is a function of multiple independent variables, user can use SetSampleSize to change/set sample pointsother than the default value of 50 that are used to evaluate the fieldand then call this method to plot the field. </para>
     /// </summary>
@@ -375,6 +418,8 @@ public class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
+#endif
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_XYGraph is built from its other declaration in this class
     /// <summary>
     /// Adds windowDevice ahead of viewIndex. Both are ints, so the compiler cannot detect if the
     /// two are swapped; the argument order in the matching call must follow this declaration
@@ -383,7 +428,9 @@ public class Field : DisplayableObject {
     [DllImport("libfields", EntryPoint="X10JA_FIELD_XYGraph", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_FIELD_XYGraph( IntPtr field,  IntPtr indepVar, double abscissaMinimum, double abscissaMaximum, int abscissaPointCount, int constantIndepVarCount,  IntPtr[] constantIndepVarArray,  double[] constantIndepVarValueArray, int windowDevice, int viewIndex,  bool overlay);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.XYGraph is built from its other declaration in this class
     /// <summary>
     /// <para>Plots the field on an XY graph. This should only be called when the field is associated with a vector or scalar independent variable type. When the field is a function of multiple independent variables, user can use SetSampleSize to change/set sample pointsother than the default value of 50 that are used to evaluate the fieldand then call this method to plot the field. </para>
     /// </summary>
@@ -428,6 +475,8 @@ public class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
+#endif
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_XYGraph is built from its other declaration in this class
     /// <summary>
     /// Adds two out parameters. numPlots receives a count, and plots receives the address of a
     /// native array holding that many pointers. This method reads the array and then releases it
@@ -436,7 +485,9 @@ public class Field : DisplayableObject {
     [DllImport("libfields", EntryPoint="X11JA_FIELD_XYGraph", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_FIELD_XYGraph( IntPtr field,  IntPtr indepVar, double abscissaMinimum, double abscissaMaximum, int abscissaPointCount, int constantIndepVarCount,  IntPtr[] constantIndepVarArray,  double[] constantIndepVarValueArray, int windowDevice, int viewIndex,  bool overlay, out int numPlots, out IntPtr plots);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.XYGraph is built from its other declaration in this class
     /// <summary>
     /// <para>Plots the field on an XY graph. This should only be called when the field is associated with a vector or scalar independent variable type. When the field is a function of multiple independent variables, user can use SetSampleSize to change/set sample pointsother than the default value of 50 that are used to evaluate the fieldand then call this method to plot the field. </para>
     /// </summary>
@@ -498,6 +549,8 @@ public class Field : DisplayableObject {
         // call above the loop would make Marshal.ReadIntPtr read freed memory.
         JAM.SMFree(plotsTemp);
     }
+#endif
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_XYGraph is built from its other declaration in this class
     /// <summary>
     /// Adds a scaleFactor double between overlay and the out parameters. Otherwise it matches the
     /// previous import, including the count-and-array output.
@@ -505,7 +558,9 @@ public class Field : DisplayableObject {
     [DllImport("libfields", EntryPoint="X12JA_FIELD_XYGraph", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_FIELD_XYGraph( IntPtr field,  IntPtr indepVar, double abscissaMinimum, double abscissaMaximum, int abscissaPointCount, int constantIndepVarCount,  IntPtr[] constantIndepVarArray,  double[] constantIndepVarValueArray, int windowDevice, int viewIndex,  bool overlay, double scaleFactor, out int numPlots, out IntPtr plots);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.XYGraph is built from its other declaration in this class
     /// <summary>
     /// <para>Plots the field on an XY graph. This should only be called when the field is associated with a vector or scalar independent variable type. When the field is a function of multiple independent variables, user can use SetSampleSize to change/set sample pointsother than the default value of 50 that are used to evaluate the fieldand then call this method to plot the field. </para>
     /// </summary>
@@ -564,6 +619,7 @@ public class Field : DisplayableObject {
         // Freed after the loop, for the same read-before-free reason as the earlier overload.
         JAM.SMFree(plotsTemp);
     }
+#endif
 
     /// <summary>
     /// <para>Plot types </para>
@@ -706,6 +762,7 @@ public class Field : DisplayableObject {
         JAM.SMFree(plotsTemp);
     }
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_XYGraphArgand is built from its other declaration in this class
     /// <summary>
     /// Unlike the XYGraph imports that take windowDevice, this one has no overlay flag and no
     /// scaleFactor. windowDevice and viewIndex are followed directly by the out count and the out
@@ -714,7 +771,9 @@ public class Field : DisplayableObject {
     [DllImport("libfields", EntryPoint="XJA_FIELD_XYGraphArgand", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_FIELD_XYGraphArgand( IntPtr field,  IntPtr indepVar, double abscissaMinimum, double abscissaMaximum, int abscissaPointCount, int constantIndepVarCount,  IntPtr[] constantIndepVarArray,  double[] constantIndepVarValueArray, int windowDevice, int viewIndex, out int numPlots, out IntPtr plots);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.XYGraphArgand is built from its other declaration in this class
     /// <summary>
     /// <para>Plots the complex variable field on an Argand plot. This should only be called when the field is associated with a complex variable independent variable type. When the field is a function of multiple independent variables, use SetSampleSize to change/set sample pointsother than the default value of 50 that are used to evaluate the fieldand then call this method to plot the field.</para>
     /// </summary>
@@ -771,7 +830,9 @@ public class Field : DisplayableObject {
         // The native array is freed only after the loop has copied every entry out of it.
         JAM.SMFree(plotsTemp);
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_set_description is built from its other declaration in this class
      /// <summary>
      /// lines is an array of native text pointers, and lineCount tells the native side how many
      /// entries to read from it.
@@ -779,7 +840,9 @@ public class Field : DisplayableObject {
      [DllImport("libfields", EntryPoint="XJA_FIELD_set_description", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
      [SuppressUnmanagedCodeSecurity]
      private static extern int JA_FIELD_set_description( Tag fieldAbstractimpl,  int lineCount,  IntPtr[] lines);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.SetDescription is built from its other declaration in this class
     /// <summary>
     /// <para>Set description of the field. A max of string line allowed is 256 lines and a max of 128 characters per line. The default is the same as the field name. </para>
     /// </summary>
@@ -804,11 +867,15 @@ public class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_get_description is built from its other declaration in this class
      [DllImport("libfields", EntryPoint="XJA_FIELD_get_description", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
      [SuppressUnmanagedCodeSecurity]
      private static extern int JA_FIELD_get_description( Tag fieldAbstractimpl, out int lineCount, out IntPtr lines);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.GetDescription is built from its other declaration in this class
     /// <summary>
     /// <para>Get the description of the field </para>
     /// </summary>
@@ -832,11 +899,15 @@ public class Field : DisplayableObject {
         // no separate JAM.SMFree call.
         return JAM.ToStringArrayFromText(lineCount, linesTemp);
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_set_id_label is built from its other declaration in this class
      [DllImport("libfields", EntryPoint="XJA_FIELD_set_id_label", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
      [SuppressUnmanagedCodeSecurity]
      private static extern int JA_FIELD_set_id_label( Tag fieldAbstractimpl,  int idLabel);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.SetIdLabel is built from its other declaration in this class
     /// <summary>
     /// <para>Set idLabel of the  field </para>
     /// </summary>
@@ -854,11 +925,15 @@ public class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_get_id_label is built from its other declaration in this class
      [DllImport("libfields", EntryPoint="XJA_FIELD_get_id_label", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
      [SuppressUnmanagedCodeSecurity]
      private static extern int JA_FIELD_get_id_label( Tag fieldAbstractimpl, out  int idLabel);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.GetIdLabel is built from its other declaration in this class
     /// <summary>
     /// <para>Get idLabel of the field </para>
     /// </summary>
@@ -878,11 +953,15 @@ public class Field : DisplayableObject {
         }
         return idLabel;
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_get_dependent_variables is built from its other declaration in this class
      [DllImport("libfields", EntryPoint="XJA_FIELD_get_dependent_variables", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
      [SuppressUnmanagedCodeSecurity]
      private static extern int JA_FIELD_get_dependent_variables( Tag fieldAbstractimpl, out int depVarCount, out IntPtr dependentVariables);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.GetDependentVariables is built from its other declaration in this class
     /// <summary>
     /// <para>Get the dependent variable or variables that are computed when the field is evaluated.</para>
     /// </summary>
@@ -919,11 +998,15 @@ public class Field : DisplayableObject {
         JAM.SMFree(dependentVariablesTemp);
         return dependentVariables;
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_get_independent_variables is built from its other declaration in this class
      [DllImport("libfields", EntryPoint="XJA_FIELD_get_independent_variables", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
      [SuppressUnmanagedCodeSecurity]
      private static extern int JA_FIELD_get_independent_variables( Tag fieldAbstractimpl, out int indepVarCount, out IntPtr independentVariables);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.GetIndependentVariables is built from its other declaration in this class
     /// <summary>
     /// <para>Get the independentVariables, This is for GUI to get the independentVariable type</para>
     /// </summary>
@@ -954,7 +1037,9 @@ public class Field : DisplayableObject {
         JAM.SMFree(independentVariablesTemp);
         return independentVariables;
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_XYGraph3D is built from its other declaration in this class
     /// <summary>
     /// Takes two independent variables, for the x and z axes, each with its own minimum, maximum
     /// and sample size, plus one dependent variable for the y axis. It writes a single native plot
@@ -964,7 +1049,9 @@ public class Field : DisplayableObject {
     [DllImport("libfields", EntryPoint="XJA_FIELD_XYGraph3D", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     private static extern int JA_FIELD_XYGraph3D( IntPtr field,  IntPtr xAxisIndepVar, double xAxisBndsMinimum, double xAxisBndsMaximum, int xAxisBndsSampleSize,  IntPtr zAxisIndepVar, double zAxisBndsMinimum, double zAxisBndsMaximum, int zAxisBndsSampleSize,  IntPtr yAxisDepVar, int constantIndepVarCount,  IntPtr[] constantIndepVarArray,  double[] constantIndepVarValueArray,  bool interpolateTableData, int windowDevice, int viewIndex,  bool overlay, double scaleFactor, out IntPtr plot);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.XYGraph3D is built from its other declaration in this class
     /// <summary>
     /// <para>Generates a 3-dimensional plot. </para>
     /// </summary>
@@ -1033,7 +1120,9 @@ public class Field : DisplayableObject {
         // Plot throws InvalidCastException for another type and lets null through.
         return (NXOpen.CAE.Xyplot.Plot) NXObjectManager.Get(JAM.Lookup(plot));
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_add_application_data is built from its other declaration in this class
      /// <summary>
      /// The first argument is the field's native pointer from JAM.Lookup, while the data object is
      /// passed as a plain Tag.
@@ -1041,7 +1130,9 @@ public class Field : DisplayableObject {
      [DllImport("libfields", EntryPoint="XJA_FIELD_add_application_data", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
      [SuppressUnmanagedCodeSecurity]
      private static extern int JA_FIELD_add_application_data( IntPtr field,  Tag appData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.AddApplicationData is built from its other declaration in this class
     /// <summary>
     /// <para>Adds application data (a.k.a. user data) to the field. It takes data objects that inherit from the IApplicationData interface so the data can be versioned. The user application must keep its data in Fields::ApplicationData object in order to add the data to the part file. The data inside the object can be changed using object's methods, but system operations like SaveAs() or CreateCopyInPart() do not automatically update those objects in memory. These operations write/read application data into the part file directly from "layout" stream without updating Fields::ApplicationData object. Therefore, user applications must call Reload() on data object after saving part file, executing undo or creating part copies in order to get up to date data.<tt></tt></para>
     /// </summary>
@@ -1061,7 +1152,9 @@ public class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_get_application_data is built from its other declaration in this class
      /// <summary>
      /// The application name is passed as a pre-converted native buffer, and the matching data
      /// object comes back as a Tag.
@@ -1069,7 +1162,9 @@ public class Field : DisplayableObject {
      [DllImport("libfields", EntryPoint="XJA_FIELD_get_application_data", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
      [SuppressUnmanagedCodeSecurity]
      private static extern int JA_FIELD_get_application_data( IntPtr field,  IntPtr applicationName, out  Tag appData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.GetApplicationData is built from its other declaration in this class
     /// <summary>
     /// <para>Returns application data (a.k.a. user data) object for the given application. It is user application's responsibility to create the Fields::Field::IApplicationData object with the given name and add it to the field. See Fields::Field::AddApplicationData() for discussion about objects change in memory.</para>
     /// </summary>
@@ -1095,11 +1190,15 @@ public class Field : DisplayableObject {
         // not implement the interface throws InvalidCastException.
         return (IApplicationData) NXObjectManager.Get(appData);
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_reload is built from its other declaration in this class
      [DllImport("libfields", EntryPoint="XJA_FIELD_reload", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
      [SuppressUnmanagedCodeSecurity]
      private static extern int JA_FIELD_reload( IntPtr field);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.Reload is built from its other declaration in this class
     /// <summary>
     /// <para>Reassigns field's web name to every attached IApplicationData object. Applications call this after file was saved  (so the stored names must be updated) or operation (undo or make copy) could change them. Present implementation updates every attached data object, not only those which were attached by calling application. Therefore calling this method could degrade performance in assemblies, where many objects are attached. It is recommended that applications attach all objects together and call Reload once per field on part save and open and on undo.</para>
     /// </summary>
@@ -1116,6 +1215,7 @@ public class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
+#endif
 
      /// <summary>
      /// locked uses default P/Invoke bool marshaling, which sends a four-byte Win32 BOOL.
@@ -1167,6 +1267,7 @@ public class Field : DisplayableObject {
         return (FieldFolder) NXObjectManager.Get(folder);
     }
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_get_is_locked is built from its other declaration in this class
      /// <summary>
      /// MarshalAs(UnmanagedType.U1) makes the out bool a one-byte value: a zero byte reads as false
      /// and any nonzero byte as true.
@@ -1174,7 +1275,9 @@ public class Field : DisplayableObject {
      [DllImport("libfields", EntryPoint="XJA_FIELD_get_is_locked", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
      [SuppressUnmanagedCodeSecurity]
      private static extern int JA_FIELD_get_is_locked( Tag fieldAbstractimpl, [MarshalAs(UnmanagedType.U1)] out  bool locked);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.IsLocked is built from its other declaration in this class
     /// <summary>
     /// <para>Returns if the Field Object is locked or not</para>
     /// </summary>
@@ -1198,14 +1301,18 @@ public class Field : DisplayableObject {
             return locked;
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.JA_FIELD_get_is_user_field is built from its other declaration in this class
      /// <summary>
      /// Reads the flag as a single byte, like the IsLocked import, with zero meaning false.
      /// </summary>
      [DllImport("libfields", EntryPoint="XJA_FIELD_get_is_user_field", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
      [SuppressUnmanagedCodeSecurity]
      private static extern int JA_FIELD_get_is_user_field( Tag fieldAbstractimpl, [MarshalAs(UnmanagedType.U1)] out  bool userField);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.IsUserField is built from its other declaration in this class
     /// <summary>
     /// <para>Determines if the field was created via an NXOpen program or not</para>
     /// </summary>
@@ -1228,5 +1335,6 @@ public class Field : DisplayableObject {
             return userField;
         }
     }
+#endif
 }
 }

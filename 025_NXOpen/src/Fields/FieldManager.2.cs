@@ -7,7 +7,7 @@ namespace NXOpen.Fields
 {
     /// Represents a <see cref="NXOpen.Fields.FieldManager">FieldManager</see> object. Use the 
     /// <b>Create</b> methods in this class to create fields, field variables, field expressions and field wrappers.
-    public class FieldManager : NXObject
+    public partial class FieldManager : NXObject
     {
         /// <summary>
         /// Set only by initialize; the property returns null until initialize has run.

@@ -20,7 +20,7 @@ namespace NXOpen.Fields
     /// <summary>
     /// Represents the Field Manager
     /// </summary> 
-    public class FieldManager : NXObject
+    public partial class FieldManager : NXObject
     {        
         /// <summary>
         /// Native creator for a field expression. It returns a status code that the wrappers treat
@@ -846,10 +846,13 @@ namespace NXOpen.Fields
 
 
 
+#if NXOPEN_REPEAT // repeat: FieldManager.FieldManager is built from its other declaration in this class
         //----- Protected And Internal  -----
         protected internal FieldManager()
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.initialize is built from its other declaration in this class
         /// <summary>
         /// Must run before any collection property is read. The constructor leaves all three
         /// collection fields null, so Domains, Fields and FieldFolders return null until this
@@ -873,7 +876,9 @@ namespace NXOpen.Fields
             fieldFolders = new NXOpen.Fields.FieldFolderCollection(this);
             fieldFolders.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.Domains is built from its other declaration in this class
         /// <summary>
         /// Returns the collection of all the field domains in the part.
         /// <br> <br>
@@ -891,6 +896,8 @@ namespace NXOpen.Fields
                 return domains;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.Fields is built from its other declaration in this class
         /// <summary>
         /// Returns the collection of all the fields in the part.
         /// <p> 
@@ -909,6 +916,7 @@ namespace NXOpen.Fields
                 return fields;
             }
         }
+#endif
         /// <summary>
         /// Returns the collection of all the field folders
         /// <br> <br>
@@ -926,6 +934,7 @@ namespace NXOpen.Fields
                 return fieldFolders;
             }
         }
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldExpression is built from its other declaration in this class
         /// <summary>
         /// Creates a field expression from the specified expression string using the specified unit.
         /// <br> <br>
@@ -952,6 +961,8 @@ namespace NXOpen.Fields
             // InvalidCastException if the object found is not a FieldExpression.
             return (NXOpen.Fields.FieldExpression)NXObjectManager.Get(fieldExpressionTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateSubFieldExpression is built from its other declaration in this class
         /// <summary>
         /// Creates a sub field expression from the dependent variable.
         /// This expression stores the value of the dependent variable at the
@@ -972,6 +983,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldExpression)NXObjectManager.Get(fieldExpressionTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldFormula is built from its other declaration in this class
         /// <summary>
         /// Creates a field formula object with the specified name, independent variables and dependent expressions.
         /// <br> <br>
@@ -998,6 +1011,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldFormula)NXObjectManager.Get(fieldFormulaTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldTable is built from its other declaration in this class
         /// <summary>
         /// Creates a field table object with the specified name, independent variables, dependent variables and data points(row major).
         /// @param[in] name Field name
@@ -1029,6 +1044,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldTable)NXObjectManager.Get(fieldTableTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldTable is built from its other declaration in this class
         /// <summary>
         /// Creates a field table object with the specified name, independent variables, dependent variables and data points(row major).
         /// @param[in] name Field name
@@ -1058,6 +1075,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldTable)NXObjectManager.Get(fieldTableTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldTable is built from its other declaration in this class
         /// <summary>
         /// Creates a field table object with the specified name, independent variables, dependent variables and data points(row major).
         /// @param[in] name Field name
@@ -1096,6 +1115,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldTable)NXObjectManager.Get(fieldTableTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldTableFromData is built from its other declaration in this class
         /// <summary>
         /// Creates a field table object with the specified name, independent variables, dependent variables and data points(row major).
         /// @param[in] fieldNamePrefix Field name prefix
@@ -1126,6 +1147,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldTable)NXObjectManager.Get(fieldTableTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldLink is built from its other declaration in this class
         /// <summary>
         /// Creates a field link object with the specified name for the specified source field
         /// <br> <br>
@@ -1145,6 +1168,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldLink)NXObjectManager.Get(fieldLinkTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.DeleteField is built from its other declaration in this class
         /// <summary>
         /// Deletes the specified field.
         /// @param[in] field Field to delete
@@ -1166,6 +1191,7 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.Field)NXObjectManager.Get(fieldSurvivingTag);
         }
+#endif
         /// <summary>
         /// Deletes the specified fields.
         /// @param[in] field Fields to delete
@@ -1193,6 +1219,7 @@ namespace NXOpen.Fields
             // throw above runs first, so the pointer is never read after a failure.
             return NXOpen.Utilities.JAM.ToBoolArray(fields.Length, deletionStatus);
         }
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateIndependentVariable is built from its other declaration in this class
         /// <summary>
         /// Creates an independent variable object with the specified name, name variable and unitType
         /// @param[in] name Variable name
@@ -1227,6 +1254,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldVariable)NXObjectManager.Get(indepVarTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateIndependentVariable is built from its other declaration in this class
         /// <summary>
         /// Creates an independent variable object with the specified name, name variable, unitType and variation
         /// @param[in] name Variable name
@@ -1250,6 +1279,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldVariable)NXObjectManager.Get(indepVarTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.EditIndependentVariable is built from its other declaration in this class
         /// <summary>
         /// Edits the properties of the specified independent variable.
         /// @param[in] indepVar FieldIndependent variable
@@ -1284,6 +1315,8 @@ namespace NXOpen.Fields
             NXOpen.Utilities.JAM.FreeLocaleString(varNameAsPointer);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.EditIndependentVariable is built from its other declaration in this class
         /// <summary>
         /// Edits the unit of the specified independent variable.
         /// @param[in] indepVar FieldIndependent variable
@@ -1301,6 +1334,8 @@ namespace NXOpen.Fields
             errorCode = JA_FIELD_MANAGER_edit_independent_variable(Tag, indepVar == null ? Tag.Null : indepVar.Tag, unitType == null ? Tag.Null : unitType.Tag);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateDependentVariable is built from its other declaration in this class
         /// <summary>
         /// Creates a dependent variable object with the specified name, name variable and unitType
         /// @param[in] name Variable name
@@ -1321,6 +1356,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldVariable)NXObjectManager.Get(depVarTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateDependentVariable is built from its other declaration in this class
         /// <summary>
         /// Creates a dependent variable object with the specified name, name variable, unitType and variation
         /// @param[in] name Variable name
@@ -1342,6 +1379,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldVariable)NXObjectManager.Get(depVarTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.EditDependentVariable is built from its other declaration in this class
         /// <summary>
         /// Edits the properties of the specified dependent variable.
         /// @param[in] depVar Field dependent variable
@@ -1363,6 +1402,8 @@ namespace NXOpen.Fields
             NXOpen.Utilities.JAM.FreeLocaleString(varNameAsPointer);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.EditDependentVariable is built from its other declaration in this class
         /// <summary>
         /// Edits the unit of the specified dependent variable.
         /// @param[in] depVar Field dependent variable
@@ -1379,6 +1420,8 @@ namespace NXOpen.Fields
             errorCode = JA_FIELD_MANAGER_edit_dependent_variable(Tag, depVar == null ? Tag.Null : depVar.Tag, unitType == null ? Tag.Null : unitType.Tag);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldWrapper is built from its other declaration in this class
         /// <summary>
         /// Creates a generic field wrapper containing the given field.
         /// <br> <br>
@@ -1398,13 +1441,15 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldWrapper)NXObjectManager.Get(fieldWrapperTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateScalarFieldWrapperWithExpression is built from its other declaration in this class
         /// <summary>
         /// This is a scalar field type that represents a parametric maps of scalars from 
         /// domain dimension to range dimension of one.                                   
         /// <br> <br>
         /// Created in NX4.0.0.
         /// </summary> 
-        public NXOpen.Fields.ScalarFieldWrapper CreateScalarFieldWrapperWithExpression(NXOpen.Fields.Expression expression)
+        public NXOpen.Fields.ScalarFieldWrapper CreateScalarFieldWrapperWithExpression(NXOpen.Expression expression)
         {
             // The expression is forwarded by tag, and the new wrapper is resolved through
             // NXObjectManager in the same way as the field creators.
@@ -1416,6 +1461,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ScalarFieldWrapper)NXObjectManager.Get(scalarFieldWrapperTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateScalarFieldWrapperWithField is built from its other declaration in this class
         /// <summary>
         /// This creates a scalar field wrapper whose range expression is a dependent
         /// variable in the given field.                                             
@@ -1434,13 +1481,15 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ScalarFieldWrapper)NXObjectManager.Get(scalarFieldWrapperTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateVectorFieldWrapperWithExpressions is built from its other declaration in this class
         /// <summary>
         /// This is a vector field type that represents a parametric maps of vectors from 
         /// domain dimension to range dimension of arbitrary(>=1) size.                   
         /// <br> <br>
         /// Created in NX4.0.0.
         /// </summary> 
-        public NXOpen.Fields.VectorFieldWrapper CreateVectorFieldWrapperWithExpressions(NXOpen.Fields.Expression[] expressions)
+        public NXOpen.Fields.VectorFieldWrapper CreateVectorFieldWrapperWithExpressions(NXOpen.Expression[] expressions)
         {
             // expressions must be non-null, because its Length becomes numExpressions. For
             // example, three expressions send three tags and a count of 3.
@@ -1452,6 +1501,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.VectorFieldWrapper)NXObjectManager.Get(vectorFieldWrapperTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateVectorFieldWrapperWithField is built from its other declaration in this class
         /// <summary>
         /// This creates a vector field wrapper by binding dependent variable scalars 
         /// in the given field as the vector components.                              
@@ -1470,13 +1521,15 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.VectorFieldWrapper)NXObjectManager.Get(vectorFieldWrapperTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateComplexScalarFieldWrapperWithExpressions is built from its other declaration in this class
         /// <summary>
         /// This is a complex scalar field type that represents a parametric maps of complex 
         /// scalars from domain dimension to range dimension of two.                        
         /// <br> <br>
         /// Created in NX4.0.0.
         /// </summary> 
-        public NXOpen.Fields.ComplexScalarFieldWrapper CreateComplexScalarFieldWrapperWithExpressions(NXOpen.Fields.Expression[] expressions)
+        public NXOpen.Fields.ComplexScalarFieldWrapper CreateComplexScalarFieldWrapperWithExpressions(NXOpen.Expression[] expressions)
         {
             // Same conversion as the vector form: the count comes from Length and the tags from
             // JAM.ToTagArray, and the result is cast to ComplexScalarFieldWrapper.
@@ -1488,6 +1541,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ComplexScalarFieldWrapper)NXObjectManager.Get(complexScalarFieldWrapperTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateComplexScalarFieldWrapperWithField is built from its other declaration in this class
         /// <summary>
         /// This creates a complex scalar field wrapper by binding dependent variable 
         /// scalars in the given field as the real and imaginary part.               
@@ -1507,6 +1562,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ComplexScalarFieldWrapper)NXObjectManager.Get(complexScalarFieldWrapperTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateDisplayPropertiesBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a display properties builder.
         /// <br> <br>
@@ -1525,6 +1582,7 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.DisplayPropertiesBuilder)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
+#endif
         /// <summary>
         /// Creates global spatial map.
         /// <br> <br>
@@ -1542,6 +1600,7 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.SpatialMap)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(spatialmap));
         }
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateSpatialMapBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a spatial map builder.
         /// <br> <br>
@@ -1562,6 +1621,8 @@ namespace NXOpen.Fields
             // builders.
             return (NXOpen.Fields.SpatialMapBuilder)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateExportData is built from its other declaration in this class
         /// <summary>
         /// Creates an export data which has no fields
         /// You must release that export data yourself
@@ -1594,6 +1655,8 @@ namespace NXOpen.Fields
     
             return exportDataObject;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.ExportFields is built from its other declaration in this class
         /// <summary>
         /// Exports the specified fields.
         /// All fields will be exported if @p exportData has no field.
@@ -1610,6 +1673,8 @@ namespace NXOpen.Fields
             errorCode = JA_FIELD_MANAGER_export_fields(Tag, exportData == null ? IntPtr.Zero : exportData.Handle);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateImportData is built from its other declaration in this class
         /// <summary>
         /// Creates an import data which has no fields
         /// <br> <br>
@@ -1642,6 +1707,8 @@ namespace NXOpen.Fields
     
             return importDataObject;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateImportBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates an import builder.
         /// <br> <br>
@@ -1660,6 +1727,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ImportBuilder)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(importData));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.ImportFields is built from its other declaration in this class
         /// <summary>
         /// Imports the specified fields.
         /// All fields will be imported if @p importData has no field.
@@ -1678,6 +1747,8 @@ namespace NXOpen.Fields
             errorCode = JA_FIELD_MANAGER_import_fields(Tag, importData == null ? IntPtr.Zero : importData.Handle);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreatePathObjects is built from its other declaration in this class
         /// <summary>
         /// Creates path objects.
         /// <br> <br>
@@ -1694,6 +1765,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.PathObjects)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(pathObjects));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.GetNameVariable is built from its other declaration in this class
         /// <summary>
         /// Gets the name variable with the specified propertiesl.
         /// <br> <br>
@@ -1717,6 +1790,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.NameVariable)NXObjectManager.Get(nameVariableTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.GetValidFieldId is built from its other declaration in this class
         /// <summary>
         /// Returns the valid ID for a field which can be set for the field ID attribute.
         /// <br> <br>
@@ -1734,6 +1809,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return validId;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldLinksTable is built from its other declaration in this class
         /// <summary>
         /// Creates a field links table with the specified name, independent variables, dependent variables, and data points(row major).
         /// @param[in] name field name
@@ -1757,6 +1834,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldLinksTable)NXObjectManager.Get(fieldLinkstableTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldLinksTable is built from its other declaration in this class
         /// <summary>
         /// Creates a field links table with the specified name, independent variables, dependent variables, and data points(row major).
         /// @param[in] name field name
@@ -1789,6 +1868,7 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldLinksTable)NXObjectManager.Get(fieldLinkstableTag);
         }
+#endif
         /// <summary>
         /// Creates a field links table with the specified name, independent variables, dependent variables, and data points(row major).
         /// @param[in] name field name
@@ -1822,6 +1902,7 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldLinksTable)NXObjectManager.Get(fieldLinkstableTag);
         }
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateMeshSizeFieldData is built from its other declaration in this class
         /// <summary>
         /// Creates a mesh size field data from the specified meshes. This field is created by
         /// associating existing mesh data to geometric model entities. If the associated meshes are edited,
@@ -1844,6 +1925,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.Field)NXObjectManager.Get(fieldMeshsizeTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.ConvertToLinksTable is built from its other declaration in this class
         /// <summary>
         /// Returns the field data in a links-table, given a main link field and a data field.
         /// <br> <br>
@@ -1861,6 +1944,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldLinksTable)NXObjectManager.Get(linksTableTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateComplexScalarFieldWrapperWithFieldWithScaleFactor is built from its other declaration in this class
         /// <summary>
         /// This creates a complex scalar field wrapper by binding dependent variable scalars in
         /// the given field as the real and imaginary part, with an option to specify a scale factor
@@ -1880,13 +1965,15 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ComplexScalarFieldWrapper)NXObjectManager.Get(complexScalarFieldWrapperTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateComplexVectorFieldWrapperWithExpressions is built from its other declaration in this class
         /// <summary>
         /// This is a vector field type that represents a parametric maps of vectors from
         /// domain dimension to range dimension of arbitrary(>=3) size.
         /// <br> <br>
         /// Created in NX7.0.0.
         /// </summary> 
-        public NXOpen.Fields.ComplexVectorFieldWrapper CreateComplexVectorFieldWrapperWithExpressions(NXOpen.Fields.Expression[] expressions)
+        public NXOpen.Fields.ComplexVectorFieldWrapper CreateComplexVectorFieldWrapperWithExpressions(NXOpen.Expression[] expressions)
         {
             // expressions must be non-null. Its Length becomes numExpressions, and the tags come
             // from JAM.ToTagArray.
@@ -1898,6 +1985,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ComplexVectorFieldWrapper)NXObjectManager.Get(complexVectorFieldWrapperTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateComplexVectorFieldWrapperWithField is built from its other declaration in this class
         /// <summary>
         /// This creates a complex vector field wrapper by binding dependent variable scalars in
         /// the given field as the real and imaginary part of each vector component, with an option
@@ -1917,6 +2006,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ComplexVectorFieldWrapper)NXObjectManager.Get(complexVectorFieldWrapperTag);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateImportTableDataBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates the import table data builder from the given table.
         /// <br> <br>
@@ -1937,6 +2028,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ImportTableDataBuilder)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.SetUndefinedVariableValue is built from its other declaration in this class
         /// <summary>
         /// Specifies the value to interpret as "undefined" in any file being imported on which this builder is later used.
         /// <br> <br>
@@ -1952,6 +2045,8 @@ namespace NXOpen.Fields
             errorCode = JA_FIELD_MANAGER_set_undefined_variable_value(Tag, undefinedValue);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateImportTableDataBuilderFromTable is built from its other declaration in this class
         /// <summary>
         /// Creates the import table data builder from the given table.
         /// <br> <br>
@@ -1969,6 +2064,8 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ImportTableDataBuilder)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldTableWithPoints is built from its other declaration in this class
         /// <summary>
         /// Creates a field table object with the specified name, independent variables, dependent variables,
         /// data points and point object ids for the points in the array of data (row major).
@@ -1989,7 +2086,7 @@ namespace NXOpen.Fields
         /// <br> <br>
         /// Created in NX6.0.0.
         /// </summary> 
-        public NXOpen.Fields.FieldTable CreateFieldTableWithPoints(string fieldName, NXOpen.Fields.FieldVariable[] indepVarArray, NXOpen.Fields.FieldVariable[] depVarArray, double[] datapoints, NXOpen.Fields.FieldTable.DuplicateValueOption duplicateValueProcessingOption, int[] pointObjectRowIds, NXOpen.Fields.Point[] pointObjects)
+        public NXOpen.Fields.FieldTable CreateFieldTableWithPoints(string fieldName, NXOpen.Fields.FieldVariable[] indepVarArray, NXOpen.Fields.FieldVariable[] depVarArray, double[] datapoints, NXOpen.Fields.FieldTable.DuplicateValueOption duplicateValueProcessingOption, int[] pointObjectRowIds, NXOpen.Point[] pointObjects)
         {
             // The count sent as numPointObjects comes from pointObjectRowIds. pointObjects goes as
             // a tag array with no length of its own. For example, row ids {0, 4} send a count of 2
@@ -2006,6 +2103,7 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldTable)NXObjectManager.Get(fieldTableTag);
         }
+#endif
         /// <summary>
         /// Creates a field table object with the specified name, independent variables, dependent variables,
         /// and expression strings to the corresponding cells(with row id and depVar id) in the underlying table.
@@ -2118,14 +2216,18 @@ namespace NXOpen.Fields
 
 
 
+#if NXOPEN_REPEAT // repeat: FieldManager.domains is built from its other declaration in this class
         //------------------------------------------------------------------------------            
         // Private Data Members            
         //------------------------------------------------------------------------------            
         private NXOpen.Fields.FieldDomainCollection domains;
+#endif
+#if NXOPEN_REPEAT // repeat: FieldManager.fields is built from its other declaration in this class
         /// <summary>
         /// Cached field collection, set once by initialize and returned by the Fields property.
         /// </summary>
         private NXOpen.Fields.FieldCollection fields;
+#endif
         /// <summary>
         /// Cached folder collection, set last in initialize and returned by FieldFolders.
         /// </summary>

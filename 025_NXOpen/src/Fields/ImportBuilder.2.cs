@@ -8,7 +8,7 @@ namespace NXOpen.Fields
 {
     ///<summary>
     ///A builder for import options  <br> To obtain an instance of this class, refer to @link NXOpen.Fields.FieldManager @endlink  <br> </summary>
-    public class ImportBuilder : Builder
+    public partial class ImportBuilder : Builder
     {
         #region Methods
         /// <summary>

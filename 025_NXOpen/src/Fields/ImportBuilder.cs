@@ -12,9 +12,10 @@ namespace NXOpen.Fields
     /// <summary>
     /// Represents an ImportBuilder
     /// </summary>
-    public class ImportBuilder : NXOpen.Builder
+    public partial class ImportBuilder : NXOpen.Builder
     {
         #region Plumbing
+#if NXOPEN_REPEAT // repeat: ImportBuilder.JA_IMPORT_BUILDER_SetImportAction is built from its other declaration in this class
         /// <summary>
         /// Unlike the FieldVariable and FieldWrapper exports, every ImportBuilder export takes the
         /// builder as an IntPtr, so each call site passes JAM.Lookup(this.Tag) rather than the tag.
@@ -24,6 +25,8 @@ namespace NXOpen.Fields
         [System.Runtime.InteropServices.DllImport("libfields", EntryPoint = "XJA_IMPORT_BUILDER_SetImportAction", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_BUILDER_SetImportAction(System.IntPtr builder, int nthField, int action);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportBuilder.JA_IMPORT_BUILDER_GetImportAction is built from its other declaration in this class
         /// <summary>
         /// The action comes back through an int out parameter, not ActionType, so the managed side
         /// never interprets it.
@@ -31,6 +34,7 @@ namespace NXOpen.Fields
         [System.Runtime.InteropServices.DllImport("libfields", EntryPoint = "XJA_IMPORT_BUILDER_GetImportAction", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_BUILDER_GetImportAction(System.IntPtr builder, int nthField, out int action);
+#endif
         /// <summary>
         /// The indexed exports address fields 0 through numberOfFields - 1. For a table whose
         /// header row holds X and Y, the count is 2 and the indices are 0 for X and 1 for Y.
@@ -70,6 +74,7 @@ namespace NXOpen.Fields
         [System.Runtime.InteropServices.DllImport("libfields", EntryPoint = "XJA_IMPORT_BUILDER_GetNthConflictType", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_BUILDER_GetNthConflictType(System.IntPtr builder, int nthField, out NXOpen.Fields.ImportBuilder.ConflictType conflict);
+#if NXOPEN_REPEAT // repeat: ImportBuilder.JA_IMPORT_BUILDER_get_ConflictResolutionStrategy is built from its other declaration in this class
         /// <summary>
         /// ImportConflictStrategy is read through this out parameter and written through the next
         /// export by value; both directions use AppendtoImportedFieldName = 0,
@@ -78,9 +83,13 @@ namespace NXOpen.Fields
         [System.Runtime.InteropServices.DllImport("libfields", EntryPoint = "XJA_IMPORT_BUILDER_get_ConflictResolutionStrategy", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_BUILDER_get_ConflictResolutionStrategy(System.IntPtr builder, out NXOpen.Fields.ImportBuilder.ImportConflictStrategy conflictResolutionStrategy);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportBuilder.JA_IMPORT_BUILDER_set_ConflictResolutionStrategy is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfields", EntryPoint = "XJA_IMPORT_BUILDER_set_ConflictResolutionStrategy", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_BUILDER_set_ConflictResolutionStrategy(System.IntPtr builder, NXOpen.Fields.ImportBuilder.ImportConflictStrategy conflictResolutionStrategy);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportBuilder.JA_IMPORT_BUILDER_get_FilterOptions is built from its other declaration in this class
         /// <summary>
         /// ImportFilter crosses the same way in both directions, from All = 0 for no filtering up
         /// to FilterbyIndependentVariableName = 8.
@@ -88,9 +97,13 @@ namespace NXOpen.Fields
         [System.Runtime.InteropServices.DllImport("libfields", EntryPoint = "XJA_IMPORT_BUILDER_get_FilterOptions", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_BUILDER_get_FilterOptions(System.IntPtr builder, out NXOpen.Fields.ImportBuilder.ImportFilter filterOptions);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportBuilder.JA_IMPORT_BUILDER_set_FilterOptions is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfields", EntryPoint = "XJA_IMPORT_BUILDER_set_FilterOptions", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_BUILDER_set_FilterOptions(System.IntPtr builder, NXOpen.Fields.ImportBuilder.ImportFilter filterOptions);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportBuilder.JA_IMPORT_BUILDER_get_FilterString is built from its other declaration in this class
         /// <summary>
         /// The string exports use IntPtr instead of string parameters, so the CharSet.Ansi setting
         /// has no effect on them; the property bodies encode with JAM.ToLocaleString and decode
@@ -99,12 +112,16 @@ namespace NXOpen.Fields
         [System.Runtime.InteropServices.DllImport("libfields", EntryPoint = "XJA_IMPORT_BUILDER_get_FilterString", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_BUILDER_get_FilterString(System.IntPtr builder, out System.IntPtr filterString);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportBuilder.JA_IMPORT_BUILDER_set_FilterString is built from its other declaration in this class
         /// <summary>
         /// The setter frees the buffer it passes here right after this call returns.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libfields", EntryPoint = "XJA_IMPORT_BUILDER_set_FilterString", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_BUILDER_set_FilterString(System.IntPtr builder, System.IntPtr filterString);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportBuilder.JA_IMPORT_BUILDER_get_ImportField is built from its other declaration in this class
         /// <summary>
         /// The import field travels as a tag: the property maps it with NXObjectManager.Get on read
         /// and sends tag 0 for null on write.
@@ -112,12 +129,16 @@ namespace NXOpen.Fields
         [System.Runtime.InteropServices.DllImport("libfields", EntryPoint = "XJA_IMPORT_BUILDER_get_ImportField", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_BUILDER_get_ImportField(System.IntPtr builder, out NXOpen.Tag importField);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportBuilder.JA_IMPORT_BUILDER_set_ImportField is built from its other declaration in this class
         /// <summary>
         /// The tag is passed by value; tag 0 is what the property setter sends for null.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libfields", EntryPoint = "XJA_IMPORT_BUILDER_set_ImportField", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_BUILDER_set_ImportField(System.IntPtr builder, NXOpen.Tag importField);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportBuilder.JA_IMPORT_BUILDER_get_ImportFile is built from its other declaration in this class
         /// <summary>
         /// The file-name pair follows the same pattern as the filter string: a pointer comes out on
         /// get, and a temporary locale buffer goes in on set.
@@ -125,18 +146,22 @@ namespace NXOpen.Fields
         [System.Runtime.InteropServices.DllImport("libfields", EntryPoint = "XJA_IMPORT_BUILDER_get_ImportFile", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_BUILDER_get_ImportFile(System.IntPtr builder, out System.IntPtr filename);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportBuilder.JA_IMPORT_BUILDER_set_ImportFile is built from its other declaration in this class
         /// <summary>
         /// Receives a pointer to the setter's temporary locale buffer, not a managed string.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libfields", EntryPoint = "XJA_IMPORT_BUILDER_set_ImportFile", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_BUILDER_set_ImportFile(System.IntPtr builder, System.IntPtr filename);
+#endif
         [System.Runtime.InteropServices.DllImport("libfields", EntryPoint = "XJA_IMPORT_BUILDER_get_ImportFolders", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_BUILDER_get_ImportFolders(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool importFolders);
         [System.Runtime.InteropServices.DllImport("libfields", EntryPoint = "XJA_IMPORT_BUILDER_set_ImportFolders", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_BUILDER_set_ImportFolders(System.IntPtr builder, bool importFolders);
+#if NXOPEN_REPEAT // repeat: ImportBuilder.JA_IMPORT_BUILDER_get_PrependString is built from its other declaration in this class
         /// <summary>
         /// The prepend-string pair is the last of the string exports and is handled exactly like
         /// FilterString and ImportFile.
@@ -144,18 +169,24 @@ namespace NXOpen.Fields
         [System.Runtime.InteropServices.DllImport("libfields", EntryPoint = "XJA_IMPORT_BUILDER_get_PrependString", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_BUILDER_get_PrependString(System.IntPtr builder, out System.IntPtr prependString);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportBuilder.JA_IMPORT_BUILDER_set_PrependString is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libfields", EntryPoint = "XJA_IMPORT_BUILDER_set_PrependString", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_BUILDER_set_PrependString(System.IntPtr builder, System.IntPtr prependString);
+#endif
         #endregion
 
         #region Construction
+#if NXOPEN_REPEAT // repeat: ImportBuilder.ImportBuilder is built from its other declaration in this class
         /// <summary>
         /// The constructor is not public, so builders come from within this assembly or from
         /// derived types.
         /// </summary>
         protected internal ImportBuilder() {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImportBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// The new modifier hides Builder's initialize rather than overriding it, and the body only
         /// forwards, so no builder-specific setup happens here.
@@ -164,8 +195,10 @@ namespace NXOpen.Fields
         {
             base.initialize();
         }
+#endif
         #endregion
 
+#if NXOPEN_REPEAT // repeat: ImportBuilder.SetImportAction is built from its other declaration in this class
         /// <summary>
         /// Sets the individual action for an imported field. The given field number corresponds
         /// to the field names returned by method GetNthFieldName.
@@ -192,7 +225,9 @@ namespace NXOpen.Fields
                 throw NXOpen.NXException.Create(__jaRetVal);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImportBuilder.GetImportAction is built from its other declaration in this class
         /// <summary>
         /// Gets the individual action for an imported field. The given field number corresponds
         /// to the field names returned by method GetNthFieldName.
@@ -218,6 +253,7 @@ namespace NXOpen.Fields
             }
             return action;
         }
+#endif
 
         /// <summary>
         /// Obtains the number of fields that are present in the input data for
@@ -339,6 +375,7 @@ namespace NXOpen.Fields
             return conflict;
         }
 
+#if NXOPEN_REPEAT // repeat: ImportBuilder.ConflictResolutionStrategy is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets how conflicts are resolved.
         /// </summary>
@@ -377,7 +414,9 @@ namespace NXOpen.Fields
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImportBuilder.FilterOptions is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets how field is to be imported.
         /// </summary>
@@ -414,7 +453,9 @@ namespace NXOpen.Fields
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImportBuilder.FilterString is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets what the filter is to be based on. Must be Filter By Name or Filter
         /// By Domain NXOpen.Fields.ImportBuilder::FilterOptions
@@ -458,7 +499,9 @@ namespace NXOpen.Fields
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImportBuilder.ImportField is built from its other declaration in this class
         /// <summary>
         /// State variable controls details and operation of the import. This single state variable
         /// controls how fields are imported and what to do when there is a name conflict with
@@ -500,7 +543,9 @@ namespace NXOpen.Fields
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImportBuilder.ImportFile is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the name of import file. This is the file to import.
         /// </summary>
@@ -539,6 +584,7 @@ namespace NXOpen.Fields
                 }
             }
         }
+#endif
 
         /// <summary>
         /// Returns/Sets if the folders information stored in the file is to be imported or
@@ -579,6 +625,7 @@ namespace NXOpen.Fields
             }
         }
 
+#if NXOPEN_REPEAT // repeat: ImportBuilder.PrependString is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the prepend string for the imported fields
         /// </summary>
@@ -617,8 +664,10 @@ namespace NXOpen.Fields
                 }
             }
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ImportBuilder.ActionType is built from its other declaration in this class
         /// <summary>
         /// Actions that may be taken for an imported field
         /// </summary>
@@ -650,7 +699,9 @@ namespace NXOpen.Fields
             /// </summary>
             ImportPrepend = 5
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImportBuilder.ConflictType is built from its other declaration in this class
         /// <summary>
         /// Conflict types
         /// </summary>
@@ -686,7 +737,9 @@ namespace NXOpen.Fields
             /// </summary>
             IncompatibleVariableConflictInUse = 6
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImportBuilder.ImportConflictStrategy is built from its other declaration in this class
         /// <summary>
         /// For Import expressions only, this option specifies how field name
         /// conflicts are to be resolved.  This option applies only to importing fields.  This
@@ -709,7 +762,9 @@ namespace NXOpen.Fields
             /// </summary>
             UserSpecifiedReplaceandorRename = 2
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImportBuilder.ImportFieldStrategy is built from its other declaration in this class
         /// <summary>
         /// The most important characteristic of the import process is controlled
         /// by a single instance property named ImportField. The import process is controlled
@@ -747,7 +802,9 @@ namespace NXOpen.Fields
             /// </summary>
             BackupReplace = 4
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImportBuilder.ImportFilter is built from its other declaration in this class
         /// <summary>
         /// Represents the ImportFilter options
         /// </summary>
@@ -791,6 +848,7 @@ namespace NXOpen.Fields
             /// </summary>
             FilterbyIndependentVariableName = 8
         }
+#endif
 
     }
 }

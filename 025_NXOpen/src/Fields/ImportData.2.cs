@@ -8,7 +8,7 @@ namespace NXOpen.Fields
 {
     ///<summary>
     ///Contains data returns from an import operation   </summary>
-    public class ImportData : TransientObject
+    public partial class ImportData : TransientObject
     {
         #region Methods
         [DllImport("libpart", EntryPoint = "XJA_FIELD_IMPORT_DATA_set_file_name", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]

@@ -21,11 +21,12 @@ namespace NXOpen.Fields
 /// Created in NX1953.0.2 
 ///</para>
     [Obsolete("Deprecated in NX1980.0.0.  Use NXOpen.Fields.ImportBuilder instead.")]
-    public  class ImportData : TransientObject
+    public  partial class ImportData : TransientObject
     {
         #region Internal Methods
         #region DllImports
 
+#if NXOPEN_REPEAT // repeat: ImportData.JA_FIELD_IMPORT_DATA_set_file_name is built from its other declaration in this class
         /// <summary>
         /// Each entry point takes the native object pointer first and returns an int status that
         /// the callers treat as an error whenever it is nonzero; results come back only through out
@@ -34,9 +35,13 @@ namespace NXOpen.Fields
         [DllImport("libfields", EntryPoint = "XJA_FIELD_IMPORT_DATA_set_file_name", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_FIELD_IMPORT_DATA_set_file_name(IntPtr importData, IntPtr fileName);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportData.JA_FIELD_IMPORT_DATA_get_file_name is built from its other declaration in this class
         [DllImport("libfields", EntryPoint = "XJA_FIELD_IMPORT_DATA_get_file_name", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_FIELD_IMPORT_DATA_get_file_name(IntPtr importData, out System.IntPtr fileName);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportData.JA_FIELD_IMPORT_DATA_get_fields is built from its other declaration in this class
         /// <summary>
         /// The field list comes back as a count and a pointer, and both are needed to build the
         /// managed array.
@@ -44,20 +49,28 @@ namespace NXOpen.Fields
         [DllImport("libfields", EntryPoint = "XJA_FIELD_IMPORT_DATA_get_fields", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_FIELD_IMPORT_DATA_get_fields(IntPtr importData, out int numFields, out System.IntPtr fields);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportData.JA_FIELD_IMPORT_DATA_dispose is built from its other declaration in this class
         [DllImport("libfields", EntryPoint = "XJA_FIELD_IMPORT_DATA_dispose", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_FIELD_IMPORT_DATA_dispose(IntPtr importData);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportData.JA_FIELD_IMPORT_DATA_get_messages is built from its other declaration in this class
         [DllImport("libfields", EntryPoint = "XJA_FIELD_IMPORT_DATA_get_messages", CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_FIELD_IMPORT_DATA_get_messages(IntPtr importData, out int numMessages, out System.IntPtr messages);
+#endif
 
         #endregion
         #region Constructor
+#if NXOPEN_REPEAT // repeat: ImportData.ImportData is built from its other declaration in this class
         ///<summary>Internal Use Only</summary>
         protected internal ImportData(IntPtr ptr) : base(ptr) {}        
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: ImportData.initialize is built from its other declaration in this class
         /// <summary>
         /// Defers entirely to the base initialize; this type sets up no state of its own here.
         /// </summary>
@@ -65,8 +78,10 @@ namespace NXOpen.Fields
         {
             base.initialize();
         }
+#endif
         #endregion
         #endregion
+#if NXOPEN_REPEAT // repeat: ImportData.SetFileName is built from its other declaration in this class
         ///<summary>Sets the file name from which import will be attempted</summary>
 ///<exception cref="NXOpen.NXException">See <see cref="NXOpen.NXException"/> for specific error codes</exception>
 ///<para>Use this method after creation to set the file which will be read to create the import            </para>
@@ -85,6 +100,8 @@ namespace NXOpen.Fields
             if (error != 0)
                 throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ImportData.GetFileName is built from its other declaration in this class
         ///<summary>Gets the file name from which import will be attempted</summary>
 ///<returns> the filename</returns>
 ///<exception cref="NXOpen.NXException">See <see cref="NXOpen.NXException"/> for specific error codes</exception>
@@ -102,6 +119,8 @@ namespace NXOpen.Fields
                 throw NXException.Create(error);
             return JAM.ToStringFromLocale(tmp_fileName);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ImportData.GetFields is built from its other declaration in this class
         ///<summary>Gets the list of fields</summary>
 ///<returns> array of <see cref="NXOpen.Fields.Field"/> </returns>
 ///<exception cref="NXOpen.NXException">See <see cref="NXOpen.NXException"/> for specific error codes</exception>
@@ -122,7 +141,9 @@ namespace NXOpen.Fields
             // result is cast to Field[] before it is handed back through the out parameter.
             fields = (Field[])JAM.ToObjectArray(typeof(Field), tmp_fields_num, tmp_fields);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImportData.FreeResource is built from its other declaration in this class
         ///<summary>Free the private resources associated with this object.
         ///<para>This method frees the C++ data associated with this object.</para></summary>
         ///<exception cref="NXOpen.NXException">See <see cref="NXOpen.NXException"/> for specific error codes</exception>
@@ -141,6 +162,8 @@ namespace NXOpen.Fields
             if (error != 0)
                 throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ImportData.GetMessages is built from its other declaration in this class
         ///<summary>Gets any diagnostic messages</summary>
 ///<returns> the array of messages</returns>
 ///<exception cref="NXOpen.NXException">See <see cref="NXOpen.NXException"/> for specific error codes</exception>
@@ -159,5 +182,6 @@ namespace NXOpen.Fields
             // conversion that is used when the file name is read back.
             messages = JAM.ToStringArrayFromLocale(tmp_messages_num, tmp_messages);
         }
+#endif
     }
 }

@@ -12,8 +12,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using NXOpen.Utilities;
-using PlmCallContext=NXOpen.PlmCallContext;
-using NXCallContext=NXOpen.NXCallContext;
 #pragma warning disable 1591
 
 namespace NXOpen.Fields

@@ -23,7 +23,7 @@ namespace NXOpen.Fields
     /// <summary>
     /// Represents a <see cref="NXOpen.Fields.TimeSeriesProfileBuilder"/> 
     /// </summary>
-    public class TimeSeriesProfileBuilder : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder, NXOpen.Utilities.IExternalFileReferencer
+    public class TimeSeriesProfileBuilder : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder, NXOpen.IExternalFileReferencer
     {
         /// <summary>
         /// The interpolation methods
@@ -407,7 +407,7 @@ namespace NXOpen.Fields
         /// Gets the external file reference adapter
         /// </summary>
         /// <returns>the external file reference adapter</returns>
-        public NXOpen.Utilities.ExternalFileReferenceAdapter GetExternalFileReferenceAdapter(int referenceObjectId)
+        public NXOpen.ExternalFileReferenceAdapter GetExternalFileReferenceAdapter(int referenceObjectId)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -425,7 +425,7 @@ namespace NXOpen.Fields
         /// <summary>
         /// Sets the external file reference adapter
         /// </summary>
-        public void SetExternalFileReferenceAdapter(int referenceObjectId, NXOpen.Utilities.ExternalFileReferenceAdapter adapter)
+        public void SetExternalFileReferenceAdapter(int referenceObjectId, NXOpen.ExternalFileReferenceAdapter adapter)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -438,7 +438,7 @@ namespace NXOpen.Fields
         /// <summary>
         /// Gets the external file definition key
         /// </summary>
-        public string GetExternalFileDefinitionKey(NXOpen.Utilities.ExternalFileReferenceAdapter adapter)
+        public string GetExternalFileDefinitionKey(NXOpen.ExternalFileReferenceAdapter adapter)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -456,7 +456,7 @@ namespace NXOpen.Fields
         /// Establishes an external file reference
         /// </summary>
         /// <returns>the external file reference adapter</returns>
-        public NXOpen.Utilities.ExternalFileReferenceAdapter EstablishReference(int referenceObjectId, NXOpen.Utilities.ExternalFileReferenceAdapter.Type referenceType, string externalFileSpec)
+        public NXOpen.ExternalFileReferenceAdapter EstablishReference(int referenceObjectId, NXOpen.ExternalFileReferenceAdapter.Type referenceType, string externalFileSpec)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();

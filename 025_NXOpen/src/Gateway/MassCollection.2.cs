@@ -6,7 +6,7 @@ using NXOpen.Utilities;
 namespace NXOpen.Gateway
 {
     ///<summary>Class to store information about mass utilities</summary>
-    public class MassCollection : NXRemotableObject
+    public partial class MassCollection : NXRemotableObject
     {
         private PropertiesManager m_owner;
 

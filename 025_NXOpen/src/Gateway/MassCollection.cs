@@ -16,33 +16,45 @@ namespace NXOpen.Gateway
     /// <summary>
     /// Represents a collection class to creation of <see cref="NXOpen.Gateway.MassCalculationBuilder"/>, <see cref="NXOpen.Gateway.MassPartSpecificOptionsBuilder"/>, <see cref="NXOpen.Gateway.MassPropertyOptionsBuilder"/>, <see cref="NXOpen.Gateway.MassAssignmentBuilder"/>, <see cref="NXOpen.Gateway.MassLimitationBuilder"/>, <see cref="NXOpen.Gateway.MassValueBuilder"/> and  <see cref="NXOpen.Gateway.MassExportBuilder"/>.
 /// </summary>
-    public class MassCollection : NXOpen.Utilities.NXRemotableObject
+    public partial class MassCollection : NXOpen.Utilities.NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: MassCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// The owning PropertiesManager, set once in the constructor; its Tag is the only part
         /// identity this class has, and every create call relies on it.
         /// </summary>
         private NXOpen.PropertiesManager m_owner;
+#endif
 
         //------------------------------------------------------------------------------
         // Native Declarations
         //------------------------------------------------------------------------------
         #region Natives
 
+#if NXOPEN_REPEAT // repeat: MassCollection.JA_MASS_COLLECTION_create_calculation_builder is built from its other declaration in this class
         [DllImport("libpartutils", EntryPoint = "XJA_MASS_COLLECTION_create_calculation_builder", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi), global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MASS_COLLECTION_create_calculation_builder(NXOpen.Tag part, int count, NXOpen.Tag[] componentTags, out NXOpen.Tag builder);
+#endif
+#if NXOPEN_REPEAT // repeat: MassCollection.JA_MASS_COLLECTION_create_assignment_builder is built from its other declaration in this class
         /// <summary>
         /// Unlike the natives in the builder classes, these take and return NXOpen.Tag values
         /// directly, so the create methods pass this.Tag without any Lookup step.
         /// </summary>
         [DllImport("libpartutils", EntryPoint = "XJA_MASS_COLLECTION_create_assignment_builder", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi), global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MASS_COLLECTION_create_assignment_builder(NXOpen.Tag part, NXOpen.Tag componentTag, out NXOpen.Tag builder);
+#endif
+#if NXOPEN_REPEAT // repeat: MassCollection.JA_MASS_COLLECTION_create_limitation_builder is built from its other declaration in this class
         [DllImport("libpartutils", EntryPoint = "XJA_MASS_COLLECTION_create_limitation_builder", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi), global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MASS_COLLECTION_create_limitation_builder(NXOpen.Tag part, NXOpen.Tag componentTag, out NXOpen.Tag builder);
+#endif
+#if NXOPEN_REPEAT // repeat: MassCollection.JA_MASS_COLLECTION_create_value_builder is built from its other declaration in this class
         [DllImport("libpartutils", EntryPoint = "XJA_MASS_COLLECTION_create_value_builder", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi), global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MASS_COLLECTION_create_value_builder(NXOpen.Tag part, NXOpen.Tag componentTag, out NXOpen.Tag builder);
+#endif
+#if NXOPEN_REPEAT // repeat: MassCollection.JA_MASS_COLLECTION_create_property_options_builder is built from its other declaration in this class
         [DllImport("libpartutils", EntryPoint = "XJA_MASS_COLLECTION_create_property_options_builder", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi), global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MASS_COLLECTION_create_property_options_builder(NXOpen.Tag part, out NXOpen.Tag builder);
+#endif
         [DllImport("libpartutils", EntryPoint = "XJA_MASS_COLLECTION_create_part_specific_options_builder", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi), global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MASS_COLLECTION_create_part_specific_options_builder(NXOpen.Tag part, out NXOpen.Tag builder);
         [DllImport("libpartutils", EntryPoint = "XJA_MASS_COLLECTION_create_export_builder", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi), global::System.Security.SuppressUnmanagedCodeSecurity]
@@ -53,13 +65,16 @@ namespace NXOpen.Gateway
         // Constructor
         //------------------------------------------------------------------------------
 #region Constructor
+#if NXOPEN_REPEAT // repeat: MassCollection.MassCollection is built from its other declaration in this class
         protected internal MassCollection(NXOpen.PropertiesManager owner)
         {
             // The owner is stored without a null check; a null owner fails only later, with a
             // NullReferenceException, when Tag is first read.
             this.m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MassCollection.Tag is built from its other declaration in this class
         /// <summary>
         /// Gets the tag of this object.
         /// </summary>
@@ -72,7 +87,9 @@ namespace NXOpen.Gateway
                  return m_owner.Tag; 
             } 
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MassCollection.initialize is built from its other declaration in this class
         /// <summary>
         /// Forwards to the base initialization; the class keeps no state beyond m_owner.
         /// </summary>
@@ -80,6 +97,7 @@ namespace NXOpen.Gateway
         {
             base.initialize();
         }
+#endif
 #endregion
 
         //------------------------------------------------------------------------------
@@ -88,6 +106,7 @@ namespace NXOpen.Gateway
 #region Public Methods
 
 
+#if NXOPEN_REPEAT // repeat: MassCollection.CreateCalculationBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates <see cref="NXOpen.Gateway.MassCalculationBuilder"/> with a default value set
 /// </summary>
@@ -119,6 +138,8 @@ namespace NXOpen.Gateway
             // type, the cast throws InvalidCastException.
             return (NXOpen.Gateway.MassCalculationBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MassCollection.CreateAssignmentBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates <see cref="NXOpen.Gateway.MassAssignmentBuilder"/> with a default value set
 /// </summary>
@@ -137,6 +158,8 @@ namespace NXOpen.Gateway
             }
             return (NXOpen.Gateway.MassAssignmentBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MassCollection.CreateLimitationBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates <see cref="NXOpen.Gateway.MassLimitationBuilder"/> with a default value set
 /// </summary>
@@ -155,6 +178,8 @@ namespace NXOpen.Gateway
             }
             return (NXOpen.Gateway.MassLimitationBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MassCollection.CreateValueBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates <see cref="NXOpen.Gateway.MassValueBuilder"/> with a default value set
 /// </summary>
@@ -173,6 +198,8 @@ namespace NXOpen.Gateway
             }
             return (NXOpen.Gateway.MassValueBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MassCollection.CreatePropertyOptionsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates <see cref="NXOpen.Gateway.MassPropertyOptionsBuilder"/> with a default value set
 /// </summary>
@@ -191,6 +218,7 @@ namespace NXOpen.Gateway
             }
             return (NXOpen.Gateway.MassPropertyOptionsBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
         /// <summary>
         /// Creates <see cref="NXOpen.Gateway.MassPartSpecificOptionsBuilder"/> with a default value set
 /// </summary>

@@ -15,7 +15,7 @@ namespace NXOpen.Gateway
     /// <summary>
     /// Represents the mass property export builder
 /// </summary>
-    public class MassExportBuilder : NXOpen.Builder
+    public partial class MassExportBuilder : NXOpen.Builder
     {
 
         //------------------------------------------------------------------------------

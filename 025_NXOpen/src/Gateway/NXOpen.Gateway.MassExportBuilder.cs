@@ -8,7 +8,7 @@ namespace NXOpen.Gateway
     /// Exposes the export file name and the list of objects to export. Its setters call StartCall
     /// with no argument.
     /// </summary>
-    public class MassExportBuilder : Builder
+    public partial class MassExportBuilder : Builder
     {
         #region Native Methods
         /// Internal native call declarations
@@ -17,16 +17,21 @@ namespace NXOpen.Gateway
         private static extern int JA_MASS_EXPORT_BUILDER_get_File(IntPtr builder, out IntPtr filename);
         [System.Runtime.InteropServices.DllImport("libpartutils", EntryPoint = "XJA_MASS_EXPORT_BUILDER_set_File", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MASS_EXPORT_BUILDER_set_File(IntPtr builder, IntPtr filename);
+#if NXOPEN_REPEAT // repeat: MassExportBuilder.JA_MASS_EXPORT_BUILDER_get_Objects is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpartutils", EntryPoint = "XJA_MASS_EXPORT_BUILDER_get_Objects", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MASS_EXPORT_BUILDER_get_Objects(IntPtr builder, out IntPtr objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MassExportBuilder.MassExportBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates the wrapper class
         /// </summary>
         protected internal MassExportBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MassExportBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Initializes the wrapper class
         /// </summary>
@@ -34,6 +39,7 @@ namespace NXOpen.Gateway
         {
             base.initialize();
         }
+#endif
 
         #endregion
 
@@ -69,6 +75,7 @@ namespace NXOpen.Gateway
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MassExportBuilder.Objects is built from its other declaration in this class
         /// <summary>
         /// Return the list of selected object to be exported.
         /// </summary>
@@ -87,6 +94,7 @@ namespace NXOpen.Gateway
                 return (SelectNXObjectList)(object)NXObjectManager.Get(JAM.Lookup(intPtr0), "NXOpen.SelectNXObjectList");
             }
         }
+#endif
         #endregion
     }
 }

@@ -499,7 +499,7 @@ namespace NXOpen.GeometricAnalysis
 
     /// Represents a collection of NXOpen::GeometricAnalysis::AnalysisObject
     /// To obtain an instance of this class, refer to NXOpen::GeometricAnalysis::AnalysisObjectCollection.
-    public class AnalysisObjectCollectionEx : NXRemotableObject
+    public partial class AnalysisObjectCollectionEx : NXRemotableObject
     {
         /// <summary>
         /// The owning collection. Tag delegates through it to the analysis manager.

@@ -9,7 +9,7 @@ namespace NXOpen.GeometricAnalysis
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506",
         Justification = "The code generator produces high coupling with well architected APIs that use proxy classes (bridges).")]
     [System.Obsolete("Deprecated in NX8.5.0.  Use NXOpen.GeometricAnalysis.CurveAnalysisDisplay.")]
-    public class CurveAnalysisRecord : TransientObject
+    public partial class CurveAnalysisRecord : TransientObject
     {
         /// <summary>Defines CurveAnalysisRecord Direction Option.</summary>
         public enum DirectionOptionType

@@ -17,11 +17,14 @@ namespace NXOpen.GeometricAnalysis
     /// <summary>
     /// Records the characteristics of a curve analysis display
     /// </summary>
+#if NXOPEN_REPEAT // repeat: the attribute stands on the other declaration of this class
     [Obsolete("Deprecated in NX8.5.0.  Use NXOpen.GeometricAnalysis.CurveAnalysisDisplay.")]
-    public class CurveAnalysisRecord : TransientObject
+#endif
+    public partial class CurveAnalysisRecord : TransientObject
     {
         #region Internal Calls
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_dispose is built from its other declaration in this class
         /// <summary>
         /// All entry points below share one contract: the first argument is the native record
         /// handle, and the int return is a status where 0 means success. Getters return their value
@@ -32,7 +35,9 @@ namespace NXOpen.GeometricAnalysis
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_dispose(System.IntPtr record)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_get_comb_density is built from its other declaration in this class
         /// <summary>
         /// An int is blittable, so the density crosses the boundary as a plain 32-bit value with no
         /// conversion, written by the native side into the caller's out variable.
@@ -41,42 +46,58 @@ namespace NXOpen.GeometricAnalysis
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_get_comb_density(System.IntPtr record, out int density)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_set_comb_density is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_set_comb_density", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_set_comb_density(System.IntPtr record, int density)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_get_comb_interneedle_density is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_get_comb_interneedle_density", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_get_comb_interneedle_density(System.IntPtr record, out int interneedleDensity)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_set_comb_interneedle_density is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_set_comb_interneedle_density", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_set_comb_interneedle_density(System.IntPtr record, int interneedleDensity)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_get_comb_max_length is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_get_comb_max_length", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_get_comb_max_length(System.IntPtr record, out double maxLength)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_set_comb_max_length is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_set_comb_max_length", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_set_comb_max_length(System.IntPtr record, double maxLength)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_get_comb_scale_factor is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_get_comb_scale_factor", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_get_comb_scale_factor(System.IntPtr record, out double factor)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_set_comb_scale_factor is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_set_comb_scale_factor", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_set_comb_scale_factor(System.IntPtr record, double factor)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_get_direction is built from its other declaration in this class
         /// <summary>
         /// The native side fills the out Vector3d field by field, so the struct layout of Vector3d
         /// must match what this export writes.
@@ -85,7 +106,9 @@ namespace NXOpen.GeometricAnalysis
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_get_direction(System.IntPtr record, out NXOpen.Vector3d direction)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_set_direction is built from its other declaration in this class
         /// <summary>
         /// The vector is taken by ref, so the native function receives a pointer to the caller's
         /// struct rather than a copy of its three components.
@@ -94,7 +117,9 @@ namespace NXOpen.GeometricAnalysis
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_set_direction(System.IntPtr record, ref NXOpen.Vector3d direction)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_get_direction_option is built from its other declaration in this class
         /// <summary>
         /// The enum crosses the boundary as its underlying int, so the member values 0 to 3 in
         /// DirectionOptionType are part of the native contract and must not be renumbered or
@@ -104,22 +129,30 @@ namespace NXOpen.GeometricAnalysis
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_get_direction_option(System.IntPtr record, out NXOpen.GeometricAnalysis.CurveAnalysisRecord.DirectionOptionType directionOption)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_set_direction_option is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_set_direction_option", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_set_direction_option(System.IntPtr record, NXOpen.GeometricAnalysis.CurveAnalysisRecord.DirectionOptionType directionOption)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_get_end is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_get_end", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_get_end(System.IntPtr record, out double end)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_set_end is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_set_end", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_set_end(System.IntPtr record, double end)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_get_show_comb is built from its other declaration in this class
         /// <summary>
         /// UnmanagedType.U1 has the native side write a single byte for the flag: zero becomes
         /// false and any nonzero byte becomes true. Every flag getter below uses the same
@@ -129,7 +162,9 @@ namespace NXOpen.GeometricAnalysis
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_get_show_comb(System.IntPtr record, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]out bool on)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_set_show_comb is built from its other declaration in this class
         /// <summary>
         /// Flag setters take the value by argument and return only a status, so nothing comes back
         /// from them but success or failure.
@@ -138,57 +173,79 @@ namespace NXOpen.GeometricAnalysis
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_set_show_comb(System.IntPtr record, bool on)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_get_show_inflection is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_get_show_inflection", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_get_show_inflection(System.IntPtr record, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]out bool on)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_set_show_inflection is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_set_show_inflection", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_set_show_inflection(System.IntPtr record, bool on)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_get_show_knot is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_get_show_knot", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_get_show_knot(System.IntPtr record, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]out bool on)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_set_show_knot is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_set_show_knot", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_set_show_knot(System.IntPtr record, bool on)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_get_show_peak is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_get_show_peak", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_get_show_peak(System.IntPtr record, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]out bool on)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_set_show_peak is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_set_show_peak", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_set_show_peak(System.IntPtr record, bool on)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_get_show_pole is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_get_show_pole", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_get_show_pole(System.IntPtr record, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]out bool on)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_set_show_pole is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_set_show_pole", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_set_show_pole(System.IntPtr record, bool on)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_get_start is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_get_start", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_get_start(System.IntPtr record, out double start)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_set_start is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_set_start", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_set_start(System.IntPtr record, double start)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_get_use_max_length is built from its other declaration in this class
         /// <summary>
         /// The use-max-length flag has its own pair of exports, separate from the comb maximum
         /// length value itself.
@@ -197,16 +254,20 @@ namespace NXOpen.GeometricAnalysis
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_get_use_max_length(System.IntPtr record, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]out bool on)
         ;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_set_use_max_length is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmodl", EntryPoint = "XJA_CURVE_ANALYSIS_RECORD_set_use_max_length", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_CURVE_ANALYSIS_RECORD_set_use_max_length(System.IntPtr record, bool on)
         ;
+#endif
 
         #endregion
 
         #region Internal Constructor
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.CurveAnalysisRecord is built from its other declaration in this class
         /// <summary>
         /// Wraps an existing native record pointer, which the base constructor keeps as Handle.
         /// Being protected internal, it can be reached only from this assembly or from a subclass,
@@ -215,10 +276,12 @@ namespace NXOpen.GeometricAnalysis
         protected internal CurveAnalysisRecord(System.IntPtr ptr) : base(ptr)
         {
         }
+#endif
 
         #endregion
 
         #region Enum DirectionOption
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.DirectionOptionType is built from its other declaration in this class
         ///	<summary>
 		///	Represents the direction option of a curve analysis display.
 		/// </summary>
@@ -241,8 +304,10 @@ namespace NXOpen.GeometricAnalysis
             /// </summary> 
             WorkView = 3
         }
+#endif
         #endregion
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.initialize is built from its other declaration in this class
         /// <summary>
         /// Hides the base initialize rather than overriding it, so a call through a base-class
         /// reference runs the base version directly. Because this one only forwards to the base,
@@ -252,9 +317,11 @@ namespace NXOpen.GeometricAnalysis
         {
             base.initialize();
         }
+#endif
         
         #region Dispose
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.FreeResource is built from its other declaration in this class
         /// <summary>
         /// Releases the native record behind Handle through the dispose export. Unlike the property
         /// accessors, it calls StartCall but not SetLicenseContext. A nonzero status is thrown as
@@ -270,10 +337,12 @@ namespace NXOpen.GeometricAnalysis
             int __funcstatus__ = NXOpen.GeometricAnalysis.CurveAnalysisRecord.JA_CURVE_ANALYSIS_RECORD_dispose(this.Handle);
             if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
         }
+#endif
 
         #endregion
 
         #region Attributes
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.CombDensity is built from its other declaration in this class
         /// <summary>
         /// Reads and writes the comb density as an int. Its get and set bodies are the template
         /// every other property in this class repeats with a different export and value type.
@@ -315,6 +384,8 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.CombInterneedleDensity is built from its other declaration in this class
         /// <summary>
         /// Follows the CombDensity pattern with its own pair of exports. The interneedle count is
         /// an int forwarded with no managed validation, so the native side alone decides which
@@ -342,6 +413,8 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.CombMaxLength is built from its other declaration in this class
         /// <summary>
         /// A double passed by value in both directions. UseMaxLength is read and written through
         /// separate exports, so setting this length does not change that flag, and reading it does
@@ -369,6 +442,8 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.CombScaleFactor is built from its other declaration in this class
         /// <summary>
         /// The scale factor is forwarded unchanged. For example, assigning 2.5 sends exactly 2.5 to
         /// the native setter, and a later read returns whatever value the native side stored.
@@ -395,6 +470,8 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.Direction is built from its other declaration in this class
         /// <summary>
         /// Returned by value, so changing X, Y or Z on the returned vector does not alter the
         /// record. To change the direction, assign a whole vector back to Direction.
@@ -425,6 +502,8 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.DirectionOption is built from its other declaration in this class
         /// <summary>
         /// Crosses as the enum's integer, so for example assigning SpecifyVector sends 2 to the
         /// native setter. A read does no range check, so an integer outside 0 to 3 from native code
@@ -454,6 +533,8 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.End is built from its other declaration in this class
         /// <summary>
         /// The upper end of the analysed parameter range, paired with Start. See Start for how
         /// changing the two together behaves.
@@ -480,6 +561,8 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.ShowComb is built from its other declaration in this class
         /// <summary>
         /// Toggles comb display. The getter reads a one-byte flag through the U1 marshalling set on
         /// its import.
@@ -507,6 +590,8 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.ShowInflection is built from its other declaration in this class
         /// <summary>
         /// Uses the ShowComb flag pattern, bound to the inflection get and set exports. Nothing in
         /// managed code links this flag to the other display flags.
@@ -533,6 +618,8 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.ShowKnot is built from its other declaration in this class
         /// <summary>
         /// Uses the ShowComb flag pattern, bound to the knot exports. It is read and written
         /// independently of the other flags here.
@@ -559,6 +646,8 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.ShowPeak is built from its other declaration in this class
         /// <summary>
         /// Uses the ShowComb flag pattern, bound to the peak exports. Each assignment is a single
         /// native call with its own status check.
@@ -585,6 +674,8 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.ShowPole is built from its other declaration in this class
         /// <summary>
         /// Uses the ShowComb flag pattern, bound to the pole exports. A failed write throws, and
         /// the previous flag value is not restored in managed code.
@@ -611,6 +702,8 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.Start is built from its other declaration in this class
         /// <summary>
         /// The lower end of the parameter range. Start and End are separate native calls, and
         /// managed code never checks that Start is below End, so changing a range takes two
@@ -641,6 +734,8 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.UseMaxLength is built from its other declaration in this class
         /// <summary>
         /// The flag for whether CombMaxLength applies. It is written through its own export, so it
         /// can be switched without touching the stored length.
@@ -671,6 +766,7 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
+#endif
         #endregion
     }
 }

@@ -31,7 +31,7 @@ namespace NXOpen.GeometricAnalysis
     /// </ul>
     /// </para>
     /// </remarks>
-    public class DraftAnalysisBuilder : Builder
+    public partial class DraftAnalysisBuilder : Builder
     {
         /// <summary>
         /// Represents the enum <see cref="DrawDirection"/>

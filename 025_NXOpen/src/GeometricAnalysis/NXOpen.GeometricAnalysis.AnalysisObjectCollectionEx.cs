@@ -21,14 +21,17 @@ namespace NXOpen.GeometricAnalysis
     /// <summary>
     /// Holds only factories and a forwarding Tag; there is no enumeration here.
     /// </summary>
-    public class AnalysisObjectCollectionEx : NXRemotableObject
+    public partial class AnalysisObjectCollectionEx : NXRemotableObject
     {
         
+#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.m_owner is built from its other declaration in this class
         /// <summary>
         /// The collection whose Tag this object forwards. It is set once, in the constructor.
         /// </summary>
         private AnalysisObjectCollection m_owner;
+#endif
         
+#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.JA_ANALYSIS_OBJECT_COLLECTION_create_radius_analysis_builder is built from its other declaration in this class
         /// <summary>
         /// The imports in this class bind to libjaanalysisobjects rather than libmodl. The
         /// parameter shape is the same: context tag, optional source tag, builder tag out.
@@ -42,7 +45,9 @@ namespace NXOpen.GeometricAnalysis
         out 
             NXOpen.Tag radiusBuilder
         );
+#endif
         
+#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.CreateRadiusAnalysisBuilder is built from its other declaration in this class
     /// <summary> 
 	/// Creates a Radius Analysis builder.
 	/// <para>
@@ -75,7 +80,9 @@ namespace NXOpen.GeometricAnalysis
             // RadiusAnalysisBuilder.
             return (NXOpen.GeometricAnalysis.RadiusAnalysisBuilder)NXObjectManager.Get(radiusBuilder);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.JA_ANALYSIS_OBJECT_COLLECTION_create_slope_analysis_builder is built from its other declaration in this class
         /// <summary>
         /// Same signature as the radius import, with a slope source and result.
         /// </summary>
@@ -88,7 +95,9 @@ namespace NXOpen.GeometricAnalysis
         out 
             NXOpen.Tag slopeBuilder
         );
+#endif
         
+#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.CreateSlopeAnalysisBuilder is built from its other declaration in this class
     /// <summary> 
 	/// Creates a Slope Analysis builder.
 	/// <para>
@@ -117,7 +126,9 @@ namespace NXOpen.GeometricAnalysis
             // As with every factory, the type is checked only by this cast.
             return (NXOpen.GeometricAnalysis.SlopeAnalysisBuilder)NXObjectManager.Get(slopeBuilder);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.JA_ANALYSIS_OBJECT_COLLECTION_create_distance_analysis_builder is built from its other declaration in this class
         /// <summary>
         /// Same three-parameter shape as the other imports in this class.
         /// </summary>
@@ -130,7 +141,9 @@ namespace NXOpen.GeometricAnalysis
         out 
             NXOpen.Tag distanceBuilder
         );
+#endif
         
+#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.CreateDistanceAnalysisBuilder is built from its other declaration in this class
     /// <summary> 
 	/// Creates a Distance Analysis builder.
 	/// <para>
@@ -158,7 +171,9 @@ namespace NXOpen.GeometricAnalysis
             if (returnCode != 0) throw NXException.Create(returnCode);
             return (NXOpen.GeometricAnalysis.DistanceAnalysisBuilder)NXObjectManager.Get(distanceBuilder);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.JA_ANALYSIS_OBJECT_COLLECTION_create_reflection_analysis_builder is built from its other declaration in this class
         /// <summary>
         /// Same shape: context tag, optional reflection source, builder tag out.
         /// </summary>
@@ -171,7 +186,9 @@ namespace NXOpen.GeometricAnalysis
         out 
             NXOpen.Tag reflectionBuilder
         );
+#endif
         
+#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.CreateReflectionAnalysisBuilder is built from its other declaration in this class
     /// <summary> 
 	/// Creates a Reflection Analysis builder.
 	/// <para>
@@ -197,6 +214,7 @@ namespace NXOpen.GeometricAnalysis
             if (returnCode != 0) throw NXException.Create(returnCode);
             return (NXOpen.GeometricAnalysis.ReflectionAnalysisBuilder)NXObjectManager.Get(reflectionBuilder);
         }
+#endif
         
         /// <summary>
         /// Same three-parameter import; the source parameter has a longer name but the same role.
@@ -240,6 +258,7 @@ namespace NXOpen.GeometricAnalysis
             return (NXOpen.GeometricAnalysis.SheetBoundaryAnalysisBuilder)NXObjectManager.Get(sheetBoundaryBuilder);
         }
 
+#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.AnalysisObjectCollectionEx is built from its other declaration in this class
         /// <summary>
         /// The owner's Tag is the only thing this object uses from it.
         /// </summary>
@@ -247,7 +266,9 @@ namespace NXOpen.GeometricAnalysis
         {
             m_owner = owner;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.Tag is built from its other declaration in this class
         /// <summary>
         /// Reads through the owner on every access. The value is the owning collection's owner tag,
         /// not a tag of this object.
@@ -256,7 +277,9 @@ namespace NXOpen.GeometricAnalysis
         {
             get { return m_owner.Tag; }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.initialize is built from its other declaration in this class
         /// <summary>
         /// Only base initialization runs; there are no child objects to set up.
         /// </summary>
@@ -264,5 +287,6 @@ namespace NXOpen.GeometricAnalysis
         {
             base.initialize();
         }
+#endif
     }
 }

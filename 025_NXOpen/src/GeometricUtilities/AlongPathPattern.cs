@@ -114,7 +114,7 @@ public class AlongPathPattern : TaggedObject, IComponentBuilder
     /// <summary>
     /// Returns or sets property XPath
     /// </summary>
-    public NXOpen.GeometricUtilities.Section XPath
+    public NXOpen.Section XPath
     {
         get
         {
@@ -125,13 +125,13 @@ public class AlongPathPattern : TaggedObject, IComponentBuilder
             if (_retVal != 0) throw NXException.Create(_retVal);
             // Here the native getter returns a Tag directly, so it is handed to
             // NXObjectManager.Get without the JAM.Lookup step the spacing getters need.
-            return ((NXOpen.GeometricUtilities.Section)NXObjectManager.Get(_result));
+            return ((NXOpen.Section)NXObjectManager.Get(_result));
         }
         set
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            NXOpen.GeometricUtilities.Section _localxPath = value;
+            NXOpen.Section _localxPath = value;
             // A null section is sent as Tag.Null instead of raising NullReferenceException, so the
             // native builder decides whether an empty path is acceptable and reports any objection
             // through the return code.
@@ -172,7 +172,7 @@ public class AlongPathPattern : TaggedObject, IComponentBuilder
     /// <summary>
     /// Returns or sets property YDirection
     /// </summary>
-    public NXOpen.GeometricUtilities.Direction YDirection
+    public NXOpen.Direction YDirection
     {
         get
         {
@@ -181,13 +181,13 @@ public class AlongPathPattern : TaggedObject, IComponentBuilder
             NXOpen.Tag _result;
             int _retVal = JA_ALONG_PATH_PATTERN_get_YDirection(JAM.Lookup(this.Tag), out _result);
             if (_retVal != 0) throw NXException.Create(_retVal);
-            return ((NXOpen.GeometricUtilities.Direction)NXObjectManager.Get(_result));
+            return ((NXOpen.Direction)NXObjectManager.Get(_result));
         }
         set
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            NXOpen.GeometricUtilities.Direction _localyDirection = value;
+            NXOpen.Direction _localyDirection = value;
             // Null becomes Tag.Null, just as in the path setters, so assigning null does not throw
             // here.
             int _retVal = JA_ALONG_PATH_PATTERN_set_YDirection(JAM.Lookup(this.Tag), _localyDirection == null ? NXOpen.Tag.Null : _localyDirection.Tag);
@@ -242,7 +242,7 @@ public class AlongPathPattern : TaggedObject, IComponentBuilder
     /// <summary>
     /// Returns or sets property YPath
     /// </summary>
-    public NXOpen.GeometricUtilities.Section YPath
+    public NXOpen.Section YPath
     {
         get
         {
@@ -251,13 +251,13 @@ public class AlongPathPattern : TaggedObject, IComponentBuilder
             NXOpen.Tag _result;
             int _retVal = JA_ALONG_PATH_PATTERN_get_YPath(JAM.Lookup(this.Tag), out _result);
             if (_retVal != 0) throw NXException.Create(_retVal);
-            return ((NXOpen.GeometricUtilities.Section)NXObjectManager.Get(_result));
+            return ((NXOpen.Section)NXObjectManager.Get(_result));
         }
         set
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            NXOpen.GeometricUtilities.Section _localyPath = value;
+            NXOpen.Section _localyPath = value;
             int _retVal = JA_ALONG_PATH_PATTERN_set_YPath(JAM.Lookup(this.Tag), _localyPath == null ? NXOpen.Tag.Null : _localyPath.Tag);
             if (_retVal != 0) throw NXException.Create(_retVal);
         }

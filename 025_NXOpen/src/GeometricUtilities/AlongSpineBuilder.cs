@@ -80,7 +80,7 @@ public class AlongSpineBuilder : TaggedObject, IComponentBuilder
     /// <exception cref="NXException">
     /// Thrown when the native call fails.
     /// </exception>
-    public void SetFeatureSpine(NXOpen.GeometricUtilities.Section featureSpine)
+    public void SetFeatureSpine(NXOpen.Section featureSpine)
     {
         JAM.StartCall();
             JAM.SetLicenseContext();
@@ -128,7 +128,7 @@ public class AlongSpineBuilder : TaggedObject, IComponentBuilder
     /// <summary>
     /// Returns property FeatureSpine
     /// </summary>
-    public NXOpen.GeometricUtilities.Section FeatureSpine
+    public NXOpen.Section FeatureSpine
     {
         get
         {
@@ -140,14 +140,14 @@ public class AlongSpineBuilder : TaggedObject, IComponentBuilder
             // The feature spine is read through this property but written through SetFeatureSpine,
             // since the property has no setter; the handle is mapped back with JAM.Lookup before
             // the wrapper is found.
-            return ((NXOpen.GeometricUtilities.Section)NXObjectManager.Get(JAM.Lookup(_result)));
+            return ((NXOpen.Section)NXObjectManager.Get(JAM.Lookup(_result)));
         }
     }
 
     /// <summary>
     /// Returns property Spine
     /// </summary>
-    public NXOpen.GeometricUtilities.Section Spine
+    public NXOpen.Section Spine
     {
         get
         {
@@ -158,7 +158,7 @@ public class AlongSpineBuilder : TaggedObject, IComponentBuilder
             if (_retVal != 0) throw NXException.Create(_retVal);
             // Spine is a separate section from FeatureSpine, comes from a different native getter,
             // and has no setter at all.
-            return ((NXOpen.GeometricUtilities.Section)NXObjectManager.Get(JAM.Lookup(_result)));
+            return ((NXOpen.Section)NXObjectManager.Get(JAM.Lookup(_result)));
         }
     }
 

@@ -179,7 +179,7 @@ namespace NXOpen.GeometricUtilities
         /// <summary>Gets the <see cref="NXOpen.GeometricUtilities.BlendSetbackBuilder.Face"/> for the given blend builder
         /// <para>Created in NX3.0.1.</para>
         /// </summary>        
-        public NXOpen.GeometricUtilities.ScCollector Face
+        public NXOpen.ScCollector Face
         {
             get
             {
@@ -193,7 +193,7 @@ namespace NXOpen.GeometricUtilities
                 }    
                 // Face has no setter. If the wrapper found for the pointer is not a ScCollector,
                 // the cast throws InvalidCastException.
-                return (NXOpen.GeometricUtilities.ScCollector)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(face));
+                return (NXOpen.ScCollector)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(face));
             }
         }
 

@@ -430,7 +430,7 @@ namespace NXOpen.GeometricUtilities
         ///</para>
         /// </summary>
         ///<exception cref="NXOpen.NXException"> </exception>
-        public  NXOpen.GeometricUtilities.SelectFace  PerpendicularFace
+        public  NXOpen.SelectFace  PerpendicularFace
         {
             get
             {
@@ -440,7 +440,7 @@ namespace NXOpen.GeometricUtilities
                 if (__jaResultSwigHelper != 0) throw NXException.Create(__jaResultSwigHelper);
                 // Unlike the other sub-object getters, this lookup also passes a class name string
                 // to NXObjectManager.Get before the cast to SelectFace.
-                return (NXOpen.GeometricUtilities.SelectFace) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__jaResult), "NXOpen.SelectFace");
+                return (NXOpen.SelectFace) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__jaResult), "NXOpen.SelectFace");
             }
         }
 

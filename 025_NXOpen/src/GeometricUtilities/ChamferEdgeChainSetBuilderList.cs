@@ -150,7 +150,7 @@ namespace NXOpen.GeometricUtilities
         ///</summary>
         ///<param name="index"></param>
         ///<param name="deleteOption">Delete/Dissociate behavior for the selected objects</param>
-        public void Erase(int index, NXOpen.GeometricUtilities.ObjectList.DeleteOption deleteOption)
+        public void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -183,7 +183,7 @@ namespace NXOpen.GeometricUtilities
         ///</summary>
         ///<param name="obj">The object to be removed from this ChamferEdgeChainSetBuilderList.</param>
         ///<param name="deleteOption">Delete/Dissociate behavior for the selected objects</param>
-        public void Erase(NXOpen.GeometricUtilities.ChamferEdgeChainSetBuilder obj, NXOpen.GeometricUtilities.ObjectList.DeleteOption deleteOption)
+        public void Erase(NXOpen.GeometricUtilities.ChamferEdgeChainSetBuilder obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -214,7 +214,7 @@ namespace NXOpen.GeometricUtilities
         /// Erases all objects in this ChamferEdgeChainSetBuilderList.
         ///</summary>
         ///<param name="deleteOption">Delete/Dissociate behavior for the selected objects</param>
-        public void Clear(NXOpen.GeometricUtilities.ObjectList.DeleteOption deleteOption)
+        public void Clear(NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -414,19 +414,19 @@ namespace NXOpen.GeometricUtilities
         extern static int NXOpen_GeometricUtilities_ChamferEdgeChainSetBuilderList_Erase_m4_p1I3p2callp3(IntPtr objectList, int index);
         [DllImport ("libpart", EntryPoint="X7JA_OBJECT_LIST_erase", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
-        extern static int NXOpen_GeometricUtilities_ChamferEdgeChainSetBuilderList_Erase_m4_0_p1I3p2p3cal_I4_p4_I4_p5(IntPtr objectList, int index, NXOpen.GeometricUtilities.ObjectList.DeleteOption deleteOption);
+        extern static int NXOpen_GeometricUtilities_ChamferEdgeChainSetBuilderList_Erase_m4_0_p1I3p2p3cal_I4_p4_I4_p5(IntPtr objectList, int index, NXOpen.ObjectList.DeleteOption deleteOption);
         [DllImport ("libpart", EntryPoint="X8JA_OBJECT_LIST_erase", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         extern static int NXOpen_GeometricUtilities_ChamferEdgeChainSetBuilderList_Erase_m4_e1p2callp3(IntPtr objectList, Tag obj);
         [DllImport ("libpart", EntryPoint="X9JA_OBJECT_LIST_erase", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
-        extern static int NXOpen_GeometricUtilities_ChamferEdgeChainSetBuilderList_Erase_m4_e0_p1cal_I4_p2_I4_p3cal_I4_p4_I4_p5(IntPtr objectList, Tag obj, NXOpen.GeometricUtilities.ObjectList.DeleteOption deleteOption);
+        extern static int NXOpen_GeometricUtilities_ChamferEdgeChainSetBuilderList_Erase_m4_e0_p1cal_I4_p2_I4_p3cal_I4_p4_I4_p5(IntPtr objectList, Tag obj, NXOpen.ObjectList.DeleteOption deleteOption);
         [DllImport ("libpart", EntryPoint="X10JA_OBJECT_LIST_clear", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         extern static int NXOpen_GeometricUtilities_ChamferEdgeChainSetBuilderList_Clear_m18_ml18callp2(IntPtr objectList);
         [DllImport ("libpart", EntryPoint="X11JA_OBJECT_LIST_clear", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
-        extern static int NXOpen_GeometricUtilities_ChamferEdgeChainSetBuilderList_Clear_m18_0_ml18cal_I4_p2_I4_p3(IntPtr objectList, NXOpen.GeometricUtilities.ObjectList.DeleteOption deleteOption);
+        extern static int NXOpen_GeometricUtilities_ChamferEdgeChainSetBuilderList_Clear_m18_0_ml18cal_I4_p2_I4_p3(IntPtr objectList, NXOpen.ObjectList.DeleteOption deleteOption);
         /// <summary>
         /// numObjects and objects are both outputs, and GetContents reads them only after the
         /// status check.

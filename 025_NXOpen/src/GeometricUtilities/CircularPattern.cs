@@ -59,7 +59,7 @@ namespace NXOpen.GeometricUtilities
         /// <br> Deprecated in NX8.0.0.  Use GeometricUtilities::CircularPattern::RotationCenter instead.</br>
         /// </summary>
         [System.Obsolete("Deprecated in NX8.0.0.  Use GeometricUtilities.CircularPattern.RotationCenter instead.")]
-        public NXOpen.GeometricUtilities.SelectNXObject CenterPoint
+        public NXOpen.SelectNXObject CenterPoint
         {
             get
             {
@@ -72,7 +72,7 @@ namespace NXOpen.GeometricUtilities
                 }
                 // This lookup passes an explicit type name, unlike the other child builders here,
                 // so the object manager builds the wrapper under that name.
-                return (NXOpen.GeometricUtilities.SelectNXObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(point), "NXOpen.SelectNXObject");
+                return (NXOpen.SelectNXObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(point), "NXOpen.SelectNXObject");
             }
         }
 

@@ -6,7 +6,7 @@ namespace NXOpen.GeometricUtilities
     /// NXException. No state is kept on the managed side, so each read reflects the current native
     /// value.
     /// </summary>
-    public class ConicCrossSection : TaggedObject, IComponentBuilder
+    public partial class ConicCrossSection : TaggedObject, IComponentBuilder
     {
         /// <summary>
         /// All imports share the same form: Cdecl calling convention, ANSI strings and
@@ -388,7 +388,7 @@ namespace NXOpen.GeometricUtilities
         /// before the object manager resolves the LawBuilder, and the other law control getters
         /// repeat this two-step lookup.
         /// </summary>
-        public NXOpen.LawBuilder DepthLawControl
+        public NXOpen.GeometricUtilities.LawBuilder DepthLawControl
         {
             get
             {
@@ -399,7 +399,7 @@ namespace NXOpen.GeometricUtilities
                      throw NXException.Create(ex__);
                 // The cast assumes the looked-up object is a LawBuilder. Any other type would
                 // throw InvalidCastException here rather than an NXException.
-                return (NXOpen.LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(lawControl));
+                return (NXOpen.GeometricUtilities.LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(lawControl));
             }
         }
         /// <summary>
@@ -456,7 +456,7 @@ namespace NXOpen.GeometricUtilities
         /// This uses the same pointer-to-tag lookup as DepthLawControl. It returns the law builder
         /// for the first offset.
         /// </summary>
-        public NXOpen.LawBuilder FirstLawControl
+        public NXOpen.GeometricUtilities.LawBuilder FirstLawControl
         {
             get
             {
@@ -465,7 +465,7 @@ namespace NXOpen.GeometricUtilities
                 int ex__ = JA_CONIC_CROSS_SECTION_get_first_law_control(this.Tag, out lawControl);
                 if (ex__ != 0)
                      throw NXException.Create(ex__);
-                return (NXOpen.LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(lawControl));
+                return (NXOpen.GeometricUtilities.LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(lawControl));
             }
         }
         /// <summary>
@@ -538,7 +538,7 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(rho);
             }
         }
-        public NXOpen.LawBuilder RhoLawControl
+        public NXOpen.GeometricUtilities.LawBuilder RhoLawControl
         {
             get
             {
@@ -547,7 +547,7 @@ namespace NXOpen.GeometricUtilities
                 int ex__ = JA_CONIC_CROSS_SECTION_get_rho_law_control(this.Tag, out lawControl);
                 if (ex__ != 0)
                      throw NXException.Create(ex__);
-                return (NXOpen.LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(lawControl));
+                return (NXOpen.GeometricUtilities.LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(lawControl));
             }
         }
         /// <summary>
@@ -602,7 +602,7 @@ namespace NXOpen.GeometricUtilities
         /// <summary>
         /// Returns the law builder for the second offset through the same pointer-to-tag lookup.
         /// </summary>
-        public NXOpen.LawBuilder SecondLawControl
+        public NXOpen.GeometricUtilities.LawBuilder SecondLawControl
         {
             get
             {
@@ -611,7 +611,7 @@ namespace NXOpen.GeometricUtilities
                 int ex__ = JA_CONIC_CROSS_SECTION_get_second_law_control(this.Tag, out lawControl);
                 if (ex__ != 0)
                      throw NXException.Create(ex__);
-                return (NXOpen.LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(lawControl));
+                return (NXOpen.GeometricUtilities.LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(lawControl));
             }
         }
         /// <summary>
@@ -673,7 +673,7 @@ namespace NXOpen.GeometricUtilities
         /// Returns the law builder for shape skew through the same lookup as the other law
         /// controls.
         /// </summary>
-        public NXOpen.LawBuilder ShapeSkewLawControl
+        public NXOpen.GeometricUtilities.LawBuilder ShapeSkewLawControl
         {
             get
             {
@@ -682,7 +682,7 @@ namespace NXOpen.GeometricUtilities
                 int ex__ = JA_CONIC_CROSS_SECTION_get_shape_skew_law_control(this.Tag, out lawControl);
                 if (ex__ != 0)
                      throw NXException.Create(ex__);
-                return (NXOpen.LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(lawControl));
+                return (NXOpen.GeometricUtilities.LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(lawControl));
             }
         }
         public NXOpen.GeometricUtilities.ConicCrossSection.ShapeSkewMethod ShapeSkewOption

@@ -20,9 +20,10 @@ namespace NXOpen.GeometricUtilities
     /// than a conic-specific one. Options and values live only on the native side, so two reads in
     /// a row can differ if other code changes the section in between.
     /// </summary>
-    public class ConicCrossSection : TaggedObject, IComponentBuilder
+    public partial class ConicCrossSection : TaggedObject, IComponentBuilder
     {
         #region Limited Public API
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetFirstOffset is built from its other declaration in this class
         /// <summary>
         /// Because the Obsolete flag is false, callers still compile and get only a warning. The
         /// string goes to the native object as the new first offset value, and the same offset is
@@ -56,7 +57,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetSecondOffset is built from its other declaration in this class
         /// <summary>
         /// Works like SetFirstOffset, step for step, but sends the text to the second offset entry
         /// point. The same value can also be reached through SecondOffset as an Expression.
@@ -77,7 +80,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetRho is built from its other declaration in this class
         /// <summary>
         /// Sends the text as the rho value with the same locale-string conversion, free and error
         /// check as the two offset setters above. Rho can also be read as an Expression through the
@@ -99,7 +104,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlConstantFirstOffset is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the constant law control that's used 
         /// as the first offset value
@@ -127,7 +134,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlFirstOffsetStartRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the start point of the constant law control 
         /// that's used as the first offset value
@@ -148,7 +157,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlFirstOffsetEndRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the end point of the constant law control 
         /// that's used as the first offset value
@@ -168,7 +179,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlConstantSecondOffset is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the constant law control that's used 
         /// as the second offset value
@@ -189,7 +202,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlSecondOffsetStartRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the start point of the constant law control 
         /// that's used as the second offset value
@@ -209,7 +224,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlSecondOffsetEndRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the end point of the constant law control 
         /// that's used as the second offset value
@@ -229,7 +246,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlConstantRho is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the constant law control that's used 
         /// as the rho value
@@ -249,7 +268,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlRhoStartRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the start point of the constant law control 
         /// that's used as the rho value
@@ -269,7 +290,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlRhoEndRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the end point of the constant law control 
         /// that's used as the rho value
@@ -288,7 +311,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlConstantDepth is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the constant law control that's used 
         /// as the depth value
@@ -308,7 +333,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlDepthStartRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the start point of the constant law control 
         /// that's used as the depth value
@@ -327,7 +354,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlDepthEndRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the end point of the constant law control 
         /// that's used as the depth value
@@ -346,7 +375,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlConstantShapeSkew is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the constant law control that's used 
         /// as the shapeSkew value
@@ -366,7 +397,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlShapeSkewStartRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the start point of the constant law control 
         /// that's used as the shapeSkew value
@@ -386,7 +419,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlShapeSkewEndRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the end point of the constant law control 
         /// that's used as the shapeSkew value
@@ -406,7 +441,9 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
+#endif
       
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.ConicMethod is built from its other declaration in this class
         /// <summary>
         /// Returns conic define method. 
         /// </summary>
@@ -444,6 +481,8 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.Depth is built from its other declaration in this class
         /// <summary>
         /// Returns depth expression.
         /// </summary>
@@ -467,6 +506,8 @@ namespace NXOpen.GeometricUtilities
                 return ((Expression)NXOpen.Utilities.NXObjectManager.Get(depthTaggedAttribute));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.DepthLawControl is built from its other declaration in this class
         /// <summary>
         /// Returns depth law control value, if exists.
         /// </summary>
@@ -488,7 +529,9 @@ namespace NXOpen.GeometricUtilities
                 return ((LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(depthLawControlTaggedAttribute)));
             }
         }
+#endif
               
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.DepthOption is built from its other declaration in this class
         /// <summary>
         /// Returns specified depth option value. 
         /// </summary>
@@ -521,6 +564,8 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.FirstConstraintCurveCollector is built from its other declaration in this class
         /// <summary>
         /// Returns first constraint curve collector. 
         /// </summary>
@@ -554,6 +599,8 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.FirstLawControl is built from its other declaration in this class
         /// <summary>
         /// Returns first law control value, if it exists. 
         /// </summary>
@@ -573,6 +620,8 @@ namespace NXOpen.GeometricUtilities
                 return ((LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(taggedAttribute)));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.FirstOffset is built from its other declaration in this class
         /// <summary>
         /// Returns first offset expression. 
         /// </summary>
@@ -592,7 +641,9 @@ namespace NXOpen.GeometricUtilities
                 return ((Expression)NXOpen.Utilities.NXObjectManager.Get(offsetTaggedAttribute));
             }
         }
+#endif
               
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.FirstOffsetOption is built from its other declaration in this class
         /// <summary>
         /// Returns specified first offset option value. 
         /// </summary>
@@ -625,6 +676,8 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.OffsetSkewRatio is built from its other declaration in this class
         /// <summary>
         /// Returns offset skew ratio expression. 
         /// </summary>
@@ -644,6 +697,8 @@ namespace NXOpen.GeometricUtilities
                 return ((Expression)NXOpen.Utilities.NXObjectManager.Get(offsetSkewRatioTaggedAttribute));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.Rho is built from its other declaration in this class
         /// <summary>
         /// Returns rho expression. 
         /// </summary>
@@ -662,6 +717,8 @@ namespace NXOpen.GeometricUtilities
                 return ((Expression)NXOpen.Utilities.NXObjectManager.Get(rhoTaggedAttribute));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.RhoLawControl is built from its other declaration in this class
         /// <summary>
         /// Returns rho law control value, if it exists. 
         /// </summary>
@@ -681,7 +738,9 @@ namespace NXOpen.GeometricUtilities
                 return ((LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(rhoLawControlTaggedAttribute)));
             }
         }
+#endif
               
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.RhoOption is built from its other declaration in this class
         /// <summary>
         /// Returns specified rho option value. 
         /// </summary>
@@ -714,6 +773,8 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SecondConstraintCurveCollector is built from its other declaration in this class
         /// <summary>
         /// Returns second constraint curve collector. 
         /// </summary>
@@ -745,6 +806,8 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SecondLawControl is built from its other declaration in this class
         /// <summary>
         /// Returns second law control value, if it exists. 
         /// </summary>
@@ -764,6 +827,8 @@ namespace NXOpen.GeometricUtilities
                 return ((LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(taggedAttribute)));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SecondOffset is built from its other declaration in this class
         /// <summary>
         /// Returns second offset expression. 
         /// </summary>
@@ -782,7 +847,9 @@ namespace NXOpen.GeometricUtilities
                 return ((Expression)NXOpen.Utilities.NXObjectManager.Get(offsetTaggedAttribute));
             }
         }
+#endif
               
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SecondOffsetOption is built from its other declaration in this class
         /// <summary>
         /// Returns specified second offset option value. 
         /// </summary>
@@ -814,6 +881,8 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.ShapeSkew is built from its other declaration in this class
         /// <summary>
         /// Returns shape skew expression. 
         /// </summary>
@@ -833,6 +902,8 @@ namespace NXOpen.GeometricUtilities
                 return ((Expression)NXOpen.Utilities.NXObjectManager.Get(skewTaggedAttribute));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.ShapeSkewLawControl is built from its other declaration in this class
         /// <summary>
         /// Returns shape skew law control value, if exists. 
         /// </summary>
@@ -852,7 +923,9 @@ namespace NXOpen.GeometricUtilities
                 return ((LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(shapeSkewLawControlTaggedAttribute)));
             }
         }
+#endif
               
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.ShapeSkewOption is built from its other declaration in this class
         /// <summary>
         /// Returns specified shape skew option value. 
         /// </summary>
@@ -883,6 +956,8 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.TransitionLinkFlag is built from its other declaration in this class
         /// <summary>
         /// Returns transition link flag. 
         /// </summary>
@@ -916,7 +991,9 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.Validate is built from its other declaration in this class
         /// <summary>
         /// Checks all of the parameters of the ConicCrossSection to insure that they are within specified ranges. 
         /// </summary>
@@ -938,7 +1015,9 @@ namespace NXOpen.GeometricUtilities
             // err is known to be 0.
             return valid;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.DefineMethod is built from its other declaration in this class
         /// <summary>
         /// Defines method for defining conic section.
         /// </summary>
@@ -952,7 +1031,9 @@ namespace NXOpen.GeometricUtilities
             BoundaryPlusRho = 1,
             CenterPlusRho = 2 
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.DepthMethod is built from its other declaration in this class
         /// <summary>
         /// Defines method for defining depth option.
         /// </summary>
@@ -966,7 +1047,9 @@ namespace NXOpen.GeometricUtilities
             Constant = 0,
             Law = 1 
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.OffsetMethod is built from its other declaration in this class
         /// <summary>
         /// Defines method for defining offset option.
         /// </summary>
@@ -978,7 +1061,9 @@ namespace NXOpen.GeometricUtilities
             Constant = 0,
             Law = 1 
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.RhoMethod is built from its other declaration in this class
         /// <summary>
         /// Defines method for defining rho option.
         /// </summary>
@@ -991,7 +1076,9 @@ namespace NXOpen.GeometricUtilities
             Law = 1,
             AutoEllipse = 2 
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.ShapeSkewMethod is built from its other declaration in this class
         /// <summary>
         /// Defines method for shape skew option.
         /// </summary>
@@ -1003,9 +1090,11 @@ namespace NXOpen.GeometricUtilities
             Constant = 0,
             Law = 1 
         }
+#endif
         #endregion
         #region Plumbing
 
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.ConicCrossSection is built from its other declaration in this class
         /// <summary>
         /// Being protected internal, it cannot be called by outside scripts unless they derive from
         /// the class, so instances are normally obtained from library code.
@@ -1013,6 +1102,8 @@ namespace NXOpen.GeometricUtilities
         protected internal ConicCrossSection()
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.initialize is built from its other declaration in this class
         /// <summary>
         /// Runs the base TaggedObject setup; this class adds no setup of its own.
         /// </summary>
@@ -1020,10 +1111,12 @@ namespace NXOpen.GeometricUtilities
         {
             base.initialize();
         }     
+#endif
         #region PInvoke
 
         #pragma warning disable 1591
 
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_first_offset is built from its other declaration in this class
         /// <summary>
         /// Every import is Cdecl with an ANSI character set and returns an int error code that the
         /// wrappers check. SuppressUnmanagedCodeSecurity skips the runtime's security stack walk on
@@ -1032,15 +1125,21 @@ namespace NXOpen.GeometricUtilities
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_first_offset", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_first_offset(Tag section, IntPtr offset);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_second_offset is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_second_offset", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_second_offset(Tag section, IntPtr offset);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_rho is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_rho", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_rho(Tag section, IntPtr rho);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_law_control_constant_first_offset is built from its other declaration in this class
         /// <summary>
         /// The law-control text setters all take the section tag and a raw text pointer; the
         /// pointer is only valid until the wrapper frees it after the call.
@@ -1048,63 +1147,93 @@ namespace NXOpen.GeometricUtilities
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_law_control_constant_first_offset", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_law_control_constant_first_offset(Tag section, IntPtr radius);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_law_control_first_offset_start_radius is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_law_control_first_offset_start_radius", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_law_control_first_offset_start_radius(Tag section, IntPtr radius);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_law_control_first_offset_end_radius is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_law_control_first_offset_end_radius", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_law_control_first_offset_end_radius(Tag section, IntPtr radius);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_law_control_constant_second_offset is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_law_control_constant_second_offset", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_law_control_constant_second_offset(Tag section, IntPtr radius);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_law_control_second_offset_start_radius is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_law_control_second_offset_start_radius", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_law_control_second_offset_start_radius(Tag section, IntPtr radius);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_law_control_second_offset_end_radius is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_law_control_second_offset_end_radius", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_law_control_second_offset_end_radius(Tag section, IntPtr radius);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_law_control_constant_rho is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_law_control_constant_rho", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_law_control_constant_rho(Tag section, IntPtr radius);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_law_control_rho_start_radius is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_law_control_rho_start_radius", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_law_control_rho_start_radius(Tag section, IntPtr radius);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_law_control_rho_end_radius is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_law_control_rho_end_radius", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_law_control_rho_end_radius(Tag section, IntPtr radius);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_law_control_constant_depth is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_law_control_constant_depth", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_law_control_constant_depth(Tag section, IntPtr radius);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_law_control_depth_start_radius is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_law_control_depth_start_radius", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_law_control_depth_start_radius(Tag section, IntPtr radius);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_law_control_depth_end_radius is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_law_control_depth_end_radius", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_law_control_depth_end_radius(Tag section, IntPtr radius);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_law_control_constant_shape_skew is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_law_control_constant_shape_skew", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_law_control_constant_shape_skew(Tag section, IntPtr radius);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_law_control_shape_skew_start_radius is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_law_control_shape_skew_start_radius", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_law_control_shape_skew_start_radius(Tag section, IntPtr radius);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_law_control_shape_skew_end_radius is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_law_control_shape_skew_end_radius", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_law_control_shape_skew_end_radius(Tag section, IntPtr radius);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_conic_method is built from its other declaration in this class
         /// <summary>
         /// Enum out parameters are marshaled by their underlying integer, so native code writes the
         /// raw number into the managed enum.
@@ -1112,11 +1241,15 @@ namespace NXOpen.GeometricUtilities
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_conic_method", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_conic_method(Tag section, out ConicCrossSection.DefineMethod method);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_conic_method is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_conic_method", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_conic_method(Tag section, ConicCrossSection.DefineMethod method);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_depth is built from its other declaration in this class
         /// <summary>
         /// Expression-valued getters receive a Tag directly, while the law-control getters further
         /// down receive an IntPtr that needs JAM.Lookup.
@@ -1124,7 +1257,9 @@ namespace NXOpen.GeometricUtilities
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_depth", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_depth(Tag section, out Tag depth);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_depth_law_control is built from its other declaration in this class
         /// <summary>
         /// The law control comes back as a raw pointer rather than a Tag, which is why
         /// DepthLawControl calls JAM.Lookup before NXObjectManager.Get.
@@ -1132,110 +1267,162 @@ namespace NXOpen.GeometricUtilities
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_depth_law_control", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_depth_law_control(Tag section, out IntPtr lawControl);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_depth_option is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_depth_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_depth_option(Tag section, out ConicCrossSection.DepthMethod method);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_depth_option is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_depth_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_depth_option(Tag section, ConicCrossSection.DepthMethod method);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_first_constraint_curve_collector is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_first_constraint_curve_collector", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_first_constraint_curve_collector(Tag section, out Tag collector);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_first_constraint_curve_collector is built from its other declaration in this class
         /// <summary>
         /// Receives only a tag, which is Tag.Null when the managed setter was given null.
         /// </summary>
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_first_constraint_curve_collector", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_first_constraint_curve_collector(Tag section, Tag collector);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_first_law_control is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_first_law_control", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_first_law_control(Tag section, out IntPtr lawControl);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_first_offset is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_first_offset", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_first_offset(Tag section, out Tag offset);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_first_offset_option is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_first_offset_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_first_offset_option(Tag section, out ConicCrossSection.OffsetMethod method);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_first_offset_option is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_first_offset_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_first_offset_option(Tag section, ConicCrossSection.OffsetMethod method);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_offset_skew_ratio is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_offset_skew_ratio", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_offset_skew_ratio(Tag section, out Tag offsetSkewRatio);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_rho is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_rho", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_rho(Tag section, out Tag rho);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_rho_law_control is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_rho_law_control", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_rho_law_control(Tag section, out IntPtr lawControl);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_rho_option is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_rho_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_rho_option(Tag section, out ConicCrossSection.RhoMethod method);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_rho_option is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_rho_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_rho_option(Tag section, ConicCrossSection.RhoMethod method);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_second_constraint_curve_collector is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_second_constraint_curve_collector", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_second_constraint_curve_collector(Tag section, out Tag collector);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_second_constraint_curve_collector is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_second_constraint_curve_collector", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_second_constraint_curve_collector(Tag section, Tag collector);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_second_law_control is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_second_law_control", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_second_law_control(Tag section, out IntPtr lawControl);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_second_offset is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_second_offset", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_second_offset(Tag section, out Tag offset);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_second_offset_option is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_second_offset_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_second_offset_option(Tag section, out ConicCrossSection.OffsetMethod method);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_second_offset_option is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_second_offset_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_second_offset_option(Tag section, ConicCrossSection.OffsetMethod method);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_shape_skew is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_shape_skew", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_shape_skew(Tag section, out Tag skew);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_shape_skew_law_control is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_shape_skew_law_control", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_shape_skew_law_control(Tag section, out IntPtr lawControl);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_shape_skew_option is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_shape_skew_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_shape_skew_option(Tag section, out ConicCrossSection.ShapeSkewMethod method);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_shape_skew_option is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_shape_skew_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_shape_skew_option(Tag section, ConicCrossSection.ShapeSkewMethod method);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_get_transition_link_flag is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_get_transition_link_flag", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_get_transition_link_flag(Tag section, [MarshalAs(UnmanagedType.U1)] out bool transitionLinkFlag);
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_CONIC_CROSS_SECTION_set_transition_link_flag is built from its other declaration in this class
         [DllImport("libblend", EntryPoint = "XJA_CONIC_CROSS_SECTION_set_transition_link_flag", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONIC_CROSS_SECTION_set_transition_link_flag(Tag section, bool transitionLinkFlag);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.JA_ICOMPONENT_BUILDER_validate is built from its other declaration in this class
         /// <summary>
         /// Lives in libpart rather than libblend, matching the IComponentBuilder validation shared
         /// by builders of many kinds; the result is read as a one-byte bool.
@@ -1243,6 +1430,7 @@ namespace NXOpen.GeometricUtilities
         [DllImport("libpart", EntryPoint = "XJA_ICOMPONENT_BUILDER_validate", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ICOMPONENT_BUILDER_validate(Tag iComponentBuilder, [MarshalAs(UnmanagedType.U1)] out bool result);
+#endif
 
         #pragma warning restore 1591
 

@@ -9,7 +9,7 @@ namespace NXOpen.GeometricUtilities
     /// <summary>
     /// Curve extension component builder.
     /// </summary>
-    public class CurveExtendData : NXOpen.TaggedObject, NXOpen.IComponentBuilder
+    public class CurveExtendData : NXOpen.TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
         /// <summary>
         /// Represents the limit options

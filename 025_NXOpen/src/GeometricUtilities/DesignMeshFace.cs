@@ -14,7 +14,7 @@ namespace NXOpen.GeometricUtilities
     /// <para>Represents an individual face of a design mesh.</para>
     /// <para>   To obtain an instance of this class, refer to <see cref="NXOpen.GeometricUtilities.DesignMeshBody" /> .</para>
     /// </summary>
-    public class DesignMeshFace : NXOpen.GeometricUtilities.DisplayableObject
+    public class DesignMeshFace : NXOpen.DisplayableObject
     {
         #region Methods
 

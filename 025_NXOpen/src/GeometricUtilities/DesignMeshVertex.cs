@@ -15,7 +15,7 @@ namespace NXOpen.GeometricUtilities
     /// <para>Represents an individual vertex of a design mesh.</para>
     /// <para>   To obtain an instance of this class, refer to <see cref="NXOpen.GeometricUtilities.DesignMeshBody" /> .</para>
     /// </summary>
-    public class DesignMeshVertex : NXOpen.GeometricUtilities.DisplayableObject
+    public class DesignMeshVertex : NXOpen.DisplayableObject
     {
         #region Methods
 

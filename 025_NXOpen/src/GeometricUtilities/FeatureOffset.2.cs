@@ -15,7 +15,7 @@ namespace NXOpen.GeometricUtilities
     /// <par>
     /// Created in NX8.5.0.
     /// </par>
-    public class FeatureOffset : TaggedObject, IComponentBuilder
+    public partial class FeatureOffset : TaggedObject, IComponentBuilder
     {
         /// <summary>
         /// The expression text is passed as a locale-encoded native string that the caller frees

@@ -14,33 +14,52 @@ namespace NXOpen.GeometricUtilities
 
     public partial class FeatureOffset : TaggedObject, IComponentBuilder
     {
+#if NXOPEN_REPEAT // repeat: FeatureOffset.JA_FEATURE_OFFSET_set_start_offset is built from its other declaration in this class
         [DllImport("libjafeatures", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_FEATURE_OFFSET_set_start_offset"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_OFFSET_set_start_offset(Tag offset, IntPtr valueExpression);
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureOffset.JA_FEATURE_OFFSET_set_end_offset is built from its other declaration in this class
         [DllImport("libjafeatures", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_FEATURE_OFFSET_set_end_offset"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_OFFSET_set_end_offset(Tag offset, IntPtr valueExpression);
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureOffset.JA_FEATURE_OFFSET_get_end_offset is built from its other declaration in this class
         [DllImport("libjafeatures", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_FEATURE_OFFSET_get_end_offset"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_OFFSET_get_end_offset(Tag offset, out Tag valueExpression);
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureOffset.JA_FEATURE_OFFSET_get_option is built from its other declaration in this class
         [DllImport("libjafeatures", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_FEATURE_OFFSET_get_option"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_OFFSET_get_option(Tag offset, out Type offsetType);
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureOffset.JA_FEATURE_OFFSET_set_option is built from its other declaration in this class
         [DllImport("libjafeatures", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_FEATURE_OFFSET_set_option"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_OFFSET_set_option(Tag offset, Type offsetType);
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureOffset.JA_FEATURE_OFFSET_get_start_offset is built from its other declaration in this class
         [DllImport("libjafeatures", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_FEATURE_OFFSET_get_start_offset"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_OFFSET_get_start_offset(Tag offset, out Tag valueExpression);
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureOffset.JA_ICOMPONENT_BUILDER_validate is built from its other declaration in this class
         /// <summary>
         /// The validate function lives in libpart under a shared IComponentBuilder name, with the
         /// bool marshalled as one byte through UnmanagedType.U1.
         /// </summary>
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_ICOMPONENT_BUILDER_validate"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ICOMPONENT_BUILDER_validate(Tag iComponentBuilder, [MarshalAs(UnmanagedType.U1)] out bool result);
+#endif
+#if NXOPEN_REPEAT // repeat: FeatureOffset.FeatureOffset is built from its other declaration in this class
         protected internal FeatureOffset()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureOffset.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureOffset.SetStartOffset is built from its other declaration in this class
         /// <summary>
         /// The locale string is freed in both branches. Without the free before the throw, a
         /// failing native call would leak the unmanaged buffer.
@@ -61,7 +80,9 @@ namespace NXOpen.GeometricUtilities
             }
             NXOpen.Utilities.JAM.FreeLocaleString(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureOffset.SetEndOffset is built from its other declaration in this class
         /// <summary>
         /// Mirrors SetStartOffset but calls the native end-offset setter, and frees the locale
         /// string in the same two places.
@@ -80,7 +101,9 @@ namespace NXOpen.GeometricUtilities
             }
             NXOpen.Utilities.JAM.FreeLocaleString(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureOffset.EndOffset is built from its other declaration in this class
         /// <summary>
         /// Returns the expression object behind the end offset by mapping the native tag through
         /// NXObjectManager.Get. The cast throws InvalidCastException if the mapped object is not an
@@ -101,7 +124,9 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXOpen.Utilities.NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureOffset.Option is built from its other declaration in this class
         /// <summary>
         /// Inside this class the unqualified name Type resolves to the nested FeatureOffset.Type
         /// and not System.Type, because member lookup precedes using directives. The extern
@@ -135,7 +160,9 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureOffset.StartOffset is built from its other declaration in this class
         public Expression StartOffset
         {
             get
@@ -151,7 +178,9 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXOpen.Utilities.NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureOffset.Validate is built from its other declaration in this class
         /// <summary>
         /// Returns the native verdict only after a zero status; a failing call throws instead of
         /// returning false.
@@ -168,5 +197,6 @@ namespace NXOpen.GeometricUtilities
             }
             return flag;
         }
+#endif
     }
 }

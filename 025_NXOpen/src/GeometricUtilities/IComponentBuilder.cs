@@ -6,5 +6,8 @@ namespace NXOpen.GeometricUtilities
 	public interface IComponentBuilder
 	{
 		bool Validate();
+
+		/// <summary>The builder's tag.</summary>
+		NXOpen.Tag Tag { get; }
 	}
 }

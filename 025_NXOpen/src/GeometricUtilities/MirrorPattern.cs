@@ -7,7 +7,7 @@ namespace NXOpen.GeometricUtilities
     /// <summary>
     /// Represents the mirror plane specification of a mirror pattern.
     /// </summary>
-    public class MirrorPattern : TaggedObject, NXOpen.IComponentBuilder
+    public class MirrorPattern : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
         /// <summary>
         /// This is used to represent Mirror Options property.

@@ -7,7 +7,7 @@ namespace NXOpen.GeometricUtilities
     /// <summary>
     /// Represents an angle specified along a curve.
     /// </summary>
-    public class ModlAlongCurveAngle : TaggedObject, NXOpen.IComponentBuilder
+    public class ModlAlongCurveAngle : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
 #pragma warning disable 1591
 

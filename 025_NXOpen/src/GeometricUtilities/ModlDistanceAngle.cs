@@ -7,7 +7,7 @@ namespace NXOpen.GeometricUtilities
     /// <summary>
     /// Represents a distance and angle specification.
     /// </summary>
-    public class ModlDistanceAngle : TaggedObject, NXOpen.IComponentBuilder
+    public class ModlDistanceAngle : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
 #pragma warning disable 1591
 
@@ -158,7 +158,7 @@ namespace NXOpen.GeometricUtilities
         /// <summary>
         /// Gets the orientation for distance angle
         /// </summary>
-        public NXOpen.OrientXpressBuilder OrientXpress
+        public NXOpen.GeometricUtilities.OrientXpressBuilder OrientXpress
         {
             get
             {
@@ -168,7 +168,7 @@ namespace NXOpen.GeometricUtilities
                 if (__result != 0) throw NXException.Create(__result);
                 // The orientation builder is owned by this builder and fetched each time, so
                 // callers should not expect a new object per read.
-                return (NXOpen.OrientXpressBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(orientation));
+                return (NXOpen.GeometricUtilities.OrientXpressBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(orientation));
             }
         }
         

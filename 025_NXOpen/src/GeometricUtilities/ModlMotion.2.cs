@@ -9,7 +9,7 @@ namespace NXOpen.GeometricUtilities
     /// <summary>
     ///  Represents a <see cref="NXOpen.GeometricUtilities.ModlMotion"/> builder
     /// </summary>
-    public class ModlMotion : TaggedObject, IComponentBuilder
+    public partial class ModlMotion : TaggedObject, IComponentBuilder
     {
         #region Delta enum
         /// <summary>

@@ -19,8 +19,9 @@ namespace NXOpen.GeometricUtilities
     /// 有关详细信息，请参阅<see_cref="NXOpen::GeometricUtilities::ModlMotionBuilder" /> 
     /// </para>
     /// </summary>
-    public class ModlMotion : TaggedObject,IComponentBuilder
+    public partial class ModlMotion : TaggedObject,IComponentBuilder
     {
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_motion_to_two_dimensions is built from its other declaration in this class
         /// <summary>
         /// Every native import below has this shape: cdecl calling convention, ANSI character set,
         /// and an EntryPoint with an X prefix that the managed name drops. The managed method name
@@ -33,7 +34,9 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_motion_to_two_dimensions")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_motion_to_two_dimensions(global::System.IntPtr builder, Tag plane);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_dependent_view is built from its other declaration in this class
         /// <summary>
         /// SetDependentView sends a Tag of 0 here when its view argument is null. The native side
         /// receives only the tag value, never a managed reference.
@@ -41,7 +44,9 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_dependent_view")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_dependent_view(global::System.IntPtr builder, Tag view);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_reset_motion_to_three_dimensions is built from its other declaration in this class
         /// <summary>
         /// Takes nothing beyond the builder handle. It is the counterpart of the two-dimension
         /// import above, which also needs a plane tag.
@@ -49,7 +54,9 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_reset_motion_to_three_dimensions")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_reset_motion_to_three_dimensions(global::System.IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_update_option is built from its other declaration in this class
         /// <summary>
         /// SmartObject.UpdateOption crosses the boundary as its underlying integer. The native side
         /// therefore reads the option by number, and any cast integer is passed through unchanged.
@@ -57,7 +64,9 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_update_option")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_update_option(global::System.IntPtr builder, SmartObject.UpdateOption option);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_transformation is built from its other declaration in this class
         /// <summary>
         /// Returns the transformation as two out values: a count and a pointer to that many
         /// doubles. The wrapper reads both only after the status check, then copies the doubles
@@ -66,7 +75,9 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_transformation")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_transformation(global::System.IntPtr builder, out int nums, out global::System.IntPtr transformation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_align_vector is built from its other declaration in this class
         /// <summary>
         /// Object inputs and outputs of this kind travel as Tag values. Their getters hand the
         /// returned Tag straight to NXObjectManager.Get, with no JAM.Lookup step in between.
@@ -74,11 +85,15 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_align_vector")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_align_vector(global::System.IntPtr builder, out Tag alignVector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_align_vector is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_align_vector")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_align_vector(global::System.IntPtr builder, Tag alignVector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_along_curve_angle is built from its other declaration in this class
         /// <summary>
         /// Sub-builders and expressions come back as IntPtr handles rather than tags. Their
         /// wrappers must first pass the pointer through JAM.Lookup to obtain a Tag, and only then
@@ -87,7 +102,9 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_along_curve_angle")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_along_curve_angle(global::System.IntPtr builder, out global::System.IntPtr modlAlongCurveAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_angle is built from its other declaration in this class
         /// <summary>
         /// Same IntPtr pattern as the along-curve getter. There is no setter import for the angle,
         /// so the angle can only be changed through the returned object.
@@ -95,15 +112,21 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_angle")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_angle(global::System.IntPtr builder, out global::System.IntPtr angle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_angular_axis is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_angular_axis")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_angular_axis(global::System.IntPtr builder, out Tag angularAxis);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_angular_axis is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_angular_axis")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_angular_axis(global::System.IntPtr builder, Tag angularAxis);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_DeltaEnum is built from its other declaration in this class
         /// <summary>
         /// The Delta enum is marshaled as its int value: ReferenceAcsWorkPart is 0,
         /// ReferenceAcsDisplayPart 1, ReferenceWcsWorkPart 2 and ReferenceWcsDisplayPart 3.
@@ -112,11 +135,15 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_DeltaEnum")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_DeltaEnum(global::System.IntPtr builder, out global::NXOpen.GeometricUtilities.ModlMotion.Delta deltaEnum);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_DeltaEnum is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_DeltaEnum")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_DeltaEnum(global::System.IntPtr builder, global::NXOpen.GeometricUtilities.ModlMotion.Delta deltaEnum);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_DeltaX is built from its other declaration in this class
         /// <summary>
         /// A plain double in both directions. These raw X-offset calls back the obsolete DeltaX
         /// property.
@@ -124,11 +151,15 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_DeltaX")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_DeltaX(global::System.IntPtr builder, out double deltaX);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_DeltaX is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_DeltaX")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_DeltaX(global::System.IntPtr builder, double deltaX);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_DeltaXc is built from its other declaration in this class
         /// <summary>
         /// Returns an IntPtr handle to the X-component expression, whereas get_DeltaX returns a
         /// bare double. No matching setter import exists for this handle.
@@ -136,7 +167,9 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_DeltaXc")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_DeltaXc(global::System.IntPtr builder, out global::System.IntPtr deltaX);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_DeltaY is built from its other declaration in this class
         /// <summary>
         /// The Y imports mirror the X pair: a raw double getter and setter, then a separate handle
         /// getter for the expression.
@@ -144,37 +177,51 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_DeltaY")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_DeltaY(global::System.IntPtr builder, out double deltaY);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_DeltaY is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_DeltaY")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_DeltaY(global::System.IntPtr builder, double deltaY);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_DeltaYc is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_DeltaYc")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_DeltaYc(global::System.IntPtr builder, out global::System.IntPtr deltaY);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_DeltaZ is built from its other declaration in this class
         /// <summary>
         /// The Z imports follow the same layout as X and Y.
         /// </summary>
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_DeltaZ")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_DeltaZ(global::System.IntPtr builder, out double deltaZ);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_DeltaZ is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_DeltaZ")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_DeltaZ(global::System.IntPtr builder, double deltaZ);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_DeltaZc is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_DeltaZc")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_DeltaZc(global::System.IntPtr builder, out global::System.IntPtr deltaZ);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_distance_angle is built from its other declaration in this class
         /// <summary>
         /// Returns a handle to a nested distance-angle object, resolved later through JAM.Lookup.
         /// </summary>
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_distance_angle")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_distance_angle(global::System.IntPtr builder, out global::System.IntPtr modlDistanceAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_distance_between_points_distance is built from its other declaration in this class
         /// <summary>
         /// The distance-between-points group mixes two return styles. The distance values come back
         /// as IntPtr expression handles, while the measure point, origin point and vector come back
@@ -183,35 +230,51 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_distance_between_points_distance")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_distance_between_points_distance(global::System.IntPtr builder, out global::System.IntPtr distance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_distance_between_points_measure_point is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_distance_between_points_measure_point")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_distance_between_points_measure_point(global::System.IntPtr builder, out Tag measurePoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_distance_between_points_measure_point is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_distance_between_points_measure_point")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_distance_between_points_measure_point(global::System.IntPtr builder, Tag measurePoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_distance_between_points_origin_distance is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_distance_between_points_origin_distance")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_distance_between_points_origin_distance(global::System.IntPtr builder, out global::System.IntPtr distance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_distance_between_points_origin_point is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_distance_between_points_origin_point")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_distance_between_points_origin_point(global::System.IntPtr builder, out Tag originPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_distance_between_points_origin_point is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_distance_between_points_origin_point")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_distance_between_points_origin_point(global::System.IntPtr builder, Tag originPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_distance_between_points_vector is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_distance_between_points_vector")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_distance_between_points_vector(global::System.IntPtr builder, out Tag vector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_distance_between_points_vector is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_distance_between_points_vector")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_distance_between_points_vector(global::System.IntPtr builder, Tag vector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_distance_value is built from its other declaration in this class
         /// <summary>
         /// Only a getter exists for the distance expression. Its value is edited through the
         /// returned Expression, not through an import on this object.
@@ -219,15 +282,21 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_distance_value")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_distance_value(global::System.IntPtr builder, out global::System.IntPtr distanceValue);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_distance_vector is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_distance_vector")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_distance_vector(global::System.IntPtr builder, out Tag distanceVector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_distance_vector is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_distance_vector")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_distance_vector(global::System.IntPtr builder, Tag distanceVector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_end_point is built from its other declaration in this class
         /// <summary>
         /// The point, coordinate-system and axis setters in this block all take a Tag. A Tag of 0
         /// stands for "no object", because that is what the wrappers send for null.
@@ -235,27 +304,39 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_end_point")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_end_point(global::System.IntPtr builder, out Tag endPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_end_point is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_end_point")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_end_point(global::System.IntPtr builder, Tag endPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_from_csys is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_from_csys")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_from_csys(global::System.IntPtr builder, out Tag fromcsys);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_from_csys is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_from_csys")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_from_csys(global::System.IntPtr builder, Tag fromcsys);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_from_point is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_from_point")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_from_point(global::System.IntPtr builder, out Tag fromPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_from_point is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_from_point")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_from_point(global::System.IntPtr builder, Tag fromPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_manipulator_matrix is built from its other declaration in this class
         /// <summary>
         /// Matrix3x3 crosses as a struct: by out in this getter and by ref in the setter. The
         /// native side therefore writes or reads the whole struct directly at the address the
@@ -264,22 +345,30 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_manipulator_matrix")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_manipulator_matrix(global::System.IntPtr builder, out Matrix3x3 manipulatorMatrix);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_manipulator_matrix is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_manipulator_matrix")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_manipulator_matrix(global::System.IntPtr builder, ref Matrix3x3 manipulatorMatrix);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_manipulator_origin is built from its other declaration in this class
         /// <summary>
         /// Point3d crosses the same way as the matrix: out for reads, ref for writes.
         /// </summary>
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_manipulator_origin")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_manipulator_origin(global::System.IntPtr builder, out Point3d manipulatorOrigin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_manipulator_origin is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_manipulator_origin")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_manipulator_origin(global::System.IntPtr builder, ref Point3d manipulatorOrigin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_move_handle is built from its other declaration in this class
         /// <summary>
         /// The out flag is marshaled as one byte (UnmanagedType.U1), so the native side writes a
         /// single-byte boolean into moveHandle.
@@ -287,11 +376,15 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_move_handle")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_move_handle(global::System.IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool moveHandle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_move_handle is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_move_handle")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_move_handle(global::System.IntPtr builder, bool moveHandle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_option is built from its other declaration in this class
         /// <summary>
         /// Options travels as its int value, from AlongCurveAngle at 0 through None at 12. The
         /// order of the enum members is part of what the native side sees.
@@ -299,11 +392,15 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_option")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_option(global::System.IntPtr builder, out global::NXOpen.GeometricUtilities.ModlMotion.Options type);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_option is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_option")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_option(global::System.IntPtr builder, global::NXOpen.GeometricUtilities.ModlMotion.Options type);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_orient_xpress is built from its other declaration in this class
         /// <summary>
         /// Returns a handle to a nested OrientXpressBuilder. It is resolved through JAM.Lookup,
         /// like the expression getters.
@@ -311,15 +408,21 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_orient_xpress")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_orient_xpress(global::System.IntPtr builder, out global::System.IntPtr orientation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_radial_axis is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_radial_axis")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_radial_axis(global::System.IntPtr builder, out Tag radialAxis);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_radial_axis is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_radial_axis")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_radial_axis(global::System.IntPtr builder, Tag radialAxis);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_radial_distance is built from its other declaration in this class
         /// <summary>
         /// The radial distance and radial origin distance come back as expression handles, while
         /// the radial axis and measure point come back as tags.
@@ -327,34 +430,49 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_radial_distance")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_radial_distance(global::System.IntPtr builder, out global::System.IntPtr radialDistance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_radial_measure_point is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_radial_measure_point")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_radial_measure_point(global::System.IntPtr builder, out Tag radialMeasuPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_radial_measure_point is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_radial_measure_point")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_radial_measure_point(global::System.IntPtr builder, Tag radialMeasuPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_radial_origin_distance is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_radial_origin_distance")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_radial_origin_distance(global::System.IntPtr builder, out global::System.IntPtr radialOriginDistance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_rotate_vector is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_rotate_vector")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_rotate_vector(global::System.IntPtr builder, out Tag rotateVector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_rotate_vector is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_rotate_vector")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_rotate_vector(global::System.IntPtr builder, Tag rotateVector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_start_point is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_start_point")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_start_point(global::System.IntPtr builder, out Tag startPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_start_point is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_start_point")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_start_point(global::System.IntPtr builder, Tag startPoint);
+#endif
 
         /// <summary>
         /// A second Point3d get/set pair with its own entry points, separate from the manipulator
@@ -368,30 +486,43 @@ namespace NXOpen.GeometricUtilities
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_temp_manipulator_origin(global::System.IntPtr builder, ref Point3d manipulatorOrigin);
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_to_csys is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_to_csys")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_to_csys(global::System.IntPtr builder, out Tag tocsys);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_to_csys is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_to_csys")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_to_csys(global::System.IntPtr builder, Tag tocsys);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_to_point is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_to_point")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_to_point(global::System.IntPtr builder, out Tag toPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_to_point is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_to_point")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_to_point(global::System.IntPtr builder, Tag toPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_get_to_vector is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_get_to_vector")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_get_to_vector(global::System.IntPtr builder, out Tag toVector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_MODL_MOTION_set_to_vector is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libmodl", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_MODL_MOTION_set_to_vector")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MODL_MOTION_set_to_vector(global::System.IntPtr builder, Tag toVector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.JA_ICOMPONENT_BUILDER_validate is built from its other declaration in this class
         /// <summary>
         /// Imported from libpart rather than libmodl. It takes the object's Tag directly instead of
         /// a handle from JAM.Lookup, and writes its answer as a one-byte boolean.
@@ -399,7 +530,9 @@ namespace NXOpen.GeometricUtilities
         [global::System.Runtime.InteropServices.DllImport("libpart", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_ICOMPONENT_BUILDER_validate")]        
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ICOMPONENT_BUILDER_validate(Tag iComponentBuilder, [MarshalAs(UnmanagedType.U1)] out bool result);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.Options is built from its other declaration in this class
         /// <summary>
         /// 用于标识用于指定要提取的运动类型的运动选项的枚举值。
         /// </summary>
@@ -458,7 +591,9 @@ namespace NXOpen.GeometricUtilities
             /// </summary>
             None,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.Delta is built from its other declaration in this class
         /// <summary>
         /// 用于标识用于提取“德尔塔”运动的坐标系的枚举值
         /// </summary>
@@ -482,13 +617,17 @@ namespace NXOpen.GeometricUtilities
             /// </summary>
             ReferenceWcsDisplayPart,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.ModlMotion is built from its other declaration in this class
         /// <summary>
         /// The constructor is empty and protected internal, so code outside the assembly cannot
         /// create a ModlMotion with new. It sets no Tag, and every member below depends on Tag.
         /// </summary>
         protected internal ModlMotion() { }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.initialize is built from its other declaration in this class
         /// <summary>
         /// Only forwards to the base initialize. This class holds no managed state of its own,
         /// because every property reads or writes the native object on each access.
@@ -497,7 +636,9 @@ namespace NXOpen.GeometricUtilities
         {
             base.initialize();
         }
+#endif
         #region Methods
+#if NXOPEN_REPEAT // repeat: ModlMotion.SetMotionToTwoDimensions is built from its other declaration in this class
         /// <summary>
         /// 设置运动
         /// </summary>
@@ -518,6 +659,8 @@ namespace NXOpen.GeometricUtilities
                 throw NXException.Create(res);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.SetDependentView is built from its other declaration in this class
         /// <summary>
         /// 设置视图
         /// </summary>
@@ -535,6 +678,8 @@ namespace NXOpen.GeometricUtilities
                 throw NXException.Create(res);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.ResetMotionToThreeDimensions is built from its other declaration in this class
         /// <summary>
         /// 设置运动为三维
         /// </summary>
@@ -552,6 +697,8 @@ namespace NXOpen.GeometricUtilities
                 throw NXException.Create(res);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.SetUpdateOption is built from its other declaration in this class
         /// <summary>
         /// 设置图片更新选择
         /// </summary>
@@ -568,6 +715,8 @@ namespace NXOpen.GeometricUtilities
                 throw NXException.Create(res);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.GetTransformation is built from its other declaration in this class
         /// <summary>
         /// 获得转化矩阵
         /// </summary>
@@ -590,8 +739,10 @@ namespace NXOpen.GeometricUtilities
             }
             transformation = JAM.ToDoubleArray(nums, transformationtemp);
         }
+#endif
         #endregion
         #region Properties
+#if NXOPEN_REPEAT // repeat: ModlMotion.AlignVector is built from its other declaration in this class
         /// <summary>
         /// 与所提取的对齐轴矢量的运动重合
         /// 适用场景:
@@ -642,6 +793,8 @@ namespace NXOpen.GeometricUtilities
                 }                
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.AlongCurveAngle is built from its other declaration in this class
         /// <summary>
         /// 要沿着曲线提取角度的运动量
         /// 适用场景:
@@ -668,6 +821,8 @@ namespace NXOpen.GeometricUtilities
                 return (ModlAlongCurveAngle) NXObjectManager.Get(JAM.Lookup(modlAlongCurveAngleTemp));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.Angle is built from its other declaration in this class
         /// <summary>
         /// 提取的运动角度
         /// 适用场景:
@@ -693,6 +848,8 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(angleTemp));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.AngularAxis is built from its other declaration in this class
         /// <summary>
         /// 提取运动的角轴
         ///  适用场景:
@@ -736,6 +893,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaEnum is built from its other declaration in this class
         /// <summary>
         /// 三角运动提取坐标系获取
         /// 适用场景:
@@ -774,6 +933,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaX is built from its other declaration in this class
         /// <summary>
         /// 提取运动沿X轴个方向的变化值 
         /// 适用场景:
@@ -811,6 +972,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaXc is built from its other declaration in this class
         /// <summary>
         /// 提取的运动的X分量
         /// 适用场景:
@@ -836,6 +999,8 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(deltaXTemp));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaY is built from its other declaration in this class
         /// <summary>
         /// 提取运动沿Y轴个方向的变化值 
         /// 适用场景:
@@ -871,6 +1036,8 @@ namespace NXOpen.GeometricUtilities
                 }
             } 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaYc is built from its other declaration in this class
         /// <summary>
         /// 提取的运动的Y分量
         /// 适用场景:
@@ -894,6 +1061,8 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(deltaYTemp));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaZ is built from its other declaration in this class
         /// <summary>
         /// 提取运动沿Z轴个方向的变化值 
         /// 适用场景:
@@ -930,6 +1099,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaZc is built from its other declaration in this class
         /// <summary>
         /// 提取的运动的Z分量
         /// 适用场景:
@@ -953,6 +1124,8 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(deltaZTemp));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceAngle is built from its other declaration in this class
         /// <summary>
         /// 提取与运动的距离角度
         /// 适用场景:
@@ -978,6 +1151,8 @@ namespace NXOpen.GeometricUtilities
                 return (ModlDistanceAngle) NXObjectManager.Get(JAM.Lookup(modlDistanceAngleTemp));
             }
         }       
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceBetweenPointsDistance is built from its other declaration in this class
         /// <summary>
         /// 点到点的运动距离
         /// 适用场景:
@@ -1001,6 +1176,8 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(distanceTemp));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceBetweenPointsMeasurePoint is built from its other declaration in this class
         /// <summary>
         /// 距离用于度量距离的点
         /// 适用场景:
@@ -1044,6 +1221,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceBetweenPointsOriginDistance is built from its other declaration in this class
         /// <summary>
         /// 从用来度量距离的起始点的距离
         /// 适用场景:
@@ -1067,6 +1246,8 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(distanceTemp));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceBetweenPointsOriginPoint is built from its other declaration in this class
         /// <summary>
         /// 原点用于度量距离的点
         /// 适用场景:
@@ -1109,6 +1290,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }        
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceBetweenPointsVector is built from its other declaration in this class
         /// <summary>
         /// 距离用于度量距离的向量
         /// 适用场景:
@@ -1152,6 +1335,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceValue is built from its other declaration in this class
         /// <summary>
         /// 提取运动的总距离值 
         /// 适用场景:
@@ -1177,6 +1362,8 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(distanceValueTemp));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceVector is built from its other declaration in this class
         /// <summary>
         /// 提取总运动的总距离矢量方向
         /// 适用场景:
@@ -1218,6 +1405,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.EndPoint is built from its other declaration in this class
         /// <summary>
         /// 点到点提取结束点
         /// 适用场景:
@@ -1261,6 +1450,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.FromCsys is built from its other declaration in this class
         /// <summary>
         /// 提取运动来自坐标系
         /// 适用场景:
@@ -1303,6 +1494,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.FromPoint is built from its other declaration in this class
         /// <summary>
         /// 从点提取运动
         /// 适用场景:
@@ -1344,6 +1537,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.ManipulatorMatrix is built from its other declaration in this class
         /// <summary>
         ///显示对象的操纵器矩阵
         /// </summary>
@@ -1387,6 +1582,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.ManipulatorOrigin is built from its other declaration in this class
         /// <summary>
         /// 显示对象的操纵器原点
         /// </summary>
@@ -1429,6 +1626,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.MoveHandle is built from its other declaration in this class
         /// <summary>
         /// 允许在设置操纵器时查看拖动手柄的开关设置
         /// </summary>
@@ -1471,6 +1670,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.Option is built from its other declaration in this class
         /// <summary>
         /// 运动提取选项 
         /// </summary>
@@ -1513,6 +1714,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.OrientXpress is built from its other declaration in this class
         /// <summary>
         /// 拖拽提取运动
         /// 适用场景:
@@ -1536,6 +1739,8 @@ namespace NXOpen.GeometricUtilities
                 return (OrientXpressBuilder) NXObjectManager.Get(JAM.Lookup(orientationTemp));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.RadialAxis is built from its other declaration in this class
         /// <summary>
         /// 径向运动的径向轴 
         /// 适用场景:
@@ -1578,6 +1783,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.RadialDistance is built from its other declaration in this class
         /// <summary>
         /// 在沿轴的方向用运动提取径向距离
         /// 适用场景:
@@ -1601,6 +1808,8 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(radialDistanceTemp));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.RadialMeasurePoint is built from its other declaration in this class
         /// <summary>
         /// 距离用于度量距离的点
         /// 适用场景:
@@ -1642,6 +1851,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.RadialOriginDistance is built from its other declaration in this class
         /// <summary>
         /// 在径向方向提取与原点的距离
         /// 适用场景:
@@ -1664,6 +1875,8 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(radialOriginDistanceTemp));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.RotateVector is built from its other declaration in this class
         /// <summary>
         /// 与也提取运动对象类似的旋转向量
         /// 适用场景:
@@ -1706,6 +1919,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.StartPoint is built from its other declaration in this class
         /// <summary>
         /// 点到点提取的起点 
         /// 适用场景:
@@ -1748,6 +1963,7 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
         /// <summary>
         /// 显示对象的操纵器原点
         /// 适用场景:
@@ -1794,6 +2010,7 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: ModlMotion.ToCsys is built from its other declaration in this class
         /// <summary>
         /// 到达坐标系运动
         /// 适用场景:
@@ -1835,6 +2052,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.ToPoint is built from its other declaration in this class
         /// <summary>
         /// 点到达运动。 
         /// 适用场景:
@@ -1876,6 +2095,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ModlMotion.ToVector is built from its other declaration in this class
         /// <summary>
         /// 向量运动到目标位置
         /// </summary>
@@ -1916,8 +2137,10 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
         #endregion
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.Validate is built from its other declaration in this class
         /// <summary>
         /// 验证该构建器。
         /// </summary>
@@ -1943,5 +2166,6 @@ namespace NXOpen.GeometricUtilities
             // on the settings, not that the call failed.
             return result;
         }
+#endif
     }
 }

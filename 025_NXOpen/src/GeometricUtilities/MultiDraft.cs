@@ -134,7 +134,7 @@ namespace NXOpen.GeometricUtilities
         /// <include file="NXOpen.GeometricUtilities_MultiDraft.xml" path="NXOpen/GeometricUtilities/MultiDraft/GetDrafts/*"/>
         /// 
         /// <returns>  Each taper group member created  </returns>
-        public unsafe NXOpen.Features.EmbossTaper[] GetDrafts( NXOpen.GeometricUtilities.Section section)
+        public unsafe NXOpen.Features.EmbossTaper[] GetDrafts( NXOpen.Section section)
         {     
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();

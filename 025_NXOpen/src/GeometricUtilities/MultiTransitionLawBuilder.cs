@@ -140,7 +140,7 @@ namespace NXOpen.GeometricUtilities
         /// <summary>
         /// Returns the spine section
         /// </summary>
-        public NXOpen.GeometricUtilities.Section Spine
+        public NXOpen.Section Spine
         {
             // This property is read-only and hands out the Section wrapper through the same handle
             // path.
@@ -151,7 +151,7 @@ namespace NXOpen.GeometricUtilities
                 IntPtr __native_result__;
                 int __result__ = JA_MULTI_TRANSITION_LAW_BUILDER_get_spine(NXOpen.Utilities.JAM.Lookup(Tag),out __native_result__);
                 if (__result__ != 0) {throw NXOpen.NXException.Create(__result__);}
-                return (NXOpen.GeometricUtilities.Section)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__native_result__));
+                return (NXOpen.Section)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__native_result__));
             }
         }
 

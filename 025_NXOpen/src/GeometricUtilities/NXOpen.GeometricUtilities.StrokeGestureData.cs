@@ -15,7 +15,7 @@ using NXOpen.Utilities;
 
 namespace NXOpen.GeometricUtilities
 {
-public class StrokeGestureData : TaggedObject, NXOpen.IComponentBuilder
+public class StrokeGestureData : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
 {
 /// <summary>
 /// Each native routine returns an int status, and only zero is treated as success. These C#

@@ -11,7 +11,7 @@ namespace NXOpen.GeometricUtilities
     /// Wraps a native simple draft component; it works on the raw tag directly rather than a
     /// looked-up builder pointer.
     /// </summary>
-    public class SimpleDraft : TaggedObject, IComponentBuilder
+    public partial class SimpleDraft : TaggedObject, IComponentBuilder
     {
         [DllImport("libjadesignfeatures", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_SIMPLE_DRAFT_set_draft_angle")]
         [SuppressUnmanagedCodeSecurity]

@@ -7,7 +7,7 @@ namespace NXOpen.GeometricUtilities
     /// Represents a builder for time stamp module nesting
     /// </summary>
     [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Features.FeatureCollection instead.")]
-    public class NestModuleBuilder : Builder
+    public partial class NestModuleBuilder : Builder
     {
         /// <summary>
         /// This builder is marked obsolete; both getters still call native code and throw

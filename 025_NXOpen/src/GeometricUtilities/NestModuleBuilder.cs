@@ -26,9 +26,12 @@ namespace NXOpen.GeometricUtilities
     /// 
     /// <unmanaged>struct _p_NXOpen__UF__NestModuleBuilder</unmanaged>
     /// <unmanaged-short>_p_UF__NestModuleBuilder</unmanaged-short>
+#if NXOPEN_REPEAT // repeat: the attribute stands on the other declaration of this class
     [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Features.FeatureCollection instead.")]
-    public  class NestModuleBuilder : Builder
+#endif
+    public  partial class NestModuleBuilder : Builder
     {
+#if NXOPEN_REPEAT // repeat: NestModuleBuilder.JA_NEST_MODULE_BUILDER_get_DestinationModule is built from its other declaration in this class
         //----------------------------------------------------------------------
         // Natives
 
@@ -41,7 +44,9 @@ namespace NXOpen.GeometricUtilities
             IntPtr builder,
             out IntPtr destinationModule
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: NestModuleBuilder.JA_NEST_MODULE_BUILDER_get_ModuleToNest is built from its other declaration in this class
         /// <summary>
         /// Returns a handle, not a tag, so the property runs the result through JAM.Lookup.
         /// </summary>
@@ -54,16 +59,22 @@ namespace NXOpen.GeometricUtilities
             IntPtr builder,
             out IntPtr moduleToNest
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: NestModuleBuilder.NestModuleBuilder is built from its other declaration in this class
         /// <summary>
         /// The constructor is empty and not public; it touches no native state.
         /// </summary>
         protected internal NestModuleBuilder() { }
+#endif
+#if NXOPEN_REPEAT // repeat: NestModuleBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NestModuleBuilder.DestinationModule is built from its other declaration in this class
         /// <summary>
         /// 
         /// Gets the design feature to be used as the destination module design feature for the Nest Module operation.
@@ -84,7 +95,9 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Features.SelectFeature)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__native_result__), @"NXOpen.Features.SelectFeature");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NestModuleBuilder.ModuleToNest is built from its other declaration in this class
         /// <summary>
         /// 
         /// Gets the module to be nested for the Nest Module operation.
@@ -104,5 +117,6 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Features.SelectFeature)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__native_result__), @"NXOpen.Features.SelectFeature");
             }
         }
+#endif
     }
 }

@@ -13,7 +13,7 @@ namespace NXOpen.GeometricUtilities
 /// Output builder for a part module. All three members are marked obsolete in favor of the
 /// replacements named in their attributes.
 /// </summary>
-public class PartModuleOutputBuilder : Builder
+public partial class PartModuleOutputBuilder : Builder
 	{
         #region Native Methods
 

@@ -16,8 +16,9 @@ namespace NXOpen.GeometricUtilities
     /// <summary>
     /// Represents the builder for the part module output dialog.
     /// </summary>
-    public class PartModuleOutputBuilder : Builder
+    public partial class PartModuleOutputBuilder : Builder
     {
+#if NXOPEN_REPEAT // repeat: PartModuleOutputBuilder.JA_PART_MODULE_OUTPUT_BUILDER_get_activate is built from its other declaration in this class
         /// <summary>
         /// Activate and Deactivate are two separate native flags, each with its own get and set
         /// export. The getters read them as one-byte bools (U1).
@@ -25,7 +26,9 @@ namespace NXOpen.GeometricUtilities
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Style", "IDE1006:NamingStyle")]
         [DllImport("libjafeatures", EntryPoint = "XJA_PART_MODULE_OUTPUT_BUILDER_get_activate", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         extern static private int JA_PART_MODULE_OUTPUT_BUILDER_get_activate(System.IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool activate);
+#endif
         
+#if NXOPEN_REPEAT // repeat: PartModuleOutputBuilder.JA_PART_MODULE_OUTPUT_BUILDER_set_activate is built from its other declaration in this class
         /// <summary>
         /// The setter passes the bool without MarshalAs, so default P/Invoke bool marshalling
         /// applies.
@@ -33,15 +36,21 @@ namespace NXOpen.GeometricUtilities
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Style", "IDE1006:NamingStyle")]
         [DllImport("libjafeatures", EntryPoint = "XJA_PART_MODULE_OUTPUT_BUILDER_set_activate", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         extern static private int JA_PART_MODULE_OUTPUT_BUILDER_set_activate(System.IntPtr builder, bool activate);
+#endif
         
+#if NXOPEN_REPEAT // repeat: PartModuleOutputBuilder.JA_PART_MODULE_OUTPUT_BUILDER_get_deactivate is built from its other declaration in this class
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Style", "IDE1006:NamingStyle")]
         [DllImport("libjafeatures", EntryPoint = "XJA_PART_MODULE_OUTPUT_BUILDER_get_deactivate", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         extern static private int JA_PART_MODULE_OUTPUT_BUILDER_get_deactivate(System.IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool deactivate);
+#endif
         
+#if NXOPEN_REPEAT // repeat: PartModuleOutputBuilder.JA_PART_MODULE_OUTPUT_BUILDER_set_deactivate is built from its other declaration in this class
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Style", "IDE1006:NamingStyle")]
         [DllImport("libjafeatures", EntryPoint = "XJA_PART_MODULE_OUTPUT_BUILDER_set_deactivate", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         extern static private int JA_PART_MODULE_OUTPUT_BUILDER_set_deactivate(System.IntPtr builder, bool deactivate);
+#endif
         
+#if NXOPEN_REPEAT // repeat: PartModuleOutputBuilder.JA_PART_MODULE_OUTPUT_BUILDER_get_output_references is built from its other declaration in this class
         /// <summary>
         /// Yields a pointer that the OutputReferences property turns into a
         /// PartModuleReferencesBuilder.
@@ -49,13 +58,17 @@ namespace NXOpen.GeometricUtilities
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Style", "IDE1006:NamingStyle")]
         [DllImport("libjafeatures", EntryPoint = "XJA_PART_MODULE_OUTPUT_BUILDER_get_output_references", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         extern static private int JA_PART_MODULE_OUTPUT_BUILDER_get_output_references(System.IntPtr builder, out System.IntPtr outputData);
+#endif
         
+#if NXOPEN_REPEAT // repeat: PartModuleOutputBuilder.PartModuleOutputBuilder is built from its other declaration in this class
         /// <summary>
         /// Only derived classes or code in this assembly can construct the builder, and the
         /// constructor does no work.
         /// </summary>
         protected internal PartModuleOutputBuilder() {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartModuleOutputBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Delegates to Builder's initialization, because the class declares no fields.
         /// </summary>
@@ -63,7 +76,9 @@ namespace NXOpen.GeometricUtilities
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartModuleOutputBuilder.Activate is built from its other declaration in this class
         /// <summary>
         /// Represents the "Activate" option.
         /// </summary>
@@ -99,7 +114,9 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: PartModuleOutputBuilder.Deactivate is built from its other declaration in this class
         /// <summary>
         /// Represents the "Deactivate" option.
         /// </summary>
@@ -136,7 +153,9 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: PartModuleOutputBuilder.OutputReferences is built from its other declaration in this class
         /// <summary>
         /// Represents the "Output References" table.
         /// </summary>
@@ -159,5 +178,6 @@ namespace NXOpen.GeometricUtilities
                 return (PartModuleReferencesBuilder) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__tmp1));
             }
         }
+#endif
     }
 }

@@ -270,7 +270,7 @@ namespace NXOpen.GeometricUtilities
         /// in the list.  It simply removes the item at the
         /// given index and leaves an empty slot.
         /// </summary>
-        public void Erase(int index, NXOpen.GeometricUtilities.ObjectList.DeleteOption deleteOption)
+        public void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -309,7 +309,7 @@ namespace NXOpen.GeometricUtilities
         /// in the list.  It simply removes the item from the list
         /// and leaves an empty slot.
         /// </summary>
-        public void Erase(NXOpen.GeometricUtilities.PatternSpacingsListItem obj, NXOpen.GeometricUtilities.ObjectList.DeleteOption deleteOption)
+        public void Erase(NXOpen.GeometricUtilities.PatternSpacingsListItem obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -340,7 +340,7 @@ namespace NXOpen.GeometricUtilities
         /// <summary>
         /// Clear the entire list of objects, removing all items.
         /// </summary>
-        public void Clear(NXOpen.GeometricUtilities.ObjectList.DeleteOption deleteOption)
+        public void Clear(NXOpen.ObjectList.DeleteOption deleteOption)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();

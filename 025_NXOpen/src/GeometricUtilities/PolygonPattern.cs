@@ -229,7 +229,7 @@ namespace NXOpen.GeometricUtilities
             }
         }
 
-        public NXOpen.GeometricUtilities.Axis RotationAxis
+        public NXOpen.Axis RotationAxis
         {
             get
             {
@@ -243,13 +243,13 @@ namespace NXOpen.GeometricUtilities
                 }
                 // This import yields a Tag, so it goes straight to NXObjectManager.Get with no
                 // Lookup step, unlike the IntPtr-valued getters above.
-                return (NXOpen.GeometricUtilities.Axis) Utilities.NXObjectManager.Get(rotationAxis);
+                return (NXOpen.Axis) Utilities.NXObjectManager.Get(rotationAxis);
             }
             set
             {
                 Utilities.JAM.StartCall();
                 Utilities.JAM.SetLicenseContext();
-                NXOpen.GeometricUtilities.Axis rotationAxis = value;
+                NXOpen.Axis rotationAxis = value;
                 // A null axis is sent as Tag.Null instead of being dereferenced, so assigning null
                 // reaches the native setter rather than failing here with NullReferenceException.
                 int num = JA_POLYGON_PATTERN_set_RotationAxis(Utilities.JAM.Lookup(base.Tag), !ReferenceEquals(rotationAxis, null) ? rotationAxis.Tag : Tag.Null);

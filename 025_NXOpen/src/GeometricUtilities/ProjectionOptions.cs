@@ -68,7 +68,7 @@ namespace NXOpen.GeometricUtilities
             }
         }
 
-        public NXOpen.GeometricUtilities.Direction ProjectVector
+        public NXOpen.Direction ProjectVector
         {
             get
             {
@@ -83,13 +83,13 @@ namespace NXOpen.GeometricUtilities
                 // The returned Tag goes directly to NXObjectManager.Get. The cast throws
                 // InvalidCastException if the object found is not a Direction, and a null from Get
                 // stays null.
-                return (NXOpen.GeometricUtilities.Direction) Utilities.NXObjectManager.Get(projectDirection);
+                return (NXOpen.Direction) Utilities.NXObjectManager.Get(projectDirection);
             }
             set
             {
                 Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
                 Utilities.JAM.SetLicenseContext();
-                NXOpen.GeometricUtilities.Direction projectDirection = value;
+                NXOpen.Direction projectDirection = value;
                 // A null Direction is sent as Tag.Null rather than dereferenced, so clearing the
                 // vector reaches the native setter instead of throwing here.
                 int num = JA_PROJECTION_OPTIONS_set_project_vector(base.Tag, !ReferenceEquals(projectDirection, null) ? projectDirection.Tag : Tag.Null);

@@ -459,7 +459,7 @@ namespace NXOpen.GeometricUtilities
         /// Direction along columns of the pattern.
         /// </para>
         /// </summary>
-        public NXOpen.GeometricUtilities.Direction XDirection
+        public NXOpen.Direction XDirection
         {
             get
             {
@@ -472,12 +472,12 @@ namespace NXOpen.GeometricUtilities
                 }
                 // The Tag from the host goes to NXObjectManager.Get as is. The cast to Direction
                 // assumes the host returns a direction object for this slot.
-                return (NXOpen.GeometricUtilities.Direction)NXOpen.Utilities.NXObjectManager.Get(xDirection);
+                return (NXOpen.Direction)NXOpen.Utilities.NXObjectManager.Get(xDirection);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
-                NXOpen.GeometricUtilities.Direction xDirection = value;
+                NXOpen.Direction xDirection = value;
                 // A null Direction is sent as Tag.Null, so assigning null clears the X direction
                 // rather than throwing in managed code. Whether the host accepts that is decided
                 // by the returned status.
@@ -525,7 +525,7 @@ namespace NXOpen.GeometricUtilities
         /// for positioning X features.
         /// </para>
         /// </summary>
-        public NXOpen.GeometricUtilities.SelectNXObject XSelection
+        public NXOpen.SelectNXObject XSelection
         {
             // XSelection is read-only. Geometry is added to or removed from the returned
             // SelectNXObject, and the property is never reassigned.
@@ -541,7 +541,7 @@ namespace NXOpen.GeometricUtilities
                 // The type name string is passed as a hint to the object manager so it wraps the
                 // pointer as a selection object. The result is then cast to the GeometricUtilities
                 // type.
-                return (NXOpen.GeometricUtilities.SelectNXObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(xSelection), "NXOpen.SelectNXObject");
+                return (NXOpen.SelectNXObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(xSelection), "NXOpen.SelectNXObject");
             }
         }
 
@@ -602,7 +602,7 @@ namespace NXOpen.GeometricUtilities
         /// Direction along rows of the pattern.
         /// </para>
         /// </summary>
-        public NXOpen.GeometricUtilities.Direction YDirection
+        public NXOpen.Direction YDirection
         {
             get
             {
@@ -615,12 +615,12 @@ namespace NXOpen.GeometricUtilities
                 }
                 // Like XDirection, the Tag is used without Lookup, because this getter already
                 // receives a Tag.
-                return (NXOpen.GeometricUtilities.Direction)NXOpen.Utilities.NXObjectManager.Get(yDirection);
+                return (NXOpen.Direction)NXOpen.Utilities.NXObjectManager.Get(yDirection);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
-                NXOpen.GeometricUtilities.Direction yDirection = value;
+                NXOpen.Direction yDirection = value;
                 // Null maps to Tag.Null here as well. The X and Y setters are independent calls,
                 // and each one's status is checked on its own.
                 int nErr = JA_RECTANGULAR_PATTERN_set_YDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), yDirection == null ? NXOpen.Tag.Null : yDirection.Tag);
@@ -668,7 +668,7 @@ namespace NXOpen.GeometricUtilities
         /// for positioning Y features.
         /// </para>
         /// </summary>
-        public NXOpen.GeometricUtilities.SelectNXObject YSelection
+        public NXOpen.SelectNXObject YSelection
         {
             // This selection is read-only, like XSelection. Callers modify the returned
             // SelectNXObject.
@@ -683,7 +683,7 @@ namespace NXOpen.GeometricUtilities
                 }
                 // The same type name hint as XSelection is used, so both selections are wrapped
                 // the same way.
-                return (NXOpen.GeometricUtilities.SelectNXObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ySelection), "NXOpen.SelectNXObject");
+                return (NXOpen.SelectNXObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ySelection), "NXOpen.SelectNXObject");
             }
         }
 

@@ -13,9 +13,10 @@ namespace NXOpen.GeometricUtilities
 	/// The class holds no managed state beyond its Tag. Implementing IComponentBuilder is what
 	/// requires Validate.
 	/// </summary>
-	public class SimpleDraft : TaggedObject, IComponentBuilder
+	public partial class SimpleDraft : TaggedObject, IComponentBuilder
 	{
         #region Tag Managing
+#if NXOPEN_REPEAT // repeat: SimpleDraft.JA_SIMPLE_DRAFT_set_draft_angle is built from its other declaration in this class
         /// <summary>
         /// The angle is sent as a pointer to a locale-encoded string, which the wrapper creates and
         /// frees around the call.
@@ -26,14 +27,18 @@ namespace NXOpen.GeometricUtilities
             CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl),
             System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_SIMPLE_DRAFT_set_draft_angle(Tag simpleDraft, IntPtr draftAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SimpleDraft.JA_SIMPLE_DRAFT_get_draft_angle is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport(
             "libjadesignfeatures", EntryPoint="XJA_SIMPLE_DRAFT_get_draft_angle",
             CharSet=System.Runtime.InteropServices.CharSet.Ansi,
             CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl),
             System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_SIMPLE_DRAFT_get_draft_angle(Tag simpleDraft, out Tag draftAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SimpleDraft.JA_SIMPLE_DRAFT_get_draft_type is built from its other declaration in this class
         /// <summary>
         /// The draft type goes through the SimpleDraftType enum's underlying int, so the enum's
         /// numbering must stay aligned with the native side.
@@ -44,14 +49,18 @@ namespace NXOpen.GeometricUtilities
             CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl),
             System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_SIMPLE_DRAFT_get_draft_type(Tag simpleDraft, out SimpleDraftType type);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SimpleDraft.JA_SIMPLE_DRAFT_set_draft_type is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport(
             "libjadesignfeatures", EntryPoint="XJA_SIMPLE_DRAFT_set_draft_type",
             CharSet=System.Runtime.InteropServices.CharSet.Ansi,
             CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl),
             System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_SIMPLE_DRAFT_set_draft_type(Tag simpleDraft, SimpleDraftType type);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SimpleDraft.JA_ICOMPONENT_BUILDER_validate is built from its other declaration in this class
         /// <summary>
         /// This is shared with ShapeFrameBuilder; the bool is marshalled as one byte (U1).
         /// </summary>
@@ -61,16 +70,22 @@ namespace NXOpen.GeometricUtilities
             CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl),
             System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_ICOMPONENT_BUILDER_validate(Tag iComponentBuilder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool result);
+#endif
 		#endregion
 
+#if NXOPEN_REPEAT // repeat: SimpleDraft.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
         #region Constructors
+#if NXOPEN_REPEAT // repeat: SimpleDraft.SimpleDraft is built from its other declaration in this class
         protected internal SimpleDraft(){}
+#endif
         #endregion
+#if NXOPEN_REPEAT // repeat: SimpleDraft.SetDraftAngle is built from its other declaration in this class
         /// <summary>
         ///  Solid Modeling license required to execute this function.
         ///</summary>
@@ -95,7 +110,9 @@ namespace NXOpen.GeometricUtilities
         	}
 
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SimpleDraft.DraftAngle is built from its other declaration in this class
         /// <summary>
         /// Returns the Expression object rather than a number. Edits made through that Expression
         /// change the angle without any call on this class.
@@ -120,7 +137,9 @@ namespace NXOpen.GeometricUtilities
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SimpleDraft.DraftType is built from its other declaration in this class
         /// <summary>
         ///  Solid Modeling license required to set this property.
         ///</summary>
@@ -158,7 +177,9 @@ namespace NXOpen.GeometricUtilities
         		}
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SimpleDraft.SimpleDraftType is built from its other declaration in this class
         /// <summary>
         /// NoDraft is 0. Each value is sent to the native side as its integer, so reordering these
         /// members would change which draft type a script selects.
@@ -172,8 +193,10 @@ namespace NXOpen.GeometricUtilities
             MatchedEnds = 4,
             Asymmetric = 5
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: SimpleDraft.Validate is built from its other declaration in this class
         /// <summary>
         /// Validates the Simple Draft component.
         /// </summary>
@@ -194,5 +217,6 @@ namespace NXOpen.GeometricUtilities
         	}
 
         }
+#endif
     }
 }

@@ -71,7 +71,7 @@ namespace NXOpen.GeometricUtilities
 
         [DllImport("libpart", EntryPoint = "X7JA_OBJECT_LIST_erase", CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int  JA_OBJECT_LIST_erase(IntPtr objectList,int index,NXOpen.GeometricUtilities.ObjectList.DeleteOption deleteOption);
+        private static extern int  JA_OBJECT_LIST_erase(IntPtr objectList,int index,NXOpen.ObjectList.DeleteOption deleteOption);
 
         [DllImport("libpart", EntryPoint = "X8JA_OBJECT_LIST_erase", CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -79,7 +79,7 @@ namespace NXOpen.GeometricUtilities
 
         [DllImport("libpart", EntryPoint = "X9JA_OBJECT_LIST_erase", CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int  JA_OBJECT_LIST_erase(IntPtr objectList, NXOpen.Tag obj,NXOpen.GeometricUtilities.ObjectList.DeleteOption deleteOption);
+        private static extern int  JA_OBJECT_LIST_erase(IntPtr objectList, NXOpen.Tag obj,NXOpen.ObjectList.DeleteOption deleteOption);
 
         /// <summary>
         /// The clear declarations mirror erase: one without and one with a DeleteOption, each bound
@@ -91,7 +91,7 @@ namespace NXOpen.GeometricUtilities
 
         [DllImport("libpart", EntryPoint = "X11JA_OBJECT_LIST_clear", CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int  JA_OBJECT_LIST_clear(IntPtr objectList,NXOpen.GeometricUtilities.ObjectList.DeleteOption deleteOption);
+        private static extern int  JA_OBJECT_LIST_clear(IntPtr objectList,NXOpen.ObjectList.DeleteOption deleteOption);
 
         /// <summary>
         /// Returns the count and a native pointer to the items. The pointer is only decoded by
@@ -328,7 +328,7 @@ namespace NXOpen.GeometricUtilities
         /// <param name="deleteOption">
         /// delete option  
         /// </param>
-        public  void Erase(int index, NXOpen.GeometricUtilities.ObjectList.DeleteOption deleteOption)
+        public  void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {        
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -376,7 +376,7 @@ namespace NXOpen.GeometricUtilities
         /// <param name="deleteOption">
         /// delete option  
         /// </param>
-        public  void Erase(NXOpen.GeometricUtilities.SpinePlaneBuilder obj, NXOpen.GeometricUtilities.ObjectList.DeleteOption deleteOption)
+        public  void Erase(NXOpen.GeometricUtilities.SpinePlaneBuilder obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {        
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -417,7 +417,7 @@ namespace NXOpen.GeometricUtilities
         /// <param name="deleteOption">
         /// Delete option  
         /// </param>
-        public  void Clear(NXOpen.GeometricUtilities.ObjectList.DeleteOption deleteOption)
+        public  void Clear(NXOpen.ObjectList.DeleteOption deleteOption)
         {        
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();

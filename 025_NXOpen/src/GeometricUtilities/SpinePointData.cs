@@ -27,7 +27,7 @@ namespace NXOpen.GeometricUtilities
     /// <para>Created in NX8.0.0.</para>
     /// <para>Restrictions : None</para>
     /// </summary>
-    public  class SpinePointData : NXOpen.TaggedObject, NXOpen.IComponentBuilder
+    public  class SpinePointData : NXOpen.TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
         /// <summary>
         /// These getters return native pointers rather than tags. Callers must pass each pointer

@@ -9,7 +9,7 @@ namespace NXOpen.GeometricUtilities
     /// <summary>
     /// Represents the data of a transformer.
     /// </summary>
-    public partial class TransformerData : NXOpen.TaggedObject, NXOpen.IComponentBuilder
+    public partial class TransformerData : NXOpen.TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
         #region Overrides
 

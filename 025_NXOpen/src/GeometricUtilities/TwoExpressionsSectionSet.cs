@@ -13,7 +13,7 @@ namespace NXOpen.GeometricUtilities
     /// <summary>
     /// Section set item that carries a second expression.
     /// </summary>
-    public class TwoExpressionsSectionSet : NXOpen.GeometricUtilities.ExpressionSectionSet
+    public class TwoExpressionsSectionSet : NXOpen.ExpressionSectionSet
     {
         #region Internals
 

@@ -110,7 +110,7 @@ namespace NXOpen.Layer
         /// </param>
         /// <param name="state">State
         /// </param>
-        public void SetStateOfCategory(NXOpen.Category category, NXOpen.Layer.State state)
+        public void SetStateOfCategory(NXOpen.Layer.Category category, NXOpen.Layer.State state)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();

@@ -18,7 +18,7 @@ namespace NXOpen.Layout2d
     /// <summary>
     /// Component is an object in Layout that points a definition.
     /// </summary>
-    public class Component : DisplayableObject
+    public partial class Component : DisplayableObject
     {
         /// <summary>
         /// All imports below use the Cdecl convention and return an Int32 status in which zero

@@ -102,7 +102,7 @@ namespace NXOpen.Layout2d
         /// <param name="selection">the selected object at the current cursor        position (optional)</param>
         /// <param name="view">the view in which the selection was made (optional)</param>
         /// <param name="point">Point3d coordinates of current cursor position in the        native coordinate system of the view</param>
-        public  void SetValue(NXOpen.Layout2d.Component selection, NXOpen.Layout2d.View view, NXOpen.Point3d point)
+        public  void SetValue(NXOpen.Layout2d.Component selection, NXOpen.View view, NXOpen.Point3d point)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -122,7 +122,7 @@ namespace NXOpen.Layout2d
         /// <param name="selection">OUTPUT the selected object at the current cursor        position</param>
         /// <param name="view">OUTPUT the view in which the selection was made</param>
         /// <param name="point">OUTPUT (out) Point3d coordinates of current cursor        position in the native coordinate system of the view</param>
-        public  void GetValue(out NXOpen.Layout2d.Component selection, out NXOpen.Layout2d.View view, out NXOpen.Point3d point)
+        public  void GetValue(out NXOpen.Layout2d.Component selection, out NXOpen.View view, out NXOpen.Point3d point)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -138,7 +138,7 @@ namespace NXOpen.Layout2d
             // Each tag is resolved through NXObjectManager and then cast. If the resolved object
             // is not the expected Layout2d type, the cast throws InvalidCastException.
             selection = (NXOpen.Layout2d.Component)NXOpen.Utilities.NXObjectManager.Get(tmp1);
-            view = (NXOpen.Layout2d.View)NXOpen.Utilities.NXObjectManager.Get(tmp2);
+            view = (NXOpen.View)NXOpen.Utilities.NXObjectManager.Get(tmp2);
         }
 
         ///        <exclude/> <summary>  
@@ -152,7 +152,7 @@ namespace NXOpen.Layout2d
         /// <param name="selection2">The object selected at the second location (optional)</param>
         /// <param name="view2">The view in which the second location was selected (optional)</param>
         /// <param name="point2">coordinates of the second location in        the native coordinate system of the view.</param>
-        public  void SetValue(InferSnapType.SnapType snapType, NXOpen.Layout2d.Component selection1, NXOpen.Layout2d.View view1, NXOpen.Point3d point1, NXOpen.Layout2d.Component selection2, NXOpen.Layout2d.View view2, NXOpen.Point3d point2)
+        public  void SetValue(InferSnapType.SnapType snapType, NXOpen.Layout2d.Component selection1, NXOpen.View view1, NXOpen.Point3d point1, NXOpen.Layout2d.Component selection2, NXOpen.View view2, NXOpen.Point3d point2)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -175,7 +175,7 @@ namespace NXOpen.Layout2d
         /// <param name="selection2">OUTPUT The object selected at the second location</param>
         /// <param name="view2">OUTPUT The view in which the second point was selected</param>
         /// <param name="point2">OUTPUT coordinates of second point in the        native coordinate system of the view</param>
-        public  void GetValue(out InferSnapType.SnapType snapType, out NXOpen.Layout2d.Component selection1, out NXOpen.Layout2d.View view1, out NXOpen.Point3d point1, out NXOpen.Layout2d.Component selection2, out NXOpen.Layout2d.View view2, out NXOpen.Point3d point2)
+        public  void GetValue(out InferSnapType.SnapType snapType, out NXOpen.Layout2d.Component selection1, out NXOpen.View view1, out NXOpen.Point3d point1, out NXOpen.Layout2d.Component selection2, out NXOpen.View view2, out NXOpen.Point3d point2)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -194,9 +194,9 @@ namespace NXOpen.Layout2d
             // These are resolved in the order the native call filled them: the first location's
             // selection and view, then the second's.
             selection1 = (NXOpen.Layout2d.Component)NXOpen.Utilities.NXObjectManager.Get(tmp3);
-            view1 = (NXOpen.Layout2d.View)NXOpen.Utilities.NXObjectManager.Get(tmp4);
+            view1 = (NXOpen.View)NXOpen.Utilities.NXObjectManager.Get(tmp4);
             selection2 = (NXOpen.Layout2d.Component)NXOpen.Utilities.NXObjectManager.Get(tmp5);
-            view2 = (NXOpen.Layout2d.View)NXOpen.Utilities.NXObjectManager.Get(tmp6);
+            view2 = (NXOpen.View)NXOpen.Utilities.NXObjectManager.Get(tmp6);
         }
 
         ///        <exclude/> <summary>  

@@ -324,87 +324,128 @@ namespace NXOpen.Layout2d
     /// A 2D layout component. Every member makes a native call on the component's tag and turns a
     /// nonzero status into an NXException.
     /// </summary>
-    public class Component : DisplayableObject
+    public partial class Component : DisplayableObject
     {
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_activate is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_activate", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_activate(Tag component);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_deactivate is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_deactivate", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_deactivate(Tag component);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_update is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_update", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_update(Tag component);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_exit_activate is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_exit_activate", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_exit_activate(Tag component);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_get_members is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_get_members", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_get_members(Tag component, Layout2dComponentMemberType memberType, out int membersCount, out IntPtr members);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_transform is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_transform", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_transform(Tag component, ref Matrix3x3 rotation, ref Vector3d translation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_set_transform is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_set_transform", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_set_transform(Tag component, ref Matrix3x3 rotation, ref Vector3d translation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_get_transform is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_get_transform", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_get_transform(Tag component, out Matrix3x3 rotation, out Vector3d translation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_add_existing_curves is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_add_existing_curves", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_add_existing_curves(Tag component, int curvesCount, Tag[] curves);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_get_definition is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_get_definition", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_get_definition(Tag component, out Tag definition);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_get_anchor_point is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_get_anchor_point", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_get_anchor_point(Tag component, [MarshalAs(UnmanagedType.U1)] out bool isAnchorPointExist, out Point3d anchorPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_get_definition_name is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_get_definition_name", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_get_definition_name(Tag component, out IntPtr definitionName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_get_definition_path is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_get_definition_path", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_get_definition_path(Tag component, out IntPtr definitionPath);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_get_definition_location is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_get_definition_location", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_get_definition_location(Tag component, out Layout2dDefinitionLocation location);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_activate_in_isolation is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_activate_in_isolation", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_activate_in_isolation(Tag component, out Tag internalSketch);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_get_is_active is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_get_is_active", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_get_is_active(Tag component, [MarshalAs(UnmanagedType.U1)] out bool active);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_get_lock_update_status is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_get_lock_update_status", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_get_lock_update_status(Tag component, [MarshalAs(UnmanagedType.U1)] out bool @lock);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.JA_LAYOUT2D_COMPONENT_set_lock_update_status is built from its other declaration in this class
         [DllImport("liblayout2dja", EntryPoint = "XJA_LAYOUT2D_COMPONENT_set_lock_update_status", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_LAYOUT2D_COMPONENT_set_lock_update_status(Tag component, bool @lock);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.Component is built from its other declaration in this class
         protected internal Component() { }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.initialize is built from its other declaration in this class
         internal new void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.Activate is built from its other declaration in this class
         /// <summary>
         /// Activate, Deactivate, ExitActivate and Update each act only through a native call; any
         /// ordering rules between them are enforced on the native side and reported as exceptions.
@@ -419,7 +460,9 @@ namespace NXOpen.Layout2d
                 throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.Deactivate is built from its other declaration in this class
         public void Deactivate()
         {
             JAM.StartCall("nx_layout");
@@ -430,7 +473,9 @@ namespace NXOpen.Layout2d
                 throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.Update is built from its other declaration in this class
         public void Update()
         {
             JAM.StartCall("nx_layout");
@@ -441,7 +486,9 @@ namespace NXOpen.Layout2d
                 throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.ExitActivate is built from its other declaration in this class
         public void ExitActivate()
         {
             JAM.StartCall("nx_layout");
@@ -452,7 +499,9 @@ namespace NXOpen.Layout2d
                 throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.GetMembers is built from its other declaration in this class
         /// <summary>
         /// The member type selects which kind of members the native call returns. members is
         /// assigned only when the call succeeds; on failure the method throws before it is set.
@@ -473,7 +522,9 @@ namespace NXOpen.Layout2d
             // JAM.ToObjectArray; no explicit free appears here, unlike GetAssemblyRelations.
             members = (DisplayableObject[])JAM.ToObjectArray(typeof(DisplayableObject), membersCount, membersPtr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.Transform is built from its other declaration in this class
         /// <summary>
         /// The rotation and translation are applied relative to the component's current placement.
         /// SetTransform, by contrast, replaces the placement outright. Both pass the structs by
@@ -489,7 +540,9 @@ namespace NXOpen.Layout2d
                 throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.SetTransform is built from its other declaration in this class
         public void SetTransform(Matrix3x3 rotation, Vector3d translation)
         {
             JAM.StartCall("nx_layout");
@@ -500,7 +553,9 @@ namespace NXOpen.Layout2d
                 throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.GetTransform is built from its other declaration in this class
         /// <summary>
         /// rotation and translation are written by the native call. If the call fails, the method
         /// throws and the caller must not use them.
@@ -515,7 +570,9 @@ namespace NXOpen.Layout2d
                 throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.AddExistingCurves is built from its other declaration in this class
         public void AddExistingCurves(DisplayableObject[] curves)
         {
             JAM.StartCall("nx_layout");
@@ -529,7 +586,9 @@ namespace NXOpen.Layout2d
                 throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.GetDefinition is built from its other declaration in this class
         /// <summary>
         /// The definition tag is cast to ComponentDefinition. If the object manager returns some
         /// other type, the cast throws InvalidCastException.
@@ -547,7 +606,9 @@ namespace NXOpen.Layout2d
 
             return (ComponentDefinition)NXObjectManager.Get(definition);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.GetAnchorPoint is built from its other declaration in this class
         public bool GetAnchorPoint(out Point3d anchorPoint)
         {
             JAM.StartCall("nx_layout");
@@ -564,7 +625,9 @@ namespace NXOpen.Layout2d
             // A true result means anchorPoint holds a real anchor for this component.
             return anchorPointExists;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.GetDefinitionName is built from its other declaration in this class
         public string GetDefinitionName()
         {
             JAM.StartCall("nx_layout");
@@ -581,7 +644,9 @@ namespace NXOpen.Layout2d
             // string.
             return JAM.ToStringFromText(definitionName);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.GetDefinitionPath is built from its other declaration in this class
         public string GetDefinitionPath()
         {
             JAM.StartCall("nx_layout");
@@ -595,7 +660,9 @@ namespace NXOpen.Layout2d
 
             return JAM.ToStringFromText(definitionPath);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.GetDefinitionLocation is built from its other declaration in this class
         public Layout2dDefinitionLocation GetDefinitionLocation()
         {
             JAM.StartCall("nx_layout");
@@ -609,7 +676,9 @@ namespace NXOpen.Layout2d
 
             return location;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.ActivateInIsolation is built from its other declaration in this class
         public Sketch ActivateInIsolation()
         {
             JAM.StartCall("nx_layout");
@@ -625,7 +694,9 @@ namespace NXOpen.Layout2d
             // the object manager like other tag results.
             return (Sketch)NXObjectManager.Get(internalSketch);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.IsActive is built from its other declaration in this class
         public bool IsActive
         {
             get
@@ -644,7 +715,9 @@ namespace NXOpen.Layout2d
                 return active;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Component.LockUpdateStatus is built from its other declaration in this class
         public bool LockUpdateStatus
         {
             get
@@ -675,5 +748,6 @@ namespace NXOpen.Layout2d
                 }
             }
         }
+#endif
    }
 }

@@ -10,7 +10,7 @@ namespace NXOpen.Markup
     /// <summary>
     /// Represents a builder used to edit the display of elements in a markup.
     /// </summary>    
-    public class EditElementDisplayBuilder : Builder
+    public partial class EditElementDisplayBuilder : Builder
     {
         [DllImport("libjamarkup", EntryPoint = "XJA_EDIT_ELEMENT_DISPLAY_BUILDER_get_FillArea", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]

@@ -20,7 +20,7 @@ namespace NXOpen.Markup
     /// 
     /// <exception cref="NXOpen.NXException">
     ///</exception> 
-    public class EditElementDisplayBuilder : Builder
+    public partial class EditElementDisplayBuilder : Builder
     {
         /// <summary>
         /// The out bool is marshalled as a single byte.
@@ -39,6 +39,7 @@ namespace NXOpen.Markup
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_ELEMENT_DISPLAY_BUILDER_set_EnableBackground(IntPtr builder, bool enableBackground);
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.JA_EDIT_ELEMENT_DISPLAY_BUILDER_get_LineColor is built from its other declaration in this class
         /// <summary>
         /// Colour is exchanged as an integer index, not as colour components.
         /// </summary>
@@ -48,14 +49,18 @@ namespace NXOpen.Markup
             EntryPoint = "XJA_EDIT_ELEMENT_DISPLAY_BUILDER_get_LineColor")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_ELEMENT_DISPLAY_BUILDER_get_LineColor(IntPtr builder, out int colorIndex);
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.JA_EDIT_ELEMENT_DISPLAY_BUILDER_set_LineColor is built from its other declaration in this class
         [DllImport("libjamarkup", 
             CallingConvention = CallingConvention.Cdecl, 
             CharSet = CharSet.Ansi, 
             EntryPoint = "XJA_EDIT_ELEMENT_DISPLAY_BUILDER_set_LineColor")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_ELEMENT_DISPLAY_BUILDER_set_LineColor(IntPtr builder, int colorIndex);
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.JA_EDIT_ELEMENT_DISPLAY_BUILDER_get_LineFont is built from its other declaration in this class
         /// <summary>
         /// Enum-typed parameters cross the boundary as their underlying integer values, for line
         /// font and line width alike.
@@ -66,28 +71,36 @@ namespace NXOpen.Markup
             EntryPoint = "XJA_EDIT_ELEMENT_DISPLAY_BUILDER_get_LineFont")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_ELEMENT_DISPLAY_BUILDER_get_LineFont(IntPtr builder, out DisplayableObject.ObjectFont font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.JA_EDIT_ELEMENT_DISPLAY_BUILDER_set_LineFont is built from its other declaration in this class
         [DllImport("libjamarkup", 
             CallingConvention = CallingConvention.Cdecl, 
             CharSet = CharSet.Ansi, 
             EntryPoint = "XJA_EDIT_ELEMENT_DISPLAY_BUILDER_set_LineFont")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_ELEMENT_DISPLAY_BUILDER_set_LineFont(IntPtr builder, DisplayableObject.ObjectFont font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.JA_EDIT_ELEMENT_DISPLAY_BUILDER_get_LineWidth is built from its other declaration in this class
         [DllImport("libjamarkup", 
             CallingConvention = CallingConvention.Cdecl, 
             CharSet = CharSet.Ansi, 
             EntryPoint = "XJA_EDIT_ELEMENT_DISPLAY_BUILDER_get_LineWidth")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_ELEMENT_DISPLAY_BUILDER_get_LineWidth(IntPtr builder, out DisplayableObject.ObjectWidth width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.JA_EDIT_ELEMENT_DISPLAY_BUILDER_set_LineWidth is built from its other declaration in this class
         [DllImport("libjamarkup", 
             CallingConvention = CallingConvention.Cdecl, 
             CharSet = CharSet.Ansi, 
             EntryPoint = "XJA_EDIT_ELEMENT_DISPLAY_BUILDER_set_LineWidth")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_ELEMENT_DISPLAY_BUILDER_set_LineWidth(IntPtr builder, DisplayableObject.ObjectWidth width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.JA_EDIT_ELEMENT_DISPLAY_BUILDER_get_TextFont is built from its other declaration in this class
         /// <summary>
         /// The text font name is exchanged as a pointer to native text, not as a marshalled string.
         /// </summary>
@@ -97,14 +110,18 @@ namespace NXOpen.Markup
             EntryPoint = "XJA_EDIT_ELEMENT_DISPLAY_BUILDER_get_TextFont")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_ELEMENT_DISPLAY_BUILDER_get_TextFont(IntPtr builder, out IntPtr textFont);
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.JA_EDIT_ELEMENT_DISPLAY_BUILDER_set_TextFont is built from its other declaration in this class
         [DllImport("libjamarkup", 
             CallingConvention = CallingConvention.Cdecl, 
             CharSet = CharSet.Ansi, 
             EntryPoint = "XJA_EDIT_ELEMENT_DISPLAY_BUILDER_set_TextFont")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_ELEMENT_DISPLAY_BUILDER_set_TextFont(IntPtr builder, IntPtr textFont);
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.JA_EDIT_ELEMENT_DISPLAY_BUILDER_get_TextFontStyle is built from its other declaration in this class
         /// <summary>
         /// Font style and scale use enums defined by TextBuilder and Text, which other builders
         /// share.
@@ -115,13 +132,16 @@ namespace NXOpen.Markup
             EntryPoint = "XJA_EDIT_ELEMENT_DISPLAY_BUILDER_get_TextFontStyle")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_ELEMENT_DISPLAY_BUILDER_get_TextFontStyle(IntPtr builder, out NXOpen.Features.TextBuilder.FontStyleOptions textFontStyle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.JA_EDIT_ELEMENT_DISPLAY_BUILDER_set_TextFontStyle is built from its other declaration in this class
         [DllImport("libjamarkup", 
             CallingConvention = CallingConvention.Cdecl, 
             CharSet = CharSet.Ansi, 
             EntryPoint = "XJA_EDIT_ELEMENT_DISPLAY_BUILDER_set_TextFontStyle")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_ELEMENT_DISPLAY_BUILDER_set_TextFontStyle(IntPtr builder, NXOpen.Features.TextBuilder.FontStyleOptions textFontStyle);
+#endif
 
         [DllImport("libjamarkup", 
             CallingConvention = CallingConvention.Cdecl, 
@@ -138,17 +158,21 @@ namespace NXOpen.Markup
         private static extern int JA_EDIT_ELEMENT_DISPLAY_BUILDER_set_TextScale(IntPtr builder, Text.ScaleOptions textScale);
 
         #region Intialization
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.EditElementDisplayBuilder is built from its other declaration in this class
         /// <summary>
         /// Holds no fields; state lives in the native builder reached through Tag.
         /// </summary>
         protected internal EditElementDisplayBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 		#endregion
 
         /// <summary>
@@ -185,6 +209,7 @@ namespace NXOpen.Markup
             }
         }
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.LineColor is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the element line color index.
         /// </summary>
@@ -217,7 +242,9 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.LineFont is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the element line font.
         /// </summary>
@@ -251,7 +278,9 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.LineWidth is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the element line width.
         /// </summary>
@@ -284,7 +313,9 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.TextFont is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the text font to be used.
         /// </summary>
@@ -320,7 +351,9 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.TextFontStyle is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the text font style.
         /// </summary>
@@ -353,7 +386,9 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.TextScale is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the text scale
         /// </summary>
@@ -386,5 +421,6 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
+#endif
     }
 }

@@ -78,7 +78,7 @@ namespace NXOpen.Markup
         static extern int JA_EDIT_OBJECT_DISPLAY_BUILDER_get_LineFont
         (
             System.IntPtr builder,
-            out NXOpen.Markup.DisplayableObject.ObjectFont font
+            out NXOpen.DisplayableObject.ObjectFont font
         );
 
         [DllImport ("libjamarkup", EntryPoint="XJA_EDIT_OBJECT_DISPLAY_BUILDER_set_LineFont", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
@@ -86,7 +86,7 @@ namespace NXOpen.Markup
         static extern int JA_EDIT_OBJECT_DISPLAY_BUILDER_set_LineFont
         (
             System.IntPtr builder,
-            NXOpen.Markup.DisplayableObject.ObjectFont font
+            NXOpen.DisplayableObject.ObjectFont font
         );
 
         [DllImport ("libjamarkup", EntryPoint="XJA_EDIT_OBJECT_DISPLAY_BUILDER_get_LineWidth", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
@@ -94,7 +94,7 @@ namespace NXOpen.Markup
         static extern int JA_EDIT_OBJECT_DISPLAY_BUILDER_get_LineWidth
         (
             System.IntPtr builder,
-            out NXOpen.Markup.DisplayableObject.ObjectWidth width
+            out NXOpen.DisplayableObject.ObjectWidth width
         );
 
         [DllImport ("libjamarkup", EntryPoint="XJA_EDIT_OBJECT_DISPLAY_BUILDER_set_LineWidth", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
@@ -102,7 +102,7 @@ namespace NXOpen.Markup
         static extern int JA_EDIT_OBJECT_DISPLAY_BUILDER_set_LineWidth
         (
             System.IntPtr builder,
-            NXOpen.Markup.DisplayableObject.ObjectWidth width
+            NXOpen.DisplayableObject.ObjectWidth width
         );
 
         /// <summary>
@@ -245,12 +245,12 @@ namespace NXOpen.Markup
     
         ///<summary> Specifies the line font
         ///</summary>
-        public NXOpen.Markup.DisplayableObject.ObjectFont LineFont
+        public NXOpen.DisplayableObject.ObjectFont LineFont
         {
             get
             {
                 JAM.StartCall();
-                NXOpen.Markup.DisplayableObject.ObjectFont font;
+                NXOpen.DisplayableObject.ObjectFont font;
                 int retValue = JA_EDIT_OBJECT_DISPLAY_BUILDER_get_LineFont(JAM.Lookup(this.Tag),out font);
                 if (retValue != 0)
                 {
@@ -261,7 +261,7 @@ namespace NXOpen.Markup
             set
             {
                 JAM.StartCall();
-                NXOpen.Markup.DisplayableObject.ObjectFont font = value;
+                NXOpen.DisplayableObject.ObjectFont font = value;
                 int retValue = JA_EDIT_OBJECT_DISPLAY_BUILDER_set_LineFont(JAM.Lookup(this.Tag),font);
                 if (retValue != 0)
                 {
@@ -273,12 +273,12 @@ namespace NXOpen.Markup
     
         ///<summary> Specifies the line width
         ///</summary>
-        public NXOpen.Markup.DisplayableObject.ObjectWidth LineWidth
+        public NXOpen.DisplayableObject.ObjectWidth LineWidth
         {
             get
             {
                 JAM.StartCall();
-                NXOpen.Markup.DisplayableObject.ObjectWidth width;
+                NXOpen.DisplayableObject.ObjectWidth width;
                 int retValue = JA_EDIT_OBJECT_DISPLAY_BUILDER_get_LineWidth(JAM.Lookup(this.Tag),out width);
                 if (retValue != 0)
                 {
@@ -289,7 +289,7 @@ namespace NXOpen.Markup
             set
             {
                 JAM.StartCall();
-                NXOpen.Markup.DisplayableObject.ObjectWidth width = value;
+                NXOpen.DisplayableObject.ObjectWidth width = value;
                 // Width, like font, is an enum passed by value; the call either succeeds silently
                 // or throws.
                 int retValue = JA_EDIT_OBJECT_DISPLAY_BUILDER_set_LineWidth(JAM.Lookup(this.Tag),width);

@@ -8,7 +8,7 @@ namespace NXOpen.Markup
     /// Builder for one markup element; each member forwards to the native library by the builder's
     /// tag and turns a nonzero result into NXException.
     /// </summary>
-    public class ElementBuilder : Builder
+    public partial class ElementBuilder : Builder
     {
         [DllImport("libjamarkup", EntryPoint="XJA_ELEMENT_BUILDER_GetComment", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ELEMENT_BUILDER_GetComment(IntPtr builder, out int nComments, out IntPtr comment);

@@ -19,8 +19,9 @@ namespace NXOpen.Markup
     /// of the same property can therefore differ if something else changes the builder between
     /// them.
     /// </summary>
-    public class ElementBuilder : NXOpen.Markup.Builder
+    public partial class ElementBuilder : NXOpen.Builder
     {
+#if NXOPEN_REPEAT // repeat: ElementBuilder.Styles is built from its other declaration in this class
         /// <summary>
         /// These members are marshalled to native code as four-byte integers, so each name stands
         /// for its position: Freehand is 0, Text is 1, and InsetImage is 9. Inserting or reordering
@@ -39,7 +40,9 @@ namespace NXOpen.Markup
             Line,
             InsetImage
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_GetComment is built from its other declaration in this class
         /// <summary>
         /// All the declarations below use the Cdecl calling convention and return a four-byte
         /// status code, where zero means success. SuppressUnmanagedCodeSecurity skips the runtime's
@@ -55,7 +58,9 @@ namespace NXOpen.Markup
             [MarshalAs(UnmanagedType.I4), Out] out int nComments,
             [Out] out IntPtr comment
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_SetComment is built from its other declaration in this class
         /// <summary>
         /// Takes the line count and an array of pointers to native text buffers. The caller must
         /// keep the buffers alive until this returns.
@@ -69,7 +74,9 @@ namespace NXOpen.Markup
             [MarshalAs(UnmanagedType.I4), In] int nComments,
             [In] IntPtr[] comment
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_GetEllipseSize is built from its other declaration in this class
         /// <summary>
         /// Both radii come back through out doubles marshalled as eight-byte reals. Nothing else is
         /// returned apart from the status code.
@@ -83,7 +90,9 @@ namespace NXOpen.Markup
             [MarshalAs(UnmanagedType.R8), Out] out double majorRadius,
             [MarshalAs(UnmanagedType.R8), Out] out double minorRadius
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_SetEllipseSize is built from its other declaration in this class
         /// <summary>
         /// Takes the major radius first and the minor radius second. Swapping the arguments at the
         /// call site would silently swap the axes.
@@ -97,7 +106,9 @@ namespace NXOpen.Markup
             [MarshalAs(UnmanagedType.R8), In] double majorRadius,
             [MarshalAs(UnmanagedType.R8), In] double minorRadius
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_SetFreehandShape is built from its other declaration in this class
         /// <summary>
         /// The Point3d array is marshalled as a block of structs. numControlPoints tells the native
         /// side how many to read, so it must equal the array length.
@@ -111,7 +122,9 @@ namespace NXOpen.Markup
             [MarshalAs(UnmanagedType.I4), In] int numControlPoints,
             [In] NXOpen.Point3d[] controlPoints
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_GetRectangleSize is built from its other declaration in this class
         /// <summary>
         /// Reads length first and width second into two out doubles.
         /// </summary>
@@ -124,7 +137,9 @@ namespace NXOpen.Markup
             [MarshalAs(UnmanagedType.R8), Out] out double length,
             [MarshalAs(UnmanagedType.R8), Out] out double width
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_SetRectangleSize is built from its other declaration in this class
         /// <summary>
         /// Writes length first and width second. The order must match GetRectangleSize so that a
         /// read followed by a write round-trips unchanged.
@@ -138,7 +153,9 @@ namespace NXOpen.Markup
             [MarshalAs(UnmanagedType.R8), In] double length,
             [MarshalAs(UnmanagedType.R8), In] double width
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_GetTextContent is built from its other declaration in this class
         /// <summary>
         /// Has the same shape as the comment getter, a count and a pointer to native text, but
         /// reads the text content instead.
@@ -152,7 +169,9 @@ namespace NXOpen.Markup
             [MarshalAs(UnmanagedType.I4), Out] out int nComments,
             [Out] out IntPtr comment
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_SetTextContent is built from its other declaration in this class
         /// <summary>
         /// Has the same shape as the comment setter: a count and an array of native text pointers.
         /// </summary>
@@ -165,7 +184,9 @@ namespace NXOpen.Markup
             [MarshalAs(UnmanagedType.I4), In] int nComments,
             [In] IntPtr[] comment
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_get_CircleSize is built from its other declaration in this class
         /// <summary>
         /// Reads the radius as a single eight-byte real.
         /// </summary>
@@ -177,7 +198,9 @@ namespace NXOpen.Markup
             IntPtr builder,
             [MarshalAs(UnmanagedType.R8), Out] out double radius
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_set_CircleSize is built from its other declaration in this class
         /// <summary>
         /// Writes the radius as a single eight-byte real.
         /// </summary>
@@ -189,6 +212,7 @@ namespace NXOpen.Markup
             IntPtr builder,
             [MarshalAs(UnmanagedType.R8), In] double radius
         );
+#endif
 
         /// <summary>
         /// The flag is read back as a one-byte boolean, because of UnmanagedType.U1.
@@ -215,6 +239,7 @@ namespace NXOpen.Markup
             [In] bool enableBackground
         );
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_get_Geometries is built from its other declaration in this class
         /// <summary>
         /// Returns a raw pointer to a native list object. The Geometries property resolves it into
         /// a managed list, and there is no matching setter.
@@ -227,7 +252,9 @@ namespace NXOpen.Markup
             IntPtr builder,
             [Out] out IntPtr selectedGeometries
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_get_IconName is built from its other declaration in this class
         /// <summary>
         /// Returns a pointer to native text holding the bitmap name. IconName turns it into a
         /// managed string.
@@ -240,7 +267,9 @@ namespace NXOpen.Markup
             IntPtr builder,
             [Out] out IntPtr iconBitmap
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_set_IconName is built from its other declaration in this class
         /// <summary>
         /// Takes a pointer to native text that the caller allocates and frees around the call.
         /// </summary>
@@ -252,6 +281,7 @@ namespace NXOpen.Markup
             IntPtr builder,
             [In]  IntPtr iconBitmap
         );
+#endif
 
         /// <summary>
         /// The font enum travels as a four-byte integer. The native side must use the same
@@ -402,6 +432,7 @@ namespace NXOpen.Markup
             [MarshalAs(UnmanagedType.Struct), In] ref NXOpen.Point3d point
         );
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_get_PinToScreen is built from its other declaration in this class
         /// <summary>
         /// Pinning is read back as a one-byte boolean, like the background flag.
         /// </summary>
@@ -413,7 +444,9 @@ namespace NXOpen.Markup
             IntPtr builder,
             [MarshalAs(UnmanagedType.U1), Out] out bool pinToScreen
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_set_PinToScreen is built from its other declaration in this class
         /// <summary>
         /// Like the background setter, this bool uses default four-byte marshalling.
         /// </summary>
@@ -425,7 +458,9 @@ namespace NXOpen.Markup
             IntPtr builder,
             [In] bool pinToScreen
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_get_Style is built from its other declaration in this class
         /// <summary>
         /// Reads the style as a four-byte integer cast into the Styles enum. A value outside 0 to 9
         /// would still arrive, as an unnamed enum value.
@@ -438,7 +473,9 @@ namespace NXOpen.Markup
             IntPtr builder,
             [MarshalAs(UnmanagedType.I4), Out] out NXOpen.Markup.ElementBuilder.Styles markupStyle
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_set_Style is built from its other declaration in this class
         /// <summary>
         /// Writes the style as the four-byte integer position of the Styles member.
         /// </summary>
@@ -450,7 +487,9 @@ namespace NXOpen.Markup
             IntPtr builder,
             [MarshalAs(UnmanagedType.I4), In] NXOpen.Markup.ElementBuilder.Styles markupStyle
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_get_TerminatingObjects is built from its other declaration in this class
         /// <summary>
         /// Returns a pointer to a second native list, distinct from the geometries list.
         /// </summary>
@@ -462,6 +501,7 @@ namespace NXOpen.Markup
             IntPtr builder,
             [Out] out IntPtr selectedTerminatingGeometries
         );
+#endif
 
         /// <summary>
         /// Returns a pointer to native text holding the font alias.
@@ -522,7 +562,7 @@ namespace NXOpen.Markup
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ELEMENT_BUILDER_get_TextScale ( 
             IntPtr builder,
-            [MarshalAs(UnmanagedType.I4), Out] out NXOpen.Annotations.Text.ScaleOptions textScale
+            [MarshalAs(UnmanagedType.I4), Out] out NXOpen.Markup.Text.ScaleOptions textScale
         );
 
         /// <summary>
@@ -534,15 +574,18 @@ namespace NXOpen.Markup
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ELEMENT_BUILDER_set_TextScale ( 
             IntPtr builder,
-            [MarshalAs(UnmanagedType.I4), In] NXOpen.Annotations.Text.ScaleOptions textScale
+            [MarshalAs(UnmanagedType.I4), In] NXOpen.Markup.Text.ScaleOptions textScale
         );
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.ElementBuilder is built from its other declaration in this class
         /// <summary>
         /// Outside code cannot construct this class directly; only this assembly and subclasses
         /// can. The object becomes usable once its Tag refers to a native builder.
         /// </summary>
         protected internal ElementBuilder() {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Declared with new, so it hides the base initialize instead of overriding it. Which
         /// version runs depends on the static type of the reference used to call it.
@@ -552,9 +595,11 @@ namespace NXOpen.Markup
             // Performs the base setup. This class adds nothing of its own.
             base.initialize();
         }
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.GetComment is built from its other declaration in this class
         /// <summary>
         /// Retrieves the current comment associated with the note/label being edited.
         /// </summary>
@@ -583,7 +628,9 @@ namespace NXOpen.Markup
             // yields a two-element string array.
             return NXOpen.Utilities.JAM.ToStringArrayFromText(jA_nComments, jA_comment);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.SetComment is built from its other declaration in this class
         /// <summary>
         /// Sets the comment associated with the note/label being edited.
         /// </summary>
@@ -608,7 +655,9 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.GetEllipseSize is built from its other declaration in this class
         /// <summary>
         /// Gets the major and minor radii of the current ellipse being edited.
         /// </summary>
@@ -627,7 +676,9 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.SetEllipseSize is built from its other declaration in this class
         /// <summary>
         /// Sets the major and minor radii of the current ellipse being edited.
         /// </summary>
@@ -645,7 +696,9 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.SetFreehandShape is built from its other declaration in this class
         /// <summary>
         /// Controls the freehand shape being edited.
         /// </summary>
@@ -664,7 +717,9 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.GetRectangleSize is built from its other declaration in this class
         /// <summary>
         /// Gets the length and width of the current rectangle being edited.
         /// </summary>
@@ -681,7 +736,9 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.SetRectangleSize is built from its other declaration in this class
         /// <summary>
         /// Sets the length and width of the current rectangle being edited.
         /// </summary>
@@ -698,7 +755,9 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.GetTextContent is built from its other declaration in this class
         /// <summary>
         /// Retrieves the current text content of the note/label being edited.
         /// </summary>
@@ -719,7 +778,9 @@ namespace NXOpen.Markup
             // Rebuilds the lines from the count and pointer, the same way GetComment does.
             return NXOpen.Utilities.JAM.ToStringArrayFromText(jA_nComments, jA_comment);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.SetTextContent is built from its other declaration in this class
         /// <summary>
         /// Sets the text content of the note/label being edited.
         /// </summary>
@@ -742,7 +803,9 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.CircleSize is built from its other declaration in this class
         /// <summary>
         /// Radius of the circle.
         /// </summary>
@@ -777,6 +840,7 @@ namespace NXOpen.Markup
                     throw NXException.Create(error);
             }
         }
+#endif
 
         /// <summary>
         /// Background color is enabled or disabled.
@@ -812,6 +876,7 @@ namespace NXOpen.Markup
             }
         }
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.Geometries is built from its other declaration in this class
         /// <summary>
         /// Gets the geometries.
         /// </summary>
@@ -835,7 +900,9 @@ namespace NXOpen.Markup
                 return (NXOpen.SelectDisplayableObjectList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(jA_selectedGeometries), "NXOpen.SelectDisplayableObjectList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.IconName is built from its other declaration in this class
         /// <summary>
         /// Bitmap file name.
         /// </summary>
@@ -873,6 +940,7 @@ namespace NXOpen.Markup
                     throw NXException.Create(error);
             }
         }
+#endif
 
         /// <summary>
         /// Gets the current leader line font.
@@ -1085,6 +1153,7 @@ namespace NXOpen.Markup
             }
         }
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.PinToScreen is built from its other declaration in this class
         /// <summary>
         /// Whether pin to screen is enabled.
         /// </summary>
@@ -1118,7 +1187,9 @@ namespace NXOpen.Markup
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.Style is built from its other declaration in this class
         /// <summary>
         /// Style of the Element Builder output.
         /// </summary>
@@ -1154,7 +1225,9 @@ namespace NXOpen.Markup
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.TerminatingObjects is built from its other declaration in this class
         /// <summary>
         /// Gets the terminating objects.
         /// </summary>
@@ -1176,6 +1249,7 @@ namespace NXOpen.Markup
                 return (NXOpen.SelectDisplayableObjectList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(jA_selectedTerminatingGeometries), "NXOpen.SelectDisplayableObjectList");
             }
         }
+#endif
 
         /// <summary>
         /// Text font alias.
@@ -1248,14 +1322,14 @@ namespace NXOpen.Markup
         /// <summary>
         /// Gets the scale options for text.
         /// </summary>
-        public NXOpen.Annotations.Text.ScaleOptions TextScale
+        public NXOpen.Markup.Text.ScaleOptions TextScale
         {
             // Reads the text scale option from the native builder.
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Annotations.Text.ScaleOptions jA_textScale;
+                NXOpen.Markup.Text.ScaleOptions jA_textScale;
                 int error = 0;
                 error = JA_ELEMENT_BUILDER_get_TextScale(NXOpen.Utilities.JAM.Lookup(this.Tag), 
                     out jA_textScale);
@@ -1268,7 +1342,7 @@ namespace NXOpen.Markup
             {
                 NXOpen.Utilities.JAM.StartCall("dmu_markup");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Annotations.Text.ScaleOptions jA_textScale = value;
+                NXOpen.Markup.Text.ScaleOptions jA_textScale = value;
                 int error = 0;
                 // The enum is passed as its integer value, with no managed check of its range.
                 error = JA_ELEMENT_BUILDER_set_TextScale(NXOpen.Utilities.JAM.Lookup(this.Tag),

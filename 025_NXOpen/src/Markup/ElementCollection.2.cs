@@ -11,7 +11,7 @@ namespace NXOpen.Markup
     /// Enumerates and creates the elements of one markup; every native call is keyed by the owning
     /// markup's tag.
     /// </summary>
-    public class ElementCollection : TaggedObjectCollection
+    public partial class ElementCollection : TaggedObjectCollection
     {
         private Markup m_owner;
 

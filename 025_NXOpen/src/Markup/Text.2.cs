@@ -5,7 +5,7 @@ using NXOpen.Utilities;
 namespace NXOpen.Markup
 {
     [CLSCompliant(false)]
-    public class Text : Element
+    public partial class Text : Element
     {
         protected internal Text ()
         {

@@ -12,7 +12,7 @@ using System.Runtime.InteropServices;
 using System.Security;
 namespace NXOpen.Markup
 {
-    public class Text : Element
+    public partial class Text : Element
     {
         #region Getters
 
@@ -105,6 +105,7 @@ namespace NXOpen.Markup
 
         #region Tag constructor
 
+#if NXOPEN_REPEAT // repeat: Text.Text is built from its other declaration in this class
         /// <summary>
         /// Empty constructor. protected internal limits creation to this assembly and to
         /// subclasses.
@@ -112,8 +113,10 @@ namespace NXOpen.Markup
         protected internal Text() 
         {
         }
+#endif
         #endregion
 
+#if NXOPEN_REPEAT // repeat: Text.initialize is built from its other declaration in this class
         /// <summary>
         /// Only forwards to the base Element initialization; Text adds no state of its own.
         /// </summary>
@@ -121,5 +124,6 @@ namespace NXOpen.Markup
         {
             base.initialize();
         }
+#endif
     }
 }

@@ -487,7 +487,7 @@ namespace NXOpen.MechanicalRouting
                     throw NXException.Create (errorCode);
                 // Follows the same pointer-to-tag-to-object path as PointSelection, ending in a
                 // cast that throws if the object is not a TransformBlockBuilder.
-                return (NXOpen.TransformBlockBuilder)NXOpen.Utilities.NXObjectManager.Get (NXOpen.Utilities.JAM.Lookup (transformTool));
+                return (NXOpen.MechanicalRouting.TransformBlockBuilder)NXOpen.Utilities.NXObjectManager.Get (NXOpen.Utilities.JAM.Lookup (transformTool));
             }
         }
     }

@@ -275,7 +275,7 @@ namespace NXOpen.MechanicalRouting
         /// <term> NXOpen.MechanicalRouting.Spool.GetProperties </term>
         ///  
         /// </remarks>
-        public NXOpen.MechanicalRouting.ViewSet ViewSet
+        public NXOpen.ViewSet ViewSet
         {
             get
             {
@@ -289,7 +289,7 @@ namespace NXOpen.MechanicalRouting
                 }
                 // Mirrors the ComponentGroup getter: the tag goes in and a managed wrapper comes
                 // out through NXObjectManager.Get, cast to ViewSet.
-                return (NXOpen.MechanicalRouting.ViewSet) NXOpen.Utilities.NXObjectManager.Get(viewSetAux);
+                return (NXOpen.ViewSet) NXOpen.Utilities.NXObjectManager.Get(viewSetAux);
             }
         }
     };

@@ -11,7 +11,7 @@ namespace NXOpen.Mechatronics
     /// Joints of this kind under a physics manager. Enumeration and lookup both use the owner's Tag
     /// as the native context.
     /// </summary>
-    public class AngularLimitJointCollection : TaggedObjectCollection
+    public partial class AngularLimitJointCollection : TaggedObjectCollection
     {
         private PhysicsManager m_owner;
         [DllImport("libmdphys", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_AngularLimitJointCollection_enumerate"), SuppressUnmanagedCodeSecurity]

@@ -3,7 +3,7 @@ namespace NXOpen.Mechatronics
     /// <summary>
     /// Concrete joint type with no members of its own. All behaviour comes from PhysicsJoint.
     /// </summary>
-    public class AngularSpringJoint : PhysicsJoint
+    public partial class AngularSpringJoint : PhysicsJoint
     {
         protected internal AngularSpringJoint()
         {

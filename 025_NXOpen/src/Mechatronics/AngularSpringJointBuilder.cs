@@ -10,7 +10,7 @@ namespace NXOpen.Mechatronics
     /// Builder for an angular spring joint. The vectors and feedback point are settable. The spring
     /// values are expressions exposed read-only.
     /// </summary>
-    public class AngularSpringJointBuilder : PhysicsJointBuilder
+    public partial class AngularSpringJointBuilder : PhysicsJointBuilder
     {
         [DllImport("libmdphys", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_ANGULAR_SPRING_JOINT_BUILDER_get_AttachmentVector"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_BUILDER_get_AttachmentVector(IntPtr builder, out Tag attachmentVector);
@@ -43,7 +43,7 @@ namespace NXOpen.Mechatronics
             base.initialize();
         }
         
-        public NXOpen.Mechatronics.Direction AttachmentVector
+        public NXOpen.Direction AttachmentVector
         {
             get
             {
@@ -56,12 +56,12 @@ namespace NXOpen.Mechatronics
                     throw NXException.Create(num);
                 }
                 // The cast throws if the resolved object is not a Direction.
-                return (NXOpen.Mechatronics.Direction) NXObjectManager.Get(attachmentVector);
+                return (NXOpen.Direction) NXObjectManager.Get(attachmentVector);
             }
             set
             {
                 JAM.StartCall("nx_mcd_core");
-                NXOpen.Mechatronics.Direction direction = value;
+                NXOpen.Direction direction = value;
                 // Null clears the vector by passing Tag 0.
                 int num = JA_ANGULAR_SPRING_JOINT_BUILDER_set_AttachmentVector(JAM.Lookup(base.Tag), (direction == null) ? (Tag)0 : direction.Tag);
                 if (num != 0)
@@ -71,7 +71,7 @@ namespace NXOpen.Mechatronics
             }
         }
 
-        public NXOpen.Mechatronics.Direction BaseVector
+        public NXOpen.Direction BaseVector
         {
             get
             {
@@ -82,12 +82,12 @@ namespace NXOpen.Mechatronics
                 {
                     throw NXException.Create(num);
                 }
-                return (NXOpen.Mechatronics.Direction) NXObjectManager.Get(baseVector);
+                return (NXOpen.Direction) NXObjectManager.Get(baseVector);
             }
             set
             {
                 JAM.StartCall("nx_mcd_core");
-                NXOpen.Mechatronics.Direction direction = value;
+                NXOpen.Direction direction = value;
                 // Null is sent as Tag 0. Otherwise the Direction's Tag is passed.
                 int num = JA_ANGULAR_SPRING_JOINT_BUILDER_set_BaseVector(JAM.Lookup(base.Tag), (direction == null) ? (Tag)0 : direction.Tag);
                 if (num != 0)

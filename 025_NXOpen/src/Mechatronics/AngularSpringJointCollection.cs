@@ -11,7 +11,7 @@ namespace NXOpen.Mechatronics
     /// Angular spring joints under a physics manager. The owner's Tag is the native context for
     /// enumeration, creation and lookup.
     /// </summary>
-    public class AngularSpringJointCollection : TaggedObjectCollection
+    public partial class AngularSpringJointCollection : TaggedObjectCollection
     {
         private PhysicsManager m_owner;
         [DllImport("libmdphys", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_AngularSpringJointCollection_enumerate"), SuppressUnmanagedCodeSecurity]

@@ -10,7 +10,7 @@ namespace NXOpen.Mechatronics
     /// Builder that converts animation objects into physics objects. It exposes the objects
     /// proposed for conversion, lets them be switched on or off, and sets associativity.
     /// </summary>
-    public class AnimationConversionBuilder : Builder
+    public partial class AnimationConversionBuilder : Builder
     {
         [DllImport("libmdphys", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_ANIMATION_CONVERSION_BUILDER_get_tentative_physics"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANIMATION_CONVERSION_BUILDER_get_tentative_physics(IntPtr builder, out int numPhysics, out IntPtr physics);

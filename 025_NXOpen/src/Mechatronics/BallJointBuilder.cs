@@ -9,7 +9,7 @@ namespace NXOpen.Mechatronics
     /// <summary>
     /// Builder for a ball joint. Its only added setting is the anchor point.
     /// </summary>
-    public class BallJointBuilder : PhysicsJointBuilder
+    public partial class BallJointBuilder : PhysicsJointBuilder
     {
         [DllImport("libmdphys", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_BALL_JOINT_BUILDER_get_AnchorPoint"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_BALL_JOINT_BUILDER_get_AnchorPoint(IntPtr builder, out Tag anchorPoint);

@@ -8,7 +8,7 @@ namespace NXOpen.Mechatronics
     using System.Security;
     
     ///  Represents a collection of <see cref="NXOpen.Mechatronics.BallJoint"/> objects
-    public class BallJointCollection : TaggedObjectCollection
+    public partial class BallJointCollection : TaggedObjectCollection
     {
         /// <summary>
         /// Owning physics manager; its tag is the native context for every call on this collection,

@@ -146,7 +146,7 @@ namespace NXOpen.Mechatronics
 		/// <returns>An <see cref="CylindricalJointBuilder" /> object for editing existing Cylindrical joint.</returns>
 		/// <seealso cref="PhysicsManager" />
 		/// <license>nx_mcd_core</license>
-		public CylindricalJointBuilder CreateOverrideCylindricalJointBuilder(CylindricalJoint cylinJoint, Component partOcc)
+		public CylindricalJointBuilder CreateOverrideCylindricalJointBuilder(CylindricalJoint cylinJoint, NXOpen.Assemblies.Component partOcc)
 		{
 			JAM.StartCall("nx_mcd_core");
 			JAM.SetLicenseContext();

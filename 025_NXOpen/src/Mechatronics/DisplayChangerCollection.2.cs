@@ -13,7 +13,7 @@ namespace NXOpen.Mechatronics
      <br>     To obtain an instance of this class, refer to @link NXOpen::Mechatronics::PhysicsManager PhysicsManager@endlink
      <br> 
 */
-    public class DisplayChangerCollection : TaggedObjectCollection
+    public partial class DisplayChangerCollection : TaggedObjectCollection
     {
         /// <summary>
         /// This collection's Tag is the owner's Tag. The parameterless constructor leaves this

@@ -17,25 +17,34 @@ namespace NXOpen.Mechatronics
     /// <summary>
     /// Provides methods to manage <see cref="NXOpen.Mechatronics.DisplayChanger"/> objects
     /// </summary>
-    public class DisplayChangerCollection : NXOpen.TaggedObjectCollection
+    public partial class DisplayChangerCollection : NXOpen.TaggedObjectCollection
     {
+#if NXOPEN_REPEAT // repeat: DisplayChangerCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// Set only by the PhysicsManager constructor. The parameterless constructor leaves it
         /// null, and Tag reads it without a check.
         /// </summary>
         PhysicsManager m_owner;
+#endif
+#if NXOPEN_REPEAT // repeat: DisplayChangerCollection.DisplayChangerCollectionEnumerate is built from its other declaration in this class
         [DllImport ("libmdphys", EntryPoint = "XJA_DisplayChangerCollection_enumerate", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)][SuppressUnmanagedCodeSecurity]
         static extern int DisplayChangerCollectionEnumerate(Tag context, ref Tag tag, byte[] state);
+#endif
+#if NXOPEN_REPEAT // repeat: DisplayChangerCollection.JA_DISPLAY_CHANGER_COLLECTION_create_display_changer_builder is built from its other declaration in this class
         [DllImport ("libmdphys", EntryPoint = "XJA_DISPLAY_CHANGER_COLLECTION_create_display_changer_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)][SuppressUnmanagedCodeSecurity]
         static extern int JA_DISPLAY_CHANGER_COLLECTION_create_display_changer_builder(
         Tag part, 
         IntPtr objectSrc, 
         out IntPtr builder);
+#endif
+#if NXOPEN_REPEAT // repeat: DisplayChangerCollection.JA_DISPLAY_CHANGER_COLLECTION_find_object is built from its other declaration in this class
         [DllImport ("libmdphys", EntryPoint = "XJA_DISPLAY_CHANGER_COLLECTION_find_object", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)][SuppressUnmanagedCodeSecurity]
         static extern int JA_DISPLAY_CHANGER_COLLECTION_find_object(
         Tag scenario, 
         IntPtr name, 
         out Tag obj);
+#endif
+#if NXOPEN_REPEAT // repeat: DisplayChangerCollection.EnumerateMoveNext is built from its other declaration in this class
         /// <summary>
         /// Advances the enumeration of the display changer collection
         /// </summary>
@@ -47,7 +56,9 @@ namespace NXOpen.Mechatronics
             // position.
             return DisplayChangerCollectionEnumerate(this.Tag, ref currentTag, state);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DisplayChangerCollection.ToArray is built from its other declaration in this class
         public NXOpen.Mechatronics.DisplayChanger[] ToArray()
         {
             var elements = new ArrayList();
@@ -59,8 +70,14 @@ namespace NXOpen.Mechatronics
             // DisplayChanger[] holds.
             return (NXOpen.Mechatronics.DisplayChanger[])elements.ToArray(typeof(DisplayChanger));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DisplayChangerCollection.DisplayChangerCollection is built from its other declaration in this class
         protected internal DisplayChangerCollection(PhysicsManager owner) { m_owner = owner; }
+#endif
+#if NXOPEN_REPEAT // repeat: DisplayChangerCollection.DisplayChangerCollection is built from its other declaration in this class
         protected internal DisplayChangerCollection() { }
+#endif
+#if NXOPEN_REPEAT // repeat: DisplayChangerCollection.Tag is built from its other declaration in this class
         /// <summary>
         /// Gets the tag of the owning <see cref="NXOpen.Mechatronics.PhysicsManager"/> object.
         /// </summary>  
@@ -72,11 +89,15 @@ namespace NXOpen.Mechatronics
                 return m_owner.Tag;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DisplayChangerCollection.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DisplayChangerCollection.CreateDisplayChangerBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new <see cref="NXOpen.Mechatronics.DisplayChangerBuilder"/>
         /// To create a new display changer, use <see cref="NXOpen.Mechatronics.DisplayChangerCollection.CreateDisplayChangerBuilder(NXOpen.Mechatronics.DisplayChanger)"/>  with <paramref name="objectSrc"/> set to null. 
@@ -99,6 +120,8 @@ namespace NXOpen.Mechatronics
             // directly.
             return (NXOpen.Mechatronics.DisplayChangerBuilder)NXObjectManager.Get(JAM.Lookup(builder));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DisplayChangerCollection.FindObject is built from its other declaration in this class
         public NXOpen.Mechatronics.DisplayChanger FindObject(string name)
         {
             JAM.StartCall("nx_mcd_core");
@@ -113,5 +136,6 @@ namespace NXOpen.Mechatronics
             if (__nxfuncRetVal__ != 0) throw NXException.Create(__nxfuncRetVal__);
             return (NXOpen.Mechatronics.DisplayChanger)NXObjectManager.Get(obj);
         }
+#endif
     }
 }

@@ -10,7 +10,7 @@ namespace NXOpen.Mechatronics
     /// <summary>
     /// Represents a <see cref="NXOpen.Mechatronics.DistanceSensor" />
     /// </summary>
-    public class DistanceSensor : NXOpen.Mechatronics.DisplayableObject
+    public class DistanceSensor : NXOpen.DisplayableObject
     {
         protected internal DistanceSensor() {}
         internal void initialize()

@@ -76,7 +76,7 @@ namespace NXOpen.Mechatronics
             get
             {
                 // Throws NullReferenceException when the collection was built without an owner.
-                return ((TaggedObject)m_owner).Tag;
+                return m_owner.Tag;
             }
         }
         internal void initialize()

@@ -86,7 +86,7 @@ namespace NXOpen.Mechatronics
         /// managed object. That object is cast to SystemObject, so an object of an unrelated type
         /// would throw InvalidCastException.
         /// </summary>
-        public NXOpen.SystemObject GetOwner()
+        public NXOpen.Mechatronics.SystemObject GetOwner()
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -97,10 +97,10 @@ namespace NXOpen.Mechatronics
             {
                 throw NXOpen.NXException.Create(result);
             }
-            return (NXOpen.SystemObject)NXOpen.Utilities.NXObjectManager.Get(value);
+            return (NXOpen.Mechatronics.SystemObject)NXOpen.Utilities.NXObjectManager.Get(value);
         }
 
-        public void SetOwner(NXOpen.SystemObject owner)
+        public void SetOwner(NXOpen.Mechatronics.SystemObject owner)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
             NXOpen.Utilities.JAM.SetLicenseContext();

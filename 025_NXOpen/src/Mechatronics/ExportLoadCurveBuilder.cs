@@ -59,7 +59,7 @@ namespace NXOpen.Mechatronics
             /// <summary> The name of this mechanical part </summary>
             public string Name;
             /// <summary> The axis Control of this mechanical part </summary>
-            public NXOpen.PhysicsConstraint AxisControl;
+            public NXOpen.Mechatronics.PhysicsConstraint AxisControl;
             /// <summary> The reference designator of this mechanical part </summary>
             public string ReferenceDesignator;
             /// <summary> The user defined frictional torque of this mechanical part </summary>
@@ -177,7 +177,7 @@ namespace NXOpen.Mechatronics
                 // axisControl is read as a 32-bit value, cast to a Tag and resolved through
                 // NXObjectManager.Get. The result is cast to PhysicsConstraint, so an object of
                 // another type throws InvalidCastException.
-                mechanicalData[i].AxisControl = (NXOpen.PhysicsConstraint)NXOpen.Utilities.NXObjectManager.Get((NXOpen.Tag)System.Runtime.InteropServices.Marshal.ReadInt32(intPtr, System.Runtime.InteropServices.Marshal.OffsetOf(typeof(NXOpen.Mechatronics.ExportLoadCurveBuilder._MechanicalData), "axisControl").ToInt32()));
+                mechanicalData[i].AxisControl = (NXOpen.Mechatronics.PhysicsConstraint)NXOpen.Utilities.NXObjectManager.Get((NXOpen.Tag)System.Runtime.InteropServices.Marshal.ReadInt32(intPtr, System.Runtime.InteropServices.Marshal.OffsetOf(typeof(NXOpen.Mechatronics.ExportLoadCurveBuilder._MechanicalData), "axisControl").ToInt32()));
                 mechanicalData[i].ReferenceDesignator = NXOpen.Utilities.JAM.ToStringFromText(System.Runtime.InteropServices.Marshal.ReadIntPtr(intPtr, System.Runtime.InteropServices.Marshal.OffsetOf(typeof(NXOpen.Mechatronics.ExportLoadCurveBuilder._MechanicalData), "referenceDesignator").ToInt32()));
                 // The doubles are read as raw 64-bit integers and then reinterpreted bit for bit
                 // through a pointer cast, which is why the method is unsafe. Nothing is converted

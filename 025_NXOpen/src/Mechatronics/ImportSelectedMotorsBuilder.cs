@@ -199,7 +199,7 @@ namespace NXOpen.Mechatronics
         /// <summary>
         /// Adds nothing to the base initialization.
         /// </summary>
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

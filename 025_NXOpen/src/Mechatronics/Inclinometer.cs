@@ -12,7 +12,7 @@ namespace NXOpen.Mechatronics
         protected internal Inclinometer()  {}
 #pragma warning restore 108, 628
     
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

@@ -359,7 +359,7 @@ namespace NXOpen.Mechatronics
         /// <summary>
         /// Only runs the base initialization.
         /// </summary>
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

@@ -11,7 +11,7 @@ namespace NXOpen.Mechatronics
     /// forwards to the native list, and any nonzero status from a native call is rethrown as an
     /// NXException.
     /// </summary>
-    public class MATLABSignalConnectionBuilderList : TaggedObject
+    public partial class MATLABSignalConnectionBuilderList : TaggedObject
     {
         /// <summary>
         /// Two native entry points share the name JA_OBJECT_LIST_append and differ by their export

@@ -10,7 +10,7 @@ namespace NXOpen.Mechatronics
     /// Builder that exposes three child builders, one for shared-memory signals, one for the TCP
     /// signal server and one for the UDP signal server.
     /// </summary>
-    public class MCDSignalServerConfigurationBuilder : Builder
+    public partial class MCDSignalServerConfigurationBuilder : Builder
     {
         [DllImport("libmdphys", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_MCD_SIGNAL_SERVER_CONFIGURATION_BUILDER_get_SHMSignalProvider"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_MCD_SIGNAL_SERVER_CONFIGURATION_BUILDER_get_SHMSignalProvider(IntPtr builder, out IntPtr pSHMSignalProviderBuilder);

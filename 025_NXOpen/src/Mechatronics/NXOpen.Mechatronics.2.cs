@@ -25,10 +25,11 @@ namespace NXOpen.Mechatronics
     /// to convert to and from a simple array of <see cref="NXOpen.Mechatronics.MATLABSignalConnectionBuilder"/>objects.
     /// <br /> Created in NX1899.0.0.  <br />
     /// </remarks>
-	public class MATLABSignalConnectionBuilderList : TaggedObject
+	public partial class MATLABSignalConnectionBuilderList : TaggedObject
 	{
 #region Native Methods
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_append is built from its other declaration in this class
         /// <summary>
         /// The two append imports share one C# name but bind to different native entry points;
         /// overload resolution on the parameter list (count plus tag array, or a single tag) picks
@@ -37,14 +38,18 @@ namespace NXOpen.Mechatronics
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="X0JA_OBJECT_LIST_append", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_append(NXOpen.Tag objectList, int nItems, NXOpen.Tag[] objects);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_append is built from its other declaration in this class
         /// <summary>
         /// Single-object form of append: takes the list tag and one item tag rather than a count
         /// and an array.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="X1JA_OBJECT_LIST_append", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_append(NXOpen.Tag objectList, NXOpen.Tag @object);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_clear_index is built from its other declaration in this class
         /// <summary>
         /// Like append, find_index and find_item, this import takes the list as a raw Tag. The
         /// erase, clear, contents, swap, insert, move and length imports below take a System.IntPtr
@@ -52,79 +57,113 @@ namespace NXOpen.Mechatronics
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="XJA_OBJECT_LIST_clear_index", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_clear_index(NXOpen.Tag objectList, int deleteIdx);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_find_index is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="XJA_OBJECT_LIST_find_index", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_find_index(NXOpen.Tag objectList, NXOpen.Tag obj, out int index);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_find_item is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="XJA_OBJECT_LIST_find_item", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_find_item(NXOpen.Tag objectList, int index, out NXOpen.Tag obj);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_erase is built from its other declaration in this class
         /// <summary>
         /// The four erase overloads differ only in locating the item (by index or by tag) and in
         /// the optional DeleteOption. Each one binds to its own native entry point.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="X6JA_OBJECT_LIST_erase", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_erase(System.IntPtr objectList, int index);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_erase is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="X7JA_OBJECT_LIST_erase", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_erase(System.IntPtr objectList, int index, NXOpen.ObjectList.DeleteOption deleteOption);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_erase is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="X8JA_OBJECT_LIST_erase", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_erase(System.IntPtr objectList, NXOpen.Tag obj);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_erase is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="X9JA_OBJECT_LIST_erase", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_erase(System.IntPtr objectList, NXOpen.Tag obj, NXOpen.ObjectList.DeleteOption deleteOption);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_clear is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="X10JA_OBJECT_LIST_clear", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_clear(System.IntPtr objectList);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_clear is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="X11JA_OBJECT_LIST_clear", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_clear(System.IntPtr objectList, NXOpen.ObjectList.DeleteOption deleteOption);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_get_contents is built from its other declaration in this class
         /// <summary>
         /// Returns the item count and a native pointer to the items through out parameters.
         /// GetContents turns the pair into a typed managed array.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="XJA_OBJECT_LIST_get_contents", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_get_contents(System.IntPtr objectList, out int numObjects, out System.IntPtr objects);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_set_contents is built from its other declaration in this class
         /// <summary>
         /// Replaces the whole native list with the given count and tag array in one call.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="XJA_OBJECT_LIST_set_contents", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_set_contents(System.IntPtr objectList, int numObjects, NXOpen.Tag[] objects);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_swap is built from its other declaration in this class
         /// <summary>
         /// Index-based swap and object-based swap use separate entry points, so the two Swap
         /// overloads are not interchangeable at the native level.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="X14JA_OBJECT_LIST_swap", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_swap(System.IntPtr objectList, int index1, int index2);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_swap_objects is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="X15JA_OBJECT_LIST_swap_objects", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_swap_objects(System.IntPtr objectList, NXOpen.Tag object1, NXOpen.Tag object2);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_insert is built from its other declaration in this class
         /// <summary>
         /// Inserts one tag at a position; how an out-of-range location is handled is decided
         /// natively and shows up only as a nonzero return code.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="XJA_OBJECT_LIST_insert", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_insert(System.IntPtr objectList, int location, NXOpen.Tag @object);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_move_to_top is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="XJA_OBJECT_LIST_move_to_top", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_move_to_top(System.IntPtr objectList, int index);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_move_to_bottom is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="XJA_OBJECT_LIST_move_to_bottom", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_move_to_bottom(System.IntPtr objectList, int index);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.JA_OBJECT_LIST_get_length is built from its other declaration in this class
         /// <summary>
         /// Length is read through an out parameter; like every other import, the int result is a
         /// status code, not the value.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libpart", EntryPoint="XJA_OBJECT_LIST_get_length", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_OBJECT_LIST_get_length(System.IntPtr self, out int length);
+#endif
 #endregion
 		
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.MATLABSignalConnectionBuilderList is built from its other declaration in this class
         /// <summary>
         /// Instances are not built by callers; the constructor does nothing, and the attribute only
         /// silences a code-analysis rule with no effect at run time.
@@ -133,6 +172,8 @@ namespace NXOpen.Mechatronics
         protected internal MATLABSignalConnectionBuilderList()
 		{
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.initialize is built from its other declaration in this class
         /// <summary>
         /// internal, so only code in the same assembly can run this set-up step, which only
         /// delegates to the base TaggedObject initialisation.
@@ -142,6 +183,8 @@ namespace NXOpen.Mechatronics
 		{
 			base.initialize();
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Append is built from its other declaration in this class
 		/// <summary>
 		/// Adds a set of objects to the end of the list
 		/// </summary>
@@ -166,6 +209,8 @@ namespace NXOpen.Mechatronics
 			// only error path, so partial native effects are not rolled back here.
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Append is built from its other declaration in this class
 		/// <summary>
 		/// Adds an object to the end of the list
 		/// </summary>
@@ -179,6 +224,8 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_append(this.Tag, @object == null ? NXOpen.Tag.Null : @object.Tag);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.ClearIndex is built from its other declaration in this class
 		/// <summary>
 		/// Clears the item from the index
 		/// </summary>
@@ -192,6 +239,8 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_clear_index(this.Tag, deleteIdx);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.FindIndex is built from its other declaration in this class
 		/// <summary>
 		/// Finds the index of an object in the list
 		/// </summary>
@@ -211,6 +260,8 @@ namespace NXOpen.Mechatronics
 			System.Int32 index = nextCallParameter2;
 			return index;
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.FindItem is built from its other declaration in this class
 		/// <summary>
 		/// Finds an object in the list given the index of the object in the list
 		/// </summary>
@@ -229,6 +280,8 @@ namespace NXOpen.Mechatronics
 			// InvalidCastException if that wrapper is not a MATLABSignalConnectionBuilder.
 			return (NXOpen.Mechatronics.MATLABSignalConnectionBuilder)NXOpen.Utilities.NXObjectManager.Get(obj);
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Erase is built from its other declaration in this class
 		/// <summary>
 		/// Erases the object at the given index from the list
 		/// </summary>
@@ -242,6 +295,8 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup( this.Tag), index);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Erase is built from its other declaration in this class
 		/// <summary>
 		/// Erases the object at the given index from the list
 		/// </summary>
@@ -256,6 +311,8 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup( this.Tag), index, deleteOption);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Erase is built from its other declaration in this class
 		/// <summary>
 		/// Search for an object in the list and erase it
 		/// </summary>
@@ -269,6 +326,8 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup( this.Tag), obj == null ? NXOpen.Tag.Null : obj.Tag);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Erase is built from its other declaration in this class
 		/// <summary>
 		/// Search for an object in the list and erase it
 		/// </summary>
@@ -282,6 +341,8 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup( this.Tag), obj == null ? NXOpen.Tag.Null : obj.Tag, deleteOption);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Clear is built from its other declaration in this class
 		/// <summary>
 		/// Clears all items from a list
 		/// </summary>
@@ -293,6 +354,8 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup( this.Tag));
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Clear is built from its other declaration in this class
 		/// <summary>
 		/// Clears all items from a list
 		/// </summary>
@@ -305,6 +368,8 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup( this.Tag), deleteOption);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.GetContents is built from its other declaration in this class
 		/// <summary>
 		/// Returns an array that contains the contents of the list
 		/// </summary>
@@ -331,6 +396,8 @@ namespace NXOpen.Mechatronics
 			NXOpen.Mechatronics.MATLABSignalConnectionBuilder[] objects = (NXOpen.Mechatronics.MATLABSignalConnectionBuilder[])(nextCallParameter2);
 			return objects;
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.SetContents is built from its other declaration in this class
 		/// <summary>
 		/// Sets the contents of the list from the array of objects
 		/// </summary>
@@ -351,6 +418,8 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_set_contents(objectList, nextCallParameter0, NXOpen.Utilities.JAM.ToTagArray(nextCallParameter1));
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Swap is built from its other declaration in this class
 		/// <summary>
 		/// Swap locations of two objects in the list.
 		/// </summary>
@@ -365,6 +434,8 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_swap(NXOpen.Utilities.JAM.Lookup( this.Tag), index1, index2);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Swap is built from its other declaration in this class
 		/// <summary>
 		/// Swap locations of two objects in the list
 		/// </summary>
@@ -379,6 +450,8 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_swap_objects(NXOpen.Utilities.JAM.Lookup( this.Tag), object1 == null ? NXOpen.Tag.Null : object1.Tag, object2 == null ? NXOpen.Tag.Null : object2.Tag);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Insert is built from its other declaration in this class
 		/// <summary>
 		/// Inserts the object to the location.
 		/// </summary>
@@ -393,6 +466,8 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_insert(NXOpen.Utilities.JAM.Lookup( this.Tag), location, @object == null ? NXOpen.Tag.Null : @object.Tag);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.MoveToTop is built from its other declaration in this class
 		/// <summary>
 		/// Move an item to the top of the list.
 		/// </summary>
@@ -405,6 +480,8 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_move_to_top(NXOpen.Utilities.JAM.Lookup( this.Tag), index);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.MoveToBottom is built from its other declaration in this class
 		/// <summary>
 		/// Move an item to the bottom of the list.
 		/// </summary>
@@ -417,6 +494,8 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_move_to_bottom(NXOpen.Utilities.JAM.Lookup( this.Tag), index);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Length is built from its other declaration in this class
 		/// <summary>
 		/// Returns the number of objects in the list.
 		/// </summary>
@@ -436,6 +515,7 @@ namespace NXOpen.Mechatronics
 				return length; 
 			}
 		}
+#endif
 	}
 }
 namespace NXOpen.Mechatronics
@@ -624,7 +704,7 @@ namespace NXOpen.Mechatronics
 	/// <summary>
 	/// Allows the user to manage and edit signal server configurations.
 	/// </summary>
-	public class MCDSignalServerConfigurationBuilder : Builder
+	public partial class MCDSignalServerConfigurationBuilder : Builder
 	{
 #region Native Methods
         /// <summary>
@@ -634,16 +714,23 @@ namespace NXOpen.Mechatronics
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint="XJA_MCD_SIGNAL_SERVER_CONFIGURATION_BUILDER_get_OPCUAServer", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_MCD_SIGNAL_SERVER_CONFIGURATION_BUILDER_get_OPCUAServer(System.IntPtr builder, out System.IntPtr pOPCUAServerBuilder);
         
+#if NXOPEN_REPEAT // repeat: MCDSignalServerConfigurationBuilder.JA_MCD_SIGNAL_SERVER_CONFIGURATION_BUILDER_get_SHMSignalProvider is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint="XJA_MCD_SIGNAL_SERVER_CONFIGURATION_BUILDER_get_SHMSignalProvider", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_MCD_SIGNAL_SERVER_CONFIGURATION_BUILDER_get_SHMSignalProvider(System.IntPtr builder, out System.IntPtr pSHMSignalProviderBuilder);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MCDSignalServerConfigurationBuilder.JA_MCD_SIGNAL_SERVER_CONFIGURATION_BUILDER_get_TCPSignalServer is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint="XJA_MCD_SIGNAL_SERVER_CONFIGURATION_BUILDER_get_TCPSignalServer", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_MCD_SIGNAL_SERVER_CONFIGURATION_BUILDER_get_TCPSignalServer(System.IntPtr builder, out System.IntPtr pTCPSignalServerBuilder);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MCDSignalServerConfigurationBuilder.JA_MCD_SIGNAL_SERVER_CONFIGURATION_BUILDER_get_UDPSignalServer is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint="XJA_MCD_SIGNAL_SERVER_CONFIGURATION_BUILDER_get_UDPSignalServer", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
         private static extern int JA_MCD_SIGNAL_SERVER_CONFIGURATION_BUILDER_get_UDPSignalServer(System.IntPtr builder, out System.IntPtr pUDPSignalServerBuilder);
+#endif
 #endregion
 
+#if NXOPEN_REPEAT // repeat: MCDSignalServerConfigurationBuilder.MCDSignalServerConfigurationBuilder is built from its other declaration in this class
         /// <summary>
         /// Callers do not construct this type directly; the attribute only silences a code-analysis
         /// rule.
@@ -652,6 +739,8 @@ namespace NXOpen.Mechatronics
 		protected internal MCDSignalServerConfigurationBuilder()
 		{
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MCDSignalServerConfigurationBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Only delegates to the base Builder's initialisation.
         /// </summary>
@@ -660,6 +749,7 @@ namespace NXOpen.Mechatronics
 		{
 			base.initialize();
 		}
+#endif
 		/// <summary>
 		/// Retrieves the OPC-UA Server Configuration properties.
 		/// </summary>
@@ -682,6 +772,7 @@ namespace NXOpen.Mechatronics
 				return (NXOpen.Mechatronics.OPCUAServerBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup( pOPCUAServerBuilder));
 			}
 		}
+#if NXOPEN_REPEAT // repeat: MCDSignalServerConfigurationBuilder.SHMSignalProvider is built from its other declaration in this class
 		/// <summary>
 		/// Retrieves the SHM Signal Provider Configuration properties.
 		/// </summary>
@@ -702,6 +793,8 @@ namespace NXOpen.Mechatronics
 				return (NXOpen.Mechatronics.SHMSignalProviderBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup( pSHMSignalProviderBuilder));
 			}
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MCDSignalServerConfigurationBuilder.TCPSignalServer is built from its other declaration in this class
 		/// <summary>
 		/// Retrieves the TCP Signal Server Configuration properties.
 		/// </summary>
@@ -720,6 +813,8 @@ namespace NXOpen.Mechatronics
 				return (NXOpen.Mechatronics.TCPSignalServerBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup( pTCPSignalServerBuilder));
 			}
 		}
+#endif
+#if NXOPEN_REPEAT // repeat: MCDSignalServerConfigurationBuilder.UDPSignalServer is built from its other declaration in this class
 		/// <summary>
 		/// Retrieves the UDP Signal Server Configuration properties.
 		/// </summary>
@@ -738,6 +833,7 @@ namespace NXOpen.Mechatronics
 				return (NXOpen.Mechatronics.UDPSignalServerBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup( pUDPSignalServerBuilder));
 			}
 		}
+#endif
 	}
 }
 namespace NXOpen.Mechatronics

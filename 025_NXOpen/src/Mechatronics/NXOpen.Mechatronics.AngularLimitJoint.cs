@@ -14,16 +14,21 @@ namespace NXOpen.Mechatronics
     /// <summary>
     /// Represents a collection class for NXOpen.Mechatronics.AngularLimitJoint
     /// </summary>
-    public class AngularLimitJointCollection : TaggedObjectCollection
+    public partial class AngularLimitJointCollection : TaggedObjectCollection
     {
+#if NXOPEN_REPEAT // repeat: AngularLimitJointCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// Set only by the owner constructor, so it stays null after the parameterless one.
         /// </summary>
         private PhysicsManager m_owner;
+#endif
+#if NXOPEN_REPEAT // repeat: AngularLimitJointCollection.AngularLimitJointCollectionEnumerate is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_AngularLimitJointCollection_enumerate", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int AngularLimitJointCollectionEnumerate(Tag context, ref Tag tag, byte[] state);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AngularLimitJointCollection.EnumerateMoveNext is built from its other declaration in this class
         /// <summary>
         /// Sends the owner's tag as context, and the native side updates currentTag in place. The
         /// state buffer is passed through unchanged from the caller.
@@ -32,7 +37,9 @@ namespace NXOpen.Mechatronics
         {
             return AngularLimitJointCollectionEnumerate(this.Tag, ref currentTag, state);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AngularLimitJointCollection.ToArray is built from its other declaration in this class
         /// <summary>
         /// Returns an array of NXOpen.Mechatronics.AngularLimitJoint
         /// </summary>
@@ -65,15 +72,19 @@ namespace NXOpen.Mechatronics
             // An empty collection gives a zero-length array, not null.
             return (AngularLimitJoint[])al.ToArray(typeof(AngularLimitJoint));
         }
+#endif
         
         #region Internals
         
+#if NXOPEN_REPEAT // repeat: AngularLimitJointCollection.AngularLimitJointCollection is built from its other declaration in this class
         [CLSCompliant(false)]
         protected internal AngularLimitJointCollection(PhysicsManager owner) : base()
         {
             m_owner = owner;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: AngularLimitJointCollection.AngularLimitJointCollection is built from its other declaration in this class
         /// <summary>
         /// Initializes a new instance of the <see cref="AngularLimitJointCollection" />  class
         /// </summary>
@@ -82,7 +93,9 @@ namespace NXOpen.Mechatronics
         {
            
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: AngularLimitJointCollection.Tag is built from its other declaration in this class
         /// <summary>
         /// The tag that uniquely identifies the object
         /// </summary>
@@ -95,7 +108,9 @@ namespace NXOpen.Mechatronics
                 return m_owner.Tag;
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: AngularLimitJointCollection.initialize is built from its other declaration in this class
         /// <summary>
         /// Initializes the wrapper class
         /// </summary>
@@ -104,11 +119,15 @@ namespace NXOpen.Mechatronics
         {
             base.initialize();
         }
+#endif
         #endregion
         
+#if NXOPEN_REPEAT // repeat: AngularLimitJointCollection.JA_ANGULAR_LIMIT_JOINT_COLLECTION_create_angular_limit_joint_builder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANGULAR_LIMIT_JOINT_COLLECTION_create_angular_limit_joint_builder", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_LIMIT_JOINT_COLLECTION_create_angular_limit_joint_builder(Tag part, IntPtr angularLimit, out IntPtr builder );
+#endif
+#if NXOPEN_REPEAT // repeat: AngularLimitJointCollection.CreateAngularLimitJointBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates wrapper object for Angular Limit Joint
         /// </summary>
@@ -134,10 +153,14 @@ namespace NXOpen.Mechatronics
             // NXObjectManager resolves the wrapper.
             return (AngularLimitJointBuilder)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder_native)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AngularLimitJointCollection.JA_ANGULAR_LIMIT_JOINT_COLLECTION_find_object is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANGULAR_LIMIT_JOINT_COLLECTION_find_object", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_LIMIT_JOINT_COLLECTION_find_object(Tag scenario, IntPtr name, out Tag @object );
+#endif
+#if NXOPEN_REPEAT // repeat: AngularLimitJointCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Returns object given its name
         /// </summary>
@@ -162,6 +185,7 @@ namespace NXOpen.Mechatronics
             // unlike the builder call.
             return (AngularLimitJoint)(NXOpen.Utilities.NXObjectManager.Get(object_native));
         }
+#endif
         
     }
 }

@@ -10,16 +10,19 @@ namespace NXOpen.Mechatronics
     /// Represents an angular spring joint.
     /// <br> To create or edit an NXOpen.Mechatronics.AngularSpringJoint, use @link NXOpen::Mechatronics::AngularSpringJointBuilder NXOpen::Mechatronics::AngularSpringJointBuilder @endlink. </br> 
     /// </summary>
-    public class AngularSpringJoint : PhysicsJoint
+    public partial class AngularSpringJoint : PhysicsJoint
     {
         #region Internals
         
+#if NXOPEN_REPEAT // repeat: AngularSpringJoint.AngularSpringJoint is built from its other declaration in this class
         [CLSCompliant(false)]
         protected internal AngularSpringJoint() : base()
         {
            
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: AngularSpringJoint.initialize is built from its other declaration in this class
         /// <summary>
         /// Initializes the wrapper class
         /// </summary>
@@ -29,6 +32,7 @@ namespace NXOpen.Mechatronics
             // Only forwards to the PhysicsJoint initialization that this member hides.
             base.initialize();
         }
+#endif
         #endregion
         
     }

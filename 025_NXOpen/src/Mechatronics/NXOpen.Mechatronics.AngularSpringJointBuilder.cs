@@ -18,8 +18,9 @@ namespace NXOpen.Mechatronics
     /// 
     /// The actual NXOpen.Mechatronics.AngularSpringJoint is created if it meets the prerequisites.
     /// </summary>
-    public class AngularSpringJointBuilder : PhysicsJointBuilder
+    public partial class AngularSpringJointBuilder : PhysicsJointBuilder
     {
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.JA_ANGULAR_SPRING_JOINT_BUILDER_get_AttachmentVector is built from its other declaration in this class
         /// <summary>
         /// The getter fills in a Tag for the vector, while the builder itself is passed as a
         /// pointer.
@@ -27,6 +28,8 @@ namespace NXOpen.Mechatronics
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANGULAR_SPRING_JOINT_BUILDER_get_AttachmentVector", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_BUILDER_get_AttachmentVector(IntPtr builder, out Tag attachmentVector );
+#endif
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.JA_ANGULAR_SPRING_JOINT_BUILDER_set_AttachmentVector is built from its other declaration in this class
         /// <summary>
         /// The setter takes the new vector as a Tag by value, and the status code is its only
         /// output.
@@ -34,6 +37,8 @@ namespace NXOpen.Mechatronics
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANGULAR_SPRING_JOINT_BUILDER_set_AttachmentVector", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_BUILDER_set_AttachmentVector(IntPtr builder, Tag attachmentVector );
+#endif
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.AttachmentVector is built from its other declaration in this class
         /// <summary>
         /// Returns spring's local attachment vector
         /// </summary>
@@ -74,7 +79,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.JA_ANGULAR_SPRING_JOINT_BUILDER_get_BaseVector is built from its other declaration in this class
         /// <summary>
         /// The base-vector entry points follow the attachment-vector pattern: a Tag comes out of
         /// get and a Tag goes into set.
@@ -82,9 +89,13 @@ namespace NXOpen.Mechatronics
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANGULAR_SPRING_JOINT_BUILDER_get_BaseVector", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_BUILDER_get_BaseVector(IntPtr builder, out Tag baseVector );
+#endif
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.JA_ANGULAR_SPRING_JOINT_BUILDER_set_BaseVector is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANGULAR_SPRING_JOINT_BUILDER_set_BaseVector", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_BUILDER_set_BaseVector(IntPtr builder, Tag baseVector );
+#endif
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.BaseVector is built from its other declaration in this class
         /// <summary>
         /// Returns axial vector of base body
         /// </summary>
@@ -117,13 +128,17 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.JA_ANGULAR_SPRING_JOINT_BUILDER_get_Damping is built from its other declaration in this class
         /// <summary>
         /// Only a getter is imported for damping, and it yields a native pointer rather than a Tag.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANGULAR_SPRING_JOINT_BUILDER_get_Damping", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_BUILDER_get_Damping(IntPtr builder, out IntPtr damping );
+#endif
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.Damping is built from its other declaration in this class
         /// <summary>
         /// Returns damping coefficient
         /// </summary>
@@ -149,16 +164,22 @@ namespace NXOpen.Mechatronics
                 return (Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(damping_native)));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.JA_ANGULAR_SPRING_JOINT_BUILDER_get_FeedbackPoint is built from its other declaration in this class
         /// <summary>
         /// The feedback point crosses the boundary as a Tag in both directions.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANGULAR_SPRING_JOINT_BUILDER_get_FeedbackPoint", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_BUILDER_get_FeedbackPoint(IntPtr builder, out Tag feedback );
+#endif
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.JA_ANGULAR_SPRING_JOINT_BUILDER_set_FeedbackPoint is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANGULAR_SPRING_JOINT_BUILDER_set_FeedbackPoint", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_BUILDER_set_FeedbackPoint(IntPtr builder, Tag feedback );
+#endif
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.FeedbackPoint is built from its other declaration in this class
         /// <summary>
         /// Returns feedback point
         /// </summary>
@@ -193,13 +214,17 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.JA_ANGULAR_SPRING_JOINT_BUILDER_get_RelaxedPosition is built from its other declaration in this class
         /// <summary>
         /// Relaxed position is read-only through this wrapper, because only the getter is imported.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANGULAR_SPRING_JOINT_BUILDER_get_RelaxedPosition", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_BUILDER_get_RelaxedPosition(IntPtr builder, out IntPtr relaxedPosition );
+#endif
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.RelaxedPosition is built from its other declaration in this class
         /// <summary>
         /// Returns relaxed position of the spring
         /// </summary>
@@ -222,13 +247,17 @@ namespace NXOpen.Mechatronics
                 return (Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(relaxedPosition_native)));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.JA_ANGULAR_SPRING_JOINT_BUILDER_get_SpringConstant is built from its other declaration in this class
         /// <summary>
         /// Spring constant likewise has only a native getter, and it yields a pointer.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANGULAR_SPRING_JOINT_BUILDER_get_SpringConstant", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_BUILDER_get_SpringConstant(IntPtr builder, out IntPtr springConstant );
+#endif
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.SpringConstant is built from its other declaration in this class
         /// <summary>
         /// Returns spring constant
         /// </summary>
@@ -251,8 +280,10 @@ namespace NXOpen.Mechatronics
                 return (Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(springConstant_native)));
             }
         }
+#endif
         #region Internals
         
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.AngularSpringJointBuilder is built from its other declaration in this class
         /// <summary>
         /// Empty and protected internal, so only this assembly or a derived type can construct a
         /// builder.
@@ -262,7 +293,9 @@ namespace NXOpen.Mechatronics
         {
            
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Initializes the wrapper class
         /// </summary>
@@ -273,6 +306,7 @@ namespace NXOpen.Mechatronics
             // base-typed reference therefore runs the base version directly.
             base.initialize();
         }
+#endif
         #endregion
         
     }

@@ -12,16 +12,21 @@ namespace NXOpen.Mechatronics
     /// <summary>
     /// Represents a collection class for NXOpen.Mechatronics.AngularSpringJoint
     /// </summary>
-    public class AngularSpringJointCollection : TaggedObjectCollection
+    public partial class AngularSpringJointCollection : TaggedObjectCollection
     {
+#if NXOPEN_REPEAT // repeat: AngularSpringJointCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// Supplies the tag for every native call. Only the owner constructor sets it.
         /// </summary>
         private PhysicsManager m_owner;
+#endif
+#if NXOPEN_REPEAT // repeat: AngularSpringJointCollection.AngularSpringJointCollectionEnumerate is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_AngularSpringJointCollection_enumerate", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int AngularSpringJointCollectionEnumerate(Tag context, ref Tag tag, byte[] state);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AngularSpringJointCollection.EnumerateMoveNext is built from its other declaration in this class
         /// <summary>
         /// The owner's tag is the enumeration context. currentTag is updated in place by the native
         /// call, and state is forwarded as received.
@@ -30,7 +35,9 @@ namespace NXOpen.Mechatronics
         {
             return AngularSpringJointCollectionEnumerate(this.Tag, ref currentTag, state);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AngularSpringJointCollection.ToArray is built from its other declaration in this class
         /// <summary>
         /// Returns an array of NXOpen.Mechatronics.AngularSpringJoint
         /// </summary>
@@ -63,15 +70,19 @@ namespace NXOpen.Mechatronics
             // Copies into a typed array, and an empty collection gives a zero-length array.
             return (AngularSpringJoint[])al.ToArray(typeof(AngularSpringJoint));
         }
+#endif
         
         #region Internals
         
+#if NXOPEN_REPEAT // repeat: AngularSpringJointCollection.AngularSpringJointCollection is built from its other declaration in this class
         [CLSCompliant(false)]
         protected internal AngularSpringJointCollection(PhysicsManager owner) : base()
         {
             m_owner = owner;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: AngularSpringJointCollection.AngularSpringJointCollection is built from its other declaration in this class
         /// <summary>
         /// Initializes a new instance of the <see cref="AngularSpringJointCollection" />  class
         /// </summary>
@@ -80,7 +91,9 @@ namespace NXOpen.Mechatronics
         {
            
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: AngularSpringJointCollection.Tag is built from its other declaration in this class
         /// <summary>
         /// The tag that uniquely identifies the object
         /// </summary>
@@ -93,7 +106,9 @@ namespace NXOpen.Mechatronics
                 return m_owner.Tag;
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: AngularSpringJointCollection.initialize is built from its other declaration in this class
         /// <summary>
         /// Initializes the wrapper class
         /// </summary>
@@ -102,11 +117,15 @@ namespace NXOpen.Mechatronics
         {
             base.initialize();
         }
+#endif
         #endregion
         
+#if NXOPEN_REPEAT // repeat: AngularSpringJointCollection.JA_ANGULAR_SPRING_JOINT_COLLECTION_create_angular_spring_joint_builder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANGULAR_SPRING_JOINT_COLLECTION_create_angular_spring_joint_builder", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_COLLECTION_create_angular_spring_joint_builder(Tag part, IntPtr angularSpring, out IntPtr builder );
+#endif
+#if NXOPEN_REPEAT // repeat: AngularSpringJointCollection.CreateAngularSpringJointBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates wrapper object for angular spring
         /// </summary>
@@ -130,10 +149,14 @@ namespace NXOpen.Mechatronics
             // NXObjectManager finds the wrapper to cast.
             return (AngularSpringJointBuilder)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder_native)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AngularSpringJointCollection.JA_ANGULAR_SPRING_JOINT_COLLECTION_find_object is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANGULAR_SPRING_JOINT_COLLECTION_find_object", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_COLLECTION_find_object(Tag scenario, IntPtr name, out Tag @object );
+#endif
+#if NXOPEN_REPEAT // repeat: AngularSpringJointCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Returns object given its name
         /// </summary>
@@ -160,6 +183,7 @@ namespace NXOpen.Mechatronics
             // The object comes back as a Tag, so it is resolved and cast with no Lookup step.
             return (AngularSpringJoint)(NXOpen.Utilities.NXObjectManager.Get(object_native));
         }
+#endif
         
     }
 }

@@ -18,10 +18,11 @@ namespace NXOpen.Mechatronics
     /// <br>The editing methods that create objects send them out on the SendObjectArrivedEventHandler event.</br> 
     /// <br>The NXOpen client API can be used to cancel a dynamic event.</br>
     /// the SentObjectCancelled event is sent only on those objects.</summary>
-    public class AnimationConversionBuilder : Builder
+    public partial class AnimationConversionBuilder : Builder
     {
         #region Internals
         
+#if NXOPEN_REPEAT // repeat: AnimationConversionBuilder.AnimationConversionBuilder is built from its other declaration in this class
         /// <summary>
         /// Empty and protected internal, so construction is limited to this assembly and derived
         /// types.
@@ -31,7 +32,9 @@ namespace NXOpen.Mechatronics
         {
            
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: AnimationConversionBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Initializes the wrapper class
         /// </summary>
@@ -40,8 +43,10 @@ namespace NXOpen.Mechatronics
         {
             base.initialize();
         }
+#endif
         #endregion
         
+#if NXOPEN_REPEAT // repeat: AnimationConversionBuilder.JA_ANIMATION_CONVERSION_BUILDER_get_tentative_physics is built from its other declaration in this class
         /// <summary>
         /// Returns a count and a pointer to a native array, and both are needed to rebuild the
         /// managed array.
@@ -49,6 +54,8 @@ namespace NXOpen.Mechatronics
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANIMATION_CONVERSION_BUILDER_get_tentative_physics", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANIMATION_CONVERSION_BUILDER_get_tentative_physics(IntPtr builder, out int numPhysics, out IntPtr physics );
+#endif
+#if NXOPEN_REPEAT // repeat: AnimationConversionBuilder.GetTentativePhysics is built from its other declaration in this class
         /// <summary>
         /// Returns an array of NX object physics constituents manually created in NX.
         /// They may be put on ignore list to instruct the converter
@@ -70,7 +77,9 @@ namespace NXOpen.Mechatronics
             // parameter is assigned only after a zero status.
             physics = (NXOpen.NXObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.NXObject), numPhysics_native, physics_native);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AnimationConversionBuilder.JA_ANIMATION_CONVERSION_BUILDER_enable_objects_conversion is built from its other declaration in this class
         /// <summary>
         /// Imported with an explicit count beside a Tag array, so the managed side must supply
         /// both.
@@ -78,6 +87,8 @@ namespace NXOpen.Mechatronics
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANIMATION_CONVERSION_BUILDER_enable_objects_conversion", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANIMATION_CONVERSION_BUILDER_enable_objects_conversion(IntPtr builder, int numPhysics, Tag[] physics, bool enable );
+#endif
+#if NXOPEN_REPEAT // repeat: AnimationConversionBuilder.EnableObjectsConversion is built from its other declaration in this class
         /// <summary>
         /// Changes whether the specified object should be converted.
         /// This can only be invoked via API only</summary>
@@ -97,6 +108,7 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(result);
             }
         }
+#endif
 
         /// <summary>
         /// The native function writes the struct through the out parameter, which relies on the
@@ -171,6 +183,7 @@ namespace NXOpen.Mechatronics
             }
         }
 
+#if NXOPEN_REPEAT // repeat: AnimationConversionBuilder.JA_ANIMATION_CONVERSION_BUILDER_get_Associative is built from its other declaration in this class
         /// <summary>
         /// The getter marshals the native boolean as a single byte (U1), matching the field layout
         /// used in Options.
@@ -178,9 +191,13 @@ namespace NXOpen.Mechatronics
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANIMATION_CONVERSION_BUILDER_get_Associative", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANIMATION_CONVERSION_BUILDER_get_Associative(IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool associative );
+#endif
+#if NXOPEN_REPEAT // repeat: AnimationConversionBuilder.JA_ANIMATION_CONVERSION_BUILDER_set_Associative is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANIMATION_CONVERSION_BUILDER_set_Associative", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANIMATION_CONVERSION_BUILDER_set_Associative(IntPtr builder, bool associative );
+#endif
+#if NXOPEN_REPEAT // repeat: AnimationConversionBuilder.Associative is built from its other declaration in this class
         /// <summary>
         /// Specifies whether the conversion should be derived from NX or not</summary>
         /// <returns>associative option</returns>
@@ -216,6 +233,7 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
         
         ///<summary>
         /// Structure that holds associative options

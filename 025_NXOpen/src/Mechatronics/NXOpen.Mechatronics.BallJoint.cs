@@ -10,16 +10,19 @@ namespace NXOpen.Mechatronics
     /// Represents a ball joint.
     /// <br> To create or edit an NXOpen.Mechatronics.BallJoint, use @link NXOpen::Mechatronics::BallJointBuilder NXOpen::Mechatronics::BallJointBuilder @endlink. </br> 
     /// </summary>
-    public class BallJoint : PhysicsJoint
+    public partial class BallJoint : PhysicsJoint
     {
         #region Internals
         
+#if NXOPEN_REPEAT // repeat: BallJoint.BallJoint is built from its other declaration in this class
         [CLSCompliant(false)]
         protected internal BallJoint() : base()
         {
            
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: BallJoint.initialize is built from its other declaration in this class
         /// <summary>
         /// Initializes the wrapper class
         /// </summary>
@@ -29,6 +32,7 @@ namespace NXOpen.Mechatronics
             // Only forwards to the hidden PhysicsJoint initialize.
             base.initialize();
         }
+#endif
         #endregion
         
     }

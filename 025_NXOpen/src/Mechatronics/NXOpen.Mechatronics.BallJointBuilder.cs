@@ -14,8 +14,9 @@ namespace NXOpen.Mechatronics
     /// 
     /// The actual NXOpen.Mechatronics.BallJoint is created if it meets the prerequisites.
     /// </summary>
-    public class BallJointBuilder : PhysicsJointBuilder
+    public partial class BallJointBuilder : PhysicsJointBuilder
     {
+#if NXOPEN_REPEAT // repeat: BallJointBuilder.JA_BALL_JOINT_BUILDER_get_AnchorPoint is built from its other declaration in this class
         /// <summary>
         /// The anchor crosses the boundary as a Tag in both directions, while the builder is passed
         /// as a pointer.
@@ -23,9 +24,13 @@ namespace NXOpen.Mechatronics
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_BALL_JOINT_BUILDER_get_AnchorPoint", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BALL_JOINT_BUILDER_get_AnchorPoint(IntPtr builder, out Tag anchorPoint );
+#endif
+#if NXOPEN_REPEAT // repeat: BallJointBuilder.JA_BALL_JOINT_BUILDER_set_AnchorPoint is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_BALL_JOINT_BUILDER_set_AnchorPoint", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BALL_JOINT_BUILDER_set_AnchorPoint(IntPtr builder, Tag anchorPoint );
+#endif
+#if NXOPEN_REPEAT // repeat: BallJointBuilder.AnchorPoint is built from its other declaration in this class
         /// <summary>
         /// Returns anchor point of ball joint
         /// </summary>
@@ -63,8 +68,10 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
         #region Internals
         
+#if NXOPEN_REPEAT // repeat: BallJointBuilder.BallJointBuilder is built from its other declaration in this class
         /// <summary>
         /// Empty and protected internal, so only this assembly or derived types create builders.
         /// </summary>
@@ -73,7 +80,9 @@ namespace NXOpen.Mechatronics
         {
            
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: BallJointBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Initializes the wrapper class
         /// </summary>
@@ -82,6 +91,7 @@ namespace NXOpen.Mechatronics
         {
             base.initialize();
         }
+#endif
         #endregion
         
     }

@@ -13,16 +13,21 @@ namespace NXOpen.Mechatronics
     /// <summary>
     /// Represents a collection class for NXOpen.Mechatronics.BallJoint
     /// </summary>
-    public class BallJointCollection : TaggedObjectCollection
+    public partial class BallJointCollection : TaggedObjectCollection
     {
+#if NXOPEN_REPEAT // repeat: BallJointCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// Only the owner constructor assigns this, and the Tag property reads through it.
         /// </summary>
         private PhysicsManager m_owner;
+#endif
+#if NXOPEN_REPEAT // repeat: BallJointCollection.BallJointCollectionEnumerate is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_BallJointCollection_enumerate", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int BallJointCollectionEnumerate(Tag context, ref Tag tag, byte[] state);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BallJointCollection.EnumerateMoveNext is built from its other declaration in this class
         /// <summary>
         /// Passes the owner's tag as context. currentTag is updated in place, and state is handed
         /// on unchanged.
@@ -31,7 +36,9 @@ namespace NXOpen.Mechatronics
         {
             return BallJointCollectionEnumerate(this.Tag, ref currentTag, state);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BallJointCollection.ToArray is built from its other declaration in this class
         /// <summary>
         /// Returns an array of NXOpen.Mechatronics.BallJoint
         /// </summary>
@@ -65,15 +72,19 @@ namespace NXOpen.Mechatronics
             // array.
             return (BallJoint[])al.ToArray(typeof(BallJoint));
         }
+#endif
         
         #region Internals
         
+#if NXOPEN_REPEAT // repeat: BallJointCollection.BallJointCollection is built from its other declaration in this class
         [CLSCompliant(false)]
         protected internal BallJointCollection(PhysicsManager owner) : base()
         {
             m_owner = owner;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: BallJointCollection.BallJointCollection is built from its other declaration in this class
         /// <summary>
         /// Initializes a new instance of the <see cref="BallJointCollection" />  class
         /// </summary>
@@ -82,7 +93,9 @@ namespace NXOpen.Mechatronics
         {
            
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: BallJointCollection.Tag is built from its other declaration in this class
         /// <summary>
         /// The tag that uniquely identifies the object
         /// </summary>
@@ -95,7 +108,9 @@ namespace NXOpen.Mechatronics
                 return m_owner.Tag;
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: BallJointCollection.initialize is built from its other declaration in this class
         /// <summary>
         /// Initializes the wrapper class
         /// </summary>
@@ -104,11 +119,15 @@ namespace NXOpen.Mechatronics
         {
             base.initialize();
         }
+#endif
         #endregion
         
+#if NXOPEN_REPEAT // repeat: BallJointCollection.JA_BALL_JOINT_COLLECTION_create_ball_joint_builder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_BALL_JOINT_COLLECTION_create_ball_joint_builder", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BALL_JOINT_COLLECTION_create_ball_joint_builder(Tag part, IntPtr slide, out IntPtr builder );
+#endif
+#if NXOPEN_REPEAT // repeat: BallJointCollection.CreateBallJointBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates wrapper object for Ball Joint
         /// </summary>
@@ -131,10 +150,14 @@ namespace NXOpen.Mechatronics
             // before NXObjectManager resolves the wrapper for the cast.
             return (BallJointBuilder)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder_native)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BallJointCollection.JA_BALL_JOINT_COLLECTION_find_object is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_BALL_JOINT_COLLECTION_find_object", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BALL_JOINT_COLLECTION_find_object(Tag scenario, IntPtr name, out Tag @object );
+#endif
+#if NXOPEN_REPEAT // repeat: BallJointCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Returns object given its name
         /// </summary>
@@ -160,6 +183,7 @@ namespace NXOpen.Mechatronics
             // A Tag comes back directly, so it is resolved and cast without a Lookup step.
             return (BallJoint)(NXOpen.Utilities.NXObjectManager.Get(object_native));
         }
+#endif
         
     }
 }

@@ -352,7 +352,7 @@ namespace NXOpen.Mechatronics
 /// <summary>
 /// Class to represent function object object
 /// </summary>
-public class FunctionObject : NXOpen.SystemObject
+public class FunctionObject : NXOpen.Mechatronics.SystemObject
 {
 #region Instance Construction
 /// <summary>

@@ -1,6 +1,5 @@
 #pragma warning disable SYSLIB0004
 using NXOpen;
-using NXOpen.Utilities.ExtensionMethods;
 
 namespace NXOpen.Mechatronics
 {

@@ -2,7 +2,6 @@
 using System;
 using System.Runtime.InteropServices;
 using NXOpen;
-using NXOpen.Utilities.ExtensionMethods;
 
 namespace NXOpen.Mechatronics
 {

@@ -3,7 +3,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections;
 using NXOpen;
-using NXOpen.Utilities.ExtensionMethods;
 
 namespace NXOpen.Mechatronics
 {

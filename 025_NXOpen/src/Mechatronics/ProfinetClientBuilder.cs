@@ -3,7 +3,6 @@ using System;
 using System.Text;
 using System.Runtime.InteropServices;
 using NXOpen;
-using NXOpen.Utilities.ExtensionMethods;
 
 namespace NXOpen.Mechatronics
 {

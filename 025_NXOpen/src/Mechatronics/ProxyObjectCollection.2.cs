@@ -10,7 +10,7 @@ namespace NXOpen.Mechatronics
     /// The proxy objects of one part. Its Tag is the owning part's tag, so enumeration and builder
     /// creation are scoped to that part.
     /// </summary>
-    public class ProxyObjectCollection : TaggedObjectCollection
+    public partial class ProxyObjectCollection : TaggedObjectCollection
     {
         /// <summary>
         /// The native side advances currentTag and keeps its cursor in the state buffer, which the

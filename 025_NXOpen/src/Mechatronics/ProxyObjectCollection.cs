@@ -12,7 +12,7 @@ using System.Runtime.InteropServices;
 
 namespace NXOpen.Mechatronics
 {
-    public class ProxyObjectCollection : NXOpen.TaggedObjectCollection
+    public partial class ProxyObjectCollection : NXOpen.TaggedObjectCollection
     {
         /// <summary>
         /// This field is set only by the Part constructor, and Tag reads through it, so it must be
@@ -20,9 +20,12 @@ namespace NXOpen.Mechatronics
         /// </summary>
         private NXOpen.Part m_owner;
 
+#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.ProxyObjectCollectionEnumerate is built from its other declaration in this class
         [DllImport ("libmdphys", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ProxyObjectCollection_enumerate")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         extern static int ProxyObjectCollectionEnumerate(Tag context, ref Tag tag, byte[] state);
+#endif
+#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.EnumerateMoveNext is built from its other declaration in this class
         /// <summary>
         /// This override passes the part's tag, the current tag by reference and the base class's
         /// state buffer to the native enumerator, which updates currentTag in place; its int result
@@ -32,26 +35,34 @@ namespace NXOpen.Mechatronics
         {
             return ProxyObjectCollectionEnumerate(Tag, ref currentTag, state);
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.JA_PROXY_OBJECT_COLLECTION_create_proxy_object_builder is built from its other declaration in this class
         [DllImport ("libmdphys", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_PROXY_OBJECT_COLLECTION_create_proxy_object_builder")]
         [System.Security.SuppressUnmanagedCodeSecurity]
 #pragma warning disable 1591
         extern static private int JA_PROXY_OBJECT_COLLECTION_create_proxy_object_builder(Tag part, IntPtr proxyObject, out IntPtr builder);
+#endif
 #pragma warning restore 1591
 
+#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.JA_PROXY_OBJECT_COLLECTION_create_proxy_object_parameter_builder is built from its other declaration in this class
         [DllImport ("libmdphys", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_PROXY_OBJECT_COLLECTION_create_proxy_object_parameter_builder")]
         [System.Security.SuppressUnmanagedCodeSecurity]
 #pragma warning disable 1591
         extern static private int JA_PROXY_OBJECT_COLLECTION_create_proxy_object_parameter_builder(Tag part, out Tag builder);
+#endif
 #pragma warning restore 1591
 
+#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.JA_PROXY_OBJECT_COLLECTION_find_object is built from its other declaration in this class
         [DllImport ("libmdphys", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_PROXY_OBJECT_COLLECTION_find_object")]
         [System.Security.SuppressUnmanagedCodeSecurity]
 #pragma warning disable 1591
         extern static private int JA_PROXY_OBJECT_COLLECTION_find_object(Tag scenario, IntPtr name, out Tag @object);
+#endif
 #pragma warning restore 1591
 
+#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.ToArray is built from its other declaration in this class
         /// <summary>
         /// Returns an array of the proxy object defined in the part file
         /// </summary>
@@ -84,17 +95,23 @@ namespace NXOpen.Mechatronics
             // with no proxy objects yields a zero-length array.
             return (NXOpen.Mechatronics.ProxyObject[]) tempArray.ToArray(typeof(NXOpen.Mechatronics.ProxyObject));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.ProxyObjectCollection is built from its other declaration in this class
         protected internal ProxyObjectCollection(Part owner)
         {
             this.m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.ProxyObjectCollection is built from its other declaration in this class
         protected internal ProxyObjectCollection()
         {
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.Tag is built from its other declaration in this class
         /// <summary>
         /// Returns the owner part's tag rather than a tag of its own, which is why every native
         /// call here is made against the part.
@@ -106,11 +123,15 @@ namespace NXOpen.Mechatronics
                 return this.m_owner.Tag;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.CreateProxyObjectBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a proxy object builder for creating proxy object.
         /// </summary>
@@ -132,6 +153,8 @@ namespace NXOpen.Mechatronics
             // NXObjectManager.Get wraps it and the result is cast.
             return (NXOpen.Mechatronics.ProxyObjectBuilder)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(builder));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.CreateProxyObjectParameterBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a proxy object parameter builder for creating list of proxy object parameter.
         /// </summary>
@@ -150,6 +173,8 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(error);
             return (NXOpen.Mechatronics.ProxyObjectParameterBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Searches for a proxy object by common name.
         /// </summary>
@@ -173,5 +198,6 @@ namespace NXOpen.Mechatronics
             // that name is decided by the native call and by Get.
             return (NXOpen.Mechatronics.ProxyObject)NXOpen.Utilities.NXObjectManager.Get(@object);
         }
+#endif
     }
 }

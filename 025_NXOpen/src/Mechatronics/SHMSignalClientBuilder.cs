@@ -21,7 +21,7 @@ namespace NXOpen.Mechatronics
     /// Represents an <see cref="SHMSignalClient">SHM signal client</see> builder
     /// <para>To create a new instance of this class, use <see cref="SignalCommunicationManager.CreateSignalClientBuilder(NXOpen.TaggedObject,NXOpen.Mechatronics.SignalCommunicationManager.ProtocolType)">SignalCommunicationManager.CreateSignalClientBuilder</see></para><para>Before opening the dialog with <see cref="SHMSignalClientBuilder.Commit">SHMSignalClientBuilder.Commit</see> or destroying the builder with <see cref="SHMSignalClientBuilder.Destroy">SHMSignalClientBuilder.Destroy</see>, all properties should be initialized using the various Set methods. The builder will use default values that are mechatronics concepts driven for the application property values that are not explicitly set by the user before opening the dialog</para>
     /// </summary>
-    public class SHMSignalClientBuilder : NXOpen.Mechatronics.Builder
+    public class SHMSignalClientBuilder : NXOpen.Builder
     {
         /// <summary>
         /// Sets the complete list of SHM configurations to be shown in the Select Configuration list 

@@ -8,7 +8,7 @@ namespace NXOpen.Mechatronics
     ///<summary>
     ///    Represents a list of MCD Signal Mapping connection builders.
     /// </summary>
-    public class SHMSignalConnectionBuilderList : TaggedObject
+    public partial class SHMSignalConnectionBuilderList : TaggedObject
     {
         /// <summary>
         /// Each entry point binds one overload of a native list routine; the managed overloads

@@ -25,7 +25,7 @@ namespace NXOpen.Mechatronics
     /// Added to the list are acceptable:        SHMSignalConnectionBuilder
     /// </para>
     /// </summary>
-    public class SHMSignalConnectionBuilderList : TaggedObject
+    public partial class SHMSignalConnectionBuilderList : TaggedObject
     {
         #region Nested types
         #endregion
@@ -131,6 +131,7 @@ namespace NXOpen.Mechatronics
         #endregion
 
         #region Constructor
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.SHMSignalConnectionBuilderList is built from its other declaration in this class
         /// <summary>
         /// Internal constructor for wrapping Tag objects
         /// </summary>
@@ -138,7 +139,9 @@ namespace NXOpen.Mechatronics
         protected internal SHMSignalConnectionBuilderList()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.initialize is built from its other declaration in this class
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         internal void initialize()
         {
@@ -146,12 +149,14 @@ namespace NXOpen.Mechatronics
             // own.
             base.initialize();
         }
+#endif
         #endregion
 
         #region Instance properties
         #endregion
 
         #region Instance methods
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Append is built from its other declaration in this class
         /// <summary>
         /// Appends a list of objects to the end of this object list. Added to the list are acceptable:  SHMSignalConnectionBuilder
         /// </summary>
@@ -181,7 +186,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Append is built from its other declaration in this class
         /// <summary>
         /// Appends an object to the end of the list. 
         /// Added to the list are acceptable:  SHMSignalConnectionBuilder
@@ -201,7 +208,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.ClearIndex is built from its other declaration in this class
         /// <summary>
         /// Delete object by index
         /// </summary>
@@ -220,7 +229,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.FindIndex is built from its other declaration in this class
         /// <summary>
         /// Find the index of a given object
         /// </summary>
@@ -243,7 +254,9 @@ namespace NXOpen.Mechatronics
                 return index;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.FindItem is built from its other declaration in this class
         /// <summary>
         /// Find the specified object by index
         /// </summary>
@@ -268,7 +281,9 @@ namespace NXOpen.Mechatronics
                 return (SHMSignalConnectionBuilder)NXOpen.Utilities.NXObjectManager.Get(obj);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// Deletes an object in this list by index
         /// </summary>
@@ -288,7 +303,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// Deletes an object in this list by index
         /// </summary>
@@ -309,7 +326,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// Deletes an object in this list
         /// </summary>
@@ -329,7 +348,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// Deletes an object in this list
         /// </summary>
@@ -350,7 +371,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Clear is built from its other declaration in this class
         /// <summary>
         /// Remove all objects from the list.
         /// </summary>
@@ -369,7 +392,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Clear is built from its other declaration in this class
         /// <summary>
         /// Remove all objects from the list.
         /// </summary>
@@ -389,7 +414,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.GetContents is built from its other declaration in this class
         /// <summary>
         /// Returns a list of objects in this list.
         /// </summary>
@@ -415,7 +442,9 @@ namespace NXOpen.Mechatronics
                 return (SHMSignalConnectionBuilder [])NXOpen.Utilities.JAM.ToObjectArray(typeof(SHMSignalConnectionBuilder), numObjects, objects);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.SetContents is built from its other declaration in this class
         /// <summary>
         /// Sets the contents of this list.
         /// </summary>
@@ -441,7 +470,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Swap is built from its other declaration in this class
         /// <summary>
         /// Swaps the positions of the objects by index
         /// </summary>
@@ -461,7 +492,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Swap is built from its other declaration in this class
         /// <summary>
         /// Swaps the positions of the objects.
         /// </summary>
@@ -482,7 +515,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Insert is built from its other declaration in this class
         /// <summary>
         /// Insert the object into the list.
         /// Added to the list are acceptable:  SHMSignalConnectionBuilder
@@ -504,7 +539,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.MoveToTop is built from its other declaration in this class
         /// <summary>
         /// Moves the object at the specified index to the top of list.
         /// </summary>
@@ -524,7 +561,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.MoveToBottom is built from its other declaration in this class
         /// <summary>
         /// Moves the object at the specified index to the bottom of the list.
         /// </summary>
@@ -543,7 +582,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Length is built from its other declaration in this class
         /// <summary>
         /// Returns the number of elements in the list
         /// </summary>
@@ -569,6 +610,7 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
         #endregion
 
         #region Static properties

@@ -12,7 +12,7 @@ namespace NXOpen.Mechatronics
     ///     Each element of the collection is NXOpen.Mechatronics object of class
     ///     SHMSignalConnection.
     /// </summary> 
-    public class SHMSignalConnectionCollection : TaggedObjectCollection
+    public partial class SHMSignalConnectionCollection : TaggedObjectCollection
     {
         private static class PInvoke
         {

@@ -21,13 +21,15 @@ namespace NXOpen.Mechatronics
     /// <summary>
     /// Represents the collection of <see cref="T:NXOpen.Mechatronics.SHMSignalConnection" />.
     /// </summary>
-    public class SHMSignalConnectionCollection : TaggedObjectCollection
+    public partial class SHMSignalConnectionCollection : TaggedObjectCollection
     {
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// Set only by the constructor that takes an owner. It supplies the tag used by every
         /// native call in this class.
         /// </summary>
         private PhysicsManager m_owner;
+#endif
 
         /// <summary>
         /// Enumerate the collection.
@@ -38,6 +40,7 @@ namespace NXOpen.Mechatronics
         [DllImport("libmdphys", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_SHMSignalConnectionCollection_enumerate")][SuppressUnmanagedCodeSecurity]
         extern static int SHMSignalConnectionCollectionEnumerate(Tag context, ref Tag tag, byte[] state);
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionCollection.EnumerateMoveNext is built from its other declaration in this class
         /// <summary>
         /// Enumerate the collection. Please note that enumerating a collection is a read only operation. You cannot 
         /// create/edit/delete objects in the collection while enumerating it.
@@ -53,7 +56,9 @@ namespace NXOpen.Mechatronics
             // parameter.
             return SHMSignalConnectionCollectionEnumerate(this.Tag, ref currentTag, state);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionCollection.ToArray is built from its other declaration in this class
         /// <summary>
         /// Returns an array of SHMSignalConnections. Please note that the enumerators (if any) are reset when this method is called.
         /// </summary>
@@ -72,13 +77,17 @@ namespace NXOpen.Mechatronics
             // succeeds. An empty collection yields an empty array.
             return (SHMSignalConnection [])arrList.ToArray(typeof(SHMSignalConnection));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionCollection.SHMSignalConnectionCollection is built from its other declaration in this class
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         protected internal SHMSignalConnectionCollection(PhysicsManager owner)
         {
             m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionCollection.SHMSignalConnectionCollection is built from its other declaration in this class
         /// <summary>
         /// Leaves m_owner null, so on an instance built this way, reading Tag throws
         /// NullReferenceException. Enumeration, FindObject and CreateSHMSignalConnectionBuilder all
@@ -88,20 +97,25 @@ namespace NXOpen.Mechatronics
         protected internal SHMSignalConnectionCollection()
         {
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionCollection.Tag is built from its other declaration in this class
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public Tag Tag
         {
             // The owner's tag serves as the collection's identity for all native calls.
             get { return m_owner.Tag; }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionCollection.initialize is built from its other declaration in this class
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
         #region Native declarations
         #pragma warning disable 1591
@@ -120,6 +134,7 @@ namespace NXOpen.Mechatronics
         #endregion
 
         #region Instance methods
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Find an object by name in the collection
         /// This method is deprecated. Use <see cref="NXOpen.Mechatronics.SignalMappingConnectionCollection.FindObject"/> instead.
@@ -152,7 +167,9 @@ namespace NXOpen.Mechatronics
                 return (SHMSignalConnection)NXOpen.Utilities.NXObjectManager.Get(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionCollection.CreateSHMSignalConnectionBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns a SHMSignalConnectionBuilder.
         /// This method is deprecated. Use <see cref="NXOpen.Mechatronics.SignalMappingConnectionCollection.CreateConnectionBuilder"/> instead.
@@ -180,6 +197,7 @@ namespace NXOpen.Mechatronics
                 return (SHMSignalConnectionBuilder)NXOpen.Utilities.NXObjectManager.Get(__result);
             }
         }
+#endif
         #endregion
     }
 }

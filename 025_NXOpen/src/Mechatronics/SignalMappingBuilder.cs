@@ -7,7 +7,7 @@
  */
 namespace NXOpen.Mechatronics
 {
-    public class SignalMappingBuilder : NXOpen.Mechatronics.Builder
+    public class SignalMappingBuilder : NXOpen.Builder
     {
         /// <summary>
         /// These imports take the builder as a native pointer from JAM.Lookup, and the getters

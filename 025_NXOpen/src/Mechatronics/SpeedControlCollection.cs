@@ -161,7 +161,7 @@ namespace NXOpen.Mechatronics
         /// </remarks>
         /// <param name="speedControl">Speed control. For information about <see cref="NXOpen.Mechatronics.SpeedControl"/>, see <see cref="NXOpen.Mechatronics.SpeedControlCollection.CreateSpeedControlBuilder"/></param>
         /// <param name="partOcc">Part occurrence. For information about <see cref="NXOpen.Assemblies.Component"/>, see <see cref="NXOpen.Mechatronics.SpeedControlCollection.CreateSpeedControlBuilder"/></param>
-        public SpeedControlBuilder CreateOverrideSpeedControlBuilder(SpeedControl speedControl, Component partOcc)
+        public SpeedControlBuilder CreateOverrideSpeedControlBuilder(SpeedControl speedControl, NXOpen.Assemblies.Component partOcc)
         {
             JAM.StartCall("nx_mcd_core");
             JAM.SetLicenseContext();

@@ -13,7 +13,7 @@ namespace NXOpen.Mechatronics
     /// </para>
     /// </summary>
     /// <seealso cref="NXOpen.Mechatronics.PhysicsDisplayableCollection" />
-    public class Tracer : NXOpen.Mechatronics.DisplayableObject
+    public class Tracer : NXOpen.DisplayableObject
     {
         /// <summary>
         /// Tracer adds no members; all its behaviour comes from DisplayableObject, and instances

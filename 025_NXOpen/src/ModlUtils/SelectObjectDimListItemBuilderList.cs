@@ -32,7 +32,7 @@ namespace NXOpen.ModlUtils
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X10JA_OBJECT_LIST_clear"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_clear(IntPtr objectList);
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X11JA_OBJECT_LIST_clear"), SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OBJECT_LIST_clear(IntPtr objectList, NXOpen.ModlUtils.ObjectList.DeleteOption deleteOption);
+        private static extern int JA_OBJECT_LIST_clear(IntPtr objectList, NXOpen.ObjectList.DeleteOption deleteOption);
         /// <summary>
         /// Some bindings take the list's Tag directly: clear_index, find_index, find_item and both
         /// append forms. The rest take the IntPtr from JAM.Lookup, so a new binding must match the
@@ -57,11 +57,11 @@ namespace NXOpen.ModlUtils
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X6JA_OBJECT_LIST_erase"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, int index);
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X7JA_OBJECT_LIST_erase"), SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, int index, NXOpen.ModlUtils.ObjectList.DeleteOption deleteOption);
+        private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, int index, NXOpen.ObjectList.DeleteOption deleteOption);
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X8JA_OBJECT_LIST_erase"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, Tag obj);
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X9JA_OBJECT_LIST_erase"), SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, Tag obj, NXOpen.ModlUtils.ObjectList.DeleteOption deleteOption);
+        private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, Tag obj, NXOpen.ObjectList.DeleteOption deleteOption);
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_OBJECT_LIST_insert"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_OBJECT_LIST_insert(IntPtr objectList, int location, Tag @object);
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_OBJECT_LIST_move_to_bottom"), SuppressUnmanagedCodeSecurity]
@@ -131,7 +131,7 @@ namespace NXOpen.ModlUtils
             }
         }
 
-        public void Clear(NXOpen.ModlUtils.ObjectList.DeleteOption deleteOption)
+        public void Clear(NXOpen.ObjectList.DeleteOption deleteOption)
         {
             Utilities.JAM.StartCall();
             Utilities.JAM.SetLicenseContext();
@@ -310,7 +310,7 @@ namespace NXOpen.ModlUtils
             }
         }
 
-        public void Erase(int index, NXOpen.ModlUtils.ObjectList.DeleteOption deleteOption)
+        public void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             Utilities.JAM.StartCall();
             Utilities.JAM.SetLicenseContext();
@@ -333,7 +333,7 @@ namespace NXOpen.ModlUtils
             }
         }
 
-        public void Erase(SelectObjectDimListItemBuilder obj, NXOpen.ModlUtils.ObjectList.DeleteOption deleteOption)
+        public void Erase(SelectObjectDimListItemBuilder obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             Utilities.JAM.StartCall();
             Utilities.JAM.SetLicenseContext();

@@ -5,7 +5,6 @@ namespace NXOpen.MoldCooling
 {
     using NXOpen;
     using NXOpen.GeometricUtilities;
-    using NXOpen.Relations;
     using NXOpen.Utilities;
 
     internal class NamespaceDoc

@@ -26,7 +26,7 @@ namespace NXOpen.Motion
     /// 
     /// Added in: NX4.0.0
     /// </summary>
-    public class AnimationVectorCollection : NXOpen.Utilities.TaggedObjectCollection
+    public class AnimationVectorCollection : NXOpen.TaggedObjectCollection
     {
         /// <summary>
         /// Set only by the constructor that takes an owner. After the parameterless constructor it

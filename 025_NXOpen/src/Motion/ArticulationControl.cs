@@ -78,7 +78,7 @@ namespace NXOpen.Motion
         ///     Radians if the JointTag is a Revolute Joint
         ///     the Distance Unit(mm, etc) if the JointTag is a prismatic Joint
         /// </summary>
-        public void GetArticulationJointsDisplacement(NXOpen.Motion.Joint jointTag, out int currentStep, out double displacement, out NXOpen.Motion.Unit displacementUnit)
+        public void GetArticulationJointsDisplacement(NXOpen.Motion.Joint jointTag, out int currentStep, out double displacement, out NXOpen.Unit displacementUnit)
         {
             // StartCall runs before any native work, naming the "mechanisms" context this call
             // needs. Every member in this class starts the same way.
@@ -91,7 +91,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(error);
             // The unit tag is converted to a Unit object only after the status check. On failure
             // the method throws, and displacementUnit is never assigned from native output.
-            displacementUnit = (NXOpen.Motion.Unit)NXOpen.Utilities.NXObjectManager.Get(displacementUnitTmp);
+            displacementUnit = (NXOpen.Unit)NXOpen.Utilities.NXObjectManager.Get(displacementUnitTmp);
         }
         
         /// <summary>
@@ -101,7 +101,7 @@ namespace NXOpen.Motion
         /// <param name="jointTags">Input joints</param>
         /// <param name="stepSize">Step Size of each input value. Value is ignored when a parameter equation is entered in displacement.</param>
         /// <param name="stepSizeUnit">Step Size Unit of each input value. Value is ignored when a parameter equation is entered in displacement</param>
-        public void ArticulationSolve(int numSteps, NXOpen.Motion.Joint [] jointTags, double [] stepSize, NXOpen.Motion.Unit [] stepSizeUnit)
+        public void ArticulationSolve(int numSteps, NXOpen.Motion.Joint [] jointTags, double [] stepSize, NXOpen.Unit [] stepSizeUnit)
         {
             NXOpen.Utilities.JAM.StartCall("mechanisms");
             // The native joint count comes only from jointTags.Length. For example, three joints
@@ -119,7 +119,7 @@ namespace NXOpen.Motion
         /// <param name="jointTags">Input joints</param>
         /// <param name="displacement">Displacements of each input Joint to imposed. Each value must be a motion function expression that satisties the joint between the joint range of motion</param>
         /// <param name="displacementUnit">Displacement Unit of each input value. Value is ignored when a parameter equation is entered in displacement</param>
-        public void ArticulationSolve(NXOpen.Motion.Joint [] jointTags, double [] displacement, NXOpen.Motion.Unit [] displacementUnit)
+        public void ArticulationSolve(NXOpen.Motion.Joint [] jointTags, double [] displacement, NXOpen.Unit [] displacementUnit)
         {
             NXOpen.Utilities.JAM.StartCall("mechanisms");
             // As with the step overload, jointTags.Length alone sets the count sent to native

@@ -594,6 +594,6 @@ namespace NXOpen.Motion {
         /// </summary>
         [global::System.Runtime.InteropServices.DllImportAttribute("libpartutils", CallingConvention=global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=global::System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_IEXTERNAL_FILE_REFERENCER_EstablishReference")]
         [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-        private static extern int JA_IEXTERNAL_FILE_REFERENCER_EstablishReference(global::NXOpen.Tag referencer, int referenceObjectId, global::NXOpen.Motion.ExternalFileReferenceAdapter.Type referenceType, global::System.IntPtr externalFileSpec, out global::NXOpen.Tag adapter);
+        private static extern int JA_IEXTERNAL_FILE_REFERENCER_EstablishReference(global::NXOpen.Tag referencer, int referenceObjectId, global::NXOpen.ExternalFileReferenceAdapter.Type referenceType, global::System.IntPtr externalFileSpec, out global::NXOpen.Tag adapter);
     }
 }

@@ -6,7 +6,7 @@ namespace NXOpen.Motion
     /// <summary>
     /// Represents an Simcenter Motion Control Input Builder <br /> <br /> Created in NX6.0.5 <br />
     /// </summary>
-    public class ControlInputBuilder : EntityPropTableBuilder
+    public partial class ControlInputBuilder : EntityPropTableBuilder
     {
         /// <summary>
         /// Represents the type of control input.
@@ -19,6 +19,7 @@ namespace NXOpen.Motion
             Link
         }
 
+#if NXOPEN_REPEAT // repeat: ControlInputBuilder.PathFollowerLookAheadDistanceType is built from its other declaration in this class
         /// <summary>
         /// Represents the look ahead distance type
         /// for path follower.
@@ -36,7 +37,9 @@ namespace NXOpen.Motion
             /// </summary>
             FromPort
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputBuilder.PathFollowerElmentType is built from its other declaration in this class
         /// <summary>
         /// Represents the measured curve type for path
         /// follower control input.
@@ -59,7 +62,9 @@ namespace NXOpen.Motion
             /// </summary>
             Road
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputBuilder.FunctionCurveType is built from its other declaration in this class
         /// <summary>
         /// Represents the measured curve type for function
         /// control input.
@@ -97,7 +102,9 @@ namespace NXOpen.Motion
             /// </summary>
             Ramp,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputBuilder.SpecialControlRefernceNumberType is built from its other declaration in this class
         /// <summary>
         /// Represents the measured number type for special control input.
         /// Created in NX1880.0.0.
@@ -119,12 +126,16 @@ namespace NXOpen.Motion
             /// </summary>
             ElementData
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputBuilder.ControlInputBuilder is built from its other declaration in this class
         /// <exclude />
         protected internal ControlInputBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputBuilder.initialize is built from its other declaration in this class
         /* This method can only be called during init time */
         internal void initialize()
         {
@@ -132,7 +143,9 @@ namespace NXOpen.Motion
             // property on this wrapper is used.
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputBuilder.CreateControlInputPortBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a control input port builder object. <br />
         /// </summary>
@@ -160,6 +173,7 @@ namespace NXOpen.Motion
             // raw pointer.
             return (ControlInputPortBuilder)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(portBuilder));
         }
+#endif
 
         /// <summary>Specifies the measurement attachment for control input.</summary>
         [Obsolete("Deprecated in NX1872.0.0.  Use NXOpen.Motion.EntityPropTableBuilder.GetReferencePropertyValue, NXOpen.Motion.EntityPropTableBuilder.GetPointPropertyValue and NXOpen.Motion.EntityPropTableBuilder.GetCsysPropertyValue")]
@@ -184,6 +198,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: ControlInputBuilder.Name is built from its other declaration in this class
         /// <summary>Name of the control input object. <br /> Must be a legal Simcenter Motion object name. See topic NXOpen.MotionManager.IsValidName for the forms of a legal object name.</summary>
         /// <exception cref="NXException"></exception>
         /// <seealso cref="NXOpen.MotionManager.IsValidName">MotionManager.IsValidName</seealso>
@@ -224,7 +239,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputBuilder.PortsList is built from its other declaration in this class
         /// <summary>Control input port builder list. This will be of length one unless it is a Special, Hydraulic, or Path Following Control Input.</summary>
         /// <exception cref="NXException"></exception>
         public unsafe ControlInputPortBuilderList PortsList
@@ -246,6 +263,7 @@ namespace NXOpen.Motion
                 return (ControlInputPortBuilderList)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(portsList), "NXOpen.Motion.ControlInputPortBuilderList");
             }
         }
+#endif
 
         /// <summary>Specifies the reference attachment for control input.</summary>
         [Obsolete("Deprecated in NX1872.0.0.  Use NXOpen.Motion.EntityPropTableBuilder.GetReferencePropertyValue, NXOpen.Motion.EntityPropTableBuilder.GetPointPropertyValue and NXOpen.Motion.EntityPropTableBuilder.GetCsysPropertyValue")]
@@ -285,6 +303,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: ControlInputBuilder.SinglePort is built from its other declaration in this class
         /// <summary>Control input port builder. This will be of length one unless it is a Special, Hydraulic, or Path Following Control Input.</summary>
         /// <exception cref="NXException"></exception>
         /// <seealso cref="PortsList">PortsList</seealso>
@@ -304,6 +323,7 @@ namespace NXOpen.Motion
                 return (ControlInputPortBuilder)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(singlePortBuilder));
             }
         }
+#endif
 
         /// <summary> Type of the control input, for example, Control Input based on Link </summary>
         /// <exception cref="NXException"></exception>
@@ -338,6 +358,7 @@ namespace NXOpen.Motion
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: ControlInputBuilder.JA_MOTION_CONTROL_INPUT_BUILDER_create_control_input_port_builder is built from its other declaration in this class
         /// <summary>
         /// Every entry point uses the Cdecl calling convention and returns an int status, where
         /// zero means success.
@@ -345,28 +366,37 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_BUILDER_create_control_input_port_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_BUILDER_create_control_input_port_builder(IntPtr  self, out IntPtr  portBuilder);
+#endif
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_BUILDER_get_MeasurementLinkAttachment", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_BUILDER_get_MeasurementLinkAttachment(IntPtr  self, out IntPtr  linkAttachmentData);
+#if NXOPEN_REPEAT // repeat: ControlInputBuilder.JA_MOTION_CONTROL_INPUT_BUILDER_get_Name is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_BUILDER_get_Name", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_BUILDER_get_Name(IntPtr  self, out IntPtr  name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputBuilder.JA_MOTION_CONTROL_INPUT_BUILDER_set_Name is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_BUILDER_set_Name", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_BUILDER_set_Name(IntPtr  self, IntPtr  name);
+#endif
+#if NXOPEN_REPEAT // repeat: ControlInputBuilder.JA_MOTION_CONTROL_INPUT_BUILDER_get_PortsList is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_BUILDER_get_PortsList", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_BUILDER_get_PortsList(IntPtr  self, out IntPtr  portsList);
+#endif
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_BUILDER_get_ReferenceLinkAttachment", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_BUILDER_get_ReferenceLinkAttachment(IntPtr  self, out IntPtr  linkAttachmentData);
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_BUILDER_get_RelativeLinkAttachment", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_BUILDER_get_RelativeLinkAttachment(IntPtr  self, out IntPtr  linkAttachmentData);
+#if NXOPEN_REPEAT // repeat: ControlInputBuilder.JA_MOTION_CONTROL_INPUT_BUILDER_get_SinglePort is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_BUILDER_get_SinglePort", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_BUILDER_get_SinglePort(IntPtr  self, out IntPtr  singlePortBuilder);
+#endif
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_BUILDER_get_Type", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_BUILDER_get_Type(IntPtr  self, out ControlInputBuilder.InputType  type);

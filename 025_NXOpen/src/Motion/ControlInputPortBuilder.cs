@@ -6,8 +6,9 @@ namespace NXOpen.Motion
     /// <summary>
     /// Represents an Simcenter Motion Control Input Port Builder <br /> <br /> Created in NX6.0.5 <br />
     /// </summary>
-    public class ControlInputPortBuilder : MotionBuilder
+    public partial class ControlInputPortBuilder : MotionBuilder
     {
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.MeasuredComponent is built from its other declaration in this class
         /// <summary>
         /// Represents the target component which is measured in control
         /// input port
@@ -64,7 +65,9 @@ namespace NXOpen.Motion
             /// </summary>
             Radial,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.DigitalType is built from its other declaration in this class
         /// <summary>
         /// Represents if the control input port is in discrete form or continuous form
         /// </summary>
@@ -84,7 +87,9 @@ namespace NXOpen.Motion
             /// </summary>
             Yes,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.MeasuredVariable is built from its other declaration in this class
         /// <summary>
         /// Represents the measured variable under in control input port. 
         /// Created in NX1852.0.0.
@@ -121,19 +126,25 @@ namespace NXOpen.Motion
             /// </summary>
             TraveledDistance
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.ControlInputPortBuilder is built from its other declaration in this class
         /// <exclude />
         protected internal ControlInputPortBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.initialize is built from its other declaration in this class
         /* This method can only be called during init time */
         internal void initialize()
         {
             // Runs the base MotionBuilder initialization for this port builder.
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.Component is built from its other declaration in this class
         /// <summary> Measured target component on in which the control is defining. </summary>
         /// <exception cref="NXException"></exception>
         public unsafe ControlInputPortBuilder.MeasuredComponent Component
@@ -166,6 +177,7 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
         /// <summary>Digital flag of the port.</summary>
         /// <remarks>
@@ -204,6 +216,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.DigitalOption is built from its other declaration in this class
         /// <summary>
         /// Gets the enumeration if the digital option of the port. Created in NX1899.0.0.
         /// </summary>
@@ -238,7 +251,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.Name is built from its other declaration in this class
         /// <summary>The name of the control input port object</summary>
         /// <exception cref="NXException"></exception>
         public unsafe string Name
@@ -272,7 +287,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.SampleRate is built from its other declaration in this class
         /// <summary> Sample rate of the port </summary>
         /// <exception cref="NXException"></exception>
         public unsafe Expression SampleRate
@@ -292,7 +309,9 @@ namespace NXOpen.Motion
                 return (Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(sampleRate));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.Variable is built from its other declaration in this class
         /// <summary> Measured variable of the port </summary>
         /// <exception cref="NXException"></exception>
         /// <seealso cref="NXOpen.Motion.ControlInputPortBuilder.MeasuredVariable">MeasuredVariable</seealso>
@@ -326,12 +345,17 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.JA_MOTION_CONTROL_INPUT_PORT_BUILDER_get_Component is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_PORT_BUILDER_get_Component", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_PORT_BUILDER_get_Component(IntPtr  self, out ControlInputPortBuilder.MeasuredComponent  component);
+#endif
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.JA_MOTION_CONTROL_INPUT_PORT_BUILDER_set_Component is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_PORT_BUILDER_set_Component", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_PORT_BUILDER_set_Component(IntPtr  self, ControlInputPortBuilder.MeasuredComponent  component);
+#endif
         /// <summary>
         /// The one-byte U1 marshaling has to match the size of the native bool output.
         /// </summary>
@@ -342,28 +366,42 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_PORT_BUILDER_set_Digital", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_PORT_BUILDER_set_Digital(IntPtr  self, bool  digital);
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.JA_MOTION_CONTROL_INPUT_PORT_BUILDER_get_DigitalOption is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_PORT_BUILDER_get_DigitalOption", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_PORT_BUILDER_get_DigitalOption(IntPtr  self, out ControlInputPortBuilder.DigitalType digitalOption);
+#endif
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.JA_MOTION_CONTROL_INPUT_PORT_BUILDER_set_DigitalOption is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_PORT_BUILDER_set_DigitalOption", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_PORT_BUILDER_set_DigitalOption(IntPtr  self, ControlInputPortBuilder.DigitalType digitalOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.JA_MOTION_CONTROL_INPUT_PORT_BUILDER_get_Name is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_PORT_BUILDER_get_Name", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_PORT_BUILDER_get_Name(IntPtr  self, out IntPtr  name);
+#endif
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.JA_MOTION_CONTROL_INPUT_PORT_BUILDER_set_Name is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_PORT_BUILDER_set_Name", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_PORT_BUILDER_set_Name(IntPtr  self, IntPtr  name);
+#endif
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.JA_MOTION_CONTROL_INPUT_PORT_BUILDER_get_SampleRate is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_PORT_BUILDER_get_SampleRate", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_PORT_BUILDER_get_SampleRate(IntPtr  self, out IntPtr  sampleRate);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.JA_MOTION_CONTROL_INPUT_PORT_BUILDER_get_Variable is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_PORT_BUILDER_get_Variable", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_PORT_BUILDER_get_Variable(IntPtr  self, out ControlInputPortBuilder.MeasuredVariable  variable);
+#endif
+#if NXOPEN_REPEAT // repeat: ControlInputPortBuilder.JA_MOTION_CONTROL_INPUT_PORT_BUILDER_set_Variable is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint = "XJA_MOTION_CONTROL_INPUT_PORT_BUILDER_set_Variable", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         static extern int JA_MOTION_CONTROL_INPUT_PORT_BUILDER_set_Variable(IntPtr  self, ControlInputPortBuilder.MeasuredVariable  variable);
+#endif
     }
 }

@@ -46,10 +46,10 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
-                NXOpen.Fields.Field field = value;
-                // A null field is sent as an empty Tag, which clears the reference instead of
+                NXOpen.Fields.Field @field = value;
+                // A null @field is sent as an empty Tag, which clears the reference instead of
                 // failing in managed code.
-                int num = JA_MOTION_FIELD_DATA_set_field(base.Tag, (field == null) ? new Tag() : field.Tag);
+                int num = JA_MOTION_FIELD_DATA_set_field(base.Tag, (@field == null) ? new Tag() : @field.Tag);
                 if (num != 0)
                 {
                     throw NXException.Create(num);

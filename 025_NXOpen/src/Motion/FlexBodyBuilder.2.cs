@@ -6,7 +6,7 @@ namespace NXOpen.Motion
     /// <summary>
     /// Represents the <see cref="NXOpen.Motion.FlexBody"/> builder.
     /// </summary>
-    public class FlexBodyBuilder : MotionBuilder, IExternalFileReferencer
+    public partial class FlexBodyBuilder : MotionBuilder, IExternalFileReferencer
     {
         /// <summary>
         /// Instances come from the wrapper framework rather than from user code, which is why the

@@ -21,8 +21,9 @@ namespace NXOpen.Motion
     /// members pass this.Tag itself to libpartutils. The class keeps no fields of its own, so every
     /// property read or write is a fresh native call and nothing is cached between calls.
     /// </summary>
-    public class FlexBodyBuilder : MotionBuilder, IExternalFileReferencer
+    public partial class FlexBodyBuilder : MotionBuilder, IExternalFileReferencer
     {
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_GetOffsetPoints is built from its other declaration in this class
         /// <summary>
         /// Every native import follows one pattern: the managed name is the export name without its
         /// leading X, the first argument is the builder handle, and the int result is zero on
@@ -33,7 +34,9 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_GetOffsetPoints", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_GetOffsetPoints(/*IntPtr*/ nint builder, out int numOffset, out nint offsetPoints);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_SetOffsetPoints is built from its other declaration in this class
         /// <summary>
         /// The double[] is marshalled as a pointer to its first element, with the count passed
         /// separately, so numOffset must match the array; SetOffsetPoints guarantees that by
@@ -42,7 +45,9 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_SetOffsetPoints", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_SetOffsetPoints(/*IntPtr*/ nint builder, int numOffset, double[] offsetPoints);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_GetOffsetOrientationMatrix is built from its other declaration in this class
         /// <summary>
         /// Matrix3x3 crosses as a blittable struct, so its managed field layout must match what the
         /// native function writes through the out parameter.
@@ -50,7 +55,9 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_GetOffsetOrientationMatrix", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_GetOffsetOrientationMatrix(/*IntPtr*/ nint builder, out Matrix3x3 matrix);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_SetOffsetOrientationMatrix is built from its other declaration in this class
         /// <summary>
         /// ref passes the address of the struct so native code can read the nine values in place
         /// without a separate buffer.
@@ -58,7 +65,9 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_SetOffsetOrientationMatrix", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_SetOffsetOrientationMatrix(/*IntPtr*/ nint builder, ref Matrix3x3 matrix);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_GetMarkerItems is built from its other declaration in this class
         /// <summary>
         /// Like the offset-point export, this returns a count plus a native array, but here the
         /// array holds object pointers, which GetMarkerItems walks one IntPtr.Size slot at a time.
@@ -66,7 +75,9 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_GetMarkerItems", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_GetMarkerItems(/*IntPtr*/ nint builder, out int numListItem, out nint markerToNodeListItem);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_SetMarkerItems is built from its other declaration in this class
         /// <summary>
         /// The nint[] carries one native handle per list item, built by JAM.ToPointerArray in
         /// SetMarkerItems, with numListItem giving its length.
@@ -74,7 +85,9 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_SetMarkerItems", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_SetMarkerItems(/*IntPtr*/ nint builder, int numListItem, /*IntPtr[]*/ nint[] markerToNodeListItem);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_FindMarkerItem is built from its other declaration in this class
         /// <summary>
         /// markerName is a text buffer already built by JAM.ToText, not a .NET string. The managed
         /// caller owns that buffer and frees it after this call returns.
@@ -82,7 +95,9 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_FindMarkerItem", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_FindMarkerItem(/*IntPtr*/ nint builder, /*IntPtr*/ nint markerName, out nint markerToNodeItem);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_CreateMarkerToNode is built from its other declaration in this class
         /// <summary>
         /// marker travels as a Tag, and a null NXObject is sent as Tag 0. markerPosition and nodeID
         /// are plain ints that the wrapper passes through unchanged.
@@ -90,14 +105,18 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_CreateMarkerToNode", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_CreateMarkerToNode(/*IntPtr*/ nint builder, Tag marker, int markerPosition, int nodeID, out nint markerToNode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_UpdateMassPropertiesFromLink is built from its other declaration in this class
         /// <summary>
         /// Takes only the builder handle and returns nothing but the status code.
         /// </summary>
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_UpdateMassPropertiesFromLink", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_UpdateMassPropertiesFromLink(/*IntPtr*/ nint builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_AddAdditionalModalFile is built from its other declaration in this class
         /// <summary>
         /// additionalModalFile is a locale-encoded buffer from JAM.ToLocaleString rather than a
         /// JAM.ToText buffer.
@@ -105,7 +124,9 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_AddAdditionalModalFile", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_AddAdditionalModalFile(/*IntPtr*/ nint builder, /*IntPtr*/ nint additionalModalFile);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_RemoveAdditionalModalFile is built from its other declaration in this class
         /// <summary>
         /// fileIndex selects one entry of the additional modal file list; no managed-side range
         /// check exists, so a bad index can only surface as a nonzero status.
@@ -113,7 +134,9 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_RemoveAdditionalModalFile", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_RemoveAdditionalModalFile(/*IntPtr*/ nint builder, int fileIndex);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_GetNumAdditionalModalFiles is built from its other declaration in this class
         /// <summary>
         /// Reports the current size of the additional modal file list, which bounds the indices
         /// taken by the other per-file exports.
@@ -121,7 +144,9 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_GetNumAdditionalModalFiles", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_GetNumAdditionalModalFiles(/*IntPtr*/ nint builder, out int numFiles);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_GetAdditionalModalFileName is built from its other declaration in this class
         /// <summary>
         /// Returns a native locale-encoded text pointer that GetAdditionalModalFileName converts
         /// with ToStringFromLocale.
@@ -129,7 +154,9 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_GetAdditionalModalFileName", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_GetAdditionalModalFileName(/*IntPtr*/ nint builder, int fileIndex, out nint additionalModalFile);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_SetAdditionalModalFileUnitSystem is built from its other declaration in this class
         /// <summary>
         /// The per-file unit system crosses as the int value of UnitSystemType, for example 9 for
         /// MillimeterNewton.
@@ -137,10 +164,13 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_SetAdditionalModalFileUnitSystem", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_SetAdditionalModalFileUnitSystem(/*IntPtr*/ nint builder, int fileIndex, FlexBodyBuilder.UnitSystemType unitSystemID);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_GetAdditionalModalFileUnitSystem is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_GetAdditionalModalFileUnitSystem", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_GetAdditionalModalFileUnitSystem(/*IntPtr*/ nint builder, int fileIndex, out FlexBodyBuilder.UnitSystemType unitSystemID);
+#endif
 
         /// <summary>
         /// Like UpdateMassPropertiesFromLink, this takes only the handle and returns only a status.
@@ -149,6 +179,7 @@ namespace NXOpen.Motion
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_ComputeModelMassProperties(/*IntPtr*/ nint builder);
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_AssociativeToLink is built from its other declaration in this class
         /// <summary>
         /// The out bool is marshalled as a single byte through UnmanagedType.U1, as every bool
         /// getter import here is.
@@ -156,11 +187,15 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_AssociativeToLink", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_AssociativeToLink (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool associativeToLink);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_AssociativeToLink is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_AssociativeToLink", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_AssociativeToLink (/*IntPtr*/ nint builder, bool associativeToLink);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_CenterOfMass is built from its other declaration in this class
         /// <summary>
         /// Point-valued and coordinate-system-valued settings cross as Tags directly, so no Lookup
         /// step is needed on their results.
@@ -168,19 +203,27 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_CenterOfMass", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_CenterOfMass (/*IntPtr*/ nint builder, out Tag centerOfMass);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_CenterOfMass is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_CenterOfMass", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_CenterOfMass (/*IntPtr*/ nint builder, Tag centerOfMass);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_CsysOfInertia is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_CsysOfInertia", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_CsysOfInertia (/*IntPtr*/ nint builder, out Tag csysOfInertia);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_CsysOfInertia is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_CsysOfInertia", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_CsysOfInertia (/*IntPtr*/ nint builder, Tag csysOfInertia);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_CutoffDamping is built from its other declaration in this class
         /// <summary>
         /// This and the other Expression-valued getters return a native object pointer rather than
         /// a Tag, so the managed side must map it through JAM.Lookup before resolving it. None of
@@ -189,19 +232,27 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_CutoffDamping", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_CutoffDamping (/*IntPtr*/ nint builder, out nint cutoffDamping);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_CutoffFrequencyIncrement is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_CutoffFrequencyIncrement", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_CutoffFrequencyIncrement (/*IntPtr*/ nint builder, out nint cutoffFrequencyIncrement);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_CutoffLowerFrequency is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_CutoffLowerFrequency", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_CutoffLowerFrequency (/*IntPtr*/ nint builder, out nint cutoffLowerFrequency);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_CutoffUpperFrequency is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_CutoffUpperFrequency", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_CutoffUpperFrequency (/*IntPtr*/ nint builder, out nint cutoffUpperFrequency);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_DistributionMethod is built from its other declaration in this class
         /// <summary>
         /// DistributionMethodType is written into the out parameter as its int value: 0 for
         /// UseElementData or 1 for EquidistributeLumpedMassToAllNodes.
@@ -209,19 +260,27 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_DistributionMethod", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_DistributionMethod (/*IntPtr*/ nint builder, out FlexBodyBuilder.DistributionMethodType distributionMethod);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_DistributionMethod is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_DistributionMethod", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_DistributionMethod (/*IntPtr*/ nint builder, FlexBodyBuilder.DistributionMethodType distributionMethod);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_FrequencyLowerLimit is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_FrequencyLowerLimit", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_FrequencyLowerLimit (/*IntPtr*/ nint builder, out nint frequencyLowerLimit);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_FrequencyUpperLimit is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_FrequencyUpperLimit", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_FrequencyUpperLimit (/*IntPtr*/ nint builder, out nint frequencyUpperLimit);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_InertiaIxx is built from its other declaration in this class
         /// <summary>
         /// The six inertia components each have their own pointer-returning export; nothing
         /// combines them on either side of this wrapper.
@@ -229,45 +288,63 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_InertiaIxx", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_InertiaIxx (/*IntPtr*/ nint builder, out nint ixx);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_InertiaIxy is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_InertiaIxy", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_InertiaIxy (/*IntPtr*/ nint builder, out nint ixy);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_InertiaIxz is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_InertiaIxz", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_InertiaIxz (/*IntPtr*/ nint builder, out nint ixz);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_InertiaIyy is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_InertiaIyy", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_InertiaIyy (/*IntPtr*/ nint builder, out nint iyy);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_InertiaIyz is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_InertiaIyz", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_InertiaIyz (/*IntPtr*/ nint builder, out nint iyz);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_InertiaIzz is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_InertiaIzz", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_InertiaIzz (/*IntPtr*/ nint builder, out nint izz);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_LumpLocation is built from its other declaration in this class
         /// <summary>
         /// LumpLocationType crosses as its integer value: ClosestNode 0 or NewNodeAtCG 1.
         /// </summary>
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_LumpLocation", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_LumpLocation (/*IntPtr*/ nint builder, out FlexBodyBuilder.LumpLocationType lumpLocation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_LumpLocation is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_LumpLocation", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_LumpLocation (/*IntPtr*/ nint builder, FlexBodyBuilder.LumpLocationType lumpLocation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_Mass is built from its other declaration in this class
         /// <summary>
         /// Mass is exposed as an Expression pointer, the same as the inertia components.
         /// </summary>
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_Mass", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_Mass (/*IntPtr*/ nint builder, out nint mass);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_MassMatrix0 is built from its other declaration in this class
         /// <summary>
         /// MassMatrix0 to MassMatrix4 are five separate flags, each with its own getter and setter
         /// export.
@@ -275,43 +352,63 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_MassMatrix0", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_MassMatrix0 (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool massMatrix0);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_MassMatrix0 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_MassMatrix0", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_MassMatrix0 (/*IntPtr*/ nint builder, bool massMatrix0);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_MassMatrix1 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_MassMatrix1", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_MassMatrix1 (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool massMatrix1);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_MassMatrix1 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_MassMatrix1", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_MassMatrix1 (/*IntPtr*/ nint builder, bool massMatrix1);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_MassMatrix2 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_MassMatrix2", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_MassMatrix2 (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool massMatrix2);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_MassMatrix2 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_MassMatrix2", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_MassMatrix2 (/*IntPtr*/ nint builder, bool massMatrix2);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_MassMatrix3 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_MassMatrix3", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_MassMatrix3 (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool massMatrix3);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_MassMatrix3 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_MassMatrix3", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_MassMatrix3 (/*IntPtr*/ nint builder, bool massMatrix3);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_MassMatrix4 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_MassMatrix4", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_MassMatrix4 (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool massMatrix4);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_MassMatrix4 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_MassMatrix4", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_MassMatrix4 (/*IntPtr*/ nint builder, bool massMatrix4);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_MassMatrixDistributionType is built from its other declaration in this class
         /// <summary>
         /// The parameter is named massMarixType; only its position and type matter to marshalling,
         /// so the name has no effect on the call.
@@ -319,11 +416,15 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_MassMatrixDistributionType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_MassMatrixDistributionType (/*IntPtr*/ nint builder, out FlexBodyBuilder.MassMatrixType massMarixType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_MassMatrixDistributionType is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_MassMatrixDistributionType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_MassMatrixDistributionType (/*IntPtr*/ nint builder, FlexBodyBuilder.MassMatrixType massMarixType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_MassScalar0 is built from its other declaration in this class
         /// <summary>
         /// MassScalar0 to MassScalar2 form a second family of independent flags with their own
         /// exports.
@@ -331,81 +432,117 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_MassScalar0", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_MassScalar0 (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool massScalar0);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_MassScalar0 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_MassScalar0", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_MassScalar0 (/*IntPtr*/ nint builder, bool massScalar0);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_MassScalar1 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_MassScalar1", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_MassScalar1 (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool massScalar1);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_MassScalar1 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_MassScalar1", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_MassScalar1 (/*IntPtr*/ nint builder, bool massScalar1);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_MassScalar2 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_MassScalar2", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_MassScalar2 (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool massScalar2);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_MassScalar2 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_MassScalar2", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_MassScalar2 (/*IntPtr*/ nint builder, bool massScalar2);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_MassSource is built from its other declaration in this class
         /// <summary>
         /// MassSourceType crosses as 0, 1 or 2 for FlexibleModel, CustomizedValues or Combined.
         /// </summary>
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_MassSource", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_MassSource (/*IntPtr*/ nint builder, out FlexBodyBuilder.MassSourceType massSource);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_MassSource is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_MassSource", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_MassSource (/*IntPtr*/ nint builder, FlexBodyBuilder.MassSourceType massSource);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_MassVector0 is built from its other declaration in this class
         /// <summary>
         /// MassVector0 to MassVector4 form the third family of independent flags.
         /// </summary>
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_MassVector0", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_MassVector0 (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool massVector0);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_MassVector0 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_MassVector0", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_MassVector0 (/*IntPtr*/ nint builder, bool massVector0);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_MassVector1 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_MassVector1", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_MassVector1 (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool massVector1);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_MassVector1 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_MassVector1", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_MassVector1 (/*IntPtr*/ nint builder, bool massVector1);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_MassVector2 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_MassVector2", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_MassVector2 (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool massVector2);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_MassVector2 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_MassVector2", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_MassVector2 (/*IntPtr*/ nint builder, bool massVector2);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_MassVector3 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_MassVector3", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_MassVector3 (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool massVector3);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_MassVector3 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_MassVector3", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_MassVector3 (/*IntPtr*/ nint builder, bool massVector3);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_MassVector4 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_MassVector4", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_MassVector4 (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool massVector4);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_MassVector4 is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_MassVector4", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_MassVector4 (/*IntPtr*/ nint builder, bool massVector4);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_MflxdbFileName is built from its other declaration in this class
         /// <summary>
         /// The Mflxdb file name is read and written as locale-encoded text, like the additional
         /// modal file names.
@@ -413,22 +550,30 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_MflxdbFileName", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_MflxdbFileName (/*IntPtr*/ nint builder, out nint mflxdbFileName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_MflxdbFileName is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_MflxdbFileName", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_MflxdbFileName (/*IntPtr*/ nint builder, /*IntPtr*/ nint mflxdbFileName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_ModelDefineOption is built from its other declaration in this class
         /// <summary>
         /// ModelDefineType crosses as 0 for FEAresult or 1 for FEAmodel.
         /// </summary>
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_ModelDefineOption", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_ModelDefineOption (/*IntPtr*/ nint builder, out FlexBodyBuilder.ModelDefineType modelDefineOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_ModelDefineOption is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_ModelDefineOption", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_ModelDefineOption (/*IntPtr*/ nint builder, FlexBodyBuilder.ModelDefineType modelDefineOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_Name is built from its other declaration in this class
         /// <summary>
         /// The builder name uses plain text buffers (ToText and ToStringFromText) rather than the
         /// locale conversion used for file names.
@@ -436,26 +581,36 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_Name", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_Name (/*IntPtr*/ nint builder, out nint name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_Name is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_Name", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_Name (/*IntPtr*/ nint builder, /*IntPtr*/ nint name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_NodeTolerance is built from its other declaration in this class
         /// <summary>
         /// Only a getter exists for the node tolerance; it returns an Expression pointer.
         /// </summary>
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_NodeTolerance", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_NodeTolerance (/*IntPtr*/ nint builder, out nint nodeTolerance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_OrthoEnable is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_OrthoEnable", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_OrthoEnable (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool orthoEnable);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_OrthoEnable is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_OrthoEnable", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_OrthoEnable (/*IntPtr*/ nint builder, bool orthoEnable);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_PositionCSys is built from its other declaration in this class
         /// <summary>
         /// PositionCSys crosses as a Tag, so a null CoordinateSystem is sent as Tag 0 from the
         /// property setter.
@@ -463,11 +618,15 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_PositionCSys", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_PositionCSys (/*IntPtr*/ nint builder, out Tag positionCSys);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_PositionCSys is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_PositionCSys", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_PositionCSys (/*IntPtr*/ nint builder, Tag positionCSys);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_PositioningType is built from its other declaration in this class
         /// <summary>
         /// Positioning crosses as 0 to 3: AbsoluteOrigin, ComponentPosition, ThreePointMethod or
         /// AtCSys.
@@ -475,11 +634,15 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_PositioningType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_PositioningType (/*IntPtr*/ nint builder, out FlexBodyBuilder.Positioning positioningType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_PositioningType is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_PositioningType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_PositioningType (/*IntPtr*/ nint builder, FlexBodyBuilder.Positioning positioningType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_SelectionLink is built from its other declaration in this class
         /// <summary>
         /// The selection link comes back as a pointer, and the managed side resolves it with an
         /// explicit type name.
@@ -487,7 +650,9 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_SelectionLink", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_SelectionLink (/*IntPtr*/ nint builder, out nint selectionLink);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_DramerelSolutionName is built from its other declaration in this class
         /// <summary>
         /// The dramerel solution name uses the locale text pair like the file names, not the plain text
         /// pair used for Name.
@@ -495,18 +660,24 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_DramerelSolutionName", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_DramerelSolutionName (/*IntPtr*/ nint builder, out nint dramerelSolutionName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_DramerelSolutionName is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_DramerelSolutionName", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_DramerelSolutionName (/*IntPtr*/ nint builder, /*IntPtr*/ nint dramerelSolutionName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_TransientTime is built from its other declaration in this class
         /// <summary>
         /// TransientTime is pointer-valued and get-only, like the other Expression exports.
         /// </summary>
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_TransientTime", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_TransientTime (/*IntPtr*/ nint builder, out nint transientTime);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_TreatAsErfem is built from its other declaration in this class
         /// <summary>
         /// TreatAsErfem and TreatAsRigid are separate flags with separate exports; this wrapper
         /// does not make them exclusive.
@@ -514,19 +685,27 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_TreatAsErfem", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_TreatAsErfem (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool treatAsErfem);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_TreatAsErfem is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_TreatAsErfem", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_TreatAsErfem (/*IntPtr*/ nint builder, bool treatAsErfem);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_TreatAsRigid is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_TreatAsRigid", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_TreatAsRigid (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool treatAsRigid);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_TreatAsRigid is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_TreatAsRigid", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_TreatAsRigid (/*IntPtr*/ nint builder, bool treatAsRigid);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_UnitSystem is built from its other declaration in this class
         /// <summary>
         /// The builder-wide unit system uses the same UnitSystemType values as the per-file unit
         /// system exports.
@@ -534,30 +713,42 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_UnitSystem", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_UnitSystem (/*IntPtr*/ nint builder, out FlexBodyBuilder.UnitSystemType unitSystemID);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_UnitSystem is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_UnitSystem", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_UnitSystem (/*IntPtr*/ nint builder, FlexBodyBuilder.UnitSystemType unitSystemID);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_UseFrequencyFiltering is built from its other declaration in this class
         /// <summary>
         /// The filtering flag is stored apart from the frequency-limit expressions it sits beside.
         /// </summary>
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_UseFrequencyFiltering", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_UseFrequencyFiltering (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool useFrequencyFiltering);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_UseFrequencyFiltering is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_UseFrequencyFiltering", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_UseFrequencyFiltering (/*IntPtr*/ nint builder, bool useFrequencyFiltering);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_get_UseTransientDamping is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_get_UseTransientDamping", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_get_UseTransientDamping (/*IntPtr*/ nint builder, [MarshalAs(UnmanagedType.U1)]out bool useTransientDamping);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_FLEX_BODY_BUILDER_set_UseTransientDamping is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint = "XJA_FLEX_BODY_BUILDER_set_UseTransientDamping", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_FLEX_BODY_BUILDER_set_UseTransientDamping (/*IntPtr*/ nint builder, bool useTransientDamping);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_IEXTERNAL_FILE_REFERENCER_GetExternalFileReferenceAdapter is built from its other declaration in this class
         /// <summary>
         /// The external-file exports live in libpartutils and take the referencer as a Tag, not as
         /// a Lookup handle, so they can serve any IExternalFileReferencer.
@@ -565,11 +756,15 @@ namespace NXOpen.Motion
         [DllImport ("libpartutils", EntryPoint = "XJA_IEXTERNAL_FILE_REFERENCER_GetExternalFileReferenceAdapter", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IEXTERNAL_FILE_REFERENCER_GetExternalFileReferenceAdapter(Tag referencer, int referenceObjectId, out Tag adapter);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_IEXTERNAL_FILE_REFERENCER_SetExternalFileReferenceAdapter is built from its other declaration in this class
         [DllImport ("libpartutils", EntryPoint = "XJA_IEXTERNAL_FILE_REFERENCER_SetExternalFileReferenceAdapter", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IEXTERNAL_FILE_REFERENCER_SetExternalFileReferenceAdapter(Tag referencer, int referenceObjectId, Tag adapter);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_IEXTERNAL_FILE_REFERENCER_GetExternalFileDefinitionKey is built from its other declaration in this class
         /// <summary>
         /// The definition key comes back as a native text pointer that the managed method converts
         /// with ToStringFromText.
@@ -577,7 +772,9 @@ namespace NXOpen.Motion
         [DllImport ("libpartutils", EntryPoint = "XJA_IEXTERNAL_FILE_REFERENCER_GetExternalFileDefinitionKey", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IEXTERNAL_FILE_REFERENCER_GetExternalFileDefinitionKey(Tag referencer, Tag adapter, out nint externalFileDefinitionKey);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.JA_IEXTERNAL_FILE_REFERENCER_EstablishReference is built from its other declaration in this class
         /// <summary>
         /// externalFileSpec is a ToText buffer, and referenceType crosses as the int value of
         /// ExternalFileReferenceAdapter.Type.
@@ -585,7 +782,9 @@ namespace NXOpen.Motion
         [DllImport ("libpartutils", EntryPoint = "XJA_IEXTERNAL_FILE_REFERENCER_EstablishReference", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_IEXTERNAL_FILE_REFERENCER_EstablishReference(Tag referencer, int referenceObjectId, ExternalFileReferenceAdapter.Type referenceType, nint externalFileSpec, out Tag adapter);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.FlexBodyBuilder is built from its other declaration in this class
         /// <summary>
         /// Empty, because all state lives on the native side and is reached through the inherited
         /// Tag; no member here does anything useful until that Tag refers to a native builder.
@@ -593,7 +792,9 @@ namespace NXOpen.Motion
         protected internal FlexBodyBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Only forwards to the base initialize; this class adds no setup of its own.
         /// </summary>
@@ -601,7 +802,9 @@ namespace NXOpen.Motion
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.UnitSystemType is built from its other declaration in this class
         /// <summary>
         /// The values cross the native boundary as these integers, so the numbers must stay as
         /// listed. Because Infered is 0, it is also what default(UnitSystemType) gives. The enum
@@ -621,7 +824,9 @@ namespace NXOpen.Motion
             MillimeterNewton = 9,
             CentimeterDyne = 10
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.DistributionMethodType is built from its other declaration in this class
         /// <summary>
         /// Read and written through DistributionMethod; the integers 0 and 1 are what the native
         /// side receives.
@@ -631,6 +836,7 @@ namespace NXOpen.Motion
             UseElementData = 0,
             EquidistributeLumpedMassToAllNodes = 1
         }
+#endif
 
         /// <summary>
         /// Uses the same names and numbers as ModelDefineType. Because
@@ -643,6 +849,7 @@ namespace NXOpen.Motion
             FEAmodel = 1
         }
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.LumpLocationType is built from its other declaration in this class
         /// <summary>
         /// Read and written through LumpLocation; 0 and 1 are the values sent across.
         /// </summary>
@@ -651,7 +858,9 @@ namespace NXOpen.Motion
             ClosestNode = 0,
             NewNodeAtCG = 1
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrixType is built from its other declaration in this class
         /// <summary>
         /// Read and written through MassMatrixDistributionType; LumpedAtOneNode is 0 and
         /// DistributeToNodes is 1.
@@ -661,7 +870,9 @@ namespace NXOpen.Motion
             LumpedAtOneNode = 0,
             DistributeToNodes = 1
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassSourceType is built from its other declaration in this class
         /// <summary>
         /// Read and written through MassSource; the three values 0, 1 and 2 must keep their
         /// numbers.
@@ -672,7 +883,9 @@ namespace NXOpen.Motion
             CustomizedValues = 1,
             Combined = 2
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.ModelDefineType is built from its other declaration in this class
         /// <summary>
         /// Read and written through ModelDefineOption; it matches ExternalFileReferenceId value for
         /// value.
@@ -682,7 +895,9 @@ namespace NXOpen.Motion
             FEAresult = 0,
             FEAmodel = 1
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.Positioning is built from its other declaration in this class
         /// <summary>
         /// Read and written through PositioningType. The wrapper does not tie AtCSys to
         /// PositionCSys, so either can be set in any order.
@@ -694,7 +909,9 @@ namespace NXOpen.Motion
             ThreePointMethod = 2,
             AtCSys = 3
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetOffsetPoints is built from its other declaration in this class
         /// <summary>
         /// Reads the offset points as one flat array of doubles. The result is a managed copy, so
         /// editing it changes nothing until it is passed to SetOffsetPoints.
@@ -717,7 +934,9 @@ namespace NXOpen.Motion
             var result = Utilities.JAM.ToDoubleArray(numITems, offsetPoints);
 	        return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SetOffsetPoints is built from its other declaration in this class
         /// <summary>
         /// Sends the whole array with its length. The array is pinned for the call by the default
         /// double[] marshalling and is not kept afterwards by this wrapper.
@@ -732,7 +951,9 @@ namespace NXOpen.Motion
             int error = FlexBodyBuilder.JA_FLEX_BODY_BUILDER_SetOffsetPoints(Utilities.JAM.Lookup(this.Tag), offsetPoints.Length, offsetPoints);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetOffsetOrientationMatrix is built from its other declaration in this class
         /// <summary>
         /// Matrix3x3 is a struct, so the returned value is a copy; changing it has no effect on the
         /// builder until it goes back through SetOffsetOrientationMatrix.
@@ -748,7 +969,9 @@ namespace NXOpen.Motion
             if (error != 0) throw NXException.Create(error);
 	        return matrix;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SetOffsetOrientationMatrix is built from its other declaration in this class
         /// <summary>
         /// Writes the orientation used with the offset points; it has no bearing on GetOffsetPoints
         /// or SetOffsetPoints in this wrapper.
@@ -763,7 +986,9 @@ namespace NXOpen.Motion
             int error = FlexBodyBuilder.JA_FLEX_BODY_BUILDER_SetOffsetOrientationMatrix(Utilities.JAM.Lookup(this.Tag), ref matrix);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetMarkerItems is built from its other declaration in this class
         /// <summary>
         /// Returns one MarkerToNodeData wrapper per native list entry, in the order the native
         /// array holds them.
@@ -801,7 +1026,9 @@ namespace NXOpen.Motion
             Utilities.JAM.SMFree(markerToNodeListItem_);
             return markerToNodeListItem;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SetMarkerItems is built from its other declaration in this class
         /// <summary>
         /// Sends the given wrappers to the builder as one batch, with the count taken from the
         /// array.
@@ -816,7 +1043,9 @@ namespace NXOpen.Motion
             int error = FlexBodyBuilder.JA_FLEX_BODY_BUILDER_SetMarkerItems(Utilities.JAM.Lookup(this.Tag), markerToNodeListItem.Length, Utilities.JAM.ToPointerArray(markerToNodeListItem));
             if (error != 0) throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.FindMarkerItem is built from its other declaration in this class
         /// <summary>
         /// Finds a single entry by marker name. The .NET string is converted to a native text
         /// buffer for the duration of the call.
@@ -842,7 +1071,9 @@ namespace NXOpen.Motion
             // GetMarkerItems, and the cast demands a MarkerToNodeData.
             return (MarkerToNodeData) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(markerToNodeItem));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CreateMarkerToNode is built from its other declaration in this class
         /// <summary>
         /// Creates a marker-to-node entry on the native side and returns its wrapper.
         /// markerPosition and nodeID are not checked here, so out-of-range values are reported only
@@ -863,7 +1094,9 @@ namespace NXOpen.Motion
             // NXObjectManager.Get like the other marker-to-node results.
             return (MarkerToNodeData) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(markerToNode));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.UpdateMassPropertiesFromLink is built from its other declaration in this class
         /// <summary>
         /// Returns no data of its own, only a status that becomes an NXException on failure.
         /// </summary>
@@ -874,7 +1107,9 @@ namespace NXOpen.Motion
             int error = FlexBodyBuilder.JA_FLEX_BODY_BUILDER_UpdateMassPropertiesFromLink(Utilities.JAM.Lookup(this.Tag));
             if (error != 0) throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.AddAdditionalModalFile is built from its other declaration in this class
         /// <summary>
         /// Adds one entry to the additional modal file list that the index-based methods below
         /// address through fileIndex.
@@ -893,7 +1128,9 @@ namespace NXOpen.Motion
             Utilities.JAM.FreeLocaleString(additionalModalFile_);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.RemoveAdditionalModalFile is built from its other declaration in this class
         /// <summary>
         /// fileIndex is forwarded unchecked; an invalid index is reported only through the native
         /// status and the resulting NXException.
@@ -905,7 +1142,9 @@ namespace NXOpen.Motion
             int error = FlexBodyBuilder.JA_FLEX_BODY_BUILDER_RemoveAdditionalModalFile(Utilities.JAM.Lookup(this.Tag), fileIndex);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetNumAdditionalModalFiles is built from its other declaration in this class
         /// <summary>
         /// Gives the size of the additional modal file list, which a caller uses to bound the
         /// indices passed to the other per-file methods.
@@ -921,7 +1160,9 @@ namespace NXOpen.Motion
             if (error != 0) throw NXException.Create(error);
 	        return numFiles;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetAdditionalModalFileName is built from its other declaration in this class
         /// <summary>
         /// Returns the stored name for one index, decoded with the locale conversion that mirrors
         /// the encoding used in AddAdditionalModalFile.
@@ -941,7 +1182,9 @@ namespace NXOpen.Motion
             var additionalModalFile = Utilities.JAM.ToStringFromLocale(additionalModalFile_);
 	        return additionalModalFile;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SetAdditionalModalFileUnitSystem is built from its other declaration in this class
         /// <summary>
         /// Sets the unit system of one additional modal file, separately from the builder-wide
         /// UnitSystem property. The enum crosses as its integer, so MillimeterNewton is sent as 9.
@@ -953,7 +1196,9 @@ namespace NXOpen.Motion
             int error = FlexBodyBuilder.JA_FLEX_BODY_BUILDER_SetAdditionalModalFileUnitSystem(Utilities.JAM.Lookup(this.Tag), fileIndex, unitSystemID);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetAdditionalModalFileUnitSystem is built from its other declaration in this class
         /// <summary>
         /// Reads back the per-file unit system. The same fileIndex rules apply as for the setter:
         /// no managed range check, with failure shown only by the status.
@@ -967,6 +1212,7 @@ namespace NXOpen.Motion
             if (error != 0) throw NXException.Create(error);
 	        return unitSystemID;
         }
+#endif
 
         /// <summary>
         /// Like UpdateMassPropertiesFromLink, this sends only the builder handle and gets back only
@@ -980,6 +1226,7 @@ namespace NXOpen.Motion
             if (error != 0) throw NXException.Create(error);
         }
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.AssociativeToLink is built from its other declaration in this class
         /// <summary>
         /// A plain bool stored natively. The getter reads it as one byte through UnmanagedType.U1,
         /// and the setter opens its call with "mechanisms".
@@ -1004,7 +1251,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CenterOfMass is built from its other declaration in this class
         /// <summary>
         /// Point and CoordinateSystem properties exchange Tags directly, so unlike the Expression
         /// properties they need no Lookup step on the way back.
@@ -1035,7 +1284,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CsysOfInertia is built from its other declaration in this class
         /// <summary>
         /// Follows the same Tag-based pattern as CenterOfMass, with a CoordinateSystem in place of
         /// a Point.
@@ -1064,7 +1315,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CutoffDamping is built from its other declaration in this class
         /// <summary>
         /// The cutoff, frequency-limit, inertia, mass, node-tolerance and transient-time properties
         /// are get-only. Each returns an Expression object rather than a number, and this class
@@ -1086,7 +1339,9 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(cutoffDamping));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CutoffFrequencyIncrement is built from its other declaration in this class
         /// <summary>
         /// Uses the same pointer, Lookup and object-manager path as CutoffDamping; only the export
         /// differs.
@@ -1104,7 +1359,9 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(cutoffFrequencyIncrement));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CutoffLowerFrequency is built from its other declaration in this class
         /// <summary>
         /// Forms a pair with CutoffUpperFrequency. This wrapper does not compare the two, so any
         /// ordering rule between them is left to native code.
@@ -1122,7 +1379,9 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(cutoffLowerFrequency));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CutoffUpperFrequency is built from its other declaration in this class
         public Expression CutoffUpperFrequency
         {
             get
@@ -1136,7 +1395,9 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(cutoffUpperFrequency));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.DistributionMethod is built from its other declaration in this class
         /// <summary>
         /// Read and written as an enum that crosses as an integer, for example
         /// EquidistributeLumpedMassToAllNodes as 1.
@@ -1163,7 +1424,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.FrequencyLowerLimit is built from its other declaration in this class
         /// <summary>
         /// Read-only like the cutoff expressions. Filtering itself is switched by the separate
         /// UseFrequencyFiltering property, and this getter returns the expression whatever that
@@ -1182,7 +1445,9 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(frequencyLowerLimit));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.FrequencyUpperLimit is built from its other declaration in this class
         /// <summary>
         /// Pairs with FrequencyLowerLimit. As with the cutoff pair, nothing here checks that the
         /// lower value is below the upper one.
@@ -1200,7 +1465,9 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(frequencyUpperLimit));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIxx is built from its other declaration in this class
         /// <summary>
         /// Ixx, Ixy, Ixz, Iyy, Iyz and Izz each come from their own export and are read one at a
         /// time. No matrix is assembled here, so building the full tensor takes six calls.
@@ -1218,7 +1485,9 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(ixx));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIxy is built from its other declaration in this class
         public Expression InertiaIxy
         {
             get
@@ -1232,7 +1501,9 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(ixy));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIxz is built from its other declaration in this class
         public Expression InertiaIxz
         {
             get
@@ -1246,7 +1517,9 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(ixz));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIyy is built from its other declaration in this class
         public Expression InertiaIyy
         {
             get
@@ -1260,7 +1533,9 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(iyy));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIyz is built from its other declaration in this class
         public Expression InertiaIyz
         {
             get
@@ -1274,7 +1549,9 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(iyz));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIzz is built from its other declaration in this class
         public Expression InertiaIzz
         {
             get
@@ -1288,7 +1565,9 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(izz));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.LumpLocation is built from its other declaration in this class
         /// <summary>
         /// Chooses between ClosestNode (0) and NewNodeAtCG (1). The getter and setter use the same
         /// enum, so a value written is read back in the same form.
@@ -1313,7 +1592,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.Mass is built from its other declaration in this class
         /// <summary>
         /// Returned as an Expression like the inertia components, and likewise without a setter on
         /// this class.
@@ -1331,7 +1612,9 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(mass));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrix0 is built from its other declaration in this class
         /// <summary>
         /// MassMatrix0 to MassMatrix4, MassScalar0 to MassScalar2 and MassVector0 to MassVector4
         /// are independent bool flags, each with its own native getter and setter. Setting one does
@@ -1361,7 +1644,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrix1 is built from its other declaration in this class
         public bool MassMatrix1
         {
             get
@@ -1382,7 +1667,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrix2 is built from its other declaration in this class
         public bool MassMatrix2
         {
             get
@@ -1403,7 +1690,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrix3 is built from its other declaration in this class
         public bool MassMatrix3
         {
             get
@@ -1424,7 +1713,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrix4 is built from its other declaration in this class
         public bool MassMatrix4
         {
             get
@@ -1445,7 +1736,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrixDistributionType is built from its other declaration in this class
         /// <summary>
         /// Switches between LumpedAtOneNode (0) and DistributeToNodes (1). It is a separate setting
         /// from DistributionMethod and LumpLocation, and none of the three is cross-checked here.
@@ -1470,7 +1763,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassScalar0 is built from its other declaration in this class
         /// <summary>
         /// First of the three MassScalar flags; it follows the same get-with-U1 and
         /// set-with-"mechanisms" pattern as the MassMatrix flags.
@@ -1495,7 +1790,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassScalar1 is built from its other declaration in this class
         public bool MassScalar1
         {
             get
@@ -1516,7 +1813,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassScalar2 is built from its other declaration in this class
         public bool MassScalar2
         {
             get
@@ -1537,7 +1836,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassSource is built from its other declaration in this class
         /// <summary>
         /// Selects FlexibleModel (0), CustomizedValues (1) or Combined (2). The wrapper keeps no
         /// copy, so a read straight after a write returns whatever the native side stored.
@@ -1562,7 +1863,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassVector0 is built from its other declaration in this class
         /// <summary>
         /// First of the five MassVector flags, independent of the matrix and scalar families.
         /// </summary>
@@ -1586,7 +1889,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassVector1 is built from its other declaration in this class
         public bool MassVector1
         {
             get
@@ -1607,7 +1912,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassVector2 is built from its other declaration in this class
         public bool MassVector2
         {
             get
@@ -1628,7 +1935,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassVector3 is built from its other declaration in this class
         public bool MassVector3
         {
             get
@@ -1649,7 +1958,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassVector4 is built from its other declaration in this class
         public bool MassVector4
         {
             get
@@ -1670,7 +1981,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MflxdbFileName is built from its other declaration in this class
         /// <summary>
         /// The file name is stored natively and exchanged as locale-encoded text in both
         /// directions.
@@ -1706,7 +2019,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.ModelDefineOption is built from its other declaration in this class
         /// <summary>
         /// Chooses FEAresult (0) or FEAmodel (1), the same numbering as ExternalFileReferenceId.
         /// </summary>
@@ -1730,7 +2045,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.Name is built from its other declaration in this class
         /// <summary>
         /// The builder's own name, converted with the plain text functions (ToText and
         /// ToStringFromText) rather than the locale functions used for file and solution names.
@@ -1763,7 +2080,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.NodeTolerance is built from its other declaration in this class
         /// <summary>
         /// A get-only Expression. Unlike the other getters, this one passes "mechanisms" to
         /// StartCall.
@@ -1781,7 +2100,9 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(nodeTolerance));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.OrthoEnable is built from its other declaration in this class
         /// <summary>
         /// A plain flag with the usual U1 getter and "mechanisms" setter; nothing here links it to
         /// PositioningType or the offset orientation.
@@ -1806,7 +2127,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.PositionCSys is built from its other declaration in this class
         /// <summary>
         /// Follows the same Tag exchange as CsysOfInertia. PositioningType has an AtCSys choice,
         /// but this wrapper does not tie the two, so the coordinate system can be set whatever
@@ -1833,7 +2156,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.PositioningType is built from its other declaration in this class
         /// <summary>
         /// Picks AbsoluteOrigin (0), ComponentPosition (1), ThreePointMethod (2) or AtCSys (3).
         /// </summary>
@@ -1857,7 +2182,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SelectionLink is built from its other declaration in this class
         /// <summary>
         /// Get-only; it returns a SelectLink object rather than a value that can be replaced.
         /// </summary>
@@ -1876,7 +2203,9 @@ namespace NXOpen.Motion
 	            return (NXOpen.Motion.SelectLink)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(selectionLink), "NXOpen.Motion.SelectLink");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.DramerelSolutionName is built from its other declaration in this class
         /// <summary>
         /// Exchanged as locale-encoded text like MflxdbFileName, not with the plain text functions
         /// used by Name.
@@ -1908,7 +2237,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.TransientTime is built from its other declaration in this class
         /// <summary>
         /// A get-only Expression. Whether transient damping applies is held separately in
         /// UseTransientDamping, and this getter does not consult it.
@@ -1926,7 +2257,9 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(transientTime));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.TreatAsErfem is built from its other declaration in this class
         /// <summary>
         /// An independent flag; the wrapper does not clear TreatAsRigid when this is set, or the
         /// reverse.
@@ -1951,7 +2284,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.TreatAsRigid is built from its other declaration in this class
         /// <summary>
         /// Set and read on its own export, with no interaction with TreatAsErfem enforced in
         /// managed code.
@@ -1976,7 +2311,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.UnitSystem is built from its other declaration in this class
         /// <summary>
         /// The builder-wide unit system. The per-file unit systems of additional modal files are
         /// set separately through SetAdditionalModalFileUnitSystem with the same enum.
@@ -2001,7 +2338,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.UseFrequencyFiltering is built from its other declaration in this class
         /// <summary>
         /// Switches frequency filtering on or off; the limits themselves stay readable through
         /// FrequencyLowerLimit and FrequencyUpperLimit either way.
@@ -2026,7 +2365,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.UseTransientDamping is built from its other declaration in this class
         /// <summary>
         /// Switches transient damping. Related values such as TransientTime and CutoffDamping are
         /// read-only expressions that are not gated by this flag in managed code.
@@ -2051,7 +2392,9 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetExternalFileReferenceAdapter is built from its other declaration in this class
         /// <summary>
         /// Part of IExternalFileReferencer. It returns the adapter stored for one reference id, for
         /// example (int)ExternalFileReferenceId.FEAmodel, which is 1.
@@ -2069,7 +2412,9 @@ namespace NXOpen.Motion
 	        // type; another object type makes the cast throw InvalidCastException.
 	        return (NXOpen.Motion.ExternalFileReferenceAdapter)Utilities.NXObjectManager.Get(adapter);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SetExternalFileReferenceAdapter is built from its other declaration in this class
         /// <summary>
         /// Stores an adapter for one reference id through the shared referencer export.
         /// </summary>
@@ -2081,7 +2426,9 @@ namespace NXOpen.Motion
             int error = FlexBodyBuilder.JA_IEXTERNAL_FILE_REFERENCER_SetExternalFileReferenceAdapter(this.Tag, referenceObjectId, adapter == null ? 0 : adapter.Tag);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetExternalFileDefinitionKey is built from its other declaration in this class
         /// <summary>
         /// Returns the definition key the native side derives for an adapter of this referencer.
         /// </summary>
@@ -2099,7 +2446,9 @@ namespace NXOpen.Motion
 	        // conversion.
 	        return Utilities.JAM.ToStringFromText(externalFileDefinitionKey);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.EstablishReference is built from its other declaration in this class
         /// <summary>
         /// Creates a reference of the given type to an external file and returns the adapter that
         /// now represents it.
@@ -2122,5 +2471,6 @@ namespace NXOpen.Motion
 	        // GetExternalFileReferenceAdapter.
 	        return (NXOpen.Motion.ExternalFileReferenceAdapter)Utilities.NXObjectManager.Get(adapter);
         }
+#endif
     }
 }

@@ -7,7 +7,6 @@ using NXOpen;
 using NXOpen.Utilities;
 using NXOpen.Positioning;
 using NXOpen.Assemblies;
-using NXLicensing = NXOpen.Licensing;
 
 namespace NXOpen.Motion
 {

@@ -11,7 +11,6 @@ using NXOpen;
 using NXOpen.Utilities;
 using NXOpen.Positioning;
 using NXOpen.Assemblies;
-using NXLicensing = NXOpen.Licensing;
 
 namespace NXOpen.Motion
 {

@@ -84,7 +84,7 @@ namespace NXOpen.Motion
             {
                 throw NXException.Create(err);
             }
-            NXObject no = NXObjectManager.Get(tag);
+            TaggedObject no = NXObjectManager.Get(tag);
             return (GraphBuilder) no;
         }
 
@@ -101,7 +101,7 @@ namespace NXOpen.Motion
             {
                 throw NXException.Create(err);
             }
-            NXObject no = NXObjectManager.Get(tag);
+            NXObject no = (NXOpen.NXObject)NXObjectManager.Get(tag);
             return (Graph) no;
         }
 
@@ -117,7 +117,7 @@ namespace NXOpen.Motion
             {
                 throw NXException.Create(err);
             }
-            NXObject no = NXObjectManager.Get(tag);
+            NXObject no = (NXOpen.NXObject)NXObjectManager.Get(tag);
             return (Graph) no;
         }
 
@@ -133,7 +133,7 @@ namespace NXOpen.Motion
             {
                 throw NXException.Create(err);
             }
-            NXObject no = NXObjectManager.Get(tag);
+            TaggedObject no = NXObjectManager.Get(tag);
             return (GraphObjectBuilder) no;
         }
 

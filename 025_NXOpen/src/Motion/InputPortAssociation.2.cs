@@ -58,7 +58,7 @@ namespace NXOpen.Motion
                 {
                     throw NXException.Create(err);
                 }
-                NXObject no = NXObjectManager.Get(tag);
+                NXObject no = (NXOpen.NXObject)NXObjectManager.Get(tag);
                 return (ControlPort) no;
             }
             set
@@ -89,7 +89,7 @@ namespace NXOpen.Motion
                 {
                     throw NXException.Create(err);
                 }
-                NXObject no = NXObjectManager.Get(JAM.Lookup(pPort), "NXOpen.Motion.SelectControlPort");
+                TaggedObject no = NXObjectManager.Get(JAM.Lookup(pPort), "NXOpen.Motion.SelectControlPort");
                 return (SelectControlPort) no;
             }
         }

@@ -5,7 +5,6 @@
  */
 using System;
 using NXOpen;
-using NXOpen.Graphing;
 using NXOpen.Utilities;
 
 namespace NXOpen.Motion

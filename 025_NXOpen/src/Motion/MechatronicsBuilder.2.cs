@@ -7,7 +7,7 @@ namespace NXOpen.Motion
     /// <summary>
     /// Represents the Motion Mechatronics Model builder object <br /> 
     /// </summary>
-    public class MechatronicsBuilder : MotionBuilder, IExternalFileReferencer
+    public partial class MechatronicsBuilder : MotionBuilder, IExternalFileReferencer
     {
 
         /// <summary>

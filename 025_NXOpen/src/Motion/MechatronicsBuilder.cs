@@ -40,9 +40,10 @@ namespace NXOpen.Motion
     ///  - <c>PortVariablesList</c> :  Read-only port variables list  <br />  
     ///  - <c>Purpose</c> :  Purpose <br />  
     /// </summary>
-    public class MechatronicsBuilder : MotionBuilder, IExternalFileReferencer
+    public partial class MechatronicsBuilder : MotionBuilder, IExternalFileReferencer
     {
         #region Underlying C API Wrappers 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.ReferenceObjectId is built from its other declaration in this class
         /// <summary>
         /// Gives names to the integer ids 0, 1 and 2. The IExternalFileReferencer methods further
         /// down take the id as a plain int, so a caller casts, for example
@@ -59,7 +60,9 @@ namespace NXOpen.Motion
             HeaderFile = 1,
             ParameterFile = 2
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_ReadInterfaceFromFile is built from its other declaration in this class
         /// <summary>
         /// Every libumdmja entry point takes the builder as an IntPtr handle, which the wrappers
         /// get from Utilities.JAM.Lookup(Tag). Each returns an int status where zero is success;
@@ -70,7 +73,9 @@ namespace NXOpen.Motion
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_ReadInterfaceFromFile", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_ReadInterfaceFromFile(IntPtr builder, IntPtr filePath);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_RefreshLists is built from its other declaration in this class
         /// <summary>
         /// Takes only the builder handle; there is no output, so its effect is seen only by reading
         /// the list properties after the call.
@@ -78,7 +83,9 @@ namespace NXOpen.Motion
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_RefreshLists", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_RefreshLists(IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_GetParameterGroupNames is built from its other declaration in this class
         /// <summary>
         /// Hands back the names as a count plus one pointer. GetParameterGroupNames passes both,
         /// unchanged, to ToStringArrayFromText, so the count and the pointer must come from the
@@ -87,7 +94,9 @@ namespace NXOpen.Motion
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_GetParameterGroupNames", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_GetParameterGroupNames(IntPtr builder, out int numStandardNames, out IntPtr standardNames);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_GetPortVariableGroupNames is built from its other declaration in this class
         /// <summary>
         /// Same count-and-pointer contract as the parameter group entry point, used by
         /// GetPortVariableGroupNames.
@@ -95,7 +104,9 @@ namespace NXOpen.Motion
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_GetPortVariableGroupNames", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_GetPortVariableGroupNames(IntPtr builder, out int numStandardNames, out IntPtr standardNames);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_GetInput is built from its other declaration in this class
         /// <summary>
         /// The name arrives as an IntPtr that the caller builds with ToText and frees with TextFree
         /// after the call; the found object's handle comes back through the out IntPtr for
@@ -104,19 +115,27 @@ namespace NXOpen.Motion
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_GetInput", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_GetInput(IntPtr builder, IntPtr inputName, out IntPtr inpAssoc);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_GetOutput is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_GetOutput", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_GetOutput(IntPtr builder, IntPtr inputName, out IntPtr outpAssoc);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_GetPortVariable is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_GetPortVariable", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_GetPortVariable(IntPtr builder, IntPtr inputName, out IntPtr variable);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_GetConfigurationParameter is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_GetConfigurationParameter", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_GetConfigurationParameter(IntPtr builder, IntPtr inputName, out IntPtr parameter);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_new_output_list_item is built from its other declaration in this class
         /// <summary>
         /// Creation entry points take no name, only the builder handle, and return the new item's
         /// handle through the out parameter.
@@ -124,11 +143,15 @@ namespace NXOpen.Motion
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_new_output_list_item", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_new_output_list_item(IntPtr builder, out IntPtr listitem);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_new_input_list_item is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_new_input_list_item", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_new_input_list_item(IntPtr builder, out IntPtr listitem);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_get_ActiveParameterGroupName is built from its other declaration in this class
         /// <summary>
         /// Getters for text hand back an IntPtr to native text, which the wrapper converts with
         /// ToStringFromText; the matching setter receives text made by ToText.
@@ -136,19 +159,27 @@ namespace NXOpen.Motion
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_get_ActiveParameterGroupName", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_get_ActiveParameterGroupName(IntPtr builder, out IntPtr name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_set_ActiveParameterGroupName is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_set_ActiveParameterGroupName", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_set_ActiveParameterGroupName(IntPtr builder, IntPtr name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_get_ActivePortVariableGroupName is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_get_ActivePortVariableGroupName", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_get_ActivePortVariableGroupName(IntPtr builder, out IntPtr name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_set_ActivePortVariableGroupName is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_set_ActivePortVariableGroupName", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_set_ActivePortVariableGroupName(IntPtr builder, IntPtr name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_get_CommunicationInterval is built from its other declaration in this class
         /// <summary>
         /// Unlike the name and list entry points, the communication interval crosses as a Tag in
         /// both directions. Its wrapper therefore passes the Tag to NXObjectManager.Get without a
@@ -157,11 +188,15 @@ namespace NXOpen.Motion
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_get_CommunicationInterval", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_get_CommunicationInterval(IntPtr builder, out Tag communicationInterval);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_set_CommunicationInterval is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_set_CommunicationInterval", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_set_CommunicationInterval(IntPtr builder, Tag communicationInterval);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_get_CommunicationIntervalType is built from its other declaration in this class
         /// <summary>
         /// Enum parameters are marshaled as their underlying int, which ties the native side to the
         /// numbers declared in the nested enums below: Constant passes 0 and Variable passes 1.
@@ -169,19 +204,27 @@ namespace NXOpen.Motion
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_get_CommunicationIntervalType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_get_CommunicationIntervalType(IntPtr builder, out MechatronicsBuilder.SolverCommunicationIntervalType communicationIntervalType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_set_CommunicationIntervalType is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_set_CommunicationIntervalType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_set_CommunicationIntervalType(IntPtr builder, MechatronicsBuilder.SolverCommunicationIntervalType communicationIntervalType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_get_CommunicationRunType is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_get_CommunicationRunType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_get_CommunicationRunType(IntPtr builder, out MechatronicsBuilder.SolverCommunicationRunType communicationRunType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_set_CommunicationRunType is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_set_CommunicationRunType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_set_CommunicationRunType(IntPtr builder, MechatronicsBuilder.SolverCommunicationRunType communicationRunType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_get_configuration_parameters_list is built from its other declaration in this class
         /// <summary>
         /// List getters return one handle per list. The wrappers pass the full managed type name to
         /// NXObjectManager.Get when wrapping it, see ConfigurationParametersList.
@@ -189,7 +232,9 @@ namespace NXOpen.Motion
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_get_configuration_parameters_list", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_get_configuration_parameters_list(IntPtr builder, out IntPtr configutationParametersList);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_get_FunctionName is built from its other declaration in this class
         /// <summary>
         /// The function name pointer is read and written with the JAM locale routines rather than
         /// the plain text ones, see the FunctionName property.
@@ -197,14 +242,19 @@ namespace NXOpen.Motion
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_get_FunctionName", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_get_FunctionName(IntPtr builder, out IntPtr functionName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_set_FunctionName is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_set_FunctionName", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_set_FunctionName(IntPtr builder, IntPtr functionName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_get_InputPortsListAmesimAndSimulink is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_get_InputPortsListAmesimAndSimulink", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_get_InputPortsListAmesimAndSimulink(IntPtr builder, out IntPtr inputPortsList);
+#endif
 
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_get_InputPortsListExport", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
@@ -218,6 +268,7 @@ namespace NXOpen.Motion
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_get_InputPortsListGeneric(IntPtr builder, out IntPtr inputPortsList);
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_get_IsMaster is built from its other declaration in this class
         /// <summary>
         /// IsMaster crosses as the Master enum rather than a bool, so No and Yes, 0 and 1, are the
         /// only values the managed side declares.
@@ -225,44 +276,61 @@ namespace NXOpen.Motion
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_get_IsMaster", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_get_IsMaster(IntPtr builder, out MechatronicsBuilder.Master isMaster);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_set_IsMaster is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_set_IsMaster", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_set_IsMaster(IntPtr builder, MechatronicsBuilder.Master isMaster);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_get_MechatronicsType is built from its other declaration in this class
         /// <summary>
         /// The model type crosses as MechatronicsModelType; for example Fmi sends 3.
         /// </summary>
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_get_MechatronicsType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_get_MechatronicsType(IntPtr builder, out MechatronicsBuilder.MechatronicsModelType modelType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_set_MechatronicsType is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_set_MechatronicsType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_set_MechatronicsType(IntPtr builder, MechatronicsBuilder.MechatronicsModelType mechatronicsType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_get_Name is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_get_Name", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_get_Name(IntPtr builder, out IntPtr name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_set_Name is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_set_Name", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_set_Name(IntPtr builder, IntPtr name);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_get_NumSolveIterations is built from its other declaration in this class
         /// <summary>
         /// The iteration count is an int passed by value, with no range check on the managed side.
         /// </summary>
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_get_NumSolveIterations", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_get_NumSolveIterations(IntPtr builder, out int numSolveIterations);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_set_NumSolveIterations is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_set_NumSolveIterations", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_set_NumSolveIterations(IntPtr builder, int numSolveIterations);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_get_OutputPortsListAmesimAndSimulink is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_get_OutputPortsListAmesimAndSimulink", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_get_OutputPortsListAmesimAndSimulink(IntPtr builder, out IntPtr outputPortsList);
+#endif
 
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_get_OutputPortsListExport", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
@@ -276,6 +344,7 @@ namespace NXOpen.Motion
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_get_OutputPortsListGeneric(IntPtr builder, out IntPtr outputPortsList);
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_get_port_variables_list is built from its other declaration in this class
         /// <summary>
         /// Returns a single handle for the whole port variable list, wrapped by the
         /// PortVariablesList property.
@@ -283,20 +352,26 @@ namespace NXOpen.Motion
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_get_port_variables_list", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_get_port_variables_list(IntPtr builder, out IntPtr portVariablesList);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_get_Purpose is built from its other declaration in this class
         /// <summary>
         /// Purpose crosses as the PurposeType int, Import as 0 and Export as 1.
         /// </summary>
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_get_Purpose", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_get_Purpose(IntPtr builder, out MechatronicsBuilder.PurposeType purpose);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_MECHATRONICS_BUILDER_set_Purpose is built from its other declaration in this class
         [DllImport ( "libumdmja", EntryPoint = "XJA_MECHATRONICS_BUILDER_set_Purpose", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MECHATRONICS_BUILDER_set_Purpose(IntPtr builder, MechatronicsBuilder.PurposeType purpose);
+#endif
         #endregion
 
         #region Construction
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.MechatronicsBuilder is built from its other declaration in this class
         /// <summary>
         /// The empty constructor does no native work; the object's state lives on the native side
         /// and is reached only through the inherited Tag.
@@ -304,9 +379,11 @@ namespace NXOpen.Motion
         protected internal MechatronicsBuilder()
         {
         }
+#endif
         #endregion
 
         #region Life Cycle
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Adds nothing to the base initialization, as the class keeps no managed fields of its own
         /// to set up.
@@ -315,10 +392,12 @@ namespace NXOpen.Motion
         {
             base.initialize (); 
         }
+#endif
 
         #endregion
 
         #region Class Methods
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.ReadInterfaceFromFile is built from its other declaration in this class
         /// <summary>
         /// Asks the native builder to read the model interface from filePath. The managed side only
         /// turns the path into native text, so any problem with the path or the file comes back as
@@ -347,7 +426,9 @@ namespace NXOpen.Motion
                     throw NXException.Create(__result);
             
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.RefreshLists is built from its other declaration in this class
         /// <summary>
         /// Has the native builder rebuild its lists; it takes no argument and returns nothing. List
         /// objects are fetched anew from native code on each property read, so reading them after
@@ -365,7 +446,9 @@ namespace NXOpen.Motion
                     throw NXException.Create(__result);
             
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetParameterGroupNames is built from its other declaration in this class
         /// <summary>
         /// Returns the parameter group names as a new managed array. The native call fills a count
         /// and a pointer to the names, and the conversion receives both so it reads exactly that
@@ -388,7 +471,9 @@ namespace NXOpen.Motion
                 return Utilities.JAM.ToStringArrayFromText(standardNames_length,__temp_standardNames);
             
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetPortVariableGroupNames is built from its other declaration in this class
         /// <summary>
         /// Same count-and-pointer path as GetParameterGroupNames, against the port variable group
         /// entry point.
@@ -406,7 +491,9 @@ namespace NXOpen.Motion
                 return Utilities.JAM.ToStringArrayFromText(standardNames_length,__temp_standardNames);
             
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetInput is built from its other declaration in this class
         /// <summary>
         /// Looks up an input association by name: the name becomes native text, the native builder
         /// returns a handle, and the handle is wrapped and cast to InputPortAssociation. A nonzero
@@ -432,7 +519,9 @@ namespace NXOpen.Motion
                 return (InputPortAssociation)NXObjectManager.Get(Utilities.JAM.Lookup(inpAssoc));
             
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetOutput is built from its other declaration in this class
         /// <summary>
         /// Mirror of GetInput against the output entry point; the name is converted and freed the
         /// same way and the result is cast to OutputPortAssociation.
@@ -451,7 +540,9 @@ namespace NXOpen.Motion
                 return (OutputPortAssociation)NXObjectManager.Get(Utilities.JAM.Lookup(outpAssoc));
             
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetPortVariable is built from its other declaration in this class
         /// <summary>
         /// Same lookup-by-name path as GetInput, returning the PortVariable the native builder
         /// finds for the name.
@@ -470,7 +561,9 @@ namespace NXOpen.Motion
                 return (PortVariable)NXObjectManager.Get(Utilities.JAM.Lookup(variable));
             
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetConfigurationParameter is built from its other declaration in this class
         /// <summary>
         /// Same lookup-by-name path, returning the ConfigurationParameter the native builder finds
         /// for the name.
@@ -489,7 +582,9 @@ namespace NXOpen.Motion
                 return (ConfigurationParameter)NXObjectManager.Get(Utilities.JAM.Lookup(parameter));
             
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.NewOutputListItem is built from its other declaration in this class
         /// <summary>
         /// Asks the native builder for a new output association and returns it cast to
         /// OutputPortAssociation. Unlike GetOutput there is no name, so no text is allocated or
@@ -507,7 +602,9 @@ namespace NXOpen.Motion
                 return (OutputPortAssociation)NXObjectManager.Get(Utilities.JAM.Lookup(listitem));
             
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.NewInputListItem is built from its other declaration in this class
         /// <summary>
         /// Input counterpart of NewOutputListItem: the new item's handle is wrapped and cast to
         /// InputPortAssociation.
@@ -524,6 +621,7 @@ namespace NXOpen.Motion
                 return (InputPortAssociation)NXObjectManager.Get(Utilities.JAM.Lookup(listitem));
             
         }
+#endif
         #region Classes and Enumerations
         /// <summary>
         /// Two-valued choice, CoSimulation as 0 and ModelExchange as 1. It shares member names and
@@ -536,6 +634,7 @@ namespace NXOpen.Motion
             ModelExchange = 1
         }
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.SolverIntegrationType is built from its other declaration in this class
         /// <summary>
         /// Same member names and numbers as SolverSimulationType; a value of one type needs an
         /// explicit cast to become the other.
@@ -545,7 +644,9 @@ namespace NXOpen.Motion
             CoSimulation = 0,
             ModelExchange = 1
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.MechatronicsModelType is built from its other declaration in this class
         /// <summary>
         /// Values read and written by the MechatronicsType property, which the native side receives
         /// as 0 to 3. The port list properties come in AmesimAndSimulink, Generic and FMI variants
@@ -558,7 +659,9 @@ namespace NXOpen.Motion
             Generic = 2,
             Fmi = 3
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.SolverCommunicationIntervalType is built from its other declaration in this class
         /// <summary>
         /// Constant is 0 and Variable is 1; CommunicationIntervalType sends the chosen value to
         /// native code as that int.
@@ -568,7 +671,9 @@ namespace NXOpen.Motion
             Constant = 0,
             Variable = 1
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.SolverCommunicationRunType is built from its other declaration in this class
         /// <summary>
         /// Serial is 0 and Parallel is 1, sent by value through CommunicationRunType.
         /// </summary>
@@ -577,7 +682,9 @@ namespace NXOpen.Motion
             Serial = 0,
             Parallel = 1
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.Master is built from its other declaration in this class
         /// <summary>
         /// Used by IsMaster in place of a bool: No is 0 and Yes is 1, and those ints are what
         /// native code reads and writes.
@@ -587,7 +694,9 @@ namespace NXOpen.Motion
             No = 0,
             Yes = 1
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.PurposeType is built from its other declaration in this class
         /// <summary>
         /// Import is 0 and Export is 1, passed by value through the Purpose property.
         /// </summary>
@@ -596,12 +705,14 @@ namespace NXOpen.Motion
             Import = 0,
             Export = 1
         }
+#endif
 
         #endregion
 
         #endregion
 
         #region Properties
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.ActiveParameterGroupName is built from its other declaration in this class
         /// <summary>
         /// The getter converts the native text it receives with ToStringFromText; the setter makes
         /// native text with ToText and frees it with TextFree right after the call, before the
@@ -636,7 +747,9 @@ namespace NXOpen.Motion
                 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.ActivePortVariableGroupName is built from its other declaration in this class
         /// <summary>
         /// Same text round trip as ActiveParameterGroupName, against the port variable group entry
         /// points.
@@ -670,7 +783,9 @@ namespace NXOpen.Motion
                 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.CommunicationInterval is built from its other declaration in this class
         /// <summary>
         /// Holds an Expression rather than a number. The getter wraps the returned Tag with
         /// NXObjectManager.Get and casts it; the setter sends the Expression's Tag.
@@ -704,7 +819,9 @@ namespace NXOpen.Motion
                 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.CommunicationIntervalType is built from its other declaration in this class
         /// <summary>
         /// Read and written as the enum's int value; no managed check is made, so any value the
         /// native side rejects surfaces as NXException.
@@ -735,7 +852,9 @@ namespace NXOpen.Motion
                 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.CommunicationRunType is built from its other declaration in this class
         /// <summary>
         /// Same by-value enum pattern as CommunicationIntervalType, for the Serial or Parallel
         /// choice.
@@ -766,7 +885,9 @@ namespace NXOpen.Motion
                 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.ConfigurationParametersList is built from its other declaration in this class
         /// <summary>
         /// Read-only: no setter exists. Each access asks native code for the list handle again, and
         /// the wrap passes the full type name to NXObjectManager.Get, unlike the single-object
@@ -787,7 +908,9 @@ namespace NXOpen.Motion
                 
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.FunctionName is built from its other declaration in this class
         /// <summary>
         /// Unlike Name, this property converts text with the locale routines: ToStringFromLocale on
         /// read, ToLocaleString and FreeLocaleString on write. A change to either direction has to
@@ -824,7 +947,9 @@ namespace NXOpen.Motion
                 
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.InputPortsListAmesimAndSimulink is built from its other declaration in this class
         /// <summary>
         /// Read-only list for the Amesim and Simulink model types, wrapped as
         /// InputPortAssociationList; the type name string and the cast must name the same type.
@@ -844,6 +969,7 @@ namespace NXOpen.Motion
                 
             }
         }
+#endif
         
         /// <summary>
         /// Wraps the handle as OutputPortAssociationList, the type named both in the cast and in
@@ -904,6 +1030,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.IsMaster is built from its other declaration in this class
         /// <summary>
         /// Get and set go through the Master enum; for example assigning Master.Yes sends 1 to the
         /// native setter.
@@ -934,7 +1061,9 @@ namespace NXOpen.Motion
                 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.MechatronicsType is built from its other declaration in this class
         /// <summary>
         /// The value crosses as the MechatronicsModelType int, so setting Fmi sends 3 and reading
         /// back returns whatever the native side holds.
@@ -965,7 +1094,9 @@ namespace NXOpen.Motion
                 
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.Name is built from its other declaration in this class
         /// <summary>
         /// Plain text round trip: ToStringFromText on read, ToText and TextFree on write, with the
         /// buffer freed before the status check.
@@ -997,7 +1128,9 @@ namespace NXOpen.Motion
                 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.NumSolveIterations is built from its other declaration in this class
         /// <summary>
         /// A plain int passed straight through. No managed check rejects zero or negative values;
         /// any limit is left to the native setter and shows up only as a nonzero status.
@@ -1028,7 +1161,9 @@ namespace NXOpen.Motion
                 
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.OutputPortsListAmesimAndSimulink is built from its other declaration in this class
         /// <summary>
         /// Read-only output list for the Amesim and Simulink types, paired with
         /// InputPortsListAmesimAndSimulink.
@@ -1048,6 +1183,7 @@ namespace NXOpen.Motion
                 
             }
         }
+#endif
         
         /// <summary>
         /// Read-only output list for Export, wrapped as OutputPortAssociationList like
@@ -1107,6 +1243,7 @@ namespace NXOpen.Motion
             }
         }
         
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.PortVariablesList is built from its other declaration in this class
         /// <summary>
         /// Read-only list of port variables; individual entries can also be fetched by name through
         /// GetPortVariable.
@@ -1126,7 +1263,9 @@ namespace NXOpen.Motion
                 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.Purpose is built from its other declaration in this class
         /// <summary>
         /// Read and written as the PurposeType int, Import as 0 and Export as 1.
         /// </summary>
@@ -1156,10 +1295,12 @@ namespace NXOpen.Motion
                 
             }
         }
+#endif
 
         #endregion
 
 #region IExternalFileReferencer Members
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_IEXTERNAL_FILE_REFERENCER_GetExternalFileReferenceAdapter is built from its other declaration in this class
 /// <summary>
 /// These libpartutils entry points take the referencer as a Tag directly, not the IntPtr from
 /// Lookup, so the wrappers below pass Tag as it is. They also call StartCall without the module
@@ -1168,15 +1309,21 @@ namespace NXOpen.Motion
 [DllImport ( "libpartutils", EntryPoint = "XJA_IEXTERNAL_FILE_REFERENCER_GetExternalFileReferenceAdapter", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
 [SuppressUnmanagedCodeSecurity]
 private static extern int JA_IEXTERNAL_FILE_REFERENCER_GetExternalFileReferenceAdapter(Tag referencer, int referenceObjectId, out Tag adapter);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_IEXTERNAL_FILE_REFERENCER_SetExternalFileReferenceAdapter is built from its other declaration in this class
 [DllImport ( "libpartutils", EntryPoint = "XJA_IEXTERNAL_FILE_REFERENCER_SetExternalFileReferenceAdapter", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
 [SuppressUnmanagedCodeSecurity]
 private static extern int JA_IEXTERNAL_FILE_REFERENCER_SetExternalFileReferenceAdapter(Tag referencer, int referenceObjectId, Tag adapter);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_IEXTERNAL_FILE_REFERENCER_GetExternalFileDefinitionKey is built from its other declaration in this class
 [DllImport ( "libpartutils", EntryPoint = "XJA_IEXTERNAL_FILE_REFERENCER_GetExternalFileDefinitionKey", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
 [SuppressUnmanagedCodeSecurity]
 private static extern int JA_IEXTERNAL_FILE_REFERENCER_GetExternalFileDefinitionKey(Tag referencer, Tag adapter, out IntPtr externalFileDefinitionKey);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.JA_IEXTERNAL_FILE_REFERENCER_EstablishReference is built from its other declaration in this class
 /// <summary>
 /// referenceType crosses by value as the ExternalFileReferenceAdapter.Type enum, and the file spec
 /// as native text made by ToText.
@@ -1184,7 +1331,9 @@ private static extern int JA_IEXTERNAL_FILE_REFERENCER_GetExternalFileDefinition
 [DllImport ( "libpartutils", EntryPoint = "XJA_IEXTERNAL_FILE_REFERENCER_EstablishReference", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
 [SuppressUnmanagedCodeSecurity]
 private static extern int JA_IEXTERNAL_FILE_REFERENCER_EstablishReference(Tag referencer, int referenceObjectId, ExternalFileReferenceAdapter.Type referenceType, IntPtr externalFileSpec, out Tag adapter);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetExternalFileReferenceAdapter is built from its other declaration in this class
         /// <summary>
         /// Fetches the adapter stored under one reference id on this builder and wraps it. The id
         /// is a bare int, so (int)ReferenceObjectId.ModalFile passes 0.
@@ -1201,7 +1350,9 @@ private static extern int JA_IEXTERNAL_FILE_REFERENCER_EstablishReference(Tag re
             // without a Lookup.
             return (NXOpen.ExternalFileReferenceAdapter) NXObjectManager.Get(adapter);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.SetExternalFileReferenceAdapter is built from its other declaration in this class
         /// <summary>
         /// Stores an adapter under one reference id; a null adapter is sent as Tag.Null, and the
         /// native status decides whether that is accepted.
@@ -1214,7 +1365,9 @@ private static extern int JA_IEXTERNAL_FILE_REFERENCER_EstablishReference(Tag re
             if (__result != 0)
                 throw NXException.Create(__result);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetExternalFileDefinitionKey is built from its other declaration in this class
         /// <summary>
         /// Returns the definition key native code gives for an adapter, converted with
         /// ToStringFromText. A null adapter is sent as Tag.Null rather than rejected on the managed
@@ -1230,7 +1383,9 @@ private static extern int JA_IEXTERNAL_FILE_REFERENCER_EstablishReference(Tag re
                 throw NXException.Create(__result);
             return Utilities.JAM.ToStringFromText(externalFileDefinitionKey);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.EstablishReference is built from its other declaration in this class
         /// <summary>
         /// Creates a reference of the given type from this builder to the file named by
         /// externalFileSpec under one id, and returns the adapter that native code hands back,
@@ -1250,6 +1405,7 @@ private static extern int JA_IEXTERNAL_FILE_REFERENCER_EstablishReference(Tag re
                 throw NXException.Create(__result);
             return (NXOpen.ExternalFileReferenceAdapter) NXObjectManager.Get(adapter);
         }
+#endif
         #endregion
     }
 }

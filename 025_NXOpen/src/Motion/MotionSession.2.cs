@@ -10,7 +10,7 @@ namespace NXOpen.Motion
     /// forwards to a native entry point, turns a nonzero status into an NXException and converts
     /// the native results into managed strings, objects or arrays.
     /// </summary>
-    public class MotionSession : NXRemotableObject
+    public partial class MotionSession : NXRemotableObject
     {
         private Session m_owner;
         private MotionEnvironment environments;

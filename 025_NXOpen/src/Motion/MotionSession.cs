@@ -16,22 +16,35 @@ namespace NXOpen.Motion
     /// wrappers read or change that state, so they can be called in any order once the object
     /// exists.
     /// </summary>
-    public class MotionSession : NXOpen.Utilities.NXRemotableObject
+    public partial class MotionSession : NXOpen.Utilities.NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: MotionSession.m_owner is built from its other declaration in this class
         /// <summary>
         /// Set once in the constructor and never reassigned. Tag below always reports this
         /// session's tag rather than a tag of its own.
         /// </summary>
         private Session m_owner;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSession.environments is built from its other declaration in this class
         /// <summary>
         /// The five helper fields are assigned only inside initialize, so they are null until it
         /// has run.
         /// </summary>
         private MotionEnvironment environments;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSession.postProcess is built from its other declaration in this class
         private PostProcess postProcess;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSession.motionMethods is built from its other declaration in this class
         private MotionMethods motionMethods;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSession.mechanismImport is built from its other declaration in this class
         private MechanismImport mechanismImport;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSession.mechanismExport is built from its other declaration in this class
         private MechanismExport mechanismExport;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_clone_simulation is built from its other declaration in this class
         /// <summary>
         /// Each native entry point returns an int status that the wrappers treat as success only
         /// when it is zero. Results come back through out parameters as tags, counts, or pointers
@@ -39,83 +52,123 @@ namespace NXOpen.Motion
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_clone_simulation", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_clone_simulation(NXOpen.Tag masterPart, IntPtr motionDramerelName, out IntPtr newMotionDramerelName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_delete_simulation is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_delete_simulation", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_delete_simulation(NXOpen.Tag masterPart, IntPtr motionDramerelName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_create_naming_simulation is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_create_naming_simulation", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_create_naming_simulation(NXOpen.Tag masterPart, IntPtr inputDramerelName, out IntPtr motionDramerelName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_InitializeSimulation is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_InitializeSimulation", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_InitializeSimulation(NXOpen.Tag simulationPart);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_constraints_to_motion_object is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_constraints_to_motion_object", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_constraints_to_motion_object(NXOpen.Tag scenarioPart, NXOpen.Tag masterPart, out NXOpen.Tag linkToFix);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_fix_link_to_ground is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_fix_link_to_ground", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_fix_link_to_ground(NXOpen.Tag link, out NXOpen.Tag joint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_get_scenario_names is built from its other declaration in this class
         /// <summary>
         /// Returns a count plus a pointer to that many locale strings. GetScenarioNames hands both
         /// to ToStringArrayFromLocale.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_get_scenario_names", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_get_scenario_names(NXOpen.Tag masterPart, out int numNames, out IntPtr names);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_get_unsaved_new_motion_parts is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_get_unsaved_new_motion_parts", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_get_unsaved_new_motion_parts(NXOpen.Tag masterPart, out int numParts, out IntPtr parts);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_get_motion_component_part_names is built from its other declaration in this class
         /// <summary>
         /// One count describes two output pointers, a list of component tags and a list of name
         /// strings. The wrapper therefore builds both managed arrays with the same length.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_get_motion_component_part_names", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_get_motion_component_part_names(NXOpen.Tag motionPart, out int numMotionComponents, out IntPtr motionComponents, out IntPtr motionComponentNamess);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_get_full_name is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_get_full_name", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_get_full_name(NXOpen.Tag masterPart, IntPtr scenarioName, out IntPtr fullName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_create_physics_conversion_builder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_create_physics_conversion_builder", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_create_physics_conversion_builder(NXOpen.Tag scenarioPart, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_create_animation_conversion_builder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_create_animation_conversion_builder", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_create_animation_conversion_builder(NXOpen.Tag scenarioPart, out NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_export_process_simulate_kinematics is built from its other declaration in this class
         /// <summary>
         /// Takes no part or object argument, so the export acts without any scenario or simulation
         /// being named by the caller.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_export_process_simulate_kinematics", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_export_process_simulate_kinematics();
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_get_referencing_motion_objects is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_get_referencing_motion_objects", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_get_referencing_motion_objects(NXOpen.Tag scenarioPart, NXOpen.Tag originObject, out int numObjects, out IntPtr referencingObjects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_get_referenced_motion_objects is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_get_referenced_motion_objects", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_get_referenced_motion_objects(NXOpen.Tag scenarioPart, NXOpen.Tag originObject, out int numObjects, out IntPtr referencedObjects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_get_referencing_functions is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_get_referencing_functions", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_get_referencing_functions(NXOpen.Tag scenarioPart, NXOpen.Tag originObject, out int numFuncs, out IntPtr functionObjects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_get_referenced_functions is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_get_referenced_functions", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_get_referenced_functions(NXOpen.Tag scenarioPart, NXOpen.Tag originObject, out int numFuncs, out IntPtr functionObjects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_get_function_referencing_motion_objects is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_get_function_referencing_motion_objects", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_get_function_referencing_motion_objects(NXOpen.Tag scenarioPart, NXOpen.Tag funcObject, out int numObjects, out IntPtr referencingObjects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_get_function_referenced_motion_objects is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_get_function_referenced_motion_objects", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_get_function_referenced_motion_objects(NXOpen.Tag scenarioPart, NXOpen.Tag funcObject, out int numObjects, out IntPtr referencedObjects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.JA_MOTION_SESSION_calculate_dof is built from its other declaration in this class
         /// <summary>
         /// The degrees-of-freedom value arrives through the out int. It is meaningful to the
         /// wrapper only when the returned status is zero.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_calculate_dof", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_calculate_dof(NXOpen.Tag dramerelPart, NXOpen.Tag solution, out int dof);
+#endif
 
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SESSION_expand_navigator", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SESSION_expand_navigator(NXOpen.Tag dramerelPart);
 
+#if NXOPEN_REPEAT // repeat: MotionSession.MotionSession is built from its other declaration in this class
         /// <summary>
         /// Only stores the owner; no helper objects are created here. initialize must be called
         /// before Environments, PostProcess, MotionMethods, MechanismImport or MechanismExport
@@ -125,14 +178,18 @@ namespace NXOpen.Motion
         {
             this.m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.Tag is built from its other declaration in this class
         public NXOpen.Tag Tag
         {
             // Delegates to the owner, so a MotionSession built with a null owner throws
             // NullReferenceException when Tag is read.
             get { return this.m_owner.Tag; }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.initialize is built from its other declaration in this class
         internal void initialize()
         {
             // Runs first, so the base part of this object is set up before any helper is given a
@@ -157,7 +214,9 @@ namespace NXOpen.Motion
             this.mechanismExport = new MechanismExport(this);
             this.mechanismExport.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.Environments is built from its other declaration in this class
         /// <summary>
         /// Returns the field as stored, with no lazy creation; before initialize this is null.
         /// </summary>
@@ -165,7 +224,9 @@ namespace NXOpen.Motion
         {
             get { return environments; }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.PostProcess is built from its other declaration in this class
         /// <summary>
         /// Null until initialize has created the PostProcess helper.
         /// </summary>
@@ -173,22 +234,30 @@ namespace NXOpen.Motion
         {
             get { return postProcess; }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.MotionMethods is built from its other declaration in this class
         public MotionMethods MotionMethods
         {
             get { return motionMethods; }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.MechanismImport is built from its other declaration in this class
         public MechanismImport MechanismImport
         {
             get { return mechanismImport; }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.MechanismExport is built from its other declaration in this class
         public MechanismExport MechanismExport
         {
             get { return mechanismExport; }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.CloneSimulation is built from its other declaration in this class
         /// <summary>
         /// Passes the master part's tag and the existing simulation name to the native clone call.
         /// It returns the new simulation's name as reported by the native side, not a name chosen
@@ -221,7 +290,9 @@ namespace NXOpen.Motion
             // been confirmed as zero.
             return NXOpen.Utilities.JAM.ToStringFromLocale(_local1);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.DeleteSimulation is built from its other declaration in this class
         /// <summary>
         /// Same pipeline as CloneSimulation but with no output. Success is signalled only by the
         /// absence of an exception.
@@ -241,7 +312,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(_local1);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.CreateNamingSimulation is built from its other declaration in this class
         /// <summary>
         /// Sends a caller-supplied name and returns the name the native side reports back. The two
         /// may differ, so callers should use the returned string rather than their input.
@@ -265,7 +338,9 @@ namespace NXOpen.Motion
 
             return NXOpen.Utilities.JAM.ToStringFromLocale(_local1);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.InitializeSimulation is built from its other declaration in this class
         /// <summary>
         /// Unlike most wrappers here, this takes a Part rather than a general NXObject. A null part
         /// is still passed as Tag.Null.
@@ -282,7 +357,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(_local0);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.ConstraintsToMotionObject is built from its other declaration in this class
         /// <summary>
         /// Sends both part tags, nulls becoming Tag.Null, and receives one tag back. That tag is
         /// turned into a managed object only after a zero status.
@@ -303,7 +380,9 @@ namespace NXOpen.Motion
             // NXObject.
             return (NXOpen.NXObject)NXOpen.Utilities.NXObjectManager.Get(_local0);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.FixLinkToGround is built from its other declaration in this class
         /// <summary>
         /// Sends the link's tag and returns the object the native call reports in its out tag. A
         /// null link goes across as Tag.Null.
@@ -324,7 +403,9 @@ namespace NXOpen.Motion
             // cast rule as ConstraintsToMotionObject.
             return (NXOpen.NXObject)NXOpen.Utilities.NXObjectManager.Get(_local0);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetScenarioNames is built from its other declaration in this class
         /// <summary>
         /// Reads a count and a pointer from the native side and turns them into a managed string
         /// array.
@@ -349,7 +430,9 @@ namespace NXOpen.Motion
             // the returned array.
             return NXOpen.Utilities.JAM.ToStringArrayFromLocale(_local0, _local1);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetUnsavedNewMotionParts is built from its other declaration in this class
         /// <summary>
         /// Calls StartCall with no argument, unlike the wrappers that pass "mechanisms"; the rest
         /// of the pipeline is the same.
@@ -372,7 +455,9 @@ namespace NXOpen.Motion
             // the result is cast to BasePart[].
             return (NXOpen.BasePart[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.BasePart), _local0, _local1);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetMotionComponentPartNames is built from its other declaration in this class
         /// <summary>
         /// Returns two results from one native call: the names as the return value and the
         /// components through the out parameter.
@@ -400,7 +485,9 @@ namespace NXOpen.Motion
             motionComponents = (NXOpen.Assemblies.Component[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Assemblies.Component), _local0, _local1);
             return NXOpen.Utilities.JAM.ToStringArrayFromLocale(_local0, _local2);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetFullName is built from its other declaration in this class
         /// <summary>
         /// Converts the scenario name into a locale buffer, frees it after the native call, and
         /// returns the full name the native side produces for that scenario under the given master
@@ -425,7 +512,9 @@ namespace NXOpen.Motion
 
             return NXOpen.Utilities.JAM.ToStringFromLocale(_local1);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.CreatePhysicsConversionBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a builder on the native side for the given scenario part and returns it typed as
         /// PhysicsConversionBuilder.
@@ -446,7 +535,9 @@ namespace NXOpen.Motion
             // passes null through unchanged.
             return (NXOpen.Motion.PhysicsConversionBuilder)NXOpen.Utilities.NXObjectManager.Get(_local0);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.CreateAnimationConversionBuilder is built from its other declaration in this class
         /// <summary>
         /// Same pipeline as CreatePhysicsConversionBuilder, but through the animation entry point
         /// and cast to AnimationConversionBuilder.
@@ -465,7 +556,9 @@ namespace NXOpen.Motion
 
             return (NXOpen.Motion.AnimationConversionBuilder)NXOpen.Utilities.NXObjectManager.Get(_local0);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.ExportProcessSimulateKinematics is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments and returns nothing. The only observable outcome is whether the
         /// native status is zero or an exception is thrown.
@@ -481,7 +574,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(_local0);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetReferencingMotionObjects is built from its other declaration in this class
         /// <summary>
         /// Queries, within one scenario part, the motion objects related to originObject in the
         /// referencing direction. GetReferencedMotionObjects below differs only in which native
@@ -506,7 +601,9 @@ namespace NXOpen.Motion
             // The count and pointer become an NXObject array whose length equals the native count.
             return (NXOpen.NXObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.NXObject), _local0, _local1);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetReferencedMotionObjects is built from its other declaration in this class
         /// <summary>
         /// The counterpart of GetReferencingMotionObjects, calling the referenced entry point with
         /// the same arguments and the same conversion.
@@ -527,7 +624,9 @@ namespace NXOpen.Motion
 
             return (NXOpen.NXObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.NXObject), _local0, _local1);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetReferencingFunctions is built from its other declaration in this class
         /// <summary>
         /// Returns MotionFunction objects rather than general NXObjects. The element type given to
         /// ToObjectArray sets the array type that the cast expects.
@@ -548,7 +647,9 @@ namespace NXOpen.Motion
 
             return (NXOpen.Motion.MotionFunction[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Motion.MotionFunction), _local0, _local1);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetReferencedFunctions is built from its other declaration in this class
         /// <summary>
         /// The referenced-direction twin of GetReferencingFunctions; only the native entry point
         /// differs.
@@ -569,7 +670,9 @@ namespace NXOpen.Motion
 
             return (NXOpen.Motion.MotionFunction[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Motion.MotionFunction), _local0, _local1);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetFunctionReferencingMotionObjects is built from its other declaration in this class
         /// <summary>
         /// Reverses the direction of the function queries above: it starts from a MotionFunction
         /// and returns the motion objects related to it, typed as NXObject.
@@ -591,7 +694,9 @@ namespace NXOpen.Motion
 
             return (NXOpen.NXObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.NXObject), _local0, _local1);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetFunctionReferencedMotionObjects is built from its other declaration in this class
         /// <summary>
         /// The referenced-direction twin of GetFunctionReferencingMotionObjects, with identical
         /// marshalling and conversion.
@@ -612,7 +717,9 @@ namespace NXOpen.Motion
 
             return (NXOpen.NXObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.NXObject), _local0, _local1);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.CalculateDof is built from its other declaration in this class
         /// <summary>
         /// Sends the simulation part and solution tags and returns the integer the native side
         /// writes to its out parameter.
@@ -632,6 +739,7 @@ namespace NXOpen.Motion
             // exception and never as a returned number.
             return _local0;
         }
+#endif
 
         /// <summary>
         /// Sends the simulation part's tag and returns nothing. Any failure status from the native

@@ -11,7 +11,7 @@ namespace NXOpen.Motion
     /// Refer to Motion_Simulation in the Mechanism Modeling Customization Guide for an example.
     /// </para>
     /// </summary>
-    public class MotionSimulation : NXOpen.Utilities.NXRemotableObject
+    public partial class MotionSimulation : NXOpen.Utilities.NXRemotableObject
     {
         private NXOpen.Session m_owner;
 

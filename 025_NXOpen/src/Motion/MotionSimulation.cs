@@ -19,9 +19,10 @@ namespace NXOpen.Motion
     /// part as an explicit argument and the export methods take none, leaving the choice of model
     /// to the native side.
     /// </summary>
-    public class MotionSimulation : NXRemotableObject
+    public partial class MotionSimulation : NXRemotableObject
     {
         #region Unmanaged Routines
+#if NXOPEN_REPEAT // repeat: MotionSimulation.JA_MOTION_SIMULATION_calculate_gruebler_count is built from its other declaration in this class
         /// <summary>
         /// Each native routine returns an int status where zero means success, and passes results
         /// back through out parameters. SuppressUnmanagedCodeSecurity skips the runtime security
@@ -31,51 +32,75 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint="XJA_MOTION_SIMULATION_calculate_gruebler_count", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi  )]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SIMULATION_calculate_gruebler_count(Tag motionPart, out int grueblerCount);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MotionSimulation.JA_MOTION_SIMULATION_export_recurdyn_sdk is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint="XJA_MOTION_SIMULATION_export_recurdyn_sdk", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi  )]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SIMULATION_export_recurdyn_sdk(IntPtr fullFileName);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MotionSimulation.JA_MOTION_SIMULATION_AddMaster is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint="XJA_MOTION_SIMULATION_AddMaster", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi  )]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SIMULATION_AddMaster(Tag motionPart, Tag masterPart);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MotionSimulation.JA_MOTION_SIMULATION_RemoveMaster is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint="XJA_MOTION_SIMULATION_RemoveMaster", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi  )]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SIMULATION_RemoveMaster(Tag motionPart, bool deleteMotionObjects);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MotionSimulation.JA_MOTION_SIMULATION_GetMasterCadPart is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint="XJA_MOTION_SIMULATION_GetMasterCadPart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi  )]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SIMULATION_GetMasterCadPart(Tag motionPart, out Tag masterPart);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MotionSimulation.JA_MOTION_SIMULATION_RenameSubmechanism is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint="XJA_MOTION_SIMULATION_RenameSubmechanism", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi  )]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SIMULATION_RenameSubmechanism(Tag submechanism, IntPtr name);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MotionSimulation.JA_MOTION_SIMULATION_ReadDeactivatedStates is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint="XJA_MOTION_SIMULATION_ReadDeactivatedStates", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi  )]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SIMULATION_ReadDeactivatedStates(Tag sumbmechanism, Tag solution);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MotionSimulation.JA_MOTION_SIMULATION_CreateAddSubmechanismBuilder is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint="XJA_MOTION_SIMULATION_CreateAddSubmechanismBuilder", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi  )]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SIMULATION_CreateAddSubmechanismBuilder(Tag part, out IntPtr builder);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MotionSimulation.JA_MOTION_SIMULATION_AddSuppressedObjectForAllSolutions is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint="XJA_MOTION_SIMULATION_AddSuppressedObjectForAllSolutions", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi  )]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SIMULATION_AddSuppressedObjectForAllSolutions(Tag motionPart, Tag obj);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MotionSimulation.JA_MOTION_SIMULATION_RemoveSuppressedObjectForAllSolutions is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint="XJA_MOTION_SIMULATION_RemoveSuppressedObjectForAllSolutions", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi  )]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SIMULATION_RemoveSuppressedObjectForAllSolutions(Tag motionPart, Tag obj);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MotionSimulation.JA_MOTION_SIMULATION_ConvertTextBasedElements is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint="XJA_MOTION_SIMULATION_ConvertTextBasedElements", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi  )]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SIMULATION_ConvertTextBasedElements(Tag motionPart);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MotionSimulation.JA_MOTION_SIMULATION_set_adams_stl_params is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint="XJA_MOTION_SIMULATION_set_adams_stl_params", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi  )]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SIMULATION_set_adams_stl_params(double minFacetEdgeLen, double maxFacetEdgeLen, double facetToSurfaceTolerance);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MotionSimulation.JA_MOTION_SIMULATION_write_adams_geometry_file is built from its other declaration in this class
         /// <summary>
         /// The enum is marshalled as its underlying int, so the member values below are what the
         /// native routine receives.
@@ -83,14 +108,19 @@ namespace NXOpen.Motion
         [DllImport ("libumdmja", EntryPoint="XJA_MOTION_SIMULATION_write_adams_geometry_file", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi  )]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SIMULATION_write_adams_geometry_file(IntPtr fullFileName, MotionSimulation.JaMotionMotionExportAdamsGeometryFormat geoFormat);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MotionSimulation.JA_MOTION_SIMULATION_write_adams_anl_file is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint="XJA_MOTION_SIMULATION_write_adams_anl_file", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi  )]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SIMULATION_write_adams_anl_file(IntPtr fullFileName);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MotionSimulation.JA_MOTION_SIMULATION_write_rdsdk_adm_file is built from its other declaration in this class
         [DllImport ("libumdmja", EntryPoint="XJA_MOTION_SIMULATION_write_rdsdk_adm_file", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi  )]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SIMULATION_write_rdsdk_adm_file(IntPtr fullFileName);
+#endif
         
         [DllImport ("libumdmja", EntryPoint="XJA_MOTION_SIMULATION_AddCADSourcePart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi  )]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -104,6 +134,7 @@ namespace NXOpen.Motion
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SIMULATION_GetCADSourcePart(Tag motionPart, out Tag sourcePart);
         #endregion
+#if NXOPEN_REPEAT // repeat: MotionSimulation.JaMotionMotionExportAdamsGeometryFormat is built from its other declaration in this class
         /// <summary>
         /// The numeric values are part of the native contract: None is -1, Stl is 0 and Parasolid
         /// is 1, and renumbering them would change which format the native writer is asked for.
@@ -114,6 +145,8 @@ namespace NXOpen.Motion
             Stl = 0,
             Parasolid = 1
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.MotionSimulation is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of <c>MotionSimulation</c><para />
         ///
@@ -124,7 +157,11 @@ namespace NXOpen.Motion
             // The session is kept as the only field; the Tag property reads its identity from it.
             this.m_owner = owner;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.m_owner is built from its other declaration in this class
         private Session m_owner;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.Tag is built from its other declaration in this class
         /// <summary>
         /// Returns the owning session's tag, not a tag of its own, so two MotionSimulation objects
         /// built on the same session report the same Tag.
@@ -138,6 +175,8 @@ namespace NXOpen.Motion
                 return ((TaggedObject)this.m_owner).Tag;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.initialize is built from its other declaration in this class
         /// <summary>
         /// Only forwards to the base class; the owner is already set by the constructor.
         /// </summary>
@@ -145,6 +184,8 @@ namespace NXOpen.Motion
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.CalculateGrueblerCount is built from its other declaration in this class
         /// <summary>
         /// Returns the number of degrees-of-freedom within the Gruebler formula for the
         /// given motion part<para />
@@ -171,6 +212,8 @@ namespace NXOpen.Motion
             int _result = grueblerCount;
             return _result;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.ExportRecurdynSdk is built from its other declaration in this class
         /// <summary>
         /// Exports the current model in RecurDyn format<para />
         /// 
@@ -194,6 +237,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.AddMaster is built from its other declaration in this class
         /// <summary>
         /// Deprecated in NX2007.0.0.  Use NXOpen.Motion.MotionSimulation.AddCADSourcePart
         /// <para />
@@ -216,6 +261,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.RemoveMaster is built from its other declaration in this class
         /// <summary>
         /// Deprecated in NX2007.0.0.  Use NXOpen.Motion.MotionSimulation.RemoveCADSourcePart
         /// <para />
@@ -237,6 +284,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.GetMasterCadPart is built from its other declaration in this class
         /// <summary>
         /// Deprecated in NX2007.0.0.  Use NXOpen.Motion.MotionSimulation.GetCADSourcePart
         /// <para />
@@ -263,6 +312,8 @@ namespace NXOpen.Motion
             Part _result = ((Part)(NXObjectManager.Get(masterPart)));
             return _result;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.RenameSubmechanism is built from its other declaration in this class
         /// <summary>
         /// Submechanism is renamed if name is unique within the part<para />
         /// 
@@ -284,6 +335,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.ReadDeactivatedStates is built from its other declaration in this class
         /// <summary>
         /// Reads the deactivated dof states from the given submechanism object<para />
         /// 
@@ -302,6 +355,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.CreateAddSubmechanismBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns the add submechanism builder of the given part<para />
         /// 
@@ -325,6 +380,8 @@ namespace NXOpen.Motion
             AddSubmechanismBuilder _result = ((AddSubmechanismBuilder)(NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder))));
             return _result;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.AddSuppressedObjectForAllSolutions is built from its other declaration in this class
         /// <summary>
         /// Suppresses the given object(s) for all solutions<para />
         /// Sets attribute to all children of obj recursively<para />
@@ -344,6 +401,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.RemoveSuppressedObjectForAllSolutions is built from its other declaration in this class
         /// <summary>
         /// Unsuppresses the given object(s) for all solutions<para />
         /// 
@@ -361,6 +420,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.ConvertTextBasedElements is built from its other declaration in this class
         /// <summary>
         /// Converts all text-based elements to geometry based<para />
         /// 
@@ -378,6 +439,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.SetAdamsStlParams is built from its other declaration in this class
         /// <summary>
         /// Sets facet options for Adams STL geometry files<para />
         /// 
@@ -397,6 +460,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.WriteAdamsGeometryFile is built from its other declaration in this class
         /// <summary>
         /// Writes Adam's geometry file from the model<para />
         /// 
@@ -418,6 +483,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.WriteAdamsAnlFile is built from its other declaration in this class
         /// <summary>
         /// Writes Adam's analysis file from the model<para />
         /// 
@@ -437,6 +504,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSimulation.WriteRdsdkAdmFile is built from its other declaration in this class
         /// <summary>
         /// Writes RecurDyn model file from the model<para />
         /// 
@@ -456,6 +525,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
+#endif
         /// <summary>
         /// Upgrade routines for NX6 will add a CAD Source part after Motion<para />
         /// is updated to the new version.<para />

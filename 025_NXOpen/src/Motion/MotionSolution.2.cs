@@ -11,7 +11,7 @@ namespace NXOpen.Motion
     /// A managed wrapper around a native motion solution. Every method looks up this object's
     /// native handle and turns a nonzero native status into an NXException.
     /// </summary>
-    public class MotionSolution : NXObject
+    public partial class MotionSolution : NXObject
     {
         private AnimationCollection animations;
 

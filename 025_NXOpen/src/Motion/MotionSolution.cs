@@ -16,13 +16,15 @@ namespace NXOpen.Motion
     /// A system in the modeler can have more than one mechanism solution. For example, one solution 
     /// may be set up for kinematic analysis and another may be setup for load transfer analysis.
     /// </summary>
-    public class MotionSolution : NXObject, IGraphSource
+    public partial class MotionSolution : NXObject, IGraphSource
     {
+#if NXOPEN_REPEAT // repeat: MotionSolution.animations is built from its other declaration in this class
         /// <summary>
         /// Holds the animation collection. It stays null until initialize runs, so Animations
         /// returns null on an object that was never initialized.
         /// </summary>
         private AnimationCollection animations;
+#endif
         /// <summary>
         /// Holds the preprocess collection. Like the other two collection fields, it is assigned
         /// only in initialize and never replaced afterwards.
@@ -33,6 +35,7 @@ namespace NXOpen.Motion
         /// initialize and then only read.
         /// </summary>
         private GraphObjectCollection graphs;
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_solve_normal_run_solution is built from its other declaration in this class
          /// <summary>
          /// Each native entry point below returns an int status; the wrappers treat zero as success
          /// and pass any other value to NXException.Create. All of them use the same library, cdecl
@@ -43,6 +46,7 @@ namespace NXOpen.Motion
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_solve_normal_run_solution", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_solve_normal_run_solution(IntPtr sol);
+#endif
          /// <summary>
          /// Takes only the solution pointer and returns only a status, like the solve, the load and
          /// the file exports. Each of these wrappers reduces to the call plus the status check.
@@ -50,6 +54,7 @@ namespace NXOpen.Motion
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_export_to_external_platform", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_export_to_external_platform(IntPtr sol);
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_export_motion_host_cosim_mfiles is built from its other declaration in this class
          /// <summary>
          /// The cosimulation exports and the m-file edit share this one-pointer signature. Their
          /// wrappers differ from the rest only in the call context string they open.
@@ -57,12 +62,18 @@ namespace NXOpen.Motion
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_export_motion_host_cosim_mfiles", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_export_motion_host_cosim_mfiles(IntPtr sol);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_edit_runsimulink_mfile is built from its other declaration in this class
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_edit_runsimulink_mfile", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_edit_runsimulink_mfile(IntPtr sol);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_export_simulink_host_cosim_mfiles is built from its other declaration in this class
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_export_simulink_host_cosim_mfiles", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_export_simulink_host_cosim_mfiles(IntPtr sol);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_calculate_gruebler_count is built from its other declaration in this class
          /// <summary>
          /// The Gruebler count comes back through an out int rather than the return value, because
          /// the return slot carries the status code.
@@ -70,6 +81,8 @@ namespace NXOpen.Motion
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_calculate_gruebler_count", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_calculate_gruebler_count(IntPtr solution, out System.Int32 grueblerCount);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_add_suppressed_object is built from its other declaration in this class
          /// <summary>
          /// The suppression entry points take the target object as a Tag value rather than a native
          /// pointer. The wrappers therefore pass the Tag directly and send zero for a null object.
@@ -77,6 +90,8 @@ namespace NXOpen.Motion
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_add_suppressed_object", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_add_suppressed_object(IntPtr solution, Tag @object);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_remove_suppressed_object is built from its other declaration in this class
          /// <summary>
          /// This declaration and the next share one managed name but bind different entry points.
          /// C# overload resolution picks the two-argument or three-argument form by its parameter
@@ -86,9 +101,13 @@ namespace NXOpen.Motion
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "X7JA_MOTION_SOLUTION_remove_suppressed_object", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_remove_suppressed_object(IntPtr solution, Tag @object);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_remove_suppressed_object is built from its other declaration in this class
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "X8JA_MOTION_SOLUTION_remove_suppressed_object", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_remove_suppressed_object(IntPtr solution, Tag motionObject, System.Boolean forceOk);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_get_is_suppressed is built from its other declaration in this class
          /// <summary>
          /// The out flag is marshalled as a one-byte value (U1), so the native side writes a single
          /// byte. The by-value Boolean parameters elsewhere carry no MarshalAs and use the default
@@ -97,6 +116,8 @@ namespace NXOpen.Motion
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_get_is_suppressed", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_get_is_suppressed(IntPtr solution, Tag objectTag, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out System.Boolean isSuppressed);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_get_name is built from its other declaration in this class
          /// <summary>
          /// The name comes back as a native text pointer, and GetName converts it with
          /// ToStringFromText after the status check.
@@ -104,6 +125,8 @@ namespace NXOpen.Motion
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_get_name", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_get_name(IntPtr solution, out IntPtr solutionName);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_set_name is built from its other declaration in this class
          /// <summary>
          /// The name goes in as a native text pointer made by ToText in SetName, not as a
          /// marshalled string. The CharSet setting therefore has no effect on this argument.
@@ -111,6 +134,8 @@ namespace NXOpen.Motion
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_set_name", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_set_name(IntPtr solution, IntPtr solutionName, System.Boolean renameResultFile);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_get_animation_control is built from its other declaration in this class
          /// <summary>
          /// Each control getter returns a native pointer through an out parameter. The wrappers
          /// turn that pointer back into a managed object with JAM.Lookup followed by
@@ -119,9 +144,13 @@ namespace NXOpen.Motion
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_get_animation_control", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_get_animation_control(IntPtr solution, out IntPtr animationControl);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_get_articulation_control is built from its other declaration in this class
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_get_articulation_control", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_get_articulation_control(IntPtr solution, out IntPtr articulationControl);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_get_spreadsheet_run_control is built from its other declaration in this class
          /// <summary>
          /// Unlike the other control getters, this one also takes a name, passed as native text,
          /// which selects which run control is returned.
@@ -129,6 +158,8 @@ namespace NXOpen.Motion
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_get_spreadsheet_run_control", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_get_spreadsheet_run_control(IntPtr solution, IntPtr spreadsheetName, out IntPtr spreadsheetRunControl);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_get_load_transfer_control is built from its other declaration in this class
          /// <summary>
          /// Same out-pointer pattern as the animation and articulation getters. The declared
          /// parameter name is reused by the post tools declaration below.
@@ -136,15 +167,23 @@ namespace NXOpen.Motion
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_get_load_transfer_control", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_get_load_transfer_control(IntPtr solution, out IntPtr loadTransferControl);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_get_post_tools_control is built from its other declaration in this class
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_get_post_tools_control", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_get_post_tools_control(IntPtr solution, out IntPtr loadTransferControl);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_get_eigenvector_animation_control is built from its other declaration in this class
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_get_eigenvector_animation_control", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_get_eigenvector_animation_control(IntPtr solution, out IntPtr eigenvectorAnimationControl);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_get_static_mode_animation_control is built from its other declaration in this class
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_get_static_mode_animation_control", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_get_static_mode_animation_control(IntPtr solution, out IntPtr staticModeAnimationControl);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_get_graph_object_result is built from its other declaration in this class
          /// <summary>
          /// Returns a count and a pointer to that many doubles, plus the unit as a Tag rather than
          /// a pointer. That is why GetGraphObjectResult passes the unit straight to
@@ -153,6 +192,8 @@ namespace NXOpen.Motion
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_get_graph_object_result", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_get_graph_object_result(IntPtr solution, IntPtr graph, out System.Int32 numResult, out IntPtr resultPoints, /*Unit::*/out Tag unit);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_save_graph_object_to_spreadsheet is built from its other declaration in this class
          /// <summary>
          /// The y graphs arrive as an array of native pointers together with an explicit count,
          /// because the native side receives no managed array length.
@@ -160,6 +201,8 @@ namespace NXOpen.Motion
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_save_graph_object_to_spreadsheet", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_save_graph_object_to_spreadsheet(IntPtr solution, IntPtr xGraph, System.Int32 numGraph, IntPtr[] yGraphs, System.Boolean showGraph, System.Boolean writeTime);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_save_graph_object_to_afu is built from its other declaration in this class
          /// <summary>
          /// The AFU export takes exactly one x graph and one y graph, each as a native pointer or
          /// zero, plus the file name as native text.
@@ -167,9 +210,13 @@ namespace NXOpen.Motion
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_save_graph_object_to_afu", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_save_graph_object_to_afu(IntPtr solution, IntPtr fileName, IntPtr xGraph, IntPtr yGraph);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_load_result is built from its other declaration in this class
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_load_result", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_load_result(IntPtr solution);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_review_result is built from its other declaration in this class
          /// <summary>
          /// The file name for this entry point is produced by ToLocaleString rather than ToText, so
          /// ReviewResult must release it with FreeLocaleString, not TextFree.
@@ -177,9 +224,12 @@ namespace NXOpen.Motion
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_review_result", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_review_result(IntPtr solution, IntPtr fileName);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.JA_MOTION_SOLUTION_export_solver_input_file is built from its other declaration in this class
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_export_solver_input_file", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_export_solver_input_file(IntPtr sol);
+#endif
          /// <summary>
          /// Plotting returns the created plot as a native pointer in pPlot. The two ints and the
          /// overlay flag go through exactly as the caller passed them.
@@ -238,11 +288,14 @@ namespace NXOpen.Motion
          [global::System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_clone_solution_from_simulation", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_SOLUTION_clone_solution_from_simulation(IntPtr solution, Tag simulationRun, out IntPtr cloneSolution);
+#if NXOPEN_REPEAT // repeat: MotionSolution.MotionSolution is built from its other declaration in this class
         /// <summary>
         /// Outside code can't construct this class. The clone methods obtain MotionSolution
         /// instances through NXObjectManager.Get instead.
         /// </summary>
         protected internal MotionSolution() { }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.initialize is built from its other declaration in this class
         /// <summary>
         /// Sets up the base object and then this object's three child collections. The public
         /// collection properties depend on this method having run.
@@ -261,6 +314,8 @@ namespace NXOpen.Motion
             graphs = new GraphObjectCollection(this);
             graphs.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.Animations is built from its other declaration in this class
         /// <summary>
         /// A group of <see cref="NXOpen.Motion.Animation"/> objects
         /// </summary>
@@ -272,6 +327,7 @@ namespace NXOpen.Motion
             // context.
             get { return animations; }
         }
+#endif
         /// <summary>
         /// A group of <see cref="NXOpen.Motion.ModelAndLoadPreProcess"/> objects
         /// </summary>
@@ -293,6 +349,7 @@ namespace NXOpen.Motion
             // and plot methods below take as arguments.
             get { return graphs; }
         }
+#if NXOPEN_REPEAT // repeat: MotionSolution.SolveNormalRunSolution is built from its other declaration in this class
         /// <summary>
         /// Starts a NormalRunSolution.
         /// <br> License requirements : None </br>
@@ -311,6 +368,7 @@ namespace NXOpen.Motion
             // received zero from its native call.
             if (result != 0) throw NXException.Create(result);
         }
+#endif
         /// <summary>
         /// Export the Eigenvector Animations to External Platform(physical testing machine).
         /// <br> License requirements : nx_vis_exttst ("NX Export Vibration to External Test Platform") </br>
@@ -323,6 +381,7 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_export_to_external_platform(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (result != 0) throw NXException.Create(result);
         }
+#if NXOPEN_REPEAT // repeat: MotionSolution.ExportMotionHostCosimMfiles is built from its other declaration in this class
         /// <summary>
         /// This method exports Motion or Simulation host cosimulation mfiles.
         /// This file can be run within Matlab through simulink environments
@@ -338,6 +397,8 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_export_motion_host_cosim_mfiles(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.EditRunsimulinkMfile is built from its other declaration in this class
         /// <summary>
         /// This method Edit RunSimulink.m file for Simulink cosimulation.
         /// <br> License requirements : nx_motion_cosim("Motion Co-Simulation For CAM") </br>
@@ -351,6 +412,8 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_edit_runsimulink_mfile(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.ExportSimulinkHostCosimMfiles is built from its other declaration in this class
         /// <summary>
         /// This method exports Motion or Simulation host cosimulation mfiles for simulink.
         /// This file can be run within Matlab through simulink environments
@@ -366,6 +429,8 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_export_simulink_host_cosim_mfiles(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.CalculateGrueblerCount is built from its other declaration in this class
         /// <summary>
         /// Calculate and return Gruebler count(degree of freedom) for the Mechanism Model associated with 
         /// the solution.
@@ -385,6 +450,8 @@ namespace NXOpen.Motion
             // count reaches the caller as it is.
             return grueblerCount;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.AddSuppressedObject is built from its other declaration in this class
         /// <summary>
         /// Suppress the current suppressible object that is provided as an input.
         /// <br> License requirements : None </br>
@@ -399,6 +466,8 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_add_suppressed_object(NXOpen.Utilities.JAM.Lookup(this.Tag), @object == null ? (Tag)0 : @object.Tag);
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.RemoveSuppressedObject is built from its other declaration in this class
         /// <summary>
         /// Unsuppress the current suppressable object that is provided as an input.
         /// <br> License requirements : None </br>
@@ -412,6 +481,8 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_remove_suppressed_object(NXOpen.Utilities.JAM.Lookup(this.Tag), @object == null ? (Tag)0 : @object.Tag);
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.RemoveSuppressedObject is built from its other declaration in this class
         /// <summary>
         /// Unsuppress the current suppressible object that is provided as an input.
         /// <br> License requirements : None </br>
@@ -427,6 +498,8 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_remove_suppressed_object(NXOpen.Utilities.JAM.Lookup(this.Tag), motionObject == null ? (Tag)0 : motionObject.Tag, forceOk);
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetIsSuppressed is built from its other declaration in this class
         /// <summary>
         /// Provide the suppression status for the current suppressible object.
         /// <br> License requirements : None </br>
@@ -444,6 +517,8 @@ namespace NXOpen.Motion
             // The flag read back is for the object queried together with this solution's pointer.
             return isSuppressed;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetName is built from its other declaration in this class
         /// <summary>
         /// Queries the name of the solution.
         /// <br> License requirements : None </br>
@@ -460,6 +535,8 @@ namespace NXOpen.Motion
             if (result != 0) throw NXException.Create(result);
             return NXOpen.Utilities.JAM.ToStringFromText(solutionName);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.SetName is built from its other declaration in this class
         /// <summary>
         /// To edit the solution except for an Analysis solution.
         /// <br> License requirements : None </br>
@@ -481,6 +558,8 @@ namespace NXOpen.Motion
             NXOpen.Utilities.JAM.TextFree(solutionName_jt);
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetAnimationControl is built from its other declaration in this class
         /// <summary>
         /// Queries animation control associated with the mechanism solution.
         /// <br> License requirements : None </br>
@@ -498,6 +577,8 @@ namespace NXOpen.Motion
             // throw InvalidCastException at this cast.
             return (AnimationControl)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(animationControl));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetArticulationControl is built from its other declaration in this class
         /// <summary>
         /// Queries the Articulation Control for the current solution.
         /// <br> License requirements : None </br>
@@ -513,6 +594,8 @@ namespace NXOpen.Motion
             // Resolved and cast in the same way as the animation control.
             return (ArticulationControl)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(articulationControl));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetSpreadsheetRunControl is built from its other declaration in this class
         /// <summary>
         /// Queries the SpreadsheetRunControl for the current solution.
         /// By default, each solution will have one SpreadsheetRunControl named "Position" which is used to control 
@@ -538,6 +621,8 @@ namespace NXOpen.Motion
             // NXException rather than as a null result.
             return (SpreadsheetRunControl)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(spreadsheetRunControl));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetLoadTransferControl is built from its other declaration in this class
         /// <summary>
         /// Query the LoadTransferControl for the current solution
         /// <br> License requirements : None </br>
@@ -552,6 +637,8 @@ namespace NXOpen.Motion
             if (result != 0) throw NXException.Create(result);
             return (LoadTransferControl)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(loadTransferControl));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetPostToolsControl is built from its other declaration in this class
         /// <summary>
         /// Query the PostToolsControl for the current solution.
         /// <br> License requirements : None </br>
@@ -568,6 +655,8 @@ namespace NXOpen.Motion
             if (result != 0) throw NXException.Create(result);
             return (PostToolsControl)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(loadTransferControl));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetEigenvectorAnimationControl is built from its other declaration in this class
         /// <summary>
         /// Query the Eigenvector AnimationControl.
         /// <br> License requirements : None </br>
@@ -583,6 +672,8 @@ namespace NXOpen.Motion
             // Resolved and cast to EigenvectorAnimationControl after the status check.
             return (EigenvectorAnimationControl)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(eigenvectorAnimationControl));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetStaticModeAnimationControl is built from its other declaration in this class
         /// <summary>
         /// Query the StaticModeAnimationControl.
         /// <br> License requirements : None </br>
@@ -598,6 +689,8 @@ namespace NXOpen.Motion
             // Resolved and cast to StaticModeAnimationControl after the status check.
             return (StaticModeAnimationControl)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(staticModeAnimationControl));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetGraphObjectResult is built from its other declaration in this class
         /// <summary>
         /// Get generated data and associated unit.
         /// <br> License requirements : None </br>
@@ -623,6 +716,8 @@ namespace NXOpen.Motion
             // control getters need.
             unit = (Unit)NXOpen.Utilities.NXObjectManager.Get(unit_ut);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.SaveGraphObjectToSpreadsheet is built from its other declaration in this class
         /// <summary>
         /// Saves the values of a set of graph objects to the simulation spreadsheet in NX.
         /// 
@@ -644,6 +739,8 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_save_graph_object_to_spreadsheet(NXOpen.Utilities.JAM.Lookup(this.Tag), xGraph == null ? IntPtr.Zero : NXOpen.Utilities.JAM.Lookup(xGraph.Tag), yGraphs.Length, NXOpen.Utilities.JAM.ToPointerArray(yGraphs), showGraph, writeTime);
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.SaveGraphObjectToAfu is built from its other declaration in this class
         /// <summary>
         /// Export the graph data to an AFU file.
         /// <br> License requirements : None </br>
@@ -662,6 +759,8 @@ namespace NXOpen.Motion
             NXOpen.Utilities.JAM.TextFree(fileName_jt);
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.LoadResult is built from its other declaration in this class
         /// <summary>
         /// Loads the mechanism result.
         /// <br> License requirements : None </br>
@@ -675,6 +774,8 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_load_result(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.ReviewResult is built from its other declaration in this class
         /// <summary>
         /// Review mechanism result.
         /// <br> License requirements : None </br>
@@ -693,6 +794,8 @@ namespace NXOpen.Motion
             NXOpen.Utilities.JAM.FreeLocaleString(fileName_jt);
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolution.ExportSolverInputFile is built from its other declaration in this class
         /// <summary>
         /// Export the solver input file.
         /// <br> License requirements : nx_motion_batch ("Motion Batch") </br>
@@ -706,6 +809,7 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_export_solver_input_file(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (result != 0) throw NXException.Create(result);
         }
+#endif
         /// <summary>
         /// Plot a graph in a viewport and File >Devices window.
         /// <br> License requirements : None </br>

@@ -5,7 +5,7 @@ namespace NXOpen.Motion
     /// defines solution properties, property files and output files for a motion
     /// solution. This class is used to modify a motion solution in a part.
     /// </summary>
-    public class MotionSolutionBuilder : EntityPropTableBuilder
+    public partial class MotionSolutionBuilder : EntityPropTableBuilder
     {
         [System.Runtime.InteropServices.DllImport("libumdmja", EntryPoint = "XJA_MOTION_SOLUTION_BUILDER_get_adams_solver_property", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_MOTION_SOLUTION_BUILDER_get_adams_solver_property(System.IntPtr builder, 

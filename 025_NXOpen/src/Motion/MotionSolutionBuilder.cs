@@ -20,9 +20,10 @@ namespace NXOpen.Motion
     /// Declares no fields of its own, so every property reads or writes state on the native builder
     /// reached through the inherited Tag, and two wrappers of the same Tag see the same values.
     /// </summary>
-    public class MotionSolutionBuilder : EntityPropTableBuilder
+    public partial class MotionSolutionBuilder : EntityPropTableBuilder
     {
         #region enum definitions
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.AssemblingMethod is built from its other declaration in this class
         /// <summary>
         /// None of these enums set explicit values, so each member's number is its position
         /// counting from zero: OneStage is 0 and TwoStages is 1. An enum passed to native code is
@@ -34,11 +35,15 @@ namespace NXOpen.Motion
             OneStage,
             TwoStages,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.RedundantConstraintCheck is built from its other declaration in this class
         public enum RedundantConstraintCheck
         {
             EveryTimeStep,
             BeginningOfSimulation,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.RedundancyCheck is built from its other declaration in this class
         public enum RedundancyCheck
         {
             /// <summary>
@@ -49,6 +54,8 @@ namespace NXOpen.Motion
             No,
             FullPivoting,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.UnitForce is built from its other declaration in this class
         public enum UnitForce
         {
             /// <summary>
@@ -61,6 +68,8 @@ namespace NXOpen.Motion
             Pound,
             Dyne,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.UnitLength is built from its other declaration in this class
         public enum UnitLength
         {
             Millimeter,
@@ -69,6 +78,8 @@ namespace NXOpen.Motion
             Inch,
             Foot,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.UnitMass is built from its other declaration in this class
         public enum UnitMass
         {
             Gram,
@@ -77,11 +88,13 @@ namespace NXOpen.Motion
             Slinch,
             Slug,
         }
+#endif
         public enum Objective
         {
             IntegratedSolve,
             ExportToExternalPlatform,
         }
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.SolutionTypes is built from its other declaration in this class
         /// <summary>
         /// This is the type marshaled in both directions by the SolutionType property, so Normal
         /// goes out as 0, Articulation as 1, Spreadsheet as 2 and Flexbody as 3.
@@ -93,6 +106,8 @@ namespace NXOpen.Motion
             Spreadsheet,
             Flexbody,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.StepTypeOption is built from its other declaration in this class
         public enum StepTypeOption
         {
             NumSteps,
@@ -100,6 +115,8 @@ namespace NXOpen.Motion
             PrintIntervalCurve,
             SpeedSweepDriver,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.GravityOption is built from its other declaration in this class
         public enum GravityOption
         {
             NoGravity,
@@ -107,71 +124,92 @@ namespace NXOpen.Motion
             UserDefinedComponent,
             UserDefinedVector,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.VehicleRoadHeightAdjustment is built from its other declaration in this class
         public enum VehicleRoadHeightAdjustment
         {
             None,
             Road,
             Vehicle,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.TimeSeriesFileNameFormat is built from its other declaration in this class
         public enum TimeSeriesFileNameFormat
         {
             OutputName,
             ResultOutputName,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.KinematicMethod is built from its other declaration in this class
         public enum KinematicMethod
         {
             SingleStep,
             MultiStep,
         }
+#endif
         public enum InverseDynamicMethod
         {
             SingleStep,
             MultiStep,
         }
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.StaticJacobianType is built from its other declaration in this class
         public enum StaticJacobianType
         {
             Finite,
             Exact,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.StaticSolverType is built from its other declaration in this class
         public enum StaticSolverType
         {
             Harwell,
             QrFull,
         }
+#endif
         public enum StaticSuspensionType
         {
             Dependent,
             Independent,
         }
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.ConstraintsOptimizationExcludeType is built from its other declaration in this class
         public enum ConstraintsOptimizationExcludeType
         {
             None,
             Select,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.DynamicIntegrationMethod is built from its other declaration in this class
         public enum DynamicIntegrationMethod
         {
             Bdf,
             Pece,
             Rbdf,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.DynamicInitialVelocityMethod is built from its other declaration in this class
         public enum DynamicInitialVelocityMethod
         {
             Qr,
             MoorePenrosePseudoInverse,
             MinimumKineticEnergy,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.DynamicSolverAcceleration is built from its other declaration in this class
         public enum DynamicSolverAcceleration
         {
             Banded,
             Harwell,
             Iterative,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.MatrixScaling is built from its other declaration in this class
         public enum MatrixScaling
         {
             Standard,
             Iterative,
         }
+#endif
         public enum RealTimeSystemType
         {
             Windows,
@@ -192,6 +230,7 @@ namespace NXOpen.Motion
             Dspace,
             Scalexio,
         }
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.OutputType is built from its other declaration in this class
         /// <summary>
         /// Nine members numbered 0 through 8, so None is 7 and BinaryAfterRun is 8; any new member
         /// must come after BinaryAfterRun to keep these numbers.
@@ -208,16 +247,22 @@ namespace NXOpen.Motion
             None,
             BinaryAfterRun,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.PrintMethod is built from its other declaration in this class
         public enum PrintMethod
         {
             Actual,
             Interpolated,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.WorkingDirectoryType is built from its other declaration in this class
         public enum WorkingDirectoryType
         {
             DramerelFolder,
             UserDefined,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.AnalysisTypes is built from its other declaration in this class
         /// <summary>
         /// This is the type marshaled by the AnalysisType property: Dynamic goes out as 0, Static
         /// as 1 and Control as 2.
@@ -228,9 +273,11 @@ namespace NXOpen.Motion
             Static,
             Control,
         }
+#endif
 
         #endregion
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_adams_solver_property is built from its other declaration in this class
         /// <summary>
         /// The EntryPoint string is what binds to the library export; the managed method name is
         /// private and can differ. Calls use the C calling convention, and
@@ -240,6 +287,8 @@ namespace NXOpen.Motion
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_get_adams_solver_property", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_get_adams_solver_property(IntPtr builder, out IntPtr adamsSolverProperty);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_set_adams_solver_property is built from its other declaration in this class
         /// <summary>
         /// Takes the property object as a raw native handle; the public setter passes IntPtr.Zero
         /// when given null.
@@ -247,6 +296,8 @@ namespace NXOpen.Motion
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_set_adams_solver_property", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_adams_solver_property(IntPtr builder, IntPtr adamsSolverProperty);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.AdamsSolverProperty is built from its other declaration in this class
         /// <summary>
         /// Represents Adams Solver Property
         /// </summary>
@@ -293,6 +344,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_analysis_type is built from its other declaration in this class
         /// <summary>
         /// The enum is marshaled as its underlying int, so the native side must use the same
         /// numbering as AnalysisTypes.
@@ -300,9 +353,13 @@ namespace NXOpen.Motion
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_get_analysis_type", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_get_analysis_type(IntPtr builder, out NXOpen.Motion.MotionSolutionBuilder.AnalysisTypes analysisType);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_set_analysis_type is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_set_analysis_type", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_analysis_type(IntPtr builder, NXOpen.Motion.MotionSolutionBuilder.AnalysisTypes analysisType);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.AnalysisType is built from its other declaration in this class
         /// <summary>
         /// Represents which analysis to do
         /// </summary>
@@ -337,6 +394,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_description is built from its other declaration in this class
         /// <summary>
         /// Returns the description as a native text buffer that JAM.ToStringFromText converts,
         /// unlike Name and SkipSteps, which use the locale conversion helpers.
@@ -344,9 +403,13 @@ namespace NXOpen.Motion
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_get_description", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_get_description(IntPtr builder, out IntPtr description);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_set_description is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_set_description", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_description(IntPtr builder, IntPtr description);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.Description is built from its other declaration in this class
         /// <summary>
         /// represents the description that user wrote on Description page of Solution dialog.
         /// </summary>
@@ -385,6 +448,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_gravity_value_expression is built from its other declaration in this class
         /// <summary>
         /// Only a getter entry point is declared, so GravityValueExpression has no setter and the
         /// Expression object cannot be replaced through this builder.
@@ -392,6 +457,8 @@ namespace NXOpen.Motion
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_get_gravity_value_expression", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_get_gravity_value_expression(IntPtr builder, out IntPtr gravityValueExp);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.GravityValueExpression is built from its other declaration in this class
         /// <summary>
         /// Represents Gravity Value Expression
         /// </summary>
@@ -414,6 +481,8 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(value));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_gravity_vector is built from its other declaration in this class
         /// <summary>
         /// Unlike the other object properties, the gravity vector crosses the boundary as an
         /// NXOpen.Tag rather than an IntPtr handle, so no JAM.Lookup is applied to it in either
@@ -422,9 +491,13 @@ namespace NXOpen.Motion
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_get_gravity_vector", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_get_gravity_vector(IntPtr builder, out NXOpen.Tag gravityVector);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_set_gravity_vector is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_set_gravity_vector", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_gravity_vector(IntPtr builder, NXOpen.Tag gravityVector);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.GravityVector is built from its other declaration in this class
         /// <summary>
         /// Represents Gravity Vector
         /// </summary>
@@ -459,6 +532,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_is_skip_step is built from its other declaration in this class
         /// <summary>
         /// The out bool is marshaled as a single byte (I1), so the native side writes one byte for
         /// the flag.
@@ -466,9 +541,13 @@ namespace NXOpen.Motion
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_get_is_skip_step", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_get_is_skip_step(IntPtr builder, [MarshalAs(UnmanagedType.I1)]out bool isSkipStep);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_set_is_skip_step is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_set_is_skip_step", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_is_skip_step(IntPtr builder, bool isSkipStep);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.IsSkipStep is built from its other declaration in this class
         /// <summary>
         /// Represents whether to skip some steps before writing result
         /// </summary>
@@ -503,6 +582,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_name is built from its other declaration in this class
         /// <summary>
         /// Name uses locale string conversion both ways: JAM.ToLocaleString to send and
         /// JAM.ToStringFromLocale to read.
@@ -510,9 +591,13 @@ namespace NXOpen.Motion
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_get_name", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_get_name(IntPtr builder, out IntPtr name);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_set_name is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_set_name", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_name(IntPtr builder, IntPtr name);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.Name is built from its other declaration in this class
         /// <summary>
         /// represents the name that user wrote on Name page of Solution dialog.
         /// </summary>
@@ -550,6 +635,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_recurdyn_solver_property is built from its other declaration in this class
         /// <summary>
         /// Follows the same handle pattern as AdamsSolverProperty: an IntPtr in both directions,
         /// resolved through JAM.Lookup and NXObjectManager.
@@ -557,9 +644,13 @@ namespace NXOpen.Motion
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_get_recurdyn_solver_property", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_get_recurdyn_solver_property(IntPtr builder, out IntPtr recurdynSolverProperty);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_set_recurdyn_solver_property is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_set_recurdyn_solver_property", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_recurdyn_solver_property(IntPtr builder, IntPtr recurdynSolverProperty);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.RecurdynSolverProperty is built from its other declaration in this class
         /// <summary>
         /// Represents recurdyn solver property
         /// </summary>
@@ -594,6 +685,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_skip_steps is built from its other declaration in this class
         /// <summary>
         /// SkipSteps is held as free text; the managed side does no parsing or format check, so an
         /// unaccepted string shows up only as a nonzero status from the native setter.
@@ -601,9 +694,13 @@ namespace NXOpen.Motion
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_get_skip_steps", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_get_skip_steps(IntPtr builder, out IntPtr skipSteps);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_set_skip_steps is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_set_skip_steps", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_skip_steps(IntPtr builder, IntPtr skipSteps);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.SkipSteps is built from its other declaration in this class
         /// <summary>
         /// Represents the steps that are not written into the result file
         /// </summary>
@@ -638,6 +735,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_solution_type is built from its other declaration in this class
         /// <summary>
         /// The out parameter is the SolutionTypes enum marshaled as an int, so the native numbering
         /// must match the member order declared above.
@@ -645,9 +744,13 @@ namespace NXOpen.Motion
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_get_solution_type", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_get_solution_type(IntPtr builder, out NXOpen.Motion.MotionSolutionBuilder.SolutionTypes solutionType);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_set_solution_type is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_set_solution_type", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_solution_type(IntPtr builder, NXOpen.Motion.MotionSolutionBuilder.SolutionTypes solutionType);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.SolutionType is built from its other declaration in this class
         /// <summary>
         /// represents the solution type of the Solution dialog.
         /// </summary>
@@ -679,6 +782,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_static_analysis is built from its other declaration in this class
         /// <summary>
         /// StaticAnalysis is a separate boolean from AnalysisType; setting one here does not change
         /// the other in managed code.
@@ -686,9 +791,13 @@ namespace NXOpen.Motion
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_get_static_analysis", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_get_static_analysis(IntPtr builder, [MarshalAs(UnmanagedType.I1)]out bool staticAnalysis);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_set_static_analysis is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_set_static_analysis", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_static_analysis(IntPtr builder, bool staticAnalysis);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.StaticAnalysis is built from its other declaration in this class
         /// <summary>
         /// Represents whether a static analysis is done
         /// </summary>
@@ -720,15 +829,21 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_step is built from its other declaration in this class
         /// <summary>
         /// The step count crosses the boundary as a plain 32-bit int in both directions.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_get_step", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_get_step(IntPtr builder, out int step);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_set_step is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_set_step", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_step(IntPtr builder, int step);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.Step is built from its other declaration in this class
         /// <summary>
         /// Represents how many steps need to be run
         /// </summary>
@@ -761,6 +876,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_time_expression is built from its other declaration in this class
         /// <summary>
         /// Only a getter is declared, so the end-time Expression cannot be replaced through this
         /// builder.
@@ -768,6 +885,8 @@ namespace NXOpen.Motion
         [System.Runtime.InteropServices.DllImport("libumdmja", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="XJA_MOTION_SOLUTION_BUILDER_get_time_expression", CharSet=System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_get_time_expression(IntPtr builder, out IntPtr timeExp);
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.TimeExpression is built from its other declaration in this class
         /// <summary>
         /// represents the end time that user wrote on Dialog
         /// </summary>
@@ -789,6 +908,8 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(value));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.MotionSolutionBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless and empty, with protected internal access, so only derived classes or code
         /// in the same assembly can construct it. Because the class has no fields, nothing needs
@@ -797,6 +918,8 @@ namespace NXOpen.Motion
         protected internal MotionSolutionBuilder()
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Adds nothing beyond the base initialization, since this class keeps no managed state of
         /// its own to prepare.
@@ -805,5 +928,6 @@ namespace NXOpen.Motion
         {
             base.initialize();
         }
+#endif
     }
 }

@@ -4,7 +4,7 @@ namespace NXOpen.Motion {
     /// simulation element plus the preferences object, all created by initialize and all sharing
     /// this manager's tag.
     /// </summary>
-    public class MotionManager : NXOpen.Utilities.NXRemotableObject {
+    public partial class MotionManager : NXOpen.Utilities.NXRemotableObject {
         
         /// <summary>
         /// The part this manager belongs to; its tag is the only identity the manager has, so every

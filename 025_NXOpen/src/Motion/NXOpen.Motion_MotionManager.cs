@@ -19,106 +19,227 @@ namespace NXOpen.Motion
     /// Derives from NXRemotableObject, whose initialize is run first in this class's initialize
     /// before any element collection is built.
     /// </summary>
-    public class MotionManager : NXRemotableObject
+    public partial class MotionManager : NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: MotionManager.analyticalContacts is built from its other declaration in this class
         /// <summary>
         /// Each field from here down is assigned once, in initialize, and nothing in this class
         /// assigns it again. They stay null between construction and that call, and the public
         /// getters hand the stored reference straight out without any check.
         /// </summary>
         private AnalyticalContactCollection analyticalContacts;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.analyticalContactPropertys is built from its other declaration in this class
         private AnalyticalContactPropertyCollection analyticalContactPropertys;
+#endif
         private AnimationVectorCollection animationVectors;
+#if NXOPEN_REPEAT // repeat: MotionManager.autoFlexProperties is built from its other declaration in this class
         private AutoFlexPropertyCollection autoFlexProperties;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.beamSections is built from its other declaration in this class
         private BaseSectionCollection beamSections;
+#endif
         private BearingCollection bearings;
         private BearingPropertyCollection bearingProperties;
+#if NXOPEN_REPEAT // repeat: MotionManager.beamForces is built from its other declaration in this class
         private BeamForceCollection beamForces;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.bodyContacts is built from its other declaration in this class
         private BodyContactCollection bodyContacts;
+#endif
         private BumpStopCollection bumpStops;
+#if NXOPEN_REPEAT // repeat: MotionManager.bushings is built from its other declaration in this class
         private BushingCollection bushings;
+#endif
         private CompoundJointCollection compoundJoints;
         /// <summary>
         /// Unlike its neighbours, this holds a single diagram object rather than a collection,
         /// though it is built and initialized the same way in initialize.
         /// </summary>
         private ControlBlockDiagram controlBlockDiagram;
+#if NXOPEN_REPEAT // repeat: MotionManager.controlInputs is built from its other declaration in this class
         private ControlInputCollection controlInputs;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.controlOperations is built from its other declaration in this class
         private ControlOperationCollection controlOperations;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.controlOutputs is built from its other declaration in this class
         private ControlOutputCollection controlOutputs;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.couplers is built from its other declaration in this class
         private CouplerCollection couplers;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.curveContacts is built from its other declaration in this class
         private CurveContactCollection curveContacts;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.curveOnCurves is built from its other declaration in this class
         private CurveOnCurveCollection curveOnCurves;
+#endif
         private CurveOperationDataSourceCollection curveOperationDataSources;
+#if NXOPEN_REPEAT // repeat: MotionManager.dampers is built from its other declaration in this class
         private DamperCollection dampers;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.discreteDrivetrains is built from its other declaration in this class
         private DiscreteDrivetrainCollection discreteDrivetrains;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.fieldDatas is built from its other declaration in this class
         private FieldDataCollection fieldDatas;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.flexBodies is built from its other declaration in this class
         private FlexBodyCollection flexBodies;
+#endif
         private FrictionCollection frictions;
+#if NXOPEN_REPEAT // repeat: MotionManager.gears is built from its other declaration in this class
         private GearCollection gears;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.gearContacts is built from its other declaration in this class
         private GearContactCollection gearContacts;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.generalCouplers is built from its other declaration in this class
         private GeneralCouplerCollection generalCouplers;
+#endif
         private GeneralSensorCollection generalSensors;
         private HydrodynamicBearingCollection hydrodynamicBearings;
+#if NXOPEN_REPEAT // repeat: MotionManager.initialConditions is built from its other declaration in this class
         private InitialConditionCollection initialConditions;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.joints is built from its other declaration in this class
         private JointCollection joints;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.jointDrivers is built from its other declaration in this class
         private JointDriverCollection jointDrivers;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.links is built from its other declaration in this class
         private LinkCollection links;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.linkCouplers is built from its other declaration in this class
         private LinkCouplerCollection linkCouplers;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.linkDrivers is built from its other declaration in this class
         private LinkDriverCollection linkDrivers;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.loadTransfers is built from its other declaration in this class
         private LoadTransferCollection loadTransfers;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.mechatronics is built from its other declaration in this class
         private MechatronicsCollection mechatronics;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.m_owner is built from its other declaration in this class
         /// <summary>
         /// The owning part. Tag reads through it on every access, so this must be non-null for Tag
         /// to work; a null owner makes Tag throw NullReferenceException.
         /// </summary>
         private Part m_owner;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.preferences is built from its other declaration in this class
         /// <summary>
         /// Preferences object, not a collection. It is constructed with this manager and
         /// initialized in the middle of the sequence in initialize, between gear contacts and
         /// bearings.
         /// </summary>
         private MotionPreferences preferences;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.motionSensors is built from its other declaration in this class
         private MotionSensorCollection motionSensors;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.motionSolutions is built from its other declaration in this class
         private MotionSolutionCollection motionSolutions;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.plantInputs is built from its other declaration in this class
         private PlantInputCollection plantInputs;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.plantOutputs is built from its other declaration in this class
         private PlantOutputCollection plantOutputs;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.pMDCMotors is built from its other declaration in this class
         private PMDCMotorCollection pMDCMotors;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.pointOnCurves is built from its other declaration in this class
         private PointOnCurveCollection pointOnCurves;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.pointOnSurfaces is built from its other declaration in this class
         private PointOnSurfaceCollection pointOnSurfaces;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.resultMeasures is built from its other declaration in this class
         private ResultMeasureCollection resultMeasures;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.roads is built from its other declaration in this class
         private RoadCollection roads;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.scalarForces is built from its other declaration in this class
         private ScalarForceCollection scalarForces;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.scalarTorques is built from its other declaration in this class
         private ScalarTorqueCollection scalarTorques;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.signalCharts is built from its other declaration in this class
         private SignalChartCollection signalCharts;
+#endif
         /// <summary>
         /// Single solution manager object, created near the end of initialize, after the animation
         /// vectors and before the hydrodynamic bearings.
         /// </summary>
         private SolutionManagerObject solutionManager;
+#if NXOPEN_REPEAT // repeat: MotionManager.solutionStops is built from its other declaration in this class
         private SolutionStopCollection solutionStops;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.springs is built from its other declaration in this class
         private SpringCollection springs;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.springDampers is built from its other declaration in this class
         private SpringDamperCollection springDampers;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.splineBeams is built from its other declaration in this class
         private SplineBeamCollection splineBeams;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.splineBeamProperties is built from its other declaration in this class
         private SplineBeamPropertyCollection splineBeamProperties;
+#endif
         private StandaloneDriverCollection standaloneDrivers;
+#if NXOPEN_REPEAT // repeat: MotionManager.submechanismPositioners is built from its other declaration in this class
         private SubmechanismPositionerCollection submechanismPositioners;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.suspensionReportingElements is built from its other declaration in this class
         private SuspensionReportingCollection suspensionReportingElements;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.textBasedElements is built from its other declaration in this class
         private TextBasedElementCollection textBasedElements;
+#endif
         private ThreePointForceCollection threePointForces;
         private ThreePointTorqueCollection threePointTorques;
+#if NXOPEN_REPEAT // repeat: MotionManager.tires is built from its other declaration in this class
         private TireCollection tires;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.tirePropertiesBasic is built from its other declaration in this class
         private TirePropertyBasicCollection tirePropertiesBasic;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.tirePropertiesCd is built from its other declaration in this class
         private TirePropertyCdCollection tirePropertiesCd;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.tirePropertiesFt is built from its other declaration in this class
         private TirePropertyFtCollection tirePropertiesFt;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.tirePropertiesMFTyreAndMFSwift is built from its other declaration in this class
         private TirePropertyMFTyreAndMFSwiftCollection tirePropertiesMFTyreAndMFSwift;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.tirePropertiesMotorcycle is built from its other declaration in this class
         private TirePropertyMotorcycleCollection tirePropertiesMotorcycle;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.tirePropertiesNonInertial is built from its other declaration in this class
         private TirePropertyNonInertialCollection tirePropertiesNonInertial;
+#endif
         private UserDefinedForceCollection userDefinedForces;
+#if NXOPEN_REPEAT // repeat: MotionManager.vectorForces is built from its other declaration in this class
         private VectorForceCollection vectorForces;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.vectorTorques is built from its other declaration in this class
         private VectorTorqueCollection vectorTorques;
+#endif
+#if NXOPEN_REPEAT // repeat: MotionManager.vehicleReportingElements is built from its other declaration in this class
         private VehicleReportingCollection vehicleReportingElements;
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.MotionManager is built from its other declaration in this class
         /// <summary>
         /// Does no native work and builds none of the element objects. Because it is protected
         /// internal, code outside this assembly can only reach it through a derived class, and
@@ -128,6 +249,7 @@ namespace NXOpen.Motion
         {
             this.m_owner = owner;
         }
+#endif
 
         /// <summary>
         /// Native entry point in the libumdmja library, using the C calling convention. It returns
@@ -137,6 +259,7 @@ namespace NXOpen.Motion
         /// </summary>
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_MANAGER_get_udf_description_manager_builder", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_MANAGER_get_udf_description_manager_builder(Tag tagPart, IntPtr persistedObject, out IntPtr udfManagerBuilder);
+#if NXOPEN_REPEAT // repeat: MotionManager.initialize is built from its other declaration in this class
         /// <summary>
         /// Builds every element object in a fixed order, pairing each construction with an
         /// immediate call to that object's initialize. If any constructor or initialize throws,
@@ -309,6 +432,7 @@ namespace NXOpen.Motion
             this.hydrodynamicBearings = new HydrodynamicBearingCollection(this);
             this.hydrodynamicBearings.initialize();
         }
+#endif
 
         /// <summary>
         /// Asks the engine for a builder tied to this manager's part. The persisted description
@@ -339,6 +463,7 @@ namespace NXOpen.Motion
             return (UdfDescriptionManagerBuilder)NXObjectManager.Get(JAM.Lookup(udfManagerBuilder));
         }
 
+#if NXOPEN_REPEAT // repeat: MotionManager.AnalyticalContacts is built from its other declaration in this class
         /// <summary>
         /// Like every getter below, this only returns the field set in initialize, so it is null if
         /// called before initialize.
@@ -350,7 +475,9 @@ namespace NXOpen.Motion
                 return this.analyticalContacts;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.AnalyticalContactPropertys is built from its other declaration in this class
         public AnalyticalContactPropertyCollection AnalyticalContactPropertys
         {
             get
@@ -358,6 +485,7 @@ namespace NXOpen.Motion
                 return this.analyticalContactPropertys;
             }
         }
+#endif
 
         public AnimationVectorCollection AnimationVectors
         {
@@ -367,6 +495,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MotionManager.AutoFlexProperties is built from its other declaration in this class
         public AutoFlexPropertyCollection AutoFlexProperties
         {
             get
@@ -374,7 +503,9 @@ namespace NXOpen.Motion
                 return this.autoFlexProperties;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.BeamSections is built from its other declaration in this class
         public BaseSectionCollection BeamSections
         {
             get
@@ -382,6 +513,7 @@ namespace NXOpen.Motion
                 return this.beamSections;
             }
         }
+#endif
 
         public BearingCollection Bearings
         {
@@ -399,6 +531,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MotionManager.BeamForces is built from its other declaration in this class
         public BeamForceCollection BeamForces
         {
             get
@@ -406,7 +539,9 @@ namespace NXOpen.Motion
                 return this.beamForces;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.BodyContacts is built from its other declaration in this class
         public BodyContactCollection BodyContacts
         {
             get
@@ -414,6 +549,7 @@ namespace NXOpen.Motion
                 return this.bodyContacts;
             }
         }
+#endif
 
         public BumpStopCollection BumpStops
         {
@@ -423,6 +559,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MotionManager.Bushings is built from its other declaration in this class
         public BushingCollection Bushings
         {
             get
@@ -430,6 +567,7 @@ namespace NXOpen.Motion
                 return this.bushings;
             }
         }
+#endif
 
         public CompoundJointCollection CompoundJoints
         {
@@ -451,6 +589,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MotionManager.ControlInputs is built from its other declaration in this class
         public ControlInputCollection ControlInputs
         {
             get
@@ -458,7 +597,9 @@ namespace NXOpen.Motion
                 return this.controlInputs;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.ControlOperations is built from its other declaration in this class
         public ControlOperationCollection ControlOperations
         {
             get
@@ -466,7 +607,9 @@ namespace NXOpen.Motion
                 return this.controlOperations;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.ControlOutputs is built from its other declaration in this class
         public ControlOutputCollection ControlOutputs
         {
             get
@@ -474,7 +617,9 @@ namespace NXOpen.Motion
                 return this.controlOutputs;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.Couplers is built from its other declaration in this class
         public CouplerCollection Couplers
         {
             get
@@ -482,7 +627,9 @@ namespace NXOpen.Motion
                 return this.couplers;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.CurveContacts is built from its other declaration in this class
         public CurveContactCollection CurveContacts
         {
             get
@@ -490,7 +637,9 @@ namespace NXOpen.Motion
                 return this.curveContacts;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.CurveOnCurves is built from its other declaration in this class
         public CurveOnCurveCollection CurveOnCurves
         {
             get
@@ -498,6 +647,7 @@ namespace NXOpen.Motion
                 return this.curveOnCurves;
             }
         }
+#endif
 
         public CurveOperationDataSourceCollection CurveOperationDataSources
         {
@@ -507,6 +657,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MotionManager.Dampers is built from its other declaration in this class
         public DamperCollection Dampers
         {
             get
@@ -514,7 +665,9 @@ namespace NXOpen.Motion
                 return this.dampers;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.DiscreteDrivetrains is built from its other declaration in this class
         public DiscreteDrivetrainCollection DiscreteDrivetrains
         {
             get
@@ -522,7 +675,9 @@ namespace NXOpen.Motion
                 return this.discreteDrivetrains;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.FieldDatas is built from its other declaration in this class
         public FieldDataCollection FieldDatas
         {
             get
@@ -530,7 +685,9 @@ namespace NXOpen.Motion
                 return this.fieldDatas;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.FlexBodies is built from its other declaration in this class
         public FlexBodyCollection FlexBodies
         {
             get
@@ -538,6 +695,7 @@ namespace NXOpen.Motion
                 return this.flexBodies;
             }
         }
+#endif
 
         public FrictionCollection Frictions
         {
@@ -547,6 +705,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MotionManager.Gears is built from its other declaration in this class
         public GearCollection Gears
         {
             get
@@ -554,7 +713,9 @@ namespace NXOpen.Motion
                 return this.gears;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.GearContacts is built from its other declaration in this class
         public GearContactCollection GearContacts
         {
             get
@@ -562,7 +723,9 @@ namespace NXOpen.Motion
                 return this.gearContacts;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.GeneralCouplers is built from its other declaration in this class
         public GeneralCouplerCollection GeneralCouplers
         {
             get
@@ -570,6 +733,7 @@ namespace NXOpen.Motion
                 return this.generalCouplers;
             }
         }
+#endif
 
         public GeneralSensorCollection GeneralSensors
         {
@@ -587,6 +751,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MotionManager.InitialConditions is built from its other declaration in this class
         public InitialConditionCollection InitialConditions
         {
             get
@@ -594,7 +759,9 @@ namespace NXOpen.Motion
                 return this.initialConditions;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.Joints is built from its other declaration in this class
         /// <summary>
         /// Returns the joint collection, one of the first two objects initialize creates.
         /// </summary>
@@ -605,7 +772,9 @@ namespace NXOpen.Motion
                 return this.joints;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.JointDrivers is built from its other declaration in this class
         public JointDriverCollection JointDrivers
         {
             get
@@ -613,7 +782,9 @@ namespace NXOpen.Motion
                 return this.jointDrivers;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.Links is built from its other declaration in this class
         public LinkCollection Links
         {
             get
@@ -621,7 +792,9 @@ namespace NXOpen.Motion
                 return this.links;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.LinkCouplers is built from its other declaration in this class
         public LinkCouplerCollection LinkCouplers
         {
             get
@@ -629,7 +802,9 @@ namespace NXOpen.Motion
                 return this.linkCouplers;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.LinkDrivers is built from its other declaration in this class
         public LinkDriverCollection LinkDrivers
         {
             get
@@ -637,7 +812,9 @@ namespace NXOpen.Motion
                 return this.linkDrivers;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.LoadTransfers is built from its other declaration in this class
         public LoadTransferCollection LoadTransfers
         {
             get
@@ -645,7 +822,9 @@ namespace NXOpen.Motion
                 return this.loadTransfers;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.Mechatronics is built from its other declaration in this class
         public MechatronicsCollection Mechatronics
         {
             get
@@ -653,7 +832,9 @@ namespace NXOpen.Motion
                 return this.mechatronics;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.Tag is built from its other declaration in this class
         /// <summary>
         /// Not stored on the manager: it is read from the owning part each time, so it always
         /// matches that part's current tag. Native calls made through this manager rely on it.
@@ -665,7 +846,9 @@ namespace NXOpen.Motion
                 return this.m_owner.Tag;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.Preferences is built from its other declaration in this class
         /// <summary>
         /// Returns the preferences object built in initialize; there is one per manager.
         /// </summary>
@@ -676,7 +859,9 @@ namespace NXOpen.Motion
                 return this.preferences;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.MotionSensors is built from its other declaration in this class
         public MotionSensorCollection MotionSensors
         {
             get
@@ -684,7 +869,9 @@ namespace NXOpen.Motion
                 return this.motionSensors;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.MotionSolutions is built from its other declaration in this class
         public MotionSolutionCollection MotionSolutions
         {
             get
@@ -692,7 +879,9 @@ namespace NXOpen.Motion
                 return this.motionSolutions;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.PlantInputs is built from its other declaration in this class
         public PlantInputCollection PlantInputs
         {
             get
@@ -700,7 +889,9 @@ namespace NXOpen.Motion
                 return this.plantInputs;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.PlantOutputs is built from its other declaration in this class
         public PlantOutputCollection PlantOutputs
         {
             get
@@ -708,7 +899,9 @@ namespace NXOpen.Motion
                 return this.plantOutputs;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.PMDCMotors is built from its other declaration in this class
         public PMDCMotorCollection PMDCMotors
         {
             get
@@ -716,7 +909,9 @@ namespace NXOpen.Motion
                 return this.pMDCMotors;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.PointOnCurves is built from its other declaration in this class
         public PointOnCurveCollection PointOnCurves
         {
             get
@@ -724,7 +919,9 @@ namespace NXOpen.Motion
                 return this.pointOnCurves;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.PointOnSurfaces is built from its other declaration in this class
         public PointOnSurfaceCollection PointOnSurfaces
         {
             get
@@ -732,7 +929,9 @@ namespace NXOpen.Motion
                 return this.pointOnSurfaces;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.ResultMeasures is built from its other declaration in this class
         public ResultMeasureCollection ResultMeasures
         {
             get
@@ -740,7 +939,9 @@ namespace NXOpen.Motion
                 return this.resultMeasures;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.Roads is built from its other declaration in this class
         public RoadCollection Roads
         {
             get
@@ -748,7 +949,9 @@ namespace NXOpen.Motion
                 return this.roads;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.ScalarForces is built from its other declaration in this class
         public ScalarForceCollection ScalarForces
         {
             get
@@ -756,7 +959,9 @@ namespace NXOpen.Motion
                 return this.scalarForces;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.ScalarTorques is built from its other declaration in this class
         public ScalarTorqueCollection ScalarTorques
         {
             get
@@ -764,7 +969,9 @@ namespace NXOpen.Motion
                 return this.scalarTorques;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.SignalCharts is built from its other declaration in this class
         public SignalChartCollection SignalCharts
         {
             get
@@ -772,6 +979,7 @@ namespace NXOpen.Motion
                 return this.signalCharts;
             }
         }
+#endif
 
         /// <summary>
         /// Returns the one solution manager object created in initialize, not a collection of
@@ -785,6 +993,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MotionManager.SolutionStops is built from its other declaration in this class
         public SolutionStopCollection SolutionStops
         {
             get
@@ -792,7 +1001,9 @@ namespace NXOpen.Motion
                 return this.solutionStops;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.Springs is built from its other declaration in this class
         public SpringCollection Springs
         {
             get
@@ -800,7 +1011,9 @@ namespace NXOpen.Motion
                 return this.springs;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.SpringDampers is built from its other declaration in this class
         public SpringDamperCollection SpringDampers
         {
             get
@@ -808,7 +1021,9 @@ namespace NXOpen.Motion
                 return this.springDampers;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.SplineBeams is built from its other declaration in this class
         public SplineBeamCollection SplineBeams
         {
             get
@@ -816,7 +1031,9 @@ namespace NXOpen.Motion
                 return this.splineBeams;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.SplineBeamProperties is built from its other declaration in this class
         public SplineBeamPropertyCollection SplineBeamProperties
         {
             get
@@ -824,6 +1041,7 @@ namespace NXOpen.Motion
                 return this.splineBeamProperties;
             }
         }
+#endif
 
         public StandaloneDriverCollection StandaloneDrivers
         {
@@ -833,6 +1051,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MotionManager.SubmechanismPositioners is built from its other declaration in this class
         public SubmechanismPositionerCollection SubmechanismPositioners
         {
             get
@@ -840,7 +1059,9 @@ namespace NXOpen.Motion
                 return this.submechanismPositioners;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.SuspensionReportingElements is built from its other declaration in this class
         public SuspensionReportingCollection SuspensionReportingElements
         {
             get
@@ -848,7 +1069,9 @@ namespace NXOpen.Motion
                 return this.suspensionReportingElements;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.TextBasedElements is built from its other declaration in this class
         public TextBasedElementCollection TextBasedElements
         {
             get
@@ -856,6 +1079,7 @@ namespace NXOpen.Motion
                 return this.textBasedElements;
             }
         }
+#endif
 
         public ThreePointForceCollection ThreePointForces
         {
@@ -873,6 +1097,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MotionManager.Tires is built from its other declaration in this class
         /// <summary>
         /// The tire collection is separate from the six tire property collections exposed further
         /// down, each of which has its own getter and field.
@@ -884,7 +1109,9 @@ namespace NXOpen.Motion
                 return this.tires;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.TirePropertiesBasic is built from its other declaration in this class
         public TirePropertyBasicCollection TirePropertiesBasic
         {
             get
@@ -892,7 +1119,9 @@ namespace NXOpen.Motion
                 return this.tirePropertiesBasic;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.TirePropertiesCd is built from its other declaration in this class
         public TirePropertyCdCollection TirePropertiesCd
         {
             get
@@ -900,7 +1129,9 @@ namespace NXOpen.Motion
                 return this.tirePropertiesCd;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.TirePropertiesFt is built from its other declaration in this class
         public TirePropertyFtCollection TirePropertiesFt
         {
             get
@@ -908,7 +1139,9 @@ namespace NXOpen.Motion
                 return this.tirePropertiesFt;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.TirePropertiesMFTyreAndMFSwift is built from its other declaration in this class
         /// <summary>
         /// Returns the tire property collection whose field and type name are kept exactly as
         /// declared.
@@ -920,7 +1153,9 @@ namespace NXOpen.Motion
                 return this.tirePropertiesMFTyreAndMFSwift;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.TirePropertiesMotorcycle is built from its other declaration in this class
         public TirePropertyMotorcycleCollection TirePropertiesMotorcycle
         {
             get
@@ -928,7 +1163,9 @@ namespace NXOpen.Motion
                 return this.tirePropertiesMotorcycle;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.TirePropertiesNonInertial is built from its other declaration in this class
         public TirePropertyNonInertialCollection TirePropertiesNonInertial
         {
             get
@@ -936,6 +1173,7 @@ namespace NXOpen.Motion
                 return this.tirePropertiesNonInertial;
             }
         }
+#endif
 
         public UserDefinedForceCollection UserDefinedForces
         {
@@ -945,6 +1183,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MotionManager.VectorForces is built from its other declaration in this class
         public VectorForceCollection VectorForces
         {
             get
@@ -952,7 +1191,9 @@ namespace NXOpen.Motion
                 return this.vectorForces;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.VectorTorques is built from its other declaration in this class
         public VectorTorqueCollection VectorTorques
         {
             get
@@ -960,7 +1201,9 @@ namespace NXOpen.Motion
                 return this.vectorTorques;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionManager.VehicleReportingElements is built from its other declaration in this class
         /// <summary>
         /// Last getter; like the rest, it returns a reference that initialize sets and nothing in
         /// this class replaces.
@@ -972,5 +1215,6 @@ namespace NXOpen.Motion
                 return this.vehicleReportingElements;
             }
         }
+#endif
     }
 }

@@ -66,7 +66,7 @@ namespace NXOpen.Motion
         /// list1Size elements. An empty native list gives a count of 0 and therefore an empty
         /// array.
         /// </summary>
-        public NXOpen.Motion.DisplayableObject[] GetList1()
+        public NXOpen.DisplayableObject[] GetList1()
         {
             NXOpen.Utilities.JAM.StartCall("mechanisms");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -77,7 +77,7 @@ namespace NXOpen.Motion
             {
                 throw NXException.Create(__result);
             }
-            return (NXOpen.Motion.DisplayableObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(DisplayableObject), list1Size, list1);
+            return (NXOpen.DisplayableObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(DisplayableObject), list1Size, list1);
         }
 
 
@@ -86,7 +86,7 @@ namespace NXOpen.Motion
         /// Sends the whole array in one call. list1.Length is read first, so a null array throws
         /// NullReferenceException before anything reaches the native side.
         /// </summary>
-        public void SetList1(NXOpen.Motion.DisplayableObject[] list1)
+        public void SetList1(NXOpen.DisplayableObject[] list1)
         {
             NXOpen.Utilities.JAM.StartCall("mechanisms");
             NXOpen.Utilities.JAM.SetLicenseContext();

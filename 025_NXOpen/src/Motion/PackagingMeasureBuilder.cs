@@ -322,7 +322,7 @@ namespace NXOpen.Motion
                 }
                 // The direction Tag is resolved the same way as the geometry Tag and cast to
                 // Direction.
-                sourceGeometryData[i].Direction = (NXOpen.Motion.Direction)NXOpen.Utilities.NXObjectManager.Get((Tag)Marshal.ReadInt32(ptr, (int)Marshal.OffsetOf(typeof(_GeometryData), "direction")));
+                sourceGeometryData[i].Direction = (NXOpen.Direction)NXOpen.Utilities.NXObjectManager.Get((Tag)Marshal.ReadInt32(ptr, (int)Marshal.OffsetOf(typeof(_GeometryData), "direction")));
                 // Moves to the next element. With a stride of size, element 2 starts at the buffer
                 // start plus 2 × size.
                 ptr = IntPtr.Add(ptr, size);
@@ -409,7 +409,7 @@ namespace NXOpen.Motion
                     targetGeometryData[i].Vector.Z = BitConverter.Int64BitsToDouble(Marshal.ReadInt64((IntPtr)vectorPtr, (int)Marshal.OffsetOf(typeof(NXOpen.Vector3d), "Z")));
                 }
                 // The direction Tag is resolved and cast to Direction.
-                targetGeometryData[i].Direction = (NXOpen.Motion.Direction)NXOpen.Utilities.NXObjectManager.Get((Tag)Marshal.ReadInt32(ptr, (int)Marshal.OffsetOf(typeof(_GeometryData), "direction")));
+                targetGeometryData[i].Direction = (NXOpen.Direction)NXOpen.Utilities.NXObjectManager.Get((Tag)Marshal.ReadInt32(ptr, (int)Marshal.OffsetOf(typeof(_GeometryData), "direction")));
                 // Advances by one stride; element i starts at the buffer start plus i × size.
                 ptr = IntPtr.Add(ptr, size);
             }

@@ -12,7 +12,6 @@ using System.Runtime.InteropServices;
 using System.Security;
 using NXOpen;
 using NXOpen.Utilities;
-using NXOpen.XYPlotting;
 namespace NXOpen.Motion
 {
     /// <summary>
@@ -318,7 +317,7 @@ namespace NXOpen.Motion
         /// <summary>
         /// An attribute to control the point of the point-on-curve.
         /// </summary>
-        public NXOpen.Motion.Point Point
+        public NXOpen.Point Point
         {
             // The native call hands back a Tag, which NXObjectManager.Get resolves without
             // JAM.Lookup.
@@ -331,13 +330,13 @@ namespace NXOpen.Motion
                 if (status != 0) throw NXException.Create ( status );
                 // No type name is given, so the cast throws InvalidCastException if the Tag
                 // resolves to something other than a Motion.Point.
-                return (NXOpen.Motion.Point)NXObjectManager.Get ( point_temp );
+                return (NXOpen.Point)NXObjectManager.Get ( point_temp );
             }
             set
             {
                  JAM.StartCall("mechanisms");
                  JAM.SetLicenseContext();
-                 NXOpen.Motion.Point value_temp = value;
+                 NXOpen.Point value_temp = value;
                  // A null Point is sent as Tag.Null. The cast to object forces a plain reference
                  // test for null, so no == overload on Point takes part.
                  int status = ( JA_POINT_ON_CURVE_BUILDER_set_point (JAM.Lookup(this.Tag), (object)value_temp == null ? Tag.Null : value_temp.Tag) );

@@ -6,7 +6,6 @@
 using System.Security;
 using NXOpen;
 using NXOpen.Utilities;
-using NXOpen.XYPlotting;
 namespace NXOpen.Motion
 {
     ///<summary>

@@ -12,7 +12,7 @@ namespace NXOpen.Motion
     /// <summary>
     /// Post Process
     /// </summary>
-    public class PostProcess: NXOpen.Utilities.NXRemotableObject
+    public partial class PostProcess: NXOpen.Utilities.NXRemotableObject
     {
         /// <summary>
         /// This field is set only in the constructor and supplies the Tag exposed by this class. A

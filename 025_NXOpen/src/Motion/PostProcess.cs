@@ -22,13 +22,16 @@ namespace NXOpen.Motion
     /// an instance handle to native code, so their settings are not tied to a particular
     /// PostProcess object.
     /// </summary>
-    public class PostProcess : NXRemotableObject
+    public partial class PostProcess : NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: PostProcess.m_owner is built from its other declaration in this class
         /// <summary>
         /// Set once by the constructor and read only by the Tag property.
         /// </summary>
         private MotionSession m_owner;
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_capture_arrangement is built from its other declaration in this class
         /// <summary>
         /// Each extern returns an int status, and the wrappers treat zero as success and throw for
         /// any other value. Strings cross as IntPtr buffers that the wrappers build and free
@@ -37,6 +40,8 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint="X0JA_MOTION_POST_PROCESS_capture_arrangement", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_capture_arrangement(IntPtr arrangementName, int animationStep, out Tag assemblyArrangement);
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_capture_arrangement is built from its other declaration in this class
         /// <summary>
         /// Shares the C# name of the extern above but binds to a different entry point and takes an
         /// extra arrangementType before the step. The compiler chooses between the two by argument
@@ -45,6 +50,8 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint="X1JA_MOTION_POST_PROCESS_capture_arrangement", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_capture_arrangement(IntPtr arrangementName, int arrangementType, int animationStep, out Tag assemblyArrangement);
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_CreateEnvelope is built from its other declaration in this class
         /// <summary>
         /// The three count-and-pointer out pairs come back as raw native buffers, and
         /// CreateEnvelope turns each pair into an NXObject array. The tolerance struct is passed by
@@ -54,60 +61,86 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_CreateEnvelope", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_CreateEnvelope(Tag tPostControl, Tag destinationPart, bool addToRefSets, Tag referenceFrameObj, int numSourceObj, Tag[] sourceObjs, int stepFrom, int stepTo, ref EnvelopeTolerance toleranceSetting, out int numSweptBody, out IntPtr sweptBodies, out int numSkipedObj, out IntPtr skipedObj, out int numFailedObj, out IntPtr failedObjs, [MarshalAs(UnmanagedType.U1)] out bool aborted);
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_create_sequence is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_create_sequence", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_create_sequence(IntPtr sequenceName, out Tag sequenceTag);
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_ExportAnimationToTeamcenter is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_ExportAnimationToTeamcenter", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_ExportAnimationToTeamcenter(Tag motionPart, IntPtr snapShotName);
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_export_real_time_movie is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_export_real_time_movie", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_export_real_time_movie(IntPtr movieName);
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_export_to_movie is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_export_to_movie", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_export_to_movie(IntPtr movieName);
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_explode_mechanism is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_explode_mechanism", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_explode_mechanism(IntPtr explosionName, out Tag explosionTag);
+#endif
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_get_animation_speed_control_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_get_animation_speed_control_type(out AnimationSpeedControlType speedControlType);
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_get_interference_option is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_get_interference_option", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_get_interference_option([MarshalAs(UnmanagedType.U1)] out bool interferenceOn);
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_get_measure_option is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_get_measure_option", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_get_measure_option([MarshalAs(UnmanagedType.U1)] out bool measureOn);
+#endif
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_get_real_time_animation_speed_factor", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_get_real_time_animation_speed_factor(out double speedFactor);
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_get_rigid_only_animation", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_get_rigid_only_animation([MarshalAs(UnmanagedType.U1)] out bool rigidOnlyAnimation);
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_get_speed is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_get_speed", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_get_speed(out int speed);
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_get_stop_on_event_option is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_get_stop_on_event_option", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_get_stop_on_event_option([MarshalAs(UnmanagedType.U1)] out bool stopOnEventOn);
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_get_trace_option is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_get_trace_option", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_get_trace_option([MarshalAs(UnmanagedType.U1)] out bool traceOn);
+#endif
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_GetSolverPerformanceReport", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_GetSolverPerformanceReport(Tag motionPart, out IntPtr solverPerformanceReport);
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_list_interference is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_list_interference", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_list_interference();
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_list_measure is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_list_measure", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_list_measure();
+#endif
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_print_sequence", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_print_sequence(Tag sequenceTag);
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_RefreshFunctionPlots", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_RefreshFunctionPlots(Tag motionPart);
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_register_user_button is built from its other declaration in this class
         /// <summary>
         /// The callback parameter has a delegate type, so the marshaller hands native code a
         /// function pointer. That pointer is valid only while the delegate object stays alive,
@@ -116,39 +149,57 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_register_user_button", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_register_user_button(IntPtr buttonName, IntPtr buttonTips, IntPtr buttonMenuScriptName, _UserFunctionBeforeDialogDestroy functionBeforeUIDestroy);
+#endif
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_set_animation_speed_control_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_set_animation_speed_control_type(AnimationSpeedControlType speedControlType);
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_set_interference_option is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_set_interference_option", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_set_interference_option(bool interferenceOn);
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_set_measure_option is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_set_measure_option", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_set_measure_option(bool measureOn);
+#endif
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_set_real_time_animation_speed_factor", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_set_real_time_animation_speed_factor(double speedFactor);
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_set_rigid_only_animation", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_set_rigid_only_animation(bool rigidOnlyAnimation);
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_set_speed is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_set_speed", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_set_speed(int speed);
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_set_stop_on_event_option is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_set_stop_on_event_option", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_set_stop_on_event_option(bool stopOnEventOn);
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_set_trace_option is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_set_trace_option", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_set_trace_option(bool traceOn);
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_trace_current_position is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_trace_current_position", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_trace_current_position();
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_trace_entire_mechanism is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_trace_entire_mechanism", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_trace_entire_mechanism();
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.JA_MOTION_POST_PROCESS_trace_intersection_curve is built from its other declaration in this class
         [DllImport("libumdmja", EntryPoint="XJA_MOTION_POST_PROCESS_trace_intersection_curve", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_MOTION_POST_PROCESS_trace_intersection_curve();
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.PostProcess is built from its other declaration in this class
         /// <summary>
         /// The owner is stored without a null check. A null owner shows up only later, as a
         /// NullReferenceException when Tag is read.
@@ -157,7 +208,9 @@ namespace NXOpen.Motion
         {
             this.m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.Tag is built from its other declaration in this class
         /// <summary>
         /// Returns the owning session's tag instead of one of its own, so anything that reads this
         /// Tag gets the MotionSession's tag.
@@ -169,7 +222,9 @@ namespace NXOpen.Motion
                 return this.m_owner.Tag;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.CaptureArrangement is built from its other declaration in this class
         /// <summary>
         /// The name buffer comes from ToLocaleString and is released with the matching
         /// FreeLocaleString. The other string-taking methods use the ToText and TextFree pair
@@ -193,7 +248,9 @@ namespace NXOpen.Motion
             // out tag is read only after the status check has passed.
             return (NXOpen.Assemblies.Arrangement) NXObjectManager.Get(assemblyArrangement);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.CaptureArrangement is built from its other declaration in this class
         /// <summary>
         /// Same sequence as the two-argument overload, with arrangementType forwarded as a plain
         /// int and no range check on the managed side.
@@ -212,7 +269,9 @@ namespace NXOpen.Motion
             }
             return (NXOpen.Assemblies.Arrangement) NXObjectManager.Get(assemblyArrangement);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.CreateEnvelope is built from its other declaration in this class
         /// <summary>
         /// Builds swept bodies for sourceObjs over the steps stepFrom to stepTo and reports three
         /// result groups: bodies created, objects skipped and objects that failed. The aborted flag
@@ -255,7 +314,9 @@ namespace NXOpen.Motion
             skipedObj = (NXObject[]) Utilities.JAM.ToObjectArray(typeof(NXObject), numSkipedObj, skipedObj1);
             failedObjs = (NXObject[]) Utilities.JAM.ToObjectArray(typeof(NXObject), numFailedObj, failedObjs1);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.CreateSequence is built from its other declaration in this class
         /// <summary>
         /// The returned object is what PrintSequence expects as its argument. Creating a sequence
         /// and then printing it is the intended pairing.
@@ -276,7 +337,9 @@ namespace NXOpen.Motion
             }
             return (NXObject) NXObjectManager.Get(sequenceTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.ExportAnimationToTeamcenter is built from its other declaration in this class
         /// <summary>
         /// A null motionPart is sent as Tag.Null, and whether that is accepted is decided only by
         /// the native call's status. The snapshot name buffer is freed before the status check.
@@ -293,7 +356,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.ExportRealTimeMovie is built from its other declaration in this class
         /// <summary>
         /// Differs from ExportToMovie only in the entry point it calls. Both take just a name, and
         /// the buffer is freed before any exception is thrown.
@@ -310,7 +375,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.ExportToMovie is built from its other declaration in this class
         /// <summary>
         /// Takes a movie name only. Frame range, speed and other settings come from native-side
         /// state that is set through the option methods.
@@ -327,7 +394,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.ExplodeMechanism is built from its other declaration in this class
         /// <summary>
         /// Creates an explosion under the given name and returns it cast to Explosion. A returned
         /// object of another type throws InvalidCastException.
@@ -346,6 +415,7 @@ namespace NXOpen.Motion
             }
             return (NXOpen.Assemblies.Explosion) NXObjectManager.Get(explosionTag);
         }
+#endif
 
         /// <summary>
         /// The enum is marshalled as its underlying int, so the native values must match the
@@ -365,6 +435,7 @@ namespace NXOpen.Motion
             return speedControlType;
         }
 
+#if NXOPEN_REPEAT // repeat: PostProcess.GetInterferenceOption is built from its other declaration in this class
         /// <summary>
         /// Reads one native on/off setting, and SetInterferenceOption writes it. The out bool is
         /// marshalled as a single byte, and its value is returned only when the status is zero.
@@ -381,7 +452,9 @@ namespace NXOpen.Motion
             }
             return interferenceOn;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.GetMeasureOption is built from its other declaration in this class
         /// <summary>
         /// Counterpart of SetMeasureOption. It follows the same single-byte bool marshalling as the
         /// other option getters.
@@ -398,6 +471,7 @@ namespace NXOpen.Motion
             }
             return measureOn;
         }
+#endif
 
         /// <summary>
         /// Counterpart of SetRealTimeAnimationSpeedFactor. The double is returned exactly as native
@@ -432,6 +506,7 @@ namespace NXOpen.Motion
             return rigidOnlyAnimation;
         }
 
+#if NXOPEN_REPEAT // repeat: PostProcess.GetSpeed is built from its other declaration in this class
         /// <summary>
         /// Counterpart of SetSpeed. Neither method checks the range here, so any limit on speed can
         /// only surface as a nonzero status from the setter.
@@ -448,6 +523,7 @@ namespace NXOpen.Motion
             }
             return speed;
         }
+#endif
 
         /// <summary>
         /// Unlike the other getters, native code returns a pointer instead of a tag. JAM.Lookup
@@ -470,6 +546,7 @@ namespace NXOpen.Motion
             return (SolverPerformanceReport) obj1;
         }
 
+#if NXOPEN_REPEAT // repeat: PostProcess.GetStopOnEventOption is built from its other declaration in this class
         /// <summary>
         /// Counterpart of SetStopOnEventOption.
         /// </summary>
@@ -485,7 +562,9 @@ namespace NXOpen.Motion
             }
             return stopOnEventOn;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.GetTraceOption is built from its other declaration in this class
         /// <summary>
         /// Counterpart of SetTraceOption and reads the same native flag.
         /// </summary>
@@ -501,7 +580,9 @@ namespace NXOpen.Motion
             }
             return traceOn;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.ListInterference is built from its other declaration in this class
         /// <summary>
         /// Returns nothing to managed code. Any listing is produced on the native side, and only
         /// the status is checked here.
@@ -516,7 +597,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.ListMeasure is built from its other declaration in this class
         /// <summary>
         /// Same form as ListInterference. Only the status comes back.
         /// </summary>
@@ -530,7 +613,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.initialize is built from its other declaration in this class
         /// <summary>
         /// Forwards to the base class initialization and adds no state of its own.
         /// </summary>
@@ -538,6 +623,7 @@ namespace NXOpen.Motion
         {
             base.initialize();
         }
+#endif
 
         /// <summary>
         /// Takes the object returned by CreateSequence. A null argument is sent as Tag.Null.
@@ -568,6 +654,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: PostProcess.RegisterUserButton is built from its other declaration in this class
         /// <summary>
         /// Registers a named button with tooltip text and a menu script name, and attaches a
         /// managed callback that native code invokes later with an int argument.
@@ -597,6 +684,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
+#endif
 
         /// <summary>
         /// Writes the value that GetAnimationSpeedControlType reads, passing the enum as its int
@@ -613,6 +701,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: PostProcess.SetInterferenceOption is built from its other declaration in this class
         /// <summary>
         /// Each setter forwards its value unchanged and throws if the status is nonzero. The
         /// matching getter then reads back the stored setting.
@@ -627,7 +716,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.SetMeasureOption is built from its other declaration in this class
         /// <summary>
         /// Writes the flag that GetMeasureOption reads.
         /// </summary>
@@ -641,6 +732,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
+#endif
 
         /// <summary>
         /// Writes the factor that GetRealTimeAnimationSpeedFactor reads. No range check happens on
@@ -671,6 +763,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: PostProcess.SetSpeed is built from its other declaration in this class
         /// <summary>
         /// Writes the int that GetSpeed reads.
         /// </summary>
@@ -684,7 +777,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.SetStopOnEventOption is built from its other declaration in this class
         /// <summary>
         /// Writes the flag that GetStopOnEventOption reads.
         /// </summary>
@@ -698,7 +793,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.SetTraceOption is built from its other declaration in this class
         /// <summary>
         /// Writes the flag that GetTraceOption reads.
         /// </summary>
@@ -712,7 +809,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.TraceCurrentPosition is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments. The native call works from the current post-processing state, so any
         /// options it depends on must be set first.
@@ -727,7 +826,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.TraceEntireMechanism is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments, like the other trace calls. Only the status is returned.
         /// </summary>
@@ -741,7 +842,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.TraceIntersectionCurve is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments and reports only a status.
         /// </summary>
@@ -755,7 +858,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.EnvelopeTolerance is built from its other declaration in this class
         /// <summary>
         /// Sequential layout keeps the fields in declaration order for marshalling, so reordering
         /// or inserting fields changes what native code reads. The two enums are marshalled as
@@ -803,7 +908,9 @@ namespace NXOpen.Motion
                 return builder1.ToString();
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.EnvelopeAccuracyModes is built from its other declaration in this class
         /// <summary>
         /// Implicit values run from 0 for Low to 3 for Custom. These ints are what native code
         /// receives, so the order must not change.
@@ -815,7 +922,9 @@ namespace NXOpen.Motion
             High,
             Custom
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.EnvelopeToleranceTypes is built from its other declaration in this class
         /// <summary>
         /// Percentage is 0 and Absolute is 1 when marshalled.
         /// </summary>
@@ -824,19 +933,25 @@ namespace NXOpen.Motion
             Percentage,
             Absolute
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess.UserFunctionBeforeDialogDestroy is built from its other declaration in this class
         /// <summary>
         /// Public callback shape that callers supply to RegisterUserButton. It receives the int
         /// native code passes.
         /// </summary>
         public delegate void UserFunctionBeforeDialogDestroy(int userData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess._UserFunctionBeforeDialogDestroy is built from its other declaration in this class
         /// <summary>
         /// Internal twin of the public delegate with the same signature. It is the type the extern
         /// accepts, so only adapter-wrapped callbacks reach native code.
         /// </summary>
         internal delegate void _UserFunctionBeforeDialogDestroy(int userData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostProcess._PostProcessUserFunctionBeforeDialogDestroyAdapter is built from its other declaration in this class
         /// <summary>
         /// Holds the user's callback and exposes Execute as the method actually called from native
         /// code.
@@ -867,5 +982,6 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
     }
 }

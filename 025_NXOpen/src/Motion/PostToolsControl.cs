@@ -12,6 +12,7 @@ using TaggedObject = NXOpen.TaggedObject;
 
 namespace NXOpen.Motion
 {
+#if NXOPEN_REPEAT // repeat: NXOpen.Motion.PostToolsControl is built from its other declaration in this class
     public class PostToolsControl : NXObject, IPostControl
     {
         /// <summary>
@@ -80,4 +81,5 @@ int __returnValue = JA_MOTION_POST_TOOLS_CONTROL_calculate_measures(Utilities.JA
             if (__returnValue != 0) throw NXException.Create(__returnValue);
         }
     }
+#endif
 }

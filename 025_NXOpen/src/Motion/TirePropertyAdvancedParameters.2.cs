@@ -12,7 +12,7 @@ namespace NXOpen.Motion
     /// state at once and nothing is cached on the managed side, so two reads can differ if the
     /// native object changed in between.
     /// </summary>
-    public class TirePropertyAdvancedParameters : TaggedObject, GeometricUtilities.IComponentBuilder
+    public partial class TirePropertyAdvancedParameters : TaggedObject, GeometricUtilities.IComponentBuilder
     {
         /// <summary>
         /// The native entry points return an int status where 0 means success. Expression, profile

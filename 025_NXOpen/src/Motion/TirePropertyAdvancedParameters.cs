@@ -30,8 +30,9 @@ namespace NXOpen.Motion
     /// Created in NX10.0.0.
     /// </para>
     /// </remarks>
-    public class TirePropertyAdvancedParameters : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
+    public partial class TirePropertyAdvancedParameters : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.ContactType is built from its other declaration in this class
         /// <summary>
         /// Represents the different contact types
         /// </summary>
@@ -47,6 +48,7 @@ namespace NXOpen.Motion
             /// </summary>
             Profile = 1
         }
+#endif
 
         /// <summary>
         /// Represents the different method to use in customized solver
@@ -69,6 +71,7 @@ namespace NXOpen.Motion
             Profile3D = 2
         }
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.FrictType is built from its other declaration in this class
         /// <summary>
         /// Represents the different friction types
         /// </summary>
@@ -84,7 +87,9 @@ namespace NXOpen.Motion
             /// </summary>
             Profile = 1
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.RollingType is built from its other declaration in this class
         /// <summary>
         /// Represents the different belted types
         /// </summary>
@@ -105,7 +110,9 @@ namespace NXOpen.Motion
             /// </summary>
             Belted = 2
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.SurfType is built from its other declaration in this class
         /// <summary>
         /// Represents the different surface types
         /// </summary>
@@ -146,6 +153,8 @@ namespace NXOpen.Motion
             /// </summary>
             FrictSurface = 6
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_AligningMomentArm is built from its other declaration in this class
         /// <summary>
         /// Getter for the aligning moment arm: the builder handle goes in, an expression handle
         /// comes out through the out IntPtr, and the int return is a status where zero means
@@ -157,6 +166,8 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_AligningMomentArm", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_AligningMomentArm(IntPtr builder, out IntPtr expr);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_ConeIndex is built from its other declaration in this class
         /// <summary>
         /// Cone index getter with the same builder-in, expression-handle-out shape; the class
         /// declares no setter import for it, so ConeIndex is exposed read-only.
@@ -164,6 +175,8 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_ConeIndex", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_ConeIndex(IntPtr builder, out IntPtr expr);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_ContactAreaFunction is built from its other declaration in this class
         /// <summary>
         /// Returns the contact area function as a Tag rather than an IntPtr, which is why the
         /// ContactAreaFunction getter hands the value straight to NXObjectManager.Get without a
@@ -172,6 +185,8 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_ContactAreaFunction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_ContactAreaFunction(IntPtr builder, out Tag func);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_ContactAreaFunction is built from its other declaration in this class
         /// <summary>
         /// Receives the function's Tag by value; the property maps a null MotionFunction to
         /// Tag.Null before calling, so this import never receives a managed null.
@@ -179,6 +194,8 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_ContactAreaFunction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_ContactAreaFunction(IntPtr builder, Tag func);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_ContactAreaProfile is built from its other declaration in this class
         /// <summary>
         /// The contact area profile comes out as an IntPtr handle, which the property converts with
         /// JAM.Lookup and then resolves by the type name NXOpen.Motion.SelectFieldData.
@@ -186,6 +203,8 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_ContactAreaProfile", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_ContactAreaProfile(IntPtr builder, out IntPtr profile);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_ContactAreaType is built from its other declaration in this class
         /// <summary>
         /// The enum crosses the boundary as its underlying int: a native 0 reads as
         /// ContactType.Function and a 1 as Profile, so the numbers in ContactType must stay in step
@@ -194,6 +213,8 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_ContactAreaType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_ContactAreaType(IntPtr builder, out NXOpen.Motion.TirePropertyAdvancedParameters.ContactType type);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_ContactAreaType is built from its other declaration in this class
         /// <summary>
         /// Setter counterpart that sends the ContactType by value; for example ContactType.Profile
         /// is passed as 1.
@@ -201,6 +222,7 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_ContactAreaType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_ContactAreaType(IntPtr builder, NXOpen.Motion.TirePropertyAdvancedParameters.ContactType type);
+#endif
         /// <summary>
         /// The out parameter is typed as CustomizedSolverType, so a native 0, 1 or 2 reads as
         /// Function, Profile2D or Profile3D; any other int would still be stored in the enum
@@ -240,6 +262,7 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_CustomizedSolverProfile3D", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_CustomizedSolverProfile3D(IntPtr builder, out IntPtr profile);
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_DistributedContact is built from its other declaration in this class
         /// <summary>
         /// The out bool is marshalled as a one-byte value (UnmanagedType.U1), so the native side
         /// writes a single byte for the distributed contact flag.
@@ -247,18 +270,24 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_DistributedContact", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_DistributedContact(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool outValue);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_DistributedContact is built from its other declaration in this class
         /// <summary>
         /// Distributed contact setter; the flag is passed by value.
         /// </summary>
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_DistributedContact", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_DistributedContact(IntPtr builder, bool inValue);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_FrictionFunction is built from its other declaration in this class
         /// <summary>
         /// Friction function getter that returns a Tag.
         /// </summary>
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_FrictionFunction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_FrictionFunction(IntPtr builder, out Tag func);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_FrictionFunction is built from its other declaration in this class
         /// <summary>
         /// Friction function setter that takes a Tag; the property sends Tag.Null when it receives
         /// null.
@@ -266,6 +295,8 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_FrictionFunction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_FrictionFunction(IntPtr builder, Tag func);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_FrictionProfile is built from its other declaration in this class
         /// <summary>
         /// Friction profile handle returned as IntPtr; read-only, since no setter import is
         /// declared.
@@ -273,6 +304,8 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_FrictionProfile", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_FrictionProfile(IntPtr builder, out IntPtr profile);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_FrictionSurfaceProfile is built from its other declaration in this class
         /// <summary>
         /// Friction surface profile handle returned as IntPtr and resolved the same way as the
         /// other profiles.
@@ -280,18 +313,24 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_FrictionSurfaceProfile", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_FrictionSurfaceProfile(IntPtr builder, out IntPtr profile);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_FrictionType is built from its other declaration in this class
         /// <summary>
         /// Friction type read as its FrictType int value, 0 for Function and 1 for Profile.
         /// </summary>
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_FrictionType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_FrictionType(IntPtr builder, out NXOpen.Motion.TirePropertyAdvancedParameters.FrictType type);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_FrictionType is built from its other declaration in this class
         /// <summary>
         /// Friction type write; the FrictType value travels as its int.
         /// </summary>
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_FrictionType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_FrictionType(IntPtr builder, NXOpen.Motion.TirePropertyAdvancedParameters.FrictType type);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_NumDivisions is built from its other declaration in this class
         /// <summary>
         /// Number-of-divisions expression handle returned as IntPtr; the count itself lives in the
         /// returned Expression, not in this call.
@@ -299,36 +338,48 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_NumDivisions", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_NumDivisions(IntPtr builder, out IntPtr expr);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_RelaxationLength is built from its other declaration in this class
         /// <summary>
         /// Relaxation length expression handle, read-only from this wrapper.
         /// </summary>
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_RelaxationLength", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_RelaxationLength(IntPtr builder, out IntPtr expr);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_RollingRadiusType is built from its other declaration in this class
         /// <summary>
         /// Rolling radius type read as RollingType: 0 is None, 1 is Bias and 2 is Belted.
         /// </summary>
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_RollingRadiusType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_RollingRadiusType(IntPtr builder, out NXOpen.Motion.TirePropertyAdvancedParameters.RollingType type);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_RollingRadiusType is built from its other declaration in this class
         /// <summary>
         /// Rolling radius type write; RollingType.Bias is sent as 1.
         /// </summary>
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_RollingRadiusType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_RollingRadiusType(IntPtr builder, NXOpen.Motion.TirePropertyAdvancedParameters.RollingType type);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_RollingRadiusValue is built from its other declaration in this class
         /// <summary>
         /// Rolling radius value expression handle returned as IntPtr.
         /// </summary>
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_RollingRadiusValue", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_RollingRadiusValue(IntPtr builder, out IntPtr expr);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_SectionHeight is built from its other declaration in this class
         /// <summary>
         /// Section height expression handle returned as IntPtr.
         /// </summary>
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_SectionHeight", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_SectionHeight(IntPtr builder, out IntPtr expr);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_SectionWidth is built from its other declaration in this class
         /// <summary>
         /// Section width expression handle returned as IntPtr; height and width come from two
         /// separate native calls, so reading both makes two calls.
@@ -336,18 +387,24 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_SectionWidth", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_SectionWidth(IntPtr builder, out IntPtr expr);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_StaticHold is built from its other declaration in this class
         /// <summary>
         /// Static hold flag, read back as a single byte through U1 marshalling.
         /// </summary>
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_StaticHold", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_StaticHold(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool outValue);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_StaticHold is built from its other declaration in this class
         /// <summary>
         /// Static hold setter; the bool is passed by value.
         /// </summary>
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_StaticHold", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_StaticHold(IntPtr builder, bool inValue);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_SurfaceType is built from its other declaration in this class
         /// <summary>
         /// Surface type read as SurfType, whose seven values from 0 to 6 must line up with the
         /// native numbering: Simple is 0 and FrictSurface is 6.
@@ -355,18 +412,23 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_SurfaceType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_SurfaceType(IntPtr builder, out NXOpen.Motion.TirePropertyAdvancedParameters.SurfType type);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_SurfaceType is built from its other declaration in this class
         /// <summary>
         /// Surface type write; for example SurfType.VelFrictCurve is sent as 3.
         /// </summary>
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_SurfaceType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_SurfaceType(IntPtr builder, NXOpen.Motion.TirePropertyAdvancedParameters.SurfType type);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_TransDampingDeflection is built from its other declaration in this class
         /// <summary>
         /// Transition damping deflection expression handle returned as IntPtr.
         /// </summary>
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_TransDampingDeflection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_get_TransDampingDeflection(IntPtr builder, out IntPtr expr);
+#endif
         /// <summary>
         /// Utility curve flag, written by the native side as one byte via U1.
         /// </summary>
@@ -379,6 +441,7 @@ namespace NXOpen.Motion
         [DllImport("libumdmja", EntryPoint = "XJA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_UseUtilityCurve", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_TIRE_PROPERTY_ADVANCED_PARAMETERS_set_UseUtilityCurve(IntPtr builder, bool inValue);
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.JA_ICOMPONENT_BUILDER_validate is built from its other declaration in this class
         /// <summary>
         /// The validation entry point lives in libpart rather than libumdmja and takes the object's
         /// Tag directly instead of a looked-up IntPtr. The verdict comes back as a one-byte bool,
@@ -387,11 +450,15 @@ namespace NXOpen.Motion
         [DllImport("libpart", EntryPoint = "XJA_ICOMPONENT_BUILDER_validate", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ICOMPONENT_BUILDER_validate(Tag iComponentBuilder, [MarshalAs(UnmanagedType.U1)] out bool result);
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.TirePropertyAdvancedParameters is built from its other declaration in this class
         /// <summary>
         /// The constructor does nothing and is protected internal, so code outside the assembly can
         /// reach it only from a derived class.
         /// </summary>
         protected internal TirePropertyAdvancedParameters() {}
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.initialize is built from its other declaration in this class
         /// <summary>
         /// Declared with new, so it hides the base initialize instead of overriding it; a call
         /// through a base-typed reference runs the base version, not this one.
@@ -402,7 +469,9 @@ namespace NXOpen.Motion
             // own.
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.AligningMomentArm is built from its other declaration in this class
         /// <summary>
         /// Returns the aligning moment arm of an advanced parameters object.<br/>
         /// </summary>
@@ -454,7 +523,9 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(gen));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.ConeIndex is built from its other declaration in this class
         /// <summary>
         /// Returns the conicity index
         /// </summary>
@@ -497,7 +568,9 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(gen));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.ContactAreaFunction is built from its other declaration in this class
         /// <summary>
         /// Absolute value of the contact area output by the distributed contact model as a function of normal force.<br/>
         /// </summary>
@@ -554,7 +627,9 @@ namespace NXOpen.Motion
                 if (ex != 0) throw NXException.Create(ex);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.ContactAreaProfile is built from its other declaration in this class
         /// <summary>
         /// Absolute value of the contact area output by the distributed contact model as 1-d profile based on normal force.
         /// </summary>
@@ -598,7 +673,9 @@ namespace NXOpen.Motion
                 return (SelectFieldData)NXObjectManager.Get(JAM.Lookup(profile), "NXOpen.Motion.SelectFieldData");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.ContactAreaType is built from its other declaration in this class
         /// <value> default is Motion.TirePropertyAdvancedParameters.ContactType.Function </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -647,6 +724,7 @@ namespace NXOpen.Motion
                 if (ex != 0) throw NXException.Create(ex);
             }
         }
+#endif
 
         /// <value> default is Motion.TirePropertyAdvancedParameters.CustomizedSolverType.Function </value>
         /// 
@@ -826,6 +904,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.DistributedContact is built from its other declaration in this class
         /// <summary>
         /// The distributed tire model incorporates the effects of a distributed contact patch and contact patch offsets. Set to True to use the distributed tire model. 
         /// </summary>
@@ -873,7 +952,9 @@ namespace NXOpen.Motion
                 if (ex != 0) throw NXException.Create(ex);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.FrictionFunction is built from its other declaration in this class
         /// <summary>
         /// Tire grip coefficient as a function of tire wear.
         /// </summary>
@@ -923,7 +1004,9 @@ namespace NXOpen.Motion
                 if (ex != 0) throw NXException.Create(ex);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.FrictionProfile is built from its other declaration in this class
         /// <value> default is nullptr </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -957,7 +1040,9 @@ namespace NXOpen.Motion
                 return (SelectFieldData)NXObjectManager.Get(JAM.Lookup(profile), "NXOpen.Motion.SelectFieldData");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.FrictionSurfaceProfile is built from its other declaration in this class
         /// <value> default is nullptr </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -990,7 +1075,9 @@ namespace NXOpen.Motion
                 return (SelectFieldData)NXObjectManager.Get(JAM.Lookup(profile), "NXOpen.Motion.SelectFieldData");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.FrictionType is built from its other declaration in this class
         /// <value> default is Motion.TirePropertyAdvancedParameters.FrictType.Function </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1033,7 +1120,9 @@ namespace NXOpen.Motion
                 if (ex != 0) throw NXException.Create(ex);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.NumDivisions is built from its other declaration in this class
         /// <value> default is nullptr </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1070,7 +1159,9 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(gen));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.RelaxationLength is built from its other declaration in this class
         /// <value> default is nullptr </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1107,7 +1198,9 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(gen));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.RollingRadiusType is built from its other declaration in this class
         /// <value> default is Motion.TirePropertyAdvancedParameters.RollingType.None </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1150,7 +1243,9 @@ namespace NXOpen.Motion
                 if (ex != 0) throw NXException.Create(ex);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.RollingRadiusValue is built from its other declaration in this class
         /// <value> default is nullptr </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1187,7 +1282,9 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(gen));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.SectionHeight is built from its other declaration in this class
         /// <value> default is nullptr </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1224,7 +1321,9 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(gen));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.SectionWidth is built from its other declaration in this class
         /// <value> default is nullptr </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1261,7 +1360,9 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(gen));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.StaticHold is built from its other declaration in this class
         /// <summary>
         /// Set to True if the tire is stationary under ground and the ground-tire force calculations are stopped without any adjustment of tire or ground properties.
         /// </summary>
@@ -1308,7 +1409,9 @@ namespace NXOpen.Motion
                 if (ex != 0) throw NXException.Create(ex);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.SurfaceType is built from its other declaration in this class
         /// <summary>
         /// Type of surface.
         /// </summary>
@@ -1356,7 +1459,9 @@ namespace NXOpen.Motion
                 if (ex != 0) throw NXException.Create(ex);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.TransDampingDeflection is built from its other declaration in this class
         /// <value> default is nullptr </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1393,6 +1498,7 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(gen));
             }
         }
+#endif
 
         /// <summary>
         /// Set to True to use utility curve
@@ -1442,6 +1548,7 @@ namespace NXOpen.Motion
         }
 
 
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.Validate is built from its other declaration in this class
         /// <summary>
         /// Validates the builder.
         /// </summary>
@@ -1472,5 +1579,6 @@ namespace NXOpen.Motion
             // Returns the one-byte native verdict as a bool.
             return result;
         }
+#endif
     }
 }

@@ -81,7 +81,7 @@ namespace NXOpen.Motion
         private static extern int JA_IEXTERNAL_FILE_REFERENCER_GetExternalFileDefinitionKey(NXOpen.Tag referencer, NXOpen.Tag adapter, out IntPtr externalFileDefinitionKey);
         
         [DllImport("libpartutils", EntryPoint="XJA_IEXTERNAL_FILE_REFERENCER_EstablishReference", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
-        private static extern int JA_IEXTERNAL_FILE_REFERENCER_EstablishReference(NXOpen.Tag referencer, int referenceObjectId, NXOpen.Motion.ExternalFileReferenceAdapter.Type referenceType, IntPtr externalFileSpec, out Tag adapter);
+        private static extern int JA_IEXTERNAL_FILE_REFERENCER_EstablishReference(NXOpen.Tag referencer, int referenceObjectId, NXOpen.ExternalFileReferenceAdapter.Type referenceType, IntPtr externalFileSpec, out Tag adapter);
         
         #endregion
         
@@ -105,7 +105,7 @@ namespace NXOpen.Motion
         /// <remarks>
         /// See <see cref="NXOpen.Motion.Expression"/> for more information.<br />
         /// </remarks>
-        public NXOpen.Motion.Expression CorneringStiffness
+        public NXOpen.Expression CorneringStiffness
         {
             get 
             {
@@ -116,7 +116,7 @@ namespace NXOpen.Motion
                 {
                     throw NXException.Create(ex);
                 }
-                return (NXOpen.Motion.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmpReturn_)); 
+                return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmpReturn_)); 
             }
         }
         
@@ -190,7 +190,7 @@ namespace NXOpen.Motion
         /// <remarks>
         /// See <see cref="NXOpen.Motion.Expression"/> for more information.<br />
         /// </remarks>
-        public NXOpen.Motion.Expression FrictionCoefficient
+        public NXOpen.Expression FrictionCoefficient
         {
             get 
             {
@@ -201,7 +201,7 @@ namespace NXOpen.Motion
                 {
                     throw NXException.Create(ex);
                 }
-                return (NXOpen.Motion.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmpReturn_)); 
+                return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmpReturn_)); 
             }
         }
         /// <summary>
@@ -274,7 +274,7 @@ namespace NXOpen.Motion
         /// <remarks>
         /// See <see cref="NXOpen.Motion.Expression"/> for more information.<br />
         /// </remarks>
-        public NXOpen.Motion.Expression Radius
+        public NXOpen.Expression Radius
         {
             get 
             {
@@ -285,7 +285,7 @@ namespace NXOpen.Motion
                 {
                     throw NXException.Create(ex);
                 }
-                return (NXOpen.Motion.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmpReturn_)); 
+                return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmpReturn_)); 
             }
         }
         /// <summary>
@@ -294,7 +294,7 @@ namespace NXOpen.Motion
         /// <remarks>
         /// See <see cref="NXOpen.Motion.Expression"/> for more information.<br />
         /// </remarks>
-        public NXOpen.Motion.Expression RollingResistance
+        public NXOpen.Expression RollingResistance
         {
             get 
             {
@@ -305,7 +305,7 @@ namespace NXOpen.Motion
                 {
                     throw NXException.Create(ex);
                 }
-                return (NXOpen.Motion.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmpReturn_)); 
+                return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmpReturn_)); 
             }
         }
         /// <summary>
@@ -365,7 +365,7 @@ namespace NXOpen.Motion
         /// 
         /// @return  Adapter 
         /// </summary>
-        public NXOpen.Motion.ExternalFileReferenceAdapter GetExternalFileReferenceAdapter(int referenceObjectId)
+        public NXOpen.ExternalFileReferenceAdapter GetExternalFileReferenceAdapter(int referenceObjectId)
         {
             NXOpen.Utilities.JAM.StartCall();
  
@@ -376,12 +376,12 @@ namespace NXOpen.Motion
                 throw NXException.Create(ex);
             }
  
-            return (NXOpen.Motion.ExternalFileReferenceAdapter)NXOpen.Utilities.NXObjectManager.Get(tmpReturn_);
+            return (NXOpen.ExternalFileReferenceAdapter)NXOpen.Utilities.NXObjectManager.Get(tmpReturn_);
         }
         /// <summary>
         /// Sets the External File Reference Adapter for the reference Object ID
         /// </summary>
-        public void SetExternalFileReferenceAdapter(int referenceObjectId, NXOpen.Motion.ExternalFileReferenceAdapter adapter)
+        public void SetExternalFileReferenceAdapter(int referenceObjectId, NXOpen.ExternalFileReferenceAdapter adapter)
         {
             NXOpen.Utilities.JAM.StartCall();
  
@@ -398,7 +398,7 @@ namespace NXOpen.Motion
         /// 
         /// @return  Location string
         /// </summary>
-        public string GetExternalFileDefinitionKey(NXOpen.Motion.ExternalFileReferenceAdapter adapter)
+        public string GetExternalFileDefinitionKey(NXOpen.ExternalFileReferenceAdapter adapter)
         {
             NXOpen.Utilities.JAM.StartCall();
  
@@ -420,7 +420,7 @@ namespace NXOpen.Motion
         /// 
         /// @return  An Adapter of the referenced external file
         /// </summary>
-        public NXOpen.Motion.ExternalFileReferenceAdapter EstablishReference(int referenceObjectId, NXOpen.Motion.ExternalFileReferenceAdapter.Type referenceType, string externalFileSpec)
+        public NXOpen.ExternalFileReferenceAdapter EstablishReference(int referenceObjectId, NXOpen.ExternalFileReferenceAdapter.Type referenceType, string externalFileSpec)
         {
             NXOpen.Utilities.JAM.StartCall();
  
@@ -435,7 +435,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(ex);
             }
  
-            return (NXOpen.Motion.ExternalFileReferenceAdapter)NXOpen.Utilities.NXObjectManager.Get(tmpReturn_);
+            return (NXOpen.ExternalFileReferenceAdapter)NXOpen.Utilities.NXObjectManager.Get(tmpReturn_);
         }
         
     }

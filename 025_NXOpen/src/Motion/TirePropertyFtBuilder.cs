@@ -36,7 +36,7 @@ namespace NXOpen.Motion
         /// The IdRoad 
         ///<br />
         ///</remarks>
-        public  NXOpen.Motion.Expression IdRoad
+        public  NXOpen.Expression IdRoad
         {
             get
             {
@@ -49,7 +49,7 @@ namespace NXOpen.Motion
                 {
                     throw NXException.Create(ex);
                 }
-                return (NXOpen.Motion.Expression)NXObjectManager.Get(JAM.Lookup(expr));
+                return (NXOpen.Expression)NXObjectManager.Get(JAM.Lookup(expr));
             }
             
         }
@@ -112,7 +112,7 @@ namespace NXOpen.Motion
         /// The radius
         ///<br />
         ///</remarks>
-        public  NXOpen.Motion.Expression Radius
+        public  NXOpen.Expression Radius
         {
             get
             {
@@ -123,7 +123,7 @@ namespace NXOpen.Motion
                 {
                     throw NXException.Create(ex);
                 }
-                return (NXOpen.Motion.Expression)NXObjectManager.Get(JAM.Lookup(radius));
+                return (NXOpen.Expression)NXObjectManager.Get(JAM.Lookup(radius));
             }
             
         }
@@ -228,7 +228,7 @@ namespace NXOpen.Motion
         ///<summary>
         /// Represents StaticVerticalStiffness property<br />
         ///</summary>
-        public  NXOpen.Motion.Expression StaticVerticalStiffness
+        public  NXOpen.Expression StaticVerticalStiffness
         {
             get
             {
@@ -239,7 +239,7 @@ namespace NXOpen.Motion
                 {
                     throw NXException.Create(ex);
                 }
-                return (NXOpen.Motion.Expression)NXObjectManager.Get(JAM.Lookup(expr));
+                return (NXOpen.Expression)NXObjectManager.Get(JAM.Lookup(expr));
             }
             
         }

@@ -497,7 +497,7 @@ namespace NXOpen.Motion {
         /// passes this.Tag directly, because the libpartutils imports take a Tag rather than a
         /// looked-up IntPtr.
         /// </summary>
-        public NXOpen.Motion.ExternalFileReferenceAdapter GetExternalFileReferenceAdapter(int referenceObjectId)
+        public NXOpen.ExternalFileReferenceAdapter GetExternalFileReferenceAdapter(int referenceObjectId)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -506,14 +506,14 @@ namespace NXOpen.Motion {
             if (_result != 0) throw NXException.Create(_result);
             // No Lookup step is needed here: the Tag returned by native code goes straight to the
             // object manager and is then cast to the adapter type.
-            return (NXOpen.Motion.ExternalFileReferenceAdapter)NXOpen.Utilities.NXObjectManager.Get(adapter);
+            return (NXOpen.ExternalFileReferenceAdapter)NXOpen.Utilities.NXObjectManager.Get(adapter);
         }
 
         /// <summary>
         /// Stores an adapter, or clears it when adapter is null, for the given referenceObjectId on
         /// this builder.
         /// </summary>
-        public void SetExternalFileReferenceAdapter(int referenceObjectId, NXOpen.Motion.ExternalFileReferenceAdapter adapter)
+        public void SetExternalFileReferenceAdapter(int referenceObjectId, NXOpen.ExternalFileReferenceAdapter adapter)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -528,7 +528,7 @@ namespace NXOpen.Motion {
         /// Returns the key text the native side associates with the given adapter; a null adapter
         /// is sent as Tag.Null, the same way as in the setter above.
         /// </summary>
-        public string GetExternalFileDefinitionKey(NXOpen.Motion.ExternalFileReferenceAdapter adapter)
+        public string GetExternalFileDefinitionKey(NXOpen.ExternalFileReferenceAdapter adapter)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -545,7 +545,7 @@ namespace NXOpen.Motion {
         /// under referenceObjectId and referenceType, and returns the adapter it creates for that
         /// link.
         /// </summary>
-        public NXOpen.Motion.ExternalFileReferenceAdapter EstablishReference(int referenceObjectId, NXOpen.Motion.ExternalFileReferenceAdapter.Type referenceType, string externalFileSpec)
+        public NXOpen.ExternalFileReferenceAdapter EstablishReference(int referenceObjectId, NXOpen.ExternalFileReferenceAdapter.Type referenceType, string externalFileSpec)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -560,7 +560,7 @@ namespace NXOpen.Motion {
             if (_result != 0) throw NXException.Create(_result);
             // The new adapter's Tag is resolved through the object manager just as in
             // GetExternalFileReferenceAdapter.
-            return (NXOpen.Motion.ExternalFileReferenceAdapter)NXOpen.Utilities.NXObjectManager.Get(adapter);
+            return (NXOpen.ExternalFileReferenceAdapter)NXOpen.Utilities.NXObjectManager.Get(adapter);
         }
 
         /// <summary>

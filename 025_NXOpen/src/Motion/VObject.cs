@@ -564,7 +564,7 @@ protected internal VObject()
  /// <summary>
  /// Returns and accepts a Motion Direction object, held natively as a Tag.
  /// </summary>
- public NXOpen.Motion.Direction Direction
+ public NXOpen.Direction Direction
  {
   get
   {NXOpen.Utilities.JAM.StartCall();NXOpen.Utilities.JAM.SetLicenseContext();
@@ -577,11 +577,11 @@ protected internal VObject()
             throw NXException.Create(__temp_marshaled);
    // The Tag is wrapped by NXObjectManager.Get and cast to Direction. The cast throws if the
    // wrapper is some other type.
-   return (NXOpen.Motion.Direction)NXOpen.Utilities.NXObjectManager.Get(nativeResult);
+   return (NXOpen.Direction)NXOpen.Utilities.NXObjectManager.Get(nativeResult);
   }
   set
   {NXOpen.Utilities.JAM.StartCall("mechanisms");NXOpen.Utilities.JAM.SetLicenseContext();
-            NXOpen.Motion.Direction global_direction = value;
+            NXOpen.Direction global_direction = value;
         // A null Direction is sent as tag 0. Otherwise the object's own Tag is sent. For example,
         // assigning null sends 0 rather than throwing in managed code.
         int __temp_marshaled = JA_VOBJECT_set_direction(NXOpen.Utilities.JAM.Lookup(Tag), global_direction == null ? 0 : global_direction.Tag);
@@ -650,7 +650,7 @@ protected internal VObject()
  /// Read-only magnitude expression. No setter exists here, so changes go through the returned
  /// Expression object rather than this class.
  /// </summary>
- public NXOpen.Motion.Expression MagnitudeExpression
+ public NXOpen.Expression MagnitudeExpression
  {
   get
   {NXOpen.Utilities.JAM.StartCall();NXOpen.Utilities.JAM.SetLicenseContext();
@@ -662,7 +662,7 @@ protected internal VObject()
             throw NXException.Create(__temp_marshaled);
    // Lookup converts the pointer back to a handle before wrapping. No type-name string is given,
    // so the cast to Motion.Expression depends on the default wrapper chosen for that handle.
-   return (NXOpen.Motion.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(nativeResult));
+   return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(nativeResult));
   }
  }
 
@@ -749,7 +749,7 @@ protected internal VObject()
  /// <summary>
  /// Origin point as a Motion Point object, read and written by Tag.
  /// </summary>
- public NXOpen.Motion.Point Origin
+ public NXOpen.Point Origin
  {
   get
   {NXOpen.Utilities.JAM.StartCall();NXOpen.Utilities.JAM.SetLicenseContext();
@@ -761,11 +761,11 @@ protected internal VObject()
             throw NXException.Create(__temp_marshaled);
    // Wrapped by NXObjectManager.Get and cast to Motion.Point. The cast throws if the wrapper is
    // some other type.
-   return (NXOpen.Motion.Point)NXOpen.Utilities.NXObjectManager.Get(nativeResult);
+   return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(nativeResult);
   }
   set
   {NXOpen.Utilities.JAM.StartCall("mechanisms");NXOpen.Utilities.JAM.SetLicenseContext();
-            NXOpen.Motion.Point global_origin = value;
+            NXOpen.Point global_origin = value;
         // A null Point is sent as tag 0, and a non-null one as its own Tag.
         int __temp_marshaled = JA_VOBJECT_set_origin(NXOpen.Utilities.JAM.Lookup(Tag), global_origin == null ? 0 : global_origin.Tag);
         if (__temp_marshaled != 0)
@@ -848,7 +848,7 @@ protected internal VObject()
  /// Reaction origin point. It is separate from Origin and ReferenceOrigin, each backed by its own
  /// entry points.
  /// </summary>
- public NXOpen.Motion.Point ReactionOrigin
+ public NXOpen.Point ReactionOrigin
  {
   get
   {NXOpen.Utilities.JAM.StartCall();NXOpen.Utilities.JAM.SetLicenseContext();
@@ -859,11 +859,11 @@ protected internal VObject()
         if (__temp_marshaled != 0)
             throw NXException.Create(__temp_marshaled);
    // The cast to Motion.Point throws if the wrapper for the returned Tag is some other type.
-   return (NXOpen.Motion.Point)NXOpen.Utilities.NXObjectManager.Get(nativeResult);
+   return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(nativeResult);
   }
   set
   {NXOpen.Utilities.JAM.StartCall("mechanisms");NXOpen.Utilities.JAM.SetLicenseContext();
-            NXOpen.Motion.Point global_origin = value;
+            NXOpen.Point global_origin = value;
         // A null Point sends tag 0.
         int __temp_marshaled = JA_VOBJECT_set_reaction_origin(NXOpen.Utilities.JAM.Lookup(Tag), global_origin == null ? 0 : global_origin.Tag);
         if (__temp_marshaled != 0)
@@ -900,7 +900,7 @@ protected internal VObject()
  /// Reference coordinate system as a Motion CoordinateSystem object. This is a different slot from
  /// the enum-valued Csys property.
  /// </summary>
- public NXOpen.Motion.CoordinateSystem ReferenceCsys
+ public NXOpen.CoordinateSystem ReferenceCsys
  {
   // Unlike the other getters in this class, this one passes "mechanisms" to StartCall, as the
   // setters do.
@@ -913,11 +913,11 @@ protected internal VObject()
         if (__temp_marshaled != 0)
             throw NXException.Create(__temp_marshaled);
    // Wrapped and cast to Motion.CoordinateSystem. The cast throws if the wrapper is another type.
-   return (NXOpen.Motion.CoordinateSystem)NXOpen.Utilities.NXObjectManager.Get(nativeResult);
+   return (NXOpen.CoordinateSystem)NXOpen.Utilities.NXObjectManager.Get(nativeResult);
   }
   set
   {NXOpen.Utilities.JAM.StartCall("mechanisms");NXOpen.Utilities.JAM.SetLicenseContext();
-            NXOpen.Motion.CoordinateSystem global_csys = value;
+            NXOpen.CoordinateSystem global_csys = value;
         // A null CoordinateSystem sends tag 0, and any other value sends its Tag.
         int __temp_marshaled = JA_VOBJECT_set_reference_csys(NXOpen.Utilities.JAM.Lookup(Tag), global_csys == null ? 0 : global_csys.Tag);
         if (__temp_marshaled != 0)
@@ -953,7 +953,7 @@ protected internal VObject()
  /// <summary>
  /// Reference direction as a Motion Direction object, held separately from Direction.
  /// </summary>
- public NXOpen.Motion.Direction ReferenceDirection
+ public NXOpen.Direction ReferenceDirection
  {
   get
   {NXOpen.Utilities.JAM.StartCall();NXOpen.Utilities.JAM.SetLicenseContext();
@@ -964,11 +964,11 @@ protected internal VObject()
         if (__temp_marshaled != 0)
             throw NXException.Create(__temp_marshaled);
    // The cast to Motion.Direction throws if the wrapper for this Tag is another type.
-   return (NXOpen.Motion.Direction)NXOpen.Utilities.NXObjectManager.Get(nativeResult);
+   return (NXOpen.Direction)NXOpen.Utilities.NXObjectManager.Get(nativeResult);
   }
   set
   {NXOpen.Utilities.JAM.StartCall("mechanisms");NXOpen.Utilities.JAM.SetLicenseContext();
-            NXOpen.Motion.Direction global_direction = value;
+            NXOpen.Direction global_direction = value;
         // A null Direction sends tag 0.
         int __temp_marshaled = JA_VOBJECT_set_reference_direction(NXOpen.Utilities.JAM.Lookup(Tag), global_direction == null ? 0 : global_direction.Tag);
         if (__temp_marshaled != 0)
@@ -1049,7 +1049,7 @@ protected internal VObject()
  /// <summary>
  /// Reference origin point, held as a Tag.
  /// </summary>
- public NXOpen.Motion.Point ReferenceOrigin
+ public NXOpen.Point ReferenceOrigin
  {
   get
   {NXOpen.Utilities.JAM.StartCall();NXOpen.Utilities.JAM.SetLicenseContext();
@@ -1061,11 +1061,11 @@ protected internal VObject()
         if (__temp_marshaled != 0)
             throw NXException.Create(__temp_marshaled);
    // The cast to Motion.Point throws if the wrapper is another type.
-   return (NXOpen.Motion.Point)NXOpen.Utilities.NXObjectManager.Get(nativeResult);
+   return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(nativeResult);
   }
   set
   {NXOpen.Utilities.JAM.StartCall("mechanisms");NXOpen.Utilities.JAM.SetLicenseContext();
-            NXOpen.Motion.Point global_referencePoint = value;
+            NXOpen.Point global_referencePoint = value;
         // A null Point sends tag 0, and a non-null Point sends its own Tag.
         int __temp_marshaled = JA_VOBJECT_set_reference_origin(NXOpen.Utilities.JAM.Lookup(Tag), global_referencePoint == null ? 0 : global_referencePoint.Tag);
         if (__temp_marshaled != 0)
@@ -1128,7 +1128,7 @@ protected internal VObject()
  /// <summary>
  /// Read-only X expression. Changes go through the returned Expression object.
  /// </summary>
- public NXOpen.Motion.Expression XExpression
+ public NXOpen.Expression XExpression
  {
   get
   {NXOpen.Utilities.JAM.StartCall();NXOpen.Utilities.JAM.SetLicenseContext();
@@ -1140,7 +1140,7 @@ protected internal VObject()
             throw NXException.Create(__temp_marshaled);
    // Lookup, then Get with no type-name string, then the cast to Motion.Expression. This matches
    // MagnitudeExpression.
-   return (NXOpen.Motion.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(nativeResult));
+   return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(nativeResult));
   }
  }
 
@@ -1217,7 +1217,7 @@ protected internal VObject()
  /// <summary>
  /// Read-only Y expression, reached through the same pointer path as the X expression.
  /// </summary>
- public NXOpen.Motion.Expression YExpression
+ public NXOpen.Expression YExpression
  {
   get
   {NXOpen.Utilities.JAM.StartCall();NXOpen.Utilities.JAM.SetLicenseContext();
@@ -1228,7 +1228,7 @@ protected internal VObject()
         if (__temp_marshaled != 0)
             throw NXException.Create(__temp_marshaled);
    // Lookup, then Get with no type-name string, then the cast to Motion.Expression.
-   return (NXOpen.Motion.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(nativeResult));
+   return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(nativeResult));
   }
  }
 
@@ -1304,7 +1304,7 @@ protected internal VObject()
  /// <summary>
  /// Read-only Z expression, reached through the same pointer path as the X and Y expressions.
  /// </summary>
- public NXOpen.Motion.Expression ZExpression
+ public NXOpen.Expression ZExpression
  {
   get
   {NXOpen.Utilities.JAM.StartCall();NXOpen.Utilities.JAM.SetLicenseContext();
@@ -1315,7 +1315,7 @@ protected internal VObject()
         if (__temp_marshaled != 0)
             throw NXException.Create(__temp_marshaled);
    // Lookup, then Get with no type-name string, then the cast to Motion.Expression.
-   return (NXOpen.Motion.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(nativeResult));
+   return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(nativeResult));
   }
  }
 

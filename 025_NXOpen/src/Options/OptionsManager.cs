@@ -215,7 +215,7 @@ namespace NXOpen.Options
         ///<param name="name">The name of the option to find the value of.</param>
         ///<param name="level">Location to find requested option value.</param>
         /// <exception cref="global::System.ArgumentException">Either the option entered is not a valid option, or the value of the option is not a integer value.</exception>
-        public int GetIntValue(string name, NXOpen.Options.OptionsManager.LevelType level)
+        public int GetIntValue(string name, NXOpen.Options.LevelType level)
         {
             // The overloads that take a level follow the same call sequence, but pass the level to
             // a different native entry point that shares the managed name.
@@ -238,7 +238,7 @@ namespace NXOpen.Options
         ///<param name="name">The name of the option to find the value of.</param>
         ///<param name="level">Location to find requested option value.</param>
         /// <exception cref="global::System.ArgumentException">Either the option entered is not a valid option, or the value of the option is not a real value.</exception>
-        public double GetRealValue(string name, NXOpen.Options.OptionsManager.LevelType level)
+        public double GetRealValue(string name, NXOpen.Options.LevelType level)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -259,7 +259,7 @@ namespace NXOpen.Options
         ///<param name="name">The name of the option to find the value of.</param>
         ///<param name="level">Location to find requested region option value.</param>
         /// <exception cref="global::System.ArgumentException">Either the option entered is not a valid option, or the value of the option is not a string value.</exception>
-        public string GetStringValue(string name, NXOpen.Options.OptionsManager.LevelType level)
+        public string GetStringValue(string name, NXOpen.Options.LevelType level)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -281,7 +281,7 @@ namespace NXOpen.Options
         ///<param name="name">The name of the option to find the value of.</param>
         ///<param name="level">Location to find requested option value.</param>
         /// <exception cref="global::System.ArgumentException">Either the option entered is not a valid option, or the value of the option is not a string value.</exception>
-        public string GetUtf8stringValue(string name, NXOpen.Options.OptionsManager.LevelType level)
+        public string GetUtf8stringValue(string name, NXOpen.Options.LevelType level)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -302,7 +302,7 @@ namespace NXOpen.Options
         ///<param name="name">The name of the option to find the values of.</param>
         ///<param name="level">Location to find requested region option value.</param>
         /// <exception cref="global::System.ArgumentException">Either the option entered is not a valid option, or the value of the option is not a list value.</exception>
-        public string[] GetStringListValue(string name, NXOpen.Options.OptionsManager.LevelType level)
+        public string[] GetStringListValue(string name, NXOpen.Options.LevelType level)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -325,7 +325,7 @@ namespace NXOpen.Options
         ///<param name="selection">The selection of the values for the requested option (expressed as true or false).</param>
         /// <exception cref="global::System.ArgumentException">Either the option entered is not a valid option, or the value of the option is not a reorderable list of strings with selection.</exception>
         ///<param name="level">Location to find requested option value.</param>
-        public string[] GetReorderSelectableStringListValue(string name, NXOpen.Options.OptionsManager.LevelType level, out bool[] selection)
+        public string[] GetReorderSelectableStringListValue(string name, NXOpen.Options.LevelType level, out bool[] selection)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -351,7 +351,7 @@ namespace NXOpen.Options
         ///<param name="name">The name of the option to find the value of.</param>
         ///<param name="level">Location to find requested option value.</param>
         /// <exception cref="global::System.ArgumentException">Either the option entered is not a valid option, or the value of the option is not a logical value.</exception>
-        public bool GetLogicalValue(string name, NXOpen.Options.OptionsManager.LevelType level)
+        public bool GetLogicalValue(string name, NXOpen.Options.LevelType level)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -372,7 +372,7 @@ namespace NXOpen.Options
         ///<param name="level">Changes are applied to this level.</param>
         ///<param name="lockedByDefault">Option that specifies the default value for the 'fix at this level" option.</param>
         /// <exception cref="global::System.ArgumentException">Specified parameter does not exist.</exception>
-        public NXOpen.Options.ChangeList NewOptionsChangeList(NXOpen.Options.OptionsManager.LevelType level, NXOpen.Options.OptionsManager.LevelLockedByDefault lockedByDefault)
+        public NXOpen.Options.ChangeList NewOptionsChangeList(NXOpen.Options.LevelType level, NXOpen.Options.LevelLockedByDefault lockedByDefault)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -399,7 +399,7 @@ namespace NXOpen.Options
         ///<param name="level">Changes are applied to this level.</param>
         ///<param name="filename">Name of the drafting standard XML file to read.</param>
         /// <exception cref="global::System.ArgumentException">Specified parameter does not exist.</exception>
-        public NXOpen.Options.DraftingStandardChangeList NewOptionsDraftingStandardChangeList(NXOpen.Options.OptionsManager.LevelType level, string filename)
+        public NXOpen.Options.DraftingStandardChangeList NewOptionsDraftingStandardChangeList(NXOpen.Options.LevelType level, string filename)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -449,7 +449,7 @@ namespace NXOpen.Options
         ///<param name="name">The name of the option to find the lock status of.</param>
         ///<param name="level">Level to find lock status of.</param>
         /// <exception cref="global::System.ArgumentException">Specified parameter does not exist.</exception>
-        public bool IsValueLocked(string name, NXOpen.Options.OptionsManager.LevelType level)
+        public bool IsValueLocked(string name, NXOpen.Options.LevelType level)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -470,7 +470,7 @@ namespace NXOpen.Options
         ///<param name="name">The name of the option to find the status of.</param>
         ///<param name="level">Level to find status of.</param>
         /// <exception cref="global::System.ArgumentException">Specified parameter does not exist.</exception>
-        public bool IsValueSet(string name, NXOpen.Options.OptionsManager.LevelType level)
+        public bool IsValueSet(string name, NXOpen.Options.LevelType level)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -491,7 +491,7 @@ namespace NXOpen.Options
         ///<param name="name">The name of the option to find the comment of.</param>
         ///<param name="level">Location to find requested option comment.</param>
         /// <exception cref="global::System.ArgumentException">Specified parameter does not exist.</exception>
-        public string GetUserComment(string name, NXOpen.Options.OptionsManager.LevelType level)
+        public string GetUserComment(string name, NXOpen.Options.LevelType level)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -512,7 +512,7 @@ namespace NXOpen.Options
         ///<returns>The type for the requested option.</returns>
         ///<param name="name">The name of the option to find the type of.</param>
         /// <exception cref="global::System.ArgumentException">Specified parameter does not exist.</exception>
-        public NXOpen.Options.OptionsManager.OptionType GetOptionType(string name)
+        public NXOpen.Options.OptionType GetOptionType(string name)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -534,7 +534,7 @@ namespace NXOpen.Options
         ///<returns>The locked by default for the requested option at the specified level location.</returns>
         ///<param name="level">Location to find locked by default option comment.</param>
         /// <exception cref="global::System.ArgumentException">Specified parameter does not exist.</exception>
-        public bool IsLevelLockedByDefault(NXOpen.Options.OptionsManager.LevelType level)
+        public bool IsLevelLockedByDefault(NXOpen.Options.LevelType level)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -552,7 +552,7 @@ namespace NXOpen.Options
         ///<returns>The scope of the requested option.</returns>
         ///<param name="name">The name of the option to find the scope of.</param>
         /// <exception cref="global::System.ArgumentException">Specified parameter does not exist.</exception>
-        public NXOpen.Options.OptionsManager.OptionsScope GetScope(string name)
+        public NXOpen.Options.OptionsScope GetScope(string name)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -601,35 +601,35 @@ namespace NXOpen.Options
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libugutils", EntryPoint = "X7JA_OPTIONS_MANAGER_get_int_value", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OPTIONS_MANAGER_get_int_value(IntPtr name, NXOpen.Options.OptionsManager.LevelType level, out int value);
+        private static extern int JA_OPTIONS_MANAGER_get_int_value(IntPtr name, NXOpen.Options.LevelType level, out int value);
         [System.Runtime.InteropServices.DllImport("libugutils", EntryPoint = "X8JA_OPTIONS_MANAGER_get_real_value", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OPTIONS_MANAGER_get_real_value(IntPtr name, NXOpen.Options.OptionsManager.LevelType level, out double value);
+        private static extern int JA_OPTIONS_MANAGER_get_real_value(IntPtr name, NXOpen.Options.LevelType level, out double value);
         [System.Runtime.InteropServices.DllImport("libugutils", EntryPoint = "X9JA_OPTIONS_MANAGER_get_string_value", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OPTIONS_MANAGER_get_string_value(IntPtr name, NXOpen.Options.OptionsManager.LevelType level, out IntPtr value);
+        private static extern int JA_OPTIONS_MANAGER_get_string_value(IntPtr name, NXOpen.Options.LevelType level, out IntPtr value);
         [System.Runtime.InteropServices.DllImport("libugutils", EntryPoint = "X10JA_OPTIONS_MANAGER_get_utf8string_value", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OPTIONS_MANAGER_get_utf8string_value(IntPtr name, NXOpen.Options.OptionsManager.LevelType level, out IntPtr value);
+        private static extern int JA_OPTIONS_MANAGER_get_utf8string_value(IntPtr name, NXOpen.Options.LevelType level, out IntPtr value);
         [System.Runtime.InteropServices.DllImport("libugutils", EntryPoint = "X11JA_OPTIONS_MANAGER_get_string_list_value", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OPTIONS_MANAGER_get_string_list_value(IntPtr name, NXOpen.Options.OptionsManager.LevelType level, out int count, out IntPtr value);
+        private static extern int JA_OPTIONS_MANAGER_get_string_list_value(IntPtr name, NXOpen.Options.LevelType level, out int count, out IntPtr value);
         [System.Runtime.InteropServices.DllImport("libugutils", EntryPoint = "X12JA_OPTIONS_MANAGER_get_reorder_selectable_string_list_value", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OPTIONS_MANAGER_get_reorder_selectable_string_list_value(IntPtr name, NXOpen.Options.OptionsManager.LevelType level, out int count, out IntPtr selection, out IntPtr value);
+        private static extern int JA_OPTIONS_MANAGER_get_reorder_selectable_string_list_value(IntPtr name, NXOpen.Options.LevelType level, out int count, out IntPtr selection, out IntPtr value);
         [System.Runtime.InteropServices.DllImport("libugutils", EntryPoint = "X13JA_OPTIONS_MANAGER_get_logical_value", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OPTIONS_MANAGER_get_logical_value(IntPtr name, NXOpen.Options.OptionsManager.LevelType level, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool value);
+        private static extern int JA_OPTIONS_MANAGER_get_logical_value(IntPtr name, NXOpen.Options.LevelType level, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool value);
         /// <summary>
         /// The change-list handle is returned through the data out parameter, and the wrapper
         /// treats zero as no list.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libugutils", EntryPoint = "XJA_OPTIONS_MANAGER_new_options_change_list", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OPTIONS_MANAGER_new_options_change_list(NXOpen.Options.OptionsManager.LevelType level, NXOpen.Options.OptionsManager.LevelLockedByDefault lockedByDefault, out IntPtr data);
+        private static extern int JA_OPTIONS_MANAGER_new_options_change_list(NXOpen.Options.LevelType level, NXOpen.Options.LevelLockedByDefault lockedByDefault, out IntPtr data);
         [System.Runtime.InteropServices.DllImport("libugutils", EntryPoint = "XJA_OPTIONS_MANAGER_new_options_drafting_standard_change_list", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OPTIONS_MANAGER_new_options_drafting_standard_change_list(NXOpen.Options.OptionsManager.LevelType level, IntPtr filename, out IntPtr data);
+        private static extern int JA_OPTIONS_MANAGER_new_options_drafting_standard_change_list(NXOpen.Options.LevelType level, IntPtr filename, out IntPtr data);
         /// <summary>
         /// Returns every option name as a count and a pointer, which the wrapper converts to a
         /// string array.
@@ -639,25 +639,25 @@ namespace NXOpen.Options
         private static extern int JA_OPTIONS_MANAGER_get_all_options(out int count, out IntPtr options);
         [System.Runtime.InteropServices.DllImport("libugutils", EntryPoint = "XJA_OPTIONS_MANAGER_is_value_locked", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OPTIONS_MANAGER_is_value_locked(IntPtr name, NXOpen.Options.OptionsManager.LevelType level, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool status);
+        private static extern int JA_OPTIONS_MANAGER_is_value_locked(IntPtr name, NXOpen.Options.LevelType level, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool status);
         [System.Runtime.InteropServices.DllImport("libugutils", EntryPoint = "XJA_OPTIONS_MANAGER_is_value_set", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OPTIONS_MANAGER_is_value_set(IntPtr name, NXOpen.Options.OptionsManager.LevelType level, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool status);
+        private static extern int JA_OPTIONS_MANAGER_is_value_set(IntPtr name, NXOpen.Options.LevelType level, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool status);
         /// <summary>
         /// The comment comes back as a raw pointer, which the wrapper decodes as text.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libugutils", EntryPoint = "XJA_OPTIONS_MANAGER_get_user_comment", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OPTIONS_MANAGER_get_user_comment(IntPtr name, NXOpen.Options.OptionsManager.LevelType level, out IntPtr comment);
+        private static extern int JA_OPTIONS_MANAGER_get_user_comment(IntPtr name, NXOpen.Options.LevelType level, out IntPtr comment);
         [System.Runtime.InteropServices.DllImport("libugutils", EntryPoint = "XJA_OPTIONS_MANAGER_get_option_type", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OPTIONS_MANAGER_get_option_type(IntPtr name, out NXOpen.Options.OptionsManager.OptionType type);
+        private static extern int JA_OPTIONS_MANAGER_get_option_type(IntPtr name, out NXOpen.Options.OptionType type);
         [System.Runtime.InteropServices.DllImport("libugutils", EntryPoint = "XJA_OPTIONS_MANAGER_is_level_locked_by_default", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OPTIONS_MANAGER_is_level_locked_by_default(NXOpen.Options.OptionsManager.LevelType level, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool status);
+        private static extern int JA_OPTIONS_MANAGER_is_level_locked_by_default(NXOpen.Options.LevelType level, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool status);
         [System.Runtime.InteropServices.DllImport("libugutils", EntryPoint = "XJA_OPTIONS_MANAGER_get_scope", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_OPTIONS_MANAGER_get_scope(IntPtr name, out NXOpen.Options.OptionsManager.OptionsScope scopeValue);
+        private static extern int JA_OPTIONS_MANAGER_get_scope(IntPtr name, out NXOpen.Options.OptionsScope scopeValue);
         /// <summary>
         /// Set once by the constructor and read by the Tag property; this class never reassigns it.
         /// </summary>

@@ -11,7 +11,7 @@ namespace NXOpen.PDM
     /// <summary>
     /// Class to manage alternate ids
     /// </summary>
-    public class AlternateIdManager : TransientObject
+    public partial class AlternateIdManager : TransientObject
     {
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_dispose", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]

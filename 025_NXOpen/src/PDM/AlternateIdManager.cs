@@ -21,8 +21,9 @@ namespace NXOpen.PDM
     /// <summary>
     /// Represents the alternate id's manager class.
     /// </summary>
-    public class AlternateIdManager : TransientObject
+    public partial class AlternateIdManager : TransientObject
     {
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.FreeResource is built from its other declaration in this class
         /// <summary>
         /// Releases the native manager through the dispose entry point. Unlike every other call
         /// here, it calls JAM.StartCall but not JAM.SetLicenseContext. A nonzero status is thrown
@@ -40,8 +41,10 @@ namespace NXOpen.PDM
             }
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_dispose is built from its other declaration in this class
         /// <summary>
         /// Every extern in this class has the same shape. It takes the manager handle first, uses
         /// Cdecl, binds to an XJA_-prefixed symbol in libugmr, and returns an int status where zero
@@ -51,8 +54,10 @@ namespace NXOpen.PDM
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_dispose", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_dispose(IntPtr altidsManager);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetContext is built from its other declaration in this class
         /// <summary>
         /// Sets the context
         /// </summary>
@@ -77,13 +82,17 @@ namespace NXOpen.PDM
             }
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_set_context is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_set_context", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_set_context(IntPtr altidsManager, IntPtr context);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetContext is built from its other declaration in this class
         /// <summary>
         /// Returns the context
         /// </summary>
@@ -105,13 +114,17 @@ namespace NXOpen.PDM
             return JAM.ToStringFromLocale(context);
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_context is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_get_context", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_get_context(IntPtr altidsManager, out IntPtr context);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAllContexts is built from its other declaration in this class
         /// <summary>
         /// Returns the all contexts
         /// </summary>
@@ -136,13 +149,17 @@ namespace NXOpen.PDM
             return JAM.ToStringArrayFromLocale(numContexts, contexts);
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_all_contexts is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_get_all_contexts", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_get_all_contexts(IntPtr altidsManager, out int numContexts, out IntPtr contexts);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetIdType is built from its other declaration in this class
         /// <summary>
         /// Sets the id type
         /// </summary>
@@ -162,13 +179,17 @@ namespace NXOpen.PDM
             }
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_set_id_type is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_set_id_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_set_id_type(IntPtr altidsManager, IntPtr idType);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetIdType is built from its other declaration in this class
         /// <summary>
         /// Returns the id type
         /// </summary>
@@ -188,13 +209,17 @@ namespace NXOpen.PDM
             return JAM.ToStringFromLocale(idType);
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_id_type is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_get_id_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_get_id_type(IntPtr altidsManager, out IntPtr idType);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAllIdTypes is built from its other declaration in this class
         /// <summary>
         /// Returns all id types
         /// </summary>
@@ -219,13 +244,17 @@ namespace NXOpen.PDM
             return JAM.ToStringArrayFromLocale(numIdTypes, idTypes);
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_all_id_types is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_get_all_id_types", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_get_all_id_types(IntPtr altidsManager, IntPtr context, out int numIdTypes, out IntPtr idTypes);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateItemId is built from its other declaration in this class
         /// <summary>
         /// Sets the alternate item id
         /// </summary>
@@ -245,13 +274,17 @@ namespace NXOpen.PDM
             }
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_set_alternate_item_id is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_set_alternate_item_id", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_set_alternate_item_id(IntPtr altidsManager, IntPtr alternateItemId);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.AssignAlternateId is built from its other declaration in this class
         /// <summary>
         /// Assigns the alternate id
         /// </summary>
@@ -276,13 +309,17 @@ namespace NXOpen.PDM
             alternateRevId = JAM.ToStringFromLocale(tmp_alternateRevId); ;
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_assign_alternate_id is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_assign_alternate_id", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_assign_alternate_id(IntPtr altidsManager, out IntPtr alternateItemId, out IntPtr alternateRevId);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAlternateItemId is built from its other declaration in this class
         /// <summary>
         /// Returns the alternate item id
         /// </summary>
@@ -302,13 +339,17 @@ namespace NXOpen.PDM
             return JAM.ToStringFromLocale(alternateItemId);
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_alternate_item_id is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_get_alternate_item_id", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_get_alternate_item_id(IntPtr altidsManager, out IntPtr alternateItemId);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateRevId is built from its other declaration in this class
         /// <summary>
         /// Sets the alternate rev id
         /// </summary>
@@ -328,13 +369,17 @@ namespace NXOpen.PDM
             }
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_set_alternate_rev_id is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_set_alternate_rev_id", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_set_alternate_rev_id(IntPtr altidsManager, IntPtr alternateRevId);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.AssignAlternateRevId is built from its other declaration in this class
         /// <summary>
         /// Assigns the alternate rev id
         /// </summary>
@@ -354,13 +399,17 @@ namespace NXOpen.PDM
             return JAM.ToStringFromLocale(alternateRevId);
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_assign_alternate_rev_id is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_assign_alternate_rev_id", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_assign_alternate_rev_id(IntPtr altidsManager, out IntPtr alternateRevId);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAlternateRevId is built from its other declaration in this class
         /// <summary>
         /// Returns the alternate rev id
         /// </summary>
@@ -379,13 +428,17 @@ namespace NXOpen.PDM
             return JAM.ToStringFromLocale(alternateRevId);
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_alternate_rev_id is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_get_alternate_rev_id", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_get_alternate_rev_id(IntPtr altidsManager, out IntPtr alternateRevId);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateName is built from its other declaration in this class
         /// <summary>
         /// Sets the alternate name
         /// </summary>
@@ -404,13 +457,17 @@ namespace NXOpen.PDM
             }
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_set_alternate_name is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_set_alternate_name", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_set_alternate_name(IntPtr altidsManager, IntPtr alternateName);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAlternateName is built from its other declaration in this class
         /// <summary>
         /// Returns the alternate name
         /// </summary>
@@ -429,13 +486,17 @@ namespace NXOpen.PDM
             return JAM.ToStringFromLocale(alternateName);
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_alternate_name is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_get_alternate_name", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_get_alternate_name(IntPtr altidsManager, out IntPtr alternateName);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateDescription is built from its other declaration in this class
         /// <summary>
         /// Sets the alternate description
         /// </summary>
@@ -455,13 +516,17 @@ namespace NXOpen.PDM
             }
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_set_alternate_description is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_set_alternate_description", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_set_alternate_description(IntPtr altidsManager, IntPtr alternateDescription);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAlternateDescription is built from its other declaration in this class
         /// <summary>
         /// Returns the alternate description
         /// </summary>
@@ -480,13 +545,17 @@ namespace NXOpen.PDM
             return JAM.ToStringFromLocale(alternateDescription);
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_alternate_description is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_get_alternate_description", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_get_alternate_description(IntPtr altidsManager, out IntPtr alternateDescription);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateIdAsDefaultIndentifier is built from its other declaration in this class
         /// <summary>
         ///Sets the alternate id to be the default identifier
         /// </summary>
@@ -503,8 +572,10 @@ namespace NXOpen.PDM
             }
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_set_alternate_id_as_default_indentifier is built from its other declaration in this class
         /// <summary>
         /// The bool parameter carries no MarshalAs attribute, so it uses the default P/Invoke bool
         /// marshaling, a four-byte value. The getter below uses a one-byte U1.
@@ -512,8 +583,10 @@ namespace NXOpen.PDM
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_set_alternate_id_as_default_indentifier", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_set_alternate_id_as_default_indentifier(IntPtr altidsManager, bool alternateIdAsDefaultIndentifier);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAlternateIdAsDefaultIndentifier is built from its other declaration in this class
         /// <summary>
         /// Returns the alternate id as default indentifier status
         /// </summary>
@@ -533,8 +606,10 @@ namespace NXOpen.PDM
             return alternateIdAsDefaultIndentifier;
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_alternate_id_as_default_indentifier is built from its other declaration in this class
         /// <summary>
         /// MarshalAs U1 makes the out bool a single byte. Zero reads as false and any nonzero byte
         /// as true.
@@ -542,8 +617,10 @@ namespace NXOpen.PDM
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_get_alternate_id_as_default_indentifier", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_get_alternate_id_as_default_indentifier(IntPtr altidsManager, [MarshalAs(UnmanagedType.U1)] out bool alternateIdAsDefaultIndentifier);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateIdInformation is built from its other declaration in this class
         /// <summary>
         /// Sets the overall alternate id information
         /// </summary>
@@ -580,13 +657,17 @@ namespace NXOpen.PDM
             }
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_set_alternate_id_information is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_set_alternate_id_information", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_set_alternate_id_information(IntPtr altidsManager, IntPtr context, IntPtr idType, IntPtr alternateItemId, IntPtr alternateRevId, IntPtr alternateName, IntPtr alternateDescription, bool alternateIdAsDefaultIndentifier);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.CreateAlternateIdInformation is built from its other declaration in this class
         /// <summary>
         /// Creates the alternate id information
         /// </summary>
@@ -604,13 +685,17 @@ namespace NXOpen.PDM
             }
 
         }
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_create_alternate_id_information is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_create_alternate_id_information", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_create_alternate_id_information(IntPtr altidsManager);
+#endif
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.AssignAlternateIds is built from its other declaration in this class
         /// <summary>
         /// Assigns the alternate ids
         /// </summary>
@@ -649,6 +734,7 @@ namespace NXOpen.PDM
             return result;
 
         }
+#endif
 
         
         /// <summary>
@@ -659,6 +745,7 @@ namespace NXOpen.PDM
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_assign_alternate_ids", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_assign_alternate_ids(IntPtr altidsManager, IntPtr context, IntPtr idType, out  AlternateIdManager.JA_PDM_ALTIDS_assign_alternate_ids_Output_T infoOut );
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.AlternateIdsData is built from its other declaration in this class
         /// <summary>
         /// Represents the alternate ids returned by AlternateIdManager.AssignAlternateIds
         /// </summary>
@@ -699,6 +786,7 @@ namespace NXOpen.PDM
                 return builder.ToString();
             }
         }
+#endif
         
         /// <summary>
         /// Sequential layout keeps the declared order: four pointers, then a one-byte bool.
@@ -718,6 +806,7 @@ namespace NXOpen.PDM
         }
 
         
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.AssignAlternateRevision is built from its other declaration in this class
         /// <summary>
         /// Assigns the alternate revision
         /// </summary>
@@ -744,7 +833,9 @@ namespace NXOpen.PDM
             return result;
 
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.AssignAlternateRevData is built from its other declaration in this class
         /// <summary>
         /// Represents the alternate revision returned by AlternateIdManager.AssignAlternateRevision
         /// </summary>
@@ -779,6 +870,7 @@ namespace NXOpen.PDM
                 this.Modifiable = Modifiable;
             }
         }
+#endif
         
         /// <summary>
         /// Mirrors the native revision output: one string pointer followed by a one-byte bool, in
@@ -803,6 +895,7 @@ namespace NXOpen.PDM
         [DllImport("libugmr", EntryPoint = "XJA_PDM_ALTIDS_assign_alternate_revision", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_PDM_ALTIDS_assign_alternate_revision(IntPtr altidsManager, out  AlternateIdManager.JA_PDM_ALTIDS_assign_alternate_rev_Output_T recOut );
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.AlternateIdManager is built from its other declaration in this class
         /// <summary>
         /// Wraps an existing native pointer by passing it to TransientObject. Being protected
         /// internal, it can be called only from this assembly or a derived class.
@@ -810,7 +903,9 @@ namespace NXOpen.PDM
         protected internal AlternateIdManager(IntPtr ptr) : base(ptr)
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.initialize is built from its other declaration in this class
         /// <summary>
         /// Declared with new rather than override, so it hides the base member: a call through a
         /// base-typed reference reaches the base version directly. This one only forwards to it.
@@ -819,5 +914,6 @@ namespace NXOpen.PDM
         {
             base.initialize();
         }
+#endif
     }
 }

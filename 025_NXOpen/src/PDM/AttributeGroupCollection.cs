@@ -67,7 +67,7 @@ namespace NXOpen.PDM
         #endregion
 
 
-        protected internal AttributeGroupCollection(PDM.CollaborativeDesign owner) 
+        protected internal AttributeGroupCollection(NXOpen.CollaborativeDesign owner) 
         {
             m_owner = owner;
 
@@ -78,7 +78,7 @@ namespace NXOpen.PDM
         /// </summary>
         protected internal AttributeGroupCollection() { }
 
-        private PDM.CollaborativeDesign m_owner;
+        private NXOpen.CollaborativeDesign m_owner;
 
         /// <summary>
         /// Returns the tag of the CollaborativeDesign object to which the collection belongs

@@ -124,11 +124,11 @@ namespace  NXOpen.PDM
         ///     Return the operation failures.<br />
         /// </summary>
         /// <returns> Operation failures</returns> 
-        public NXOpen.PDM.ErrorList GetOperationFailures()
+        public NXOpen.ErrorList GetOperationFailures()
         {
              JAM.StartCall();
             JAM.SetLicenseContext();
-            NXOpen.PDM.ErrorList lresult;
+            NXOpen.ErrorList lresult;
             IntPtr operationFailures;
             int jaResult = JA_PDM_ATTRIBUTE_GROUP_REVISE_BUILDER_GetOperationFailures(JAM.Lookup(Tag), out operationFailures);
             if (jaResult != 0)
@@ -138,7 +138,7 @@ namespace  NXOpen.PDM
             if (operationFailures == IntPtr.Zero)
                 lresult = null;
             else 
-                lresult = new NXOpen.PDM.ErrorList(operationFailures);
+                lresult = new NXOpen.ErrorList(operationFailures);
             return lresult;
         }
  

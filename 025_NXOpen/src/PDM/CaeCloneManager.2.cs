@@ -7,7 +7,7 @@ namespace NXOpen.PDM
     using System.Security;
 
     [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.PDM.PartOperationCopyBuilder instead.")]
-    public class CaeCloneManager : TransientObject
+    public partial class CaeCloneManager : TransientObject
     {
         [DllImport("libugmr", EntryPoint="XJA_PDM_CAE_CLONE_MGR_dispose", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_PDM_CAE_CLONE_MGR_dispose(IntPtr manager);

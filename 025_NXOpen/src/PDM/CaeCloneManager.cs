@@ -21,10 +21,13 @@ namespace  NXOpen.PDM
     ///  <br />  <br />  Deprecated: 
     /// Deprecated in NX10.0.0.  Use NXOpen.PDM.PartOperationCopyBuilder instead.<br />
     /// </summary>
+#if NXOPEN_REPEAT // repeat: the attribute stands on the other declaration of this class
     [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.PDM.PartOperationCopyBuilder instead.")]
+#endif
     [ComVisibleAttribute(false)]
-    public class CaeCloneManager : TransientObject
+    public partial class CaeCloneManager : TransientObject
     {
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.CloneOption is built from its other declaration in this class
         /// <summary>
         ///  This enumeration defined all clone options. 
         /// </summary>
@@ -55,7 +58,9 @@ namespace  NXOpen.PDM
             /// </summary>
             Master = 3
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.JA_PDM_CAE_CLONE_MGR_dispose is built from its other declaration in this class
         /// <summary>
         /// Every extern here takes the manager as an IntPtr handle and returns an int status, which
         /// the wrappers treat as success only when it is zero.
@@ -66,6 +71,8 @@ namespace  NXOpen.PDM
         (
             /* CaeCloneManager  */  IntPtr  manager
         );
+#endif
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.JA_PDM_CAE_CLONE_MGR_get_part_builder_for_clone is built from its other declaration in this class
         /// <summary>
         /// The option enum is passed by value as its int, so None arrives as -1 and Master as 3.
         /// </summary>
@@ -77,6 +84,8 @@ namespace  NXOpen.PDM
             /* CloneOption */  CaeCloneManager.CloneOption  option,
             /* PartBuilder** */  out  IntPtr  partBuilder
         );
+#endif
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.JA_PDM_CAE_CLONE_MGR_set_include_master is built from its other declaration in this class
         [DllImport ("libugmr", EntryPoint="XJA_PDM_CAE_CLONE_MGR_set_include_master", CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PDM_CAE_CLONE_MGR_set_include_master
@@ -84,6 +93,8 @@ namespace  NXOpen.PDM
             /* CaeCloneManager  */  IntPtr  manager,
             /* logical */  bool  value
         );
+#endif
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.JA_PDM_CAE_CLONE_MGR_get_container is built from its other declaration in this class
         [DllImport ("libugmr", EntryPoint="XJA_PDM_CAE_CLONE_MGR_get_container", CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PDM_CAE_CLONE_MGR_get_container
@@ -92,6 +103,8 @@ namespace  NXOpen.PDM
             /* CloneOption */  CaeCloneManager.CloneOption  option,
             /* char** */  out  IntPtr  container
         );
+#endif
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.JA_PDM_CAE_CLONE_MGR_set_container is built from its other declaration in this class
         [DllImport ("libugmr", EntryPoint="XJA_PDM_CAE_CLONE_MGR_set_container", CallingConvention=CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PDM_CAE_CLONE_MGR_set_container
@@ -100,6 +113,8 @@ namespace  NXOpen.PDM
             /* CloneOption */  CaeCloneManager.CloneOption  option,
             /* char* */  IntPtr  container
         );
+#endif
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.JA_PDM_CAE_CLONE_MGR_commit_clone is built from its other declaration in this class
         /// <summary>
         /// Commit takes only the manager handle, so every clone choice must already be stored on
         /// that manager.
@@ -110,6 +125,8 @@ namespace  NXOpen.PDM
         (
             /* CaeCloneManager  */  IntPtr  manager
         );
+#endif
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.FreeResource is built from its other declaration in this class
         /// <summary>
         /// Frees the native resources of this object.
         /// </summary>
@@ -124,7 +141,9 @@ namespace  NXOpen.PDM
             if (jaResult != 0)
                 throw NXException.Create(jaResult);
         }
+#endif
         #region Methods
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.GetPartBuilderForClone is built from its other declaration in this class
         /// <summary>
         ///     Returns the part builder for clone action specified by option.<br />
         ///  <br />  <br />  Deprecated: 
@@ -155,7 +174,9 @@ namespace  NXOpen.PDM
                 lresult = new NXOpen.PDM.PartFromPartBuilder(partBuilder);
             return lresult;
         }
+#endif
  
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.SetIncludeMaster is built from its other declaration in this class
         /// <summary>
         ///     Sets whether master data is clone.<br />
         ///  <br />  <br />  Deprecated: 
@@ -176,7 +197,9 @@ namespace  NXOpen.PDM
             if (jaResult != 0)
                 throw NXException.Create(jaResult);
         }
+#endif
  
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.GetContainer is built from its other declaration in this class
         /// <summary>
         ///     Gets the cloning container value specified by clone option.<br />
         ///  <br />  <br />  Deprecated: 
@@ -200,7 +223,9 @@ namespace  NXOpen.PDM
                 throw NXException.Create(jaResult);
             return JAM.ToStringFromText(container);
         }
+#endif
  
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.SetContainer is built from its other declaration in this class
         /// <summary>
         ///     Sets a cloning container value specified by clone option.<br />
         ///  <br />  <br />  Deprecated: 
@@ -225,7 +250,9 @@ namespace  NXOpen.PDM
             if (jaResult != 0)
                 throw NXException.Create(jaResult);
         }
+#endif
  
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.CommitClone is built from its other declaration in this class
         /// <summary>
         ///     All values are cloned.  Clone operation cannot be cleared after this has been called.<br />
         ///  <br />  <br />  Deprecated: 
@@ -242,15 +269,19 @@ namespace  NXOpen.PDM
             if (jaResult != 0)
                 throw NXException.Create(jaResult);
         }
+#endif
         #endregion
 
 
  
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.CaeCloneManager is built from its other declaration in this class
         /// <summary>
         /// Not public: the manager is built around an existing native pointer, which the base
         /// TransientObject keeps as Handle for every later call and for FreeResource.
         /// </summary>
         protected internal CaeCloneManager(IntPtr ptr) : base(ptr) {}
+#endif
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.initialize is built from its other declaration in this class
         /// <summary>
         /// Hides the base initialize and only forwards to it.
         /// </summary>
@@ -258,5 +289,6 @@ namespace  NXOpen.PDM
         { 
             base.initialize();
         }
+#endif
    }
 }

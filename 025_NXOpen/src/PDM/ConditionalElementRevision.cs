@@ -16,7 +16,7 @@ namespace NXOpen.PDM
     /// </para>
     /// 
     /// </remarks> 
-    public class ConditionalElementRevision : NXOpen.ModelElement
+    public class ConditionalElementRevision : NXOpen.PDM.ModelElement
     {
         [System.Runtime.InteropServices.DllImport("libpartutils", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="XJA_CONDITIONAL_ELEMENT_REVISION_get_EffectivityFormula")]
         [System.Security.SuppressUnmanagedCodeSecurity]

@@ -164,7 +164,7 @@ namespace NXOpen.PDM
         /// <summary>
         /// Gets the CollaborativeDesign
         /// </summary>
-        public NXOpen.PDM.CollaborativeDesign CollaborativeDesign
+        public NXOpen.CollaborativeDesign CollaborativeDesign
         {
             get
             {
@@ -179,7 +179,7 @@ namespace NXOpen.PDM
                 // The returned pointer is looked up as a Tag and resolved through NXObjectManager.
                 // The cast throws InvalidCastException if the resolved object is not a
                 // CollaborativeDesign.
-                return (NXOpen.PDM.CollaborativeDesign) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(_ret));
+                return (NXOpen.CollaborativeDesign) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(_ret));
             }
             set
             {
@@ -288,7 +288,7 @@ namespace NXOpen.PDM
         /// <summary>
         /// Gets the ContentDefinition
         /// </summary>
-        public NXOpen.PDM.ContentDefinition ContentDefinition
+        public NXOpen.ContentDefinition ContentDefinition
         {
             get
             {
@@ -302,7 +302,7 @@ namespace NXOpen.PDM
                 }
                 // Resolved in the same way as CollaborativeDesign, and the cast to
                 // ContentDefinition throws if the resolved object has another type.
-                return (NXOpen.PDM.ContentDefinition) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(_ret));
+                return (NXOpen.ContentDefinition) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(_ret));
             }
             set
             {

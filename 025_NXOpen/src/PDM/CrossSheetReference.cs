@@ -4,7 +4,7 @@
 namespace NXOpen.PDM
 {
     //----------------------------------------------------------------------
-    public class CrossSheetReference : NXOpen.ModelElement
+    public class CrossSheetReference : NXOpen.PDM.ModelElement
     {
         protected internal CrossSheetReference()
         {

@@ -67,7 +67,7 @@ namespace NXOpen.PDM
         /// <summary>
         /// Returns the list of errors written to the error message handler.
         /// </summary>
-        public NXOpen.PDM.ErrorList GetErrorList()
+        public NXOpen.ErrorList GetErrorList()
         {
             NXOpen.Utilities.JAM.StartCall();
             IntPtr /* NXOpen::PDM::ErrorList* */ errorList;
@@ -81,7 +81,7 @@ namespace NXOpen.PDM
             else
             {
                 // Each call returns a new ErrorList wrapper around the returned pointer.
-                return new NXOpen.PDM.ErrorList(errorList);
+                return new NXOpen.ErrorList(errorList);
             }
         }
         /// <summary>

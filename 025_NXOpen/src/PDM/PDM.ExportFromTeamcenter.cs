@@ -154,7 +154,7 @@ namespace NXOpen.PDM
         /// </summary>
         /// <param name="objectToBeCloned">   An occurrence in the BOM marked for export.</param> 
         /// <param name="directoryName">   Is the path of the directory.</param> 
-        public void SetAssociatedFilesDir(NXOpen.AssyCloneCompDisp objectToBeCloned, string directoryName)
+        public void SetAssociatedFilesDir(NXOpen.PDM.AssyCloneCompDisp objectToBeCloned, string directoryName)
         {
             NXOpen.Utilities.JAM.StartCall();
             JAM.SetLicenseContext();
@@ -237,7 +237,7 @@ namespace NXOpen.PDM
         /// Sets the CheckOut Data to comment.
         /// </summary>
         /// <returns>The status of the operation.</returns>
-        public int SetCheckOutData(NXOpen.AssyCloneCompDisp objectToBeCloned, string checkoutComment)
+        public int SetCheckOutData(NXOpen.PDM.AssyCloneCompDisp objectToBeCloned, string checkoutComment)
         {
             NXOpen.Utilities.JAM.StartCall();
             JAM.SetLicenseContext();

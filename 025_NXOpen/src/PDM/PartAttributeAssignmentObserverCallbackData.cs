@@ -45,7 +45,7 @@ namespace NXOpen.PDM
             // Each native entry becomes a managed LogicalObject, so a count of 3 gives a
             // three-element array. On failure the exception is thrown before this line and
             // logicalObjects is never returned.
-            logicalObjects = (LogicalObject[])JAM.ToObjectArray(typeof(NXOpen.LogicalObject), jam_nObjects, jam_logicalObjects);
+            logicalObjects = (LogicalObject[])JAM.ToObjectArray(typeof(NXOpen.PDM.LogicalObject), jam_nObjects, jam_logicalObjects);
         }
 
 

@@ -16,7 +16,7 @@ namespace NXOpen.PDM
     /// </summary>
     public class PartCreationObject : NXObject
     {
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

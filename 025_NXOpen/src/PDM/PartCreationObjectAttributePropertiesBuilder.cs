@@ -15,7 +15,7 @@ namespace NXOpen.PDM
     [System.Obsolete("Deprecated in NX8.5.0.  Use NXOpen.AttributePropertiesBuilder instead.")]
     public class PartCreationObjectAttributePropertiesBuilder : AttributePropertiesBaseBuilder
     {
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

@@ -227,7 +227,7 @@ namespace NXOpen.PDM
         /// </summary> 
         /// <since>3.0.2</since>
         [System.Obsolete("Deprecated in NX12.0.0.  Use NXOpen.PDM.PartOperationBuilder.GetErrorMessageHandler instead")]
-        public NXOpen.PDM.ErrorList GetOperationFailures ()
+        public NXOpen.ErrorList GetOperationFailures ()
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -236,7 +236,7 @@ namespace NXOpen.PDM
             if (__result != 0) throw NXException.Create(__result);
             // A zero pointer from the native side becomes null rather than an empty ErrorList, so
             // callers must test for null before reading the failures.
-            return operationFailures == IntPtr.Zero ? null : new NXOpen.PDM.ErrorList(operationFailures);
+            return operationFailures == IntPtr.Zero ? null : new NXOpen.ErrorList(operationFailures);
         }
         ///  <summary> Returns the AssignedAlternates Manager  
         ///  <br>  Created in NX6.0.0.  </br> 
@@ -655,7 +655,7 @@ namespace NXOpen.PDM
             if (__result != 0) throw NXException.Create(__result);
             // A zero pointer means no ErrorList and is returned as null. Callers must test for
             // null before reading any failed objects.
-            NXOpen.PDM.ErrorList failedObjectsErrorInfo = failedObjectsErrorInfo_ptr == IntPtr.Zero ? null : new NXOpen.PDM.ErrorList(failedObjectsErrorInfo_ptr);
+            NXOpen.ErrorList failedObjectsErrorInfo = failedObjectsErrorInfo_ptr == IntPtr.Zero ? null : new NXOpen.ErrorList(failedObjectsErrorInfo_ptr);
             return failedObjectsErrorInfo;
         }
 
@@ -683,7 +683,7 @@ namespace NXOpen.PDM
             if (__result != 0) throw NXException.Create(__result);
             // Same null rule as AutoAssignAttributes: no failure list comes back as null, not as
             // an empty ErrorList.
-            NXOpen.PDM.ErrorList failedObjectsErrorInfo = failedObjectsErrorInfo_ptr == IntPtr.Zero ? null : new NXOpen.PDM.ErrorList(failedObjectsErrorInfo_ptr);
+            NXOpen.ErrorList failedObjectsErrorInfo = failedObjectsErrorInfo_ptr == IntPtr.Zero ? null : new NXOpen.ErrorList(failedObjectsErrorInfo_ptr);
             return failedObjectsErrorInfo;
         }
 

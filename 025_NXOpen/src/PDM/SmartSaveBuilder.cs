@@ -22,7 +22,7 @@ namespace NXOpen.PDM
     ///     assignments, change notices, alternate IDs and attribute naming patterns.
     ///     </para> 
     /// </summary>
-    public class SmartSaveBuilder : Builder, NXOpen.PDM.IAttributeSourceObjectBuilder
+    public class SmartSaveBuilder : Builder, NXOpen.IAttributeSourceObjectBuilder
     {
         /// <summary>
         /// Represents the dialog type.
@@ -221,7 +221,7 @@ namespace NXOpen.PDM
         public void OnOperationTypeChanged
         (
             NXOpen.PDM.SmartSaveObject[] smartSaveObjects,
-            NXOpen.PDM.AttributePropertiesBuilder.OperationType operationType
+            NXOpen.AttributePropertiesBuilder.OperationType operationType
         )
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -358,14 +358,14 @@ namespace NXOpen.PDM
         ///     Gets the error message handler for the SmartSaveBuilder.
         ///     </para> 
         /// </summary>
-        public NXOpen.ErrorMessageHandler GetErrorMessageHandler
+        public NXOpen.PDM.ErrorMessageHandler GetErrorMessageHandler
         (
             bool refresh
         )
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            NXOpen.ErrorMessageHandler errorMessageHandler;
+            NXOpen.PDM.ErrorMessageHandler errorMessageHandler;
             IntPtr rawErrorMessageHandler;
             int directResult = NXOpen.PDM.SmartSaveBuilder.JA_SMART_SAVE_BUILDER_GetErrorMessageHandler(NXOpen.Utilities.JAM.Lookup(this.Tag), refresh, out rawErrorMessageHandler);
             if (directResult != 0)
@@ -376,7 +376,7 @@ namespace NXOpen.PDM
             if (rawErrorMessageHandler == IntPtr.Zero)
                 errorMessageHandler = null;
             else
-                errorMessageHandler = new NXOpen.ErrorMessageHandler(rawErrorMessageHandler);
+                errorMessageHandler = new NXOpen.PDM.ErrorMessageHandler(rawErrorMessageHandler);
             return errorMessageHandler;
         }
 

@@ -75,7 +75,7 @@ namespace NXOpen.PDM
         /// Sends the objects as an array of native pointers with their count; a null array fails on
         /// Length before any native call, and an empty one sends a count of zero.
         /// </summary>
-        public void Open(NXOpen.DatabaseObject[] databaseObjects)
+        public void Open(NXOpen.PDM.DatabaseObject[] databaseObjects)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();

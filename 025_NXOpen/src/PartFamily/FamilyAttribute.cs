@@ -22,9 +22,10 @@ namespace NXOpen.PartFamily
     /// </para>
     /// </summary>
     /// <unmanaged>Class 'FamilyAttribute'</unmanaged>
-    public class FamilyAttribute : NXObject
+    public partial class FamilyAttribute : NXObject
     {
         #region Implementation of enums
+#if NXOPEN_REPEAT // repeat: FamilyAttribute.AttrType is built from its other declaration in this class
         /// <summary>
         /// Represents the attribute types.
         /// </summary>
@@ -98,9 +99,11 @@ namespace NXOpen.PartFamily
             /// </summary>
             Undefined= 16,    
         }
+#endif
         #endregion
 
         #region Public methods and typemaps
+#if NXOPEN_REPEAT // repeat: FamilyAttribute.initialize is built from its other declaration in this class
         /// <summary>
         /// Adds no setup of its own and only runs the NXObject initialization.
         /// </summary>
@@ -108,6 +111,8 @@ namespace NXOpen.PartFamily
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FamilyAttribute.IsOptional is built from its other declaration in this class
         /// <summary>
         /// Returns TRUE if and only if the attribute is optional
         /// </summary>
@@ -140,7 +145,9 @@ namespace NXOpen.PartFamily
                 return isOptional;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FamilyAttribute.IsRequired is built from its other declaration in this class
         /// <summary>
         /// Returns TRUE if and only if the attribute is required (that is, not optional)
         /// </summary>
@@ -166,7 +173,9 @@ namespace NXOpen.PartFamily
                 return isRequired;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FamilyAttribute.Name is built from its other declaration in this class
         /// <summary>
         /// Returns the name of the attribute
         /// </summary>
@@ -193,7 +202,9 @@ namespace NXOpen.PartFamily
                 return attrName;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FamilyAttribute.Type is built from its other declaration in this class
         /// <summary>
         /// Returns the datatype of the attribute
         /// </summary>
@@ -220,7 +231,9 @@ namespace NXOpen.PartFamily
                 return attrType;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FamilyAttribute.Value is built from its other declaration in this class
         /// <summary>
         /// Returns the value of the attribute
         /// </summary>
@@ -246,7 +259,9 @@ namespace NXOpen.PartFamily
                 return attrValue;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FamilyAttribute.Version is built from its other declaration in this class
         /// <summary>
         /// Returns the version of the attribute
         /// </summary>
@@ -271,9 +286,11 @@ namespace NXOpen.PartFamily
                 return attrFamVersion;
             }
         }
+#endif
         #endregion
 
         #region Protected methods and typemaps
+#if NXOPEN_REPEAT // repeat: FamilyAttribute.FamilyAttribute is built from its other declaration in this class
         /// <summary>
         /// Being protected internal, only code in this assembly or a subclass can create a wrapper;
         /// all setup is left to NXObject.
@@ -281,9 +298,11 @@ namespace NXOpen.PartFamily
         protected internal FamilyAttribute() : 
                 base()
         {}
+#endif
         #endregion
 
         #region Private methods and typemaps
+#if NXOPEN_REPEAT // repeat: FamilyAttribute.JA_PART_FAMILY_ATTRIBUTE_get_is_optional is built from its other declaration in this class
         /// <summary>
         /// Each import binds to an export whose name is given by EntryPoint and differs from the
         /// managed method name by an X prefix, so renaming the method is harmless but changing
@@ -294,14 +313,18 @@ namespace NXOpen.PartFamily
         [DllImport("libpart", EntryPoint = "XJA_PART_FAMILY_ATTRIBUTE_get_is_optional", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PART_FAMILY_ATTRIBUTE_get_is_optional(IntPtr attr, [MarshalAs(UnmanagedType.U1)]out bool isOptional);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FamilyAttribute.JA_PART_FAMILY_ATTRIBUTE_get_is_required is built from its other declaration in this class
         /// <summary>
         /// The required flag uses the same one-byte boolean marshalling as the optional flag.
         /// </summary>
         [DllImport("libpart", EntryPoint = "XJA_PART_FAMILY_ATTRIBUTE_get_is_required", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PART_FAMILY_ATTRIBUTE_get_is_required(IntPtr attr, [MarshalAs(UnmanagedType.U1)]out bool isRequired);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FamilyAttribute.JA_PART_FAMILY_ATTRIBUTE_get_name is built from its other declaration in this class
         /// <summary>
         /// The name is taken as a raw IntPtr so the getter can convert it with JAM.ToStringFromText
         /// instead of relying on default string marshalling.
@@ -309,27 +332,34 @@ namespace NXOpen.PartFamily
         [DllImport("libpart", EntryPoint = "XJA_PART_FAMILY_ATTRIBUTE_get_name", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PART_FAMILY_ATTRIBUTE_get_name(IntPtr attr, out System.IntPtr attrName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FamilyAttribute.JA_PART_FAMILY_ATTRIBUTE_get_type is built from its other declaration in this class
         /// <summary>
         /// AttrType is marshalled as its underlying int, so the export must write a 32-bit value.
         /// </summary>
         [DllImport("libpart", EntryPoint = "XJA_PART_FAMILY_ATTRIBUTE_get_type", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PART_FAMILY_ATTRIBUTE_get_type(IntPtr attr, out NXOpen.PartFamily.FamilyAttribute.AttrType attrType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FamilyAttribute.JA_PART_FAMILY_ATTRIBUTE_get_value is built from its other declaration in this class
         /// <summary>
         /// Like the name, the value is taken as raw native text.
         /// </summary>
         [DllImport("libpart", EntryPoint = "XJA_PART_FAMILY_ATTRIBUTE_get_value", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PART_FAMILY_ATTRIBUTE_get_value(IntPtr attr, out System.IntPtr attrValue);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FamilyAttribute.JA_PART_FAMILY_ATTRIBUTE_get_version is built from its other declaration in this class
         /// <summary>
         /// Cdecl with a plain int out value; no marshalling attribute is needed for it.
         /// </summary>
         [DllImport("libpart", EntryPoint = "XJA_PART_FAMILY_ATTRIBUTE_get_version", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PART_FAMILY_ATTRIBUTE_get_version(IntPtr attr, out int attrFamVersion);
+#endif
         #endregion
 
     }

@@ -18,8 +18,9 @@ namespace NXOpen.PartFamily
     /// Represents a spreadsheet that defines an instance of a part family.
     /// </summary>
     /// <unmanaged>Class 'Instance'</unmanaged>
-    public class Instance : TaggedObject
+    public partial class Instance : TaggedObject
     {
+#if NXOPEN_REPEAT // repeat: Instance.IsOutOfDate is built from its other declaration in this class
         /// <summary>
         /// Returns whether instance is out-of-date.
         /// </summary>
@@ -43,7 +44,9 @@ namespace NXOpen.PartFamily
             bool status = statusRet;
             return status;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Instance.Family is built from its other declaration in this class
         /// <summary>
         /// Returns the part family template corresponding to this instance.
         /// </summary>
@@ -70,7 +73,9 @@ namespace NXOpen.PartFamily
                 return family;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Instance.Version is built from its other declaration in this class
         /// <summary>
         /// Returns the version of the part family template corresponding to this instance.
         /// </summary>
@@ -96,38 +101,49 @@ namespace NXOpen.PartFamily
                 return version;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Instance.initialize is built from its other declaration in this class
         internal void initialize()
         {
             // Only runs the TaggedObject initialization.
             base.initialize();
         }
+#endif
         #region Protected methods and typemaps
+#if NXOPEN_REPEAT // repeat: Instance.Instance is built from its other declaration in this class
         /// <summary>
         /// Protected internal, so only this assembly or a subclass can create one.
         /// </summary>
         protected internal Instance() : 
                 base()
         {}
+#endif
         #endregion
 
         #region Private methods and typemaps
+#if NXOPEN_REPEAT // repeat: Instance.JA_PART_FAMILY_INSTANCE_is_out_of_date is built from its other declaration in this class
         /// <summary>
         /// MarshalAs U1 reads the status as a one-byte boolean rather than the four-byte default.
         /// </summary>
         [DllImport("libpart", EntryPoint = "XJA_PART_FAMILY_INSTANCE_is_out_of_date", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PART_FAMILY_INSTANCE_is_out_of_date(IntPtr instance, [MarshalAs(UnmanagedType.U1)]out bool status);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Instance.JA_PART_FAMILY_INSTANCE_get_family is built from its other declaration in this class
         /// <summary>
         /// The family is returned as a raw pointer, which the Family getter resolves to a Template.
         /// </summary>
         [DllImport("libpart", EntryPoint = "XJA_PART_FAMILY_INSTANCE_get_family", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PART_FAMILY_INSTANCE_get_family(IntPtr instance, out System.IntPtr family);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Instance.JA_PART_FAMILY_INSTANCE_get_version is built from its other declaration in this class
         [DllImport("libpart", EntryPoint = "XJA_PART_FAMILY_INSTANCE_get_version", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PART_FAMILY_INSTANCE_get_version(IntPtr instance, out int version);
+#endif
         #endregion
 
     }

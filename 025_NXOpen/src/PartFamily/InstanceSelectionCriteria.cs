@@ -29,14 +29,17 @@ namespace NXOpen.PartFamily
     /// </para>
     /// </summary>
     /// <unmanaged>Class 'InstanceSelectionCriteria'</unmanaged>
-    public class InstanceSelectionCriteria : TaggedObject
+    public partial class InstanceSelectionCriteria : TaggedObject
     {
         #region Public methods and typemaps
+#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.initialize is built from its other declaration in this class
         internal void initialize()
         {
             // Only runs the TaggedObject initialization.
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.GetCriteriaStrings is built from its other declaration in this class
         /// <summary>
         /// Returns the input criteria string array
         /// </summary>
@@ -57,7 +60,9 @@ namespace NXOpen.PartFamily
             // JAM.ToStringArrayFromText builds the managed array from that count and pointer.
             criteriaStringArray = NXOpen.Utilities.JAM.ToStringArrayFromText(numCriteriaStringsRet, criteriaStringArrayRet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.SetPartFamilyInstanceSelectionCriteria is built from its other declaration in this class
         /// <summary>
         /// Sets the part family instance selection criteria with attribute/value pairs.
         /// </summary>
@@ -82,7 +87,9 @@ namespace NXOpen.PartFamily
                 throw NXException.Create(__jamresult);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.SetPartFamilyInstanceSelectionCriteria is built from its other declaration in this class
         /// <summary>
         /// Sets the part family instance selection criteria with a member name.
         /// </summary>
@@ -103,7 +110,9 @@ namespace NXOpen.PartFamily
                 throw NXException.Create(__jamresult);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.IsValidPartFamilyInstanceSelectionCriteria is built from its other declaration in this class
         /// <summary>
         /// Returns whether the current settings in the part family instance selection criteria
         /// object result in a unique part family member being selected.
@@ -127,7 +136,9 @@ namespace NXOpen.PartFamily
             bool isValidCriteria = isValidCriteriaRet;
             return isValidCriteria;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.Family is built from its other declaration in this class
         /// <summary>
         /// Returns the part family template that is associated with the part family instance that is
         /// used as the basis for creating a new part
@@ -154,7 +165,9 @@ namespace NXOpen.PartFamily
                 return family;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.Instance is built from its other declaration in this class
         /// <summary>
         /// Returns the part family instance that is associated with the member selection criteria
         /// and is used as the basis for creating a new part
@@ -180,25 +193,31 @@ namespace NXOpen.PartFamily
                 return instance;
             }
         }
+#endif
         #endregion
 
         #region Protected methods and typemaps
+#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.InstanceSelectionCriteria is built from its other declaration in this class
         /// <summary>
         /// Protected internal, so only this assembly or a subclass can create one.
         /// </summary>
         protected internal InstanceSelectionCriteria() : 
                 base()
         {}
+#endif
         #endregion
 
         #region Private methods and typemaps
+#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.JA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_get_criteria_strings is built from its other declaration in this class
         /// <summary>
         /// Count and array are separate out values so the caller can size the managed array.
         /// </summary>
         [DllImport("libpart", EntryPoint = "XJA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_get_criteria_strings", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_get_criteria_strings(IntPtr instanceSelectionCriteria, out int numCriteriaStrings, out System.IntPtr criteriaStringArray);
+#endif
 
+#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.JA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_set_part_family_instance_selection_criteria is built from its other declaration in this class
         /// <summary>
         /// One count covers both pointer arrays; IntPtr[] arrays are marshalled as native arrays of
         /// pointers.
@@ -206,7 +225,9 @@ namespace NXOpen.PartFamily
         [DllImport("libpart", EntryPoint = "X3JA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_set_part_family_instance_selection_criteria", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_set_part_family_instance_selection_criteria(IntPtr instanceSelectionCriteria, int attributeCount, IntPtr[] attributes, System.IntPtr[] criteriaStringArray);
+#endif
 
+#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.JA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_set_part_family_instance_selection_criteria is built from its other declaration in this class
         /// <summary>
         /// Same managed name as the import above, told apart only by its parameter list and bound
         /// to the X4 export.
@@ -214,24 +235,31 @@ namespace NXOpen.PartFamily
         [DllImport("libpart", EntryPoint = "X4JA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_set_part_family_instance_selection_criteria", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_set_part_family_instance_selection_criteria(IntPtr instanceSelectionCriteria, System.IntPtr memberName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.JA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_is_valid_part_family_instance_selection_criteria is built from its other declaration in this class
         /// <summary>
         /// MarshalAs U1 reads the answer as a one-byte boolean.
         /// </summary>
         [DllImport("libpart", EntryPoint = "XJA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_is_valid_part_family_instance_selection_criteria", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_is_valid_part_family_instance_selection_criteria(IntPtr instanceSelectionCriteria, [MarshalAs(UnmanagedType.U1)]out bool isValidCriteria);
+#endif
 
+#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.JA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_get_family is built from its other declaration in this class
         [DllImport("libpart", EntryPoint = "XJA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_get_family", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_get_family(IntPtr instanceSelectionCriteria, out System.IntPtr family);
+#endif
 
+#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.JA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_get_instance is built from its other declaration in this class
         /// <summary>
         /// The instance comes back as a raw pointer for the Instance getter to resolve.
         /// </summary>
         [DllImport("libpart", EntryPoint = "XJA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_get_instance", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PART_FAMILY_INSTANCE_SELECTION_CRITERIA_get_instance(IntPtr instanceSelectionCriteria, out System.IntPtr instance);
+#endif
         #endregion
 
     }

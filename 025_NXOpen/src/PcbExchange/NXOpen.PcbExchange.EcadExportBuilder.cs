@@ -175,7 +175,7 @@ namespace NXOpen.PcbExchange
             }
             // The direct cast throws InvalidCastException if the handle resolves to an object of
             // another type, instead of quietly returning null as an as-cast would.
-            return ((NXOpen.EntityFilter)NXObjectManager.Get(JAM.Lookup(_local_filter)));
+            return ((NXOpen.PcbExchange.EntityFilter)NXObjectManager.Get(JAM.Lookup(_local_filter)));
         }
         /// <summary>
         /// Hands the native builder the filter to use; null is accepted and sent as IntPtr.Zero.

@@ -17,7 +17,7 @@ namespace NXOpen.Preferences
     /// Class to access NX annotation preferences
     /// <para>To obtain an instance of this class, refer to <see cref="NXOpen.Preferences.SessionPreferences" /></para>
     /// </summary>
-    public class AnnotationPreferences : NXRemotableObject
+    public partial class AnnotationPreferences : NXRemotableObject
     {
         /// <summary>
         /// The annotation manager whose Tag names the part for every native call; it is set once by

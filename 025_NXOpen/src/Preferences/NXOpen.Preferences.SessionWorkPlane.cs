@@ -11,7 +11,7 @@ namespace NXOpen.Preferences
     /// <para> Represents the preference regarding the display of objects off the work plane as set using Preferences->Work Plane  </para>
     /// </summary>
     [Obsolete("Deprecated in NX8.5.0.  See NXOpen.Preferences.SessionVisualizationEmphasis.")]
-    public class SessionWorkPlane : NXRemotableObject
+    public partial class SessionWorkPlane : NXRemotableObject
     {
         /// <summary>
         /// The owning SessionPreferences object. This class keeps no tag of its own, so Tag and

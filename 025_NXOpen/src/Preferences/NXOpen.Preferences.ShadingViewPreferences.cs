@@ -8,7 +8,7 @@ namespace NXOpen.Preferences
     /// <summary>
     /// <para> The preferences regarding the shading view in an isometric view.  </para>
     /// </summary>
-    public class ShadingViewPreferences : NXRemotableObject, NXOpen.Preferences.IShadingViewPreferences
+    public partial class ShadingViewPreferences : NXRemotableObject, NXOpen.Preferences.IShadingViewPreferences
     {
         /// <summary>
         /// The owning ViewPreferences object. Every native call below passes its tag, so all

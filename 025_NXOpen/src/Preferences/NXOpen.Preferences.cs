@@ -3,12 +3,14 @@ using System.Runtime.InteropServices;
 using System.Security;
 namespace NXOpen.Preferences
 {
+#if NXOPEN_REPEAT // repeat: NXOpen.Preferences.NamespaceDoc is built from its other declaration in this class
     /// <summary>
     /// Holds no members; it exists only as an anchor for the namespace.
     /// </summary>
     class NamespaceDoc
     {
     }
+#endif
     /// <summary>
     /// An instance of class are always created through annotationManager.
     /// Represents the preferences object containing annotation specific preference. <br></br>To obtain an instance of this class, refer to, 
@@ -16,111 +18,152 @@ namespace NXOpen.Preferences
     /// </summary>
 
 
-    public class AnnotationPreferences : NXOpen.Utilities.NXRemotableObject
+    public partial class AnnotationPreferences : NXOpen.Utilities.NXRemotableObject
     {
         #region JA
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_get_lettering_preferences is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_get_lettering_preferences",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_get_lettering_preferences(Tag part, out System.IntPtr letteringPrefs);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_get_line_and_arrow_preferences is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_get_line_and_arrow_preferences",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_get_line_and_arrow_preferences(Tag part, out System.IntPtr prefs);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_get_symbol_preferences is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_get_symbol_preferences",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_get_symbol_preferences(Tag part, out System.IntPtr prefs);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_get_dimension_preferences is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_get_dimension_preferences",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_get_dimension_preferences(Tag part, out System.IntPtr prefs);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_get_angular_tolerances is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_get_angular_tolerances",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_get_angular_tolerances(Tag part, out System.IntPtr prefs);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_get_linear_tolerances is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_get_linear_tolerances",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_get_linear_tolerances(Tag part, out System.IntPtr prefs);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_get_pmi_preferences is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_get_pmi_preferences",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_get_pmi_preferences(Tag part, out System.IntPtr pmiPrefs);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_get_nx_font_character_space_factor is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_get_nx_font_character_space_factor",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_get_nx_font_character_space_factor(Tag part, out NXOpen.Annotations.CharacterSpaceFactor nxFontCharacterSpaceFactor);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_get_standard_font_character_space_factor is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_get_standard_font_character_space_factor",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_get_standard_font_character_space_factor(Tag part, out NXOpen.Annotations.CharacterSpaceFactor standardFontCharacterSpaceFactor);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_get_frame_bar_preferences is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_get_frame_bar_preferences",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_get_frame_bar_preferences(Tag part, out System.IntPtr frameBarPrefs);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_set_lettering_preferences is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_set_lettering_preferences",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_set_lettering_preferences(Tag part, System.IntPtr letteringPrefs);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_set_line_and_arrow_preferences is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_set_line_and_arrow_preferences",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_set_line_and_arrow_preferences(Tag part, System.IntPtr prefs);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_set_symbol_preferences is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_set_symbol_preferences",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_set_symbol_preferences(Tag part, System.IntPtr prefs);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_set_dimension_preferences is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_set_dimension_preferences",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_set_dimension_preferences(Tag part, System.IntPtr prefs);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_set_angular_tolerances is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_set_angular_tolerances",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_set_angular_tolerances(Tag part, System.IntPtr prefs);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_set_linear_tolerances is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_set_linear_tolerances",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_set_linear_tolerances(Tag part, System.IntPtr prefs);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_set_pmi_preferences is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_set_pmi_preferences",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_set_pmi_preferences(Tag part, System.IntPtr pmiPrefs);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_set_nx_font_character_space_factor is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_set_nx_font_character_space_factor",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_set_nx_font_character_space_factor(Tag part, ref NXOpen.Annotations.CharacterSpaceFactor nxFontCharacterSpaceFactor);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_set_standard_font_character_space_factor is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_set_standard_font_character_space_factor",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_set_standard_font_character_space_factor(Tag part, ref NXOpen.Annotations.CharacterSpaceFactor standardFontCharacterSpaceFactor);
+#endif
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.JA_ANN_GBL_set_frame_bar_preferences is built from its other declaration in this class
         [DllImport("libpmi", EntryPoint = "XJA_ANN_GBL_set_frame_bar_preferences",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANN_GBL_set_frame_bar_preferences(Tag part, System.IntPtr frameBarPrefs);
+#endif
         #endregion
         #region Internal Constructor
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.AnnotationPreferences is built from its other declaration in this class
         /// <summary>
         /// The preferences object keeps its manager and borrows that manager's tag for every native
         /// call.
@@ -129,8 +172,10 @@ namespace NXOpen.Preferences
         {
             this.m_owner = owner;
         }
+#endif
         #endregion
         #region Properties
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.Tag is built from its other declaration in this class
         /// <summary>
         /// The tag is read from the owner on each access rather than stored, so it always follows
         /// the manager's current tag.
@@ -139,15 +184,19 @@ namespace NXOpen.Preferences
         {
             get { return m_owner.Tag; }
         }
+#endif
         #endregion
         #region Initialization
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.initialize is built from its other declaration in this class
         internal new void initialize()
         {
             base.initialize();
         }
+#endif
         #endregion
         #region Object Member Functions
         #region GetLetteringPreferences
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.GetLetteringPreferences is built from its other declaration in this class
         /// <summary>
         /// Use this to get the lettering preferences
         /// </summary>
@@ -163,8 +212,10 @@ namespace NXOpen.Preferences
                 throw NXException.Create(__errorCode);
             return new NXOpen.Annotations.LetteringPreferences(__returnValue);
         }
+#endif
         #endregion
         #region GetLineAndArrowPreferences
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.GetLineAndArrowPreferences is built from its other declaration in this class
         /// <summary>
         /// Use this to get the line and arrow preferences
         /// </summary>
@@ -178,8 +229,10 @@ namespace NXOpen.Preferences
                 throw NXException.Create(__errorCode);
             return new NXOpen.Annotations.LineAndArrowPreferences(__returnValue);
         }
+#endif
         #endregion
         #region GetSymbolPreferences
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.GetSymbolPreferences is built from its other declaration in this class
         /// <summary>
         /// Use this to get the symbol preferences
         /// </summary>
@@ -193,8 +246,10 @@ namespace NXOpen.Preferences
                 throw NXException.Create(__errorCode);
             return new NXOpen.Annotations.SymbolPreferences(__returnValue);
         }
+#endif
         #endregion
         #region GetDimensionPreferences
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.GetDimensionPreferences is built from its other declaration in this class
         /// <summary>
         /// Use this to get the dimension preferences
         /// </summary>
@@ -208,8 +263,10 @@ namespace NXOpen.Preferences
                 throw NXException.Create(__errorCode);
             return new NXOpen.Annotations.DimensionPreferences(__returnValue);
         }
+#endif
         #endregion
         #region GetAngularTolerances
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.GetAngularTolerances is built from its other declaration in this class
         /// <summary>
         /// Use this to get the angular tolerance preferences
         /// </summary>
@@ -223,8 +280,10 @@ namespace NXOpen.Preferences
                 throw NXException.Create(__errorCode);
             return new NXOpen.Annotations.AngularTolerance(__returnValue);
         }
+#endif
         #endregion
         #region GetLinearTolerances
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.GetLinearTolerances is built from its other declaration in this class
         /// <summary>
         /// Use this to get the linear tolerance preferences
         /// </summary>
@@ -238,8 +297,10 @@ namespace NXOpen.Preferences
                 throw NXException.Create(__errorCode);
             return new NXOpen.Annotations.LinearTolerance(__returnValue);
         }
+#endif
         #endregion
         #region GetPmiPreferences
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.GetPmiPreferences is built from its other declaration in this class
         /// <summary>
         /// Use this to get the Pmi Preferences
         /// </summary>
@@ -254,8 +315,10 @@ namespace NXOpen.Preferences
                 throw NXException.Create(__errorCode);
             return new NXOpen.Annotations.PmiPreferences(__returnValue);
         }
+#endif
         #endregion
         #region GetNxFontCharacterSpaceFactor
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.GetNxFontCharacterSpaceFactor is built from its other declaration in this class
         /// <summary>
         /// Use this to get the required parameters for setting the NX font character space factor
         /// </summary>
@@ -271,8 +334,10 @@ namespace NXOpen.Preferences
                 throw NXException.Create(__errorCode);
             return __returnValue;
         }
+#endif
         #endregion
         #region GetStandardFontCharacterSpaceFactor
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.GetStandardFontCharacterSpaceFactor is built from its other declaration in this class
         /// <summary>
         /// Use this to get the required parameters for setting the standard font character space factor
         /// </summary>
@@ -286,8 +351,10 @@ namespace NXOpen.Preferences
                 throw NXException.Create(__errorCode);
             return __returnValue;
         }
+#endif
         #endregion
         #region GetFrameBarPreferences
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.GetFrameBarPreferences is built from its other declaration in this class
         /// <summary>
         /// Use this to get the frame and bar preferences
         /// </summary>
@@ -301,8 +368,10 @@ namespace NXOpen.Preferences
                 throw NXException.Create(__errorCode);
             return new NXOpen.Annotations.FrameBarPreferences(__returnValue);
         }
+#endif
         #endregion
         #region SetLetteringPreferences
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.SetLetteringPreferences is built from its other declaration in this class
         /// <summary>
         /// Use this to set the lettering preferences
         /// </summary>
@@ -318,8 +387,10 @@ namespace NXOpen.Preferences
             if (!(__errorCode == 0))
                 throw NXException.Create(__errorCode);
         }
+#endif
         #endregion
         #region SetLineAndArrowPreferences
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.SetLineAndArrowPreferences is built from its other declaration in this class
         /// <summary>
         /// Use this to set the line and arrow preferences
         /// </summary>
@@ -331,8 +402,10 @@ namespace NXOpen.Preferences
             if (!(__errorCode == 0))
                 throw NXException.Create(__errorCode);
         }
+#endif
         #endregion
         #region SetSymbolPreferences
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.SetSymbolPreferences is built from its other declaration in this class
         /// <summary>
         /// Use this to set the symbol preferences
         /// </summary>
@@ -344,8 +417,10 @@ namespace NXOpen.Preferences
             if (!(__errorCode == 0))
                 throw NXException.Create(__errorCode);
         }
+#endif
         #endregion
         #region SetDimensionPreferences
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.SetDimensionPreferences is built from its other declaration in this class
         /// <summary>
         /// Use this to set the dimension preferences
         /// </summary>
@@ -357,8 +432,10 @@ namespace NXOpen.Preferences
             if (!(__errorCode == 0))
                 throw NXException.Create(__errorCode);
         }
+#endif
         #endregion
         #region SetAngularTolerances
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.SetAngularTolerances is built from its other declaration in this class
         /// <summary>
         /// Use this to set the angular tolerance preferences
         /// </summary>
@@ -370,8 +447,10 @@ namespace NXOpen.Preferences
             if (!(__errorCode == 0))
                 throw NXException.Create(__errorCode);
         }
+#endif
         #endregion
         #region SetLinearTolerances
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.SetLinearTolerances is built from its other declaration in this class
         /// <summary>
         /// Use this to set the linear tolerance preferences
         /// </summary>
@@ -383,8 +462,10 @@ namespace NXOpen.Preferences
             if (!(__errorCode == 0))
                 throw NXException.Create(__errorCode);
         }
+#endif
         #endregion
         #region SetPmiPreferences
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.SetPmiPreferences is built from its other declaration in this class
         /// <summary>
         /// Use this to set the PMI Preferences
         /// </summary>
@@ -396,8 +477,10 @@ namespace NXOpen.Preferences
             if (!(__errorCode == 0))
                 throw NXException.Create(__errorCode);
         }
+#endif
         #endregion
         #region SetNxFontCharacterSpaceFactor
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.SetNxFontCharacterSpaceFactor is built from its other declaration in this class
         /// <summary>
         /// Use this to set the required parameters for setting the NX font character space factor
         /// </summary>
@@ -411,8 +494,10 @@ namespace NXOpen.Preferences
             if (!(__errorCode == 0))
                 throw NXException.Create(__errorCode);
         }
+#endif
         #endregion
         #region SetStandardFontCharacterSpaceFactor
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.SetStandardFontCharacterSpaceFactor is built from its other declaration in this class
         /// <summary>
         /// Use this to set the required parameters for setting the standard font character space factor
         /// </summary>
@@ -424,8 +509,10 @@ namespace NXOpen.Preferences
             if (!(__errorCode == 0))
                 throw NXException.Create(__errorCode);
         }
+#endif
         #endregion
         #region SetFrameBarPreferences
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.SetFrameBarPreferences is built from its other declaration in this class
         /// <summary>
         /// Use this to set the frame bar preferences
         /// </summary>
@@ -439,10 +526,13 @@ namespace NXOpen.Preferences
             if (!(__errorCode == 0))
                 throw NXException.Create(__errorCode);
         }
+#endif
         #endregion
         #endregion
         #region Fields
+#if NXOPEN_REPEAT // repeat: AnnotationPreferences.m_owner is built from its other declaration in this class
         private NXOpen.Annotations.AnnotationManager m_owner;
+#endif
         #endregion
     }
 }

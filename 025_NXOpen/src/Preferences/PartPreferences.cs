@@ -218,7 +218,7 @@ static extern int JA_PART_PREFERENCES_get_workplane(Tag part, out Tag workplaneP
         /// <summary>
         /// Returns the workplane for the specified part.
         /// </summary>
-        public NXOpen.WorkPlane Workplane
+        public NXOpen.Preferences.WorkPlane Workplane
         {
             // Queries the native side on each access; the workplane is not stored in a field like
             // the other preference sets.
@@ -237,7 +237,7 @@ workplanePreferences;
                 // NXObjectManager.Get maps the tag to its managed object. The cast throws
                 // InvalidCastException if that object is not a WorkPlane, and a null result passes
                 // through the cast as null.
-                return (NXOpen.WorkPlane)NXOpen.Utilities.NXObjectManager.Get(workplanePreferences);
+                return (NXOpen.Preferences.WorkPlane)NXOpen.Utilities.NXObjectManager.Get(workplanePreferences);
             }
         }
 

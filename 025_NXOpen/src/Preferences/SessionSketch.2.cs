@@ -12,7 +12,7 @@ namespace NXOpen.Preferences
     /// <remarks>To obtain an instance of this class, refer to <see cref="NXOpen.Preferences.SessionPreferences.Sketch"/>.</remarks>     
     /// <unit_kind>geometric</unit_kind>
     /// <unit_type>preferences</unit_type>
-    public class SessionSketch : NXRemotableObject
+    public partial class SessionSketch : NXRemotableObject
     { 
         /// <summary>
         /// Owning preferences object. Tag reads through it, so this class holds no native handle of

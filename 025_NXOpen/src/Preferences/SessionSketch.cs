@@ -21,8 +21,9 @@ namespace NXOpen.Preferences
     ///  <br />  
     /// <br />  Created in NX8.5.2.  <br />
     /// </summary>
-    public class SessionSketch : NXRemotableObject
+    public partial class SessionSketch : NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: SessionSketch.SessionSketch is built from its other declaration in this class
         /// <summary>
         /// Creates the sketch preferences of the given session preferences
         /// </summary>
@@ -32,6 +33,8 @@ namespace NXOpen.Preferences
             // nothing checks it for null, so a null owner goes unnoticed until Tag is read.
             m_owner = owner;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.Tag is built from its other declaration in this class
         /// <summary>
         /// Returns the tag of this object<br />  
         /// <br />  Created in NX7.5.0.  <br />
@@ -48,6 +51,8 @@ namespace NXOpen.Preferences
                 return m_owner.Tag;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.initialize is built from its other declaration in this class
         /// <summary>
         /// Initialization of generic NXREmotableObject fields
         /// that are shared by all NX objects <br />  
@@ -60,9 +65,11 @@ namespace NXOpen.Preferences
             base.initialize();
             
         }
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.AutoDimensionsToArcCenter is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences auto dimensions to arc center option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -122,6 +129,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.AutoReverse is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences auto reverse option<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -163,6 +172,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.BackgroundType is built from its other declaration in this class
         /// <summary>
         /// Specifies the possible sketch visibility types<br />  
         /// <br />  Deprecated in NX1847.0.0.<br />  
@@ -183,6 +194,8 @@ namespace NXOpen.Preferences
             /// </summary>
             Plain = 1
         };
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.BackgroundOption is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences background type<br />
         /// <br /> 
@@ -231,6 +244,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.ChangeViewOrientation is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences change view orientation  to the normal of the sketch plane upon sketch creation option<br />
         /// <br />  Created in NX5.0.5.  <br />
@@ -272,6 +287,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.ConstraintSymbolSize is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences constraint symbol size<br />
         /// Valid value must be greater than 0.0, but less than 1.0.<br />
@@ -316,6 +333,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.ContinuousAutoDimensioning is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences continuous auto dimensioning option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -361,6 +380,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         ///<summary>
         /// Represents the Sketch Preferences create dimension for typed in values upon sketch creation option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -407,6 +427,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: SessionSketch.CreateInferredConstraints is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences create inferred constraints option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -450,6 +471,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         ///<summary>
         /// Represents the Sketch Preferences create persistent relations option<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -494,6 +516,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultArcNamePrefix is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences default arc name prefix<br />
         /// Must not contain special characters or start with a digit.<br />
@@ -549,6 +572,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultConicNamePrefix is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences default conic name prefix<br />
         /// Must not contain special characters or start with a digit.<br />
@@ -597,6 +622,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultLineNamePrefix is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences default line name prefix<br />
         /// Must not contain special characters or start with a digit.<br />
@@ -643,6 +670,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultSketchNamePrefix is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences default sketch name prefix<br />
         /// Must not contain special characters or start with a digit.<br />
@@ -686,6 +715,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultSplineNamePrefix is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences default spline name prefix<br />
         /// Must not contain special characters or start with a digit.<br />
@@ -730,6 +761,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultVertexNamePrefix is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences default vertex name prefix<br />
         /// Must not contain special characters or start with a digit.<br />
@@ -773,6 +806,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DelayEvaluation is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences delay evaluation option<br />
         /// Controls whether or not geometry updates immediately following geometry changes<br />
@@ -819,6 +854,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DimensionLabel is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences dimension label type<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -860,6 +897,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayAutoDimensions is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display auto dimensions option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -902,6 +941,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayConstraintSymbols is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display constraint symbols option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -944,6 +985,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayDOFArrows is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display d o f arrows<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -982,6 +1025,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayObjectColor is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display object color after solving option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1023,6 +1068,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayObjectName is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display object name option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1065,6 +1112,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayParenthesesOnReferenceDimensions is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display parentheses on reference dimensions option<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -1106,6 +1155,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayReferenceGeometry is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display reference geometry option<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -1146,6 +1197,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplaySectionMappingWarning is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display section mapping option<br />
         /// <br />  Created in NX9.0.1.  <br />
@@ -1183,6 +1236,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayShadedRegions is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display shaded regions option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1223,6 +1278,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayVertices is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display vertices option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1263,6 +1320,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.DynamicConstraintDisplay is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences dynamic constraint display option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1301,6 +1360,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.EditDimensionOnCreation is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences edit dimension on creation option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1342,6 +1403,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         ///<summary>
         /// Represents the Sketch Preferences find movable objects option<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -1382,6 +1444,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: SessionSketch.FixedTextSize is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences fixed text size of fixed text in construction geometry feature<br />
         /// Valid value must be greater than 0.0.<br />
@@ -1421,6 +1484,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.GroupConstraintType is built from its other declaration in this class
         /// <summary>
         /// Specifies the possible types for controlling group constraints<br />  
         /// Created in NX11.0.0.
@@ -1438,6 +1503,8 @@ namespace NXOpen.Preferences
             /// </summary>
             PreserveAll = 1
         };
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.GroupConstraintOption is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences group constraint option<br />
         /// <br />  Created in NX11.0.0.  <br />
@@ -1481,6 +1548,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         ///<summary>
         /// Represents the Sketch Preferences layout dimension text mode<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -1520,6 +1588,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: SessionSketch.MaintainBlankStatus is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences maintain blank status option<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -1557,6 +1626,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.MaintainLayerStatus is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences maintain layer status option<br />
         /// <br />  Created in NX7.5.2.  <br />
@@ -1594,6 +1665,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.OriginType is built from its other declaration in this class
         /// <summary>
         /// Specifies the possible types for method of locating sketch origin<br />  
         /// <br />  Deprecated in NX8.0.0.<br />  
@@ -1613,6 +1686,8 @@ namespace NXOpen.Preferences
             /// </summary>
             ProjectWorkPartOrigin = 1
         };
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.OriginOption is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences origin type<br />
         /// <br /> 
@@ -1657,6 +1732,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.OverrideConstraints is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences override constraints option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1697,6 +1774,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.RelaxDimensions is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences relax dimensions on solving sketch option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1737,6 +1816,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.RetainDimensions is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences retain dimensions for driving dimensions deleted from sketch option<br />
         /// <br /> 
@@ -1778,6 +1859,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.RigidSetConstraintType is built from its other declaration in this class
         /// <summary>
         /// Specifies the possible rigid set constraint options  
         /// <br /> 
@@ -1800,6 +1883,8 @@ namespace NXOpen.Preferences
             /// </summary>
             PreserveAll = 1
         };
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.RigidSetConstraintOption is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences rigid set constraint option<br />
         /// <br />  Deprecated in NX11.0.0.   <br />
@@ -1849,6 +1934,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.ScaleOnFirstDrivingDimension is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences scale on first driving dimension option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1889,6 +1976,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.SectionView is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences section view<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -1926,6 +2015,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.SliceOption is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences slice option<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -1965,6 +2056,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.SnapAngle is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences snap angle<br />
         /// Valid value must be between 0.0 and 45.0.<br />
@@ -2006,6 +2099,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.SolvingTolerance is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences solving tolerance<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -2049,6 +2144,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.TextSizeFixed is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences text height mode of dimensions added to an sketch in place<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -2087,6 +2184,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.UpdateSketchOnly is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences update sketch only option<br />
         /// Delayed update mode can impact performance<br />
@@ -2128,6 +2227,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionSketch.UseSolvingTolerance is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences use solving tolerance option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -2168,13 +2269,17 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.m_owner is built from its other declaration in this class
         /// <summary>
         /// The only instance field. It is set once in the constructor and read only by Tag; every
         /// preference value lives on the native side.
         /// </summary>
         private SessionPreferences m_owner;
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_auto_dimensions_to_arc_center is built from its other declaration in this class
         /// <summary>
         /// Each import below binds one libpartutils export with the cdecl convention. The
         /// EntryPoint string, which adds a leading X to the C# name, selects the export, so the
@@ -2188,7 +2293,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_auto_dimensions_to_arc_center( [MarshalAs(UnmanagedType.I1)]
 		out bool toArcCenter );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_auto_dimensions_to_arc_center is built from its other declaration in this class
 		/// <summary>
 		/// The setter's counterpart passes the flag by value with default bool marshalling, which
 		/// sends four bytes, unlike the one-byte out flag of the getter above.
@@ -2198,7 +2305,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_auto_dimensions_to_arc_center( bool toArcCenter );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_AutoReverse is built from its other declaration in this class
 		/// <summary>
 		/// Getter import for AutoReverse; the one-byte out flag is declared across two source
 		/// lines.
@@ -2209,7 +2318,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_AutoReverse( [MarshalAs(UnmanagedType.I1)]
 		out bool autoReverse );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_AutoReverse is built from its other declaration in this class
 		/// <summary>
 		/// Setter import for AutoReverse, with the same default bool layout as the other flag
 		/// setters.
@@ -2219,7 +2330,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_AutoReverse( bool autoReverse );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_background_option is built from its other declaration in this class
 		/// <summary>
 		/// Enum out parameter: the native int is written directly into BackgroundType storage.
 		/// </summary>
@@ -2228,7 +2341,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_background_option( out SessionSketch.BackgroundType backgroundType );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_background_option is built from its other declaration in this class
 		/// <summary>
 		/// Passes BackgroundType as its underlying int.
 		/// </summary>
@@ -2237,7 +2352,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_background_option( SessionSketch.BackgroundType backgroundType );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_change_view_orientation is built from its other declaration in this class
 		/// <summary>
 		/// Getter for the view-orientation flag, using a one-byte out flag.
 		/// </summary>
@@ -2247,7 +2364,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_change_view_orientation( [MarshalAs(UnmanagedType.I1)]
 		out bool changeViewOrientation );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_change_view_orientation is built from its other declaration in this class
 		/// <summary>
 		/// Setter for the view-orientation flag, taking a bool by value.
 		/// </summary>
@@ -2256,7 +2375,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_change_view_orientation( bool changeViewOrientation );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_constraint_symbol_size is built from its other declaration in this class
 		/// <summary>
 		/// A double out parameter needs no MarshalAs, so none is given.
 		/// </summary>
@@ -2265,7 +2386,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_constraint_symbol_size( out double constraintSymbolSize );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_constraint_symbol_size is built from its other declaration in this class
 		/// <summary>
 		/// The symbol size is passed as an eight-byte double by value.
 		/// </summary>
@@ -2274,7 +2397,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_constraint_symbol_size( double constraintSymbolSize );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_continuous_auto_dimensioning is built from its other declaration in this class
 		/// <summary>
 		/// Getter for continuous auto dimensioning.
 		/// </summary>
@@ -2284,7 +2409,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_continuous_auto_dimensioning( [MarshalAs(UnmanagedType.I1)]
 		out bool continAutoDim );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_continuous_auto_dimensioning is built from its other declaration in this class
 		/// <summary>
 		/// Setter for continuous auto dimensioning.
 		/// </summary>
@@ -2293,6 +2420,7 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_continuous_auto_dimensioning( bool continAutoDim );
+#endif
 
 		/// <summary>
 		/// Getter for creating dimensions from typed values.
@@ -2313,6 +2441,7 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_create_dimension_for_typed_values( bool createDimension );
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_create_inferred_constraints is built from its other declaration in this class
 		/// <summary>
 		/// Getter for inferred constraints.
 		/// </summary>
@@ -2322,7 +2451,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_create_inferred_constraints( [MarshalAs(UnmanagedType.I1)]
 		out bool createInferredConstraints );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_create_inferred_constraints is built from its other declaration in this class
 		/// <summary>
 		/// Setter for inferred constraints.
 		/// </summary>
@@ -2331,6 +2462,7 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_create_inferred_constraints( bool createInferredConstraints );
+#endif
 
 		/// <summary>
 		/// Getter for persistent relations.
@@ -2351,6 +2483,7 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_create_persistent_relations( bool createRelations );
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_default_arc_name_prefix is built from its other declaration in this class
 		/// <summary>
 		/// String getters return a raw pointer, and the caller converts it with ToStringFromLocale.
 		/// </summary>
@@ -2359,7 +2492,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_default_arc_name_prefix( out IntPtr defaultArcNamePrefix );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_default_arc_name_prefix is built from its other declaration in this class
 		/// <summary>
 		/// String setters take a pointer already built by ToLocaleString, so CharSet.Ansi is not
 		/// used for conversion.
@@ -2369,7 +2504,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_default_arc_name_prefix( IntPtr defaultArcNamePrefix );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_default_conic_name_prefix is built from its other declaration in this class
 		/// <summary>
 		/// Conic prefix getter, with a pointer out.
 		/// </summary>
@@ -2378,7 +2515,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_default_conic_name_prefix( out IntPtr defaultConicNamePrefix );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_default_conic_name_prefix is built from its other declaration in this class
 		/// <summary>
 		/// Conic prefix setter, taking a pointer in.
 		/// </summary>
@@ -2387,7 +2526,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_default_conic_name_prefix( IntPtr defaultConicNamePrefix );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_default_line_name_prefix is built from its other declaration in this class
 		/// <summary>
 		/// Line prefix getter.
 		/// </summary>
@@ -2396,7 +2537,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_default_line_name_prefix( out IntPtr defaultLineNamePrefix );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_default_line_name_prefix is built from its other declaration in this class
 		/// <summary>
 		/// Line prefix setter.
 		/// </summary>
@@ -2405,7 +2548,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_default_line_name_prefix( IntPtr defaultLineNamePrefix );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_default_sketch_name_prefix is built from its other declaration in this class
 		/// <summary>
 		/// Sketch prefix getter.
 		/// </summary>
@@ -2414,7 +2559,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_default_sketch_name_prefix( out IntPtr defaultSketchNamePrefix );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_default_sketch_name_prefix is built from its other declaration in this class
 		/// <summary>
 		/// Sketch prefix setter.
 		/// </summary>
@@ -2423,7 +2570,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_default_sketch_name_prefix( IntPtr defaultSketchNamePrefix );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_default_spline_name_prefix is built from its other declaration in this class
 		/// <summary>
 		/// Spline prefix getter.
 		/// </summary>
@@ -2432,7 +2581,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_default_spline_name_prefix( out IntPtr defaultSplineNamePrefix );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_default_spline_name_prefix is built from its other declaration in this class
 		/// <summary>
 		/// Spline prefix setter.
 		/// </summary>
@@ -2441,7 +2592,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_default_spline_name_prefix( IntPtr defaultSplineNamePrefix );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_default_vertex_name_prefix is built from its other declaration in this class
 		/// <summary>
 		/// Vertex prefix getter.
 		/// </summary>
@@ -2450,7 +2603,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_default_vertex_name_prefix( out IntPtr defaultVertexNamePrefix );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_default_vertex_name_prefix is built from its other declaration in this class
 		/// <summary>
 		/// Vertex prefix setter, the last of the six pointer-based imports.
 		/// </summary>
@@ -2459,7 +2614,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_default_vertex_name_prefix( IntPtr defaultVertexNamePrefix );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_delay_evaluation is built from its other declaration in this class
 		/// <summary>
 		/// Getter for delayed evaluation.
 		/// </summary>
@@ -2469,7 +2626,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_delay_evaluation( [MarshalAs(UnmanagedType.I1)]
 		out bool delayEvaluation );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_delay_evaluation is built from its other declaration in this class
 		/// <summary>
 		/// Setter for delayed evaluation.
 		/// </summary>
@@ -2478,7 +2637,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_delay_evaluation( bool delayEvaluation );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_dimension_label is built from its other declaration in this class
 		/// <summary>
 		/// Enum out parameter typed as SketchPreferences.DimensionLabelType.
 		/// </summary>
@@ -2487,7 +2648,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_dimension_label( out SketchPreferences.DimensionLabelType dimensionLabel );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_dimension_label is built from its other declaration in this class
 		/// <summary>
 		/// Passes the label enum as an int.
 		/// </summary>
@@ -2496,7 +2659,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_dimension_label( SketchPreferences.DimensionLabelType dimensionLabel );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_display_auto_dimensions is built from its other declaration in this class
 		/// <summary>
 		/// Getter for displaying auto dimensions.
 		/// </summary>
@@ -2506,7 +2671,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_display_auto_dimensions( [MarshalAs(UnmanagedType.I1)]
 		out bool displayAutoDimensions );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_display_auto_dimensions is built from its other declaration in this class
 		/// <summary>
 		/// Setter for displaying auto dimensions.
 		/// </summary>
@@ -2515,7 +2682,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_display_auto_dimensions( bool displayAutoDimensions );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_display_constraint_symbols is built from its other declaration in this class
 		/// <summary>
 		/// Getter for constraint symbol display.
 		/// </summary>
@@ -2525,7 +2694,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_display_constraint_symbols( [MarshalAs(UnmanagedType.I1)]
 		out bool displayConstraintSymbols );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_display_constraint_symbols is built from its other declaration in this class
 		/// <summary>
 		/// Setter for constraint symbol display.
 		/// </summary>
@@ -2534,7 +2705,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_display_constraint_symbols( bool displayConstraintSymbols );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_display_d_o_f_arrows is built from its other declaration in this class
 		/// <summary>
 		/// The d_o_f spelling is part of the export name.
 		/// </summary>
@@ -2544,7 +2717,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_display_d_o_f_arrows( [MarshalAs(UnmanagedType.I1)]
 		out bool displayDOFArrows );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_display_d_o_f_arrows is built from its other declaration in this class
 		/// <summary>
 		/// Setter with the same d_o_f spelling in its EntryPoint.
 		/// </summary>
@@ -2553,7 +2728,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_display_d_o_f_arrows( bool displayDOFArrows );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_display_object_color is built from its other declaration in this class
 		/// <summary>
 		/// Getter for object colour display.
 		/// </summary>
@@ -2563,7 +2740,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_display_object_color( [MarshalAs(UnmanagedType.I1)]
 		out bool displayObjColor );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_display_object_color is built from its other declaration in this class
 		/// <summary>
 		/// Setter for object colour display.
 		/// </summary>
@@ -2572,7 +2751,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_display_object_color( bool displayObjColor );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_display_object_name is built from its other declaration in this class
 		/// <summary>
 		/// Getter for object name display.
 		/// </summary>
@@ -2582,7 +2763,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_display_object_name( [MarshalAs(UnmanagedType.I1)]
 		out bool displayObjectName );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_display_object_name is built from its other declaration in this class
 		/// <summary>
 		/// Setter for object name display.
 		/// </summary>
@@ -2591,7 +2774,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_display_object_name( bool displayObjectName );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_display_parentheses_on_reference_dimensions is built from its other declaration in this class
 		/// <summary>
 		/// Getter for parentheses on reference dimensions.
 		/// </summary>
@@ -2601,7 +2786,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_display_parentheses_on_reference_dimensions( [MarshalAs(UnmanagedType.I1)]
 		out bool displayParentheses );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_display_parentheses_on_reference_dimensions is built from its other declaration in this class
 		/// <summary>
 		/// Setter for parentheses on reference dimensions.
 		/// </summary>
@@ -2610,7 +2797,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_display_parentheses_on_reference_dimensions( bool displayParentheses );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_display_reference_geometry is built from its other declaration in this class
 		/// <summary>
 		/// Getter for reference geometry display.
 		/// </summary>
@@ -2620,7 +2809,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_display_reference_geometry( [MarshalAs(UnmanagedType.I1)]
 		out bool displayReferenceGeometry );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_display_reference_geometry is built from its other declaration in this class
 		/// <summary>
 		/// Setter for reference geometry display.
 		/// </summary>
@@ -2629,7 +2820,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_display_reference_geometry( bool displayReferenceGeometry );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_display_section_mapping_warning is built from its other declaration in this class
 		/// <summary>
 		/// Getter for the section-mapping warning.
 		/// </summary>
@@ -2639,7 +2832,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_display_section_mapping_warning( [MarshalAs(UnmanagedType.I1)]
 		out bool displaySectionMappingWarning );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_display_section_mapping_warning is built from its other declaration in this class
 		/// <summary>
 		/// Setter for the section-mapping warning.
 		/// </summary>
@@ -2648,7 +2843,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_display_section_mapping_warning( bool displaySectionMappingWarning );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_display_shaded_regions is built from its other declaration in this class
 		/// <summary>
 		/// Getter for shaded regions.
 		/// </summary>
@@ -2658,7 +2855,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_display_shaded_regions( [MarshalAs(UnmanagedType.I1)]
 		out bool displayShadedRegions );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_display_shaded_regions is built from its other declaration in this class
 		/// <summary>
 		/// Setter for shaded regions.
 		/// </summary>
@@ -2667,7 +2866,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_display_shaded_regions( bool displayShadedRegions );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_display_vertices is built from its other declaration in this class
 		/// <summary>
 		/// Getter for vertex display.
 		/// </summary>
@@ -2677,7 +2878,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_display_vertices( [MarshalAs(UnmanagedType.I1)]
 		out bool displayVertices );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_display_vertices is built from its other declaration in this class
 		/// <summary>
 		/// Setter for vertex display.
 		/// </summary>
@@ -2686,7 +2889,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_display_vertices( bool displayVertices );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_dynamic_constraint_display is built from its other declaration in this class
 		/// <summary>
 		/// Getter for dynamic constraint display.
 		/// </summary>
@@ -2696,7 +2901,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_dynamic_constraint_display( [MarshalAs(UnmanagedType.I1)]
 		out bool dynamicConstraintDisplay );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_dynamic_constraint_display is built from its other declaration in this class
 		/// <summary>
 		/// Setter for dynamic constraint display.
 		/// </summary>
@@ -2705,7 +2912,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_dynamic_constraint_display( bool dynamicConstraintDisplay );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_edit_dimension_on_creation is built from its other declaration in this class
 		/// <summary>
 		/// Getter for editing dimensions on creation.
 		/// </summary>
@@ -2715,7 +2924,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_edit_dimension_on_creation( [MarshalAs(UnmanagedType.I1)]
 		out bool editDimOnCreation );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_edit_dimension_on_creation is built from its other declaration in this class
 		/// <summary>
 		/// The parameter name differs from the getter's, but binding depends only on position and
 		/// type.
@@ -2725,6 +2936,7 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_edit_dimension_on_creation( bool editDimensionOnCreation );
+#endif
 
 		/// <summary>
 		/// Getter for finding movable objects.
@@ -2745,6 +2957,7 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_find_movable_objects( bool findMovableObjects );
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_fixed_text_size is built from its other declaration in this class
 		/// <summary>
 		/// Double out parameter for the fixed text size.
 		/// </summary>
@@ -2753,7 +2966,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_fixed_text_size( out double fixedTextSize );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_fixed_text_size is built from its other declaration in this class
 		/// <summary>
 		/// Double parameter passed by value.
 		/// </summary>
@@ -2762,7 +2977,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_fixed_text_size( double fixedTextSize );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_group_constraint_option is built from its other declaration in this class
 		/// <summary>
 		/// Enum out parameter for the group constraint mode.
 		/// </summary>
@@ -2771,7 +2988,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_group_constraint_option( out SessionSketch.GroupConstraintType constraintType );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_group_constraint_option is built from its other declaration in this class
 		/// <summary>
 		/// Passes GroupConstraintType as its int.
 		/// </summary>
@@ -2780,6 +2999,7 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_group_constraint_option( SessionSketch.GroupConstraintType constraintType );
+#endif
 
 		/// <summary>
 		/// Enum out parameter typed as SketchPreferences.DimensionTextSizeMode.
@@ -2799,6 +3019,7 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_layout_dimension_text_mode( SketchPreferences.DimensionTextSizeMode mode );
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_maintain_blank_status is built from its other declaration in this class
 		/// <summary>
 		/// Getter for blank status.
 		/// </summary>
@@ -2808,7 +3029,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_maintain_blank_status( [MarshalAs(UnmanagedType.I1)]
 		out bool keepBlank );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_maintain_blank_status is built from its other declaration in this class
 		/// <summary>
 		/// Setter for blank status.
 		/// </summary>
@@ -2817,7 +3040,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_maintain_blank_status( bool keepBlank );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_maintain_layer_status is built from its other declaration in this class
 		/// <summary>
 		/// Getter for layer status.
 		/// </summary>
@@ -2827,7 +3052,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_maintain_layer_status( [MarshalAs(UnmanagedType.I1)]
 		out bool maintainLayerStatus );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_maintain_layer_status is built from its other declaration in this class
 		/// <summary>
 		/// Setter for layer status.
 		/// </summary>
@@ -2836,7 +3063,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_maintain_layer_status( bool maintainLayerStatus );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_origin_option is built from its other declaration in this class
 		/// <summary>
 		/// Enum out parameter for the Obsolete origin option.
 		/// </summary>
@@ -2845,7 +3074,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_origin_option( out SessionSketch.OriginType originType );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_origin_option is built from its other declaration in this class
 		/// <summary>
 		/// Passes OriginType as its int.
 		/// </summary>
@@ -2854,7 +3085,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_origin_option( SessionSketch.OriginType originType );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_override_constraints is built from its other declaration in this class
 		/// <summary>
 		/// Getter for overriding constraints.
 		/// </summary>
@@ -2864,7 +3097,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_override_constraints( [MarshalAs(UnmanagedType.I1)]
 		out bool overrideConstraints );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_override_constraints is built from its other declaration in this class
 		/// <summary>
 		/// Setter for overriding constraints.
 		/// </summary>
@@ -2873,7 +3108,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_override_constraints( bool overrideConstraints );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_relax_dimensions is built from its other declaration in this class
 		/// <summary>
 		/// Getter for relaxing dimensions.
 		/// </summary>
@@ -2883,7 +3120,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_relax_dimensions( [MarshalAs(UnmanagedType.I1)]
 		out bool relaxDimensions );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_relax_dimensions is built from its other declaration in this class
 		/// <summary>
 		/// Setter for relaxing dimensions.
 		/// </summary>
@@ -2892,7 +3131,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_relax_dimensions( bool relaxDimensions );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_retain_dimensions is built from its other declaration in this class
 		/// <summary>
 		/// Getter for the Obsolete retain-dimensions flag.
 		/// </summary>
@@ -2902,7 +3143,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_retain_dimensions( [MarshalAs(UnmanagedType.I1)]
 		out bool retainDimensions );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_retain_dimensions is built from its other declaration in this class
 		/// <summary>
 		/// Setter for the Obsolete retain-dimensions flag.
 		/// </summary>
@@ -2911,7 +3154,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_retain_dimensions( bool retainDimensions );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_rigid_set_constraint_option is built from its other declaration in this class
 		/// <summary>
 		/// Enum out parameter for the Obsolete rigid set mode, with a separate export from the
 		/// group mode.
@@ -2921,7 +3166,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_rigid_set_constraint_option( out SessionSketch.RigidSetConstraintType constraintType );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_rigid_set_constraint_option is built from its other declaration in this class
 		/// <summary>
 		/// Passes RigidSetConstraintType as its int.
 		/// </summary>
@@ -2930,7 +3177,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_rigid_set_constraint_option( SessionSketch.RigidSetConstraintType constraintType );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_scale_on_first_driving_dimension is built from its other declaration in this class
 		/// <summary>
 		/// Getter for scaling on the first driving dimension.
 		/// </summary>
@@ -2940,7 +3189,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_scale_on_first_driving_dimension( [MarshalAs(UnmanagedType.I1)]
 		out bool scaleOnFirstDrivingDimension );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_scale_on_first_driving_dimension is built from its other declaration in this class
 		/// <summary>
 		/// Setter for scaling on the first driving dimension.
 		/// </summary>
@@ -2949,7 +3200,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_scale_on_first_driving_dimension( bool scaleOnFirstDrivingDimension );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_SectionView is built from its other declaration in this class
 		/// <summary>
 		/// Mixed-case export for the section view getter.
 		/// </summary>
@@ -2959,7 +3212,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_SectionView( [MarshalAs(UnmanagedType.I1)]
 		out bool sectionView );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_SectionView is built from its other declaration in this class
 		/// <summary>
 		/// Mixed-case export for the section view setter.
 		/// </summary>
@@ -2968,7 +3223,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_SectionView( bool sectionView );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_SliceOption is built from its other declaration in this class
 		/// <summary>
 		/// Mixed-case export for the slice option getter.
 		/// </summary>
@@ -2978,7 +3235,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_SliceOption( [MarshalAs(UnmanagedType.I1)]
 		out bool sliceOption );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_SliceOption is built from its other declaration in this class
 		/// <summary>
 		/// Mixed-case export for the slice option setter.
 		/// </summary>
@@ -2987,7 +3246,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_SliceOption( bool sliceOption );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_snap_angle is built from its other declaration in this class
 		/// <summary>
 		/// Double out parameter for the snap angle.
 		/// </summary>
@@ -2996,7 +3257,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_snap_angle( out double snapAngle );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_snap_angle is built from its other declaration in this class
 		/// <summary>
 		/// Double parameter for the snap angle.
 		/// </summary>
@@ -3005,7 +3268,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_snap_angle( double snapAngle );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_solving_tolerance is built from its other declaration in this class
 		/// <summary>
 		/// Double out parameter for the solving tolerance.
 		/// </summary>
@@ -3014,7 +3279,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_solving_tolerance( out double tolerance );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_solving_tolerance is built from its other declaration in this class
 		/// <summary>
 		/// Double parameter for the solving tolerance.
 		/// </summary>
@@ -3023,7 +3290,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_solving_tolerance( double tolerance );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_text_size_fixed is built from its other declaration in this class
 		/// <summary>
 		/// Getter for the fixed text height flag.
 		/// </summary>
@@ -3033,7 +3302,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_text_size_fixed( [MarshalAs(UnmanagedType.I1)]
 		out bool textSizeFixed );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_text_size_fixed is built from its other declaration in this class
 		/// <summary>
 		/// Setter for the fixed text height flag.
 		/// </summary>
@@ -3042,7 +3313,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_text_size_fixed( bool textSizeFixed );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_update_sketch_only is built from its other declaration in this class
 		/// <summary>
 		/// Getter for the update-sketch-only flag; its parameter is named delayModelUpdate.
 		/// </summary>
@@ -3052,7 +3325,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_update_sketch_only( [MarshalAs(UnmanagedType.I1)]
 		out bool delayModelUpdate );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_update_sketch_only is built from its other declaration in this class
 		/// <summary>
 		/// Setter for the update-sketch-only flag.
 		/// </summary>
@@ -3061,7 +3336,9 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_update_sketch_only( bool delayModelUpdate );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_get_use_solving_tolerance is built from its other declaration in this class
 		/// <summary>
 		/// Getter for using the solving tolerance.
 		/// </summary>
@@ -3071,7 +3348,9 @@ namespace NXOpen.Preferences
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_get_use_solving_tolerance( [MarshalAs(UnmanagedType.I1)]
 		out bool useTolerance );
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionSketch.JA_SESS_SKETCH_PREFS_set_use_solving_tolerance is built from its other declaration in this class
 		/// <summary>
 		/// Setter for using the solving tolerance, the last import; it has the same int return and
 		/// bool layout as the others.
@@ -3081,6 +3360,7 @@ namespace NXOpen.Preferences
 		[return : MarshalAs(UnmanagedType.I4)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_SESS_SKETCH_PREFS_set_use_solving_tolerance( bool useTolerance );
+#endif
 
 
     }

@@ -12,11 +12,7 @@ using NXOpen.GeometricUtilities;
 using NXOpen.Preferences;
 using NXOpen.Utilities;
 using NXOpen.Positioning;
-using NXOpen.VectorUtilities;
-using NXOpen.Visualization;
-using NXOpen.Xform;
-using NXOpen.PathDynamics;
-using NXOpen.Scenario3D;
+using static NXOpen.Xform;
 
 #pragma warning disable 1591
 

@@ -6,7 +6,7 @@ namespace NXOpen.Preferences
     /// <summary>
     /// Special Effects Preferences
     /// </summary>
-    public class SessionVisualizationSpecialEffects : NXOpen.Utilities.NXRemotableObject
+    public partial class SessionVisualizationSpecialEffects : NXOpen.Utilities.NXRemotableObject
     {
         /// <summary>
         /// Held only to answer Tag; the stereo settings live in the native library and are fetched

@@ -19,22 +19,25 @@ namespace NXOpen.Preferences
     /// The constructor is protected internal, so code outside this assembly can create an instance
     /// only from a derived class.
     /// </summary>
-    public class SessionVisualizationSpecialEffects : NXRemotableObject
+    public partial class SessionVisualizationSpecialEffects : NXRemotableObject
     {
         #region Structs
 
         #endregion
 
         #region Fields
+#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.m_owner is built from its other declaration in this class
         /// <summary>
         /// Assigned once in the constructor and read only by Tag; the stereo accessors never use
         /// it.
         /// </summary>
         SessionPreferences m_owner;
+#endif
         #endregion
 
         #region External methods
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.JA_SESS_VIS_SPECIAL_EFFECTS_PREFS_get_EnableStereo is built from its other declaration in this class
         /// Gets the enable stereo preference. 
         /// <param name="enableStereo">A flag specifying whether the 'Enable stereo' preference is on or off. </param>
         /// 
@@ -48,8 +51,10 @@ namespace NXOpen.Preferences
         (
             [MarshalAs(UnmanagedType.U1)]out bool enableStereo
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.JA_SESS_VIS_SPECIAL_EFFECTS_PREFS_set_EnableStereo is built from its other declaration in this class
         /// Sets the enable stereo preference. 
         /// <param name="enableStereo">A flag specifying whether the 'Enable stereo' preference is on or off. </param>
         /// 
@@ -63,8 +68,10 @@ namespace NXOpen.Preferences
         (
             bool enableStereo
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.JA_SESS_VIS_SPECIAL_EFFECTS_PREFS_get_ParallaxFactor is built from its other declaration in this class
         /// Gets the Parallax Factor preference. 
         /// <param name="parallaxFactor">Parallax Factor preference. </param>
         /// 
@@ -78,8 +85,10 @@ namespace NXOpen.Preferences
         (
             out int parallaxFactor
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.JA_SESS_VIS_SPECIAL_EFFECTS_PREFS_set_ParallaxFactor is built from its other declaration in this class
         /// Sets the Parallax Factor preference. 
         /// <param name="parallaxFactor">Parallax Factor preference. </param>
         /// 
@@ -93,8 +102,10 @@ namespace NXOpen.Preferences
         (
             int parallaxFactor
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.JA_SESS_VIS_SPECIAL_EFFECTS_PREFS_get_SupportStereo is built from its other declaration in this class
         /// Gets the supported stereoscopic imaging mode. 
         /// <param name="supportStereo">A flag specifying whether the current hardware supports stereoscopic imaging. </param>
         /// 
@@ -108,9 +119,11 @@ namespace NXOpen.Preferences
         (
             [MarshalAs(UnmanagedType.U1)]out bool supportStereo
         );
+#endif
         #endregion
 
         #region Constructor
+#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.SessionVisualizationSpecialEffects is built from its other declaration in this class
         /// <summary>
         /// This method is for internal use and should not be called.
         /// </summary>
@@ -120,10 +133,12 @@ namespace NXOpen.Preferences
             // NullReferenceException when Tag is read.
             m_owner = owner;
         }
+#endif
         #endregion
 
         #region NXStyXLibrary
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.Tag is built from its other declaration in this class
         /// <summary>
         /// This property is for internal use and should not be called.
         /// </summary>
@@ -133,7 +148,9 @@ namespace NXOpen.Preferences
             // Forwards to the owner on every read, so it always reflects the owner's current Tag.
             get { return m_owner.Tag; }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.initialize is built from its other declaration in this class
         /// <summary>
         /// This method is for internal use and should not be called.
         /// </summary>
@@ -144,8 +161,10 @@ namespace NXOpen.Preferences
             // nothing beyond that call.
             base.initialize();
         }
+#endif
         #endregion 
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.EnableStereo is built from its other declaration in this class
         /// <summary>
         /// Represents the enable stereo preference. 
         /// 
@@ -184,8 +203,10 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.ParallaxFactor is built from its other declaration in this class
         /// <summary>
         /// Represents the Parallax Factor preference. 
         /// 
@@ -220,8 +241,10 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.SupportStereo is built from its other declaration in this class
         /// <summary>
         /// Represents the supported stereoscopic imaging mode. 
         /// 
@@ -246,5 +269,6 @@ namespace NXOpen.Preferences
                 return supportStereo;
 			}
 		}
+#endif
     }
 }

@@ -6,7 +6,7 @@ namespace NXOpen.Preferences
     /// <summary>
     /// View preferences
     /// </summary>
-    public class SessionVisualizationView : NXOpen.Utilities.NXRemotableObject
+    public partial class SessionVisualizationView : NXOpen.Utilities.NXRemotableObject
     {
         /// <summary>
         /// Held only to answer Tag; both view preferences are read and written directly in the

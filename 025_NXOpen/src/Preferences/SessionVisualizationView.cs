@@ -19,21 +19,24 @@ namespace NXOpen.Preferences
     /// Instances hold only a reference to their owning SessionPreferences; the two flags themselves
     /// live on the native side.
     /// </summary>
-    public class SessionVisualizationView : NXRemotableObject
+    public partial class SessionVisualizationView : NXRemotableObject
     {
         #region Structs
 
         #endregion
 
         #region Fields
+#if NXOPEN_REPEAT // repeat: SessionVisualizationView.m_owner is built from its other declaration in this class
         /// <summary>
         /// Set in the constructor and used only to answer Tag; neither flag accessor passes it on.
         /// </summary>
         SessionPreferences m_owner;
+#endif
         #endregion
 
         #region External methods
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationView.JA_SESS_VIS_VIEW_PREFS_get_maintain_view_origin_when_zooming is built from its other declaration in this class
         /// Returns a flag specifying whether the view origin should be maintained constant when 
         /// the view is zoomed. 
         /// <param name="maintainViewOrigin">A flag specifying whether the view origin should be maintained constant when 
@@ -49,8 +52,10 @@ namespace NXOpen.Preferences
         (
             [MarshalAs(UnmanagedType.U1)]out bool maintainViewOrigin
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationView.JA_SESS_VIS_VIEW_PREFS_set_maintain_view_origin_when_zooming is built from its other declaration in this class
         /// Sets a flag specifying whether the view origin should be maintained constant when 
         /// the view is zoomed. 
         /// <param name="maintainViewOrigin">A flag specifying whether the view origin should be maintained constant when 
@@ -66,8 +71,10 @@ namespace NXOpen.Preferences
         (
             bool maintainViewOrigin
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationView.JA_SESS_VIS_VIEW_PREFS_get_set_view_origin_when_rotation_reference_is_set is built from its other declaration in this class
         /// Gets the flag specifying whether the view origin should be set to the rotation reference when 
         /// the rotation reference is set. 
         /// <param name="setViewOrigin">A flag specifying whether the view origin should be set to the rotation reference when 
@@ -83,8 +90,10 @@ namespace NXOpen.Preferences
         (
             [MarshalAs(UnmanagedType.U1)]out bool setViewOrigin
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationView.JA_SESS_VIS_VIEW_PREFS_set_set_view_origin_when_rotation_reference_is_set is built from its other declaration in this class
         /// Sets the flag specifying whether the view origin should be set to the rotation reference when 
         /// the rotation reference is set. 
         /// <param name="setViewOrigin">A flag specifying whether the view origin should be set to the rotation reference when 
@@ -100,9 +109,11 @@ namespace NXOpen.Preferences
         (
             bool setViewOrigin
         );
+#endif
         #endregion
 
         #region Constructor
+#if NXOPEN_REPEAT // repeat: SessionVisualizationView.SessionVisualizationView is built from its other declaration in this class
         /// <summary>
         /// This method is for internal use and should not be called.
         /// </summary>
@@ -112,10 +123,12 @@ namespace NXOpen.Preferences
             // NullReferenceException, when Tag is first read.
             m_owner = owner;
         }
+#endif
         #endregion
 
         #region NXStyXLibrary
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationView.Tag is built from its other declaration in this class
         /// <summary>
         /// This property is for internal use and should not be called.
         /// </summary>
@@ -125,7 +138,9 @@ namespace NXOpen.Preferences
             // Reads through to the owner each time rather than keeping its own copy.
             get { return m_owner.Tag; }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationView.initialize is built from its other declaration in this class
         /// <summary>
         /// This method is for internal use and should not be called.
         /// </summary>
@@ -135,8 +150,10 @@ namespace NXOpen.Preferences
             // whichever of the two is reached.
             base.initialize();
         }
+#endif
         #endregion 
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationView.MaintainViewOriginWhenZooming is built from its other declaration in this class
         /// <summary>
         /// Represents the flag specifying whether the view origin should be maintained constant when 
         /// the view is zoomed. 
@@ -176,8 +193,10 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationView.SetViewOriginWhenRotationReferenceIsSet is built from its other declaration in this class
         /// <summary>
         /// Represents the flag specifying whether the view origin should be set to the rotation reference when 
         /// the rotation reference is set. 
@@ -215,5 +234,6 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
+#endif
     }
 }

@@ -20,10 +20,13 @@ namespace NXOpen.Preferences
     /// The attribute has a message and no error flag, so uses of the class cause compiler warnings,
     /// not errors. The enum, Tag and property carry the same attribute.
     /// </summary>
+#if NXOPEN_REPEAT // repeat: the attribute stands on the other declaration of this class
     [System.Obsolete("Deprecated in NX8.5.0.  See NXOpen.Preferences.SessionVisualizationEmphasis.")]
-    public class SessionWorkPlane : NXRemotableObject
+#endif
+    public partial class SessionWorkPlane : NXRemotableObject
     {
         #region Enum ObjectDisplay
+#if NXOPEN_REPEAT // repeat: SessionWorkPlane.ObjectDisplay is built from its other declaration in this class
         /// <summary>
         /// Represents the object display choices.
         /// 
@@ -50,6 +53,7 @@ namespace NXOpen.Preferences
             ///<summary> The object is dimmed.  You cannot select the object. <br></summary>
             DimAndNonSelectable = 2
         };
+#endif
         #endregion
 
         #region Structs
@@ -60,15 +64,18 @@ namespace NXOpen.Preferences
 
 
         #region Fields
+#if NXOPEN_REPEAT // repeat: SessionWorkPlane.m_owner is built from its other declaration in this class
         /// <summary>
         /// Held only so Tag can answer from the owner; the work-plane functions take no handle and
         /// never see it.
         /// </summary>
         SessionPreferences m_owner;
+#endif
         #endregion
 
         #region External methods
 
+#if NXOPEN_REPEAT // repeat: SessionWorkPlane.JA_SESS_WORK_PLANE_PREFS_get_object_off_work_plane is built from its other declaration in this class
         /// Gets the object display off the work plane. 
         /// <param name="objectOffWorkPlane">Object display off the WPlane. </param>
         /// 
@@ -85,8 +92,10 @@ namespace NXOpen.Preferences
         (
             [MarshalAs(UnmanagedType.I4)]out SessionWorkPlane.ObjectDisplay objectOffWorkPlane
         );
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: SessionWorkPlane.JA_SESS_WORK_PLANE_PREFS_set_object_off_work_plane is built from its other declaration in this class
         /// Sets the object display off the work plane. 
         /// <param name="objectOffWorkPlane">Object display off the WPlane. </param>
         /// 
@@ -103,9 +112,11 @@ namespace NXOpen.Preferences
         (
             [MarshalAs(UnmanagedType.I4)]SessionWorkPlane.ObjectDisplay objectOffWorkPlane
         );
+#endif
         #endregion
 
         #region Constructor
+#if NXOPEN_REPEAT // repeat: SessionWorkPlane.SessionWorkPlane is built from its other declaration in this class
         /// <summary>
         /// This method is for internal use and should not be called.
         /// </summary>
@@ -114,10 +125,12 @@ namespace NXOpen.Preferences
             // The owner is stored unchecked, so a null owner fails later, when Tag is read.
             m_owner = owner;
         }
+#endif
         #endregion
 
         #region NXStyXLibrary
 
+#if NXOPEN_REPEAT // repeat: SessionWorkPlane.Tag is built from its other declaration in this class
         /// <summary>
         /// This property is for internal use and should not be called.
         /// </summary>
@@ -128,7 +141,9 @@ namespace NXOpen.Preferences
             // Delegates to the owner on each read, so it follows any change in the owner's Tag.
             get { return m_owner.Tag; }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SessionWorkPlane.initialize is built from its other declaration in this class
         /// <summary>
         /// This method is for internal use and should not be called.
         /// </summary>
@@ -137,8 +152,10 @@ namespace NXOpen.Preferences
             // Hides the base method with new and only calls it.
             base.initialize();
         }
+#endif
         #endregion 
 
+#if NXOPEN_REPEAT // repeat: SessionWorkPlane.ObjectOffWorkPlane is built from its other declaration in this class
         /// <summary>
         /// Represents the object display off the work plane. 
         /// 
@@ -184,5 +201,6 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
+#endif
     }
 }

@@ -23,8 +23,9 @@ namespace NXOpen.Preferences
     ///<note>
     /// @view_only<br>
     /// </note> 
-    public class ShadingViewPreferences : NXRemotableObject, IShadingViewPreferences
+    public partial class ShadingViewPreferences : NXRemotableObject, IShadingViewPreferences
     {
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.ShadingViewPreferences is built from its other declaration in this class
         /// <summary>
         /// The owner is stored without a null check. A null owner surfaces only at the first
         /// property access, as a NullReferenceException from Tag.
@@ -35,7 +36,9 @@ namespace NXOpen.Preferences
             // targets the view named by this owner.
             this.m_owner = owner;
         }
+#endif
         #region External methods
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_get_custom_angle_tolerance is built from its other declaration in this class
         /// <summary>
         /// Gets the custom angle tolerance preference for the specified view. <br>
         /// License requirements : None <br>
@@ -46,6 +49,8 @@ namespace NXOpen.Preferences
         /// <param name="customAngleTolerance">The custom angle tolerance.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_get_custom_angle_tolerance", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_get_custom_angle_tolerance(Tag view, out double customAngleTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_set_custom_angle_tolerance is built from its other declaration in this class
         /// <summary>
         /// Sets the custom angle tolerance preference for the specified view. <br>
         /// License requirements : None <br>
@@ -56,6 +61,8 @@ namespace NXOpen.Preferences
         /// <param name="customAngleTolerance">The custom angle tolerance.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_set_custom_angle_tolerance", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_set_custom_angle_tolerance(Tag view, double customAngleTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_get_custom_edge_tolerance is built from its other declaration in this class
         /// <summary>
         /// Gets the custom edge tolerance for the specified view. <br>
         /// License requirements : None <br>
@@ -66,6 +73,8 @@ namespace NXOpen.Preferences
         /// <param name="customEdgeTolerance">The custom edge tolerance.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_get_custom_edge_tolerance", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_get_custom_edge_tolerance(Tag view, out double customEdgeTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_set_custom_edge_tolerance is built from its other declaration in this class
         /// <summary>
         /// Sets the custom edge tolerance preference for the specified view. <br>
         /// License requirements : None <br>
@@ -76,6 +85,8 @@ namespace NXOpen.Preferences
         /// <param name="customEdgeTolerance">The custom edge tolerance.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_set_custom_edge_tolerance", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_set_custom_edge_tolerance(Tag view, double customEdgeTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_get_custom_face_tolerance is built from its other declaration in this class
         /// <summary>
         /// Gets the custom face tolerance for the specified view. <br>
         /// License requirements : None <br>
@@ -86,6 +97,8 @@ namespace NXOpen.Preferences
         /// <param name="customFaceTolerance">The custom face tolerance.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_get_custom_face_tolerance", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_get_custom_face_tolerance(Tag view, out double customFaceTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_set_custom_face_tolerance is built from its other declaration in this class
         /// <summary>
         /// Sets the custom face tolerance preference for the specified view. <br>
         /// License requirements : None <br>
@@ -96,6 +109,8 @@ namespace NXOpen.Preferences
         /// <param name="customFaceTolerance">The custom face tolerance.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_set_custom_face_tolerance", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_set_custom_face_tolerance(Tag view, double customFaceTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_get_override_hidden_wireframe_color is built from its other declaration in this class
         /// <summary>
         /// Gets the override hidden wireframe color for the specified view. <br>
         /// License requirements : None <br>
@@ -106,6 +121,8 @@ namespace NXOpen.Preferences
         /// <param name="overrideHiddenWireframeColor">The override hidden wireframe color.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_get_override_hidden_wireframe_color", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_get_override_hidden_wireframe_color(Tag view, out int overrideHiddenWireframeColor);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_set_override_hidden_wireframe_color is built from its other declaration in this class
         /// <summary>
         /// Sets the override hidden wireframe color for the specified view. <br>
         /// License requirements : None <br>
@@ -116,6 +133,8 @@ namespace NXOpen.Preferences
         /// <param name="overrideHiddenWireframeColor">The override hidden wireframe color.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_set_override_hidden_wireframe_color", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_set_override_hidden_wireframe_color(Tag view, int overrideHiddenWireframeColor);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_get_override_visible_wireframe_color is built from its other declaration in this class
         /// <summary>
         /// Gets the override visible wireframe color for the specified view. <br>
         /// License requirements : None <br>
@@ -126,6 +145,8 @@ namespace NXOpen.Preferences
         /// <param name="overrideVisibleWireframeColor">The override visible wireframe color.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_get_override_visible_wireframe_color", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_get_override_visible_wireframe_color(Tag view, out int overrideVisibleWireframeColor);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_set_override_visible_wireframe_color is built from its other declaration in this class
         /// <summary>
         /// Sets the override visible wireframe color for the specified view. <br>
         /// License requirements : None <br>
@@ -136,6 +157,8 @@ namespace NXOpen.Preferences
         /// <param name="overrideVisibleWireframeColor">The override visible wireframe color.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_set_override_visible_wireframe_color", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_set_override_visible_wireframe_color(Tag view, int overrideVisibleWireframeColor);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_get_rendering_style is built from its other declaration in this class
         /// <summary>
         /// Gets the rendering style for the specified view. <br>
         /// License requirements : None <br>
@@ -146,6 +169,8 @@ namespace NXOpen.Preferences
         /// <param name="renderingStyleOption">The rendering style option.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_get_rendering_style", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_get_rendering_style(Tag view, [MarshalAs(UnmanagedType.I4)] out ShadingRenderingStyleOption renderingStyleOption);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_set_rendering_style is built from its other declaration in this class
         /// <summary>
         /// Sets the rendering style for the specified view. <br>
         /// License requirements : None <br>
@@ -156,6 +181,8 @@ namespace NXOpen.Preferences
         /// <param name="renderingStyleOption">The rendering style option.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_set_rendering_style", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_set_rendering_style(Tag view, [MarshalAs(UnmanagedType.I4)] ShadingRenderingStyleOption renderingStyleOption);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_get_shaded_cut_face_color is built from its other declaration in this class
         /// <summary>
         /// Gets the shaded cut face color for the specified view. <br>
         /// License requirements : None <br>
@@ -166,6 +193,8 @@ namespace NXOpen.Preferences
         /// <param name="shadedCutFaceColor">The shaded cut face color.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_get_shaded_cut_face_color", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_get_shaded_cut_face_color(Tag view, out int shadedCutFaceColor);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_set_shaded_cut_face_color is built from its other declaration in this class
         /// <summary>
         /// Sets the shaded cut face color for the specified view. <br>
         /// License requirements : None <br>
@@ -176,6 +205,8 @@ namespace NXOpen.Preferences
         /// <param name="shadedCutFaceColor">The shaded cut face color.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_set_shaded_cut_face_color", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_set_shaded_cut_face_color(Tag view, int shadedCutFaceColor);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_get_shading_tolerance is built from its other declaration in this class
         /// <summary>
         /// Gets the shading tolerance for the specified view. <br>
         /// License requirements : None <br>
@@ -186,6 +217,8 @@ namespace NXOpen.Preferences
         /// <param name="shadingTolerance">The shading tolerance.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_get_shading_tolerance", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_get_shading_tolerance(Tag view, [MarshalAs(UnmanagedType.I4)] out ShadingToleranceOption shadingTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_set_shading_tolerance is built from its other declaration in this class
         /// <summary>
         /// Sets the shading tolerance for the specified view. <br>
         /// License requirements : None <br>
@@ -196,6 +229,8 @@ namespace NXOpen.Preferences
         /// <param name="shadingTolerance">The shading tolerance.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_set_shading_tolerance", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_set_shading_tolerance(Tag view, [MarshalAs(UnmanagedType.I4)] ShadingToleranceOption shadingTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_get_shininess is built from its other declaration in this class
         /// <summary>
         /// Gets the shininess preference for the specified view. <br>
         /// License requirements : None <br>
@@ -206,6 +241,8 @@ namespace NXOpen.Preferences
         /// <param name="shininessTolerance">The shininess tolerance.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_get_shininess", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_get_shininess(Tag view, out double shininessTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_set_shininess is built from its other declaration in this class
         /// <summary>
         /// Sets the shininess preference for the specified view. <br>
         /// License requirements : None <br>
@@ -216,6 +253,8 @@ namespace NXOpen.Preferences
         /// <param name="shininessTolerance">The shininess tolerance.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_set_shininess", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_set_shininess(Tag view, double shininessTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_get_two_sided_light is built from its other declaration in this class
         /// <summary>
         /// Gets the two sided light preference for the specified view. <br>
         /// License requirements : None <br>
@@ -226,6 +265,8 @@ namespace NXOpen.Preferences
         /// <param name="twoSidedLight">Two sided light.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_get_two_sided_light", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_get_two_sided_light(Tag view, [MarshalAs(UnmanagedType.U1)] out bool twoSidedLight);
+#endif
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.JA_SHADING_VIEW_PREF_set_two_sided_light is built from its other declaration in this class
         /// <summary>
         /// Sets the two sided light preference for the specified view. <br>
         /// License requirements : None <br>
@@ -236,10 +277,12 @@ namespace NXOpen.Preferences
         /// <param name="twoSidedLight">Two sided light.</param>
         [DllImport("libdraw", EntryPoint="XJA_SHADING_VIEW_PREF_set_two_sided_light", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHADING_VIEW_PREF_set_two_sided_light(Tag view, bool twoSidedLight);
+#endif
         #endregion
 
         #region NXStyXLibrary
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.Tag is built from its other declaration in this class
         /// <summary>
         /// This property is for internal use and should not be called.
         /// </summary>
@@ -251,7 +294,9 @@ namespace NXOpen.Preferences
             // at construction.
             get { return this.m_owner.Tag; }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.initialize is built from its other declaration in this class
         /// <summary>
         /// This method is for internal use and should not be called.
         /// </summary>
@@ -261,9 +306,11 @@ namespace NXOpen.Preferences
             // reaches the base version directly, and this one only forwards to it.
             base.initialize();
         }
+#endif
         #endregion 
         #region  Properties
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.CustomAngleTolerance is built from its other declaration in this class
         /// <summary>
         /// Represents the custom angle tolerance preference. <br>
         /// 
@@ -304,8 +351,10 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.CustomEdgeTolerance is built from its other declaration in this class
         /// <summary>
         /// Represents the custom edge tolerance. <br>
         /// 
@@ -339,8 +388,10 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.CustomFaceTolerance is built from its other declaration in this class
         /// <summary>
         /// Represents the custom face tolerance. <br>
         /// 
@@ -374,8 +425,10 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.OverrideHiddenWireframeColor is built from its other declaration in this class
         /// <summary>
         /// Represents the override hidden wireframe color. <br>
         /// 
@@ -410,8 +463,10 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.OverrideVisibleWireframeColor is built from its other declaration in this class
         /// <summary>
         /// Represents the override visible wireframe color. <br>
         /// 
@@ -445,8 +500,10 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.RenderingStyle is built from its other declaration in this class
         /// <summary>
         /// Represents the rendering style. <br>
         /// 
@@ -481,8 +538,10 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.ShadedCutFaceColor is built from its other declaration in this class
         /// <summary>
         /// Represents the shaded cut face color. <br>
         /// 
@@ -516,8 +575,10 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.ShadingTolerance is built from its other declaration in this class
         /// <summary>
         /// Represents the shading tolerance. <br>
         /// 
@@ -551,8 +612,10 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.Shininess is built from its other declaration in this class
         /// <summary>
         /// Represents the shininess preference. <br>
         /// 
@@ -586,8 +649,10 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.TwoSidedLight is built from its other declaration in this class
         /// <summary>
         /// Represents the two sided light preference. <br>
         /// 
@@ -621,17 +686,20 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
+#endif
 
 
         #endregion
         #region Fields
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.m_owner is built from its other declaration in this class
         /// <summary>
         /// Declared last but assigned in the constructor, it holds the ViewPreferences whose Tag
         /// names the view every native call targets. It is not readonly, but nothing else in this
         /// class writes it.
         /// </summary>
         private ViewPreferences m_owner;
+#endif
         #endregion
     }
 }

@@ -116,7 +116,7 @@ namespace NXOpen.Preferences
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libdraw", EntryPoint = "XJA_SHIP_GENERAL_ARRANGEMENT_LINES_VIEW_PREF_set_width", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_SHIP_GENERAL_ARRANGEMENT_LINES_VIEW_PREF_set_width(NXOpen.Tag part, System.IntPtr viewPlan, System.IntPtr displayName, ShipGeneralArrangementViewLinesViewPreferences.Lines linesType, NXOpen.Width width);
+        private static extern int JA_SHIP_GENERAL_ARRANGEMENT_LINES_VIEW_PREF_set_width(NXOpen.Tag part, System.IntPtr viewPlan, System.IntPtr displayName, ShipGeneralArrangementViewLinesViewPreferences.Lines linesType, NXOpen.Preferences.Width width);
 
         /// <summary>
         /// Fills the caller's out variable directly; GetWidth returns it unchanged after the error
@@ -124,7 +124,7 @@ namespace NXOpen.Preferences
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libdraw", EntryPoint = "XJA_SHIP_GENERAL_ARRANGEMENT_LINES_VIEW_PREF_get_width", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_SHIP_GENERAL_ARRANGEMENT_LINES_VIEW_PREF_get_width(NXOpen.Tag part, System.IntPtr viewPlan, System.IntPtr displayName, ShipGeneralArrangementViewLinesViewPreferences.Lines linesType, out NXOpen.Width width);
+        private static extern int JA_SHIP_GENERAL_ARRANGEMENT_LINES_VIEW_PREF_get_width(NXOpen.Tag part, System.IntPtr viewPlan, System.IntPtr displayName, ShipGeneralArrangementViewLinesViewPreferences.Lines linesType, out NXOpen.Preferences.Width width);
         //------------------------------------------------------------------------------
         // Constructor
         //------------------------------------------------------------------------------
@@ -283,7 +283,7 @@ namespace NXOpen.Preferences
         /// <param name="displayName">  the enum string  </param>
         /// <param name="linesType">  This switches between visble and hidden lines  </param>
         /// <param name="color">  Sets the color  </param>
-        public void SetColor( string viewPlan,  string displayName, ShipGeneralArrangementViewLinesViewPreferences.Lines linesType, NXOpen.Preferences.NXColor color)
+        public void SetColor( string viewPlan,  string displayName, ShipGeneralArrangementViewLinesViewPreferences.Lines linesType, NXOpen.NXColor color)
         {
             NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -311,7 +311,7 @@ namespace NXOpen.Preferences
         /// <param name="viewPlan">  the enum string  </param>
         /// <param name="displayName">  the enum string  </param>
         /// <param name="linesType">  This switches between visble and hidden lines  </param>
-        public NXOpen.Preferences.NXColor GetColor( string viewPlan,  string displayName, ShipGeneralArrangementViewLinesViewPreferences.Lines linesType)
+        public NXOpen.NXColor GetColor( string viewPlan,  string displayName, ShipGeneralArrangementViewLinesViewPreferences.Lines linesType)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -326,7 +326,7 @@ namespace NXOpen.Preferences
             if (error != 0) throw NXException.Create(error);
             // NXColor.Factory._Get turns the integer handle from the native call into the returned
             // NXColor object. It runs only after a zero return code.
-            return NXOpen.Preferences.NXColor.Factory._Get(color);
+            return NXOpen.NXColor.Factory._Get(color);
         }
 
         /// <summary>
@@ -398,7 +398,7 @@ namespace NXOpen.Preferences
         /// <param name="displayName">  the enum string  </param>
         /// <param name="linesType">  This switches between visble and hidden lines  </param>
         /// <param name="width">  Sets the width  </param>
-        public void SetWidth( string viewPlan,  string displayName, ShipGeneralArrangementViewLinesViewPreferences.Lines linesType, NXOpen.Width width)
+        public void SetWidth( string viewPlan,  string displayName, ShipGeneralArrangementViewLinesViewPreferences.Lines linesType, NXOpen.Preferences.Width width)
         {
             NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -423,12 +423,12 @@ namespace NXOpen.Preferences
         /// <param name="viewPlan">  the enum string  </param>
         /// <param name="displayName">  the enum string  </param>
         /// <param name="linesType">  This switches between visble and hidden lines  </param>
-        public NXOpen.Width GetWidth( string viewPlan,  string displayName, ShipGeneralArrangementViewLinesViewPreferences.Lines linesType)
+        public NXOpen.Preferences.Width GetWidth( string viewPlan,  string displayName, ShipGeneralArrangementViewLinesViewPreferences.Lines linesType)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Assigned only by the native call's out argument.
-            NXOpen.Width width;
+            NXOpen.Preferences.Width width;
             System.IntPtr intPtr1 = NXOpen.Utilities.JAM.ToText(viewPlan);
             System.IntPtr intPtr2 = NXOpen.Utilities.JAM.ToText(displayName);
             int error = JA_SHIP_GENERAL_ARRANGEMENT_LINES_VIEW_PREF_get_width(this.Tag, intPtr1, intPtr2, linesType, out width);

@@ -56,10 +56,10 @@ namespace NXOpen.Preferences {
         private static extern int JA_SMOOTH_EG_VIEW_PREF_set_smooth_edge_tolerance_data(NXOpen.Tag view, double smoothEdgeToleranceData);
         [System.Runtime.InteropServices.DllImport("libdraw", EntryPoint="XJA_SMOOTH_EG_VIEW_PREF_get_smooth_edge_width", CharSet=System.Runtime.InteropServices.CharSet.Ansi, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
-        private static extern int JA_SMOOTH_EG_VIEW_PREF_get_smooth_edge_width(NXOpen.Tag view, out NXOpen.Width smoothEdgeWidth);
+        private static extern int JA_SMOOTH_EG_VIEW_PREF_get_smooth_edge_width(NXOpen.Tag view, out NXOpen.Preferences.Width smoothEdgeWidth);
         [System.Runtime.InteropServices.DllImport("libdraw", EntryPoint="XJA_SMOOTH_EG_VIEW_PREF_set_smooth_edge_width", CharSet=System.Runtime.InteropServices.CharSet.Ansi, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity()]
-        private static extern int JA_SMOOTH_EG_VIEW_PREF_set_smooth_edge_width(NXOpen.Tag view, NXOpen.Width smoothEdgeWidth);
+        private static extern int JA_SMOOTH_EG_VIEW_PREF_set_smooth_edge_width(NXOpen.Tag view, NXOpen.Preferences.Width smoothEdgeWidth);
         /// <summary>
         /// The instance keeps only its owner. Every read and write goes straight to the native
         /// library, so nothing is cached and each value is current.

@@ -22,7 +22,7 @@ namespace NXOpen.Routing
     
 
     ///<summary> This segment represents an arc.<br></summary> 
-    public class ArcSegment : NXOpen.Routing.Arc, ISegment, ICharacteristic, INXObject
+    public class ArcSegment : NXOpen.Arc, ISegment, ICharacteristic, INXObject
     {
         /// <summary>
         /// The constructor is not public, so code outside this assembly can reach instances only

@@ -9,7 +9,7 @@ namespace NXOpen.Routing
     /// routing library through this object's Tag, so nothing is cached on the managed side and each
     /// read reflects the current native state.
     /// </summary>
-    public class BendCorner : Corner
+    public partial class BendCorner : Corner
     {
         /// <summary>
         /// Every native entry point returns an int status where 0 means success. Any other value is

@@ -22,8 +22,9 @@ namespace NXOpen.Routing
     /// To obtain an instance of this class, refer to 
     /// <see cref="BendCornerCollection" />
     /// </summary>
-    public class BendCorner : Corner
+    public partial class BendCorner : Corner
     {
+#if NXOPEN_REPEAT // repeat: BendCorner.JA_ROUTE_BEND_CORNER_get_segment is built from its other declaration in this class
         /// <summary>
         /// Native entry points for a single bend corner; each takes the corner's Tag first and
         /// returns an int status that the wrappers below treat as success only when it is zero.
@@ -33,7 +34,9 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint = "XJA_ROUTE_BEND_CORNER_get_segment", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BEND_CORNER_get_segment(Tag bcorner, out Tag segment);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCorner.JA_ROUTE_BEND_CORNER_find_side_segments is built from its other declaration in this class
         /// <summary>
         /// Reports the side segments as a count plus a pointer to native memory holding that many
         /// tags, which FindSideSegments turns into a Curve array.
@@ -41,6 +44,7 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint = "XJA_ROUTE_BEND_CORNER_find_side_segments", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BEND_CORNER_find_side_segments(Tag bcorner, out int numSideSegs, out IntPtr sideSegs);
+#endif
 
         /// <summary>
         /// The name comes back as a pointer to a locale-encoded buffer rather than a marshalled
@@ -58,6 +62,7 @@ namespace NXOpen.Routing
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BEND_CORNER_set_bend_attribute_name(Tag bcorner, IntPtr bendAttributeName);
 
+#if NXOPEN_REPEAT // repeat: BendCorner.JA_ROUTE_BEND_CORNER_get_bend_method is built from its other declaration in this class
         /// <summary>
         /// The bend method crosses the boundary as the CornerTypeBuilder.BendMethods enum, which
         /// P/Invoke marshals as its underlying integer.
@@ -65,11 +70,15 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint = "XJA_ROUTE_BEND_CORNER_get_bend_method", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BEND_CORNER_get_bend_method(Tag bcorner, out CornerTypeBuilder.BendMethods bendMethod);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCorner.JA_ROUTE_BEND_CORNER_set_bend_method is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint = "XJA_ROUTE_BEND_CORNER_set_bend_method", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BEND_CORNER_set_bend_method(Tag bcorner, CornerTypeBuilder.BendMethods bendMethod);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCorner.JA_ROUTE_BEND_CORNER_get_bend_radius is built from its other declaration in this class
         /// <summary>
         /// Radius, ratio and ratio-to-attribute are plain doubles, passed by value on set and
         /// through an out parameter on get, so no conversion is needed on the managed side.
@@ -77,18 +86,25 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint = "XJA_ROUTE_BEND_CORNER_get_bend_radius", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BEND_CORNER_get_bend_radius(Tag bcorner, out double bendRadius);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCorner.JA_ROUTE_BEND_CORNER_set_bend_radius is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint = "XJA_ROUTE_BEND_CORNER_set_bend_radius", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BEND_CORNER_set_bend_radius(Tag bcorner, double bendRadius);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCorner.JA_ROUTE_BEND_CORNER_get_bend_ratio is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint = "XJA_ROUTE_BEND_CORNER_get_bend_ratio", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BEND_CORNER_get_bend_ratio(Tag bcorner, out double bendRatio);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCorner.JA_ROUTE_BEND_CORNER_set_bend_ratio is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint = "XJA_ROUTE_BEND_CORNER_set_bend_ratio", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BEND_CORNER_set_bend_ratio(Tag bcorner, double bendRatio);
+#endif
 
         [DllImport("libroutja", EntryPoint = "XJA_ROUTE_BEND_CORNER_get_bend_ratio_to_attribute", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -98,13 +114,16 @@ namespace NXOpen.Routing
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BEND_CORNER_set_bend_ratio_to_attribute(Tag bcorner, double bendRatioToAttribute);
 
+#if NXOPEN_REPEAT // repeat: BendCorner.BendCorner is built from its other declaration in this class
         // End of P/Invoke declarations. 
 
         // C# wrapper
         protected internal BendCorner()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCorner.initialize is built from its other declaration in this class
         /// <summary>
         /// Hides the base initialize with new instead of overriding it, so it runs only through a
         /// BendCorner-typed reference, and it adds nothing beyond the base call.
@@ -113,7 +132,9 @@ namespace NXOpen.Routing
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCorner.GetSegment is built from its other declaration in this class
         /// <summary>
         /// Gets the segment that owns this bend corner.
         /// </summary>
@@ -134,7 +155,9 @@ namespace NXOpen.Routing
             // ISegment.
             return (ISegment)NXObjectManager.Get(segment__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCorner.FindSideSegments is built from its other declaration in this class
         /// <summary>
         /// Returns the side segments of the bend corner.
         /// </summary>
@@ -153,6 +176,7 @@ namespace NXOpen.Routing
             // buffer, and the result is cast to Curve[].
             return (Curve[])NXOpen.Utilities.JAM.ToObjectArray(typeof(Curve), numSideSegs__, sideSegs__);
         }
+#endif
 
         /// <summary>
         /// Gets or sets the bend attribute name of a bend corner.
@@ -186,6 +210,7 @@ namespace NXOpen.Routing
              }
         }
 
+#if NXOPEN_REPEAT // repeat: BendCorner.BendMethod is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the bending method of a bend corner.
         /// </summary>
@@ -215,7 +240,9 @@ namespace NXOpen.Routing
                     throw NXException.Create(__result);
                 }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCorner.BendRadius is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the bend radius of a bend corner.
         /// </summary>
@@ -246,7 +273,9 @@ namespace NXOpen.Routing
                     throw NXException.Create(__result);
                 }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCorner.BendRatio is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the bend ratio of a bend corner.
         /// </summary>
@@ -276,6 +305,7 @@ namespace NXOpen.Routing
                     throw NXException.Create(__result);
                 }
         }
+#endif
 
         /// <summary>
         /// Gets or sets the bend ratio to attribute of a bend corner.

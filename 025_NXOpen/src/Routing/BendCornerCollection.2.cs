@@ -9,7 +9,7 @@ namespace NXOpen.Routing
     /// Collection of the bend corners owned by a RouteManager. Enumeration and every factory call
     /// use the owner's Tag as the native context.
     /// </summary>
-    public class BendCornerCollection : TaggedObjectCollection
+    public partial class BendCornerCollection : TaggedObjectCollection
     {
         /// <summary>
         /// Type names the two ways a bend can be specified, by radius or ratio, or by a bend table.

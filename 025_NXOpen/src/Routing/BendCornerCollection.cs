@@ -24,14 +24,17 @@ namespace NXOpen.Routing
     /// <see cref="RouteManager" />.
     /// </summary>
 
-    public class BendCornerCollection : TaggedObjectCollection
+    public partial class BendCornerCollection : TaggedObjectCollection
     {
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// Owner whose Tag serves as this collection's Tag; it is set only by the constructor that
         /// takes a RouteManager.
         /// </summary>
         private RouteManager m_owner;
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.Type is built from its other declaration in this class
         /// <summary>
         /// The possible bend types of a bend corner.
         /// </summary>
@@ -44,7 +47,9 @@ namespace NXOpen.Routing
             RadiusRatio = 0,
             Table = 1
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.BendCornerCollectionEnumerate is built from its other declaration in this class
         /// <summary>
         /// Native enumeration step: it takes the collection's context tag, the current tag by
         /// reference and a caller-provided state buffer, and returns an int.
@@ -52,14 +57,18 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint = "XJA_BendCornerCollection_enumerate", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int BendCornerCollectionEnumerate(Tag context, ref Tag tag, Byte[] state);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.EnumerateMoveNext is built from its other declaration in this class
         protected override int EnumerateMoveNext(ref Tag currentTag, Byte[] state)
         {
             // Forwards one enumeration step, supplying the owner's tag as context; currentTag is
             // passed by reference so the native step can replace it with the next tag.
             return BendCornerCollectionEnumerate(this.Tag, ref currentTag, state);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.ToArray is built from its other declaration in this class
         /// <summary>
         /// Returns an array of NXOpen.Routing.<see cref="NXOpen.Routing.BendCorner" />
         /// contained in the collection.
@@ -91,16 +100,22 @@ namespace NXOpen.Routing
             // to BendCorner[] succeeds.
             return (BendCorner[])arrayList.ToArray(typeof(BendCorner));
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.BendCornerCollection is built from its other declaration in this class
         protected internal BendCornerCollection(RouteManager owner)
         {
             m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.BendCornerCollection is built from its other declaration in this class
         protected internal BendCornerCollection()
         {
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.Tag is built from its other declaration in this class
         /// <summary>
         /// Returns the NXOpen::Tag associated with this C# object.
         /// </summary>
@@ -113,7 +128,9 @@ namespace NXOpen.Routing
                 return m_owner.Tag;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.initialize is built from its other declaration in this class
         /// <summary>
         /// Hides the base initialize with new and only calls it, adding no setup of its own.
         /// </summary>
@@ -121,7 +138,9 @@ namespace NXOpen.Routing
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.JA_ROUTE_BCORNERC_create_corner is built from its other declaration in this class
         /// <summary>
         /// Native entry points for the collection; each takes the owning part's tag first, returns
         /// an int status, and hands back new or found corners through out tags or a counted
@@ -130,6 +149,7 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint = "XJA_ROUTE_BCORNERC_create_corner", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BCORNERC_create_corner(Tag objectInPart, Tag rcp, CornerTypeBuilder.BendMethods bendMethod, double bendRatio, double bendRadius, out Tag bend);
+#endif
 
         /// <summary>
         /// Same inputs as create_corner, plus the ratio to the attribute and a pointer to the
@@ -139,10 +159,13 @@ namespace NXOpen.Routing
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BCORNERC_create_corner_from_attribute(Tag objectInPart, Tag rcp, CornerTypeBuilder.BendMethods bendMethod, double bendRatio, double bendRadius, double bendRatioToAttribute, IntPtr bendAttributeName, out Tag bend);
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.JA_ROUTE_BCORNERC_assign_corner_by_bend_table is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint = "XJA_ROUTE_BCORNERC_assign_corner_by_bend_table", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BCORNERC_assign_corner_by_bend_table(Tag objectInPart, Tag rcp, IntPtr bendTable, out Tag newCrn);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.JA_ROUTE_BCORNERC_assign_corner_by_bend_ratio is built from its other declaration in this class
         /// <summary>
         /// The assign functions take an existing control point and return the resulting corner
         /// through newCrn as a separate out tag.
@@ -150,19 +173,25 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint = "XJA_ROUTE_BCORNERC_assign_corner_by_bend_ratio", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BCORNERC_assign_corner_by_bend_ratio(Tag objectInPart, Tag bendCrn, double bendRatio, out Tag newCrn);
+#endif
 
         [DllImport("libroutja", EntryPoint = "XJA_ROUTE_BCORNERC_assign_corner_by_bend_ratio_to_attribute", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BCORNERC_assign_corner_by_bend_ratio_to_attribute(Tag objectInPart, Tag bendCrn, double bendRatioToAttribute, IntPtr bendAttributeName, out Tag newCrn);
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.JA_ROUTE_BCORNERC_assign_corner_by_bend_radius is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint = "XJA_ROUTE_BCORNERC_assign_corner_by_bend_radius", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BCORNERC_assign_corner_by_bend_radius(Tag objectInPart, Tag bendCrn, double bendRadius, out Tag newCrn);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.JA_ROUTE_BCORNERC_get_bend_associated_to_segment is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint = "XJA_ROUTE_BCORNERC_get_bend_associated_to_segment", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BCORNERC_get_bend_associated_to_segment(Tag objectInPart, Tag segment, out Tag corner);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.JA_ROUTE_BCORNERC_get_bend_corners_from_objects is built from its other declaration in this class
         /// <summary>
         /// Takes the object count alongside the tag array, and returns a count plus a pointer to
         /// that many corner tags.
@@ -170,7 +199,9 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint = "XJA_ROUTE_BCORNERC_get_bend_corners_from_objects", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_BCORNERC_get_bend_corners_from_objects(Tag objectInPart, int nObjects, Tag[] objects, out int nCorners, out IntPtr corners);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.CreateCorner is built from its other declaration in this class
         // End of P/Invoke declarations. 
     
         /// <summary>
@@ -195,6 +226,7 @@ namespace NXOpen.Routing
             // creation never reaches this line because a non-zero status has already thrown.
             return (BendCorner)NXObjectManager.Get(bend__);
         }
+#endif
     
         /// <summary>
         /// Creates a bend corner based on a bend attribute at the given RCP.
@@ -222,6 +254,7 @@ namespace NXOpen.Routing
             return (BendCorner)NXObjectManager.Get(bend__);
         }
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.AssignCornerByBendTable is built from its other declaration in this class
         /// <summary>
         /// Assigns a new bend to a given rcp by providing a bend table name.
         /// </summary>
@@ -241,7 +274,9 @@ namespace NXOpen.Routing
                 throw NXException.Create(__result);
             return (BendCorner)NXObjectManager.Get(newCrn__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.AssignCornerByBendRatio is built from its other declaration in this class
         /// <summary>
         /// Assigns a new bend to a given bend rcp based on a bend ratio.
         /// </summary>
@@ -260,6 +295,7 @@ namespace NXOpen.Routing
             // control point passed in.
             return (BendCorner)NXObjectManager.Get(newCrn__);
         }
+#endif
     
         /// <summary>
         /// Assigns a new bend corner by ratio to bend attribute.
@@ -282,6 +318,7 @@ namespace NXOpen.Routing
             return (BendCorner)NXObjectManager.Get(newCrn__);
         }
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.AssignCornerByBendRadius is built from its other declaration in this class
         /// <summary>
         /// Assigns a new bend corner by bend radius.
         /// </summary>
@@ -299,7 +336,9 @@ namespace NXOpen.Routing
                 throw NXException.Create(__result);
             return (BendCorner)NXObjectManager.Get(newCrn__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.GetBendAssociatedToSegment is built from its other declaration in this class
         /// <summary>
         /// Gets the bend corner associated to the specified segment.
         /// </summary>
@@ -317,7 +356,9 @@ namespace NXOpen.Routing
                 throw NXException.Create(__result);
             return (BendCorner)NXObjectManager.Get(corner__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.GetBendCornersFromObjects is built from its other declaration in this class
         /// <summary>
         /// Gets the bend corners from objects.
         /// </summary>
@@ -338,5 +379,6 @@ namespace NXOpen.Routing
             // holds two tags and the result is a two-element BendCorner array.
             return (BendCorner[])NXOpen.Utilities.JAM.ToObjectArray(typeof(BendCorner), nCorners__, corners__);
         }
+#endif
     }
 }

@@ -654,7 +654,7 @@ namespace NXOpen.Routing
         /// <summary>
         /// the inherited point property
         /// </summary>
-        public NXOpen.Routing.Point Point
+        public NXOpen.Point Point
         {
             get
             {
@@ -665,13 +665,13 @@ namespace NXOpen.Routing
                 // below requires that tag to resolve to a routing Point.
                 int ugErrorNo = JA_ROUTE_POS_get_point(this.Tag, out point);
                 if (ugErrorNo != 0) throw NXOpen.NXException.Create(ugErrorNo);
-                return (NXOpen.Routing.Point)NXOpen.Utilities.NXObjectManager.Get(point);
+                return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(point);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Routing.Point point = value;
+                NXOpen.Point point = value;
                 // Assigning null sends Tag.Null, and the native routine decides whether clearing
                 // the point is allowed.
                 int ugErrorNo = JA_ROUTE_POS_set_point(this.Tag, (point) == null ? NXOpen.Tag.Null : point.Tag);

@@ -62,7 +62,7 @@ namespace NXOpen.Routing
             return (NXOpen.Routing.RouteObjectCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(listitem));
         }
 
-        public void SpecifyEndForm(NXOpen.CharacteristicList jaCharx)
+        public void SpecifyEndForm(NXOpen.Routing.CharacteristicList jaCharx)
         {
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
             NXOpen.Utilities.JAM.SetLicenseContext();

@@ -16,7 +16,7 @@ namespace NXOpen.Routing
         /// Starts both "routing_advanced" and "routing_base" calls, in that order, before reading
         /// the stock offset point.
         /// </summary>
-        public NXOpen.Routing.Point GetStockOffsetPoint()
+        public NXOpen.Point GetStockOffsetPoint()
         {
             Utilities.JAM.StartCall("routing_advanced");
             Utilities.JAM.StartCall("routing_base");
@@ -27,7 +27,7 @@ namespace NXOpen.Routing
             if (__returnCode != 0)
                 throw NXException.Create(__returnCode);
 
-            return (NXOpen.Routing.Point) Utilities.NXObjectManager.Get(__localReturnValue);
+            return (NXOpen.Point) Utilities.NXObjectManager.Get(__localReturnValue);
         }
         
         [DllImport ("libroutja", EntryPoint = "XJA_ROUTE_EXTRACT_PORT_get_prototype_port", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]

@@ -125,13 +125,13 @@ namespace NXOpen.Routing
                 if (errorCode != 0) throw NXException.Create(errorCode);
                 // The cast to Axis throws InvalidCastException if the resolved object is of
                 // another type.
-                return (NXOpen.Routing.Axis)NXOpen.Utilities.NXObjectManager.Get(axis__);
+                return (NXOpen.Axis)NXOpen.Utilities.NXObjectManager.Get(axis__);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Routing.Axis axis__ = value;
+                NXOpen.Axis axis__ = value;
                 // Assigning null sends Tag.Null, which asks the native side to clear or reject the
                 // link.
                 int errorCode = JA_ROUTE_AXIS_set_axis(Tag, axis__ == null ? Tag.Null : axis__.Tag);

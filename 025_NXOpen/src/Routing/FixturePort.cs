@@ -200,7 +200,7 @@ namespace NXOpen.Routing
         ///  Gets the fixture position axis point, or
         ///        Sets the fixture position axis point.
         /// </summary>
-        public NXOpen.Routing.Axis Axis
+        public NXOpen.Axis Axis
         {
             get
             {
@@ -216,7 +216,7 @@ namespace NXOpen.Routing
                 }
                 // The explicit cast throws InvalidCastException if the object found for the tag is
                 // not an Axis.
-                return (NXOpen.Routing.Axis) NXObjectManager.Get(__tag);
+                return (NXOpen.Axis) NXObjectManager.Get(__tag);
             }
             set
             {
@@ -224,7 +224,7 @@ namespace NXOpen.Routing
                 JAM.SetLicenseContext();
                 // The value is copied into a local so the null test and the Tag read in the next
                 // line both use the same reference.
-                NXOpen.Routing.Axis __axis = value;
+                NXOpen.Axis __axis = value;
                 // Null is sent as tag 0; for example, setting Axis = null passes (NXOpen.Tag) 0 to
                 // the native call.
                 int __int = JA_ROUTE_AXIS_set_axis(this.Tag, (__axis == null ? (NXOpen.Tag) 0 : __axis.Tag));

@@ -15,7 +15,7 @@ namespace NXOpen.Routing
     /// library and turns a nonzero return code into an NXException, so no member returns a partial
     /// result.
     /// </summary>
-    public class LineSegment : Line, ISegment, ICharacteristic, INXObject
+    public partial class LineSegment : Line, ISegment, ICharacteristic, INXObject
     {
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_LSEG_lock_length", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    

@@ -14,7 +14,7 @@ namespace NXOpen.Routing
     /// Derives from Routing.Builder and adds no managed state, so all path data lives on the native
     /// object addressed by the inherited Tag.
     /// </summary>
-    public class LinearPathBuilder : NXOpen.Routing.Builder
+    public class LinearPathBuilder : NXOpen.Builder
     {
         /// <summary>
         /// Each import binds one Cdecl export of libroutja and returns an int status, where zero

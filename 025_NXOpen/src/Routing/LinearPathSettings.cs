@@ -13,7 +13,7 @@ namespace NXOpen.Routing
     /// Derives from Routing.Builder but holds no fields of its own; the inherited Tag is the only
     /// link to the native settings.
     /// </summary>
-    public class LinearPathSettings : NXOpen.Routing.Builder
+    public class LinearPathSettings : NXOpen.Builder
     {
         /// <summary>
         /// Every getter import marshals its out bool as UnmanagedType.U1, so the native side writes

@@ -135,7 +135,7 @@ namespace NXOpen.Routing
         /// <returns> A boolean indicating success/failure.  
         ///</returns>
 
-        public bool UpdateFilterPaths(NXOpen.Routing.Point point)
+        public bool UpdateFilterPaths(NXOpen.Point point)
         {
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
 			NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -154,7 +154,7 @@ namespace NXOpen.Routing
         /// <param name="points"> points that lie on a compartment.   </param>
         /// <param name="foundPath"> whether a path was found.   </param>
 
-        public NXOpen.Routing.Path [] FindPathsFromMultiplePoints(NXOpen.Routing.Point [] points, out bool foundPath)
+        public NXOpen.Routing.Path [] FindPathsFromMultiplePoints(NXOpen.Point [] points, out bool foundPath)
         {
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
 			NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -209,7 +209,7 @@ namespace NXOpen.Routing
         /// <param name="validPoints"> the valid points available.   </param>
         /// <returns> the valid paths available.   </returns>
 
-        public NXOpen.Routing.Path [] CreateValidPointsOnPaths(NXOpen.Point3d [] pointLocs, out NXOpen.Routing.Point [] validPoints)
+        public NXOpen.Routing.Path [] CreateValidPointsOnPaths(NXOpen.Point3d [] pointLocs, out NXOpen.Point [] validPoints)
         {
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
 			NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -223,7 +223,7 @@ namespace NXOpen.Routing
             if (__result != 0) throw NXException.Create(__result);
             // The out array is assigned only after the status check, so on failure validPoints is
             // never set and the exception is thrown first.
-            validPoints = (NXOpen.Routing.Point [])JAM.ToObjectArray(typeof(NXOpen.Routing.Point), nValidPoints, validPoints__);
+            validPoints = (NXOpen.Point [])JAM.ToObjectArray(typeof(NXOpen.Point), nValidPoints, validPoints__);
             // The returned paths come from the native filter-path output, not from the valid
             // points.
             return (NXOpen.Routing.Path [])JAM.ToObjectArray(typeof(NXOpen.Routing.Path), nFilterPaths, filterPaths);

@@ -237,7 +237,7 @@ namespace NXOpen.Routing
         /// Reads the elbow part list as a handle and wraps it. Each call builds a new
         /// CharacteristicList around the handle, so two calls return distinct wrapper objects.
         /// </summary>
-        public NXOpen.CharacteristicList GetElbowPart()
+        public NXOpen.Routing.CharacteristicList GetElbowPart()
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -250,7 +250,7 @@ namespace NXOpen.Routing
                 throw NXException.Create(__return_value);
             }
 
-            NXOpen.CharacteristicList elbowPart;
+            NXOpen.Routing.CharacteristicList elbowPart;
             // A zero handle means there is no list, so null is returned instead of a wrapper.
             if (elbowPart_marshaled == System.IntPtr.Zero)
             {
@@ -258,7 +258,7 @@ namespace NXOpen.Routing
             }
             else
             {
-                elbowPart = new NXOpen.CharacteristicList(elbowPart_marshaled);
+                elbowPart = new NXOpen.Routing.CharacteristicList(elbowPart_marshaled);
             }
             return elbowPart;
         }
@@ -267,7 +267,7 @@ namespace NXOpen.Routing
         /// Passes the list's Handle to the native builder. A null argument is sent as the zero
         /// handle, which GetElbowPart also maps back to null.
         /// </summary>
-        public void SetElbowPart(NXOpen.CharacteristicList elbowPart)
+        public void SetElbowPart(NXOpen.Routing.CharacteristicList elbowPart)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -284,7 +284,7 @@ namespace NXOpen.Routing
         /// Works exactly like GetElbowPart, but reads the applied characteristic list from its own
         /// native getter.
         /// </summary>
-        public NXOpen.CharacteristicList GetElbowAppliedCharx()
+        public NXOpen.Routing.CharacteristicList GetElbowAppliedCharx()
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -295,14 +295,14 @@ namespace NXOpen.Routing
                 throw NXException.Create(__return_value);
             }
 
-            NXOpen.CharacteristicList elbowPart;
+            NXOpen.Routing.CharacteristicList elbowPart;
             if (elbowPart_marshaled == System.IntPtr.Zero)
             {
                 elbowPart = null;
             }
             else
             {
-                elbowPart = new NXOpen.CharacteristicList(elbowPart_marshaled);
+                elbowPart = new NXOpen.Routing.CharacteristicList(elbowPart_marshaled);
             }
             return elbowPart;
         }
@@ -311,7 +311,7 @@ namespace NXOpen.Routing
         /// Mirrors SetElbowPart for the applied characteristic list, with null sent as a zero
         /// handle.
         /// </summary>
-        public void SetElbowAppliedCharx(NXOpen.CharacteristicList elbowPart)
+        public void SetElbowAppliedCharx(NXOpen.Routing.CharacteristicList elbowPart)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();

@@ -10,14 +10,17 @@ namespace NXOpen.Routing
     /// Added in NX1853FP1
     /// </para>
     /// </summary>
-    public class CustomManager : NXOpen.Utilities.NXRemotableObject
+    public partial class CustomManager : NXOpen.Utilities.NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: CustomManager.m_owner is built from its other declaration in this class
         /// <summary>
         /// The session that owns this manager. Every native entry point takes its tag as the first
         /// argument.
         /// </summary>
         private NXOpen.Session m_owner;
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.initialize is built from its other declaration in this class
         /// <summary>
         /// No extra state is set up here beyond what the base remotable object initialises.
         /// </summary>
@@ -25,7 +28,9 @@ namespace NXOpen.Routing
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.CallbackReason is built from its other declaration in this class
         /// <summary>
         /// Reason for adding a callback to respond to target part changes in a routing session.
         /// <para>
@@ -75,7 +80,9 @@ namespace NXOpen.Routing
             /// </summary>
             Count = 30,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.Callback is built from its other declaration in this class
         /// <summary>
         /// Callback run when the target part changes in a routing session.
         /// <para>
@@ -86,8 +93,10 @@ namespace NXOpen.Routing
         /// objects affected by the change
         /// </param>
         public delegate void Callback(NXObject[] nxObjects);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.AddCallback is built from its other declaration in this class
         /// <summary>
         /// Adds a callback to respond to target part changes in a routing session.
         /// <para>
@@ -129,7 +138,9 @@ namespace NXOpen.Routing
 
             return callbackMethodId;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveCallback is built from its other declaration in this class
         /// <summary>
         /// Removes a callback added using CustomManager::AddCallback.
         /// <para>
@@ -148,7 +159,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveAllCallbacksForReason is built from its other declaration in this class
         /// <summary>
         /// Removes all the callbacks registered for the specified reason.
         /// <para>
@@ -167,7 +180,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveAllCallbacks is built from its other declaration in this class
         /// <summary>
         /// Removes all the callbacks registered.
         /// <para>
@@ -182,7 +197,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.GetCallbacksRegisteredForReason is built from its other declaration in this class
         /// <summary>
         /// Returns the IDs of all callbacks registered for the specified reason.
         /// <para>
@@ -212,7 +229,9 @@ namespace NXOpen.Routing
             // of 0 gives an empty array, not null.
             registeredCallbackIds = NXOpen.Utilities.JAM.ToIntArray(nRegisteredCallbacks, registeredCallbackIds_ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.DesignRuleReason is built from its other declaration in this class
         /// <summary>
         /// Reason for adding a design rule.
         /// <para>
@@ -269,7 +288,9 @@ namespace NXOpen.Routing
             /// </summary>
             Count = 36,
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.DesignRule is built from its other declaration in this class
         /// <summary>
         /// Updates the design rule results causing an update of the target part by this callback.
         /// <para>
@@ -283,8 +304,10 @@ namespace NXOpen.Routing
         /// objects being queried from Design Rule
         /// </param>
         public delegate void DesignRule(CustomManager.DesignRuleReason reason, NXObject[] nxObjects);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.AddDesignRule is built from its other declaration in this class
         /// <summary>
         /// Adds a design rule that you can run along with the out of the box design rules provided by Routing Base.
         /// All the design rules should store the results in Design Rule Navigator.
@@ -336,7 +359,9 @@ namespace NXOpen.Routing
             // used by the violation queries.
             return designRuleMethodId;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveDesignRule is built from its other declaration in this class
         /// <summary>
         /// Removes a design rule added using CustomManager::AddDesignRule.
         /// <para>
@@ -356,7 +381,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveAllDesignRulesForReason is built from its other declaration in this class
         /// <summary>
         /// Removes all design rules added for the specified reason.
         /// <para>
@@ -376,7 +403,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveAllDesignRules is built from its other declaration in this class
         /// <summary>
         /// Removes all design rules added.
         /// <para>
@@ -391,7 +420,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.GetDesignRulesRegisteredForReason is built from its other declaration in this class
         /// <summary>
         /// Returns the IDs of all design rules registered for the specified reason.
         /// <para>
@@ -419,7 +450,9 @@ namespace NXOpen.Routing
             // array.
             registeredDesignRuleIds = NXOpen.Utilities.JAM.ToIntArray(nRegisteredDesignRules, registeredDesignRuleIds_ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.GetViolationsForReason is built from its other declaration in this class
         /// <summary>
         /// Gets all design rule violations for the specified reason.
         /// <para>
@@ -448,7 +481,9 @@ namespace NXOpen.Routing
             DesignRuleViolation[] retValue = (DesignRuleViolation[])(NXOpen.Utilities.JAM.ToObjectArray(typeof(DesignRuleViolation), nViolations, violations_ptr));
             return retValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.GetViolationsOfRule is built from its other declaration in this class
         /// <summary>
         /// Gets all design rule violations of a specific design rule. 
         /// <para>
@@ -481,7 +516,9 @@ namespace NXOpen.Routing
             DesignRuleViolation[] retValue = (DesignRuleViolation[])(NXOpen.Utilities.JAM.ToObjectArray(typeof(DesignRuleViolation), nViolations, violations_ptr));
             return retValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.CreateViolationForReason is built from its other declaration in this class
         /// <summary>
         /// Creates a design rule violation for a specific design rule. 
         /// Multiple violations of the same design rule can be created by calling this function multiple times with the same design rule name.
@@ -534,7 +571,9 @@ namespace NXOpen.Routing
             DesignRuleViolation retValue = (DesignRuleViolation)(NXOpen.Utilities.NXObjectManager.Get(violation_inner));
             return retValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.DeleteViolationsOnObjectForReason is built from its other declaration in this class
         /// <summary>
         /// Deletes all design rule violations for a specific reason on a specific object. 
         /// <para>
@@ -557,7 +596,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.DeleteViolationsOfRuleOnObject is built from its other declaration in this class
         /// <summary>
         /// Deletes all design rule violations of a specific design rule on a specific object. 
         /// <para>
@@ -583,7 +624,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveAllPlugins is built from its other declaration in this class
         /// <summary>
         /// Removes all the plugins added using CustomManager.
         /// <para>
@@ -599,7 +642,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.ImportExportPlugin is built from its other declaration in this class
         /// <summary>
         /// Plugin invoked around the import or export of a file.
         /// Note: This plugin can be used to programmatically manipulate the file (such as special parsing, file conversions, etc.)
@@ -611,8 +656,10 @@ namespace NXOpen.Routing
         /// path to the file being imported or exported
         /// </param>
         public delegate void ImportExportPlugin(string fileName);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetHrnPreImportPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to invoke immediately before the HRN file format import of a cable list or build file.
         /// Note: This plugin can be used to programmatically manipulate the HRN input file (such as special parsing, file conversions, etc.)
@@ -641,7 +688,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveHrnPreImportPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetHrnPreImportPlugin.
         /// <para>
@@ -656,7 +705,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetHrnPostExportPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to invoke immediately after the HRN file format export of a cable list or build file.
         /// Note: This plugin can be used to programmatically manipulate the HRN file (such as special parsing, file conversions, etc.) that was just successfully exported.
@@ -680,7 +731,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveHrnPostExportPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetHrnPostExportPlugin.
         /// <para>
@@ -695,7 +748,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetCmpPreImportPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to invoke immediately before the build file format import of a cable list or build file.
         /// Note: This plugin can be used to programmatically manipulate the cmp input file (such as special parsing, file conversions, etc.)
@@ -718,7 +773,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveCmpPreImportPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetCmpPreImportPlugin.
         /// <para>
@@ -733,7 +790,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetCmpPostExportPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to invoke immediately after the build file format export of a cable list or build file.
         /// Note: This plugin can be used to programmatically manipulate the cmp file (such as special parsing, file conversions, etc.) that was just successfully exported.
@@ -756,7 +815,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveCmpPostExportPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetCmpPostExportPlugin.
         /// <para>
@@ -771,7 +832,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetPlmXmlPreImportPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to invoke immediately before PLM-XML format import.
         /// Note: This plugin can be used to programmatically manipulate the PLM-XML input file (such as special parsing, file conversions, etc.)
@@ -794,7 +857,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemovePlmXmlPreImportPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetPlmXmlPreImportPlugin.
         /// <para>
@@ -809,7 +874,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetPlmXmlPostExportPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to invoke immediately after the PLM-XML format export.
         /// Note: This plugin can be used to programmatically manipulate the xml file (such as special parsing, file conversions, etc.) that was just successfully exported.
@@ -832,7 +899,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemovePlmXmlPostExportPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetPlmXmlPostExportPlugin.
         /// <para>
@@ -847,7 +916,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.PlmxmlObjectNamePlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin returns the PLMXml container object name.
         /// <para>
@@ -858,8 +929,10 @@ namespace NXOpen.Routing
         /// PLMXml container object name
         /// </returns>
         public delegate string PlmxmlObjectNamePlugin();
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetPlmXmlRouteNodeNamePlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to return the PLMXml container object name when routing library nodes are exported/imported to/from a PLMXml file.
         /// <para>
@@ -882,7 +955,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemovePlmXmlRouteNodeNamePlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetPlmXmlRouteNodeNamePlugin.
         /// <para>
@@ -897,7 +972,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetPlmXmlRouteSectionNamePlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to return the PLMXml container object name for routing library sections.
         /// When routing library sections are imported from a PLMXml file, during creation of a segment or a filler curve, the name returned by this plugin is assigned to that segment or filler curve.
@@ -924,7 +1001,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemovePlmXmlRouteSectionNamePlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetPlmXmlRouteSectionNamePlugin.
         /// <para>
@@ -939,7 +1018,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.WrappedOverstockLengthCalculationPlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin is invoked during overstock length calculation.
         /// <para>
@@ -953,8 +1034,10 @@ namespace NXOpen.Routing
         /// overstock length
         /// </returns>
         public delegate double WrappedOverstockLengthCalculationPlugin(Overstock overstock);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetWrappedOverstockLengthCalculationPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to calculate custom overstock length.
         /// <para>
@@ -976,7 +1059,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveWrappedOverstockLengthCalculationPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetWrappedOverstockLengthCalculationPlugin.
         /// <para>
@@ -991,7 +1076,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.FilterBlankingPlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin is invoked during segment or component blanking to decide whether the object is shown.
         /// </summary>
@@ -1011,8 +1098,10 @@ namespace NXOpen.Routing
         /// indicates whether to show/hide the feature in this view
         /// </returns>
         public delegate bool FilterBlankingPlugin(NXObject segmentOrComponent, string logicalAttributeTitle, string logicalAttributeValue, string variableBuildString);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetFilterBlankingPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a filter-based blanking plugin.
         /// <para>
@@ -1034,7 +1123,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveFilterBlankingPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetFilterBlankingPlugin.
         /// <para>
@@ -1048,7 +1139,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.BomPlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin is invoked immediately after the Bill of Material. 
         /// <para>
@@ -1056,8 +1149,10 @@ namespace NXOpen.Routing
         /// </para>
         /// </summary>
         public delegate void BomPlugin();
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetBomPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to handle the post-processing after Bill of Material reports.
         /// <para>
@@ -1079,7 +1174,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveBomPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetBomPlugin.
         /// <para>
@@ -1093,7 +1190,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.AutoroutePlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin is invoked before a routing operation completes its processing.
         /// </summary>
@@ -1104,8 +1203,10 @@ namespace NXOpen.Routing
         /// indicates whether to accept (1) or reject (0) the result of the routing operation
         /// </returns>
         public delegate int AutoroutePlugin(NXOpen.Routing.Electrical.Connection[] connections);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetAutoRoutePlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin through which you can accept or reject the result of an automatic routing operation.
         /// <para>
@@ -1128,7 +1229,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveAutoRoutePlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetAutoRoutePlugin.
         /// <para>
@@ -1143,7 +1246,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetManualRoutePlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin through which you can accept or reject the result of a manual routing operation.
         /// <para>
@@ -1166,7 +1271,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveManualRoutePlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetManualRoutePlugin.
         /// <para>
@@ -1181,7 +1288,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetUnroutePlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin through which you can accept or reject the result of an unroute operation.
         /// <para>
@@ -1203,7 +1312,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveUnroutePlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetUnroutePlugin.
         /// <para>
@@ -1218,7 +1329,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SortConnectionsPlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin is invoked to sort the connections of the part.
         /// <para>
@@ -1229,8 +1342,10 @@ namespace NXOpen.Routing
         /// sort connections plugin data handle
         /// </param>
         public delegate void SortConnectionsPlugin(NXOpen.Routing.Electrical.SortConnectionsPluginData sortConnectionsPluginData);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetSortConnectionsPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to provide custom handling of the numbering sequence of connections of the part.
         /// <para>
@@ -1253,7 +1368,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveSortConnectionsPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetSortConnectionsPlugin.
         /// <para>
@@ -1268,7 +1385,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.NavigatorType is built from its other declaration in this class
         /// <summary>
         /// Type of routing navigator.
         /// <para>
@@ -1284,8 +1403,10 @@ namespace NXOpen.Routing
             Component = 0,
             Connection = 1,
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SelectionType is built from its other declaration in this class
         /// <summary>
         /// Indicates whether the object is selected or unselected.
         /// <para>
@@ -1301,8 +1422,10 @@ namespace NXOpen.Routing
             Deselected = 0,
             Selected = 1,
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.NavigatorObjectSelectedPlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin provides a handle for component/connection selection changes in the routing navigators.
         /// <para>
@@ -1319,8 +1442,10 @@ namespace NXOpen.Routing
         /// objects selected in the navigator
         /// </param>
         public delegate void NavigatorObjectSelectedPlugin(CustomManager.NavigatorType navigatorType, CustomManager.SelectionType selectionType, NXObject[] selectedObjects);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetNavigatorObjectSelectedPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to provide custom handling of component/connection selection changes in the routing navigators.
         /// <para>
@@ -1342,7 +1467,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveNavigatorObjectSelectedPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetNavigatorObjectSelectedPlugin.
         /// <para>
@@ -1356,7 +1483,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.BundlePlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin provides a way to override the length used in the bundle calculations.
         /// <para>
@@ -1370,8 +1499,10 @@ namespace NXOpen.Routing
         /// custom length to use in the bundle calculations
         /// </returns>
         public delegate double BundlePlugin(StockData[] stockData);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetBundlePlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to override the length used in the bundle calculations.
         /// <para>
@@ -1394,7 +1525,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveBundlePlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetBundlePlugin.
         /// <para>
@@ -1409,7 +1542,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.ValidateFormboardPlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin is invoked to validate the formboard when the formboard is being updated.
         /// </summary>
@@ -1420,8 +1555,10 @@ namespace NXOpen.Routing
         /// indicates if the harnesses are valid, returning false marks the formboard as invalid.
         /// </returns>
         public delegate bool ValidateFormboardPlugin(NXOpen.Routing.Electrical.HarnessDevice[] harnesses);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetValidateFormboardPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to delegate the formboard validation to.
         /// <para>
@@ -1444,7 +1581,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveValidateFormboardPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetValidateFormboardPlugin.
         /// <para>
@@ -1458,7 +1597,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.StockComponentLockedPlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin provides a way to programmatically determine whether a stock component is locked.
         /// <para>
@@ -1472,8 +1613,10 @@ namespace NXOpen.Routing
         /// whether to lock the stock
         /// </returns>
         public delegate bool StockComponentLockedPlugin(Stock stock);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetStockComponentLockedPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to determine whether a stock component is locked.
         /// <para>
@@ -1495,7 +1638,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveStockComponentLockedPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetStockComponentLockedPlugin.
         /// <para>
@@ -1509,7 +1654,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.UnifyPathPlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin is invoked when a path is unified.
         /// <para>
@@ -1520,8 +1667,10 @@ namespace NXOpen.Routing
         /// array of objects
         /// </param>
         public delegate void UnifyPathPlugin(NXObject[] objects);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetUnifyPathPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to handle the unification of paths.
         /// <para>
@@ -1543,7 +1692,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveUnifyPathPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetUnifyPathPlugin.
         /// <para>
@@ -1558,7 +1709,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.PipingComponentFileOptions is built from its other declaration in this class
         /// <summary>
         /// Options for overwriting an existing file on export.
         /// <para>
@@ -1575,8 +1728,10 @@ namespace NXOpen.Routing
             NeverOverwriteFile = 1,
             AlwaysOverwriteFile = 2,
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.PipingComponentFilePlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin is invoked when a piping or tube path is exported to an external .PCDF or .TDF file.
         /// <para>
@@ -1593,8 +1748,10 @@ namespace NXOpen.Routing
         /// export options
         /// </param>
         public delegate void PipingComponentFilePlugin(string fileName, NXOpen.Assemblies.Component[] components, CustomManager.PipingComponentFileOptions options);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetPipingComponentFilePlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to invoke when a piping or tube path is exported to a file.
         /// <para>
@@ -1616,7 +1773,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemovePipingComponentFilePlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetPipingComponentFilePlugin.
         /// <para>
@@ -1630,7 +1789,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.DuctSizeCalculatorDuctShape is built from its other declaration in this class
         /// <summary>
         /// Shape of the duct.
         /// <para>
@@ -1647,8 +1808,10 @@ namespace NXOpen.Routing
             Circular = 1,
             FlatOval = 2,
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.DuctSizeCalculatorCreateStockPlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin allows you to define custom duct sizes.
         /// The segments and the computed sizes are passed to the plugin.
@@ -1672,8 +1835,10 @@ namespace NXOpen.Routing
         /// computed width
         /// </param>
         public delegate void DuctSizeCalculatorCreateStockPlugin(Curve[] segments, CustomManager.DuctSizeCalculatorDuctShape ductShape, double diameter, double height, double width);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetDuctSizeCalculatorCreateStockPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a duct size calculator plugin to use when calculating duct sizes.
         /// <para>
@@ -1697,7 +1862,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveDuctSizeCalculatorCreateStockPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetDuctSizeCalculatorCreateStockPlugin.
         /// <para>
@@ -1711,7 +1878,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.DuctSizeCalculatorDisplayNoteFlag is built from its other declaration in this class
         /// <summary>
         /// Specify whether to display or remove the note from the segment.
         /// <para>
@@ -1726,8 +1895,10 @@ namespace NXOpen.Routing
             AddNote = 0,
             RemoveNote = 1,
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.DuctSizeCalculatorDisplayNotePlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin allows you to display/remove custom hvac duct sizes notes when a segment is created/removed.
         /// <para>
@@ -1741,8 +1912,10 @@ namespace NXOpen.Routing
         /// flag to indicate whether to display or remove the note from the segment
         /// </param>
         public delegate void DuctSizeCalculatorDisplayNotePlugin(Curve segment, CustomManager.DuctSizeCalculatorDisplayNoteFlag displayOrRemove);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetDuctSizeCalculatorDisplayNotePlugin is built from its other declaration in this class
         /// <summary>
         /// Sets an HVAC Duct Size Calculator display note plugin to use when a segment is created/removed.
         /// <para>
@@ -1763,7 +1936,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveDuctSizeCalculatorDisplayNotePlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetDuctSizeCalculatorDisplayNotePlugin.
         /// <para>
@@ -1777,7 +1952,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.DisciplineChangedPlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin is invoked after the discipline is changed.
         /// <para>
@@ -1791,8 +1968,10 @@ namespace NXOpen.Routing
         /// name of the new discipline
         /// </param>
         public delegate void DisciplineChangedPlugin(string previousDisciplineName, string newDisciplineName);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetDisciplineChangedPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to handle the discipline change.
         /// <para>
@@ -1814,7 +1993,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveDisciplineChangedPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetDisciplineChangedPlugin.
         /// <para>
@@ -1828,7 +2009,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SpecificationChangedPlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin is invoked after the discipline specification is changed
         /// <para>
@@ -1842,8 +2025,10 @@ namespace NXOpen.Routing
         /// name of the new discipline specification
         /// </param>
         public delegate void SpecificationChangedPlugin(string previousSpecificationName, string newSpecificationName);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetSpecificationChangedPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to handle the discipline specification change.
         /// <para>
@@ -1865,7 +2050,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveSpecificationChangedPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetSpecificationChangedPlugin.
         /// <para>
@@ -1879,7 +2066,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.ChoosePartPlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin provides a way to choose a different component when selecting a component.
         /// <para>
@@ -1893,8 +2082,10 @@ namespace NXOpen.Routing
         /// indicates whether to accept (0) or reject (1) the result
         /// </returns>
         public delegate int ChoosePartPlugin(ChoosePartPluginData choosePartPluginData);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetChoosePartPlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to capture component data and choose a different component.
         /// <para>
@@ -1916,7 +2107,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveChoosePartPlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetChoosePartPlugin.
         /// <para>
@@ -1930,7 +2123,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.ComponentNamePlugin is built from its other declaration in this class
         /// <summary>
         /// This plugin provides a way to generate component names (part numbers).
         /// <para>
@@ -1941,8 +2136,10 @@ namespace NXOpen.Routing
         /// the component name plugin data
         /// </param>
         public delegate void ComponentNamePlugin(ComponentNamePluginData componentNamePluginData);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetStockComponentNamePlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to generate stock part numbers.
         /// <para>
@@ -1964,7 +2161,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveStockComponentNamePlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetStockComponentNamePlugin.
         /// <para>
@@ -1978,7 +2177,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetTemporaryStockComponentNamePlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to generate temporary stock part numbers.
         /// Note: Generation of temporary part numbers must occur in a deterministic fashion.
@@ -2001,7 +2202,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveTemporaryStockComponentNamePlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetTemporaryStockComponentNamePlugin.
         /// <para>
@@ -2015,7 +2218,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetCutElbowComponentNamePlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to generate part numbers for cut elbows.
         /// Note: Generation of cut elbow part numbers must occur in a deterministic fashion.
@@ -2037,7 +2242,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveCutElbowComponentNamePlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetCutElbowComponentNamePlugin.
         /// <para>
@@ -2051,6 +2258,7 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
         /// <summary>
         /// Sets a plugin to generate part numbers for wiring place holders.
@@ -2088,6 +2296,7 @@ namespace NXOpen.Routing
                 throw NXException.Create(errorCode);
         }
 
+#if NXOPEN_REPEAT // repeat: CustomManager.GenerateStockComponentNameplugin is built from its other declaration in this class
         /// <summary>
         /// This plugin generates the name of a stock component.
         /// <para>
@@ -2101,8 +2310,10 @@ namespace NXOpen.Routing
         /// generated component name
         /// </returns>
         public delegate string GenerateStockComponentNameplugin(Stock stock);
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: CustomManager.SetGenerateStockComponentNamePlugin is built from its other declaration in this class
         /// <summary>
         /// Sets a plugin to generate stock component names.
         /// <para>
@@ -2123,7 +2334,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.RemoveGenerateStockComponentNamePlugin is built from its other declaration in this class
         /// <summary>
         /// Removes the plugin set using CustomManager::SetGenerateStockComponentNamePlugin.
         /// <para>
@@ -2137,7 +2350,9 @@ namespace NXOpen.Routing
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.Tag is built from its other declaration in this class
         public Tag Tag
         {
             get
@@ -2147,7 +2362,9 @@ namespace NXOpen.Routing
                 return ((NXOpen.TaggedObject)m_owner).Tag;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.CustomManager is built from its other declaration in this class
         /// <summary>
         /// Only code inside the library can build a manager. It is tied to exactly one session, and
         /// each call it makes acts on that session's routing state.
@@ -2156,7 +2373,9 @@ namespace NXOpen.Routing
         {
             m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerCallbackAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter bridges the native callback signature (a count plus a tag buffer) to the
         /// public Callback delegate.
@@ -2194,13 +2413,17 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._Callback is built from its other declaration in this class
         /// <summary>
         /// This must match the native function pointer type exactly: Cdecl, an int count, then a
         /// pointer.
         /// </summary>
         internal delegate void _Callback(int nNXObjects, IntPtr nxObjects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_AddCallback is built from its other declaration in this class
         /// <summary>
         /// Every native entry point is exported with an "X" prefix before the managed name. Its
         /// return value is a status, where 0 means success.
@@ -2208,23 +2431,33 @@ namespace NXOpen.Routing
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_AddCallback")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_AddCallback(Tag session,CustomManager.CallbackReason reason,CustomManager._Callback callbackMethod,out int callbackMethodId);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveCallback is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveCallback")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveCallback(Tag session,int callbackMethodId);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveAllCallbacksForReason is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveAllCallbacksForReason")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveAllCallbacksForReason(Tag session,CustomManager.CallbackReason reason);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveAllCallbacks is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveAllCallbacks")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveAllCallbacks(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_GetCallbacksRegisteredForReason is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_GetCallbacksRegisteredForReason")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_GetCallbacksRegisteredForReason(Tag session,CustomManager.CallbackReason reason,out int nRegisteredCallbacks,out IntPtr registeredCallbackIds);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerDesignRuleAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter does the same bridging for design rules, passing the reason through
         /// unchanged.
@@ -2256,53 +2489,79 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._DesignRule is built from its other declaration in this class
         internal delegate void _DesignRule(CustomManager.DesignRuleReason reason,int nNXObjects,IntPtr nxObjects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_AddDesignRule is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_AddDesignRule")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_AddDesignRule(Tag session,CustomManager.DesignRuleReason reason,IntPtr name,IntPtr description,CustomManager._DesignRule designRuleMethod,out int designRuleMethodId);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveDesignRule is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveDesignRule")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveDesignRule(Tag session,int designRuleMethodId);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveAllDesignRulesForReason is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveAllDesignRulesForReason")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveAllDesignRulesForReason(Tag session,CustomManager.DesignRuleReason reason);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveAllDesignRules is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveAllDesignRules")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveAllDesignRules(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_GetDesignRulesRegisteredForReason is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_GetDesignRulesRegisteredForReason")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_GetDesignRulesRegisteredForReason(Tag session,CustomManager.DesignRuleReason reason,out int nRegisteredDesignRules,out IntPtr registeredDesignRuleIds);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_GetViolationsForReason is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_GetViolationsForReason")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_GetViolationsForReason(Tag session,CustomManager.DesignRuleReason reason,out int nViolations,out IntPtr violations);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_GetViolationsOfRule is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_GetViolationsOfRule")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_GetViolationsOfRule(Tag session,IntPtr designRuleName,out int nViolations,out IntPtr violations);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_CreateViolationForReason is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_CreateViolationForReason")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_CreateViolationForReason(Tag session,IntPtr designRuleName,CustomManager.DesignRuleReason reason,IntPtr shortDescription,IntPtr longDescription,int nObjects,Tag[] objects,out Tag violation);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_DeleteViolationsOnObjectForReason is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_DeleteViolationsOnObjectForReason")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_DeleteViolationsOnObjectForReason(Tag session,CustomManager.DesignRuleReason reason,Tag nxObject);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_DeleteViolationsOfRuleOnObject is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_DeleteViolationsOfRuleOnObject")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_DeleteViolationsOfRuleOnObject(Tag session,IntPtr designRuleName,Tag nxObject);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveAllPlugins is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveAllPlugins")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveAllPlugins(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerImportExportPluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter turns the native file name pointer into a managed string for all six import
         /// and export slots.
@@ -2334,57 +2593,85 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._ImportExportPlugin is built from its other declaration in this class
         internal delegate void _ImportExportPlugin(IntPtr fileName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetHrnPreImportPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetHrnPreImportPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetHrnPreImportPlugin(Tag session,CustomManager._ImportExportPlugin hrnPreImportPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveHrnPreImportPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveHrnPreImportPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveHrnPreImportPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetHrnPostExportPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetHrnPostExportPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetHrnPostExportPlugin(Tag session,CustomManager._ImportExportPlugin hrnPostExportPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveHrnPostExportPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveHrnPostExportPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveHrnPostExportPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetCmpPreImportPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetCmpPreImportPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetCmpPreImportPlugin(Tag session,CustomManager._ImportExportPlugin cmpPreImportPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveCmpPreImportPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveCmpPreImportPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveCmpPreImportPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetCmpPostExportPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetCmpPostExportPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetCmpPostExportPlugin(Tag session,CustomManager._ImportExportPlugin cmpPostExportPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveCmpPostExportPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveCmpPostExportPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveCmpPostExportPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetPlmXmlPreImportPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetPlmXmlPreImportPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetPlmXmlPreImportPlugin(Tag session,CustomManager._ImportExportPlugin plmXmlPreImportPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemovePlmXmlPreImportPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemovePlmXmlPreImportPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemovePlmXmlPreImportPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetPlmXmlPostExportPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetPlmXmlPostExportPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetPlmXmlPostExportPlugin(Tag session,CustomManager._ImportExportPlugin plmXmlPostExportPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemovePlmXmlPostExportPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemovePlmXmlPostExportPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemovePlmXmlPostExportPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerPlmxmlObjectNamePluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter is shared by the node name slot and the section name slot.
         /// </summary>
@@ -2421,25 +2708,37 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._PlmxmlObjectNamePlugin is built from its other declaration in this class
         internal delegate IntPtr _PlmxmlObjectNamePlugin();
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetPlmXmlRouteNodeNamePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetPlmXmlRouteNodeNamePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetPlmXmlRouteNodeNamePlugin(Tag session,CustomManager._PlmxmlObjectNamePlugin plmXmlRouteNodeNamePlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemovePlmXmlRouteNodeNamePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemovePlmXmlRouteNodeNamePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemovePlmXmlRouteNodeNamePlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetPlmXmlRouteSectionNamePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetPlmXmlRouteSectionNamePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetPlmXmlRouteSectionNamePlugin(Tag session,CustomManager._PlmxmlObjectNamePlugin plmXmlRouteSectionNamePlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemovePlmXmlRouteSectionNamePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemovePlmXmlRouteSectionNamePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemovePlmXmlRouteSectionNamePlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerWrappedOverstockLengthCalculationPluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter wraps the overstock tag and hands back the plugin's length.
         /// </summary>
@@ -2472,17 +2771,25 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._WrappedOverstockLengthCalculationPlugin is built from its other declaration in this class
         internal delegate double _WrappedOverstockLengthCalculationPlugin(Tag overstock);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetWrappedOverstockLengthCalculationPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetWrappedOverstockLengthCalculationPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetWrappedOverstockLengthCalculationPlugin(Tag session,CustomManager._WrappedOverstockLengthCalculationPlugin lengthCalculationPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveWrappedOverstockLengthCalculationPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveWrappedOverstockLengthCalculationPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveWrappedOverstockLengthCalculationPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerFilterBlankingPluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter converts one tag and three locale strings, then turns the bool result into
         /// a byte.
@@ -2515,17 +2822,25 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._FilterBlankingPlugin is built from its other declaration in this class
         internal delegate byte _FilterBlankingPlugin(Tag segmentOrComponent,IntPtr logicalAttributeTitle,IntPtr logicalAttributeValue,IntPtr variableBuildString);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetFilterBlankingPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetFilterBlankingPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetFilterBlankingPlugin(Tag session,CustomManager._FilterBlankingPlugin filterBlankingPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveFilterBlankingPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveFilterBlankingPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveFilterBlankingPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerBomPluginAdapter is built from its other declaration in this class
         /// <summary>
         /// The BOM adapter has nothing to convert. It only clears, calls and records any exception.
         /// </summary>
@@ -2551,17 +2866,25 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._BomPlugin is built from its other declaration in this class
         internal delegate void _BomPlugin();
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetBomPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetBomPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetBomPlugin(Tag session,CustomManager._BomPlugin bomPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveBomPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveBomPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveBomPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerAutoroutePluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This one adapter serves the auto route, manual route and unroute slots.
         /// </summary>
@@ -2596,33 +2919,49 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._AutoroutePlugin is built from its other declaration in this class
         internal delegate int _AutoroutePlugin(int nConnections,IntPtr connections);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetAutoRoutePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetAutoRoutePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetAutoRoutePlugin(Tag session,CustomManager._AutoroutePlugin autoRoutePlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveAutoRoutePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveAutoRoutePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveAutoRoutePlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetManualRoutePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetManualRoutePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetManualRoutePlugin(Tag session,CustomManager._AutoroutePlugin manualRoutePlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveManualRoutePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveManualRoutePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveManualRoutePlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetUnroutePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetUnroutePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetUnroutePlugin(Tag session,CustomManager._AutoroutePlugin unroutePlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveUnroutePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveUnroutePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveUnroutePlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerSortConnectionsPluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter wraps the data tag. The plugin returns nothing, so any results must be
         /// written through that data object.
@@ -2649,17 +2988,25 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._SortConnectionsPlugin is built from its other declaration in this class
         internal delegate void _SortConnectionsPlugin(Tag sortConnectionsPluginData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetSortConnectionsPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetSortConnectionsPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetSortConnectionsPlugin(Tag session,CustomManager._SortConnectionsPlugin sortConnectionsPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveSortConnectionsPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveSortConnectionsPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveSortConnectionsPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerNavigatorObjectSelectedPluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter passes both enum values through unchanged and converts the counted
         /// selection buffer.
@@ -2687,17 +3034,25 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._NavigatorObjectSelectedPlugin is built from its other declaration in this class
         internal delegate void _NavigatorObjectSelectedPlugin(CustomManager.NavigatorType navigatorType,CustomManager.SelectionType selectionType,int nSelectedObjects,IntPtr selectedObjects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetNavigatorObjectSelectedPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetNavigatorObjectSelectedPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetNavigatorObjectSelectedPlugin(Tag session,CustomManager._NavigatorObjectSelectedPlugin navigatorObjectSelectedPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveNavigatorObjectSelectedPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveNavigatorObjectSelectedPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveNavigatorObjectSelectedPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerBundlePluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter converts a counted buffer of StockData wrappers.
         /// </summary>
@@ -2729,17 +3084,25 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._BundlePlugin is built from its other declaration in this class
         internal delegate double _BundlePlugin(int nStockData,IntPtr stockData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetBundlePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetBundlePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetBundlePlugin(Tag session,CustomManager._BundlePlugin bundlePlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveBundlePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveBundlePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveBundlePlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerValidateFormboardPluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter converts a counted buffer of harness wrappers.
         /// </summary>
@@ -2772,17 +3135,25 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._ValidateFormboardPlugin is built from its other declaration in this class
         internal delegate byte _ValidateFormboardPlugin(int nHarnesses,IntPtr harnesses);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetValidateFormboardPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetValidateFormboardPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetValidateFormboardPlugin(Tag session,CustomManager._ValidateFormboardPlugin validateFormboardPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveValidateFormboardPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveValidateFormboardPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveValidateFormboardPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerStockComponentLockedPluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter wraps the stock tag and returns 1 for locked, 0 for not locked.
         /// </summary>
@@ -2813,17 +3184,25 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._StockComponentLockedPlugin is built from its other declaration in this class
         internal delegate byte _StockComponentLockedPlugin(Tag stock);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetStockComponentLockedPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetStockComponentLockedPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetStockComponentLockedPlugin(Tag session,CustomManager._StockComponentLockedPlugin stockComponentLockedPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveStockComponentLockedPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveStockComponentLockedPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveStockComponentLockedPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerUnifyPathPluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter converts a counted object buffer for the unify path plugin.
         /// </summary>
@@ -2850,17 +3229,25 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._UnifyPathPlugin is built from its other declaration in this class
         internal delegate void _UnifyPathPlugin(int nObjects,IntPtr objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetUnifyPathPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetUnifyPathPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetUnifyPathPlugin(Tag session,CustomManager._UnifyPathPlugin unifyPathPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveUnifyPathPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveUnifyPathPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveUnifyPathPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerPipingComponentFilePluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter converts the component buffer and the file name, and passes the overwrite
         /// option through unchanged.
@@ -2889,17 +3276,25 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._PipingComponentFilePlugin is built from its other declaration in this class
         internal delegate void _PipingComponentFilePlugin(IntPtr fileName,int nComponents,IntPtr components,CustomManager.PipingComponentFileOptions options);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetPipingComponentFilePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetPipingComponentFilePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetPipingComponentFilePlugin(Tag session,CustomManager._PipingComponentFilePlugin pipingComponentFilePlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemovePipingComponentFilePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemovePipingComponentFilePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemovePipingComponentFilePlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerDuctSizeCalculatorCreateStockPluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter converts only the segments. The shape, diameter, height and width go
         /// straight through.
@@ -2927,17 +3322,25 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._DuctSizeCalculatorCreateStockPlugin is built from its other declaration in this class
         internal delegate void _DuctSizeCalculatorCreateStockPlugin(int nSegments,IntPtr segments,CustomManager.DuctSizeCalculatorDuctShape ductShape,double diameter,double height,double width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetDuctSizeCalculatorCreateStockPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetDuctSizeCalculatorCreateStockPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetDuctSizeCalculatorCreateStockPlugin(Tag session,CustomManager._DuctSizeCalculatorCreateStockPlugin createStockPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveDuctSizeCalculatorCreateStockPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveDuctSizeCalculatorCreateStockPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveDuctSizeCalculatorCreateStockPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerDuctSizeCalculatorDisplayNotePluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter wraps the segment tag as a Curve and passes the flag through unchanged.
         /// </summary>
@@ -2963,17 +3366,25 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._DuctSizeCalculatorDisplayNotePlugin is built from its other declaration in this class
         internal delegate void _DuctSizeCalculatorDisplayNotePlugin(Tag segment,CustomManager.DuctSizeCalculatorDisplayNoteFlag displayOrRemove);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetDuctSizeCalculatorDisplayNotePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetDuctSizeCalculatorDisplayNotePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetDuctSizeCalculatorDisplayNotePlugin(Tag session,CustomManager._DuctSizeCalculatorDisplayNotePlugin displayNotePlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveDuctSizeCalculatorDisplayNotePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveDuctSizeCalculatorDisplayNotePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveDuctSizeCalculatorDisplayNotePlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerDisciplineChangedPluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter converts both discipline name pointers without releasing their native
         /// buffers.
@@ -3002,17 +3413,25 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._DisciplineChangedPlugin is built from its other declaration in this class
         internal delegate void _DisciplineChangedPlugin(IntPtr previousDisciplineName,IntPtr newDisciplineName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetDisciplineChangedPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetDisciplineChangedPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetDisciplineChangedPlugin(Tag session,CustomManager._DisciplineChangedPlugin disciplineChangedPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveDisciplineChangedPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveDisciplineChangedPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveDisciplineChangedPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerSpecificationChangedPluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter converts both specification name pointers without releasing their native
         /// buffers.
@@ -3041,17 +3460,25 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._SpecificationChangedPlugin is built from its other declaration in this class
         internal delegate void _SpecificationChangedPlugin(IntPtr previousSpecificationName,IntPtr newSpecificationName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetSpecificationChangedPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetSpecificationChangedPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetSpecificationChangedPlugin(Tag session,CustomManager._SpecificationChangedPlugin specificationChangedPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveSpecificationChangedPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveSpecificationChangedPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveSpecificationChangedPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerChoosePartPluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter wraps the data tag and returns the plugin's int unchanged.
         /// </summary>
@@ -3083,17 +3510,25 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._ChoosePartPlugin is built from its other declaration in this class
         internal delegate int _ChoosePartPlugin(Tag choosePartPluginData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetChoosePartPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetChoosePartPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetChoosePartPlugin(Tag session,CustomManager._ChoosePartPlugin choosePartPlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveChoosePartPlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveChoosePartPlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveChoosePartPlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerComponentNamePluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This one adapter serves all four naming slots. Names are passed back through the data
         /// object, not through a return value.
@@ -3120,32 +3555,47 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._ComponentNamePlugin is built from its other declaration in this class
         internal delegate void _ComponentNamePlugin(Tag componentNamePluginData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetStockComponentNamePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetStockComponentNamePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetStockComponentNamePlugin(Tag session,CustomManager._ComponentNamePlugin stockComponentNamePlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveStockComponentNamePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveStockComponentNamePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveStockComponentNamePlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetTemporaryStockComponentNamePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetTemporaryStockComponentNamePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetTemporaryStockComponentNamePlugin(Tag session,CustomManager._ComponentNamePlugin stockComponentNamePlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveTemporaryStockComponentNamePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveTemporaryStockComponentNamePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveTemporaryStockComponentNamePlugin(Tag session);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetCutElbowComponentNamePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetCutElbowComponentNamePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetCutElbowComponentNamePlugin(Tag session,CustomManager._ComponentNamePlugin cutElbowComponentNamePlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveCutElbowComponentNamePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveCutElbowComponentNamePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveCutElbowComponentNamePlugin(Tag session);
+#endif
 
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetWiringComponentNamePlugin")]
         [SuppressUnmanagedCodeSecurity()]
@@ -3155,6 +3605,7 @@ namespace NXOpen.Routing
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveWiringComponentNamePlugin(Tag session);
 
+#if NXOPEN_REPEAT // repeat: CustomManager._CustomManagerGenerateStockComponentNamepluginAdapter is built from its other declaration in this class
         /// <summary>
         /// This adapter returns the generated name as a freshly allocated locale buffer.
         /// </summary>
@@ -3187,15 +3638,22 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager._GenerateStockComponentNameplugin is built from its other declaration in this class
         internal delegate IntPtr _GenerateStockComponentNameplugin(Tag stock);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_SetGenerateStockComponentNamePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_SetGenerateStockComponentNamePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_SetGenerateStockComponentNamePlugin(Tag session,CustomManager._GenerateStockComponentNameplugin generateStockComponentNamePlugin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CustomManager.JA_ROUTE_CM_RemoveGenerateStockComponentNamePlugin is built from its other declaration in this class
         [DllImport("libroutja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_ROUTE_CM_RemoveGenerateStockComponentNamePlugin")]
         [SuppressUnmanagedCodeSecurity()]
         extern static int JA_ROUTE_CM_RemoveGenerateStockComponentNamePlugin(Tag session);
+#endif
     }
 }

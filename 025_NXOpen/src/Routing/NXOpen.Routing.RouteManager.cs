@@ -1341,7 +1341,7 @@ namespace NXOpen.Routing
         /// <value>
         /// Returns the downward direction object.
         /// </value>
-        public NXOpen.Routing.Direction DownDirection
+        public NXOpen.Direction DownDirection
         {
             // Each read registers routing_base and sets the license context again, so every
             // property access makes its own native round trip.
@@ -1359,14 +1359,14 @@ namespace NXOpen.Routing
                     throw NXException.Create(ret);
                 }
                 // The tag is resolved and cast to Direction.
-                return (NXOpen.Routing.Direction)NXOpen.Utilities.NXObjectManager.Get(downDirection);
+                return (NXOpen.Direction)NXOpen.Utilities.NXObjectManager.Get(downDirection);
             }
             // The setter runs its own registration and license context, independent of the getter.
             set
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Routing.Direction downDirection = value;
+                NXOpen.Direction downDirection = value;
                 // Assigning null sends Tag.Null to the native setter instead of throwing in
                 // managed code.
                 int ret = JA_ROUTE_PART_TYPE_set_down_direction(this.Tag, null == downDirection ? Tag.Null : downDirection.Tag);

@@ -21,7 +21,7 @@ namespace NXOpen.Routing
 ///  <br> </br>
 ///  Created in NX8.0.0.
 /// </summary>
-public class NamingPatternBuilder : NXOpen.Routing.Builder
+public class NamingPatternBuilder : NXOpen.Builder
 {
     #region Local Types
     /// <summary>

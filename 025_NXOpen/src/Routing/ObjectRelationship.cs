@@ -12,7 +12,7 @@ namespace NXOpen.Routing
 ///  <br> </br>
 ///  Created in NX8.0.0.
 /// </summary>
-public class ObjectRelationship : NXOpen.RootObject
+public class ObjectRelationship : NXOpen.Routing.RootObject
 {
     #region Plumbing
     #region Constructor

@@ -186,7 +186,7 @@ namespace NXOpen.Routing
         /// <summary>
         /// Chains to Builder.initialize and adds nothing of its own.
         /// </summary>
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

@@ -15,7 +15,7 @@ namespace NXOpen.Routing
         protected internal Platform()
         {
         }
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

@@ -28,7 +28,7 @@ namespace NXOpen.Routing
     ///  This is defined in the Routing API <br />
     ///  </summary>
     /// <seealso cref="NXOpen.Routing.RouteManager.Ports">NXOpen.Routing.RouteManager.Ports</seealso>
-    public class ProxyPort : Port, NXOpen.Routing.IAxisPort, NXOpen.Routing.IRoutePosition, NXOpen.ICharacteristic, NXOpen.INXObject
+    public class ProxyPort : Port, NXOpen.Routing.IAxisPort, NXOpen.Routing.IRoutePosition, NXOpen.Routing.ICharacteristic, NXOpen.INXObject
     {
         /// <summary>
         /// Vectors cross as a pointer to a Vector3d struct (ref), while lengths go by value as

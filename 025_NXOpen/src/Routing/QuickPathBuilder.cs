@@ -118,7 +118,7 @@ namespace NXOpen.Routing
 
         ///<summary>Gets the <c>errorList</c> from the QuickPathBuilder builder.</summary>
         ///<returns> reference to the ErrorList </returns>
-        public NXOpen.Routing.ErrorList PathErrors
+        public NXOpen.ErrorList PathErrors
         {
             get 
             {
@@ -127,7 +127,7 @@ namespace NXOpen.Routing
                 Utilities.JAM.StartCall("routing_advanced");
                 Utilities.JAM.StartCall("routing_base");
                 Utilities.JAM.SetLicenseContext();
-                NXOpen.Routing.ErrorList attributeReturnValue;
+                NXOpen.ErrorList attributeReturnValue;
                 IntPtr errorList;
                 int errorCode = JA_ROUTE_QP_get_PathErrors(Utilities.JAM.Lookup(Tag), out errorList);
                 if (errorCode != 0)
@@ -142,7 +142,7 @@ namespace NXOpen.Routing
                 }
                 else
                 {
-                    attributeReturnValue = new NXOpen.Routing.ErrorList(errorList);
+                    attributeReturnValue = new NXOpen.ErrorList(errorList);
                 }
                 return attributeReturnValue; 
             }

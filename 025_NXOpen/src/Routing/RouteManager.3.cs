@@ -25,7 +25,7 @@ namespace NXOpen.Routing
         /// <param name="optionalCharxData">CharacteristicList representing the optional characteristic values for the build operation</param>
         /// <param name="requiredCharxData">CharacteristicList representing the required characteristic values for the build operation</param>
         [System.Obsolete("Deprecated in NX1847.0.0.  Use NXOpen.Routing.RouteManager.BuildFabricationWithFileNewBuilder instead.")]
-        public NXOpen.Part BuildFabrication (string filename, NXOpen.NXObject[] objects, NXOpen.CharacteristicList optionalCharxData, NXOpen.CharacteristicList requiredCharxData)
+        public NXOpen.Part BuildFabrication (string filename, NXOpen.NXObject[] objects, NXOpen.Routing.CharacteristicList optionalCharxData, NXOpen.Routing.CharacteristicList requiredCharxData)
         {
             // Two contexts are named here, advanced before base, and both are named before
             // SetLicenseContext runs. BuildFabricationWithFileNewBuilder, which the Obsolete
@@ -68,7 +68,7 @@ namespace NXOpen.Routing
         /// <param name="objects">Array of fabrications to be included in the fabrication part.</param>
         /// <param name="optionalCharxData">CharacteristicList representing the optional characteristic values for the build operation</param>
         /// <param name="requiredCharxData">CharacteristicList representing the required characteristic values for the build operation</param>
-        public NXOpen.Part BuildFabricationWithFileNewBuilder (NXOpen.FileNew builder, NXOpen.NXObject[] objects, NXOpen.CharacteristicList optionalCharxData, NXOpen.CharacteristicList requiredCharxData)
+        public NXOpen.Part BuildFabricationWithFileNewBuilder (NXOpen.FileNew builder, NXOpen.NXObject[] objects, NXOpen.Routing.CharacteristicList optionalCharxData, NXOpen.Routing.CharacteristicList requiredCharxData)
         {
             // Names the same advanced and base pair as BuildFabrication. The output file is
             // described by a FileNew builder instead of a filename string, so this path allocates
@@ -191,6 +191,7 @@ namespace NXOpen.Routing
             return ((NXOpen.Routing.ElbowSnapSettings)(NXOpen.Utilities.NXObjectManager.Get(elbowSnaSettings)));
         }
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreatePathStockBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates the Path Stock Builder for the given Routing Part.
         /// </summary>
@@ -210,7 +211,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.PathStockBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateLinearPathSettings is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Linear Path Settings
         /// </summary>
@@ -230,7 +233,9 @@ namespace NXOpen.Routing
             // manager.
             return ((NXOpen.Routing.LinearPathSettings)(NXOpen.Utilities.NXObjectManager.Get(LPSettings)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateQuickPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Quick Path Builder
         /// </summary>
@@ -252,7 +257,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.QuickPathBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateDesignRuleViolationViewer is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Design Rule Violation Viewer
         /// </summary>
@@ -278,7 +285,9 @@ namespace NXOpen.Routing
             // depend on which overload built it.
             return ((NXOpen.Routing.DesignRuleViolationViewer)(NXOpen.Utilities.NXObjectManager.Get(theViewer)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateDesignRuleViolationViewer is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Design Rule Violation Viewer
         /// </summary>
@@ -300,7 +309,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.DesignRuleViolationViewer)(NXOpen.Utilities.NXObjectManager.Get(theViewer)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateDeleteObjectsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Delete Objects Builder
         /// </summary>
@@ -321,7 +332,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.DeleteObjectsBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateInfoObjectsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Information Objects Builder
         /// </summary>
@@ -343,7 +356,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.InfoObjectsBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateConnectedCurvesBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Connected Curves Builder.
         /// </summary>
@@ -362,7 +377,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.ConnectedCurvesBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateSimplifyPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Simplify Path Builder.
         /// </summary>
@@ -387,6 +404,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.SimplifyPathBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
         /// <summary>
         /// Creates a new instance of Simplify Path Builder.
@@ -412,6 +430,7 @@ namespace NXOpen.Routing
             return ((NXOpen.Routing.SimplifyPathBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateEditLineSegmentBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Edit Line Segment builder
         /// </summary>
@@ -432,7 +451,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.EditLineSegmentBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateSubdivideSegmentBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Subdivide Segment Builder
         /// </summary>
@@ -455,7 +476,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.SubdivideSegmentBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateSplinePathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Spline Path Builder.
         /// </summary>
@@ -476,7 +499,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.SplinePathBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateStockOffsetPointBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Stock Offset Point Builder.
         /// </summary>
@@ -498,7 +523,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.StockOffsetPointBuilder)(NXOpen.Utilities.NXObjectManager.Get(point)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateTransformPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates the Transform Path Builder for the given Routing part.
         /// </summary>
@@ -520,7 +547,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.TransformPathBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateAssignCornerBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Assign Corner Builder
         /// </summary>
@@ -540,7 +569,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.AssignCornerBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateAssignCornerBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Assign Corner Builder
         /// </summary>
@@ -561,7 +592,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.AssignCornerBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateSpaceReservationBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Space Reservation Builder
         /// </summary>
@@ -582,7 +615,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.SpaceReservationBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateOverstockBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Force Controlled Overstock Builder.
         /// </summary>
@@ -604,7 +639,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.OverstockBuilder)(NXOpen.Utilities.NXObjectManager.Get(overstockBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateFillerStockBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Filler Stock Builder.
         /// </summary>
@@ -626,7 +663,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.FillerStockBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateStockStyleBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates the Stock Style Builder for the given Routing part.
         /// </summary>
@@ -648,7 +687,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.StockStyleBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateStockBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Stock Builder.
         /// </summary>
@@ -669,7 +710,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.StockBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateStockBrowserBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of StockBrowserBuilder.
         /// </summary>
@@ -687,7 +730,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.StockBrowserBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CopyOverstock is built from its other declaration in this class
         /// <summary>
         /// Copies the given indicated overstock object and adds it in the database.
         /// </summary>
@@ -711,7 +756,9 @@ namespace NXOpen.Routing
             // file that returns a string rather than an object.
             return NXOpen.Utilities.JAM.ToStringFromText(handleOut);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateRouteSweptTwistBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of TWisted StockBuilder.
         /// </summary>
@@ -732,7 +779,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.RouteSweptTwistBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateRouteSweptFoldBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Route Swept Fold Builder.
         /// </summary>
@@ -754,7 +803,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.RouteSweptFoldBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateStockColorBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Stock Color Builder.
         /// </summary>
@@ -772,7 +823,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.StockColorBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateRemoveDiscontinuityBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Remove Discontinuity Builder.
         /// </summary>
@@ -794,7 +847,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.RemoveDiscontinuityBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateUnifyPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Unify Path Builder.
         /// </summary>
@@ -816,7 +871,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.UnifyPathBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateClockPartBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Clock Part Builder.
         /// </summary>
@@ -837,7 +894,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.ClockPartBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateConnectPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates the Connect Path Builder for the given Routing Part.
         /// </summary>
@@ -855,7 +914,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.ConnectPathBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateOverstockFacesBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Overstock Faces Builder.
         /// </summary>
@@ -875,7 +936,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.OverstockFacesBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateCablewaysBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of a CablewaysBuilder for the current work part.
         /// </summary>
@@ -894,7 +957,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.Electrical.CablewaysBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateCablewaysBuilderWithObjects is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of a CablewaysBuilder for the current work part, sets the selected objects on the created CablewaysBuilder object and performs selection processing.
         /// </summary>
@@ -916,7 +981,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.Electrical.CablewaysBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateCablewaysLayoutBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of a CablewaysLayoutBuilder for the current work part.
         /// </summary>
@@ -935,7 +1002,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.Electrical.CablewaysLayoutBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateEditCharacteristicsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Edit Characteristics Builder
         /// </summary>
@@ -956,7 +1025,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.EditCharacteristicsBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateRoutingPlacePartBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Place Part Builder.
         /// </summary>
@@ -964,7 +1035,7 @@ namespace NXOpen.Routing
         /// <param name="partCharx">Part Characteristics.</param>
         /// <param name="placementPos">Placement position</param>
         /// <param name="placementObj">Placement object</param>
-        public NXOpen.Routing.PlacePartBuilder CreateRoutingPlacePartBuilder (NXOpen.CharacteristicList partCharx, NXOpen.Point3d placementPos, NXOpen.TaggedObject placementObj)
+        public NXOpen.Routing.PlacePartBuilder CreateRoutingPlacePartBuilder (NXOpen.Routing.CharacteristicList partCharx, NXOpen.Point3d placementPos, NXOpen.TaggedObject placementObj)
         {
             // This is the first of four place-part factories. It selects the part by a
             // characteristic list and needs only the base context.
@@ -981,7 +1052,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.PlacePartBuilder)(NXOpen.Utilities.NXObjectManager.Get(placePartBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreatePlacePartBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Place Part Builder.
         /// </summary>
@@ -1012,7 +1085,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.PlacePartBuilder)(NXOpen.Utilities.NXObjectManager.Get(placePartBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreatePlacePartBuilderFS is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Place Part Builder.
         /// </summary>
@@ -1022,7 +1097,7 @@ namespace NXOpen.Routing
         /// <param name="placementPos">Placement position</param>
         /// <param name="placementObj">Placement object</param>
         /// <param name="replacePartOp">Replace existing part option</param>
-        public NXOpen.Routing.PlacePartBuilder CreatePlacePartBuilderFS (string nodeIdentifier, NXOpen.CharacteristicList fileSelectCharx, NXOpen.Point3d placementPos, NXOpen.TaggedObject placementObj, bool replacePartOp)
+        public NXOpen.Routing.PlacePartBuilder CreatePlacePartBuilderFS (string nodeIdentifier, NXOpen.Routing.CharacteristicList fileSelectCharx, NXOpen.Point3d placementPos, NXOpen.TaggedObject placementObj, bool replacePartOp)
         {
             // This factory identifies the part by node and file-selection characteristics, and it
             // adds the option to replace an existing part. It needs the base context only.
@@ -1044,7 +1119,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.PlacePartBuilder)(NXOpen.Utilities.NXObjectManager.Get(placePartBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreatePlacePartBuilderPTS is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Place Part Builder.
         /// </summary>
@@ -1070,7 +1147,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.PlacePartBuilder)(NXOpen.Utilities.NXObjectManager.Get(ptsPartBuilder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateEditPlacePartBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Edit Place Part Builder.
         /// </summary>
@@ -1091,7 +1170,9 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.EditPlacePartBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RouteManager.CreatePlacementSolutionsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Placement Solutions Builder.
         /// </summary>
@@ -1111,5 +1192,6 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.PlacementSolutionsBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
+#endif
     }
 }

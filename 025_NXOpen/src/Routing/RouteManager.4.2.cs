@@ -9,6 +9,7 @@ namespace NXOpen.Routing
     /// </summary>
     public partial class RouteManager : NXOpen.Utilities.NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: RouteManager.OpenConnectionNavigator is built from its other declaration in this class
         /// <summary>
         /// Opens the connection navigator.</summary>
         public void OpenConnectionNavigator()
@@ -31,6 +32,8 @@ namespace NXOpen.Routing
             {
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.IsComponentNavigatorOpen is built from its other declaration in this class
         /// <summary>
         /// Indicates if the component navigator is open.</summary>
         /// <returns>  True, if the component navigator is open</returns>
@@ -50,6 +53,8 @@ namespace NXOpen.Routing
                 return isNavigatorOpen;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.OpenComponentNavigator is built from its other declaration in this class
         /// <summary>
         /// Opens component navigator.</summary>
         public void OpenComponentNavigator()
@@ -64,6 +69,8 @@ namespace NXOpen.Routing
             {
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateRoutingPlaceElbowsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates routing builder which is used for placing  elbows.</summary>
         /// <returns> object </returns>
@@ -87,6 +94,8 @@ namespace NXOpen.Routing
                 return ((NXOpen.Routing.PlaceElbowsBuilder)(NXOpen.Utilities.NXObjectManager.Get( routePlaceElbowsBuilder)));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateAdoptionBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates an adoption builder. See AdoptionBuilder for details. </summary>
         /// <returns> the builder </returns>
@@ -104,6 +113,8 @@ namespace NXOpen.Routing
                 return ((NXOpen.Routing.AdoptionBuilder)(NXOpen.Utilities.NXObjectManager.Get( adoptiontor)));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateBuiltInPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates Built-in Path Builder. </summary>
         /// <returns> the builder </returns>
@@ -124,6 +135,8 @@ namespace NXOpen.Routing
                 return ((NXOpen.Routing.BuiltInPathBuilder)(NXOpen.Utilities.NXObjectManager.Get( bipbuilder)));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateAnchorBuilder is built from its other declaration in this class
         /// <summary>
         /// Create anchor builder. See AnchorBuilder for details. </summary>
         /// <returns> the builder </returns>
@@ -144,6 +157,8 @@ namespace NXOpen.Routing
                 return ((NXOpen.Routing.AnchorBuilder)(NXOpen.Utilities.NXObjectManager.Get( anchorBuilder)));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateCrossSectionBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates cross section builder. See CrossSectionBuilder for details. </summary>
         /// <returns> the builder </returns>
@@ -163,6 +178,8 @@ namespace NXOpen.Routing
                 return ((NXOpen.Routing.CrossSectionBuilder)(NXOpen.Utilities.NXObjectManager.Get( crossSectionBuilder)));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateFormboardPlacementCoordinateSystemBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Formboard Placement Coordinate System builder for placement formboards. See FormboardPlacementCoordinateSystemBuilder for details. </summary>
         /// <returns> the builder </returns>
@@ -182,6 +199,8 @@ namespace NXOpen.Routing
                 return ((NXOpen.Routing.FormboardPlacementCoordinateSystemBuilder)(NXOpen.Utilities.NXObjectManager.Get( mplacematSysOrient)));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateRoutingEndFormBuilder is built from its other declaration in this class
         /// <summary>
         /// Create a routing form.</summary>
         /// <returns> end form builder</returns>
@@ -199,6 +218,8 @@ namespace NXOpen.Routing
                 return ((NXOpen.Routing.EndFormBuilder)(NXOpen.Utilities.NXObjectManager.Get( routingEndFormBuilder)));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateQualifyPortBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a builder for creating or editing port, which is used for connecting segment geometry of wire harness part</summary>
         /// <returns> object </returns>
@@ -224,6 +245,8 @@ namespace NXOpen.Routing
                 return ((NXOpen.Routing.QualifyPortBuilder)(NXOpen.Utilities.NXObjectManager.Get( NXOpen.Utilities.JAM.Lookup( builderTag))));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateAssignTerminalsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a builder for assigning and re-assigning terminals.</summary>
         /// <returns> object </returns>
@@ -243,6 +266,8 @@ namespace NXOpen.Routing
                 return ((NXOpen.Routing.AssignTerminalsBuilder)(NXOpen.Utilities.NXObjectManager.Get( NXOpen.Utilities.JAM.Lookup( builderTag))));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateAssignTerminalsItemBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a builder for creating or editing list items of list.</summary>
         /// <returns> object </returns>
@@ -262,6 +287,8 @@ namespace NXOpen.Routing
                 return ((NXOpen.Routing.AssignTerminalsItemBuilder)(NXOpen.Utilities.NXObjectManager.Get( NXOpen.Utilities.JAM.Lookup( builderTag))));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateNamingPatternBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a builder for creating or editing naming pattern.</summary>
         /// <returns> object </returns>
@@ -281,6 +308,8 @@ namespace NXOpen.Routing
                 return ((NXOpen.Routing.NamingPatternBuilder)(NXOpen.Utilities.NXObjectManager.Get( NXOpen.Utilities.JAM.Lookup( builderTag))));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.CreatePortArraysBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a builder for creating or editing array.</summary>
         /// <returns> object </returns>
@@ -300,6 +329,8 @@ namespace NXOpen.Routing
                 return ((NXOpen.Routing.PortArraysBuilder)(NXOpen.Utilities.NXObjectManager.Get( NXOpen.Utilities.JAM.Lookup( builderTag))));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.CreatePortArrayListItemBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a builder for creating or editing list of arrays.</summary>
         /// <returns> object </returns>
@@ -318,6 +349,8 @@ namespace NXOpen.Routing
                 return ((NXOpen.Routing.PortArrayListItemBuilder)(NXOpen.Utilities.NXObjectManager.Get( NXOpen.Utilities.JAM.Lookup( builderTag))));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.ImportFromCapital is built from its other declaration in this class
         /// <summary>
         /// Imports the electrical data from Capital.</summary>
         public void ImportFromCapital()
@@ -334,6 +367,8 @@ namespace NXOpen.Routing
             {
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.IsDirectIntegrationwithCapitalEnabled is built from its other declaration in this class
         /// <summary>
         /// Indicates whether direct integration with Capital is enabled.</summary>
         /// <returns>  True, if direct integration with Capital is enabled</returns>
@@ -352,6 +387,8 @@ namespace NXOpen.Routing
                 return DirectIntegrationwithCapitalEnabled;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateSplicePositionBuilder is built from its other declaration in this class
         /// <summary>
         /// Create any splice position builder. See SplicePositionBuilder for details. </summary>
         /// <returns> the builder </returns>
@@ -372,6 +409,8 @@ namespace NXOpen.Routing
                 return ((NXOpen.Routing.Electrical.SplicePositionBuilder)(NXOpen.Utilities.NXObjectManager.Get( NXOpen.Utilities.JAM.Lookup( splicePositionBuilder))));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.UnlinkContextDiagram is built from its other declaration in this class
         /// <summary>
         /// Unlinks the context diagram.</summary>
         public void UnlinkContextDiagram()
@@ -387,6 +426,8 @@ namespace NXOpen.Routing
             {
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.DeleteBundleSolids is built from its other declaration in this class
         /// <summary>
         /// Delete the bundle solids.</summary>
         public void DeleteBundleSolids()
@@ -402,6 +443,7 @@ namespace NXOpen.Routing
             {
             }
         }
+#endif
         /// <summary>
         /// Defines the search criteria to use when looking for routing objects.
         /// </summary>
@@ -476,6 +518,7 @@ namespace NXOpen.Routing
                 return ((NXOpen.Routing.AdoptionToNGBVRBuilder)(NXOpen.Utilities.NXObjectManager.Get( adoptiontor)));
             }
         }
+#if NXOPEN_REPEAT // repeat: RouteManager.HighLightPathandBundleSolids is built from its other declaration in this class
         /// <summary>
         /// Highlights the path between 2 control Points and their bundle solids.</summary>
         /// <param name="controlPoint1">A control point</param>
@@ -500,6 +543,8 @@ namespace NXOpen.Routing
             {
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.ExportSpliceObjects is built from its other declaration in this class
         /// <summary>
         /// Export the cable/shield/wire/splice object information into a json file.</summary>
         /// <param name="jsonFilename">json file name</param>
@@ -521,6 +566,8 @@ namespace NXOpen.Routing
             {
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.IsRoutingPart is built from its other declaration in this class
         /// <summary>
         /// Check the part is routing part or not.</summary>
         /// <returns>  If the part is routing part or not</returns>
@@ -539,6 +586,8 @@ namespace NXOpen.Routing
                 return routingPart;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.RemoveIdentifierFromNonRoutingParts is built from its other declaration in this class
         /// <summary>
         /// Remove routing identifier from non-routing part.</summary>
         public void RemoveIdentifierFromNonRoutingParts()
@@ -554,6 +603,8 @@ namespace NXOpen.Routing
             {
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.ExportJson is built from its other declaration in this class
         /// <summary>
         /// Exports the requested kind of information into a json file.</summary>
         /// <param name="infoType">kind of information to export</param>
@@ -576,6 +627,7 @@ namespace NXOpen.Routing
             {
             }
         }
+#endif
         /// <summary>
         /// Define BOM "Dot Blank Lines"</summary>
         public enum BomBlankLines : int 
@@ -751,6 +803,7 @@ namespace NXOpen.Routing
             /// part</summary> 
             Part =3
         }
+#if NXOPEN_REPEAT // repeat: RouteManager.DownDirection is built from its other declaration in this class
         /// <summary>
         /// Returns or sets down direction for all non-logical subcomponents of part.</summary>
         public NXOpen.Routing.Direction DownDirection
@@ -786,6 +839,8 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RouteManager.PartTypeFlag is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the routing part type flag.</summary>
         public NXOpen.Routing.RouteManager.PartType PartTypeFlag
@@ -822,5 +877,6 @@ namespace NXOpen.Routing
                 }
             }
         }
+#endif
     }
 }

@@ -31,7 +31,7 @@ namespace NXOpen.Routing
         {
         }
         
-        internal override void  initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

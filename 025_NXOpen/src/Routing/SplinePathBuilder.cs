@@ -24,7 +24,7 @@ namespace NXOpen.Routing
     /// attribute on each import removes the runtime's unmanaged-code permission check from every
     /// call.
     /// </summary>
-    public class SplinePathBuilder : NXOpen.Routing.Builder
+    public class SplinePathBuilder : NXOpen.Builder
     {
         // This class should never be explicitly instantiated
         protected internal SplinePathBuilder() { }
@@ -1021,7 +1021,7 @@ namespace NXOpen.Routing
         /// For internal use only.
 
         /// </summary>
-        public NXOpen.ControlPoint GetStartAndEndRcp(out NXOpen.ControlPoint startRcp)
+        public NXOpen.Routing.ControlPoint GetStartAndEndRcp(out NXOpen.Routing.ControlPoint startRcp)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -1035,8 +1035,8 @@ namespace NXOpen.Routing
             // The start control point goes to the out parameter and the end is the return value,
             // so a call reads as end = GetStartAndEndRcp(out start). Swapping the two at a call
             // site would silently exchange the ends.
-            startRcp = (NXOpen.ControlPoint)NXOpen.Utilities.NXObjectManager.Get(startRcpTemp);
-            return (NXOpen.ControlPoint)NXOpen.Utilities.NXObjectManager.Get(endRcpTemp);
+            startRcp = (NXOpen.Routing.ControlPoint)NXOpen.Utilities.NXObjectManager.Get(startRcpTemp);
+            return (NXOpen.Routing.ControlPoint)NXOpen.Utilities.NXObjectManager.Get(endRcpTemp);
         }
 
         /// <summary>

@@ -493,9 +493,9 @@ namespace NXOpen.Routing
 
             JAM.SetLicenseContext();
 
-            // Solid is only a starting value. A failed call throws before the return, so a caller
+            // The default is only a starting value. A failed call throws before the return, so a caller
             // never gets this default after an error.
-            StockStyle style_ = StockStyle.Solid;
+            StockStyle style_ = default(StockStyle);
             int errorCode = JA_ROUTE_STOCK_get_stock_style(Tag, out style_);
             if (errorCode != 0)
             {
@@ -669,9 +669,9 @@ namespace NXOpen.Routing
 
             JAM.SetLicenseContext();
 
-            // FromStart is only the starting value for the out variable, never a fallback, because
+            // The default is only the starting value for the out variable, never a fallback, because
             // failure throws.
-            ProfileFrom profileEnd_ = ProfileFrom.FromStart;
+            ProfileFrom profileEnd_ = default(ProfileFrom);
             int errorCode = JA_ROUTE_STOCK_get_profile_end(Tag, out profileEnd_);
             if (errorCode != 0)
             {
@@ -709,7 +709,7 @@ namespace NXOpen.Routing
 
             // Flip is an enum, not a bool, so the flip state crosses as an integer like the other
             // enums in this class.
-            Flip flipped_ = Flip.False;
+            Flip flipped_ = default(Flip);
             int errorCode = JA_ROUTE_STOCK_get_flipped_status(Tag, out flipped_);
             if (errorCode != 0)
             {
@@ -779,9 +779,9 @@ namespace NXOpen.Routing
 
             JAM.SetLicenseContext();
 
-            // Regular is only the starting value. Stock use can be read here, but this class
+            // The default is only the starting value. Stock use can be read here, but this class
             // offers no setter for it.
-            StockUse use_ = StockUse.Regular;
+            StockUse use_ = default(StockUse);
             int errorCode = JA_ROUTE_STOCK_get_stock_use(Tag, out use_);
             if (errorCode != 0)
             {
@@ -843,9 +843,9 @@ namespace NXOpen.Routing
 
             JAM.SetLicenseContext();
 
-            // Set is the starting value, and the native call replaces it with the component's
+            // The default is the starting value, and the native call replaces it with the component's
             // actual name status.
-            ComponentName status_ = ComponentName.Set;
+            ComponentName status_ = default(ComponentName);
             int errorCode = JA_ROUTE_STOCK_get_name_status(Tag, out status_);
             if (errorCode != 0)
             {

@@ -11,7 +11,7 @@ namespace NXOpen.RoutingCommon
     /// Managed view of a native routing path builder; every member forwards to a native entry point
     /// keyed by this object's tag and turns a nonzero return code into an NXException.
     /// </summary>
-    public class CreatePathBuilder : Builder
+    public partial class CreatePathBuilder : Builder
     {
         /// <summary>
         /// All native calls return 0 on success and any other value is an error code; out

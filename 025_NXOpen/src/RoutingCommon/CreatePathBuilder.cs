@@ -20,58 +20,83 @@ namespace NXOpen.RoutingCommon
     using NXOpen.Routing;
     using NXOpen.Utilities;
 
-    public class CreatePathBuilder : Builder
+    public partial class CreatePathBuilder : Builder
     {
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.JA_ROUTINGCOMMON_CREATEPATHBUILDER_create_path_transition_manager_builder is built from its other declaration in this class
         /// <summary>
         /// This routine takes plain tags for the parts and the component and returns the new
         /// builder as a tag, so its result needs no second lookup.
         /// </summary>
         [DllImport("libroutingja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_ROUTINGCOMMON_CREATEPATHBUILDER_create_path_transition_manager_builder"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTINGCOMMON_CREATEPATHBUILDER_create_path_transition_manager_builder(IntPtr builder, Tag workPart, Tag workOcc, Tag displayPart, out Tag transitionManagerBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.JA_ROUTINGCOMMON_CREATEPATHBUILDER_PreCommit is built from its other declaration in this class
         [DllImport("libroutingja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_ROUTINGCOMMON_CREATEPATHBUILDER_PreCommit"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTINGCOMMON_CREATEPATHBUILDER_PreCommit(IntPtr builder);
+#endif
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.JA_ROUTINGCOMMON_CREATEPATHBUILDER_GetLogicalObjects is built from its other declaration in this class
         /// <summary>
         /// Array-returning routines hand back a count and a native buffer, and the wrappers below
         /// read exactly that many entries from the buffer.
         /// </summary>
         [DllImport("libroutingja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_ROUTINGCOMMON_CREATEPATHBUILDER_GetLogicalObjects"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTINGCOMMON_CREATEPATHBUILDER_GetLogicalObjects(IntPtr builder, out int nObjects, out IntPtr logicalObjects);
+#endif
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.JA_ROUTINGCOMMON_CREATEPATHBUILDER_GetBendCornerAttributes is built from its other declaration in this class
         [DllImport("libroutingja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_ROUTINGCOMMON_CREATEPATHBUILDER_GetBendCornerAttributes"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTINGCOMMON_CREATEPATHBUILDER_GetBendCornerAttributes(IntPtr builder, out int nAttributes, out IntPtr attributes);
+#endif
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.JA_ROUTINGCOMMON_CREATEPATHBUILDER_SetBendCornerAttributes is built from its other declaration in this class
         /// <summary>
         /// The array is marshaled from managed _AttributeInformation structs, whose text fields
         /// must already hold native text pointers when the call is made.
         /// </summary>
         [DllImport("libroutingja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_ROUTINGCOMMON_CREATEPATHBUILDER_SetBendCornerAttributes"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTINGCOMMON_CREATEPATHBUILDER_SetBendCornerAttributes(IntPtr builder, int nAttributes, NXObject._AttributeInformation[] attributes);
+#endif
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.JA_ROUTINGCOMMON_CREATEPATHBUILDER_RemoveBendCornerAttributes is built from its other declaration in this class
         /// <summary>
         /// The corners travel as a tag array together with its length.
         /// </summary>
         [DllImport("libroutingja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_ROUTINGCOMMON_CREATEPATHBUILDER_RemoveBendCornerAttributes"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTINGCOMMON_CREATEPATHBUILDER_RemoveBendCornerAttributes(IntPtr builder, int nCorners, Tag[] corners);
+#endif
         [DllImport("libroutingja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_ROUTINGCOMMON_CREATEPATHBUILDER_SetLogicalConnection"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTINGCOMMON_CREATEPATHBUILDER_SetLogicalConnection(IntPtr builder, Tag connection);
         [DllImport("libroutingja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_ROUTINGCOMMON_CREATEPATHBUILDER_GetLogicalConnection"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTINGCOMMON_CREATEPATHBUILDER_GetLogicalConnection(IntPtr builder, out Tag connection);
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.JA_ROUTINGCOMMON_CREATEPATHBUILDER_get_BendCornerSettings is built from its other declaration in this class
         [DllImport("libroutingja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_ROUTINGCOMMON_CREATEPATHBUILDER_get_BendCornerSettings"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTINGCOMMON_CREATEPATHBUILDER_get_BendCornerSettings(IntPtr builder, out IntPtr cornerTypeBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.JA_ROUTINGCOMMON_CREATEPATHBUILDER_get_CornerSettings is built from its other declaration in this class
         [DllImport("libroutingja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_ROUTINGCOMMON_CREATEPATHBUILDER_get_CornerSettings"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTINGCOMMON_CREATEPATHBUILDER_get_CornerSettings(IntPtr builder, out IntPtr cornerBuilder);
+#endif
         [DllImport("libroutingja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_ROUTINGCOMMON_CREATEPATHBUILDER_get_PathStockBuilder"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTINGCOMMON_CREATEPATHBUILDER_get_PathStockBuilder(IntPtr builder, out IntPtr pathStockBuilder);
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.JA_ROUTINGCOMMON_CREATEPATHBUILDER_get_PathTransitionListManagerBuilder is built from its other declaration in this class
         [DllImport("libroutingja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_ROUTINGCOMMON_CREATEPATHBUILDER_get_PathTransitionListManagerBuilder"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTINGCOMMON_CREATEPATHBUILDER_get_PathTransitionListManagerBuilder(IntPtr builder, out IntPtr managerBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.JA_ROUTINGCOMMON_CREATEPATHBUILDER_get_StockSettings is built from its other declaration in this class
         [DllImport("libroutingja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_ROUTINGCOMMON_CREATEPATHBUILDER_get_StockSettings"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTINGCOMMON_CREATEPATHBUILDER_get_StockSettings(IntPtr builder, out IntPtr settingsBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.CreatePathBuilder is built from its other declaration in this class
         protected internal CreatePathBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.CreatePathTransitionManagerBuilder is built from its other declaration in this class
         /// <summary>
         /// Any of the three arguments may be null, and each null is sent as Tag.Null for the native
         /// routine to interpret. The result is resolved straight from the returned tag without
@@ -89,7 +114,9 @@ namespace NXOpen.RoutingCommon
             }
             return (PathTransitionListManagerBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.PreCommit is built from its other declaration in this class
         public void PreCommit()
         {
             JAM.StartCall("routing_base");
@@ -101,7 +128,9 @@ namespace NXOpen.RoutingCommon
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.GetLogicalObjects is built from its other declaration in this class
         /// <summary>
         /// The count and the buffer come back together, and JAM.ToObjectArray builds the
         /// LogicalObject array from both.
@@ -119,7 +148,9 @@ namespace NXOpen.RoutingCommon
             }
             logicalObjects = (LogicalObject[]) JAM.ToObjectArray(typeof(LogicalObject), num, ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.GetBendCornerAttributes is built from its other declaration in this class
         /// <summary>
         /// Copies each native attribute record into a managed AttributeInformation by reading every
         /// field at the offset Marshal.OffsetOf reports for the _AttributeInformation layout.
@@ -190,7 +221,9 @@ namespace NXOpen.RoutingCommon
             // The native buffer is released once, after every record has been copied out of it.
             JAM.SMFree(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.SetBendCornerAttributes is built from its other declaration in this class
         /// <summary>
         /// Converts each managed attribute into the native record layout, sends the whole array in
         /// one call, then frees the native text made for it. A null attributes array throws
@@ -251,7 +284,9 @@ namespace NXOpen.RoutingCommon
                 throw NXException.Create(num2);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.RemoveBendCornerAttributes is built from its other declaration in this class
         /// <summary>
         /// The corners are turned into a tag array and sent with their count. A null array throws
         /// NullReferenceException when corners.Length is read.
@@ -266,6 +301,7 @@ namespace NXOpen.RoutingCommon
                 throw NXException.Create(num2);
             }
         }
+#endif
 
         public void SetLogicalConnection(TaggedObject connection)
         {
@@ -294,6 +330,7 @@ namespace NXOpen.RoutingCommon
             return NXObjectManager.Get(tag);
         }
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.BendCornerSettings is built from its other declaration in this class
         /// <summary>
         /// Marked obsolete in favour of CornerSettings, whose CornerBuilder chooses among none,
         /// bend and miter corners and exposes its own BendCornerSettings.
@@ -314,7 +351,9 @@ namespace NXOpen.RoutingCommon
                 return (BendCornerTypeBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.CornerSettings is built from its other declaration in this class
         /// <summary>
         /// The sub-builder getters share one pattern. The native routine returns a pointer,
         /// JAM.Lookup maps it to a tag, and NXObjectManager resolves the managed wrapper, which is
@@ -335,6 +374,7 @@ namespace NXOpen.RoutingCommon
                 return (CornerBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
+#endif
 
         /// <summary>
         /// This is a separate native property from StockSettings, which returns a StockBlockBuilder
@@ -356,6 +396,7 @@ namespace NXOpen.RoutingCommon
             }
         }
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.PathTransitionListManagerBuilder is built from its other declaration in this class
         /// <summary>
         /// Reads this builder's own transition manager, whereas CreatePathTransitionManagerBuilder
         /// asks the native side to create one for given parts.
@@ -375,7 +416,9 @@ namespace NXOpen.RoutingCommon
                 return (PathTransitionListManagerBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.StockSettings is built from its other declaration in this class
         /// <summary>
         /// The fully qualified NXOpen.Routing name selects the routing StockBlockBuilder
         /// explicitly.
@@ -395,5 +438,6 @@ namespace NXOpen.RoutingCommon
                 return (NXOpen.Routing.StockBlockBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
+#endif
     }
 }

@@ -8,16 +8,9 @@ using NXOpen.CAE;
 using NXOpen.Drawings;
 using NXOpen.Fields;
 using NXOpen.GeometricUtilities;
-using NXOpen.Guide;
-using NXOpen.NXOpenUI;
-using NXOpen.PMI;
-using NXOpen.Reba;
 using NXOpen.Routing;
-using NXOpen.Scenario3d;
 using NXOpen.Tooling;
 using NXOpen.Utilities;
-using NXOpen.Xdb;
-using Range = NXOpen.Range;
 using NXOpen.UF;
 
 namespace NXOpen.RoutingCommon

@@ -13,7 +13,7 @@ namespace NXOpen.RoutingCommon
     /// entry point, and throw an NXException built from any non-zero return code. Output values are
     /// only read after the code is checked, so a failed call never returns a partly filled result.
     /// </summary>
-    public class PartPlacementBuilder : Builder
+    public partial class PartPlacementBuilder : Builder
     {
         /// <summary>
         /// Each native entry point takes the builder as a raw pointer, which the wrappers obtain

@@ -14,8 +14,9 @@ namespace NXOpen.RoutingCommon
 /// Declares no fields. Builder supplies the Tag that JAM.Lookup turns into the native pointer, and
 /// every call below passes that pointer as its first argument.
 /// </summary>
-public class PartPlacementBuilder : Builder
+public partial class PartPlacementBuilder : Builder
 {
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.PlacementValidationStatus is built from its other declaration in this class
         //------------------------------------------------------------------------------
         //This enumeration is used in the following methods:
         //   PartPlacementBuilder.CommitThisPlacement  Obtained from:  CommitThisPlacement
@@ -36,7 +37,9 @@ public class PartPlacementBuilder : Builder
             /// </summary>
             PartNotConnectedToRout
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.PositionAsType is built from its other declaration in this class
         //------------------------------------------------------------------------------
         //This enumeration is used in the following methods:
         //   PartPlacementBuilder.SetPositionAsOption  Obtained from:  SetPositionAsOption
@@ -51,7 +54,9 @@ public class PartPlacementBuilder : Builder
             Routing,
             Equipment
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetFileSpecificationOfPartToPlace is built from its other declaration in this class
         /// <summary>
         /// Each import returns an int status. The wrappers treat zero as success and pass any other
         /// value to NXException.Create. Strings are declared as IntPtr, so their encoding comes
@@ -61,11 +66,15 @@ public class PartPlacementBuilder : Builder
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetFileSpecificationOfPartToPlace", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetFileSpecificationOfPartToPlace(System.IntPtr builder, System.IntPtr filename);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetClassificationObjectIdentifier is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetClassificationObjectIdentifier", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetClassificationObjectIdentifier(System.IntPtr builder, System.IntPtr classificationObjectId);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetReferenceObjectForPlacement is built from its other declaration in this class
         /// <summary>
         /// The point is passed by ref, so the native side receives the address of the wrapper's own
         /// copy of the Point3d. In the public method the point is a by-value parameter, so the
@@ -74,7 +83,9 @@ public class PartPlacementBuilder : Builder
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetReferenceObjectForPlacement", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetReferenceObjectForPlacement(System.IntPtr builder, NXOpen.Tag referenceObject, ref Point3d referencePositionPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_LoadPart is built from its other declaration in this class
         /// <summary>
         /// The loaded part comes back as a Tag through an out parameter. The wrapper maps that Tag
         /// to a managed object only after the status is known to be zero.
@@ -82,7 +93,9 @@ public class PartPlacementBuilder : Builder
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_LoadPart", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_LoadPart(System.IntPtr builder, out NXOpen.Tag part);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_CreatePartOccurrenceToPlace is built from its other declaration in this class
         /// <summary>
         /// Takes the reference set as a locale string pointer and the layer as a plain int. Both
         /// come straight from the public method's arguments with no checking in managed code.
@@ -90,11 +103,15 @@ public class PartPlacementBuilder : Builder
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_CreatePartOccurrenceToPlace", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_CreatePartOccurrenceToPlace(System.IntPtr builder, System.IntPtr referenceSet, int layer, out NXOpen.Tag partOccurrence);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ProcessComponentsForEdit is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ProcessComponentsForEdit", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ProcessComponentsForEdit(System.IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_InitializePlacementEngineBuilder is built from its other declaration in this class
         /// <summary>
         /// Unlike objects returned as Tags, the placement engine builder comes back as a raw IntPtr
         /// handle. The wrapper must first map that handle to a Tag with JAM.Lookup before it can
@@ -103,15 +120,21 @@ public class PartPlacementBuilder : Builder
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_InitializePlacementEngineBuilder", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_InitializePlacementEngineBuilder(System.IntPtr builder, out System.IntPtr placementEngineBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_PreCommitThisPlacement is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_PreCommitThisPlacement", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_PreCommitThisPlacement(System.IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ProcessPlacedPart is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ProcessPlacedPart", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ProcessPlacedPart(System.IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ProcessPostPlaceParts is built from its other declaration in this class
         /// <summary>
         /// Lists come back as a count plus a pointer. The wrapper hands both to JAM.ToObjectArray,
         /// so the count must describe how many entries the pointer holds.
@@ -119,19 +142,27 @@ public class PartPlacementBuilder : Builder
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ProcessPostPlaceParts", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ProcessPostPlaceParts(System.IntPtr builder, out int nComponents, out System.IntPtr postPlaceComponents);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetCoincidentPortForCompatibility is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetCoincidentPortForCompatibility", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetCoincidentPortForCompatibility(System.IntPtr builder, NXOpen.Tag portFromPlacedPart, out NXOpen.Tag compatiblePort);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ProcessCompatibilityPostPlaceParts is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ProcessCompatibilityPostPlaceParts", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ProcessCompatibilityPostPlaceParts(System.IntPtr builder, out int nComponents, out System.IntPtr compatibilityPostPlaceComponents);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_PrepareDataForConnectivity is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_PrepareDataForConnectivity", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_PrepareDataForConnectivity(System.IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_CommitThisPlacement is built from its other declaration in this class
         /// <summary>
         /// The validation status is an out parameter of the enum type, which interop reads as the
         /// enum's int underlying value.
@@ -139,7 +170,9 @@ public class PartPlacementBuilder : Builder
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_CommitThisPlacement", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_CommitThisPlacement(System.IntPtr builder, out PartPlacementBuilder.PlacementValidationStatus placementValidationStatus);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetPrimarySolutionsFlag is built from its other declaration in this class
         /// <summary>
         /// The flag uses default P/Invoke bool marshalling, which passes a 4-byte value: 1 for true
         /// and 0 for false.
@@ -147,27 +180,39 @@ public class PartPlacementBuilder : Builder
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetPrimarySolutionsFlag", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetPrimarySolutionsFlag(System.IntPtr builder, bool showPrimarySolutions);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetFilteredPlacementSolutions is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetFilteredPlacementSolutions", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetFilteredPlacementSolutions(System.IntPtr builder, out int numberOfPlacementSolutions, out System.IntPtr placementSolutions);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetPortOfPlaceableObject is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetPortOfPlaceableObject", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetPortOfPlaceableObject(System.IntPtr builder, NXOpen.Tag sourcePortObject);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetPositionAsOption is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetPositionAsOption", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetPositionAsOption(System.IntPtr builder, PartPlacementBuilder.PositionAsType positioningType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_RotatePlaceableObjectByAngle is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_RotatePlaceableObjectByAngle", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_RotatePlaceableObjectByAngle(System.IntPtr builder, double rotationAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetClassificationObjectIdentifierOfPartToPostPlace is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetClassificationObjectIdentifierOfPartToPostPlace", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetClassificationObjectIdentifierOfPartToPostPlace(System.IntPtr builder, System.IntPtr classificationObjectId);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetClassificationObjectIdentifierOfCompatibilityPart is built from its other declaration in this class
         /// <summary>
         /// The part type travels as its integer value. The two ports travel as Tags, and the public
         /// method substitutes Tag.Null for a null Port.
@@ -175,27 +220,39 @@ public class PartPlacementBuilder : Builder
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetClassificationObjectIdentifierOfCompatibilityPart", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetClassificationObjectIdentifierOfCompatibilityPart(System.IntPtr builder, NXOpen.Routing.ReuseLibrary.PartType ccType, System.IntPtr classificationObjectId, NXOpen.Tag portOne, NXOpen.Tag portTwo);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_UpdateReferenceSet is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_UpdateReferenceSet", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_UpdateReferenceSet(System.IntPtr builder, System.IntPtr referenseSetName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_UpdateLayer is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_UpdateLayer", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_UpdateLayer(System.IntPtr builder, int layerNumber);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_AutoAssignAttributes is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_AutoAssignAttributes", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_AutoAssignAttributes(System.IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetLogicalObjectsHavingUnassignedRequiredAttributes is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetLogicalObjectsHavingUnassignedRequiredAttributes", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetLogicalObjectsHavingUnassignedRequiredAttributes(System.IntPtr builder, out int nObjects, out System.IntPtr logicalObjects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetLogicalObjects is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetLogicalObjects", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetLogicalObjects(System.IntPtr builder, out int nObjects, out System.IntPtr logicalObjects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetErrorCodeForPlacementSolution is built from its other declaration in this class
         /// <summary>
         /// The placement solution is an IntPtr handle, not a Tag. The wrapper turns the solution's
         /// Tag into a pointer with JAM.Lookup and sends IntPtr.Zero when the solution is null.
@@ -203,11 +260,15 @@ public class PartPlacementBuilder : Builder
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetErrorCodeForPlacementSolution", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetErrorCodeForPlacementSolution(System.IntPtr builder, System.IntPtr placementSolution, out int errorCode);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetAddUnconnectedEquipmentToActiveRunOption is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetAddUnconnectedEquipmentToActiveRunOption", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_SetAddUnconnectedEquipmentToActiveRunOption(System.IntPtr builder, bool canAddEquipmentToActiveRun);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetLibraryDefinedAttributeHolder is built from its other declaration in this class
         /// <summary>
         /// Like the engine builder, the attribute holder comes back as an IntPtr and must go
         /// through JAM.Lookup before NXObjectManager can find its wrapper.
@@ -215,38 +276,52 @@ public class PartPlacementBuilder : Builder
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetLibraryDefinedAttributeHolder", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetLibraryDefinedAttributeHolder(System.IntPtr builder, out System.IntPtr libraryDefinedAttributeHolder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetLibraryDefinedPostPlacementAttributeHolder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetLibraryDefinedPostPlacementAttributeHolder", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_GetLibraryDefinedPostPlacementAttributeHolder(System.IntPtr builder, out System.IntPtr libraryDefinedPostPlacementAttributeHolder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_CopyAttributesToPartToPlace is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_CopyAttributesToPartToPlace", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_CopyAttributesToPartToPlace(System.IntPtr builder, NXOpen.Tag sourcePartOccurrence);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ResetAttributesOnLibraryDefinedAttributeHolder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ResetAttributesOnLibraryDefinedAttributeHolder", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ResetAttributesOnLibraryDefinedAttributeHolder(System.IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ResetAttributesOnPostPlaceLibraryDefinedAttributeHolder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ResetAttributesOnPostPlaceLibraryDefinedAttributeHolder", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_ResetAttributesOnPostPlaceLibraryDefinedAttributeHolder(System.IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_DesignateComponentForPlacementSolutionComputation is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_DesignateComponentForPlacementSolutionComputation", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_DesignateComponentForPlacementSolutionComputation(System.IntPtr builder, NXOpen.Tag partOccurrence);
+#endif
 
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_PerformOperationsAfterPlacement", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_PerformOperationsAfterPlacement(System.IntPtr builder);
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_get_ComponentsToEditCollector is built from its other declaration in this class
         /// <summary>
         /// The collector is also returned as an IntPtr handle rather than a Tag.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_get_ComponentsToEditCollector", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_get_ComponentsToEditCollector(System.IntPtr builder, out System.IntPtr componentsToEditCollector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_get_LogicalDesignObject is built from its other declaration in this class
         /// <summary>
         /// The getter receives the logical design object as a Tag, and the matching set import
         /// below sends one back the same way.
@@ -254,11 +329,15 @@ public class PartPlacementBuilder : Builder
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_get_LogicalDesignObject", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_get_LogicalDesignObject(System.IntPtr builder, out NXOpen.Tag logicalDesignObject);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_set_LogicalDesignObject is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_set_LogicalDesignObject", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_ROUTINGCOMMON_PARTPLACEMENTBUILDER_set_LogicalDesignObject(System.IntPtr builder, NXOpen.Tag logicalDesignObject);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.PartPlacementBuilder is built from its other declaration in this class
         /// <summary>
         /// Empty. Outside this assembly, only subclasses can call it, and all setup is left to
         /// initialize.
@@ -266,6 +345,8 @@ public class PartPlacementBuilder : Builder
         protected internal PartPlacementBuilder()
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Adds nothing of its own, so whatever setup Builder performs is the whole of this
         /// object's initialization.
@@ -274,7 +355,9 @@ public class PartPlacementBuilder : Builder
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetFileSpecificationOfPartToPlace is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetFileSpecificationOfPartToPlace
     //------------------------------------------------------------------------------
@@ -306,6 +389,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetClassificationObjectIdentifier is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetClassificationObjectIdentifier
     //------------------------------------------------------------------------------
@@ -328,6 +413,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetReferenceObjectForPlacement is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetReferenceObjectForPlacement
     //------------------------------------------------------------------------------
@@ -346,6 +433,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.LoadPart is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder LoadPart
     //------------------------------------------------------------------------------
@@ -370,6 +459,8 @@ public class PartPlacementBuilder : Builder
             return (BasePart)NXOpen.Utilities.NXObjectManager.Get(tagpart);
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.CreatePartOccurrenceToPlace is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder CreatePartOccurrenceToPlace
     //------------------------------------------------------------------------------
@@ -401,6 +492,8 @@ public class PartPlacementBuilder : Builder
             return (NXOpen.Assemblies.Component)NXOpen.Utilities.NXObjectManager.Get(tagpartOccurrence);
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ProcessComponentsForEdit is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder ProcessComponentsForEdit
     //------------------------------------------------------------------------------
@@ -418,6 +511,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.InitializePlacementEngineBuilder is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder InitializePlacementEngineBuilder
     //------------------------------------------------------------------------------
@@ -441,6 +536,8 @@ public class PartPlacementBuilder : Builder
             return (NXOpen.Placement.PlacementEngineBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(intPtr_placementEngineBuilder));
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.PreCommitThisPlacement is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder PreCommitThisPlacement
     //------------------------------------------------------------------------------
@@ -460,6 +557,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ProcessPlacedPart is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder ProcessPlacedPart
     //------------------------------------------------------------------------------
@@ -477,6 +576,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ProcessPostPlaceParts is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder ProcessPostPlaceParts
     //------------------------------------------------------------------------------
@@ -503,6 +604,8 @@ public class PartPlacementBuilder : Builder
             return (NXOpen.Assemblies.Component[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Assemblies.Component), nComponents, postPlaceComponents);
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetCoincidentPortForCompatibility is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder GetCoincidentPortForCompatibility
     //------------------------------------------------------------------------------
@@ -524,6 +627,8 @@ public class PartPlacementBuilder : Builder
             return (NXOpen.Routing.Port)NXOpen.Utilities.NXObjectManager.Get(tagcompatiblePort);
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ProcessCompatibilityPostPlaceParts is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder ProcessCompatibilityPostPlaceParts
     //------------------------------------------------------------------------------
@@ -547,6 +652,8 @@ public class PartPlacementBuilder : Builder
             return (NXOpen.Assemblies.Component[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Assemblies.Component), nComponents, compatibilityPostPlaceComponents);
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.PrepareDataForConnectivity is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder PrepareDataForConnectivity
     //------------------------------------------------------------------------------
@@ -564,6 +671,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.CommitThisPlacement is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder CommitThisPlacement
     //------------------------------------------------------------------------------
@@ -587,6 +696,8 @@ public class PartPlacementBuilder : Builder
             return placementValidationStatus;
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetPrimarySolutionsFlag is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetPrimarySolutionsFlag
     //------------------------------------------------------------------------------
@@ -604,6 +715,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetFilteredPlacementSolutions is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder GetFilteredPlacementSolutions
     //------------------------------------------------------------------------------
@@ -626,6 +739,8 @@ public class PartPlacementBuilder : Builder
             return (NXOpen.Placement.PlacementSolution[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Placement.PlacementSolution), numberOfPlacementSolutions, placementSolutions);
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetPortOfPlaceableObject is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetPortOfPlaceableObject
     //------------------------------------------------------------------------------
@@ -644,6 +759,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetPositionAsOption is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetPositionAsOption
     //------------------------------------------------------------------------------
@@ -661,6 +778,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.RotatePlaceableObjectByAngle is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder RotatePlaceableObjectByAngle
     //------------------------------------------------------------------------------
@@ -678,6 +797,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetClassificationObjectIdentifierOfPartToPostPlace is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetClassificationObjectIdentifierOfPartToPostPlace
     //------------------------------------------------------------------------------
@@ -699,6 +820,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetClassificationObjectIdentifierOfCompatibilityPart is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetClassificationObjectIdentifierOfCompatibilityPart
     //------------------------------------------------------------------------------
@@ -724,6 +847,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.UpdateReferenceSet is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder UpdateReferenceSet
     //------------------------------------------------------------------------------
@@ -746,6 +871,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.UpdateLayer is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder UpdateLayer
     //------------------------------------------------------------------------------
@@ -763,6 +890,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.AutoAssignAttributes is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder AutoAssignAttributes
     //------------------------------------------------------------------------------
@@ -780,6 +909,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetLogicalObjectsHavingUnassignedRequiredAttributes is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder GetLogicalObjectsHavingUnassignedRequiredAttributes
     //------------------------------------------------------------------------------
@@ -805,6 +936,8 @@ public class PartPlacementBuilder : Builder
             logicalObjects = (NXOpen.PDM.LogicalObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.PDM.LogicalObject), nObjects, logicalObjects_ParamValue);
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetLogicalObjects is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder GetLogicalObjects
     //------------------------------------------------------------------------------
@@ -828,6 +961,8 @@ public class PartPlacementBuilder : Builder
             logicalObjects = (NXOpen.PDM.LogicalObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.PDM.LogicalObject), nObjects, logicalObjects_ParamValue);
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetErrorCodeForPlacementSolution is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder GetErrorCodeForPlacementSolution
     //------------------------------------------------------------------------------
@@ -851,6 +986,8 @@ public class PartPlacementBuilder : Builder
             return errorCode;
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetAddUnconnectedEquipmentToActiveRunOption is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetAddUnconnectedEquipmentToActiveRunOption
     //------------------------------------------------------------------------------
@@ -868,6 +1005,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetLibraryDefinedAttributeHolder is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder GetLibraryDefinedAttributeHolder
     //------------------------------------------------------------------------------
@@ -889,6 +1028,8 @@ public class PartPlacementBuilder : Builder
             return (NXOpen.Routing.AttributeHolder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(intPtr_libraryDefinedAttributeHolder));
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetLibraryDefinedPostPlacementAttributeHolder is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder GetLibraryDefinedPostPlacementAttributeHolder
     //------------------------------------------------------------------------------
@@ -910,6 +1051,8 @@ public class PartPlacementBuilder : Builder
             return (NXOpen.Routing.AttributeHolder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(intPtr_libraryDefinedPostPlacementAttributeHolder));
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.CopyAttributesToPartToPlace is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder CopyAttributesToPartToPlace
     //------------------------------------------------------------------------------
@@ -927,6 +1070,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ResetAttributesOnLibraryDefinedAttributeHolder is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder ResetAttributesOnLibraryDefinedAttributeHolder
     //------------------------------------------------------------------------------
@@ -946,6 +1091,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ResetAttributesOnPostPlaceLibraryDefinedAttributeHolder is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder ResetAttributesOnPostPlaceLibraryDefinedAttributeHolder
     //------------------------------------------------------------------------------
@@ -962,6 +1109,8 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.DesignateComponentForPlacementSolutionComputation is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder DesignateComponentForPlacementSolutionComputation
     //------------------------------------------------------------------------------
@@ -979,6 +1128,7 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#endif
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder PerformOperationsAfterPlacement
     //------------------------------------------------------------------------------
@@ -996,6 +1146,7 @@ public class PartPlacementBuilder : Builder
             }
     
         }
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ComponentsToEditCollector is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Attribute: ComponentsToEditCollector
     //------------------------------------------------------------------------------
@@ -1021,6 +1172,8 @@ public class PartPlacementBuilder : Builder
                 return (NXOpen.Routing.RouteObjectCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(intPtr_componentsToEditCollector));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.LogicalDesignObject is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Attribute: LogicalDesignObject
     //------------------------------------------------------------------------------
@@ -1061,5 +1214,6 @@ public class PartPlacementBuilder : Builder
                 }
             }
         }
+#endif
 }
 }

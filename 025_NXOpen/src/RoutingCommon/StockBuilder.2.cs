@@ -7,7 +7,7 @@ namespace NXOpen.RoutingCommon
     /// to the native library through the builder's tag and turns a nonzero return code into an
     /// NXException, so no state is cached on the managed side.
     /// </summary>
-    public class StockBuilder : Builder
+    public partial class StockBuilder : Builder
     {
         /// <summary>
         /// All entry points return an int status where zero means success. Callers here throw on

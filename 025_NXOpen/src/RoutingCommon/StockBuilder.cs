@@ -17,9 +17,10 @@ namespace NXOpen.RoutingCommon
     /// <summary>
     /// <para>This is the builder class for the stock command.</para>
     /// </summary>
-    public class StockBuilder : Builder
+    public partial class StockBuilder : Builder
     {
 
+#if NXOPEN_REPEAT // repeat: StockBuilder.JA_ROUTINGCOMMON_STOCK_BUILDER_PreCommit is built from its other declaration in this class
         /// <summary>
         /// Status-only export: it takes just the builder handle and returns no data.
         /// </summary>
@@ -27,7 +28,9 @@ namespace NXOpen.RoutingCommon
             CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTINGCOMMON_STOCK_BUILDER_PreCommit(IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StockBuilder.JA_ROUTINGCOMMON_STOCK_BUILDER_GetLogicalObjects is built from its other declaration in this class
         /// <summary>
         /// Like the split builder, this returns the logical objects as a count plus a pointer that
         /// the wrapper turns into an array.
@@ -37,6 +40,7 @@ namespace NXOpen.RoutingCommon
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTINGCOMMON_STOCK_BUILDER_GetLogicalObjects(
             IntPtr builder, out int nObjects, out IntPtr logicalObjects);
+#endif
 
         /// <summary>
         /// The out flag is marshalled as a one-byte value (UnmanagedType.U1), so the export writes
@@ -54,6 +58,7 @@ namespace NXOpen.RoutingCommon
         private static extern int JA_ROUTINGCOMMON_STOCK_BUILDER_set_IsNonCircular(
             IntPtr builder, bool isNonCircular);
 
+#if NXOPEN_REPEAT // repeat: StockBuilder.JA_ROUTINGCOMMON_STOCK_BUILDER_get_SegmentCollector is built from its other declaration in this class
         /// <summary>
         /// Both collector and settings exports return a raw pointer. The properties map that
         /// pointer to a managed object through JAM.Lookup and NXObjectManager.Get.
@@ -63,18 +68,24 @@ namespace NXOpen.RoutingCommon
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTINGCOMMON_STOCK_BUILDER_get_SegmentCollector(
             IntPtr builder, out IntPtr segmentCollector);
+#endif
 
+#if NXOPEN_REPEAT // repeat: StockBuilder.JA_ROUTINGCOMMON_STOCK_BUILDER_get_StockSettings is built from its other declaration in this class
         [DllImport("libroutingja", EntryPoint = "XJA_ROUTINGCOMMON_STOCK_BUILDER_get_StockSettings", 
             CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTINGCOMMON_STOCK_BUILDER_get_StockSettings(
             IntPtr builder, out IntPtr settingsBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: StockBuilder.StockBuilder is built from its other declaration in this class
         /// <summary>
         /// Constructor for NX internal use only
         /// </summary>
         protected internal StockBuilder() 
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: StockBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Only forwards to the base initialize, so this builder has no setup of its own.
         /// </summary>
@@ -82,6 +93,8 @@ namespace NXOpen.RoutingCommon
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: StockBuilder.PreCommit is built from its other declaration in this class
         /// <summary>
         /// <para>The PreCommit method is invoked by NX immediately after the Commit() method.  You would not normally need to call or override this method.</para>
         /// </summary>
@@ -99,6 +112,8 @@ namespace NXOpen.RoutingCommon
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: StockBuilder.GetLogicalObjects is built from its other declaration in this class
         /// <summary>
         /// <para>This is the override method for logical objects of a builder.</para>
         /// </summary>
@@ -122,6 +137,7 @@ namespace NXOpen.RoutingCommon
                 logicalObjects = ( NXOpen.PDM.LogicalObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof( NXOpen.PDM.LogicalObject), jannObjects, janlogicalObjects);
             }
         }
+#endif
         /// <summary>
         /// <para>Tells whether the stock is non-circular</para>
         /// </summary>
@@ -160,6 +176,7 @@ namespace NXOpen.RoutingCommon
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: StockBuilder.SegmentCollector is built from its other declaration in this class
         /// <summary>
         /// <para>Returns the Routing Object Collector. It is used to select the segments for the stock. </para>
         /// </summary>
@@ -183,6 +200,8 @@ namespace NXOpen.RoutingCommon
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: StockBuilder.StockSettings is built from its other declaration in this class
         /// <summary>
         /// <para>Returns the associated StockBlockBuilder which holds the stock settings.</para>
         /// </summary>
@@ -205,5 +224,6 @@ namespace NXOpen.RoutingCommon
                 }
             }
         }
+#endif
     }
 }

@@ -14,7 +14,7 @@ namespace NXOpen.ShipDesign
     using NXOpen;
     using NXOpen.Utilities;
     
-    public class ApplicationUtils : NXRemotableObject
+    public partial class ApplicationUtils : NXRemotableObject
     {
         /// <summary>
         /// The session that created this object; it supplies the tag reported by the Tag property

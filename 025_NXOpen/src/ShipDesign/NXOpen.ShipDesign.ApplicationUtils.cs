@@ -4,25 +4,36 @@ namespace NXOpen.ShipDesign
     /// Thin wrapper over static native registration calls. None of the calls sends this object's
     /// Tag, so the calls act through the session and do not depend on this instance.
     /// </summary>
-    public class ApplicationUtils : NXOpen.Utilities.NXRemotableObject
+    public partial class ApplicationUtils : NXOpen.Utilities.NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: ApplicationUtils.m_owner is built from its other declaration in this class
         /// <summary>
         /// The owner supplies Tag. It is set once in the constructor and never replaced.
         /// </summary>
         private ShipSession m_owner;
+#endif
+#if NXOPEN_REPEAT // repeat: ApplicationUtils.JA_SHIP_SESSION_RegisterButtonApplication is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libshipnav", EntryPoint = "XJA_SHIP_SESSION_RegisterButtonApplication", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHIP_SESSION_RegisterButtonApplication(int appId, global::System.IntPtr buttonName);
+#endif
+#if NXOPEN_REPEAT // repeat: ApplicationUtils.JA_SHIP_SESSION_RegisterApplicationForModlFeatureEdit is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libshipnav", EntryPoint = "XJA_SHIP_SESSION_RegisterApplicationForModlFeatureEdit", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHIP_SESSION_RegisterApplicationForModlFeatureEdit(global::System.IntPtr appName);
+#endif
+#if NXOPEN_REPEAT // repeat: ApplicationUtils.JA_SHIP_SESSION_RegisterApplicationSensitivityOnApplicationChange is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libshipnav", EntryPoint = "XJA_SHIP_SESSION_RegisterApplicationSensitivityOnApplicationChange", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHIP_SESSION_RegisterApplicationSensitivityOnApplicationChange(global::System.IntPtr appName, int numAppsWhereToLive, global::System.IntPtr[] appsWhereToLive);
+#endif
+#if NXOPEN_REPEAT // repeat: ApplicationUtils.JA_SHIP_SESSION_RegisterLastApplication is built from its other declaration in this class
         [global::System.Runtime.InteropServices.DllImport("libshipnav", EntryPoint = "XJA_SHIP_SESSION_RegisterLastApplication", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SHIP_SESSION_RegisterLastApplication(global::NXOpen.Tag part, global::System.IntPtr appName);
+#endif
         #region Internal Operations
+#if NXOPEN_REPEAT // repeat: ApplicationUtils.ApplicationUtils is built from its other declaration in this class
         /// <summary>
         /// Infrastructure method for internal use only
         /// </summary>
@@ -31,6 +42,8 @@ namespace NXOpen.ShipDesign
             // owner is stored unchecked. A null owner only fails later, when Tag is read.
             m_owner = owner;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ApplicationUtils.Tag is built from its other declaration in this class
         /// <summary>
         /// Infrastructure method for internal use only
         /// </summary>
@@ -45,6 +58,8 @@ namespace NXOpen.ShipDesign
                 return m_owner.Tag;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ApplicationUtils.initialize is built from its other declaration in this class
         /// <summary>
         /// Infrastructure method for internal use only
         /// </summary>
@@ -52,7 +67,9 @@ namespace NXOpen.ShipDesign
         {
             base.initialize();
         }
+#endif
         #endregion
+#if NXOPEN_REPEAT // repeat: ApplicationUtils.RegisterButtonApplication is built from its other declaration in this class
         /// <summary>
         /// Register an application from Ship Applications menubar with an application manager.
         /// <para>Use this method when ship application is actually started from Ship Applications menubar.</para>
@@ -84,6 +101,8 @@ namespace NXOpen.ShipDesign
             NXOpen.Utilities.JAM.FreeLocaleString(buttonName_ptr);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ApplicationUtils.RegisterApplicationForModlFeatureEdit is built from its other declaration in this class
         /// <summary>
         /// Register an application for RM Modal Edit operation.
         /// <para>Typically use this method for all RM applications (e.g Curve Application, Frame Panel Application... etc) immediately after starting the application.</para>
@@ -104,6 +123,8 @@ namespace NXOpen.ShipDesign
             NXOpen.Utilities.JAM.FreeLocaleString(appName_ptr);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ApplicationUtils.RegisterApplicationSensitivityOnApplicationChange is built from its other declaration in this class
         /// <summary>
         /// Register sensitivity of an application (say applicationName) with a list of applications (say applicationList).Whenever an application from this list is started, the command for invoking applicationName will be made insensitive and whenever one of these application is closed, the command for invoking applicationName will be re-enabled.
         ///  
@@ -128,6 +149,8 @@ namespace NXOpen.ShipDesign
             NXOpen.Utilities.JAM.FreeLocaleStringArray(appsWhereToLive_ptr);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ApplicationUtils.RegisterLastApplication is built from its other declaration in this class
         /// <summary>
         /// Register the last application.
         /// <para>Typically use this method for all RM applications (e.g Curve Application, Frame Panel Application... etc) immediately after starting the application.</para>
@@ -151,5 +174,6 @@ namespace NXOpen.ShipDesign
             NXOpen.Utilities.JAM.FreeLocaleString(appName_ptr);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
     }
 }

@@ -6,7 +6,7 @@ namespace NXOpen.StructureDesign
     /// <summary>
     /// Represents the <see cref="NXOpen.StructureDesign.ContextMenu"/> type.
     /// </summary><remarks>  To obtain the instance of this class, refer to <see cref="NXOpen.StructureDesign.StructureDesignSession.ContextMenu"/> </remarks>
-    public class ContextMenu : NXOpen.Utilities.NXRemotableObject
+    public partial class ContextMenu : NXOpen.Utilities.NXRemotableObject
     {
         /// <summary>
         /// The menu has no native object of its own. Its Tag is the session's tag.

@@ -27,12 +27,14 @@ namespace NXOpen.StructureDesign
 	/// The DLL holding these commands needs to be loaded only when the command is issued,
 	/// as to not load structure design's DLLs that are very big size.
 	/// </summary>
-	public class ContextMenu : NXOpen.Utilities.NXRemotableObject
+	public partial class ContextMenu : NXOpen.Utilities.NXRemotableObject
 	{
+#if NXOPEN_REPEAT // repeat: ContextMenu.m_owner is built from its other declaration in this class
 		/// <summary>
 		/// Parent session, used only for Tag; none of the native commands below receive this tag.
 		/// </summary>
 		StructureDesignSession m_owner;
+#endif
 
 		/// <summary>
 		/// Every command in this class is a static entry point in the structure design library.
@@ -42,11 +44,15 @@ namespace NXOpen.StructureDesign
 		[DllImport("libstructuredesignja", EntryPoint = "XJA_STRUCTURE_DESIGN_SESSION_UpdateStructure", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
 		extern static int JA_STRUCTURE_DESIGN_SESSION_UpdateStructure(int nCurves, NXOpen.Tag[] curves);
 
+#if NXOPEN_REPEAT // repeat: ContextMenu.JA_STRUCTURE_DESIGN_SESSION_PackMemberNodes is built from its other declaration in this class
 		[DllImport("libstructuredesignja", EntryPoint = "XJA_STRUCTURE_DESIGN_SESSION_PackMemberNodes", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
 		extern static int JA_STRUCTURE_DESIGN_SESSION_PackMemberNodes(int numNodes, NXOpen.Tag[] tgNodes, NXOpen.Tag tgStructurePart);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ContextMenu.JA_STRUCTURE_DESIGN_SESSION_UnpackMemberNodes is built from its other declaration in this class
 		[DllImport("libstructuredesignja", EntryPoint = "XJA_STRUCTURE_DESIGN_SESSION_UnpackMemberNodes", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
 		extern static int JA_STRUCTURE_DESIGN_SESSION_UnpackMemberNodes(int numNodes, NXOpen.Tag[] tgNodes, NXOpen.Tag tgStructurePart);
+#endif
 
 		[DllImport("libstructuredesignja", EntryPoint = "XJA_STRUCTURE_DESIGN_SESSION_RemoveConsolidateList", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
 		extern static int JA_STRUCTURE_DESIGN_SESSION_RemoveConsolidateList(NXOpen.Tag consolidateListNodeTag);
@@ -70,6 +76,7 @@ namespace NXOpen.StructureDesign
 		[DllImport("libstructuredesignja", EntryPoint = "XJA_STRUCTURE_DESIGN_SESSION_RemoveFeaturesInsideStiffenerComponents", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity]
 		extern static int JA_STRUCTURE_DESIGN_SESSION_RemoveFeaturesInsideStiffenerComponents(int numComponents, NXOpen.Tag[] components);
 
+#if NXOPEN_REPEAT // repeat: ContextMenu.ContextMenu is built from its other declaration in this class
 		// C# will call the wrapper class constructor
 		/// <summary>
 		/// This method is not intended to be used outside of the interop.
@@ -80,7 +87,9 @@ namespace NXOpen.StructureDesign
 			// read.
 			m_owner = owner;
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: ContextMenu.Tag is built from its other declaration in this class
 		/// <summary>Returns the tag associated with this class.</summary> 
 		/// <since>NX6.0.4</since>   
 		public NXOpen.Tag Tag
@@ -89,7 +98,9 @@ namespace NXOpen.StructureDesign
 			// tag.
 			get { return m_owner.Tag; }
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: ContextMenu.initialize is built from its other declaration in this class
 		/// <summary>Attempts to instantiate a ContextMenu in the appropriate wrapper class.</summary> 
 		/// <remarks>You should never need to call this method
 		/// </remarks>
@@ -99,6 +110,7 @@ namespace NXOpen.StructureDesign
 			// Only forwards to the base class, since the owner is already set by the constructor.
 			base.initialize();
 		}
+#endif
 
 		/// <summary>Updates the structure automatically from selected curves. The feature for 
 		/// the curves remains unchanged.
@@ -139,6 +151,7 @@ namespace NXOpen.StructureDesign
 				throw NXException.Create(returnValue);
 		}
 
+#if NXOPEN_REPEAT // repeat: ContextMenu.PackMemberNodes is built from its other declaration in this class
 		/// <summary>Packages member nodes in the member group.
 		/// <para>
 		/// Member group can be in a sheet (non-active work part) or in the work part.
@@ -169,7 +182,9 @@ namespace NXOpen.StructureDesign
 			if (returnValue != 0)
 				throw NXException.Create(returnValue);
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: ContextMenu.UnpackMemberNodes is built from its other declaration in this class
 		/// <summary>Unpackages member nodes in the member group.
 		/// <para>
 		/// Member group can be in a sheet (non-active work part) or in the work part.
@@ -199,6 +214,7 @@ namespace NXOpen.StructureDesign
 			if (returnValue != 0)
 				throw NXException.Create(returnValue);
 		}
+#endif
 
 		/// <summary>Removes consolidate sequence list node in assembly view.
 		/// <para>

@@ -10,7 +10,7 @@ namespace NXOpen.Tooling
     // which can be used to create/open/edit/delete component drawings or create 
     // component copy attributes.
     //----------------------------------------------------------------------------
-    public class CompDrawingBuilder : Builder
+    public partial class CompDrawingBuilder : Builder
     {
         //----------------------------------------------------------------------------
         // Returns the selection of component on the Comp Drawing Builder dialog

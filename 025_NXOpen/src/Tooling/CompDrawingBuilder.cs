@@ -22,10 +22,11 @@ namespace NXOpen.Tooling
     /// <summary> 
     /// Represents the create Component Drawing Wizard.
     /// </summary>
-    public class CompDrawingBuilder : NXOpen.Builder
+    public partial class CompDrawingBuilder : NXOpen.Builder
     {
 #pragma warning disable 1591
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_CreateAll is built from its other declaration in this class
         /// <summary>
         /// Unlike every other import here, this entry point takes the builder as an NXOpen.Tag
         /// rather than the pointer that JAM.Lookup returns, so CreateAll passes this.Tag straight
@@ -35,7 +36,9 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_CreateAll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_CreateAll(NXOpen.Tag builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_DeleteDrawing is built from its other declaration in this class
         /// <summary>
         /// The string parameters are declared as IntPtr, so CharSet.Ansi does not touch them. The
         /// wrapper encodes each one itself with JAM.ToLocaleString before the call.
@@ -45,6 +48,8 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_DeleteDrawing", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_DeleteDrawing(System.IntPtr builder, System.IntPtr pName, System.IntPtr dFile, System.IntPtr dName, System.IntPtr templateName);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_OpenDrawing is built from its other declaration in this class
         /// <summary>
         /// Uses the same five-pointer shape as the delete and edit imports. The four text arguments
         /// are all IntPtr, so the compiler cannot catch two of them being swapped; keep the order
@@ -53,6 +58,8 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_OpenDrawing", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_OpenDrawing(System.IntPtr builder, System.IntPtr pName, System.IntPtr dFile, System.IntPtr dName, System.IntPtr templateName);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_EditDrawing is built from its other declaration in this class
         /// <summary>
         /// The older entry points take no component object. Their component-aware counterparts
         /// below insert a Tag for the component directly after the builder pointer.
@@ -60,12 +67,16 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_EditDrawing", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_EditDrawing(System.IntPtr builder, System.IntPtr pName, System.IntPtr dFile, System.IntPtr dName, System.IntPtr templateName);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_InitConstructor is built from its other declaration in this class
         /// <summary>
         /// Takes only the builder pointer and returns a status, with no out values.
         /// </summary>
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_InitConstructor", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_InitConstructor(System.IntPtr builder);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_DeleteCompSheet is built from its other declaration in this class
         /// <summary>
         /// The component is passed by value as a Tag. The wrapper substitutes Tag.Null when the
         /// caller passes null, so this signature never receives a managed reference.
@@ -73,6 +84,8 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_DeleteCompSheet", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_DeleteCompSheet(System.IntPtr builder, NXOpen.Tag component, System.IntPtr componentPartName, System.IntPtr drawingFileName, System.IntPtr drawingName, System.IntPtr templateName);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_OpenCompDrawing is built from its other declaration in this class
         /// <summary>
         /// Has exactly the same parameter list as DeleteCompSheet and DeleteCompDrawing; only the
         /// exported symbol differs.
@@ -80,6 +93,8 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_OpenCompDrawing", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_OpenCompDrawing(System.IntPtr builder, NXOpen.Tag component, System.IntPtr componentPartName, System.IntPtr drawingFileName, System.IntPtr drawingName, System.IntPtr templateName);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_EditCompDrawing is built from its other declaration in this class
         /// <summary>
         /// The only import with a sixth text argument, oldSheetName, appended after the template
         /// name.
@@ -87,6 +102,8 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_EditCompDrawing", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_EditCompDrawing(System.IntPtr builder, NXOpen.Tag component, System.IntPtr componentPartName, System.IntPtr drawingFileName, System.IntPtr drawingName, System.IntPtr templateName, System.IntPtr oldSheetName);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_DeleteCompDrawing is built from its other declaration in this class
         /// <summary>
         /// Has the same parameter list as DeleteCompSheet, so choosing between the two wrappers
         /// depends only on which export is wanted.
@@ -94,6 +111,8 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_DeleteCompDrawing", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_DeleteCompDrawing(System.IntPtr builder, NXOpen.Tag component, System.IntPtr componentPartName, System.IntPtr drawingFileName, System.IntPtr drawingName, System.IntPtr templateName);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_SetDisplayState is built from its other declaration in this class
         /// <summary>
         /// displayState is a plain int rather than an enum, so any integer the caller supplies
         /// reaches native code without a range check here. The layout text sits between the two
@@ -102,12 +121,15 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_SetDisplayState", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_SetDisplayState(System.IntPtr builder, int displayState, System.IntPtr layout, NXOpen.Tag drawingTag);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_AssignAttribute is built from its other declaration in this class
         /// <summary>
         /// Takes one object tag and two text pointers, attribute title before attribute value.
         /// </summary>
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_AssignAttribute", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_AssignAttribute(System.IntPtr builder, NXOpen.Tag objectTag, System.IntPtr attributeTitle, System.IntPtr attributeValue);
+#endif
         /// <summary>
         /// The attribute titles and values cross as C arrays of pointers, and attributeNumber tells
         /// the native side how many entries to read. The enum arguments go by value as their
@@ -158,6 +180,7 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_IgnoreComponents", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_IgnoreComponents(System.IntPtr builder, NXOpen.Tag component);
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_get_Component is built from its other declaration in this class
         /// <summary>
         /// The selection object comes back as a raw pointer through the out parameter. The getter
         /// later turns it into a tag and then into a managed wrapper.
@@ -165,6 +188,8 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_get_Component", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_get_Component(System.IntPtr builder, out System.IntPtr selComponent);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_get_ComponentType is built from its other declaration in this class
         /// <summary>
         /// The native side writes the enum's underlying int directly. C# enums accept any value of
         /// their underlying type, so a number outside the declared members would come back
@@ -173,6 +198,8 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_get_ComponentType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_get_ComponentType(System.IntPtr builder, out NXOpen.Tooling.CompDrawingBuilder.ComponentTypeSelection componentType);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_set_ComponentType is built from its other declaration in this class
         /// <summary>
         /// The enum is passed as its underlying int. ComponentTypeSelection declares only All, so
         /// typed callers can send only zero.
@@ -180,6 +207,7 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_set_ComponentType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_set_ComponentType(System.IntPtr builder, NXOpen.Tooling.CompDrawingBuilder.ComponentTypeSelection componentType);
+#endif
         /// <summary>
         /// The folder comes back as a native locale-encoded string pointer, which the getter
         /// decodes with JAM.ToStringFromLocale.
@@ -206,6 +234,7 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_set_DoubleViewScale", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_set_DoubleViewScale(System.IntPtr builder, double doubleViewScale);
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_get_DrawingFileNamingRule is built from its other declaration in this class
         /// <summary>
         /// The file naming rule comes back as a native string pointer, decoded the same way as the
         /// destination folder.
@@ -213,12 +242,16 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_get_DrawingFileNamingRule", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_get_DrawingFileNamingRule(System.IntPtr builder, out System.IntPtr drawingFileNamingRule);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_set_DrawingFileNamingRule is built from its other declaration in this class
         /// <summary>
         /// Takes the rule as a locale buffer owned by the setter.
         /// </summary>
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_set_DrawingFileNamingRule", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_set_DrawingFileNamingRule(System.IntPtr builder, System.IntPtr drawingFileNamingRule);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_get_DrawingFilter is built from its other declaration in this class
         /// <summary>
         /// Returns a DrawingType through an out parameter. Like the other enum getters, it carries
         /// no range check.
@@ -226,6 +259,8 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_get_DrawingFilter", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_get_DrawingFilter(System.IntPtr builder, out NXOpen.Tooling.CompDrawingBuilder.DrawingType drawingType);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_set_DrawingFilter is built from its other declaration in this class
         /// <summary>
         /// Passes DrawingType by value as its underlying int, so None must stay 0, NonMaster 1 and
         /// SelfContained 2 to match.
@@ -233,18 +268,23 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_set_DrawingFilter", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_set_DrawingFilter(System.IntPtr builder, NXOpen.Tooling.CompDrawingBuilder.DrawingType drawingType);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_get_DrawingSheetNamingRule is built from its other declaration in this class
         /// <summary>
         /// The sheet naming rule comes back as a native string pointer.
         /// </summary>
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_get_DrawingSheetNamingRule", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_get_DrawingSheetNamingRule(System.IntPtr builder, out System.IntPtr drawingSheetNamingRule);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_set_DrawingSheetNamingRule is built from its other declaration in this class
         /// <summary>
         /// Takes the sheet naming rule as a locale buffer owned by the setter.
         /// </summary>
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_set_DrawingSheetNamingRule", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_set_DrawingSheetNamingRule(System.IntPtr builder, System.IntPtr drawingSheetNamingRule);
+#endif
         /// <summary>
         /// Returns the builder's stored ReferenceSet, which may be NoChange as well as one of the
         /// real choices.
@@ -270,18 +310,23 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_set_EnumRenderingStyle", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_set_EnumRenderingStyle(System.IntPtr builder, NXOpen.Tooling.CompDrawingBuilder.RenderingStyleOption enumRenderingStyle);
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_get_Filter is built from its other declaration in this class
         /// <summary>
         /// Returns the stored FilterSelection through an out parameter.
         /// </summary>
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_get_Filter", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_get_Filter(System.IntPtr builder, out NXOpen.Tooling.CompDrawingBuilder.FilterSelection filter);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_set_Filter is built from its other declaration in this class
         /// <summary>
         /// Passes the FilterSelection by value as its underlying int.
         /// </summary>
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_set_Filter", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_set_Filter(System.IntPtr builder, NXOpen.Tooling.CompDrawingBuilder.FilterSelection filter);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_get_IsKeepDrawingOpen is built from its other declaration in this class
         /// <summary>
         /// UnmanagedType.U1 makes the marshaller read a single byte for the out flag, where zero
         /// becomes false and any other value becomes true.
@@ -289,6 +334,8 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_get_IsKeepDrawingOpen", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_get_IsKeepDrawingOpen(System.IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool isKeepDrawingOpen);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_set_IsKeepDrawingOpen is built from its other declaration in this class
         /// <summary>
         /// UnmanagedType.Bool marshals the flag as a four-byte Win32 BOOL, which is a different
         /// width from the one-byte value the getter import reads.
@@ -296,57 +343,75 @@ namespace NXOpen.Tooling
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_set_IsKeepDrawingOpen", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_set_IsKeepDrawingOpen(System.IntPtr builder, [MarshalAs(UnmanagedType.Bool)] bool isKeepDrawingOpen);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_get_Margin is built from its other declaration in this class
         /// <summary>
         /// The margin is an int, unlike MarginForView, which is a double.
         /// </summary>
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_get_Margin", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_get_Margin(System.IntPtr builder, out int margin);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_set_Margin is built from its other declaration in this class
         /// <summary>
         /// The setter passes any int, including zero or negative values, without a check.
         /// </summary>
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_set_Margin", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_set_Margin(System.IntPtr builder, int margin);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_get_MarginForView is built from its other declaration in this class
         /// <summary>
         /// The view margin is returned as a double, so fractional values are kept.
         /// </summary>
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_get_MarginForView", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_get_MarginForView(System.IntPtr builder, out double marginForView);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_set_MarginForView is built from its other declaration in this class
         /// <summary>
         /// Passes the view margin as a double by value.
         /// </summary>
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_set_MarginForView", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_set_MarginForView(System.IntPtr builder, double marginForView);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_get_Projection is built from its other declaration in this class
         /// <summary>
         /// Returns a ProjectionType through an out parameter.
         /// </summary>
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_get_Projection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_get_Projection(System.IntPtr builder, out NXOpen.Tooling.CompDrawingBuilder.ProjectionType projection);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_set_Projection is built from its other declaration in this class
         /// <summary>
         /// Passes the ProjectionType by value as its underlying int.
         /// </summary>
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_set_Projection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_set_Projection(System.IntPtr builder, NXOpen.Tooling.CompDrawingBuilder.ProjectionType projection);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_get_WizardType is built from its other declaration in this class
         /// <summary>
         /// The wizard type is a plain int. No enum gives its values names.
         /// </summary>
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_get_WizardType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_get_WizardType(System.IntPtr builder, out int wizardType);
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.JA_COMP_DRAWING_BUILDER_set_WizardType is built from its other declaration in this class
         /// <summary>
         /// Any int reaches native code through this import from the WizardType setter.
         /// </summary>
         [DllImport("libpdwdes", EntryPoint="XJA_COMP_DRAWING_BUILDER_set_WizardType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurityAttribute]
         private static extern  int JA_COMP_DRAWING_BUILDER_set_WizardType(System.IntPtr builder, int wizardType);
+#endif
 
 #pragma warning restore 1591
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.CompDrawingBuilder is built from its other declaration in this class
         /// <summary>
         /// Does no work and creates no native object. Every member later depends on this.Tag, which
         /// this constructor leaves as it is, and protected internal access limits construction to
@@ -355,8 +420,10 @@ namespace NXOpen.Tooling
         protected internal CompDrawingBuilder()
         {
         }
+#endif
 
 #pragma warning disable 1591
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Declared with new, so it hides the base initialize instead of overriding it. A call made
         /// through a base-class reference reaches the base version directly.
@@ -367,8 +434,10 @@ namespace NXOpen.Tooling
             // would leave an empty method that hides the base one.
             base.initialize();
         }
+#endif
 #pragma warning restore 1591
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.CreateAll is built from its other declaration in this class
         /// <returns> void</returns>
         public void CreateAll(
         )
@@ -389,6 +458,8 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DeleteDrawing is built from its other declaration in this class
         /// <summary> 
         /// Deletes drawing sheet.<br />
         ///  @deprecated Deprecated in NX8.5.0. Use NXOpen.Tooling.CompDrawingBuilder.DeleteCompDrawing instead.<br /> 
@@ -427,6 +498,8 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.OpenDrawing is built from its other declaration in this class
         /// <summary> 
         /// Open Drawing. <br />
         ///  @deprecated Deprecated in NX8.5.0. Use NXOpen.Tooling.CompDrawingBuilder.OpenCompDrawing instead.<br /> 
@@ -463,6 +536,8 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.EditDrawing is built from its other declaration in this class
         /// <summary> 
         /// Edits a drawing view.<br />
         ///  @deprecated Deprecated in NX8.5.0. Use NXOpen.Tooling.CompDrawingBuilder.EditCompDrawing instead.<br /> 
@@ -500,6 +575,8 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.InitConstructor is built from its other declaration in this class
         /// <summary> 
         /// Initializes constructor.<br />
         /// </summary> 
@@ -518,6 +595,8 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DeleteCompSheet is built from its other declaration in this class
         /// <summary> 
         /// Added to correct Annotation in Old drawing (part number).<br />
         /// </summary> 
@@ -555,6 +634,8 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.OpenCompDrawing is built from its other declaration in this class
         /// <summary> 
         /// Open Comp Drawings.<br />
         /// </summary> 
@@ -590,6 +671,8 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.EditCompDrawing is built from its other declaration in this class
         /// <summary> 
         /// Edits a drawing view. <br />
         /// </summary> 
@@ -631,6 +714,8 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DeleteCompDrawing is built from its other declaration in this class
         /// <summary> 
         /// Deletes components drawing.<br />
         /// </summary> 
@@ -666,6 +751,8 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.SetDisplayState is built from its other declaration in this class
         /// <summary> 
         /// This function is used to update owner and ALL entities of sheet1.<br />
         /// </summary> 
@@ -694,6 +781,8 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.AssignAttribute is built from its other declaration in this class
         /// <summary> 
         /// Assigns an attribute.<br />
         /// </summary> 
@@ -723,6 +812,7 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
+#endif
         /// <summary> 
         /// Function: To create the component drawing  <br />
         /// </summary> 
@@ -933,6 +1023,7 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.Component is built from its other declaration in this class
         /// <summary> 
         /// Returns the <see cref="NXOpen.Assemblies.SelectComponent"/> object.<br />
         /// </summary> 
@@ -964,6 +1055,8 @@ namespace NXOpen.Tooling
                 return (NXOpen.Assemblies.SelectComponent)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(selComponent), "NXOpen.Assemblies.SelectComponent");
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.ComponentType is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets <see cref="NXOpen.Tooling.CompDrawingBuilder.ComponentTypeSelection"/> object.<br />
         /// A sentinel enum value with ComponentTypeSelection.All = 0.<br />
@@ -1008,6 +1101,7 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
         /// <summary> 
         /// Returns and sets destination folder.<br />
         ///  The destination Folder.<br />
@@ -1092,6 +1186,7 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DrawingFileNamingRule is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets drawing filename naming rule. <br />
         ///  This is the name of the drawing template's setup field. If null or empty string, then the do not change as is the default setting.<br />
@@ -1132,6 +1227,8 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DrawingFilter is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets <see cref="NXOpen.Tooling.CompDrawingBuilder.DrawingType"/> object.<br />
         /// The type of drawing being filtered for.<br />
@@ -1171,6 +1268,8 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DrawingSheetNamingRule is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets drawing sheet naming rule. <br />
         ///  This indicates the name given to the drawing owner and entities. If null will be same as the drawing name which is the default setting.<br />
@@ -1211,6 +1310,7 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
         /// <summary> 
         /// Returns and sets <see cref="NXOpen.Tooling.CompDrawingBuilder.ReferenceSet"/> object.<br />
         /// The reference set to be used for the engineering drawing view.<br />
@@ -1289,6 +1389,7 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.Filter is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets <see cref="NXOpen.Tooling.CompDrawingBuilder.FilterSelection"/> object.<br />
         /// Specifies what to filter on when creating components drawings.<br />
@@ -1328,6 +1429,8 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.IsKeepDrawingOpen is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets   keep drawing open?<br />
         ///  Select true to keep drawing open, or false to not keep drawing open.<br />
@@ -1367,6 +1470,8 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.Margin is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets margin.<br />
         ///  The border margin to use for the drawing sheet.<br />
@@ -1405,6 +1510,8 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.MarginForView is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets margin for view.<br />
         ///  The border view margin to use for the drawing sheet.<br />
@@ -1442,6 +1549,8 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.Projection is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets <see cref="NXOpen.Tooling.CompDrawingBuilder.ProjectionType"/> object.<br />
         /// The projection type for the drawing templates that do not have this as a setup field.<br />
@@ -1483,6 +1592,8 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.WizardType is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets component drawings wizard type.<br />
         /// </summary> 
@@ -1520,6 +1631,8 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.ComponentTypeSelection is built from its other declaration in this class
         /// <summary>
         /// Represents the component type selection.
         /// </summary>
@@ -1530,7 +1643,9 @@ namespace NXOpen.Tooling
             /// </summary>
             All = 0
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DrawingType is built from its other declaration in this class
         /// <summary>
         /// Represents the drawing types.
         /// </summary>
@@ -1543,7 +1658,9 @@ namespace NXOpen.Tooling
             /// <summary>Self Contained.</summary>
             SelfContained = 2
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.FilterSelection is built from its other declaration in this class
         /// <summary>
         /// Represents the component filter types.
         /// </summary>
@@ -1556,7 +1673,9 @@ namespace NXOpen.Tooling
             /// <summary>All.</summary>
             All = 2
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.ProjectionType is built from its other declaration in this class
         /// <summary>
         /// Represents projection types.
         /// </summary>
@@ -1568,6 +1687,7 @@ namespace NXOpen.Tooling
             /// <summary>Third angle projection.</summary>
             ThirdAngleProjection = 1
         }
+#endif
 
         /// <summary>
         /// Represents the reference sets.

@@ -19,8 +19,9 @@ namespace NXOpen.Tooling
     /// The builder keeps no fields of its own; all its data lives in the native object reached
     /// through base.Tag, and each member reads or changes that object directly.
     /// </summary>
-    public class ConceptPositionBuilder : Builder
+    public partial class ConceptPositionBuilder : Builder
     {
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.ConceptPositionBuilder is built from its other declaration in this class
         /// <summary>
         /// Protected internal, so scripts get builders from
         /// ConceptPositionCollection.CreateConceptPositionBuilder, which resolves the new native
@@ -29,16 +30,22 @@ namespace NXOpen.Tooling
         protected internal ConceptPositionBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.JA_CONCEPT_POSITION_BUILDER_GetAttributeData is built from its other declaration in this class
         [DllImport("libmwdes", 
         EntryPoint = "XJA_CONCEPT_POSITION_BUILDER_GetAttributeData", CharSet = CharSet.Ansi,
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONCEPT_POSITION_BUILDER_GetAttributeData(IntPtr builder, out IntPtr conceptRecord);
+#endif
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.GetAttributeData is built from its other declaration in this class
         /// <summary>
         /// Wraps the returned pointer in a new ConceptStandardPartRecord, whose FreeResource later
         /// passes that same pointer to the record's dispose entry point, so each returned record
@@ -67,11 +74,15 @@ namespace NXOpen.Tooling
             }
             return record;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.JA_CONCEPT_POSITION_BUILDER_SetAttributeData is built from its other declaration in this class
         [DllImport("libmwdes", 
         EntryPoint = "XJA_CONCEPT_POSITION_BUILDER_SetAttributeData", CharSet = CharSet.Ansi,
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONCEPT_POSITION_BUILDER_SetAttributeData(IntPtr builder, IntPtr conceptRecord);
+#endif
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.SetAttributeData is built from its other declaration in this class
         /// <summary>
         /// Passes the record's Handle to the builder, or IntPtr.Zero when conceptRecord is null; a
         /// non-zero code raises before the method returns.
@@ -86,11 +97,15 @@ namespace NXOpen.Tooling
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.JA_CONCEPT_POSITION_BUILDER_GetSelectedPoints is built from its other declaration in this class
         [DllImport("libmwdes", 
         EntryPoint = "XJA_CONCEPT_POSITION_BUILDER_GetSelectedPoints", CharSet = CharSet.Ansi,
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONCEPT_POSITION_BUILDER_GetSelectedPoints(IntPtr builder, out int numPoints, out IntPtr selectedPoints);
+#endif
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.GetSelectedPoints is built from its other declaration in this class
         /// <summary>
         /// Returns the selection through an out array: the native call yields a count and a
         /// pointer, and JAM.ToObjectArray turns them into a Point array of numPoints entries. The
@@ -109,11 +124,15 @@ namespace NXOpen.Tooling
             }
             selectedPoints = (Point[]) JAM.ToObjectArray(typeof(Point), numPoints, ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.JA_CONCEPT_POSITION_BUILDER_AddToSelectedPoints is built from its other declaration in this class
         [DllImport("libmwdes", 
         EntryPoint = "XJA_CONCEPT_POSITION_BUILDER_AddToSelectedPoints", CharSet = CharSet.Ansi,
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONCEPT_POSITION_BUILDER_AddToSelectedPoints(IntPtr builder, Tag point);
+#endif
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.AddToSelectedPoints is built from its other declaration in this class
         /// <summary>
         /// Appends one point to the selection that GetSelectedPoints reads back; a null point is
         /// sent as tag 0 rather than rejected, so this method itself does no check for null or
@@ -129,11 +148,15 @@ namespace NXOpen.Tooling
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.JA_CONCEPT_POSITION_BUILDER_InsertSymbol is built from its other declaration in this class
         [DllImport("libmwdes", 
         EntryPoint = "XJA_CONCEPT_POSITION_BUILDER_InsertSymbol", CharSet = CharSet.Ansi,
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONCEPT_POSITION_BUILDER_InsertSymbol(IntPtr builder, Tag attachPoint);
+#endif
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.InsertSymbol is built from its other declaration in this class
         /// <summary>
         /// Places a symbol at attachPoint through the native builder; as with the other point
         /// inputs, null becomes tag 0.
@@ -148,11 +171,15 @@ namespace NXOpen.Tooling
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.JA_CONCEPT_POSITION_BUILDER_AddLinkFeature is built from its other declaration in this class
         [DllImport("libmwdes", 
         EntryPoint = "XJA_CONCEPT_POSITION_BUILDER_AddLinkFeature", CharSet = CharSet.Ansi,
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONCEPT_POSITION_BUILDER_AddLinkFeature(IntPtr builder, Tag sketch, out int numPoints, out IntPtr createdPoints);
+#endif
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.AddLinkFeature is built from its other declaration in this class
         /// <summary>
         /// Passes the sketch's tag, or tag 0 for null, and returns the points the native call
         /// reports, built from the count and pointer in the same way as GetSelectedPoints.
@@ -170,11 +197,15 @@ namespace NXOpen.Tooling
             }
             return (Point[]) JAM.ToObjectArray(typeof(Point), numPoints, ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.JA_CONCEPT_POSITION_BUILDER_Clear is built from its other declaration in this class
         [DllImport("libmwdes", 
         EntryPoint = "XJA_CONCEPT_POSITION_BUILDER_Clear", CharSet = CharSet.Ansi,
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONCEPT_POSITION_BUILDER_Clear(IntPtr builder);
+#endif
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.Clear is built from its other declaration in this class
         /// <summary>
         /// Forwards to the native clear entry point with only the builder handle and uses the same
         /// three-name StartCall as the other editing members.
@@ -189,7 +220,9 @@ namespace NXOpen.Tooling
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.LocatedPoint is built from its other declaration in this class
         /// <summary>
         /// The getter resolves the native tag through NXObjectManager.Get and casts it to Point;
         /// the setter sends a null value as tag 0. Unlike the other editing members, the setter
@@ -221,7 +254,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.PartPosition is built from its other declaration in this class
         public Section PartPosition
         {
             get
@@ -240,18 +275,25 @@ namespace NXOpen.Tooling
                 return (Section) NXObjectManager.Get(JAM.Lookup(section0));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.JA_CONCEPT_POSITION_BUILDER_get_LocatedPoint is built from its other declaration in this class
         [DllImport("libmwdes", 
         EntryPoint = "XJA_CONCEPT_POSITION_BUILDER_get_LocatedPoint", CharSet = CharSet.Ansi,
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONCEPT_POSITION_BUILDER_get_LocatedPoint(IntPtr builder, out Tag locatedPoint);
+#endif
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.JA_CONCEPT_POSITION_BUILDER_set_LocatedPoint is built from its other declaration in this class
         [DllImport("libmwdes", 
         EntryPoint = "XJA_CONCEPT_POSITION_BUILDER_set_LocatedPoint", CharSet = CharSet.Ansi,
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONCEPT_POSITION_BUILDER_set_LocatedPoint(IntPtr builder, Tag locatedPoint);
+#endif
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.JA_CONCEPT_POSITION_BUILDER_get_PartPosition is built from its other declaration in this class
         [DllImport("libmwdes", 
         EntryPoint = "XJA_CONCEPT_POSITION_BUILDER_get_PartPosition", CharSet = CharSet.Ansi,
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONCEPT_POSITION_BUILDER_get_PartPosition(IntPtr builder, out IntPtr section0);
+#endif
     }
 }

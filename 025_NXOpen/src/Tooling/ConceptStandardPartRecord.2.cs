@@ -19,7 +19,7 @@ namespace NXOpen.Tooling
     /// <exception cref="NXOpen.NXException"> 
     ///An NXOpen.NXException object is thrown if an error occurs during execution. Use one of the NXException methods (<see cref="NXOpen.NXException.GetErrorString()">GetErrorString()</see>, <see cref="NXOpen.NXException.GetGroupName()">GetGroupName()</see>, <see cref="NXOpen.NXException.GetNameSpace()">GetNameSpace()</see>, <see cref="NXOpen.NXException.GetProductName()">GetProductName()</see>) to obtain the error information. 
     /// </exception>
-    public  class ConceptStandardPartRecord : NXOpen.TransientObject
+    public  partial class ConceptStandardPartRecord : NXOpen.TransientObject
     {
         #region Internals
 

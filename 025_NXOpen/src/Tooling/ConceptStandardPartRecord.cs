@@ -12,13 +12,16 @@ namespace NXOpen.Tooling
     using System.Runtime.InteropServices;
     using System.Security;
 
-    public class ConceptStandardPartRecord : TransientObject
+    public partial class ConceptStandardPartRecord : TransientObject
     {
+#if NXOPEN_REPEAT // repeat: ConceptStandardPartRecord.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConceptStandardPartRecord.ConceptStandardPartRecord is built from its other declaration in this class
         /// <summary>
         /// Stores the pointer as the record's Handle, which every later call passes back to native
         /// code.
@@ -26,11 +29,15 @@ namespace NXOpen.Tooling
         protected internal ConceptStandardPartRecord(IntPtr ptr) : base(ptr)
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConceptStandardPartRecord.JA_TOOLING_CONCEPT_STANDARDPART_RECORD_dispose is built from its other declaration in this class
         [DllImport("libmwdes", 
         EntryPoint = "XJA_TOOLING_CONCEPT_STANDARDPART_RECORD_dispose", CharSet = CharSet.Ansi,
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_TOOLING_CONCEPT_STANDARDPART_RECORD_dispose(IntPtr conceptSTDRecord);
+#endif
+#if NXOPEN_REPEAT // repeat: ConceptStandardPartRecord.FreeResource is built from its other declaration in this class
         /// <summary>
         /// Releases the record through the dispose entry point. Unlike the other members, it calls
         /// JAM.StartCall without SetLicenseContext, and a non-zero code raises NXException.
@@ -44,11 +51,15 @@ namespace NXOpen.Tooling
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConceptStandardPartRecord.JA_TOOLING_CONCEPT_STANDARDPART_RECORD_UpdateValues is built from its other declaration in this class
         [DllImport("libmwdes", 
         EntryPoint = "XJA_TOOLING_CONCEPT_STANDARDPART_RECORD_UpdateValues", CharSet = CharSet.Ansi,
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_TOOLING_CONCEPT_STANDARDPART_RECORD_UpdateValues(IntPtr conceptSTDRecord, Tag entity);
+#endif
+#if NXOPEN_REPEAT // repeat: ConceptStandardPartRecord.UpdateValues is built from its other declaration in this class
         /// <summary>
         /// Sends the record handle with the entity's tag, or tag 0 for a null entity, to the native
         /// update call.
@@ -63,6 +74,7 @@ namespace NXOpen.Tooling
                 throw NXException.Create(error);
             }
         }
+#endif
 
         [DllImport("libmwdes", 
         EntryPoint = "XJA_TOOLING_CONCEPT_STANDARDPART_RECORD_AddConceptObject", CharSet = CharSet.Ansi,

@@ -10,7 +10,7 @@ namespace NXOpen.Tooling
     /// <summary>
     /// Represents a copy solid builder
     /// </summary>
-    public class CopySolidBuilder : Builder
+    public partial class CopySolidBuilder : Builder
     {
         /// <summary>
         /// Every native entry point returns an int status where zero means success, and each

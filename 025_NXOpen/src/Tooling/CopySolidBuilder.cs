@@ -14,7 +14,7 @@ namespace NXOpen.Tooling
     /// Every member depends on the inherited Tag, and no member here sets or changes it, so all the
     /// builder's settings live in the native object behind that Tag.
     /// </summary>
-    public class CopySolidBuilder : Builder
+    public partial class CopySolidBuilder : Builder
     {
         /// <summary>
         /// Each import binds by its EntryPoint string, not by the C# method name, so the private
@@ -52,8 +52,10 @@ namespace NXOpen.Tooling
         private static extern int JA_COPY_SOLID_BUILDER_get_Associative(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool associative);
         [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint="XJA_COPY_SOLID_BUILDER_set_Associative", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_COPY_SOLID_BUILDER_set_Associative(System.IntPtr builder, bool associative);
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.JA_COPY_SOLID_BUILDER_get_CloneObject is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint="XJA_COPY_SOLID_BUILDER_get_CloneObject", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_COPY_SOLID_BUILDER_get_CloneObject(System.IntPtr builder, out System.IntPtr cloneObject);
+#endif
         /// <summary>
         /// The destination type comes back as a raw int stored straight into the enum, so the
         /// numbers in CopyDestinationType must line up with the native values.
@@ -68,10 +70,14 @@ namespace NXOpen.Tooling
         private static extern int JA_COPY_SOLID_BUILDER_get_FixAtCurrentTimestamp(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool fixAtCurrentTimestamp);
         [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint="XJA_COPY_SOLID_BUILDER_set_FixAtCurrentTimestamp", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_COPY_SOLID_BUILDER_set_FixAtCurrentTimestamp(System.IntPtr builder, bool fixAtCurrentTimestamp);
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.JA_COPY_SOLID_BUILDER_get_MultipleComponents is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint="XJA_COPY_SOLID_BUILDER_get_MultipleComponents", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_COPY_SOLID_BUILDER_get_MultipleComponents(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool multipleComponents);
+#endif
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.JA_COPY_SOLID_BUILDER_set_MultipleComponents is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint="XJA_COPY_SOLID_BUILDER_set_MultipleComponents", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_COPY_SOLID_BUILDER_set_MultipleComponents(System.IntPtr builder, bool multipleComponents);
+#endif
         /// <summary>
         /// The layer is a plain 32-bit int in both directions, with no conversion on the way.
         /// </summary>
@@ -83,10 +89,14 @@ namespace NXOpen.Tooling
         private static extern int JA_COPY_SOLID_BUILDER_get_OriginalBodyOperation(System.IntPtr builder, out NXOpen.Tooling.CopySolidBuilder.OriginalOperationOption originalBodyOperation);
         [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint="XJA_COPY_SOLID_BUILDER_set_OriginalBodyOperation", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_COPY_SOLID_BUILDER_set_OriginalBodyOperation(System.IntPtr builder, NXOpen.Tooling.CopySolidBuilder.OriginalOperationOption originalBodyOperation);
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.JA_COPY_SOLID_BUILDER_get_SelectBodies is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint="XJA_COPY_SOLID_BUILDER_get_SelectBodies", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_COPY_SOLID_BUILDER_get_SelectBodies(System.IntPtr builder, out System.IntPtr selectBodies);
+#endif
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.JA_COPY_SOLID_BUILDER_get_SelectParentPartOcc is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint="XJA_COPY_SOLID_BUILDER_get_SelectParentPartOcc", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_COPY_SOLID_BUILDER_get_SelectParentPartOcc(System.IntPtr builder, out System.IntPtr selectParentPartOcc);
+#endif
         /// <summary>
         /// The template name travels as a pointer in both directions; the wrappers use the text
         /// converters, not the locale ones, for this pair.
@@ -95,10 +105,15 @@ namespace NXOpen.Tooling
         private static extern int JA_COPY_SOLID_BUILDER_get_TemplateNameListValue(System.IntPtr builder, out System.IntPtr templateName);
         [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint="XJA_COPY_SOLID_BUILDER_set_TemplateNameListValue", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_COPY_SOLID_BUILDER_set_TemplateNameListValue(System.IntPtr builder, System.IntPtr templateName);
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.JA_COPY_SOLID_BUILDER_get_WizardType is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint="XJA_COPY_SOLID_BUILDER_get_WizardType", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_COPY_SOLID_BUILDER_get_WizardType(System.IntPtr builder, out NXOpen.Tooling.ToolingApplication wizardType);
+#endif
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.JA_COPY_SOLID_BUILDER_set_WizardType is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint="XJA_COPY_SOLID_BUILDER_set_WizardType", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_COPY_SOLID_BUILDER_set_WizardType(System.IntPtr builder, NXOpen.Tooling.ToolingApplication wizardType);
+#endif
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.CopySolidBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates an empty wrapper; nothing is connected until the base class gives it a Tag, and
         /// every member needs that Tag.
@@ -106,7 +121,9 @@ namespace NXOpen.Tooling
         protected internal CopySolidBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Adds no setup of its own, because this class keeps no fields to prepare, and hands
         /// everything to Builder.initialize.
@@ -115,6 +132,7 @@ namespace NXOpen.Tooling
         {
             base.initialize();
         }
+#endif
     
         /// <summary>
         /// Asks the native builder for a parent name and returns it as a managed string.
@@ -266,6 +284,7 @@ namespace NXOpen.Tooling
             }
         }
 
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.CloneObject is built from its other declaration in this class
         /// <summary>
         /// Read-only handle to the builder's clone object, or null when the native side has none.
         /// </summary>
@@ -299,6 +318,7 @@ namespace NXOpen.Tooling
                 return __return_value;
             }
         }
+#endif
 
         /// <summary>
         /// Chooses where copies go; the value is stored and read only through the native builder.
@@ -393,6 +413,7 @@ namespace NXOpen.Tooling
             }
         }
 
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.MultipleComponents is built from its other declaration in this class
         /// <summary>
         /// Flag stored on the native builder, read and written with the same pattern as
         /// Associative.
@@ -426,6 +447,7 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
         /// <summary>
         /// Layer number for the original bodies, kept as a plain int on the native builder.
@@ -496,6 +518,7 @@ namespace NXOpen.Tooling
             }
         }
 
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.SelectBodies is built from its other declaration in this class
         /// <summary>
         /// Read-only list of bodies chosen for copying; callers work through the returned
         /// SelectBodyList rather than replacing it.
@@ -518,7 +541,9 @@ namespace NXOpen.Tooling
                 return __return_value;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.SelectParentPartOcc is built from its other declaration in this class
         /// <summary>
         /// Read-only parent component selection, obtained the same way as DestinationComponent but
         /// through its own native getter.
@@ -539,6 +564,7 @@ namespace NXOpen.Tooling
                 return __return_value;
             }
         }
+#endif
 
         /// <summary>
         /// Template name stored on the native builder, converted with the text helpers in both
@@ -579,6 +605,7 @@ namespace NXOpen.Tooling
             }
         }
 
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.WizardType is built from its other declaration in this class
         /// <summary>
         /// Unlike most properties here, both the getter and the setter pass the two context strings
         /// to StartCall.
@@ -612,6 +639,7 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
         /// <summary>
         /// The explicit numbers are what crosses to native, so they must not be renumbered or

@@ -424,7 +424,7 @@ namespace NXOpen.Tooling
         /// This is read-only. The returned collector belongs to the builder, so fill it in place
         /// instead of replacing it.
         /// </summary>
-        public NXOpen.Tooling.ScCollector AdditionalBendFaces
+        public NXOpen.ScCollector AdditionalBendFaces
         {
             get 
             {
@@ -441,7 +441,7 @@ namespace NXOpen.Tooling
 
                 // The native pointer is resolved to a tag and then to the managed wrapper for that
                 // object.
-                return (NXOpen.Tooling.ScCollector) NXObjectManager.Get( JAM.Lookup( additionalBendFaces_tmp ));
+                return (NXOpen.ScCollector) NXObjectManager.Get( JAM.Lookup( additionalBendFaces_tmp ));
             }
         }
         

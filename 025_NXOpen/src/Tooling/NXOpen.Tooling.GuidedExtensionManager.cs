@@ -9,7 +9,6 @@ using NXOpen.BlockStyler;
 using NXOpen.Drawings;
 using NXOpen.GeometricUtilities;
 using NXOpen.Layout2d;
-using NXOpen.PMI;
 using NXOpen.Report;
 using NXOpen.Routing;
 using NXOpen.Preferences;

@@ -8,7 +8,6 @@ using NXOpen.Annotations;
 using NXOpen.BlockStyler;
 using NXOpen.GeometricUtilities;
 using NXOpen.Layout2d;
-using NXOpen.PMI;
 using NXOpen.Report;
 using NXOpen.Routing;
 using NXOpen.Preferences;

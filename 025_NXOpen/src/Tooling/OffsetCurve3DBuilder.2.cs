@@ -7,7 +7,7 @@ namespace NXOpen.Tooling {
     /// To achieve the same thing use NXOpen.Features.Offset3DCurveBuilder
     /// </summary>
     [Obsolete("Deprecated in NX10.0.0.   Please use NXOpen.Features.Offset3DCurveBuilder instead ")]
-    public class OffsetCurve3DBuilder : Builder {
+    public partial class OffsetCurve3DBuilder : Builder {
 		/// <summary>
 		/// Not built directly by callers; instances are wrapped around native builder tags.
 		/// </summary>

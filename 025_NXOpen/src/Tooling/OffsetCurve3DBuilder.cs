@@ -15,9 +15,12 @@ namespace NXOpen.Tooling
     ///   <para> To create a new instance of this class, use @link NXOpen.Tooling.ToolingManager.CreateOffsetCurve3DBuilder   @endlink   </para>
     ///   <para> For information about the usage of "Offset Curve - 3D Builder", please refer to  @link NXOpen.Tooling.ToolingManager.CreateOffsetCurve3DBuilder    @endlink  .</para>
     /// </summary>
+#if NXOPEN_REPEAT // repeat: the attribute stands on the other declaration of this class
     [Obsolete("Deprecated in NX10.0.0.   Please use NXOpen.Features.Offset3DCurveBuilder instead ")]
-    public class OffsetCurve3DBuilder : NXOpen.Builder
+#endif
+    public partial class OffsetCurve3DBuilder : NXOpen.Builder
     {
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.JA_OFFSET_CURVE3D_BUILDER_GetAllReverseDirectionFlags is built from its other declaration in this class
         /// <summary>
         /// Unlike the collection's imports, every builder function here takes the IntPtr that
         /// JAM.Lookup returns for the builder, not its Tag.
@@ -25,50 +28,76 @@ namespace NXOpen.Tooling
         [DllImport ("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_GetAllReverseDirectionFlags", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_OFFSET_CURVE3D_BUILDER_GetAllReverseDirectionFlags(IntPtr builder, out int numReverseFlags, out IntPtr allReverseDirectionFlags);
+#endif
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.JA_OFFSET_CURVE3D_BUILDER_SetAllReverseDirectionFlags is built from its other declaration in this class
         [DllImport ("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_SetAllReverseDirectionFlags", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_OFFSET_CURVE3D_BUILDER_SetAllReverseDirectionFlags(IntPtr builder, int numReverseFlags, byte[] allReverseDirectionFlags);
+#endif
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.JA_OFFSET_CURVE3D_BUILDER_get_DistanceTolerance is built from its other declaration in this class
         [DllImport ("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_get_DistanceTolerance", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_OFFSET_CURVE3D_BUILDER_get_DistanceTolerance(IntPtr builder, out double distanceTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.JA_OFFSET_CURVE3D_BUILDER_set_DistanceTolerance is built from its other declaration in this class
         [DllImport ("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_set_DistanceTolerance", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_OFFSET_CURVE3D_BUILDER_set_DistanceTolerance(IntPtr builder, double distanceTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.JA_OFFSET_CURVE3D_BUILDER_get_OffsetCurves is built from its other declaration in this class
         [DllImport ("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_get_OffsetCurves", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_OFFSET_CURVE3D_BUILDER_get_OffsetCurves(IntPtr builder, out IntPtr offsetCurves);
+#endif
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.JA_OFFSET_CURVE3D_BUILDER_get_OffsetDistance is built from its other declaration in this class
         [DllImport ("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_get_OffsetDistance", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_OFFSET_CURVE3D_BUILDER_get_OffsetDistance(IntPtr builder, out double offsetDistance);
+#endif
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.JA_OFFSET_CURVE3D_BUILDER_set_OffsetDistance is built from its other declaration in this class
         [DllImport ("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_set_OffsetDistance", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_OFFSET_CURVE3D_BUILDER_set_OffsetDistance(IntPtr builder, double offsetDistance);
+#endif
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.JA_OFFSET_CURVE3D_BUILDER_get_OffsetViewDirection is built from its other declaration in this class
         [DllImport ("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_get_OffsetViewDirection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_OFFSET_CURVE3D_BUILDER_get_OffsetViewDirection(IntPtr builder, out Tag offsetViewDirection);
+#endif
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.JA_OFFSET_CURVE3D_BUILDER_set_OffsetViewDirection is built from its other declaration in this class
         [DllImport ("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_set_OffsetViewDirection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_OFFSET_CURVE3D_BUILDER_set_OffsetViewDirection(IntPtr builder, Tag  offsetViewDirection);
+#endif
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.JA_OFFSET_CURVE3D_BUILDER_get_ReverseDirection is built from its other declaration in this class
         /// <summary>
         /// The out flag is read as a single byte because of the U1 marshalling attribute.
         /// </summary>
         [DllImport ("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_get_ReverseDirection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_OFFSET_CURVE3D_BUILDER_get_ReverseDirection(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool reverseDirection);
+#endif
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.JA_OFFSET_CURVE3D_BUILDER_set_ReverseDirection is built from its other declaration in this class
         [DllImport ("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_set_ReverseDirection", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_OFFSET_CURVE3D_BUILDER_set_ReverseDirection(IntPtr builder, bool reverseDirection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.OffsetCurve3DBuilder is built from its other declaration in this class
         /// <summary>
         /// Because the constructor is protected internal, code outside the assembly cannot
         /// construct the class directly; the body is empty, and initialize only forwards to
         /// Builder.
         /// </summary>
         protected internal OffsetCurve3DBuilder() { }
+#endif
         
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.initialize is built from its other declaration in this class
         internal void initialize() { base.initialize(); }
+#endif
         #region Members
 
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.GetAllReverseDirectionFlags is built from its other declaration in this class
         /// <summary>
         /// Returns a set of flags indicating whether each offset curve should be created in the reverse direction.
         ///
@@ -94,7 +123,9 @@ namespace NXOpen.Tooling
             allReverseDirectionFlags = NXOpen.Utilities.JAM.ToBoolArray(numReverseFlags, allReverseDirectionFlagsNative);
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.SetAllReverseDirectionFlags is built from its other declaration in this class
         /// <summary>
         /// Sets a reverse direction flag for each offset curve to be created.
         ///
@@ -114,7 +145,9 @@ namespace NXOpen.Tooling
             }
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.DistanceTolerance is built from its other declaration in this class
         /// <summary>
         /// Distance tolerance
         /// </summary>
@@ -153,6 +186,8 @@ namespace NXOpen.Tooling
 
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.OffsetCurves is built from its other declaration in this class
         /// <summary>
         /// Output curve
         /// </summary>
@@ -176,6 +211,8 @@ namespace NXOpen.Tooling
             return (Section)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(offsetCurves));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.OffsetDistance is built from its other declaration in this class
         /// <summary>
         /// Offset distance
         /// </summary>
@@ -211,6 +248,8 @@ namespace NXOpen.Tooling
 
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.OffsetViewDirection is built from its other declaration in this class
         /// <summary>
         /// Offset vector
         /// </summary>
@@ -248,6 +287,8 @@ namespace NXOpen.Tooling
 
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.ReverseDirection is built from its other declaration in this class
         /// <summary>
         /// Reverse direction
         /// </summary>
@@ -286,6 +327,7 @@ namespace NXOpen.Tooling
 
             }
         }
+#endif
         #endregion
     }
 }

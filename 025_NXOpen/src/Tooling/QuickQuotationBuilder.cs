@@ -1,6 +1,6 @@
 namespace NXOpen.Tooling
 {
-    public class QuickQuotationBuilder : NXOpen.Utilities.Builder
+    public class QuickQuotationBuilder : NXOpen.Builder
     {
         /// <summary>
         /// Every native entry point below follows the same contract: it returns 0 on success and a

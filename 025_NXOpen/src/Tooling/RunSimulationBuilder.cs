@@ -130,7 +130,7 @@ namespace NXOpen.Tooling
         /// Defers entirely to Builder.initialize; this class adds no setup of its own, so any
         /// initialisation order comes from the base.
         /// </summary>
-        internal override void initialize()
+        internal new void initialize()
         {
             base.initialize();
         }

@@ -17,7 +17,6 @@ using NXOpen.Assemblies;
 using NXOpen.BlockStyler;
 using NXOpen.CAE;
 using NXOpen.CAM;
-using NXOpen.CAPP;
 using NXOpen.Features;
 using NXOpen.Fields;
 using NXOpen.GeometricUtilities;
@@ -25,18 +24,14 @@ using NXOpen.Layout2d;
 using NXOpen.MenuBar;
 using NXOpen.Mechatronics;
 using NXOpen.Motion;
-using NXOpen.NXOpenUI;
 using NXOpen.Preferences;
 using NXOpen.Positioning;
 using NXOpen.Routing;
-using NXOpen.Scenario3d;
-using NXOpen.Simulation;
 using NXOpen.Tooling;
 using NXOpen.UF;
 using NXOpen.Utilities;
-using NXOpen.Validation;
+using static NXOpen.Validation;
 using NXOpen.VectorArithmetic;
-using NXOpen.VisualizationTools;
 namespace NXOpen.Tooling
 {
 	/// <summary>

@@ -16,7 +16,7 @@ using System;
     ///  <br/>  <br/> <br> License requirements : solid_modeling "Modeling"</br>
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
     [System.Reflection.DefaultMemberAttribute("Item")]
-    public class ScrapDesignCollection : TaggedObjectCollection
+    public partial class ScrapDesignCollection : TaggedObjectCollection
     {
         #region  Methods for iterator access
         /// <summary>

@@ -75,7 +75,7 @@ namespace NXOpen.Tooling
         
         [DllImport ("libpart", EntryPoint = "X7JA_OBJECT_LIST_erase", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
-        private extern static int JA_OBJECT_LIST_erase( System.IntPtr objectList , int index, NXOpen.Utilities.ObjectList.DeleteOption deleteOption );
+        private extern static int JA_OBJECT_LIST_erase( System.IntPtr objectList , int index, NXOpen.ObjectList.DeleteOption deleteOption );
         
         [DllImport ("libpart", EntryPoint = "X8JA_OBJECT_LIST_erase", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
@@ -83,7 +83,7 @@ namespace NXOpen.Tooling
         
         [DllImport ("libpart", EntryPoint = "X9JA_OBJECT_LIST_erase", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
-        private extern static int JA_OBJECT_LIST_erase( System.IntPtr objectList , Tag obj, NXOpen.Utilities.ObjectList.DeleteOption deleteOption );
+        private extern static int JA_OBJECT_LIST_erase( System.IntPtr objectList , Tag obj, NXOpen.ObjectList.DeleteOption deleteOption );
         
         /// <summary>
         /// Clear comes in two forms, with and without a DeleteOption, mirroring the erase pair.
@@ -94,7 +94,7 @@ namespace NXOpen.Tooling
         
         [DllImport ("libpart", EntryPoint = "X11JA_OBJECT_LIST_clear", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
-        private extern static int JA_OBJECT_LIST_clear( System.IntPtr objectList , NXOpen.Utilities.ObjectList.DeleteOption deleteOption );
+        private extern static int JA_OBJECT_LIST_clear( System.IntPtr objectList , NXOpen.ObjectList.DeleteOption deleteOption );
         
         /// <summary>
         /// Returns a count and a native pointer to the tags; GetContents turns this pair into a
@@ -304,7 +304,7 @@ namespace NXOpen.Tooling
         /// <param name="deleteOption">
         /// Delete the object or not
         /// </param>
-        public void Erase(int index, NXOpen.Utilities.ObjectList.DeleteOption deleteOption)
+        public void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -347,7 +347,7 @@ namespace NXOpen.Tooling
         /// <param name="deleteOption">
         /// Delete the object or not
         /// </param>
-        public void Erase(NXOpen.Tooling.SelectReuseLibraryListItemBuilder obj, NXOpen.Utilities.ObjectList.DeleteOption deleteOption)
+        public void Erase(NXOpen.Tooling.SelectReuseLibraryListItemBuilder obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -384,7 +384,7 @@ namespace NXOpen.Tooling
         /// <param name="deleteOption">
         /// Delete the object
         /// </param>
-        public void Clear(NXOpen.Utilities.ObjectList.DeleteOption deleteOption)
+        public void Clear(NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();

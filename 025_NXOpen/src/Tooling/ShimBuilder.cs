@@ -20,7 +20,7 @@ namespace NXOpen.Tooling
     ///  <remarks>  
     ///  This item type is unreleased.
     ///  </remarks>
-    public class ShimBuilder : NXOpen.Tooling.Builder
+    public class ShimBuilder : NXOpen.Builder
     {
         ///  <summary>
         ///   Parent node option of shim operation.

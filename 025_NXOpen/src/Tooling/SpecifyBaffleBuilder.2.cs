@@ -10,7 +10,7 @@ namespace NXOpen.Tooling
     ///Represents the <see cref="Tooling.SpecifyBaffle">Tooling.SpecifyBaffle</see> builder
     ///</summary>
     /// <para>Created by: CreateBuilder</para> 
-    public class SpecifyBaffleBuilder : Builder
+    public partial class SpecifyBaffleBuilder : Builder
     {
 #region Public Functions
         /// <summary> 

@@ -15,10 +15,11 @@ namespace NXOpen.Tooling{
 /// Represents an <see cref="NXOpen.Tooling.ToolingManager.CreateSpecifyBaffleBuilder">Baffle Builder</see>
 ///</summary>
 ///<para> <b>Availability</b></para> <para> Use of this class is not supported in <b>NX Open for .Net</b> </para> <para> Environment Variables Required for Use: <b>UGII_MOLD_DESIGN_ROOT</b> </para>
-public class SpecifyBaffleBuilder : NXOpen.Builder
+public partial class SpecifyBaffleBuilder : NXOpen.Builder
 {
     #region Internal Methods
 
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.JA_SPECIFY_BAFFLE_BUILDER_GetChannelColor is built from its other declaration in this class
     /// <summary>
     /// Returns the color as three double components through out parameters; like every import here
     /// it returns an int status, and the wrappers turn any nonzero value into an exception.
@@ -26,11 +27,13 @@ public class SpecifyBaffleBuilder : NXOpen.Builder
     [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint = "X9JA_SPECIFY_BAFFLE_BUILDER_GetChannelColor", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     extern static int JA_SPECIFY_BAFFLE_BUILDER_GetChannelColor(IntPtr builder, out double redValue, out double greenValue, out double blueValue);
+#endif
 
     #endregion
 
     #region Internal Methods
 
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.JA_SPECIFY_BAFFLE_BUILDER_SetChannelColor is built from its other declaration in this class
     /// <summary>
     /// Takes the three components by value; nothing on the managed side checks their range before
     /// they reach the native library.
@@ -38,11 +41,13 @@ public class SpecifyBaffleBuilder : NXOpen.Builder
     [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint = "X10JA_SPECIFY_BAFFLE_BUILDER_SetChannelColor", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     extern static int JA_SPECIFY_BAFFLE_BUILDER_SetChannelColor(IntPtr builder, double redValue, double greenValue, double blueValue);
+#endif
 
     #endregion
 
     #region Internal Methods
 
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.JA_SPECIFY_BAFFLE_BUILDER_SetColorModified is built from its other declaration in this class
     /// <summary>
     /// The managed bool uses default P/Invoke marshaling, which passes it as a four-byte Win32
     /// BOOL.
@@ -50,11 +55,13 @@ public class SpecifyBaffleBuilder : NXOpen.Builder
     [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint = "XJA_SPECIFY_BAFFLE_BUILDER_SetColorModified", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     extern static int JA_SPECIFY_BAFFLE_BUILDER_SetColorModified(IntPtr builder, bool modified);
+#endif
 
     #endregion
 
     #region Internal Methods
 
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.JA_SPECIFY_BAFFLE_BUILDER_get_AttributeType is built from its other declaration in this class
     /// <summary>
     /// The enum is marshaled as its underlying int, so BodyAsChannel crosses as 0 and BodyAsBaffle
     /// as 1.
@@ -62,7 +69,9 @@ public class SpecifyBaffleBuilder : NXOpen.Builder
     [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint = "XJA_SPECIFY_BAFFLE_BUILDER_get_AttributeType", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     extern static int JA_SPECIFY_BAFFLE_BUILDER_get_AttributeType(IntPtr builder, out AttributeTypes attrType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.JA_SPECIFY_BAFFLE_BUILDER_set_AttributeType is built from its other declaration in this class
     /// <summary>
     /// Any int cast to AttributeTypes passes through unchecked; for example (AttributeTypes)5
     /// reaches the native side as 5.
@@ -70,11 +79,13 @@ public class SpecifyBaffleBuilder : NXOpen.Builder
     [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint = "XJA_SPECIFY_BAFFLE_BUILDER_set_AttributeType", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     extern static int JA_SPECIFY_BAFFLE_BUILDER_set_AttributeType(IntPtr builder, AttributeTypes attrType);
+#endif
 
     #endregion
 
     #region Internal Methods
 
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.JA_SPECIFY_BAFFLE_BUILDER_get_ChannelColor is built from its other declaration in this class
     /// <summary>
     /// Unlike the three-double pair above, this pair carries the color as one int handle, which the
     /// ChannelColor property wraps in an NXColor.
@@ -82,15 +93,19 @@ public class SpecifyBaffleBuilder : NXOpen.Builder
     [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint = "X7JA_SPECIFY_BAFFLE_BUILDER_get_ChannelColor", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     extern static int JA_SPECIFY_BAFFLE_BUILDER_get_ChannelColor(IntPtr builder, out int channelColor);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.JA_SPECIFY_BAFFLE_BUILDER_set_ChannelColor is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint = "X8JA_SPECIFY_BAFFLE_BUILDER_set_ChannelColor", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     extern static int JA_SPECIFY_BAFFLE_BUILDER_set_ChannelColor(IntPtr builder, int channelColor);
+#endif
 
     #endregion
 
     #region Internal Methods
 
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.JA_SPECIFY_BAFFLE_BUILDER_get_ChannelType is built from its other declaration in this class
     /// <summary>
     /// The channel type travels as a pointer to native text rather than a managed string, so the
     /// getter must convert it and the setter must allocate and free it.
@@ -98,49 +113,63 @@ public class SpecifyBaffleBuilder : NXOpen.Builder
     [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint = "XJA_SPECIFY_BAFFLE_BUILDER_get_ChannelType", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     extern static int JA_SPECIFY_BAFFLE_BUILDER_get_ChannelType(IntPtr builder, out IntPtr channelType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.JA_SPECIFY_BAFFLE_BUILDER_set_ChannelType is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint = "XJA_SPECIFY_BAFFLE_BUILDER_set_ChannelType", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     extern static int JA_SPECIFY_BAFFLE_BUILDER_set_ChannelType(IntPtr builder, IntPtr channelType);
+#endif
 
     #endregion
 
     #region Internal Methods
 
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.JA_SPECIFY_BAFFLE_BUILDER_get_Channels is built from its other declaration in this class
     /// <summary>
     /// Read-only: selChannel receives a pointer that the Channels getter resolves with JAM.Lookup.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint = "XJA_SPECIFY_BAFFLE_BUILDER_get_Channels", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     extern static int JA_SPECIFY_BAFFLE_BUILDER_get_Channels(IntPtr builder, out IntPtr selChannel);
+#endif
 
     #endregion
 
     #region Internal Methods
 
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.JA_SPECIFY_BAFFLE_BUILDER_get_Layer is built from its other declaration in this class
     /// <summary>
     /// The layer is a plain int in both directions, with no range check on the managed side.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint = "XJA_SPECIFY_BAFFLE_BUILDER_get_Layer", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     extern static int JA_SPECIFY_BAFFLE_BUILDER_get_Layer(IntPtr builder, out int layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.JA_SPECIFY_BAFFLE_BUILDER_set_Layer is built from its other declaration in this class
     [System.Runtime.InteropServices.DllImport("libmwdes", EntryPoint = "XJA_SPECIFY_BAFFLE_BUILDER_set_Layer", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     extern static int JA_SPECIFY_BAFFLE_BUILDER_set_Layer(IntPtr builder, int layer);
+#endif
 
     #endregion
 
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.SpecifyBaffleBuilder is built from its other declaration in this class
     /// <summary>
     /// CreateBuilder in the collection gets builders through NXObjectManager.Get, not through this
     /// constructor, which does nothing and leaves setup to initialize.
     /// </summary>
     protected internal SpecifyBaffleBuilder() {}
+#endif
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.initialize is built from its other declaration in this class
     internal void initialize()
     {
         // Adds no setup of its own; all state lives in the base Builder.
         base.initialize();
     }
+#endif
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.AttributeTypes is built from its other declaration in this class
     ///<summary>
     /// Represents baffle attribute types
     ///</summary>
@@ -155,6 +184,8 @@ public class SpecifyBaffleBuilder : NXOpen.Builder
         ///</summary> 
         BodyAsBaffle,
     }
+#endif
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.GetChannelColor is built from its other declaration in this class
     ///<summary>
     /// Return the current color of the channel being
     /// created in the BAFFLES tool. 
@@ -182,6 +213,8 @@ public class SpecifyBaffleBuilder : NXOpen.Builder
             throw NXException.Create(__result);
         }
     }
+#endif
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.SetChannelColor is built from its other declaration in this class
     ///<summary>
     /// This function sets the current color of the channel being
     /// created in the BAFFLES Tools. It is recommended to have a valid
@@ -205,7 +238,9 @@ public class SpecifyBaffleBuilder : NXOpen.Builder
             throw NXException.Create(__result);
         }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.SetColorModified is built from its other declaration in this class
     ///<summary>Sets the color modified flag after the channel color is set.</summary>
     ///<param name="modified">Modified flag</param>
     ///<returns>New channel color modified flag</returns>
@@ -222,6 +257,8 @@ public class SpecifyBaffleBuilder : NXOpen.Builder
             throw NXException.Create(__result);
         }
     }
+#endif
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.AttributeType is built from its other declaration in this class
     ///<summary>
     /// baffle type.
     ///</summary>
@@ -261,6 +298,8 @@ public class SpecifyBaffleBuilder : NXOpen.Builder
             }
         }
     }
+#endif
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.ChannelColor is built from its other declaration in this class
     ///<summary>
     /// channel color.
     ///</summary>
@@ -298,6 +337,8 @@ public class SpecifyBaffleBuilder : NXOpen.Builder
             }
         }
     }
+#endif
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.ChannelType is built from its other declaration in this class
     ///<summary>
     /// channel type.
     ///</summary>
@@ -340,6 +381,8 @@ public class SpecifyBaffleBuilder : NXOpen.Builder
             }
         }
     }
+#endif
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.Channels is built from its other declaration in this class
     ///<summary>
     /// channel bodies
     ///</summary>
@@ -347,7 +390,7 @@ public class SpecifyBaffleBuilder : NXOpen.Builder
     /// channel bodies
     ///</returns> 
     ///<para> <b>Availability</b></para> <para> Use of this property is not supported in <b>NX Open for .Net</b> </para> <para> Environment Variables Required for Use: <b>UGII_MOLD_DESIGN_ROOT</b> </para>
-    public  NXOpen.Tooling.SelectBodyList Channels 
+    public  NXOpen.SelectBodyList Channels 
     {
         get
         {
@@ -366,6 +409,8 @@ public class SpecifyBaffleBuilder : NXOpen.Builder
             return (NXOpen.Tooling.SelectBodyList)(object)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__result2), "NXOpen.SelectBodyList");
         }
     }
+#endif
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.Layer is built from its other declaration in this class
     ///<summary>
     /// layer
     ///</summary>
@@ -403,5 +448,6 @@ public class SpecifyBaffleBuilder : NXOpen.Builder
             }
         }
     }
+#endif
 }
 }

@@ -424,7 +424,7 @@ namespace NXOpen.Tooling
         /// <summary>
         /// This is a read-only property
         /// </summary>
-        public NXOpen.Tooling.ScCollector SelectEdge
+        public NXOpen.ScCollector SelectEdge
         {
             // Read-only: there is no setter, and each read resolves the collector again.
             get
@@ -436,7 +436,7 @@ namespace NXOpen.Tooling
                 if (retValue != 0) throw NXException.Create(retValue);
                 // The native pointer is first mapped back to a tag and then to its managed object;
                 // if that object is not an ScCollector, the cast throws InvalidCastException.
-                return (NXOpen.Tooling.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(selectEdge));
+                return (NXOpen.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(selectEdge));
             }
         }
 

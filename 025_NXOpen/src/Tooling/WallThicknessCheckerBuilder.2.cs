@@ -115,7 +115,7 @@ namespace NXOpen.Tooling
             // startPoint and directionVector go by ref, but they are this method's own value
             // copies, so anything the native side writes to them never reaches the caller. A null
             // color is sent as a zero handle instead of failing on color.Handle.
-            int err = NXOpen.Tooling.WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_create_thickness_graphic_objects(NXOpen.Utilities.JAM.Lookup(base.Tag), ref startPoint, ref directionVector, length, (color == null) ? (System.IntPtr)0 : color.Handle);
+            int err = NXOpen.Tooling.WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_create_thickness_graphic_objects(NXOpen.Utilities.JAM.Lookup(base.Tag), ref startPoint, ref directionVector, length, (color == null) ? 0 : color.Handle);
             if (err != 0) throw NXException.Create(err);
         }
         /// <exclude/>

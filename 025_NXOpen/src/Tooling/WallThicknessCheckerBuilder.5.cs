@@ -10,7 +10,7 @@ namespace NXOpen.Tooling
     /// point and turns a nonzero return code into an NXException, so the native side holds all
     /// state and all validation.
     /// </summary>
-    public class WallThicknessCheckerBuilder : Builder
+    public partial class WallThicknessCheckerBuilder : Builder
     {
         /// <summary>
         /// The Calculate, DeleteSavedResults and SaveResults entry points take the builder's Tag
@@ -335,18 +335,23 @@ namespace NXOpen.Tooling
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_UpdateMaximumThicknessToleranceAndMaximumSpacingOnSamplePointsSettingsValueChange(IntPtr builder, int samplePointsSettingsValue);
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_update_selected_faces_info", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_update_selected_faces_info(IntPtr builder);
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.WallThicknessCheckerBuilder is built from its other declaration in this class
         /// <summary>
         /// Not public: instances are created by the host's factory, which then calls initialize.
         /// </summary>
         protected internal WallThicknessCheckerBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.Calculate is built from its other declaration in this class
         /// <summary>
         /// Runs the analysis with the settings currently on the builder. The native call takes the
         /// Tag itself rather than a looked-up handle.
@@ -362,7 +367,9 @@ namespace NXOpen.Tooling
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.CreateThicknessGraphicObjects is built from its other declaration in this class
         /// <summary>
         /// A null colour is sent as handle 0 instead of throwing, so the choice of colour is left
         /// to the native side.
@@ -378,7 +385,9 @@ namespace NXOpen.Tooling
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.DeleteSavedResults is built from its other declaration in this class
         /// <summary>
         /// Takes the Tag directly, like Calculate and SaveResults, instead of a looked-up handle.
         /// </summary>
@@ -391,7 +400,9 @@ namespace NXOpen.Tooling
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.GetFacetsAndThicknessWithinRange is built from its other declaration in this class
         /// <summary>
         /// Copies the facets and sample points whose thickness the native side selects for the
         /// range lowerLimit to upperLimit. Facet arrays are sized by the facet count and point
@@ -437,7 +448,9 @@ namespace NXOpen.Tooling
             JAM.SMFree(vertexCoordsPtr);
             thicknesses = JAM.ToDoubleArray(pointCount, thicknessesPtr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.GetThicknessAtPointOnFace is built from its other declaration in this class
         /// <summary>
         /// The face found at the point comes back alongside the thickness.
         /// </summary>
@@ -455,7 +468,9 @@ namespace NXOpen.Tooling
             // method adds no handling of its own for it.
             faceTag = (Face) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.GetWallThicknessResultsData is built from its other declaration in this class
         /// <summary>
         /// Returns average, minimum and maximum thickness for a body or a face. A null argument is
         /// sent as tag 0, and what the native side reports for that is decided there.
@@ -469,7 +484,9 @@ namespace NXOpen.Tooling
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InitThicknessData is built from its other declaration in this class
         /// <summary>
         /// Passes changeBody through unchanged; the meaning of each value is decided natively.
         /// </summary>
@@ -482,7 +499,9 @@ namespace NXOpen.Tooling
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.KeepTransientMeshes is built from its other declaration in this class
         /// <summary>
         /// keepMeshes is an int flag sent as given.
         /// </summary>
@@ -495,7 +514,9 @@ namespace NXOpen.Tooling
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.RecordTransientMeshes is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments; everything it records comes from the builder's native state.
         /// </summary>
@@ -508,7 +529,9 @@ namespace NXOpen.Tooling
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.SaveResults is built from its other declaration in this class
         /// <summary>
         /// Takes the Tag directly, like Calculate.
         /// </summary>
@@ -521,7 +544,9 @@ namespace NXOpen.Tooling
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.SaveSelectedWTAnalysisResultsAO is built from its other declaration in this class
         /// <summary>
         /// A null object is sent as tag 0.
         /// </summary>
@@ -534,7 +559,9 @@ namespace NXOpen.Tooling
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.SaveThicknessUDO is built from its other declaration in this class
         /// <summary>
         /// Forwards the flag as given.
         /// </summary>
@@ -547,7 +574,9 @@ namespace NXOpen.Tooling
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.UpdateMaximumThicknessToleranceAndMaximumSpacingOnSamplePointsSettingsValueChange is built from its other declaration in this class
         /// <summary>
         /// A change to the sample-points setting goes through this call. Per its name, it lets the
         /// native side update the maximum thickness tolerance and maximum spacing, so read those
@@ -562,7 +591,9 @@ namespace NXOpen.Tooling
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.UpdateSelectedFacesInfo is built from its other declaration in this class
         /// <summary>
         /// Refreshes the native side's data for the current face selection. Call it after
         /// InspectionFaces changes if later results should reflect the new selection.
@@ -576,7 +607,9 @@ namespace NXOpen.Tooling
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.CalPageNormalVector is built from its other declaration in this class
         /// <summary>
         /// The getter wraps whatever tag comes back, so an unset direction reaches the cast as that
         /// tag's object.
@@ -606,7 +639,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.CalculationBody is built from its other declaration in this class
         /// <summary>
         /// Read-only: the selection object is owned by the builder and changed through its own API,
         /// not replaced here.
@@ -626,7 +661,9 @@ namespace NXOpen.Tooling
                 return (SelectBody) NXObjectManager.Get(JAM.Lookup(handle), "NXOpen.SelectBody");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.CalculationCalculateMethod is built from its other declaration in this class
         /// <summary>
         /// The enum crosses the boundary as its underlying int, so its member order must match the
         /// native values.
@@ -655,7 +692,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.CalculationMaximumSpacing is built from its other declaration in this class
         public double CalculationMaximumSpacing
         {
             get
@@ -680,7 +719,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.CalculationMaximumThicknessTolerance is built from its other declaration in this class
         public double CalculationMaximumThicknessTolerance
         {
             get
@@ -705,7 +746,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.CalculationProjectToFace is built from its other declaration in this class
         public bool CalculationProjectToFace
         {
             get
@@ -730,7 +773,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.CalculationSamplePointsIntervalScale is built from its other declaration in this class
         /// <summary>
         /// An int passed straight through; no range is checked on this side.
         /// </summary>
@@ -758,7 +803,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InApplyStatus is built from its other declaration in this class
         /// <summary>
         /// A plain int status owned by the native side; this layer gives it no meaning.
         /// </summary>
@@ -786,7 +833,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InspectDisplayVolumeFillers is built from its other declaration in this class
         public bool InspectDisplayVolumeFillers
         {
             get
@@ -811,7 +860,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InspectDisplayWithExcludeColor is built from its other declaration in this class
         public bool InspectDisplayWithExcludeColor
         {
             get
@@ -836,7 +887,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InspectExcludeColor is built from its other declaration in this class
         /// <summary>
         /// Colours cross the boundary as int handles. The getter turns the handle into an NXColor
         /// through the factory, and the setter sends 0 for null.
@@ -865,7 +918,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InspectExcludeDistance is built from its other declaration in this class
         public double InspectExcludeDistance
         {
             get
@@ -890,7 +945,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InspectExcludeSharpEdgeResultsDisplay is built from its other declaration in this class
         public bool InspectExcludeSharpEdgeResultsDisplay
         {
             get
@@ -915,7 +972,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InspectionChangeFacesColor is built from its other declaration in this class
         public bool InspectionChangeFacesColor
         {
             get
@@ -940,7 +999,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InspectionDisplayFringeColorPlot is built from its other declaration in this class
         public bool InspectionDisplayFringeColorPlot
         {
             get
@@ -965,7 +1026,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InspectionDisplayRayVectors is built from its other declaration in this class
         public bool InspectionDisplayRayVectors
         {
             get
@@ -990,7 +1053,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InspectionDynamicPointOnFace is built from its other declaration in this class
         /// <summary>
         /// Read-only selection object owned by the builder; it is resolved the same way as
         /// CalculationBody.
@@ -1009,7 +1074,9 @@ namespace NXOpen.Tooling
                 return (SelectFace) NXObjectManager.Get(JAM.Lookup(handle), "NXOpen.SelectFace");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InspectionFaces is built from its other declaration in this class
         /// <summary>
         /// The list object is owned by the builder; change its contents rather than replacing it.
         /// </summary>
@@ -1027,7 +1094,9 @@ namespace NXOpen.Tooling
                 return (SelectFaceList) NXObjectManager.Get(JAM.Lookup(handle), "NXOpen.SelectFaceList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InspectionIncludeAllFaces is built from its other declaration in this class
         public bool InspectionIncludeAllFaces
         {
             get
@@ -1052,7 +1121,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InspectionSelectedFacesColor is built from its other declaration in this class
         public NXColor InspectionSelectedFacesColor
         {
             get
@@ -1077,7 +1148,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InspectionThicknessFilterRangeHighLimit is built from its other declaration in this class
         /// <summary>
         /// The high and low filter limits are set independently, and this layer does not check that
         /// low is below high.
@@ -1106,7 +1179,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InspectionThicknessFilterRangeLowLimit is built from its other declaration in this class
         public double InspectionThicknessFilterRangeLowLimit
         {
             get
@@ -1131,7 +1206,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InspectionTranslucency is built from its other declaration in this class
         /// <summary>
         /// An int passed straight through; any bounds are enforced natively.
         /// </summary>
@@ -1159,7 +1236,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.InspectionUseThicknessRangeSelect is built from its other declaration in this class
         public bool InspectionUseThicknessRangeSelect
         {
             get
@@ -1184,7 +1263,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsColor01 is built from its other declaration in this class
         /// <summary>
         /// Colours 01 to 12 and the lower and upper limits 01 to 12 are separate properties with
         /// the same numbering, and each one maps to its own native entry point. A null colour is
@@ -1214,7 +1295,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsColor02 is built from its other declaration in this class
         public NXColor OptionsColor02
         {
             get
@@ -1239,7 +1322,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsColor03 is built from its other declaration in this class
         public NXColor OptionsColor03
         {
             get
@@ -1264,7 +1349,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsColor04 is built from its other declaration in this class
         public NXColor OptionsColor04
         {
             get
@@ -1289,7 +1376,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsColor05 is built from its other declaration in this class
         public NXColor OptionsColor05
         {
             get
@@ -1314,7 +1403,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsColor06 is built from its other declaration in this class
         public NXColor OptionsColor06
         {
             get
@@ -1339,7 +1430,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsColor07 is built from its other declaration in this class
         public NXColor OptionsColor07
         {
             get
@@ -1364,7 +1457,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsColor08 is built from its other declaration in this class
         public NXColor OptionsColor08
         {
             get
@@ -1389,7 +1484,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsColor09 is built from its other declaration in this class
         public NXColor OptionsColor09
         {
             get
@@ -1414,7 +1511,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsColor10 is built from its other declaration in this class
         public NXColor OptionsColor10
         {
             get
@@ -1439,7 +1538,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsColor11 is built from its other declaration in this class
         public NXColor OptionsColor11
         {
             get
@@ -1464,7 +1565,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsColor12 is built from its other declaration in this class
         public NXColor OptionsColor12
         {
             get
@@ -1489,7 +1592,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsCreateBall is built from its other declaration in this class
         public bool OptionsCreateBall
         {
             get
@@ -1514,7 +1619,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsCreateThicknessText is built from its other declaration in this class
         public bool OptionsCreateThicknessText
         {
             get
@@ -1539,7 +1646,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsDisplayDynamicBall is built from its other declaration in this class
         public bool OptionsDisplayDynamicBall
         {
             get
@@ -1564,7 +1673,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsDisplayMeshElements is built from its other declaration in this class
         public bool OptionsDisplayMeshElements
         {
             get
@@ -1589,7 +1700,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsDisplayOppositeMeshElements is built from its other declaration in this class
         public bool OptionsDisplayOppositeMeshElements
         {
             get
@@ -1614,7 +1727,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsDisplayThicknessVectors is built from its other declaration in this class
         public bool OptionsDisplayThicknessVectors
         {
             get
@@ -1639,7 +1754,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsDynamicSnapToVertex is built from its other declaration in this class
         public bool OptionsDynamicSnapToVertex
         {
             get
@@ -1664,7 +1781,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.OptionsLegendControl is built from its other declaration in this class
         /// <summary>
         /// The enum goes across as its int, so the order of Blend and Sharp must match the native
         /// values.
@@ -1693,6 +1812,7 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
         /// <summary>
         /// Each numbered limit is stored separately, and this layer checks no ordering between them

@@ -56,6 +56,7 @@ namespace NXOpen.Tooling
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_CleanupDataAndDisplay", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_CleanupDataAndDisplay(IntPtr builder);
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_Calculate is built from its other declaration in this class
         /// <summary>
         /// One of three declarations that take the builder as a Tag by value instead of the IntPtr
         /// handle; the other two are DeleteSavedResults and SaveResults. A caller must hold both
@@ -64,6 +65,8 @@ namespace NXOpen.Tooling
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_Calculate", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_Calculate(Tag builder);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_create_thickness_graphic_objects is built from its other declaration in this class
         /// <summary>
         /// startPoint and directionVector go by ref, so the native side receives pointers to the
         /// caller's structs rather than copies of their fields. length is a double and color a
@@ -71,6 +74,7 @@ namespace NXOpen.Tooling
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_create_thickness_graphic_objects", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_create_thickness_graphic_objects(IntPtr builder, ref Point3d startPoint, ref Vector3d directionVector, double length, int color);
+#endif
         /// <summary>
         /// Create and Free of the connected facet sets form a pair of handle-only calls over data
         /// held behind the handle. Only the shared name and argument link them, and nothing in
@@ -98,12 +102,14 @@ namespace NXOpen.Tooling
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_DeleteThicknessAnalysisResultsOfCurrentBodyFromPartFile", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_DeleteThicknessAnalysisResultsOfCurrentBodyFromPartFile(IntPtr builder);
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_DeleteSavedResults is built from its other declaration in this class
         /// <summary>
         /// Second of the three Tag-taking calls. Like SaveResults below, it reaches the builder
         /// through its Tag rather than the pointer handle and takes no other argument.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_DeleteSavedResults", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_DeleteSavedResults(Tag builder);
+#endif
         /// <summary>
         /// areaNodeID is a plain int that identifies one area node.
         /// GetOrCreateRangeAreasSetConvergentBodies takes the same kind of id, so both calls
@@ -124,6 +130,7 @@ namespace NXOpen.Tooling
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_FreeConnectedFacetsSets", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_FreeConnectedFacetsSets(IntPtr builder);
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_GetFacetsAndThicknessWithinRange is built from its other declaration in this class
         /// <summary>
         /// Returns two counted groups: nFacets belongs to facetIDs and facetFaceTags, and nPoints
         /// to vertexCoords and thicknesses. The four pointers are raw unmanaged addresses, not
@@ -133,6 +140,8 @@ namespace NXOpen.Tooling
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_GetFacetsAndThicknessWithinRange", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_GetFacetsAndThicknessWithinRange(IntPtr builder, double lowerLimit, double upperLimit, out int nFacets, out IntPtr facetIDs, out IntPtr facetFaceTags, out int nPoints, out IntPtr vertexCoords, out IntPtr thicknesses);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_CalPageNormalVector is built from its other declaration in this class
         /// <summary>
         /// Shows the getter and setter pattern used throughout. get_ writes the value to an out
         /// parameter, set_ takes it by value, and both return only the int. Here the value is a
@@ -140,12 +149,16 @@ namespace NXOpen.Tooling
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_CalPageNormalVector", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_CalPageNormalVector(IntPtr builder, out Tag calPageNormalVector);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_CalPageNormalVector is built from its other declaration in this class
         /// <summary>
         /// Setter half of the CalPageNormalVector pair. It takes the same Tag type that the getter
         /// above writes out, so a value read from one can be passed straight to the other.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_CalPageNormalVector", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_CalPageNormalVector(IntPtr builder, Tag calPageNormalVector);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationBody is built from its other declaration in this class
         /// <summary>
         /// The calculation body comes back as an IntPtr rather than a Tag, unlike
         /// CalPageNormalVector just above. The caller therefore gets a raw native pointer and no
@@ -153,6 +166,8 @@ namespace NXOpen.Tooling
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationBody", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationBody(IntPtr builder, out IntPtr calculationBody);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationCalculateMethod is built from its other declaration in this class
         /// <summary>
         /// The enum travels as its underlying integer type, with no conversion. .NET stores any
         /// native integer in an enum without checking it, so an out value that matches no
@@ -160,6 +175,8 @@ namespace NXOpen.Tooling
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationCalculateMethod", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationCalculateMethod(IntPtr builder, out CalculateMethod calculationCalculateMethod);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationMaximumSpacing is built from its other declaration in this class
         /// <summary>
         /// A plain double with no range enforced by the signature. Its name ties it, together with
         /// the tolerance below, to
@@ -168,12 +185,16 @@ namespace NXOpen.Tooling
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationMaximumSpacing", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationMaximumSpacing(IntPtr builder, out double calculationMaximumSpacing);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationMaximumThicknessTolerance is built from its other declaration in this class
         /// <summary>
         /// Read the same way as the spacing above: a double written to an out parameter, with no
         /// validation on the managed side.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationMaximumThicknessTolerance", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationMaximumThicknessTolerance(IntPtr builder, out double calculationMaximumThicknessTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationProjectToFace is built from its other declaration in this class
         /// <summary>
         /// [MarshalAs(UnmanagedType.U1)] makes the runtime read a single byte and turn zero into
         /// false and any other value into true. Every out bool getter in this class is declared the
@@ -181,106 +202,143 @@ namespace NXOpen.Tooling
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationProjectToFace", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationProjectToFace(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool calculationProjectToFace);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationSamplePointsIntervalScale is built from its other declaration in this class
         /// <summary>
         /// The sample-point scale is an int. It has the same int type as the parameter of the
         /// update call that names sample-point settings, and no range is stated here.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationSamplePointsIntervalScale", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_CalculationSamplePointsIntervalScale(IntPtr builder, out int calculationSamplePointsIntervalScale);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_InApplyStatus is built from its other declaration in this class
         /// <summary>
         /// The apply status is an int rather than a bool. The native value arrives unchanged and
         /// can hold more than two states.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_InApplyStatus", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_InApplyStatus(IntPtr builder, out int inApplyStatus);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectDisplayVolumeFillers is built from its other declaration in this class
         /// <summary>
         /// A one-byte bool getter like the others. Its setter passes a bool with default
         /// marshalling.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectDisplayVolumeFillers", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectDisplayVolumeFillers(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool inspectDisplayVolumeFillers);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectDisplayWithExcludeColor is built from its other declaration in this class
         /// <summary>
         /// Flag read as one byte. It pairs by name with get_InspectExcludeColor below, which
         /// returns the colour itself as an int.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectDisplayWithExcludeColor", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectDisplayWithExcludeColor(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool inspectDisplayWithExcludeColor);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectExcludeColor is built from its other declaration in this class
         /// <summary>
         /// The exclude colour is a plain int, passed without conversion. Other colours here are
         /// ints as well, except GetLegendColorRGBs, which returns colours through a raw pointer.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectExcludeColor", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectExcludeColor(IntPtr builder, out int inspectExcludeColor);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectExcludeDistance is built from its other declaration in this class
         /// <summary>
         /// A plain double written to an out parameter; the signature imposes no unit or range.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectExcludeDistance", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectExcludeDistance(IntPtr builder, out double inspectExcludeDistance);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectExcludeSharpEdgeResultsDisplay is built from its other declaration in this class
         /// <summary>
         /// Flag read as one byte, like the other inspection flags above and below.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectExcludeSharpEdgeResultsDisplay", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectExcludeSharpEdgeResultsDisplay(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool inspectExcludeSharpEdgeResultsDisplay);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionChangeFacesColor is built from its other declaration in this class
         /// <summary>
         /// One-byte flag. Its name pairs it with get_InspectionSelectedFacesColor, which returns an
         /// int colour.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionChangeFacesColor", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionChangeFacesColor(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool inspectionChangeFacesColor);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionDisplayFringeColorPlot is built from its other declaration in this class
         /// <summary>
         /// One-byte flag read through U1, with zero meaning false.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionDisplayFringeColorPlot", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionDisplayFringeColorPlot(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool inspectionDisplayFringeColorPlot);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionDisplayRayVectors is built from its other declaration in this class
         /// <summary>
         /// One-byte flag. Ray data itself is fetched separately through
         /// GetRayVectorsAndColorsWithinRange.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionDisplayRayVectors", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionDisplayRayVectors(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool inspectionDisplayRayVectors);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionDynamicPointOnFace is built from its other declaration in this class
         /// <summary>
         /// Returns a raw IntPtr rather than a Tag, as the calculation body does. There is no setter
         /// for it in these declarations.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionDynamicPointOnFace", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionDynamicPointOnFace(IntPtr builder, out IntPtr inspectionDynamicPointOnFace);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionFaces is built from its other declaration in this class
         /// <summary>
         /// The inspection faces come back as one raw IntPtr with no count beside it. It is thus a
         /// single native handle, unlike the counted pointer outputs elsewhere.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionFaces", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionFaces(IntPtr builder, out IntPtr inspectionFaces);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionIncludeAllFaces is built from its other declaration in this class
         /// <summary>
         /// One-byte flag read through U1.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionIncludeAllFaces", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionIncludeAllFaces(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool inspectionIncludeAllFaces);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionSelectedFacesColor is built from its other declaration in this class
         /// <summary>
         /// The selected-faces colour is a plain int, passed unchanged in both directions.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionSelectedFacesColor", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionSelectedFacesColor(IntPtr builder, out int inspectionSelectedFacesColor);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionThicknessFilterRangeHighLimit is built from its other declaration in this class
         /// <summary>
         /// Upper bound of the inspection filter range, as a double. Nothing here checks it against
         /// the low limit below, so the two can be set in either order.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionThicknessFilterRangeHighLimit", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionThicknessFilterRangeHighLimit(IntPtr builder, out double inspectionThicknessFilterRangeHighLimit);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionThicknessFilterRangeLowLimit is built from its other declaration in this class
         /// <summary>
         /// Lower bound of the inspection filter range, read the same way as the high limit above.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionThicknessFilterRangeLowLimit", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionThicknessFilterRangeLowLimit(IntPtr builder, out double inspectionThicknessFilterRangeLowLimit);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionTranslucency is built from its other declaration in this class
         /// <summary>
         /// Translucency is an int. The signature states no range for it.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionTranslucency", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionTranslucency(IntPtr builder, out int inspectionTranslucency);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionUseThicknessRangeSelect is built from its other declaration in this class
         /// <summary>
         /// One-byte flag. Its name ties it to the two inspection filter limits above.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionUseThicknessRangeSelect", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_InspectionUseThicknessRangeSelect(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool inspectionUseThicknessRangeSelect);
+#endif
         /// <summary>
         /// One-byte flag. The matching setter lets a caller record how the builder was invoked
         /// before other calls.
@@ -321,12 +379,14 @@ namespace NXOpen.Tooling
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_GetRayVectorsAndColorsWithinRange", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_GetRayVectorsAndColorsWithinRange(IntPtr builder, double lowerLimit, double upperLimit, out int nRays, out IntPtr rayStartPnts, out IntPtr rayEndPnts, out IntPtr rayColorRGBs);
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_GetThicknessAtPointOnFace is built from its other declaration in this class
         /// <summary>
         /// The point goes by ref, and the thickness and the face it was found on come back as out
         /// values. A caller learns both the number and which face it refers to from one call.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_GetThicknessAtPointOnFace", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_GetThicknessAtPointOnFace(IntPtr builder, ref Point3d pntOnFace, out double thickness, out Tag faceTag);
+#endif
         /// <summary>
         /// Has the same parameters as the call below plus a trailing calculateMethod. That value
         /// arrives as a plain int, not as the CalculateMethod enum used by
@@ -340,6 +400,7 @@ namespace NXOpen.Tooling
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_GetThicknessCalculationParametersByBody", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_GetThicknessCalculationParametersByBody(IntPtr builder, Tag bodyTag, out int resultsAvailable, out int elemSizeScale, out double elemSize, out double chordDistTol);
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor01 is built from its other declaration in this class
         /// <summary>
         /// OptionsColor01 through OptionsColor12 are twelve numbered slots, each with its own
         /// getter and setter. There is no indexed entry point, so picking a slot by number means
@@ -347,54 +408,94 @@ namespace NXOpen.Tooling
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor01", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor01(IntPtr builder, out int optionsColor01);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor02 is built from its other declaration in this class
         /// <summary>
         /// Slot 02 of the twelve numbered colour getters.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor02", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor02(IntPtr builder, out int optionsColor02);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor03 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor03", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor03(IntPtr builder, out int optionsColor03);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor04 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor04", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor04(IntPtr builder, out int optionsColor04);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor05 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor05", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor05(IntPtr builder, out int optionsColor05);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor06 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor06", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor06(IntPtr builder, out int optionsColor06);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor07 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor07", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor07(IntPtr builder, out int optionsColor07);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor08 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor08", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor08(IntPtr builder, out int optionsColor08);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor09 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor09", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor09(IntPtr builder, out int optionsColor09);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor10 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor10", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor10(IntPtr builder, out int optionsColor10);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor11 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor11", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor11(IntPtr builder, out int optionsColor11);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor12 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor12", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsColor12(IntPtr builder, out int optionsColor12);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsCreateBall is built from its other declaration in this class
         /// <summary>
         /// Like every bool option getter below, it reads one byte through U1.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsCreateBall", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsCreateBall(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool optionsCreateBall);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsCreateThicknessText is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsCreateThicknessText", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsCreateThicknessText(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool optionsCreateThicknessText);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsDisplayDynamicBall is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsDisplayDynamicBall", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsDisplayDynamicBall(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool optionsDisplayDynamicBall);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsDisplayMeshElements is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsDisplayMeshElements", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsDisplayMeshElements(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool optionsDisplayMeshElements);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsDisplayOppositeMeshElements is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsDisplayOppositeMeshElements", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsDisplayOppositeMeshElements(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool optionsDisplayOppositeMeshElements);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsDisplayThicknessVectors is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsDisplayThicknessVectors", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsDisplayThicknessVectors(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool optionsDisplayThicknessVectors);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsDynamicSnapToVertex is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsDynamicSnapToVertex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsDynamicSnapToVertex(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool optionsDynamicSnapToVertex);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLegendControl is built from its other declaration in this class
         /// <summary>
         /// LegendControl travels as its underlying integer, and an unmatched native value still
         /// arrives without error.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLegendControl", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLegendControl(IntPtr builder, out LegendControl optionsLegendControl);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit01 is built from its other declaration in this class
         /// <summary>
         /// OptionsLowerLimit01 through OptionsLowerLimit12 are doubles numbered like the colour
         /// slots. Slot 05, for example, has get_OptionsColor05, get_OptionsLowerLimit05 and
@@ -402,327 +503,534 @@ namespace NXOpen.Tooling
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit01", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit01(IntPtr builder, out double optionsLowerLimit01);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit02 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit02", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit02(IntPtr builder, out double optionsLowerLimit02);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit03 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit03", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit03(IntPtr builder, out double optionsLowerLimit03);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit04 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit04", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit04(IntPtr builder, out double optionsLowerLimit04);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit05 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit05", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit05(IntPtr builder, out double optionsLowerLimit05);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit06 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit06", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit06(IntPtr builder, out double optionsLowerLimit06);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit07 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit07", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit07(IntPtr builder, out double optionsLowerLimit07);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit08 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit08", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit08(IntPtr builder, out double optionsLowerLimit08);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit09 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit09", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit09(IntPtr builder, out double optionsLowerLimit09);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit10 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit10", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit10(IntPtr builder, out double optionsLowerLimit10);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit11 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit11", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit11(IntPtr builder, out double optionsLowerLimit11);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit12 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit12", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit12(IntPtr builder, out double optionsLowerLimit12);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsNumDecimals is built from its other declaration in this class
         /// <summary>
         /// The number of decimals is an int, and the signature gives no range for it.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsNumDecimals", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsNumDecimals(IntPtr builder, out int optionsNumDecimals);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsNumberOfColors is built from its other declaration in this class
         /// <summary>
         /// The number of colours is an int. Its name ties it to the twelve numbered colour slots,
         /// but nothing here links the count to them.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsNumberOfColors", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsNumberOfColors(IntPtr builder, out int optionsNumberOfColors);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsRangeHighLimit is built from its other declaration in this class
         /// <summary>
         /// Upper end of the options range, as a double. Nothing here orders it against the low
         /// limit.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsRangeHighLimit", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsRangeHighLimit(IntPtr builder, out double optionsRangeHighLimit);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsRangeLowLimit is built from its other declaration in this class
         /// <summary>
         /// Lower end of the options range, read the same way as the high limit above.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsRangeLowLimit", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsRangeLowLimit(IntPtr builder, out double optionsRangeLowLimit);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsRangeType is built from its other declaration in this class
         /// <summary>
         /// RangeType is marshalled as its underlying integer, like the other enums here.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsRangeType", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsRangeType(IntPtr builder, out RangeType optionsRangeType);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsSaveThicknessVectorsAsLines is built from its other declaration in this class
         /// <summary>
         /// One-byte flag read through U1.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsSaveThicknessVectorsAsLines", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsSaveThicknessVectorsAsLines(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool optionsSaveThicknessVectorsAsLines);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit01 is built from its other declaration in this class
         /// <summary>
         /// OptionsUpperLimit01 through OptionsUpperLimit12 match the lower-limit and colour
         /// numbering. Each is a double read through an out parameter.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit01", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit01(IntPtr builder, out double optionsUpperLimit01);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit02 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit02", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit02(IntPtr builder, out double optionsUpperLimit02);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit03 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit03", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit03(IntPtr builder, out double optionsUpperLimit03);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit04 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit04", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit04(IntPtr builder, out double optionsUpperLimit04);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit05 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit05", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit05(IntPtr builder, out double optionsUpperLimit05);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit06 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit06", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit06(IntPtr builder, out double optionsUpperLimit06);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit07 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit07", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit07(IntPtr builder, out double optionsUpperLimit07);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit08 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit08", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit08(IntPtr builder, out double optionsUpperLimit08);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit09 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit09", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit09(IntPtr builder, out double optionsUpperLimit09);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit10 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit10", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit10(IntPtr builder, out double optionsUpperLimit10);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit11 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit11", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit11(IntPtr builder, out double optionsUpperLimit11);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit12 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit12", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit12(IntPtr builder, out double optionsUpperLimit12);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_GetWallThicknessResultsData is built from its other declaration in this class
         /// <summary>
         /// bodyOrFaceTag takes one Tag. The average, minimum and maximum thickness come back as
         /// three doubles written by the native side when the call returns.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_GetWallThicknessResultsData", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_GetWallThicknessResultsData(IntPtr builder, Tag bodyOrFaceTag, out double averageThickness, out double minimumThickness, out double maximumThickness);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_SaveResults is built from its other declaration in this class
         /// <summary>
         /// Last of the three Tag-taking calls. Like DeleteSavedResults, it takes only the builder's
         /// Tag.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_SaveResults", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_SaveResults(Tag builder);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_SaveSelectedWTAnalysisResultsAO is built from its other declaration in this class
         /// <summary>
         /// Takes the builder handle and one Tag to save. Its name differs from the other save calls
         /// by naming a selected object.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_SaveSelectedWTAnalysisResultsAO", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_SaveSelectedWTAnalysisResultsAO(IntPtr builder, Tag selectedWTAnalysisResultsAO);
+#endif
         /// <summary>
         /// Handle-only, so the body whose results go to the part file is chosen by state behind the
         /// handle.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_SaveThicknessAnalysisResultsToPartFile", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_SaveThicknessAnalysisResultsToPartFile(IntPtr builder);
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_SaveThicknessUDO is built from its other declaration in this class
         /// <summary>
         /// Although it is named like an action, it takes a bool flag. With no MarshalAs, the bool
         /// uses default marshalling, a four-byte Win32 BOOL sent as 1 for true and 0 for false.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_SaveThicknessUDO", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_SaveThicknessUDO(IntPtr builder, bool saveThicknessUDO);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_CalculationCalculateMethod is built from its other declaration in this class
         /// <summary>
         /// The enum is passed by value as its underlying integer. Any integer cast to
         /// CalculateMethod reaches the native side unchecked.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_CalculationCalculateMethod", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_CalculationCalculateMethod(IntPtr builder, CalculateMethod calculationCalculateMethod);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_CalculationMaximumSpacing is built from its other declaration in this class
         /// <summary>
         /// A double passed by value, with no managed-side validation.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_CalculationMaximumSpacing", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_CalculationMaximumSpacing(IntPtr builder, double calculationMaximumSpacing);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_CalculationMaximumThicknessTolerance is built from its other declaration in this class
         /// <summary>
         /// Tolerance setter that mirrors its getter; a double passed by value.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_CalculationMaximumThicknessTolerance", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_CalculationMaximumThicknessTolerance(IntPtr builder, double calculationMaximumThicknessTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_CalculationProjectToFace is built from its other declaration in this class
         /// <summary>
         /// The bool here uses default marshalling as a four-byte BOOL, which is the case for every
         /// bool setter below.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_CalculationProjectToFace", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_CalculationProjectToFace(IntPtr builder, bool calculationProjectToFace);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_CalculationSamplePointsIntervalScale is built from its other declaration in this class
         /// <summary>
         /// An int passed by value, of the same type as the getter's out value.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_CalculationSamplePointsIntervalScale", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_CalculationSamplePointsIntervalScale(IntPtr builder, int calculationSamplePointsIntervalScale);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_InApplyStatus is built from its other declaration in this class
         /// <summary>
         /// Writes the raw int status. Any int is accepted, since no enum constrains it.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_InApplyStatus", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_InApplyStatus(IntPtr builder, int inApplyStatus);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectDisplayVolumeFillers is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectDisplayVolumeFillers", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectDisplayVolumeFillers(IntPtr builder, bool inspectDisplayVolumeFillers);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectDisplayWithExcludeColor is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectDisplayWithExcludeColor", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectDisplayWithExcludeColor(IntPtr builder, bool inspectDisplayWithExcludeColor);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectExcludeColor is built from its other declaration in this class
         /// <summary>
         /// The exclude colour is passed as a plain int.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectExcludeColor", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectExcludeColor(IntPtr builder, int inspectExcludeColor);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectExcludeDistance is built from its other declaration in this class
         /// <summary>
         /// A double passed by value, with no range check on this side.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectExcludeDistance", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectExcludeDistance(IntPtr builder, double inspectExcludeDistance);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectExcludeSharpEdgeResultsDisplay is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectExcludeSharpEdgeResultsDisplay", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectExcludeSharpEdgeResultsDisplay(IntPtr builder, bool inspectExcludeSharpEdgeResultsDisplay);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionChangeFacesColor is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionChangeFacesColor", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionChangeFacesColor(IntPtr builder, bool inspectionChangeFacesColor);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionDisplayFringeColorPlot is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionDisplayFringeColorPlot", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionDisplayFringeColorPlot(IntPtr builder, bool inspectionDisplayFringeColorPlot);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionDisplayRayVectors is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionDisplayRayVectors", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionDisplayRayVectors(IntPtr builder, bool inspectionDisplayRayVectors);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionIncludeAllFaces is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionIncludeAllFaces", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionIncludeAllFaces(IntPtr builder, bool inspectionIncludeAllFaces);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionSelectedFacesColor is built from its other declaration in this class
         /// <summary>
         /// The colour is passed as a plain int, mirroring its getter.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionSelectedFacesColor", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionSelectedFacesColor(IntPtr builder, int inspectionSelectedFacesColor);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionThicknessFilterRangeHighLimit is built from its other declaration in this class
         /// <summary>
         /// The two filter limits are set separately. Setting one never changes the other here.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionThicknessFilterRangeHighLimit", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionThicknessFilterRangeHighLimit(IntPtr builder, double inspectionThicknessFilterRangeHighLimit);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionThicknessFilterRangeLowLimit is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionThicknessFilterRangeLowLimit", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionThicknessFilterRangeLowLimit(IntPtr builder, double inspectionThicknessFilterRangeLowLimit);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionTranslucency is built from its other declaration in this class
         /// <summary>
         /// Translucency is passed as an int, with no range enforced by the signature.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionTranslucency", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionTranslucency(IntPtr builder, int inspectionTranslucency);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionUseThicknessRangeSelect is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionUseThicknessRangeSelect", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_InspectionUseThicknessRangeSelect(IntPtr builder, bool inspectionUseThicknessRangeSelect);
+#endif
         /// <summary>
         /// A bool passed as a four-byte BOOL by default marshalling.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_InvokedFromPartNavigator", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_InvokedFromPartNavigator(IntPtr builder, bool invokedFromPartNavigator);
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor01 is built from its other declaration in this class
         /// <summary>
         /// Twelve colour setters, each taking a plain int by value for its numbered slot.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor01", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor01(IntPtr builder, int optionsColor01);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor02 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor02", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor02(IntPtr builder, int optionsColor02);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor03 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor03", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor03(IntPtr builder, int optionsColor03);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor04 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor04", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor04(IntPtr builder, int optionsColor04);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor05 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor05", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor05(IntPtr builder, int optionsColor05);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor06 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor06", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor06(IntPtr builder, int optionsColor06);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor07 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor07", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor07(IntPtr builder, int optionsColor07);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor08 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor08", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor08(IntPtr builder, int optionsColor08);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor09 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor09", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor09(IntPtr builder, int optionsColor09);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor10 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor10", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor10(IntPtr builder, int optionsColor10);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor11 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor11", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor11(IntPtr builder, int optionsColor11);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor12 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor12", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsColor12(IntPtr builder, int optionsColor12);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsCreateBall is built from its other declaration in this class
         /// <summary>
         /// Bool option setter passed as a four-byte BOOL, like the others in this group.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsCreateBall", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsCreateBall(IntPtr builder, bool optionsCreateBall);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsCreateThicknessText is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsCreateThicknessText", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsCreateThicknessText(IntPtr builder, bool optionsCreateThicknessText);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsDisplayDynamicBall is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsDisplayDynamicBall", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsDisplayDynamicBall(IntPtr builder, bool optionsDisplayDynamicBall);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsDisplayMeshElements is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsDisplayMeshElements", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsDisplayMeshElements(IntPtr builder, bool optionsDisplayMeshElements);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsDisplayOppositeMeshElements is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsDisplayOppositeMeshElements", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsDisplayOppositeMeshElements(IntPtr builder, bool optionsDisplayOppositeMeshElements);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsDisplayThicknessVectors is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsDisplayThicknessVectors", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsDisplayThicknessVectors(IntPtr builder, bool optionsDisplayThicknessVectors);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsDynamicSnapToVertex is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsDynamicSnapToVertex", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsDynamicSnapToVertex(IntPtr builder, bool optionsDynamicSnapToVertex);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLegendControl is built from its other declaration in this class
         /// <summary>
         /// LegendControl is passed as its underlying integer. An integer cast to the enum goes
         /// through without a managed check.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLegendControl", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLegendControl(IntPtr builder, LegendControl optionsLegendControl);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit01 is built from its other declaration in this class
         /// <summary>
         /// Twelve lower-limit setters, one double each, numbered to match the colour and
         /// upper-limit setters.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit01", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit01(IntPtr builder, double optionsLowerLimit01);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit02 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit02", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit02(IntPtr builder, double optionsLowerLimit02);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit03 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit03", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit03(IntPtr builder, double optionsLowerLimit03);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit04 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit04", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit04(IntPtr builder, double optionsLowerLimit04);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit05 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit05", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit05(IntPtr builder, double optionsLowerLimit05);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit06 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit06", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit06(IntPtr builder, double optionsLowerLimit06);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit07 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit07", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit07(IntPtr builder, double optionsLowerLimit07);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit08 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit08", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit08(IntPtr builder, double optionsLowerLimit08);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit09 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit09", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit09(IntPtr builder, double optionsLowerLimit09);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit10 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit10", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit10(IntPtr builder, double optionsLowerLimit10);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit11 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit11", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit11(IntPtr builder, double optionsLowerLimit11);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit12 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit12", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit12(IntPtr builder, double optionsLowerLimit12);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsNumDecimals is built from its other declaration in this class
         /// <summary>
         /// An int by value.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsNumDecimals", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsNumDecimals(IntPtr builder, int optionsNumDecimals);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsNumberOfColors is built from its other declaration in this class
         /// <summary>
         /// An int by value. Nothing here relates it to the twelve colour setters above.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsNumberOfColors", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsNumberOfColors(IntPtr builder, int optionsNumberOfColors);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsRangeHighLimit is built from its other declaration in this class
         /// <summary>
         /// The high and low range limits are set through separate calls, each taking one double.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsRangeHighLimit", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsRangeHighLimit(IntPtr builder, double optionsRangeHighLimit);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsRangeLowLimit is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsRangeLowLimit", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsRangeLowLimit(IntPtr builder, double optionsRangeLowLimit);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsRangeType is built from its other declaration in this class
         /// <summary>
         /// RangeType is passed by value as its underlying integer.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsRangeType", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsRangeType(IntPtr builder, RangeType optionsRangeType);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsSaveThicknessVectorsAsLines is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsSaveThicknessVectorsAsLines", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsSaveThicknessVectorsAsLines(IntPtr builder, bool optionsSaveThicknessVectorsAsLines);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit01 is built from its other declaration in this class
         /// <summary>
         /// Twelve upper-limit setters, one double each, matching the numbered lower limits.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit01", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit01(IntPtr builder, double optionsUpperLimit01);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit02 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit02", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit02(IntPtr builder, double optionsUpperLimit02);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit03 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit03", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit03(IntPtr builder, double optionsUpperLimit03);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit04 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit04", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit04(IntPtr builder, double optionsUpperLimit04);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit05 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit05", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit05(IntPtr builder, double optionsUpperLimit05);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit06 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit06", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit06(IntPtr builder, double optionsUpperLimit06);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit07 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit07", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit07(IntPtr builder, double optionsUpperLimit07);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit08 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit08", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit08(IntPtr builder, double optionsUpperLimit08);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit09 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit09", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit09(IntPtr builder, double optionsUpperLimit09);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit10 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit10", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit10(IntPtr builder, double optionsUpperLimit10);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit11 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit11", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit11(IntPtr builder, double optionsUpperLimit11);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit12 is built from its other declaration in this class
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit12", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit12(IntPtr builder, double optionsUpperLimit12);
+#endif
 
         /// <summary>
         /// Takes one double, the new above limit, by value. It passes nothing back, so its effect
@@ -746,17 +1054,21 @@ namespace NXOpen.Tooling
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_UpdateFullColorDisplayOnRangeLimitsChange", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_UpdateFullColorDisplayOnRangeLimitsChange(IntPtr builder, double lowerRangeLimit, double upperRangeLimit);
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_update_selected_faces_info is built from its other declaration in this class
         /// <summary>
         /// Handle-only. The selected faces it refreshes are held behind the handle.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_update_selected_faces_info", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_update_selected_faces_info(IntPtr builder);
+#endif
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_UpdateMaximumThicknessToleranceAndMaximumSpacingOnSamplePointsSettingsValueChange is built from its other declaration in this class
         /// <summary>
         /// One int setting in. The name links it to both the maximum thickness tolerance and the
         /// maximum spacing, which have their own getters and setters above.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_UpdateMaximumThicknessToleranceAndMaximumSpacingOnSamplePointsSettingsValueChange", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_UpdateMaximumThicknessToleranceAndMaximumSpacingOnSamplePointsSettingsValueChange(IntPtr builder, int samplePointsSettingsValue);
+#endif
         /// <summary>
         /// nBodies and bodyTags are passed separately. The array goes as a pointer to its first
         /// element, so the native side reads nBodies entries from it, and nBodies must not exceed
@@ -765,12 +1077,14 @@ namespace NXOpen.Tooling
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_IdentifyAndGroupBodies", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_IdentifyAndGroupBodies(IntPtr builder, int nBodies, Tag[] bodyTags, out int nBodyResults, out IntPtr bodyResults, out int nBodyNoResults, out IntPtr bodyNoResults);
+#if NXOPEN_REPEAT // repeat: WallThicknessCheckerBuilder.JA_WALL_THICKNESS_CHECKER_BUILDER_init_thickness_data is built from its other declaration in this class
         /// <summary>
         /// changeBody is an int rather than a bool, so the raw value reaches the native side
         /// unchanged.
         /// </summary>
         [DllImport("libmwdes", EntryPoint="XJA_WALL_THICKNESS_CHECKER_BUILDER_init_thickness_data", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_WALL_THICKNESS_CHECKER_BUILDER_init_thickness_data(IntPtr builder, int changeBody);
+#endif
         /// <summary>
         /// keepMeshes is an int, passed by value like changeBody.
         /// </summary>

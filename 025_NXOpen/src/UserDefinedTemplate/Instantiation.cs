@@ -26,8 +26,9 @@ namespace NXOpen.UserDefinedTemplate
     /// </para>
     /// </remarks>
     /// <unmanaged>unmanaged_tag B:UXInstantiation</unmanaged>
-    public class Instantiation : NXObject, IProfile, INXObject, IFitTo
+    public partial class Instantiation : NXObject, IProfile, INXObject, IFitTo
     {
+#if NXOPEN_REPEAT // repeat: Instantiation.Instantiation is built from its other declaration in this class
         /// <summary>
         /// Reachable only inside the assembly or from subclasses, and this class holds no state of
         /// its own.
@@ -35,7 +36,9 @@ namespace NXOpen.UserDefinedTemplate
         protected internal Instantiation()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Instantiation.initialize is built from its other declaration in this class
         /// <summary>
         /// Only forwards to the base initialization.
         /// </summary>
@@ -43,7 +46,9 @@ namespace NXOpen.UserDefinedTemplate
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Instantiation.GetFeature is built from its other declaration in this class
         /// <summary>
         /// Returns the instantiation's feature
         ///     <para>
@@ -69,6 +74,8 @@ namespace NXOpen.UserDefinedTemplate
             // The cast throws InvalidCastException if the mapped object is not a Feature.
             return (NXOpen.Features.Feature)NXObjectManager.Get(feature);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Instantiation.GetExpressions is built from its other declaration in this class
         /// <summary>
         /// Returns a list of the instantiation's expressions.
         ///     <para>
@@ -96,6 +103,8 @@ namespace NXOpen.UserDefinedTemplate
             // Expression[].
             return (Expression[])JAM.ToObjectArray(typeof(Expression), nExpressions, expressions);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Instantiation.GetPmis is built from its other declaration in this class
         /// <summary>
         /// Returns a list of the instantiation's PMIs.
         ///     <para>
@@ -122,6 +131,7 @@ namespace NXOpen.UserDefinedTemplate
             // Annotation[].
             return (NXOpen.Annotations.Annotation[])JAM.ToObjectArray(typeof(NXOpen.Annotations.Annotation), nPmis, pmis);
         }
+#endif
         /// <summary>
         /// Returns a list of objects from the instantiation.
         ///     <para>

@@ -18,7 +18,7 @@ namespace NXOpen.Validate
     /// native side, so a change made through one member is what the next read through another
     /// member sees.
     /// </summary>
-    public class CheckThermalDistortionBuilder : NXOpen.Validate.Builder
+    public class CheckThermalDistortionBuilder : NXOpen.Builder
     {
         /// <summary>
         /// Does no work; members rely only on the inherited Tag, so nothing needs to be set up

@@ -211,7 +211,7 @@ namespace NXOpen.Validate
             
             // The native pointer is handed to ErrorList, which then owns it. This method does not
             // free it.
-            NXOpen.Validate.ErrorList __return_result = new NXOpen.Validate.ErrorList(errors);
+            NXOpen.ErrorList __return_result = new NXOpen.ErrorList(errors);
             return __return_result;
            
         }  	  

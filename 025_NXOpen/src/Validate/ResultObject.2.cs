@@ -6,7 +6,7 @@ namespace NXOpen.Validate
     ///<summary>
     ///Validates an object and reports the results.
     ///</summary>
-    public class ResultObject : NXOpen.NXObject
+    public partial class ResultObject : NXOpen.NXObject
     {
         /// <summary>
         /// Result objects are only ever created by the library and wrapped; the constructor is not
@@ -83,12 +83,12 @@ namespace NXOpen.Validate
         [DllImport("libjamqc", EntryPoint = "XJA_VALIDATE_RESULT_OBJECT_get_Status", CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.I4)]
         [SuppressUnmanagedCodeSecurity()]
-        private static extern int JA_VALIDATE_RESULT_OBJECT_get_Status(NXOpen.Tag checkResult, out NXOpen.Validate.Validation.Result status);
+        private static extern int JA_VALIDATE_RESULT_OBJECT_get_Status(NXOpen.Tag checkResult, out NXOpen.Validation.Result status);
 
         [DllImport("libjamqc", EntryPoint = "XJA_VALIDATE_RESULT_OBJECT_set_Status", CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.I4)]
         [SuppressUnmanagedCodeSecurity()]
-        private static extern int JA_VALIDATE_RESULT_OBJECT_set_Status(NXOpen.Tag checkResult, NXOpen.Validate.Validation.Result status);
+        private static extern int JA_VALIDATE_RESULT_OBJECT_set_Status(NXOpen.Tag checkResult, NXOpen.Validation.Result status);
 
         [DllImport("libjamqc", EntryPoint = "XJA_VALIDATE_RESULT_OBJECT_get_TotalObjectsCount", CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.I4)]
@@ -289,12 +289,12 @@ namespace NXOpen.Validate
         ///<summary>
         ///The status of the result object. <br>  License requirements : design_veri (Design Verification)  </br>
         ///</summary>
-        public NXOpen.Validate.Validation.Result Status
+        public NXOpen.Validation.Result Status
         {
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
-                NXOpen.Validate.Validation.Result _p0;
+                NXOpen.Validation.Result _p0;
                 int ugerr = JA_VALIDATE_RESULT_OBJECT_get_Status(Tag, out _p0);
                 if (ugerr != 0)
                 {
@@ -307,7 +307,7 @@ namespace NXOpen.Validate
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
-                NXOpen.Validate.Validation.Result _p0 = value;
+                NXOpen.Validation.Result _p0 = value;
                 // The value is not range-checked before it reaches the native setter.
                 int ugerr = JA_VALIDATE_RESULT_OBJECT_set_Status(Tag, _p0);
                 if (ugerr != 0)

@@ -17,8 +17,9 @@ namespace NXOpen.Validate
 {
     /// <summary>Represents result objects. Result objects store the result information
     ///    of a check.</summary>
-    public class ResultObject : NXObject
+    public partial class ResultObject : NXObject
     {
+#if NXOPEN_REPEAT // repeat: ResultObject.CreateOverrideBuilder is built from its other declaration in this class
         /// <summary>Creates an Override Builder.</summary>
         /// <returns>Returns
         ///  Override Builder object</returns>
@@ -47,7 +48,9 @@ namespace NXOpen.Validate
             // resolved object is not an OverrideBuilder.
             return (OverrideBuilder)NXObjectManager.Get(JAM.Lookup(builder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.DeleteOverride is built from its other declaration in this class
         /// <summary>Deletes overrides associated with the result object.</summary>
         public void DeleteOverride()
         {
@@ -63,6 +66,7 @@ namespace NXOpen.Validate
                 throw NXException.Create(err531);
             }
         }
+#endif
 
         /// <summary>Retrieves the attribute of result object, specified by name, from the collection of attributes.
         /// This attribute information contains type, category, title alias, value. Value corresponding to actual
@@ -203,6 +207,7 @@ namespace NXOpen.Validate
             JAM.SMFree(jaAttributes);
         }
 
+#if NXOPEN_REPEAT // repeat: ResultObject.CategoryName is built from its other declaration in this class
         /// <summary>Returns the category name to which the check object belongs.</summary>
         public string CategoryName
         {
@@ -223,7 +228,9 @@ namespace NXOpen.Validate
                 return JAM.ToStringFromText(categoryName);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.ClassName is built from its other declaration in this class
         /// <summary>Returns the class to which the object verified by the check belongs.</summary>
         public string ClassName
         {
@@ -244,7 +251,9 @@ namespace NXOpen.Validate
                 return JAM.ToStringFromText(className);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.Disabled is built from its other declaration in this class
         /// <summary>Returns false if this check was enabled since the last Check run. Returns true if the 
         ///    check was disabled since the last Check run.</summary>
         public bool Disabled
@@ -266,7 +275,9 @@ namespace NXOpen.Validate
                 return disabled;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.Object is built from its other declaration in this class
         /// <summary>Returns the verified object to which this result is related.</summary>
         public NXOpen.NXObject Object
         {
@@ -287,7 +298,9 @@ namespace NXOpen.Validate
                 return (NXOpen.NXObject)NXObjectManager.Get(objectTag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.OutOfDate is built from its other declaration in this class
         /// <summary>Returns true if this result is out of date and a check must be run again to get up to date results.</summary>
         public bool OutOfDate
         {
@@ -306,7 +319,9 @@ namespace NXOpen.Validate
                 return outOfDate;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.Override is built from its other declaration in this class
         /// <summary>Returns the Override object associated with the result. Returns null, if no override is
         ///    associated with the result.</summary>
         public NXOpen.Validate.Override Override
@@ -328,7 +343,9 @@ namespace NXOpen.Validate
                 return (NXOpen.Validate.Override)NXObjectManager.Get(overrideRequest);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.Status is built from its other declaration in this class
         /// <summary>Returns/sets the status associated with this check result.</summary>
         public Validation.Result Status
         {
@@ -363,7 +380,9 @@ namespace NXOpen.Validate
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.TotalObjectsCount is built from its other declaration in this class
         /// <summary>Returns the total number of verified objects to which this result object is related.</summary>
         public int TotalObjectsCount
         {
@@ -384,7 +403,9 @@ namespace NXOpen.Validate
                 return totalObjectsCount;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.Type is built from its other declaration in this class
         /// <summary>Returns/sets the result type.  This indicates if the result is for a part, an individual object or a group of objects.</summary>
         public NXOpen.Validate.ResultObject.ResultTypes Type
         {
@@ -421,6 +442,8 @@ namespace NXOpen.Validate
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultObject.ResultTypes is built from its other declaration in this class
         /// <summary>Values to set different types of result objects</summary>
         public enum ResultTypes
         {
@@ -445,12 +468,16 @@ namespace NXOpen.Validate
             ///     </summary>
             ObjectSet
         };
+#endif
+#if NXOPEN_REPEAT // repeat: ResultObject.ResultObject is built from its other declaration in this class
         /// <summary>
         /// Outside this assembly only derived classes can call this constructor. The wrappers here
         /// are otherwise reached through NXObjectManager.Get.
         /// </summary>
         protected internal ResultObject() {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.initialize is built from its other declaration in this class
         /// <summary>
         /// The new modifier hides the base initialize; this version only forwards to it.
         /// </summary>
@@ -458,7 +485,9 @@ namespace NXOpen.Validate
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.JA_VALIDATE_RESULT_OBJECT_CreateOverrideBuilder is built from its other declaration in this class
         /// <summary>
         /// Every import below targets libjamqc with the cdecl convention and returns an int status
         /// where zero means success. SuppressUnmanagedCodeSecurity skips the runtime's per-call
@@ -471,12 +500,15 @@ namespace NXOpen.Validate
             Tag overrideRequest,
             out System.IntPtr builder
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.JA_VALIDATE_RESULT_OBJECT_DeleteOverride is built from its other declaration in this class
         [DllImport ("libjamqc", EntryPoint = "XJA_VALIDATE_RESULT_OBJECT_DeleteOverride", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VALIDATE_RESULT_OBJECT_DeleteOverride(
             Tag checkResult
         );
+#endif
 
         [DllImport ("libjamqc", EntryPoint = "XJA_VALIDATE_RESULT_OBJECT_AskAttribute", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
@@ -499,20 +531,25 @@ namespace NXOpen.Validate
             out System.IntPtr attributes
         );
 
+#if NXOPEN_REPEAT // repeat: ResultObject.JA_VALIDATE_RESULT_OBJECT_get_CategoryName is built from its other declaration in this class
         [DllImport ("libjamqc", EntryPoint = "XJA_VALIDATE_RESULT_OBJECT_get_CategoryName", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VALIDATE_RESULT_OBJECT_get_CategoryName(
             Tag checkResult,
             out System.IntPtr categoryName
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.JA_VALIDATE_RESULT_OBJECT_get_ClassName is built from its other declaration in this class
         [DllImport ("libjamqc", EntryPoint = "XJA_VALIDATE_RESULT_OBJECT_get_ClassName", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VALIDATE_RESULT_OBJECT_get_ClassName(
             Tag checkResult,
             out System.IntPtr className
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.JA_VALIDATE_RESULT_OBJECT_get_Disabled is built from its other declaration in this class
         /// <summary>
         /// U1 marshaling makes the out bool a single byte, the same convention used for OutOfDate
         /// below.
@@ -523,28 +560,36 @@ namespace NXOpen.Validate
             Tag checkResult,
             [MarshalAs(UnmanagedType.U1)] out bool disabled
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.JA_VALIDATE_RESULT_OBJECT_get_Object is built from its other declaration in this class
         [DllImport ("libjamqc", EntryPoint = "XJA_VALIDATE_RESULT_OBJECT_get_Object", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VALIDATE_RESULT_OBJECT_get_Object(
             Tag checkResult,
             out Tag objectTag
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.JA_VALIDATE_RESULT_OBJECT_get_OutOfDate is built from its other declaration in this class
         [DllImport ("libjamqc", EntryPoint = "XJA_VALIDATE_RESULT_OBJECT_get_OutOfDate", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VALIDATE_RESULT_OBJECT_get_OutOfDate(
             Tag checkResult,
             [MarshalAs(UnmanagedType.U1)] out bool outOfDate
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.JA_VALIDATE_RESULT_OBJECT_get_Override is built from its other declaration in this class
         [DllImport ("libjamqc", EntryPoint = "XJA_VALIDATE_RESULT_OBJECT_get_Override", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VALIDATE_RESULT_OBJECT_get_Override(
             Tag checkResult,
             out Tag overrideRequest
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.JA_VALIDATE_RESULT_OBJECT_get_Status is built from its other declaration in this class
         /// <summary>
         /// Enums cross the boundary as their underlying integer values, in both the get and the set
         /// imports.
@@ -555,31 +600,40 @@ namespace NXOpen.Validate
             Tag checkResult,
             out Validation.Result status
         );
+#endif
+#if NXOPEN_REPEAT // repeat: ResultObject.JA_VALIDATE_RESULT_OBJECT_set_Status is built from its other declaration in this class
         [DllImport ("libjamqc", EntryPoint = "XJA_VALIDATE_RESULT_OBJECT_set_Status", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VALIDATE_RESULT_OBJECT_set_Status(
             Tag checkResult,
             Validation.Result status
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.JA_VALIDATE_RESULT_OBJECT_get_TotalObjectsCount is built from its other declaration in this class
         [DllImport ("libjamqc", EntryPoint = "XJA_VALIDATE_RESULT_OBJECT_get_TotalObjectsCount", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VALIDATE_RESULT_OBJECT_get_TotalObjectsCount(
             Tag checkResult,
             out int totalObjectsCount
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultObject.JA_VALIDATE_RESULT_OBJECT_get_Type is built from its other declaration in this class
         [DllImport ("libjamqc", EntryPoint = "XJA_VALIDATE_RESULT_OBJECT_get_Type", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VALIDATE_RESULT_OBJECT_get_Type(
             Tag checkResult,
             out NXOpen.Validate.ResultObject.ResultTypes type
         );
+#endif
+#if NXOPEN_REPEAT // repeat: ResultObject.JA_VALIDATE_RESULT_OBJECT_set_Type is built from its other declaration in this class
         [DllImport ("libjamqc", EntryPoint = "XJA_VALIDATE_RESULT_OBJECT_set_Type", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VALIDATE_RESULT_OBJECT_set_Type(
             Tag checkResult,
             NXOpen.Validate.ResultObject.ResultTypes type
         );
+#endif
     }
 }

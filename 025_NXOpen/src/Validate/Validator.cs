@@ -31,7 +31,7 @@ namespace NXOpen.Validate
 		/// </summary>
 		[DllImport ("libjamqc", EntryPoint="XJA_VALIDATE_VALIDATOR_Commit", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
 		[System.Security.SuppressUnmanagedCodeSecurity]
-        private static extern int JA_VALIDATE_VALIDATOR_Commit(Tag  self, out NXOpen.Validate.Validation.Result status);
+        private static extern int JA_VALIDATE_VALIDATOR_Commit(Tag  self, out NXOpen.Validation.Result status);
 	
 	
 		[DllImport ("libjamqc", EntryPoint="XJA_VALIDATE_VALIDATOR_GetLastErrorListFromCommit", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
@@ -151,7 +151,7 @@ namespace NXOpen.Validate
         /// Runs validation. Returns result of validation run.
         /// </summary>
          	
-        public  NXOpen.Validate.Validation.Result Commit()
+        public  NXOpen.Validation.Result Commit()
         {
             // Unlike the part-node methods, which call StartCall with no argument, the
             // checker-related members here pass "ug_checkmate".

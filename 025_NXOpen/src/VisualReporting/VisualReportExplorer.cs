@@ -110,7 +110,7 @@ namespace NXOpen.VisualReporting
         /// <summary>
         /// Gets the current Group that the report is exploring
         /// </summary>
-        public NXOpen.GroupLabel GetExploringGroup()
+        public NXOpen.VisualReporting.GroupLabel GetExploringGroup()
         {
 
             JAM.StartCall();
@@ -120,12 +120,12 @@ namespace NXOpen.VisualReporting
                 throw NXException.Create(errCode);
             // The native side returns a raw pointer, which is mapped back to a tag and then to its
             // managed wrapper.
-            return (NXOpen.GroupLabel)NXObjectManager.Get(JAM.Lookup(groupLabel));
+            return (NXOpen.VisualReporting.GroupLabel)NXObjectManager.Get(JAM.Lookup(groupLabel));
         }
         /// <summary>
         /// Sets the Group to explore via the report
         /// </summary>
-        public void SetGroupToExplore(NXOpen.GroupLabel groupLabel)
+        public void SetGroupToExplore(NXOpen.VisualReporting.GroupLabel groupLabel)
         {
 
             JAM.StartCall();

@@ -451,7 +451,7 @@ namespace NXOpen.Weld
             // The raw handle is looked up, resolved to its managed object by NXObjectManager.Get,
             // and cast to ScCollector; an object of another type makes the cast throw
             // InvalidCastException, while a null result passes through the cast as null.
-            return (NXOpen.Weld.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(faceCollector));
+            return (NXOpen.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(faceCollector));
         }
 
         /// <summary>
@@ -535,7 +535,7 @@ namespace NXOpen.Weld
             }
             // Resolved the same way as the face collector; a wrong object type makes the cast
             // throw.
-            return (NXOpen.Weld.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(edgeCollector));
+            return (NXOpen.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(edgeCollector));
         }
 
         /// <summary>
@@ -576,7 +576,7 @@ namespace NXOpen.Weld
             // JAM.ToObjectArray builds numberFaceCollectors elements of type ScCollector from the
             // native pointer, so a count of 2 yields a two-element array; the Array it returns is
             // then cast to ScCollector[].
-            return (NXOpen.Weld.ScCollector[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Weld.ScCollector), numberFaceCollectors, faceCollectors);
+            return (NXOpen.ScCollector[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.ScCollector), numberFaceCollectors, faceCollectors);
         }
 
         /// <summary>
@@ -667,7 +667,7 @@ namespace NXOpen.Weld
                 }
                 // The handle goes through JAM.Lookup and NXObjectManager.Get before the cast, the
                 // same path used for node collectors.
-                return (NXOpen.Weld.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(reassignEdge));
+                return (NXOpen.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(reassignEdge));
             }
         }
 
@@ -688,7 +688,7 @@ namespace NXOpen.Weld
                     throw NXException.Create(result);
                 }
                 // Resolved and cast like ReassignEdge; a wrong object type makes the cast throw.
-                return (NXOpen.Weld.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(reassignFace));
+                return (NXOpen.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(reassignFace));
             }
         }
 

@@ -20,7 +20,7 @@ namespace NXOpen.Weld
     /// <summary>
     /// Represents the <see cref="DatumCommonBuilder" /> class
     /// </summary>
-    public class DatumCommonBuilder : NXOpen.Weld.Builder
+    public class DatumCommonBuilder : NXOpen.Builder
     {
         /// <summary>
         /// Does nothing itself. Every member below relies on the inherited Tag, which JAM.Lookup

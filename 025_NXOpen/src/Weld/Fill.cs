@@ -19,7 +19,7 @@ namespace NXOpen.Weld
     /// A read-only view of a fill weld: it adds no fields, and every query goes to the native
     /// library keyed by the inherited Tag.
     /// </summary>
-    public class Fill : NXOpen.Features.BodyFeature, NXOpen.Features.IFeature, NXOpen.INXObject
+    public class Fill : NXOpen.Features.BodyFeature, NXOpen.Weld.IFeature, NXOpen.INXObject
     {
         /// <summary>
         /// Each import binds a private name to an X-prefixed export of libweld, using the C calling
@@ -185,7 +185,7 @@ namespace NXOpen.Weld
         /// The set of reference sets as NXOpen.Weld.ReferenceSet enumerations.
         /// </summary>
         public void GetFeatureReferenceSets(
-            out NXOpen.Weld.ReferenceSet[]  refSet
+            out NXOpen.ReferenceSet[]  refSet
         )
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -202,11 +202,11 @@ namespace NXOpen.Weld
             
 
             // handle refSet output:
-            NXOpen.Weld.ReferenceSet[] __refSet;
+            NXOpen.ReferenceSet[] __refSet;
             // The cast needs ToObjectArray to return an array whose runtime type is
             // ReferenceSet[]; any other type makes it throw InvalidCastException. If the native
             // side reports 2 reference sets, refSet has 2 entries.
-            __refSet = (NXOpen.Weld.ReferenceSet[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Weld.ReferenceSet), jaRefSetCount, jaRefSet);
+            __refSet = (NXOpen.ReferenceSet[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.ReferenceSet), jaRefSetCount, jaRefSet);
             
             refSet = __refSet;
             

@@ -20,7 +20,7 @@ namespace NXOpen.Weld
     /// feature is NXOpen.Weld.Fillet or NXOpen.Weld.Fill, and retrieve the NXOpen.Weld.Body objects connected
     /// to this Fillet feature.
     /// </summary>
-    public class Fillet : NXOpen.Features.BodyFeature, NXOpen.Features.IFeature, NXOpen.INXObject
+    public class Fillet : NXOpen.Features.BodyFeature, NXOpen.Weld.IFeature, NXOpen.INXObject
     {
         /// <summary>
         /// The isFillet out value is marshalled as one unsigned byte; without MarshalAs the runtime
@@ -112,7 +112,7 @@ namespace NXOpen.Weld
         /// call reports; on a nonzero status it throws and connectedBodies is never assigned.
         /// </summary>
         public void GetConnectedBodies(
-            out NXOpen.Weld.Body[]  connectedBodies
+            out NXOpen.Body[]  connectedBodies
         )
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -129,10 +129,10 @@ namespace NXOpen.Weld
             
 
             // handle connectedBodies output:
-            NXOpen.Weld.Body[] __connectedBodies;
+            NXOpen.Body[] __connectedBodies;
             // The cast relies on ToObjectArray returning a Body[] at run time, or it throws
             // InvalidCastException; a reported count of 2 gives a two-element array.
-            __connectedBodies = (NXOpen.Weld.Body[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Weld.Body), jaNumBodies, jaConnectedBodies);
+            __connectedBodies = (NXOpen.Body[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Body), jaNumBodies, jaConnectedBodies);
             
             connectedBodies = __connectedBodies;
             
@@ -255,7 +255,7 @@ namespace NXOpen.Weld
         /// The set of reference sets as NXOpen.Weld.ReferenceSet enumerations.
         /// </summary>
         public void GetFeatureReferenceSets(
-            out NXOpen.Weld.ReferenceSet[]  refSet
+            out NXOpen.ReferenceSet[]  refSet
         )
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -274,10 +274,10 @@ namespace NXOpen.Weld
             
 
             // handle refSet output:
-            NXOpen.Weld.ReferenceSet[] __refSet;
+            NXOpen.ReferenceSet[] __refSet;
             // The cast needs the runtime array type to be ReferenceSet[], or it throws
             // InvalidCastException; 2 reported sets give 2 entries.
-            __refSet = (NXOpen.Weld.ReferenceSet[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Weld.ReferenceSet), jaRefSetCount, jaRefSet);
+            __refSet = (NXOpen.ReferenceSet[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.ReferenceSet), jaRefSetCount, jaRefSet);
             
             refSet = __refSet;
             

@@ -7,7 +7,7 @@ namespace NXOpen.Weld
     /// in the weld library, and a nonzero native result is turned into an NXException. The
     /// builder's own Tag identifies the feature on every call.
     /// </summary>
-    public class GrooveBuilder : NXOpen.Features.FeatureBuilder
+    public partial class GrooveBuilder : NXOpen.Features.FeatureBuilder
     {
         /// <summary>
         /// Declares the native entry points. The EntryPoint names carry an extra leading X, so the

@@ -180,7 +180,7 @@ namespace NXOpen.Weld
             // JAM.ToObjectArray is asked for ReferenceSet elements, which is why the cast to
             // ReferenceSet[] holds; a count of 2 gives two elements, each carrying a prototype
             // string, a two-element int array and a DxeFlag.
-            refSet = (NXOpen.Weld.Jointmark.ReferenceSet[])Utilities.JAM.ToObjectArray(typeof(NXOpen.Weld.Jointmark.ReferenceSet), tmp_numRefset, tmp_refSet);
+            refSet = (NXOpen.Weld.Jointmark.ReferenceSet[])(object)Utilities.JAM.ToObjectArray(typeof(NXOpen.Weld.Jointmark.ReferenceSet), tmp_numRefset, tmp_refSet);
         }
         
         /// <summary>

@@ -126,7 +126,7 @@ namespace NXOpen.Weld
         /// <summary>
         /// Erase a specified object at index from the object list and free the object memory if desired.
         /// </summary>
-        public void Erase(int index, NXOpen.Weld.ObjectList.DeleteOption deleteOption)
+        public void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {
 		    NXOpen.Utilities.JAM.StartCall();
 		    NXOpen.Utilities.JAM.SetLicenseContext();
@@ -151,7 +151,7 @@ namespace NXOpen.Weld
         /// <summary>
         /// Erase a specified object from the object list and free the object memory if desired.
         /// </summary>
-        public void Erase(NXOpen.Weld.JointmarkFaceSetsBuilder obj, NXOpen.Weld.ObjectList.DeleteOption deleteOption)
+        public void Erase(NXOpen.Weld.JointmarkFaceSetsBuilder obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {
 		    NXOpen.Utilities.JAM.StartCall();
 		    NXOpen.Utilities.JAM.SetLicenseContext();
@@ -176,7 +176,7 @@ namespace NXOpen.Weld
         /// <summary>
         /// Clear the object list of all objects and free the object memory if desired.
         /// </summary>
-        public void Clear(NXOpen.Weld.ObjectList.DeleteOption deleteOption)
+        public void Clear(NXOpen.ObjectList.DeleteOption deleteOption)
         {
 		    NXOpen.Utilities.JAM.StartCall();
 		    NXOpen.Utilities.JAM.SetLicenseContext();

@@ -15,8 +15,9 @@ namespace NXOpen.Weld
     /// <para> Builder class for creating and editing a weld groove feature.</para>
     /// </summary>
     [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilderinstead.")]
-    public class GrooveBuilder : NXOpen.Features.FeatureBuilder
+    public partial class GrooveBuilder : NXOpen.Features.FeatureBuilder
     {
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GrooveBuilder is built from its other declaration in this class
         /// <summary>
         /// The body is empty and the constructor is protected internal, so only code in the same
         /// assembly or a derived class can create an instance. Nothing is set up here; which native
@@ -26,6 +27,8 @@ namespace NXOpen.Weld
         protected internal GrooveBuilder()
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// This only forwards to the base builder's initialize, because the class declares no
         /// managed fields of its own to prepare. Anything that must happen when the builder is
@@ -35,7 +38,9 @@ namespace NXOpen.Weld
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_first_faceset_start_adjacent_faces is built from its other declaration in this class
         /// <summary>
         /// EntryPoint binds this managed name, which drops the X prefix, to the exported symbol
         /// that carries it. Cdecl means the caller pops the arguments after the call returns. The
@@ -50,6 +55,8 @@ namespace NXOpen.Weld
             int numObjects,
             NXOpen.Tag[] objects
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_first_faceset_start_adjacent_faces is built from its other declaration in this class
         /// <summary>
         /// The count and a raw pointer to native tags come back through two out parameters. The
         /// pointer means nothing without the count: the managed getter hands both to ToObjectArray
@@ -63,6 +70,8 @@ namespace NXOpen.Weld
             out int numObjects,
             out IntPtr objects
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_first_faceset_end_adjacent_faces is built from its other declaration in this class
         /// <summary>
         /// This has the same shape as the start-face import above, but it goes to the end-face
         /// entry point for the first face set. SuppressUnmanagedCodeSecurity on each import skips
@@ -77,6 +86,8 @@ namespace NXOpen.Weld
             int numObjects,
             NXOpen.Tag[] objects
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_first_faceset_end_adjacent_faces is built from its other declaration in this class
         /// <summary>
         /// This reads the end-adjacent faces of the first face set as a count and a pointer pair,
         /// in the same layout as its start-face twin, so the same conversion code in the getter
@@ -90,6 +101,8 @@ namespace NXOpen.Weld
             out int numObjects,
             out IntPtr objects
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_second_faceset_start_adjacent_faces is built from its other declaration in this class
         /// <summary>
         /// This sets the start-adjacent faces of the second face set. Only the entry point differs
         /// from the first-set import, so swapping first and second means choosing the other extern
@@ -103,6 +116,8 @@ namespace NXOpen.Weld
             int numObjects,
             NXOpen.Tag[] objects
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_second_faceset_start_adjacent_faces is built from its other declaration in this class
         /// <summary>
         /// This reads the second face set's start-adjacent faces. The out pointer is valid only
         /// together with the out count written by the same call.
@@ -115,6 +130,8 @@ namespace NXOpen.Weld
             out int numObjects,
             out IntPtr objects
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_second_faceset_end_adjacent_faces is built from its other declaration in this class
         /// <summary>
         /// This is the setter import for the second face set's end-adjacent faces. As with the
         /// other three, the count and the array travel as separate arguments, and the native side
@@ -128,6 +145,8 @@ namespace NXOpen.Weld
             int numObjects,
             NXOpen.Tag[] objects
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_second_faceset_end_adjacent_faces is built from its other declaration in this class
         /// <summary>
         /// This is the last of the four adjacent-face getter imports. It differs from the others
         /// only in the exported name it binds to.
@@ -140,6 +159,8 @@ namespace NXOpen.Weld
             out int numObjects,
             out IntPtr objects
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_contour_height is built from its other declaration in this class
         /// <summary>
         /// The native side writes the tag of an object, not a number. The managed getter has to
         /// resolve that tag with NXObjectManager to get an Expression it can use.
@@ -151,6 +172,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Tag contourHeight
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_contour_height is built from its other declaration in this class
         /// <summary>
         /// The value arrives as a pointer to a native string, not as a managed string, so the
         /// caller must build the buffer with ToLocaleString before the call and free it afterwards.
@@ -162,6 +185,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             System.IntPtr contourHeight
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_root_opening is built from its other declaration in this class
         /// <summary>
         /// This returns a tag for the root opening. Like every getter import here, it reports
         /// failure only through the int return value, and the out tag is ignored when that value is
@@ -174,6 +199,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Tag rootOpening
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_root_opening is built from its other declaration in this class
         /// <summary>
         /// This takes the root opening as a native string pointer. The string's text is read by the
         /// native side; this declaration puts no limit on its content or length.
@@ -185,6 +212,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             System.IntPtr rootOpening
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_root_penetration is built from its other declaration in this class
         /// <summary>
         /// This is the tag-returning getter import for root penetration. The tag is resolved to an
         /// Expression by the managed wrapper.
@@ -196,6 +225,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Tag rootPenetration
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_root_penetration is built from its other declaration in this class
         /// <summary>
         /// This passes a native string pointer for root penetration. Its lifetime is managed
         /// entirely by the calling wrapper.
@@ -207,6 +238,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             System.IntPtr rootPenetration
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_groove_angle is built from its other declaration in this class
         /// <summary>
         /// The groove angle comes back as an object tag rather than a number, in the same way as
         /// the other dimension getters.
@@ -218,6 +251,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Tag grooveAngle
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_groove_angle is built from its other declaration in this class
         /// <summary>
         /// This is the string-pointer setter import for the groove angle. The buffer is released by
         /// the caller after the call returns.
@@ -229,6 +264,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             System.IntPtr grooveAngle
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_groove_radius is built from its other declaration in this class
         /// <summary>
         /// Parameter names play no part in marshalling, so the out parameter named grooveAngle
         /// carries whatever the groove radius entry point writes.
@@ -240,6 +277,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Tag grooveAngle
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_groove_radius is built from its other declaration in this class
         /// <summary>
         /// This is the setter for the groove radius, whatever the parameter is named. The value
         /// goes as a native string pointer, like every other dimension setter here.
@@ -251,6 +290,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             System.IntPtr grooveAngle
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_penetration_depth is built from its other declaration in this class
         /// <summary>
         /// This returns the tag of the penetration depth object. The extra indentation of the
         /// parameters has no effect on the binding.
@@ -262,6 +303,8 @@ namespace NXOpen.Weld
              NXOpen.Tag weldGroove,
              out NXOpen.Tag penetrationDepth
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_penetration_depth is built from its other declaration in this class
         /// <summary>
         /// This takes the penetration depth as a native string pointer, which is allocated and
         /// freed around the call by the managed setter.
@@ -273,6 +316,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             System.IntPtr penetrationDepth
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_second_penetration_depth is built from its other declaration in this class
         /// <summary>
         /// This is the second penetration depth getter. It uses the same tag-out pattern as the
         /// first, with its own entry point.
@@ -284,6 +329,8 @@ namespace NXOpen.Weld
              NXOpen.Tag weldGroove,
              out NXOpen.Tag secondPenetrationDepth
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_second_penetration_depth is built from its other declaration in this class
         /// <summary>
         /// This is the string-pointer setter for the second penetration depth. It is independent of
         /// the first depth; nothing here links the two.
@@ -295,6 +342,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             System.IntPtr secondPenetrationDepth
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_distance_from_start is built from its other declaration in this class
         /// <summary>
         /// The start distance has its setter import here, and its getter import is declared further
         /// down. In managed code the value is read back through the DistanceFromStart property,
@@ -307,6 +356,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             System.IntPtr startDistance
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_distance_from_end is built from its other declaration in this class
         /// <summary>
         /// This is the end distance setter import. It is paired with a getter import further down
         /// and, in managed code, with the read-only DistanceFromEnd property.
@@ -318,6 +369,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             System.IntPtr endDistance
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_taper_at_start is built from its other declaration in this class
         /// <summary>
         /// This sets the start taper from a native string. The value is read back through the
         /// TaperAtStart property, which offers no setter.
@@ -329,6 +382,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             System.IntPtr startTaper
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_taper_at_end is built from its other declaration in this class
         /// <summary>
         /// This sets the end taper from a native string. The TaperAtEnd property reads it back
         /// through its own getter import.
@@ -340,6 +395,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             System.IntPtr endTaper
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_spacing_distance is built from its other declaration in this class
         /// <summary>
         /// This sets the spacing distance as a string pointer. Read-back goes through the separate
         /// get_spacing_distance import and the SpacingDistance property.
@@ -351,6 +408,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             System.IntPtr spacingDistance
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_number_of_segments is built from its other declaration in this class
         /// <summary>
         /// The segment count travels as a string pointer just like the lengths, so a value such as
         /// "4" is sent as text, not as an int.
@@ -362,6 +421,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             System.IntPtr numSegments
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_segment_length is built from its other declaration in this class
         /// <summary>
         /// This sets the segment length from a string pointer. The SegmentLength property reads it
         /// back as an Expression.
@@ -373,6 +434,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             System.IntPtr segmentLength
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_bottom_extension is built from its other declaration in this class
         /// <summary>
         /// The enum out parameter is marshalled as its underlying integer. C# accepts any integer
         /// in an enum, so a value the native side writes that names no WeldGrooveExtension member
@@ -385,6 +448,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Weld.WeldGrooveExtension extensionType
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_bottom_extension is built from its other declaration in this class
         /// <summary>
         /// The enum is passed by value as its underlying integer. No range check happens on the
         /// managed side before the call.
@@ -396,6 +461,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             NXOpen.Weld.WeldGrooveExtension extensionType
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_contour_shape is built from its other declaration in this class
         /// <summary>
         /// This reads the contour shape as an enum written by the native side. It is exposed
         /// through the ContourShape property getter.
@@ -407,6 +474,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Weld.WeldContourShape contourShape
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_contour_shape is built from its other declaration in this class
         /// <summary>
         /// This writes the contour shape enum by value. Any rejection shows up only as a nonzero
         /// return code.
@@ -418,6 +487,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             NXOpen.Weld.WeldContourShape contourShape
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_distance_from_end is built from its other declaration in this class
         /// <summary>
         /// This is the getter import for the end distance. It returns a tag that the
         /// DistanceFromEnd property resolves into an Expression.
@@ -429,6 +500,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Tag endDistance
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_distance_from_start is built from its other declaration in this class
         /// <summary>
         /// This returns the start distance as a tag. It is the read side that matches the
         /// set_distance_from_start import above.
@@ -440,6 +513,8 @@ namespace NXOpen.Weld
              NXOpen.Tag weldGroove,
              out NXOpen.Tag startDistance
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_first_faceset is built from its other declaration in this class
         /// <summary>
         /// The first face set is exchanged as the tag of a collector object, so the native side
         /// keeps the collector itself rather than a copy of its faces.
@@ -451,6 +526,8 @@ namespace NXOpen.Weld
              NXOpen.Tag weldGroove,
              out NXOpen.Tag faceCollector
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_first_faceset is built from its other declaration in this class
         /// <summary>
         /// This takes the collector by tag. Tag.Null is what the managed setter sends when it is
         /// given null.
@@ -462,6 +539,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             NXOpen.Tag faceCollector
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_first_faceset_bottom_edges is built from its other declaration in this class
         /// <summary>
         /// The bottom edges of the first face set come back as the tag of a Section object, not as
         /// a list of edges.
@@ -473,6 +552,8 @@ namespace NXOpen.Weld
              NXOpen.Tag weldGroove,
              out NXOpen.Tag section
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_first_faceset_bottom_edges is built from its other declaration in this class
         /// <summary>
         /// This takes a Section tag for the first face set's bottom edges. A null Section is sent
         /// as Tag.Null.
@@ -484,6 +565,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             NXOpen.Tag section
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_first_faceset_help_point is built from its other declaration in this class
         /// <summary>
         /// The native side fills in the Point3d passed by address. No tag lookup is needed, because
         /// a point is returned as a value, not as an object.
@@ -495,6 +578,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Point3d helpPoint
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_first_faceset_help_point is built from its other declaration in this class
         /// <summary>
         /// The help point is passed by reference, so the native side reads it from the caller's
         /// variable instead of from a value copied onto the argument stack.
@@ -506,6 +591,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             ref NXOpen.Point3d helpPoint
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_first_faceset_top_edges is built from its other declaration in this class
         /// <summary>
         /// This returns the Section tag for the first face set's top edges. It has the same form as
         /// the bottom-edge getter import.
@@ -517,6 +604,8 @@ namespace NXOpen.Weld
              NXOpen.Tag weldGroove,
              out NXOpen.Tag section
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_first_faceset_top_edges is built from its other declaration in this class
         /// <summary>
         /// This sets the first face set's top edges by Section tag. It is independent of the bottom
         /// edges.
@@ -528,6 +617,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             NXOpen.Tag section
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_groove_shape is built from its other declaration in this class
         /// <summary>
         /// This reads the groove shape enum. The value comes back as the integer written by the
         /// native side, with no validation.
@@ -539,6 +630,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Weld.WeldGrooveShape grooveShape
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_groove_shape is built from its other declaration in this class
         /// <summary>
         /// This writes the groove shape enum by value. It is exposed through the GrooveShape
         /// property setter.
@@ -550,6 +643,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             NXOpen.Weld.WeldGrooveShape grooveShape
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_groove_type is built from its other declaration in this class
         /// <summary>
         /// This reads the groove type enum. It is a separate native field from the groove shape.
         /// </summary>
@@ -560,6 +655,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Weld.WeldGrooveType grooveType
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_groove_type is built from its other declaration in this class
         /// <summary>
         /// This writes the groove type enum by value. The pattern is the same as for the shape
         /// setter.
@@ -571,6 +668,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             NXOpen.Weld.WeldGrooveType grooveType
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_is_field_weld is built from its other declaration in this class
         /// <summary>
         /// MarshalAs I1 reads a single byte, with 0 as false and any other value as true. Without
         /// it, the default bool marshalling would read a four-byte value.
@@ -583,6 +682,8 @@ namespace NXOpen.Weld
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             out bool fieldWeld
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_is_field_weld is built from its other declaration in this class
         /// <summary>
         /// The input bool has no MarshalAs, so it goes out with the default four-byte BOOL layout
         /// (1 for true, 0 for false), unlike the one-byte out value of the getter import.
@@ -594,6 +695,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             bool fieldWeld
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_is_first_faceset_normal_reversed is built from its other declaration in this class
         /// <summary>
         /// This reads a one-byte bool telling whether the first face set's normal is reversed. It
         /// uses the same I1 rule as the other flag getters.
@@ -606,6 +709,8 @@ namespace NXOpen.Weld
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             out bool reversedd
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_is_first_faceset_normal_reversed is built from its other declaration in this class
         /// <summary>
         /// This writes the first face set's reversed-normal flag with the default bool marshalling.
         /// </summary>
@@ -616,6 +721,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             bool reversed
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_is_number_of_segments is built from its other declaration in this class
         /// <summary>
         /// This reads the number-of-segments flag as one byte. It is a flag, not the count itself,
         /// which has its own getter import.
@@ -628,6 +735,8 @@ namespace NXOpen.Weld
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             out bool isNumberOfSegments
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_is_number_of_segments is built from its other declaration in this class
         /// <summary>
         /// This writes the number-of-segments flag. Nothing in the wrapper relates it to the
         /// segment-length or spacing flags.
@@ -639,6 +748,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             bool isNumberOfSegments
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_is_second_faceset_normal_reversed is built from its other declaration in this class
         /// <summary>
         /// This reads the second face set's reversed-normal flag as one byte. It is independent of
         /// the first face set's flag.
@@ -651,6 +762,8 @@ namespace NXOpen.Weld
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             out bool reversed
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_is_second_faceset_normal_reversed is built from its other declaration in this class
         /// <summary>
         /// This writes the second face set's reversed-normal flag with the default bool
         /// marshalling.
@@ -662,6 +775,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             bool reversed
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_is_segment_length is built from its other declaration in this class
         /// <summary>
         /// This reads the segment-length flag as one byte, through its own entry point.
         /// </summary>
@@ -673,6 +788,8 @@ namespace NXOpen.Weld
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             out bool isSegmentLength
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_is_segment_length is built from its other declaration in this class
         /// <summary>
         /// This writes the segment-length flag. The value is passed as given, and any rule tying it
         /// to the other flags lies outside this wrapper.
@@ -684,6 +801,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             bool isSegmentLength
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_is_spacing is built from its other declaration in this class
         /// <summary>
         /// This reads the spacing flag with one-byte marshalling.
         /// </summary>
@@ -695,6 +814,8 @@ namespace NXOpen.Weld
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             out bool isSpacing
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_is_spacing is built from its other declaration in this class
         /// <summary>
         /// This writes the spacing flag by value with the default bool layout.
         /// </summary>
@@ -705,6 +826,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             bool isSpacing
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_method is built from its other declaration in this class
         /// <summary>
         /// This reads the WeldArcMethod enum. It is surfaced through the Method property.
         /// </summary>
@@ -715,6 +838,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Weld.WeldArcMethod method
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_method is built from its other declaration in this class
         /// <summary>
         /// This writes the WeldArcMethod enum by value. Failure comes back only as the return code.
         /// </summary>
@@ -725,6 +850,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             NXOpen.Weld.WeldArcMethod method
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_number_of_segments is built from its other declaration in this class
         /// <summary>
         /// Only a getter import exists for the segment count. It returns the tag of an object,
         /// while the count is set through the string-based set_number_of_segments import.
@@ -736,6 +863,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Tag numSegments
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_number_required_face_sets is built from its other declaration in this class
         /// <summary>
         /// This is a plain int out parameter, so no tag lookup or string conversion is involved.
         /// </summary>
@@ -746,6 +875,8 @@ namespace NXOpen.Weld
              NXOpen.Tag weldGroove,
              out int numberRequiredFaceSets
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_number_required_face_sets is built from its other declaration in this class
         /// <summary>
         /// The int is passed by value. Zero or a negative number is sent as is, because the managed
         /// setter does not range-check it.
@@ -757,6 +888,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             int numberRequiredFaceSets
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_output_geometry_type is built from its other declaration in this class
         /// <summary>
         /// This reads the WeldFeatureOutput enum for the output geometry type. It is a different
         /// field from OutputType below.
@@ -768,6 +901,8 @@ namespace NXOpen.Weld
              NXOpen.Tag weldGroove,
              out NXOpen.Weld.WeldFeatureOutput outputGeometryType
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_output_geometry_type is built from its other declaration in this class
         /// <summary>
         /// This writes the output geometry type enum by value.
         /// </summary>
@@ -778,6 +913,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             NXOpen.Weld.WeldFeatureOutput outputGeometryType
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_output_type is built from its other declaration in this class
         /// <summary>
         /// This reads the OutputType enum. It sits separately from the output geometry type even
         /// though the two names are close.
@@ -789,6 +926,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Weld.OutputType outputType
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_output_type is built from its other declaration in this class
         /// <summary>
         /// This writes the OutputType enum by value.
         /// </summary>
@@ -799,6 +938,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             NXOpen.Weld.OutputType outputType
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_prepare_edges is built from its other declaration in this class
         /// <summary>
         /// This reads the WeldPrepareEdges enum for this groove.
         /// </summary>
@@ -809,6 +950,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Weld.WeldPrepareEdges prepareEdges
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_prepare_edges is built from its other declaration in this class
         /// <summary>
         /// This writes the WeldPrepareEdges enum by value. Any rejection returns as a nonzero code.
         /// </summary>
@@ -819,6 +962,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             NXOpen.Weld.WeldPrepareEdges prepareEdges
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_root_update is built from its other declaration in this class
         /// <summary>
         /// This reads the WeldRootUpdate enum.
         /// </summary>
@@ -829,6 +974,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Weld.WeldRootUpdate rootUpdate
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_root_update is built from its other declaration in this class
         /// <summary>
         /// This writes the WeldRootUpdate enum by value.
         /// </summary>
@@ -839,6 +986,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             NXOpen.Weld.WeldRootUpdate rootUpdate
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_second_faceset is built from its other declaration in this class
         /// <summary>
         /// This reads the second face set's collector tag. It mirrors the first face set's import.
         /// </summary>
@@ -849,6 +998,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Tag faceCollector
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_second_faceset is built from its other declaration in this class
         /// <summary>
         /// This sets the second face set by collector tag. Tag.Null stands for no collector.
         /// </summary>
@@ -859,6 +1010,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             NXOpen.Tag faceCollector
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_second_faceset_bottom_edges is built from its other declaration in this class
         /// <summary>
         /// The second face set's bottom edges come back as a Section tag, even though the parameter
         /// is named edgeCollector.
@@ -870,6 +1023,8 @@ namespace NXOpen.Weld
              NXOpen.Tag weldGroove,
              out NXOpen.Tag edgeCollector
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_second_faceset_bottom_edges is built from its other declaration in this class
         /// <summary>
         /// This sets the second face set's bottom edges by Section tag. The parameter name does not
         /// change the marshalling.
@@ -881,6 +1036,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             NXOpen.Tag edgeCollector
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_second_faceset_help_point is built from its other declaration in this class
         /// <summary>
         /// This fills in the second face set's help point by address. It is separate from the first
         /// face set's point.
@@ -892,6 +1049,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Point3d helpPoint
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_second_faceset_help_point is built from its other declaration in this class
         /// <summary>
         /// This passes the second help point by reference so it is read from the caller's variable.
         /// </summary>
@@ -902,6 +1061,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             ref NXOpen.Point3d helpPoint
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_second_faceset_top_edges is built from its other declaration in this class
         /// <summary>
         /// This returns the Section tag for the second face set's top edges.
         /// </summary>
@@ -912,6 +1073,8 @@ namespace NXOpen.Weld
              NXOpen.Tag weldGroove,
              out NXOpen.Tag edgeCollector
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_second_faceset_top_edges is built from its other declaration in this class
         /// <summary>
         /// This sets the second face set's top edges by Section tag.
         /// </summary>
@@ -922,6 +1085,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             NXOpen.Tag edgeCollector
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_segment_length is built from its other declaration in this class
         /// <summary>
         /// This returns the segment length as an object tag. It is the read side of the
         /// string-based setter import.
@@ -933,6 +1098,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Tag segmentLength
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_sequence_number is built from its other declaration in this class
         /// <summary>
         /// The sequence number is a plain int out parameter with no conversion.
         /// </summary>
@@ -943,6 +1110,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out int sequenceNumber
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_sequence_number is built from its other declaration in this class
         /// <summary>
         /// The sequence number is passed by value. No uniqueness or range rule is enforced on the
         /// managed side.
@@ -954,6 +1123,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             int sequenceNumber
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_spacing_distance is built from its other declaration in this class
         /// <summary>
         /// This returns the spacing distance as a tag. It pairs with the string setter import
         /// set_spacing_distance.
@@ -965,6 +1136,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Tag spacingDistance
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_taper_at_end is built from its other declaration in this class
         /// <summary>
         /// This returns the end taper as an object tag.
         /// </summary>
@@ -975,6 +1148,8 @@ namespace NXOpen.Weld
              NXOpen.Tag weldGroove,
              out NXOpen.Tag endTaper
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_taper_at_start is built from its other declaration in this class
         /// <summary>
         /// This returns the start taper as an object tag.
         /// </summary>
@@ -985,6 +1160,8 @@ namespace NXOpen.Weld
              NXOpen.Tag weldGroove,
              out NXOpen.Tag startTaper
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_taper_method is built from its other declaration in this class
         /// <summary>
         /// This reads the WeldTaperMethod enum. It is separate from the start and end taper values
         /// themselves.
@@ -996,6 +1173,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Weld.WeldTaperMethod taperMethod
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_taper_method is built from its other declaration in this class
         /// <summary>
         /// This writes the WeldTaperMethod enum by value.
         /// </summary>
@@ -1006,6 +1185,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             NXOpen.Weld.WeldTaperMethod taperMethod
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_get_top_extension is built from its other declaration in this class
         /// <summary>
         /// This reads the top extension as a WeldGrooveExtension enum. It uses the same enum type
         /// as the bottom extension but a different entry point.
@@ -1017,6 +1198,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             out NXOpen.Weld.WeldGrooveExtension extensionType
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.JA_GROOVE_set_top_extension is built from its other declaration in this class
         /// <summary>
         /// This writes the top extension enum. It is the last import before the managed wrappers.
         /// </summary>
@@ -1027,6 +1210,8 @@ namespace NXOpen.Weld
             NXOpen.Tag weldGroove,
             NXOpen.Weld.WeldGrooveExtension extensionType
         );
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetFirstFacesetStartAdjacentFaces is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// </summary>
@@ -1062,6 +1247,8 @@ namespace NXOpen.Weld
             // that code, and whatever the native side did before failing is not undone here.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetFirstFacesetStartAdjacentFaces is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// </summary>
@@ -1090,6 +1277,8 @@ namespace NXOpen.Weld
             // none. The cast to Face[] relies on the requested element type.
             return (NXOpen.Face[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Face), numObjects, objects);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetFirstFacesetEndAdjacentFaces is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// </summary>
@@ -1119,6 +1308,8 @@ namespace NXOpen.Weld
             // the managed side, so nothing needs cleaning up.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetFirstFacesetEndAdjacentFaces is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// </summary>
@@ -1146,6 +1337,8 @@ namespace NXOpen.Weld
             // an empty array.
             return (NXOpen.Face[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Face), numObjects, objects);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetSecondFacesetStartAdjacentFaces is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// </summary>
@@ -1174,6 +1367,8 @@ namespace NXOpen.Weld
             // Failure becomes an NXException carrying the native code.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetSecondFacesetStartAdjacentFaces is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// </summary>
@@ -1199,6 +1394,8 @@ namespace NXOpen.Weld
             // the native list.
             return (NXOpen.Face[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Face), numObjects, objects);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetSecondFacesetEndAdjacentFaces is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// </summary>
@@ -1225,6 +1422,8 @@ namespace NXOpen.Weld
             // Any nonzero native result becomes an exception, and the method returns nothing.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetSecondFacesetEndAdjacentFaces is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// </summary>
@@ -1251,6 +1450,8 @@ namespace NXOpen.Weld
             // reaches this conversion.
             return (NXOpen.Face[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Face), numObjects, objects);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetContourHeight is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the <see cref="NXOpen.Weld.WeldGrooveBuilder.ContourHeight" />.
@@ -1275,6 +1476,8 @@ namespace NXOpen.Weld
             // InvalidCastException if that object is not an Expression.
             return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(contourHeight);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetContourHeight is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.ContourHeight" />.
@@ -1305,6 +1508,8 @@ namespace NXOpen.Weld
             // buffer behind.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetRootOpening is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.RootOpening" />.
@@ -1329,6 +1534,8 @@ namespace NXOpen.Weld
             // shows up as a cast exception here.
             return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(rootOpening);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetRootOpening is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.RootOpening" />.
@@ -1355,6 +1562,8 @@ namespace NXOpen.Weld
             // A nonzero code is raised as an NXException after cleanup.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetRootPenetration is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the <see cref="NXOpen.Weld.WeldGrooveBuilder.RootPenetration" />.
@@ -1378,6 +1587,8 @@ namespace NXOpen.Weld
             // The same tag-to-Expression mapping as the other dimension getters.
             return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(rootPenetration);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetRootPenetration is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.RootPenetration" />.
@@ -1403,6 +1614,8 @@ namespace NXOpen.Weld
             // An error surfaces only after the buffer is gone.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetGrooveAngle is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.GrooveAngle" />.
@@ -1427,6 +1640,8 @@ namespace NXOpen.Weld
             // object.
             return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(grooveAngle);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetGrooveAngle is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.GrooveAngle" />.
@@ -1452,6 +1667,8 @@ namespace NXOpen.Weld
             // Failure is reported as an NXException built from the native code.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetGrooveRadius is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.GrooveRadius" />.
@@ -1476,6 +1693,8 @@ namespace NXOpen.Weld
             // The radius object is returned as an Expression after the tag lookup.
             return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(grooveAngle);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetGrooveRadius is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.GrooveRadius" />.
@@ -1501,6 +1720,8 @@ namespace NXOpen.Weld
             // A nonzero result becomes an exception.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetPenetrationDepth is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the <see cref="NXOpen.Weld.WeldGrooveBuilder.PenetrationDepth" />.
@@ -1524,6 +1745,8 @@ namespace NXOpen.Weld
             // The tag is resolved into an Expression through the object manager.
             return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(penetrationDepth);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetPenetrationDepth is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.PenetrationDepth" />.
@@ -1548,6 +1771,8 @@ namespace NXOpen.Weld
             // A nonzero code turns into an NXException.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetSecondPenetrationDepth is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.SecondPenetrationDepth" />.
@@ -1572,6 +1797,8 @@ namespace NXOpen.Weld
             // The second depth's tag resolves to an Expression.
             return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(secondPenetrationDepth);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetSecondPenetrationDepth is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.SecondPenetrationDepth" />.
@@ -1596,6 +1823,8 @@ namespace NXOpen.Weld
             // A failure is reported after cleanup.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetDistanceFromStart is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.StartDistance" />.
@@ -1621,6 +1850,8 @@ namespace NXOpen.Weld
             // A nonzero native result becomes an NXException.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetDistanceFromEnd is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EndDistance" />.
@@ -1646,6 +1877,8 @@ namespace NXOpen.Weld
             // An error is thrown only after the release.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetTaperAtStart is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the <see cref="NXOpen.Weld.WeldGrooveBuilder.StartAngle" />.
@@ -1671,6 +1904,8 @@ namespace NXOpen.Weld
             // A failure becomes an exception.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetTaperAtEnd is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EndAngle" />.
@@ -1695,6 +1930,8 @@ namespace NXOpen.Weld
             // A nonzero code is raised as an NXException.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetSpacingDistance is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.Spacing" />.
@@ -1720,6 +1957,8 @@ namespace NXOpen.Weld
             // An error surfaces as an exception.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetNumberOfSegments is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.NumberOfWelds" />.
@@ -1745,6 +1984,8 @@ namespace NXOpen.Weld
             // A nonzero code becomes an NXException.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetSegmentLength is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.SegmentLength" />.
@@ -1771,6 +2012,8 @@ namespace NXOpen.Weld
             // A failure is reported after cleanup.
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.BottomExtension is built from its other declaration in this class
         /// <summary>
         /// Returns the Bottom extension type. This method is not supported in NX.
         /// </summary>
@@ -1817,6 +2060,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.ContourShape is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.ContourType" />.
@@ -1860,6 +2105,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.DistanceFromEnd is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EndDistance" />.
@@ -1887,6 +2134,8 @@ namespace NXOpen.Weld
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(endDistance);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.DistanceFromStart is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.StartDistance" />.
@@ -1914,6 +2163,8 @@ namespace NXOpen.Weld
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(startDistance);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.FirstFaceset is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.FaceSet1" />.
@@ -1958,6 +2209,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.FirstFacesetBottomEdges is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EdgeSet1" />.
@@ -2002,6 +2255,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.FirstFacesetHelpPoint is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.SeedPoint1" />.
@@ -2045,6 +2300,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.FirstFacesetTopEdges is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EdgeSet1" />.
@@ -2087,6 +2344,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GrooveShape is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the   <see cref="NXOpen.Weld.WeldGrooveBuilder.Types" />.
@@ -2129,6 +2388,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GrooveType is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EdgeType" />.
@@ -2171,6 +2432,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsFieldWeld is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.Characteristics" />.
@@ -2213,6 +2476,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsFirstFacesetNormalReversed is built from its other declaration in this class
         /// <summary>
         /// Returns if the first faceset normal is reversed. This method is not supported in NX.
         /// </summary>
@@ -2254,6 +2519,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsNumberOfSegments is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.Method" />.
@@ -2298,6 +2565,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsSecondFacesetNormalReversed is built from its other declaration in this class
         /// <summary>
         /// Returns if the second faceset normal is reversed. This method is not supported in NX.
         /// </summary>
@@ -2339,6 +2608,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsSegmentLength is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.Method" />.
@@ -2383,6 +2654,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsSpacing is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.Method" />.
@@ -2426,6 +2699,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.Method is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.CreateSkipWelds" />.
@@ -2468,6 +2743,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.NumberOfSegments is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.NumberOfWelds" />.
@@ -2495,6 +2772,8 @@ namespace NXOpen.Weld
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(numSegments);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.NumberRequiredFaceSets is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the   <see cref="NXOpen.Weld.WeldGrooveBuilder.SingleFaceSet" />.
@@ -2538,6 +2817,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.OutputGeometryType is built from its other declaration in this class
         /// <summary>
         /// Returns the output geometry type. This method is not supported in NX.
         /// </summary>
@@ -2579,6 +2860,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.OutputType is built from its other declaration in this class
         /// <summary>
         /// Output type. This method is not supported in NX.
         /// </summary>
@@ -2620,6 +2903,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.PrepareEdges is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.PrepareEdges" />.
@@ -2662,6 +2947,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.RootUpdate is built from its other declaration in this class
         /// <summary>
         /// Returns the root update status. This method is not supported in NX.
         /// </summary>
@@ -2703,6 +2990,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SecondFaceset is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.FaceSet2" />.
@@ -2745,6 +3034,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SecondFacesetBottomEdges is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EdgeSet2" />.
@@ -2787,6 +3078,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SecondFacesetHelpPoint is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.SeedPoint2" />.
@@ -2829,6 +3122,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SecondFacesetTopEdges is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EdgeSet2" />.
@@ -2871,6 +3166,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SegmentLength is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.SegmentLength" />.
@@ -2897,6 +3194,8 @@ namespace NXOpen.Weld
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(segmentLength);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SequenceNumber is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// </summary>
@@ -2939,6 +3238,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SpacingDistance is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.Spacing" />.
@@ -2965,6 +3266,8 @@ namespace NXOpen.Weld
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(spacingDistance);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.TaperAtEnd is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EndAngle" />.
         /// </summary>
@@ -2990,6 +3293,8 @@ namespace NXOpen.Weld
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(endTaper);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.TaperAtStart is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.StartAngle" />.
@@ -3016,6 +3321,8 @@ namespace NXOpen.Weld
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(startTaper);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.TaperMethod is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.TaperMethod" />.
@@ -3059,6 +3366,8 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.TopExtension is built from its other declaration in this class
         /// <summary>
         /// Returns the Top extension type. This method is not supported in NX.
         /// </summary>
@@ -3103,5 +3412,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
     }
 }

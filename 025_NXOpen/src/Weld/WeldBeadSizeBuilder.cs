@@ -78,7 +78,7 @@ namespace NXOpen.Weld
         {
             base.initialize();
         }
-        public NXOpen.Weld.Section CustomSection
+        public NXOpen.Section CustomSection
         {
             get
             {
@@ -98,7 +98,7 @@ namespace NXOpen.Weld
                 // NXObjectManager maps that tag to the managed wrapper. The cast assumes the
                 // kernel always hands back a Section here, and any other object type would throw
                 // InvalidCastException.
-                return (NXOpen.Weld.Section) NXObjectManager.Get(JAM.Lookup(raw));
+                return (NXOpen.Section) NXObjectManager.Get(JAM.Lookup(raw));
             }
         }
         public NXOpen.GeometricUtilities.OnPathDimensionBuilder PathLocation

@@ -1768,7 +1768,7 @@ namespace NXOpen.Weld
         /// <summary>
         /// Parent object of the color and font and width type property<br>
         /// </summary>
-        public NXOpen.Weld.LineColorFontWidthBuilder BossColorFontWidth
+        public NXOpen.LineColorFontWidthBuilder BossColorFontWidth
         {
             get
             {
@@ -1784,14 +1784,14 @@ namespace NXOpen.Weld
                 // Each of the eight style properties (Boss, Butt, Corner, Lap, Mechanical, Sleeve,
                 // Socket, TJoint) has its own native getter, so each returns its own
                 // LineColorFontWidthBuilder wrapper.
-                return (NXOpen.Weld.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__lineColorFontWidth));
+                return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__lineColorFontWidth));
             }
         }
 
         /// <summary>
         /// Parent object of the color and font and width type property<br>
         /// </summary>
-        public NXOpen.Weld.LineColorFontWidthBuilder ButtColorFontWidth
+        public NXOpen.LineColorFontWidthBuilder ButtColorFontWidth
         {
             get
             {
@@ -1807,7 +1807,7 @@ namespace NXOpen.Weld
                 // The style properties include Butt and TJoint, which have no same-named WeldTypes
                 // member, while WeldTypes has Any, Groove and Fillet with no style property here,
                 // so there is no one-to-one map between the two.
-                return (NXOpen.Weld.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__lineColorFontWidth));
+                return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__lineColorFontWidth));
             }
         }
 
@@ -1846,7 +1846,7 @@ namespace NXOpen.Weld
         /// <summary>
         /// Parent object of the color and font and width type property<br>
         /// </summary>
-        public NXOpen.Weld.LineColorFontWidthBuilder CornerColorFontWidth
+        public NXOpen.LineColorFontWidthBuilder CornerColorFontWidth
         {
             get
             {
@@ -1861,7 +1861,7 @@ namespace NXOpen.Weld
                 if (__returnValue != 0) throw NXException.Create(__returnValue);
                 // Same pattern as the other style properties: read-only, with changes made through
                 // the returned builder.
-                return (NXOpen.Weld.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__lineColorFontWidth));
+                return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__lineColorFontWidth));
             }
         }
 
@@ -2083,7 +2083,7 @@ namespace NXOpen.Weld
         /// <summary>
         /// Parent object of the color and font and width type property<br>
         /// </summary>
-        public NXOpen.Weld.LineColorFontWidthBuilder LapColorFontWidth
+        public NXOpen.LineColorFontWidthBuilder LapColorFontWidth
         {
             get
             {
@@ -2096,7 +2096,7 @@ namespace NXOpen.Weld
                 );
 
                 if (__returnValue != 0) throw NXException.Create(__returnValue);
-                return (NXOpen.Weld.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__lineColorFontWidth));
+                return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__lineColorFontWidth));
             }
         }
 
@@ -2203,7 +2203,7 @@ namespace NXOpen.Weld
         /// <summary>
         /// Parent object of the color and font and width type property<br>
         /// </summary>
-        public NXOpen.Weld.LineColorFontWidthBuilder MechanicalColorFontWidth
+        public NXOpen.LineColorFontWidthBuilder MechanicalColorFontWidth
         {
             get
             {
@@ -2216,7 +2216,7 @@ namespace NXOpen.Weld
                 );
 
                 if (__returnValue != 0) throw NXException.Create(__returnValue);
-                return (NXOpen.Weld.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__lineColorFontWidth));
+                return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__lineColorFontWidth));
             }
         }
 
@@ -2422,7 +2422,7 @@ namespace NXOpen.Weld
         /// <summary>
         /// Parent object of the color and font and width type property<br>
         /// </summary>
-        public NXOpen.Weld.LineColorFontWidthBuilder SleeveColorFontWidth
+        public NXOpen.LineColorFontWidthBuilder SleeveColorFontWidth
         {
             get
             {
@@ -2436,14 +2436,14 @@ namespace NXOpen.Weld
 
                 if (__returnValue != 0) throw NXException.Create(__returnValue);
                 // Another of the eight style builders, with its own native getter.
-                return (NXOpen.Weld.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__lineColorFontWidth));
+                return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__lineColorFontWidth));
             }
         }
 
         /// <summary>
         /// Parent object of the color and font and width type property<br>
         /// </summary>
-        public NXOpen.Weld.LineColorFontWidthBuilder SocketColorFontWidth
+        public NXOpen.LineColorFontWidthBuilder SocketColorFontWidth
         {
             get
             {
@@ -2457,7 +2457,7 @@ namespace NXOpen.Weld
 
                 if (__returnValue != 0) throw NXException.Create(__returnValue);
                 // Another of the eight style builders, with its own native getter.
-                return (NXOpen.Weld.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__lineColorFontWidth));
+                return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__lineColorFontWidth));
             }
         }
 
@@ -2628,7 +2628,7 @@ namespace NXOpen.Weld
         /// <summary>
         /// Parent object of the color and font and width type property<br>
         /// </summary>
-        public NXOpen.Weld.LineColorFontWidthBuilder TJointColorFontWidth
+        public NXOpen.LineColorFontWidthBuilder TJointColorFontWidth
         {
             get
             {
@@ -2642,7 +2642,7 @@ namespace NXOpen.Weld
 
                 if (__returnValue != 0) throw NXException.Create(__returnValue);
                 // Last of the eight style builders, read-only like the rest.
-                return (NXOpen.Weld.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__lineColorFontWidth));
+                return (NXOpen.LineColorFontWidthBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__lineColorFontWidth));
             }
         }
 

@@ -201,7 +201,7 @@ namespace NXOpen.UF
 		public unsafe void AskAssociatedDatums(Tag feature_instance, out Tag[] associated_datums, out int num_associated_datums)
 		{
 			NXOpen.Utilities.JAM.StartUFCall();
-			NXOpen.UF.Tag* datumTags;
+			NXOpen.Tag* datumTags;
 			int errorCode = _AskAssociatedDatums(feature_instance, out datumTags, out num_associated_datums);
 			NXOpen.Utilities.JAM.EndUFCall();
 			if (errorCode != 0)
@@ -274,7 +274,7 @@ namespace NXOpen.UF
 		public unsafe void AskComplexSubFeatures(Tag complex_feature, out int num_complex_sub_features, out Tag[] complex_sub_features)
 		{
 			NXOpen.Utilities.JAM.StartUFCall();
-			NXOpen.UF.Tag* subFeatureTags;
+			NXOpen.Tag* subFeatureTags;
 			int errorCode = _AskComplexSubFeatures(complex_feature, out num_complex_sub_features, out subFeatureTags);
 			NXOpen.Utilities.JAM.EndUFCall();
 			if (errorCode != 0)
@@ -415,7 +415,7 @@ namespace NXOpen.UF
 		public unsafe void AskDatumReferencers(Tag _base, out int num_fcfs, out Tag[] fcfs)
 		{
 			NXOpen.Utilities.JAM.StartUFCall();
-			NXOpen.UF.Tag* fcfTags;
+			NXOpen.Tag* fcfTags;
 			int errorCode = _AskDatumReferencers(_base, out num_fcfs, out fcfTags);
 			NXOpen.Utilities.JAM.EndUFCall();
 			if (errorCode != 0)
@@ -450,7 +450,7 @@ namespace NXOpen.UF
 		public unsafe void AskDatumsOfFeature(Tag datum_feature, out Tag[] datums, out int num_datums)
 		{
 			NXOpen.Utilities.JAM.StartUFCall();
-			NXOpen.UF.Tag* datumTags;
+			NXOpen.Tag* datumTags;
 			int errorCode = _AskDatumsOfFeature(datum_feature, out datumTags, out num_datums);
 			NXOpen.Utilities.JAM.EndUFCall();
 			if (errorCode != 0)

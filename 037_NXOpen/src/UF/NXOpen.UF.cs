@@ -250,7 +250,7 @@ public partial class UFDrf : NXOpen.Utilities.NXRemotableObject
     /// <summary>
     ///  Returns the information about the prefix and suffix text strings, lines, and arrows that comprise a weld symbol.
     /// </summary>
-    public void AskWeldSymbol (Tag weld_symbol_tag, [Out]double[] label_origin, out LabelInfo[] label_info, out WeldSymbols symbol_data)
+    public unsafe void AskWeldSymbol (Tag weld_symbol_tag, [Out]double[] label_origin, out LabelInfo[] label_info, out WeldSymbols symbol_data)
     {
         // label_origin must be a caller-allocated array of exactly 3 doubles, which the native
         // call fills as the label origin. These checks run before any native call, so a bad

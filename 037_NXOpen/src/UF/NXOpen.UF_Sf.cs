@@ -842,7 +842,7 @@ namespace NXOpen.UF
         /// Both structures go by ref. The legend type is taken from UFSfLegend.
         /// </summary>
         [DllImport("libugopenint_cae.dll", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="UF_SF_temp_disp_results")]
-        internal static extern int _TempDispResults(ref UFSf._SfColorAttr color_att_p, ref UFSfLegend.Attr legend_attr_p);
+        internal static extern int _TempDispResults(ref NXOpen.UF._SfColorAttr color_att_p, ref UFSfLegend.Attr legend_attr_p);
         /// <summary>
         /// Despite its name, node_tag identifies the element to display. The bool flags use default
         /// four-byte marshalling.

@@ -406,7 +406,7 @@ namespace NXOpen.UF
         /// However, some datums may have a specified datum label.<br /> 
         /// <br />Environment: Internal  and  External<br />   See Also:   <br />  NXOpen::UF::UFGdt_DatumIdentifier<br /> 
         /// <br /><br />created Oct. 99<br />  </summary>
-        public void SetDatumIdentifier
+        public unsafe void SetDatumIdentifier
         (
             NXOpen.Tag _base,
             ref NXOpen.UF.UFGdt.DatumIdentifier datum_data
@@ -496,7 +496,7 @@ namespace NXOpen.UF
 
         /// <summary>Set the tolerance names and descriptions<br /> 
         /// <br /><br />created Oct. 99<br />  </summary>
-        public void SetDescription
+        public unsafe void SetDescription
         (
             NXOpen.Tag tolerance_feature,
             ref NXOpen.UF.UFGdt.Description info
@@ -566,7 +566,7 @@ namespace NXOpen.UF
         /// <br />Environment: Internal  and  External<br />   See Also:   <br />  NXOpen::UF::UFGdt_SetFcfDrf 
         /// <br />  NXOpen::UF::UFGdt_IsSingleDatumReferenceFrame <br /> 
         /// <br /><br />created Oct. 99<br />  </summary>
-        public void SetDrf
+        public unsafe void SetDrf
         (
             NXOpen.Tag drf,
             ref NXOpen.UF.UFGdt.DrfData drf_data
@@ -772,7 +772,7 @@ namespace NXOpen.UF
         /// are mathematically computed. Limits and fits is the older method and is now deprecated for UG 18 and 
         /// beyond.<br /> 
         /// <br />Environment: Internal  and  External<br />  </summary>
-        public void SetLimitsAndFitsToleranceParms
+        public unsafe void SetLimitsAndFitsToleranceParms
         (
             NXOpen.Tag tolerance_feature,
             ref NXOpen.UF.UFGdt.LimitsAndFitsData data

@@ -247,11 +247,11 @@ namespace NXOpen.UF
             byte* s_crv_list_ptr = (byte*)IntPtr.Zero;
             int s_crv_list_len = 0;
             JAM.StartUFCall();
-            UFModl._StringList s_guide_native;
-            UFModl._StringList s_section_native;
-            UFModl._StringList s_spine_native;
-            UFModl._MethodList orientation_native;
-            UFModl._MethodList scaling_native;
+            NXOpen.UF._StringList s_guide_native;
+            NXOpen.UF._StringList s_section_native;
+            NXOpen.UF._StringList s_spine_native;
+            NXOpen.UF._MethodList orientation_native;
+            NXOpen.UF._MethodList scaling_native;
             // Every out structure is filled by the native call. None of them is read until
             // __result has been checked, because on failure their pointer fields cannot be relied
             // on.

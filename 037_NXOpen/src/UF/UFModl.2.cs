@@ -586,7 +586,7 @@ public partial class UFModl : NXOpen.Utilities.NXRemotableObject
     /// <summary>
     /// Returns the parameters of an extrusion feature.
     /// </summary>
-    public unsafe  void AskExtrusion(Tag feature_obj_id, out int num_objects, out Tag[] objects, out NXOpen.UF.UFModl.ModlSweepTrimObject[] trim_ptr, out string taper_angle, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] string[] limits, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] string[] offsets, [System.Runtime.InteropServices.Out] double[] region_point, out bool region_specified, out bool solid_creation, [System.Runtime.InteropServices.Out] double[] direction)
+    public unsafe  void AskExtrusion(Tag feature_obj_id, out int num_objects, out Tag[] objects, out NXOpen.UF.ModlSweepTrimObject[] trim_ptr, out string taper_angle, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] string[] limits, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] string[] offsets, [System.Runtime.InteropServices.Out] double[] region_point, out bool region_specified, out bool solid_creation, [System.Runtime.InteropServices.Out] double[] direction)
     {
         Tag *objects0;
         System.IntPtr trim_ptr0;
@@ -609,7 +609,7 @@ public partial class UFModl : NXOpen.Utilities.NXRemotableObject
         // trim_ptr0; the result array therefore always has length one.
         int trim_ptr_count = 1 ;
         _ModlSweepTrimObject[] trim_ptr0_ = new _ModlSweepTrimObject[trim_ptr_count];
-        trim_ptr = new  NXOpen.UF.UFModl.ModlSweepTrimObject[trim_ptr_count];
+        trim_ptr = new  NXOpen.UF.ModlSweepTrimObject[trim_ptr_count];
         for (int i = 0 ; i < trim_ptr_count ; i++)
         {
             // The native record is read first into the private layout type, because its trim and

@@ -18,7 +18,7 @@ namespace NXOpen.UF
             // Every call is wrapped in StartUFCall and EndUFCall, and EndUFCall runs before the
             // status is checked, so a failed call still closes the bracket.
             JAM.StartUFCall();
-            int num = this._AskFacepairParms(facepair_feature_obj_id, out face_pair_type, out midsrf_feature_obj_id, out defining_face_1, out defining_face_2, out user_selected_midsurface, out ptr, out ptr2, out midsurface_sheet_body);
+            int num = _AskFacepairParms(facepair_feature_obj_id, out face_pair_type, out midsrf_feature_obj_id, out defining_face_1, out defining_face_2, out user_selected_midsurface, out ptr, out ptr2, out midsurface_sheet_body);
             JAM.EndUFCall();
             // Any nonzero status becomes an exception, so out values set by the native side are
             // never returned on failure.
@@ -33,7 +33,7 @@ namespace NXOpen.UF
         public void AskFeatBody(Tag feature_obj_id, out Tag body_obj_id)
         {
             JAM.StartUFCall();
-            int num = this._AskFeatBody(feature_obj_id, out body_obj_id);
+            int num = _AskFeatBody(feature_obj_id, out body_obj_id);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -54,7 +54,7 @@ namespace NXOpen.UF
                 throw new ArgumentNullException("dir_y");
             }
             JAM.StartUFCall();
-            int num = this._AskFeatDirection(feature_obj_id, dir_x, dir_y);
+            int num = _AskFeatDirection(feature_obj_id, dir_x, dir_y);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -68,7 +68,7 @@ namespace NXOpen.UF
             sbyte* ptr;
             // The native call returns a pointer to a string, and it is turned into a managed
             // string only after the status check.
-            int num = this._AskFeatDisplayName(feature_tag, out ptr);
+            int num = _AskFeatDisplayName(feature_tag, out ptr);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -81,7 +81,7 @@ namespace NXOpen.UF
         {
             IntPtr ptr;
             JAM.StartUFCall();
-            int num = this._AskFeatEdges(feature_obj_id, out ptr);
+            int num = _AskFeatEdges(feature_obj_id, out ptr);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -94,7 +94,7 @@ namespace NXOpen.UF
         {
             sbyte** ptr;
             JAM.StartUFCall();
-            int num = this._AskFeatError(feature_tag, out errNum, out ptr);
+            int num = _AskFeatError(feature_tag, out errNum, out ptr);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -109,7 +109,7 @@ namespace NXOpen.UF
         {
             IntPtr ptr;
             JAM.StartUFCall();
-            int num = this._AskFeatFaces(feature_obj_id, out ptr);
+            int num = _AskFeatFaces(feature_obj_id, out ptr);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -122,7 +122,7 @@ namespace NXOpen.UF
         {
             IntPtr ptr;
             JAM.StartUFCall();
-            int num = this._AskFeatFailList(out ptr);
+            int num = _AskFeatFailList(out ptr);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -138,7 +138,7 @@ namespace NXOpen.UF
                 throw new ArgumentNullException("location");
             }
             JAM.StartUFCall();
-            int num = this._AskFeatLocation(feature_obj_id, location);
+            int num = _AskFeatLocation(feature_obj_id, location);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -150,7 +150,7 @@ namespace NXOpen.UF
         {
             JAM.StartUFCall();
             sbyte* ptr;
-            int num = this._AskFeatName(feature_tag, out ptr);
+            int num = _AskFeatName(feature_tag, out ptr);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -163,7 +163,7 @@ namespace NXOpen.UF
         {
             JAM.StartUFCall();
             Tag* tagPtr;
-            int num = this._AskFeatObject(feature, out n_eids, out tagPtr);
+            int num = _AskFeatObject(feature, out n_eids, out tagPtr);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -177,7 +177,7 @@ namespace NXOpen.UF
         {
             JAM.StartUFCall();
             sbyte* ptr;
-            int num = this._AskFeatOrUdfSysname(feature_eid, out ptr);
+            int num = _AskFeatOrUdfSysname(feature_eid, out ptr);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -191,7 +191,7 @@ namespace NXOpen.UF
             Tag* ptr;
             Tag* ptr2;
             JAM.StartUFCall();
-            int num = this._AskFeatRelatives(feature_tag, out num_parents, out ptr, out num_children, out ptr2);
+            int num = _AskFeatRelatives(feature_tag, out num_parents, out ptr, out num_children, out ptr2);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -206,7 +206,7 @@ namespace NXOpen.UF
         {
             JAM.StartUFCall();
             sbyte* ptr;
-            int num = this._AskFeatSysname(feature_eid, out ptr);
+            int num = _AskFeatSysname(feature_eid, out ptr);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -218,7 +218,7 @@ namespace NXOpen.UF
         public void AskFeatTolerance(Tag feature_obj_id, out bool tolerance_exists, out double tolerance)
         {
             JAM.StartUFCall();
-            int num = this._AskFeatTolerance(feature_obj_id, out tolerance_exists, out tolerance);
+            int num = _AskFeatTolerance(feature_obj_id, out tolerance_exists, out tolerance);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -230,7 +230,7 @@ namespace NXOpen.UF
         {
             JAM.StartUFCall();
             sbyte* ptr;
-            int num = this._AskFeatType(feature_obj_id, out ptr);
+            int num = _AskFeatType(feature_obj_id, out ptr);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -243,7 +243,7 @@ namespace NXOpen.UF
         {
             sbyte** ptr;
             JAM.StartUFCall();
-            int num = this._AskFeatWarningMessages(feature_eid, out wanNum, out ptr);
+            int num = _AskFeatWarningMessages(feature_eid, out wanNum, out ptr);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -255,7 +255,7 @@ namespace NXOpen.UF
         public void AskFeatureBoolean(Tag feature_obj_id, out FeatureSigns boolean_status)
         {
             JAM.StartUFCall();
-            int num = this._AskFeatureBoolean(feature_obj_id, out boolean_status);
+            int num = _AskFeatureBoolean(feature_obj_id, out boolean_status);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -266,7 +266,7 @@ namespace NXOpen.UF
         public void AskFeatureSign(Tag feature_obj_id, out FeatureSigns sign)
         {
             JAM.StartUFCall();
-            int num = this._AskFeatureSign(feature_obj_id, out sign);
+            int num = _AskFeatureSign(feature_obj_id, out sign);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -278,7 +278,7 @@ namespace NXOpen.UF
         {
             JAM.StartUFCall();
             Tag* tagPtr;
-            int num = this._AskFeaturesOfExp(exp, out number_of_features, out tagPtr);
+            int num = _AskFeaturesOfExp(exp, out number_of_features, out tagPtr);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -293,7 +293,7 @@ namespace NXOpen.UF
             Tag* tagPtr;
             // Here the count comes after the pointer in the argument order, unlike in
             // AskFeaturesOfExp.
-            int num = this._AskFeaturesOfMirrorSet(mirror_set, out tagPtr, out number_of_features);
+            int num = _AskFeaturesOfMirrorSet(mirror_set, out tagPtr, out number_of_features);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -306,7 +306,7 @@ namespace NXOpen.UF
         {
             JAM.StartUFCall();
             Tag* tagPtr;
-            int num = this._AskFeaturesOfUdf(udf_tag, out tagPtr, out num_feature);
+            int num = _AskFeaturesOfUdf(udf_tag, out tagPtr, out num_feature);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -315,11 +315,11 @@ namespace NXOpen.UF
             features = Util.ArrayFromSM(num_feature, tagPtr);
         }
 
-        public void AskFlangeParms(Tag feature_tag, out FlangeData[] parameters)
+        public unsafe void AskFlangeParms(Tag feature_tag, out FlangeData[] parameters)
         {
             IntPtr ptr;
             JAM.StartUFCall();
-            int num = this._AskFlangeParms(feature_tag, out ptr);
+            int num = _AskFlangeParms(feature_tag, out ptr);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -366,7 +366,7 @@ namespace NXOpen.UF
         public void AskFlangeProcFactor(Tag flange, out double proc_factor)
         {
             JAM.StartUFCall();
-            int num = this._AskFlangeProcFactor(flange, out proc_factor);
+            int num = _AskFlangeProcFactor(flange, out proc_factor);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -377,7 +377,7 @@ namespace NXOpen.UF
         public void AskFormableFeatureState(Tag feature_tag, out UFModl.State state, out UFModl.StateInfo state_info)
         {
             JAM.StartUFCall();
-            int num = this._AskFormableFeatureState(feature_tag, out state, out state_info);
+            int num = _AskFormableFeatureState(feature_tag, out state, out state_info);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -388,7 +388,7 @@ namespace NXOpen.UF
         public void AskFreeFormResult(out int free_form_result)
         {
             JAM.StartUFCall();
-            int num = this._AskFreeFormResult(out free_form_result);
+            int num = _AskFreeFormResult(out free_form_result);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -406,7 +406,7 @@ namespace NXOpen.UF
             JAM.StartUFCall();
             // type is passed by ref, so its value goes into the native call and may come back
             // changed.
-            int num = this._AskHollowData(feature_id, ref type, out tolerance, out ptr, out n_pierced_faces, out tagPtr, out n_boundary_faces, out tagPtr2, out n_offset_faces, out tagPtr3, out ptrPtr);
+            int num = _AskHollowData(feature_id, ref type, out tolerance, out ptr, out n_pierced_faces, out tagPtr, out n_boundary_faces, out tagPtr2, out n_offset_faces, out tagPtr3, out ptrPtr);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -425,7 +425,7 @@ namespace NXOpen.UF
         {
             sbyte* ptr;
             JAM.StartUFCall();
-            int num = this._AskHollowParms(feature_obj_id, edit, out ptr);
+            int num = _AskHollowParms(feature_obj_id, edit, out ptr);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -457,7 +457,7 @@ namespace NXOpen.UF
                 throw new ArgumentNullException("feac");
             }
             JAM.StartUFCall();
-            int num = this._AskHorzDime(feature_obj_id, constraint, edit, _fixed, feature, fixc, feac, out ptr, out tool, out part);
+            int num = _AskHorzDime(feature_obj_id, constraint, edit, _fixed, feature, fixc, feac, out ptr, out tool, out part);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -469,7 +469,7 @@ namespace NXOpen.UF
         public void AskImmediateChildren(out int update_level)
         {
             JAM.StartUFCall();
-            int num = this._AskImmediateChildren(out update_level);
+            int num = _AskImmediateChildren(out update_level);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -481,7 +481,7 @@ namespace NXOpen.UF
         {
             Tag* ptr;
             JAM.StartUFCall();
-            int num = this._AskImprEdges(feature_tag, out n_edges, out ptr);
+            int num = _AskImprEdges(feature_tag, out n_edges, out ptr);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -497,7 +497,7 @@ namespace NXOpen.UF
             parms = new UFModl.ImprintFacesData();
             JAM.StartUFCall();
             _ImprintFacesData data;
-            int num = this._AskImprFacesParms(feature_tag, out data);
+            int num = _AskImprFacesParms(feature_tag, out data);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -513,7 +513,7 @@ namespace NXOpen.UF
         public void AskImprLoopParms(Tag feature_tag, out UFModl.ImprintLoopData parms)
         {
             JAM.StartUFCall();
-            int num = this._AskImprLoopParms(feature_tag, out parms);
+            int num = _AskImprLoopParms(feature_tag, out parms);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -529,7 +529,7 @@ namespace NXOpen.UF
             IntPtr[] destination;
             IntPtr ptr;
             JAM.StartUFCall();
-            int num3 = this._AskInputCurvesFromSection(section, out n_loops, out numPtr, out ptr);
+            int num3 = _AskInputCurvesFromSection(section, out n_loops, out numPtr, out ptr);
             JAM.EndUFCall();
             if (num3 != 0)
             {
@@ -552,14 +552,14 @@ namespace NXOpen.UF
             }
         }
 
-        public void AskInsetFlangeParms(Tag feature_tag, out InsetFlangeData[] parameters)
+        public unsafe void AskInsetFlangeParms(Tag feature_tag, out InsetFlangeData[] parameters)
         {
             IntPtr ptr;
             int sizeOfFlangeData = 0;
             IntPtr zero = IntPtr.Zero;
             int num2 = 0;
             JAM.StartUFCall();
-            int num3 = this._AskInsetFlangeParms(feature_tag, out ptr);
+            int num3 = _AskInsetFlangeParms(feature_tag, out ptr);
             JAM.EndUFCall();
             if (num3 != 0)
             {
@@ -610,7 +610,7 @@ namespace NXOpen.UF
         {
             IntPtr ptr;
             JAM.StartUFCall();
-            int num = this._AskInstance(feature_obj_id, out ptr);
+            int num = _AskInstance(feature_obj_id, out ptr);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -622,7 +622,7 @@ namespace NXOpen.UF
         public void AskInstanceIset(Tag feature_obj_id, out Tag iset_feature_obj_id)
         {
             JAM.StartUFCall();
-            int num = this._AskInstanceIset(feature_obj_id, out iset_feature_obj_id);
+            int num = _AskInstanceIset(feature_obj_id, out iset_feature_obj_id);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -634,7 +634,7 @@ namespace NXOpen.UF
         {
             JAM.StartUFCall();
             Tag* tagPtr;
-            int num = this._AskInstancesOfFeature(feature_tag, out tagPtr, out n_feature_patterns);
+            int num = _AskInstancesOfFeature(feature_tag, out tagPtr, out n_feature_patterns);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -651,7 +651,7 @@ namespace NXOpen.UF
             int num2 = 0;
             law_extension_data = new UFModl.LawextData();
             JAM.StartUFCall();
-            int num3 = this._AskLawExtension(law_extension, out data);
+            int num3 = _AskLawExtension(law_extension, out data);
             JAM.EndUFCall();
             if (num3 != 0)
             {
@@ -719,7 +719,7 @@ namespace NXOpen.UF
             int num2 = 0;
             law_extension_data = new UFModl.LawextData();
             JAM.StartUFCall();
-            int num3 = this._AskLawExtension1(law_extension, out data);
+            int num3 = _AskLawExtension1(law_extension, out data);
             JAM.EndUFCall();
             if (num3 != 0)
             {
@@ -780,7 +780,7 @@ namespace NXOpen.UF
             sbyte* ptr2;
             sbyte* ptr3;
             sbyte* ptr4;
-            int num = this._AskLinearIsetParms(feature_obj_id, edit, out ptr, out ptr2, out ptr3, out ptr4);
+            int num = _AskLinearIsetParms(feature_obj_id, edit, out ptr, out ptr2, out ptr3, out ptr4);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -805,7 +805,7 @@ namespace NXOpen.UF
                 throw new ArgumentException("Array is not of length 12", "cplane_csys");
             }
             JAM.StartUFCall();
-            int num = this._AskLinkFacePlane(feature_obj_id, link_face_parms, cplane_csys);
+            int num = _AskLinkFacePlane(feature_obj_id, link_face_parms, cplane_csys);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -816,7 +816,7 @@ namespace NXOpen.UF
         public void AskLinkFaces(Tag feature_eid, out Tag target_face_eid, out Tag tool_face_eid, out Tag dir_ref, out bool ref_is_horizontal)
         {
             JAM.StartUFCall();
-            int num = this._AskLinkFaces(feature_eid, out target_face_eid, out tool_face_eid, out dir_ref, out ref_is_horizontal);
+            int num = _AskLinkFaces(feature_eid, out target_face_eid, out tool_face_eid, out dir_ref, out ref_is_horizontal);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -841,7 +841,7 @@ namespace NXOpen.UF
             }
             ext_data = new UFModl.LinkedExt();
             JAM.StartUFCall();
-            num = this._AskLinkedExterior(feature_tag, out data, out num_groups, out tagPtr, out num_subfeats, out tagPtr2, mass_props);
+            num = _AskLinkedExterior(feature_tag, out data, out num_groups, out tagPtr, out num_subfeats, out tagPtr2, mass_props);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -869,7 +869,7 @@ namespace NXOpen.UF
             // builds a new list from the array.
             IntPtr ptr = Util.ListFromArray(list);
             JAM.StartUFCall();
-            int num = this._AskListCount(ptr, out count);
+            int num = _AskListCount(ptr, out count);
             JAM.EndUFCall();
             if (num != 0)
             {
@@ -883,7 +883,7 @@ namespace NXOpen.UF
             JAM.StartUFCall();
             // The index is passed to the native call without any checks here, so an index that is
             // out of range shows up as a native error code.
-            int num = this._AskListItem(ptr, index, out _object);
+            int num = _AskListItem(ptr, index, out _object);
             JAM.EndUFCall();
             if (num != 0)
             {

@@ -1,8 +1,7 @@
 using System.Runtime.InteropServices;
-using Utils = NXOpen.Utilities.Utils;
+using Utils = NXOpen.CAM.Utils;
 using NXOpen;
 using NXOpen.Assemblies;
-using NXOpen.XY;
 using NXOpen.Fields;
 using NXOpen.Utilities;
 using NXOpen.UF;

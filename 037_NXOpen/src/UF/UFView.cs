@@ -1284,7 +1284,7 @@ namespace NXOpen.UF
             sbyte* cr3_native;
             // Allocates the 129 characters the native routine requires as a minimum. Being on the
             // stack, the buffer is released when the method returns, so it needs no free.
-            cr3_native = stackalloc sbyte[(int)(129)];
+            sbyte* cr3_buffer = stackalloc sbyte[(int)(129)]; cr3_native = cr3_buffer;
             NXOpen.Utilities.JAM.StartUFCall();
             int __result = _AskViewDependentStatus(np1, out ir2, cr3_native);
             NXOpen.Utilities.JAM.EndUFCall();

@@ -390,7 +390,7 @@ namespace NXOpen.BlockStyler
         /// </summary>
         [DllImport("libnxblockstyler", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_PROPERTY_LIST_set_selection_filter")]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int JA_PROPERTY_LIST_set_selection_filter(IntPtr list, IntPtr propertyName, NXOpen.BlockStyler.Selection.SelectionAction maskAction, int numMaskTriple, NXOpen.BlockStyler.Selection.MaskTriple[] maskTriples);
+        private static extern int JA_PROPERTY_LIST_set_selection_filter(IntPtr list, IntPtr propertyName, NXOpen.Selection.SelectionAction maskAction, int numMaskTriple, NXOpen.Selection.MaskTriple[] maskTriples);
         
         [DllImport("libnxblockstyler", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_PROPERTY_LIST_get_length")]
         [SuppressUnmanagedCodeSecurity]
@@ -1592,7 +1592,7 @@ namespace NXOpen.BlockStyler
         /// <param name="propertyName">The name of the property</param>
         /// <param name="maskAction">The ActionMode to be regustered with the mask.  This parameter specifies whether or not to enable another mask in addition to the active mask.</param>
         /// <param name="maskTriples">The array of MaskTriples to set.</param>
-        public void SetSelectionFilter(string propertyName, NXOpen.BlockStyler.Selection.SelectionAction maskAction, NXOpen.BlockStyler.Selection.MaskTriple[] maskTriples)
+        public void SetSelectionFilter(string propertyName, NXOpen.Selection.SelectionAction maskAction, NXOpen.Selection.MaskTriple[] maskTriples)
         {
             JAM.StartCall();
             IntPtr propertyNameAsIntPtr = JAM.ToLocaleString(propertyName);

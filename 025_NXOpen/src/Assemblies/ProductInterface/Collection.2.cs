@@ -8,7 +8,7 @@ namespace NXOpen.Assemblies.ProductInterface
     ///<summary>
     ///Represents a set of Product Interface objects
     ///</summary>
-    public class Collection : NXRemotableObject
+    public partial class Collection : NXRemotableObject
     {
         /// <summary>
         /// Every native call in this class passes the owning part's tag, so the collection is only

@@ -19,13 +19,16 @@ namespace NXOpen.Assemblies.ProductInterface
     /// 
     ///  @nxnotlocalizable @br
     /// </summary>
-    public class Collection : NXRemotableObject
+    public partial class Collection : NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: Collection.m_owner is built from its other declaration in this class
         /// <summary>
         /// The part this collection belongs to. It is set once by the constructor and read through
         /// Tag for every native call, so all results come from this part.
         /// </summary>
         private Part m_owner;
+#endif
+#if NXOPEN_REPEAT // repeat: Collection.JA_PRODINT_create_object_builder is built from its other declaration in this class
         /// <summary>
         /// Each native binding returns an int status where 0 means success. The builder or object
         /// comes back as a tag in the out parameter, and that tag is used only after the status has
@@ -34,15 +37,23 @@ namespace NXOpen.Assemblies.ProductInterface
         [DllImport("libpartutils", EntryPoint = "XJA_PRODINT_create_object_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PRODINT_create_object_builder(Tag part, out Tag builder);
+#endif
+#if NXOPEN_REPEAT // repeat: Collection.JA_PRODINT_create_object_builder_with_version is built from its other declaration in this class
         [DllImport("libpartutils", EntryPoint = "XJA_PRODINT_create_object_builder_with_version", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PRODINT_create_object_builder_with_version(Tag part, int version, out Tag builder);
+#endif
+#if NXOPEN_REPEAT // repeat: Collection.JA_PRODINT_create_object_builder_with_builder_version is built from its other declaration in this class
         [DllImport("libpartutils", EntryPoint = "XJA_PRODINT_create_object_builder_with_builder_version", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PRODINT_create_object_builder_with_builder_version(Tag part, ObjectBuilder.BuilderVersion version, out Tag builder);
+#endif
+#if NXOPEN_REPEAT // repeat: Collection.JA_PRODINT_create_property_builder is built from its other declaration in this class
         [DllImport("libpartutils", EntryPoint = "XJA_PRODINT_create_property_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PRODINT_create_property_builder(Tag part, out Tag builder);
+#endif
+#if NXOPEN_REPEAT // repeat: Collection.JA_PRODINT_find_object is built from its other declaration in this class
         /// <summary>
         /// Takes the part tag and the journal identifier as an unmanaged text pointer, which
         /// FindObject allocates before the call and frees after it.
@@ -50,6 +61,8 @@ namespace NXOpen.Assemblies.ProductInterface
         [DllImport("libpartutils", EntryPoint = "XJA_PRODINT_find_object", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PRODINT_find_object(Tag @object, IntPtr journalIdentifier, out Tag found);
+#endif
+#if NXOPEN_REPEAT // repeat: Collection.JA_PRODINT_get_product_interfaces is built from its other declaration in this class
         /// <summary>
         /// Returns a count and a pointer to that many tags, and GetProductInterfaces hands both to
         /// JAM.ToObjectArray.
@@ -57,7 +70,9 @@ namespace NXOpen.Assemblies.ProductInterface
         [DllImport("libpartutils", EntryPoint = "XJA_PRODINT_get_product_interfaces", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PRODINT_get_product_interfaces(Tag part, out int nInterfaceObjects, out IntPtr interfaceObjects);
+#endif
         
+#if NXOPEN_REPEAT // repeat: Collection.Collection is built from its other declaration in this class
         /// <summary>
         /// The owner is stored without a check, so a null owner only throws a
         /// NullReferenceException when Tag is first read.
@@ -66,7 +81,9 @@ namespace NXOpen.Assemblies.ProductInterface
         {
             this.m_owner = owner;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Collection.Tag is built from its other declaration in this class
         /// <summary>
         /// Returns the tag of the owning part
         /// </summary>
@@ -80,10 +97,14 @@ namespace NXOpen.Assemblies.ProductInterface
                 return this.m_owner.Tag;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Collection.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Collection.CreateObjectBuilder is built from its other declaration in this class
         /// <summary> 
         /// Creates an @link NXOpen::Assemblies::ProductInterface::ObjectBuilder NXOpen::Assemblies::ProductInterface::ObjectBuilder@endlink  for objects
         /// </summary>    
@@ -107,7 +128,9 @@ namespace NXOpen.Assemblies.ProductInterface
             // InvalidCastException if that wrapper is not an ObjectBuilder.
             return (ObjectBuilder) NXObjectManager.Get(jaResult);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Collection.CreateObjectBuilderWithVersion is built from its other declaration in this class
         /// <summary> 
         /// Creates an @link NXOpen::Assemblies::ProductInterface::ObjectBuilder NXOpen::Assemblies::ProductInterface::ObjectBuilder@endlink  for objects. The builder creation flow will be based on the version provided.
         /// </summary>    
@@ -127,7 +150,9 @@ namespace NXOpen.Assemblies.ProductInterface
                 throw NXException.Create(jaState);
             return (ObjectBuilder) NXObjectManager.Get(jaResult);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Collection.CreateObjectBuilderWithBuilderVersion is built from its other declaration in this class
         /// <summary> 
         /// Creates an @link NXOpen::Assemblies::ProductInterface::ObjectBuilder NXOpen::Assemblies::ProductInterface::ObjectBuilder@endlink  for objects. The builder creation flow will be based on the version provided.
         /// </summary>    
@@ -146,7 +171,9 @@ namespace NXOpen.Assemblies.ProductInterface
                 throw NXException.Create(jaState);
             return (ObjectBuilder) NXObjectManager.Get(jaResult);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Collection.CreatePropertyBuilder is built from its other declaration in this class
         ///<summary>Creates an @link NXOpen::Assemblies::ProductInterface::PropertyBuilder NXOpen::Assemblies::ProductInterface::PropertyBuilder@endlink  for objects</summary>
         public PropertyBuilder CreatePropertyBuilder()
         {
@@ -160,7 +187,9 @@ namespace NXOpen.Assemblies.ProductInterface
             // difference from the object builder methods.
             return (PropertyBuilder) NXObjectManager.Get(jaResult);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Collection.FindObject is built from its other declaration in this class
         /// <summary> Query an object that has been saved in the currently active journal.<br /> 
         /// </summary>
         /// <param name="journalIdentifier">Unique journal identifier for the object<br /> 
@@ -186,7 +215,9 @@ namespace NXOpen.Assemblies.ProductInterface
             // NXObject type, so callers cast further themselves.
             return (NXObject) NXObjectManager.Get(jaResult);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Collection.GetProductInterfaces is built from its other declaration in this class
         ///<summary>Returns an array of @link NXOpen::Assemblies::ProductInterface::InterfaceObject NXOpen::Assemblies::ProductInterface::InterfaceObject@endlink  for the @link NXOpen::Part   NXOpen::Part@endlink </summary>
         ///<returns> The product interface objects </returns>
         public InterfaceObject[] GetProductInterfaces()
@@ -203,5 +234,6 @@ namespace NXOpen.Assemblies.ProductInterface
             // resolving each element as an InterfaceObject.
             return (InterfaceObject[]) JAM.ToObjectArray(typeof(InterfaceObject), jaNInterfaceObjects, jaInterfaceObjects);
         }
+#endif
     }
 }

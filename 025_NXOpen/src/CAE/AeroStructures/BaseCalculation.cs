@@ -299,7 +299,7 @@ namespace NXOpen.CAE.AeroStructures
         /// </summary>
         /// <param name="parameterName">Name of the input parameter.</param>
         /// <returns>Location value for the input parameter.</returns>
-        public NXOpen.CAE.AeroStructures.Result.Location GetInputLoadLocation(string parameterName)
+        public NXOpen.CAE.Result.Location GetInputLoadLocation(string parameterName)
         {
             // The Result.Location value is written straight into an enum out parameter. After the
             // name buffer is released there is no pointer or text to convert, so the value is
@@ -307,7 +307,7 @@ namespace NXOpen.CAE.AeroStructures
             JAM.StartCall();
             JAM.SetLicenseContext();
 
-            NXOpen.CAE.AeroStructures.Result.Location location;
+            NXOpen.CAE.Result.Location location;
             IntPtr parameterNameNative = JAM.ToText(parameterName);
             System.IntPtr context = JAM.Lookup(Tag);
             int ierror = JA_AERO_STRUCTURES_BASE_CALCULATION_get_input_load_location(context, parameterNameNative, out location);
@@ -453,14 +453,14 @@ namespace NXOpen.CAE.AeroStructures
         /// </summary>
         /// <param name="parameterName">Name of the input parameter.</param>
         /// <returns>List of load definitions for all the load cases.</returns>
-        public NXOpen.CAE.AeroStructures.GeneralScalarTable GetInputLoadValuesAll(string parameterName)
+        public NXOpen.GeneralScalarTable GetInputLoadValuesAll(string parameterName)
         {
             // Asks for every load case of the parameter at once, as a single GeneralScalarTable,
             // where GetInputLoadValues gives one double array per named load case.
             JAM.StartCall();
             JAM.SetLicenseContext();
 
-            NXOpen.CAE.AeroStructures.GeneralScalarTable loads;
+            NXOpen.GeneralScalarTable loads;
             IntPtr parameterNameNative = JAM.ToText(parameterName);
             IntPtr loadsNative;
             System.IntPtr context = JAM.Lookup(Tag);
@@ -481,7 +481,7 @@ namespace NXOpen.CAE.AeroStructures
             } 
             else 
             { 
-                loads = new NXOpen.CAE.AeroStructures.GeneralScalarTable(loadsNative); 
+                loads = new NXOpen.GeneralScalarTable(loadsNative); 
             }
 
             return loads;
@@ -1481,7 +1481,7 @@ namespace NXOpen.CAE.AeroStructures
         /// Gets the property table for this result.
         /// </summary>
         /// <value>The property table, which is postprocessed by NX</value>
-        public NXOpen.PropTable PropertyTable 
+        public NXOpen.CAE.AeroStructures.PropTable PropertyTable 
         {
             get
             {
@@ -1498,7 +1498,7 @@ namespace NXOpen.CAE.AeroStructures
                 {
                     throw NXException.Create(ierror);
                 }
-                return (NXOpen.PropTable)NXObjectManager.Get(propertytable);
+                return (NXOpen.CAE.AeroStructures.PropTable)NXObjectManager.Get(propertytable);
             }
         }
 
@@ -1622,7 +1622,7 @@ namespace NXOpen.CAE.AeroStructures
         /// </summary>
         [DllImport ("libaerostruct", CallingConvention = CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_AERO_STRUCTURES_BASE_CALCULATION_get_input_load_location")]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        extern static private int JA_AERO_STRUCTURES_BASE_CALCULATION_get_input_load_location (IntPtr context, IntPtr parameterName, out NXOpen.CAE.AeroStructures.Result.Location location);
+        extern static private int JA_AERO_STRUCTURES_BASE_CALCULATION_get_input_load_location (IntPtr context, IntPtr parameterName, out NXOpen.CAE.Result.Location location);
 
         /// <summary>
         /// The node and element externs return a count plus a block of pointer-sized handles that

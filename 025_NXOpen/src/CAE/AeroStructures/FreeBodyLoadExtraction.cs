@@ -152,7 +152,7 @@ namespace NXOpen.CAE.AeroStructures
         /// <summary>
         /// The object that represents the reports for the free body loads.
         /// </summary>
-        public void SetFreeBody(NXOpen.CAE.AeroStructures.NodalForceReport freeBody)
+        public void SetFreeBody(NXOpen.CAE.NodalForceReport freeBody)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
             NXOpen.Utilities.JAM.SetLicenseContext();

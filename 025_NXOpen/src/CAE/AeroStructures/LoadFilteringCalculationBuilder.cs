@@ -226,7 +226,7 @@ namespace NXOpen.CAE.AeroStructures
         /// Read-only: there is no setter, so scripts change the sources through the returned
         /// ExtractionSourceSet object, not by replacing it.
         /// </summary>
-        public NXOpen.CAE.ExtractionSourceSet ExtractionSourceSet
+        public NXOpen.CAE.AeroStructures.ExtractionSourceSet ExtractionSourceSet
         {
             get
             {
@@ -238,7 +238,7 @@ namespace NXOpen.CAE.AeroStructures
                 // The pointer from the native call goes through JAM.Lookup before
                 // NXObjectManager.Get, the reverse of how the LoadCaseSet setter turns a Tag into
                 // a pointer. Mixing up the two paths would hand Get the wrong kind of value.
-                return (NXOpen.CAE.ExtractionSourceSet)NXObjectManager.Get(JAM.Lookup(tmpassignValue));
+                return (NXOpen.CAE.AeroStructures.ExtractionSourceSet)NXObjectManager.Get(JAM.Lookup(tmpassignValue));
             }
         }
         /// <summary>
@@ -378,7 +378,7 @@ namespace NXOpen.CAE.AeroStructures
         /// PropTable. Edits are made through the returned object, since the builder has no native
         /// setter for it.
         /// </summary>
-        public NXOpen.PropTable PropertyTable
+        public NXOpen.CAE.AeroStructures.PropTable PropertyTable
         {
             get
             {
@@ -387,7 +387,7 @@ namespace NXOpen.CAE.AeroStructures
                 NXOpen.Tag tmpassignValue;
                 int ret = JA_AERO_STRUCTURES_LOADFILTERING_CALCULATION_BUILDER_get_property_table(JAM.Lookup(Tag), out tmpassignValue);
                 if (ret != 0) throw NXException.Create(ret);
-                return (NXOpen.PropTable)NXObjectManager.Get(tmpassignValue);
+                return (NXOpen.CAE.AeroStructures.PropTable)NXObjectManager.Get(tmpassignValue);
             }
         }
         /// <summary>

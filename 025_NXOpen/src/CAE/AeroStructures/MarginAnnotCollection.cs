@@ -65,7 +65,7 @@ namespace NXOpen.CAE.AeroStructures
         
         [DllImport ("libaerostruct", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_AERO_STRUCTURES_MARGIN_ANNOT_COLLECTION_update_annotations")]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int JA_AERO_STRUCTURES_MARGIN_ANNOT_COLLECTION_update_annotations(Tag part, int numAnnot, Tag[] annotArray, ref NXOpen.CAE.AeroStructuresAnnotDataS annotData);
+        private static extern int JA_AERO_STRUCTURES_MARGIN_ANNOT_COLLECTION_update_annotations(Tag part, int numAnnot, Tag[] annotArray, ref NXOpen.CAE.AeroStructures.AeroStructuresAnnotDataS annotData);
         
         /// <summary>
         /// The relocation flag is marshalled as a one-byte value (U1) into a managed bool.
@@ -262,7 +262,7 @@ namespace NXOpen.CAE.AeroStructures
         ///<summary>
         ///Updates the specified annotations with the given annotation data. 
         ///</summary>
-        public void UpdateAnnotations(NXOpen.CAE.AeroStructures.MarginAnnot[] annotArray, NXOpen.CAE.AeroStructuresAnnotDataS annotData)
+        public void UpdateAnnotations(NXOpen.CAE.AeroStructures.MarginAnnot[] annotArray, NXOpen.CAE.AeroStructures.AeroStructuresAnnotDataS annotData)
         {
             JAM.StartCall("nx_masterfem");
             JAM.SetLicenseContext();

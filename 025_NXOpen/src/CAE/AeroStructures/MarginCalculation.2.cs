@@ -538,7 +538,7 @@ namespace NXOpen.CAE.AeroStructures
         /// </summary>
         /// <param name="parameterName">parameter name</param>
         /// <returns>GeneralScalarTable, the object is persistent and needs to be destroyed externally.</returns>
-        public unsafe NXOpen.CAE.AeroStructures.GeneralScalarTable GetInputLoadValuesAll(string parameterName)
+        public unsafe NXOpen.GeneralScalarTable GetInputLoadValuesAll(string parameterName)
         {
             NXOpen.Utilities.JAM.StartCall("sc_aero_environment");
             NXOpen.Utilities.JAM.StartCall("sc_margin_safety");

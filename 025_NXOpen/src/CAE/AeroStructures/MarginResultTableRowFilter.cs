@@ -9,6 +9,7 @@ using MarginResultTableDataProvider = NXOpen.CAE.AeroStructures.MarginResultTabl
 
 namespace NXOpen.CAE.AeroStructures
 {
+#if NXOPEN_REPEAT // repeat: NXOpen.CAE.AeroStructures.MarginResultTableRowFilter is built from its other declaration in this class
 	/// <summary>
     /// <para>Represents a row filter for the results of the <see cref="NXOpen.CAE.AeroStructures.MarginResultTableDataProvider"/></para>
 	/// </summary>
@@ -228,4 +229,5 @@ namespace NXOpen.CAE.AeroStructures
 		#region Events
 		#endregion
 }
+#endif
 }

@@ -12,7 +12,7 @@ namespace NXOpen.CAE.AeroStructures {
     /// <para>
     /// Represents a margin solution. A margin solution contains margin calculations and MSAdvisor expressions.
     /// </para>
-    public class MarginSolution : NXObject, NXOpen.Report.IReportCollection {
+    public partial class MarginSolution : NXObject, NXOpen.Report.IReportCollection {
         
         private LoadCaseSetCollection loadCaseSetCollection;
         
@@ -26,69 +26,93 @@ namespace NXOpen.CAE.AeroStructures {
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_rename(IntPtr marginsolution, IntPtr name);
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X1JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provi" +
             "der", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider(IntPtr marginSolution, out IntPtr tableDataProvider);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X2JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provi" +
             "der", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider(IntPtr marginSolution, int nCalculations, IntPtr[] marginCalculations, out IntPtr tableDataProvider);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X3JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provi" +
             "der", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider(IntPtr marginSolution, int maxRank, double maxMS, out IntPtr tableDataProvider);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X4JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provi" +
             "der", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider(IntPtr marginSolution, int nCalculations, IntPtr[] marginCalculations, int maxRank, double maxMS, out IntPtr tableDataProvider);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_row_filter is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X5JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_row_filter" +
             "", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_row_filter(IntPtr marginSolution, out IntPtr filter);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_row_filter is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X6JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_row_filter" +
             "", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_row_filter(IntPtr marginSolution, bool isDisjunction, bool isNegated, out IntPtr filter);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X7JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query(IntPtr marginSolution, IntPtr filter, out IntPtr query);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X8JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query(IntPtr marginSolution, int nCalculations, IntPtr[] marginCalculations, IntPtr filter, out IntPtr query);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X9JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query" +
             "", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query(IntPtr marginSolution, int maxRank, double maxMS, IntPtr filter, out IntPtr query);
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X10JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query" +
             "", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query(IntPtr marginSolution, int nCalculations, IntPtr[] marginCalculations, int maxRank, double maxMS, IntPtr filter, out IntPtr query);
+#endif
         
         [DllImport("libaerostruct", EntryPoint="XJA_AERO_STRUCTURES_MARGIN_SOLUTION_solve", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_solve(IntPtr marginSolution, int nCalculations, IntPtr[] marginCalculations);
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_post_processing is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="XJA_AERO_STRUCTURES_MARGIN_SOLUTION_post_processing", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_post_processing(IntPtr marginSolution, int nCalculations, IntPtr[] marginCalculations);
+#endif
         
         [DllImport("libaerostruct", EntryPoint="XJA_AERO_STRUCTURES_MARGIN_SOLUTION_solve_all", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_solve_all(IntPtr marginSolution);
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_critical_ms is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="XJA_AERO_STRUCTURES_MARGIN_SOLUTION_create_critical_ms", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_critical_ms(IntPtr margin, IntPtr name, int nCalculations, IntPtr[] marginCalculations, out IntPtr expression);
+#endif
         
         [DllImport("libaerostruct", EntryPoint="XJA_AERO_STRUCTURES_MARGIN_SOLUTION_get_description", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -106,6 +130,7 @@ namespace NXOpen.CAE.AeroStructures {
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_REPORT_IREPORT_COLLECTION_GetReports(Tag reportCollection, out int reportsCount, out IntPtr pReports);
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.MarginSolution is built from its other declaration in this class
         // ------------------------------------------------------------------------------
         // <summary>
         // Constructor for NX internal use only
@@ -115,7 +140,9 @@ namespace NXOpen.CAE.AeroStructures {
         protected internal MarginSolution () 
         {
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.initialize is built from its other declaration in this class
         internal void  initialize ()
         {
             base.initialize();
@@ -131,6 +158,7 @@ namespace NXOpen.CAE.AeroStructures {
             this.expressionCollection = new ExpressionCollection(this);
             this.expressionCollection.initialize();
         }
+#endif
         
         /// <summary>Returns the load case sets used.</summary>
         /// <returns> Returns the load case sets used. </returns>
@@ -154,6 +182,7 @@ namespace NXOpen.CAE.AeroStructures {
             }
         }
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.MarginCalculationCollection is built from its other declaration in this class
         /// <summary>Returns the margin calculations</summary>
         /// <returns> Returns the margin calculations </returns>
         /// <param name="">None</param>
@@ -164,7 +193,9 @@ namespace NXOpen.CAE.AeroStructures {
                 return this.marginCalculationCollection;
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.ExpressionCollection is built from its other declaration in this class
         /// <summary>Returns the MSAdvisor expression collection.</summary>
         /// <returns> Returns the MSAdvisor expression collection </returns>
         /// <param name="">None</param>
@@ -175,6 +206,7 @@ namespace NXOpen.CAE.AeroStructures {
                 return this.expressionCollection;
             }
         }
+#endif
         
         /// <summary>
         /// Renames the object
@@ -198,6 +230,7 @@ namespace NXOpen.CAE.AeroStructures {
             }
         }
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultTableDataProvider is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultTableDataProvider
         /// </summary>
@@ -215,7 +248,9 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((MarginResultTableDataProvider)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_tableDataProvider))));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultTableDataProvider is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultTableDataProvider
         /// </summary>
@@ -234,7 +269,9 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((MarginResultTableDataProvider)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_tableDataProvider))));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultTableDataProvider is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultTableDataProvider
         /// </summary>
@@ -252,7 +289,9 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((MarginResultTableDataProvider)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_tableDataProvider))));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultTableDataProvider is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultTableDataProvider
         /// </summary>
@@ -268,7 +307,9 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((MarginResultTableDataProvider)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_tableDataProvider))));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultTableRowFilter is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultTableRowFilter
         /// </summary>
@@ -287,7 +328,9 @@ namespace NXOpen.CAE.AeroStructures {
             // wrapper each time, not a shared managed instance.
             return new MarginResultTableRowFilter(result_filter);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultTableRowFilter is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultTableRowFilter
         /// </summary>
@@ -303,7 +346,9 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return new MarginResultTableRowFilter(result_filter);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultQuery is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultQuery
         /// </summary>
@@ -324,7 +369,9 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((MarginResultQuery)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_query))));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultQuery is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultQuery
         /// </summary>
@@ -343,7 +390,9 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((MarginResultQuery)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_query))));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultQuery is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultQuery
         /// </summary>
@@ -363,7 +412,9 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((MarginResultQuery)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_query))));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultQuery is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultQuery
         /// </summary>
@@ -384,6 +435,7 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((MarginResultQuery)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_query))));
         }
+#endif
         
         /// <summary>
         /// Solves the margin calculations in the array. A calculation will 
@@ -404,6 +456,7 @@ namespace NXOpen.CAE.AeroStructures {
             }
         }
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.PostProcessing is built from its other declaration in this class
         /// <summary>
         /// Invokes the margin calculation postprocessing step for the solved calculations in the array
         /// </summary>
@@ -421,6 +474,7 @@ namespace NXOpen.CAE.AeroStructures {
                 throw NXException.Create(result);
             }
         }
+#endif
         
         /// <summary>
         /// Solves all margin calculations in the solution. A calculation will not be solved if it is currently solved or suppressed
@@ -439,6 +493,7 @@ namespace NXOpen.CAE.AeroStructures {
             }
         }
         
+#if NXOPEN_REPEAT // repeat: MarginSolution.CreateCriticalMs is built from its other declaration in this class
         /// <summary>
         /// Creates an expression representing the critical Margin of Safety
         /// </summary>
@@ -464,6 +519,7 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((ExpressionResult)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_expression))));
         }
+#endif
         
         /// <summary>Returns the description of the margin solution.</summary>
         /// <returns> Returns the description of the margin solution. </returns>
@@ -573,7 +629,7 @@ namespace NXOpen.CAE.AeroStructures {
     /// <para>
     /// In the C# language projection, <tt>MarginSolutionBuilder</tt> is derived from the <tt>Builder</tt> class.
     /// </para>
-    public class MarginSolutionBuilder : Builder {
+    public partial class MarginSolutionBuilder : Builder {
         
         [DllImport("libaerostruct", EntryPoint="XJA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_get_description", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]

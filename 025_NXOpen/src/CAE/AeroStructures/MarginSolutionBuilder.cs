@@ -13,8 +13,9 @@ namespace NXOpen.CAE.AeroStructures
     /// Inherits Tag and initialize from NXOpen.Builder and adds only the four properties; the
     /// collection's CreateMarginSolutionBuilder returns an instance of it.
     /// </summary>
-    public class MarginSolutionBuilder : NXOpen.Builder
+    public partial class MarginSolutionBuilder : NXOpen.Builder
     {
+#if NXOPEN_REPEAT // repeat: MarginSolutionBuilder.JA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_get_description is built from its other declaration in this class
         /// <summary>
         /// Each import returns an int status that the callers treat as success only when it is
         /// zero. Text comes out as a raw pointer rather than a marshaled string, so the wrapper
@@ -22,33 +23,47 @@ namespace NXOpen.CAE.AeroStructures
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libaerostruct", EntryPoint = "XJA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_get_description", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_get_description (System.IntPtr solutionBuilder, out System.IntPtr title);
+#endif
+#if NXOPEN_REPEAT // repeat: MarginSolutionBuilder.JA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_set_description is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libaerostruct", EntryPoint = "XJA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_set_description", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_set_description (System.IntPtr solutionBuilder, System.IntPtr title);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MarginSolutionBuilder.JA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_get_name is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libaerostruct", EntryPoint = "XJA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_get_name", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_get_name (System.IntPtr solutionBuilder, out System.IntPtr title);
+#endif
+#if NXOPEN_REPEAT // repeat: MarginSolutionBuilder.JA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_set_name is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libaerostruct", EntryPoint = "XJA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_set_name", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_set_name (System.IntPtr solutionBuilder, System.IntPtr title);
+#endif
 
+#if NXOPEN_REPEAT // repeat: MarginSolutionBuilder.JA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_get_reference_solution is built from its other declaration in this class
         /// <summary>
         /// The reference solution is passed as a Tag in both directions, while the builder itself
         /// is passed as a native pointer.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libaerostruct", EntryPoint = "XJA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_get_reference_solution", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_get_reference_solution (System.IntPtr solutionBuilder, out NXOpen.Tag referenceSolution);
+#endif
+#if NXOPEN_REPEAT // repeat: MarginSolutionBuilder.JA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_set_reference_solution is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libaerostruct", EntryPoint = "XJA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_set_reference_solution", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_set_reference_solution (System.IntPtr builder, NXOpen.Tag referenceSolution);
+#endif
 
         [System.Runtime.InteropServices.DllImport("libaerostruct", EntryPoint = "XJA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_get_unit_system", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_get_unit_system (System.IntPtr solutionBuilder, out System.IntPtr unitSystem);
         [System.Runtime.InteropServices.DllImport("libaerostruct", EntryPoint = "XJA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_set_unit_system", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_BUILDER_set_unit_system (System.IntPtr solutionBuilder, System.IntPtr unitSystem);
 
+#if NXOPEN_REPEAT // repeat: MarginSolutionBuilder.MarginSolutionBuilder is built from its other declaration in this class
         /// <summary>
         /// Being protected internal, it cannot be called from outside this assembly except by a
         /// subclass.
         /// </summary>
         protected internal MarginSolutionBuilder() { }
+#endif
+#if NXOPEN_REPEAT // repeat: MarginSolutionBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Only forwards to the base initialize; the class keeps no managed state of its own.
         /// </summary>
@@ -56,6 +71,8 @@ namespace NXOpen.CAE.AeroStructures
         {
             base.initialize ();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MarginSolutionBuilder.Description is built from its other declaration in this class
         public string Description
         {
             get
@@ -91,6 +108,8 @@ namespace NXOpen.CAE.AeroStructures
                     throw NXException.Create(_error_code);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MarginSolutionBuilder.Name is built from its other declaration in this class
         /// <summary>
         /// Works exactly like Description, differing only in the native entry points it calls.
         /// </summary>
@@ -119,6 +138,8 @@ namespace NXOpen.CAE.AeroStructures
                     throw NXException.Create(_error_code);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MarginSolutionBuilder.ReferenceSolution is built from its other declaration in this class
         public DramerelSolution ReferenceSolution
         {
             get
@@ -147,6 +168,7 @@ namespace NXOpen.CAE.AeroStructures
                     throw NXException.Create(_error_code);
             }
         }
+#endif
         /// <summary>
         /// The unit system travels as plain text in both directions, like Name and Description, and
         /// not as a unit object.

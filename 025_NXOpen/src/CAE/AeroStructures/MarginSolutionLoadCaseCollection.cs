@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security;
 using NXOpen.Utilities;
-using JAMConstants = NXOpen.Utilities.Constants;
 
 namespace NXOpen.CAE.AeroStructures
 {

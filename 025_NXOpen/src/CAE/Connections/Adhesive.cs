@@ -779,7 +779,7 @@ namespace NXOpen.CAE.Connections
         /// Reads and writes the connection's physical material through the native getter and
         /// setter, with no managed copy kept between calls.
         /// </summary>
-        public NXOpen.CAE.PhysicalMaterial Material
+        public NXOpen.PhysicalMaterial Material
         {
             get
             {
@@ -790,13 +790,13 @@ namespace NXOpen.CAE.Connections
                 if (jaRetValue != 0) throw NXException.Create(jaRetValue);
                 // The material arrives as a plain Tag, so no JAM.Lookup step is needed before the
                 // cast to PhysicalMaterial.
-                return (NXOpen.CAE.PhysicalMaterial)NXOpen.Utilities.NXObjectManager.Get(material);
+                return (NXOpen.PhysicalMaterial)NXOpen.Utilities.NXObjectManager.Get(material);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.CAE.PhysicalMaterial MaterialTEMP = value;
+                NXOpen.PhysicalMaterial MaterialTEMP = value;
                 // A null value is sent as Tag 0, so assigning null reaches the native side rather
                 // than failing in managed code.
                 int jaRetValue = JA_CAE_CONNECTIONS_IMATERIAL_set_Material(this.Tag, MaterialTEMP == null ? (Tag)0 : MaterialTEMP.Tag);

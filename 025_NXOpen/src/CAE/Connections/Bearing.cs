@@ -263,7 +263,7 @@ namespace NXOpen.CAE.Connections
         /// The coordinate system crosses the native boundary as a Tag in both directions, without a
         /// lookup step.
         /// </summary>
-        public NXOpen.CAE.CoordinateSystem Csys
+        public NXOpen.CoordinateSystem Csys
         {
             get
             {
@@ -280,7 +280,7 @@ namespace NXOpen.CAE.Connections
                 }
                 // The resolved object is cast to CoordinateSystem, so an object of another type
                 // raises InvalidCastException here.
-                return (NXOpen.CAE.CoordinateSystem)NXObjectManager.Get(csys);
+                return (NXOpen.CoordinateSystem)NXObjectManager.Get(csys);
             }
             set
             {
@@ -288,7 +288,7 @@ namespace NXOpen.CAE.Connections
 
                 JAM.SetLicenseContext();
             
-                NXOpen.CAE.CoordinateSystem csys = value;
+                NXOpen.CoordinateSystem csys = value;
                 // A null coordinate system is sent as Tag.Null, leaving it to the native call to
                 // accept it or return an error status.
                 int result__ = JA_CAE_CONNECTIONS_ICSYS_set_Csys(Tag, csys == null ? Tag.Null : csys.Tag);

@@ -610,7 +610,7 @@ namespace NXOpen.CAE.Connections
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied to a local of the same type before the null test. A null
                 // material is sent as Tag.Null, so check CanHaveNoMaterial before assigning null.
-                NXOpen.CAE.Connections.PhysicalMaterial material_shadow = value;
+                NXOpen.PhysicalMaterial material_shadow = value;
                 int result = JA_CAE_CONNECTIONS_IMATERIAL_set_Material(Tag, material_shadow == null ? NXOpen.Tag.Null : material_shadow.Tag);
         
                 if (result != 0)

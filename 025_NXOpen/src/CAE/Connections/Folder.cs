@@ -457,7 +457,7 @@ namespace NXOpen.CAE.Connections
         /// <summary>
         /// This function will import all of the lumped masses read from the HDF5 CAE interchange file.
         /// </summary>
-        public NXOpen.CAE.Connections.LumpedMass[] ImportLumpedMassFromInterchangeData(NXOpen.Unit lengthUnit, NXOpen.Unit massUnit, bool reportErrors, NXOpen.CAE.LMIEConnection[] iConnections)
+        public NXOpen.CAE.Connections.LumpedMass[] ImportLumpedMassFromInterchangeData(NXOpen.Unit lengthUnit, NXOpen.Unit massUnit, bool reportErrors, NXOpen.CAE.Connections.LMIEConnection[] iConnections)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -589,7 +589,7 @@ namespace NXOpen.CAE.Connections
         /// <summary>
         /// Imports spot welds from WCD file
         /// </summary>
-        unsafe public NXOpen.CAE.Connections.SpotWeld[] ImportSpotWeldFromWcdWithHeightAndMaterial(string file, NXOpen.Unit inputFileUnit, NXOpen.CAE.Connections.HeightType heightType, double heightValue, bool useInputFileMaterial, NXOpen.CAE.Connections.MaterialType userDefinedMaterialType, NXOpen.CAE.PhysicalMaterial userDefinedMaterial)
+        unsafe public NXOpen.CAE.Connections.SpotWeld[] ImportSpotWeldFromWcdWithHeightAndMaterial(string file, NXOpen.Unit inputFileUnit, NXOpen.CAE.Connections.HeightType heightType, double heightValue, bool useInputFileMaterial, NXOpen.CAE.Connections.MaterialType userDefinedMaterialType, NXOpen.PhysicalMaterial userDefinedMaterial)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
             NXOpen.Utilities.JAM.SetLicenseContext();

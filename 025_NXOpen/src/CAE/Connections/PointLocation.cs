@@ -35,7 +35,7 @@ namespace NXOpen.CAE.Connections
             base.initialize();
         }
 
-        public NXOpen.CAE.Point Point
+        public NXOpen.Point Point
         {
             get
             {
@@ -49,7 +49,7 @@ namespace NXOpen.CAE.Connections
                 }
                 // The cast throws InvalidCastException if the mapped object is not an
                 // NXOpen.CAE.Point.
-                return (NXOpen.CAE.Point)NXObjectManager.Get(tag);
+                return (NXOpen.Point)NXObjectManager.Get(tag);
             }
             set
             {

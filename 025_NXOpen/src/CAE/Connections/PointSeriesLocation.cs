@@ -38,7 +38,7 @@ namespace NXOpen.CAE.Connections
             base.initialize();
         }
 
-        public NXOpen.CAE.Point[] GetPoints()
+        public NXOpen.Point[] GetPoints()
         {
             int num;
             IntPtr ptr;
@@ -51,10 +51,10 @@ namespace NXOpen.CAE.Connections
             }
             // The array length comes from num, and each tag in the buffer becomes an
             // NXOpen.CAE.Point wrapper.
-            return (NXOpen.CAE.Point[]) JAM.ToObjectArray(typeof(NXOpen.CAE.Point), num, ptr);
+            return (NXOpen.Point[]) JAM.ToObjectArray(typeof(NXOpen.Point), num, ptr);
         }
 
-        public void AddPoints(NXOpen.CAE.Point[] points)
+        public void AddPoints(NXOpen.Point[] points)
         {
             JAM.StartCall("nx_masterfem");
             JAM.SetLicenseContext();
@@ -68,7 +68,7 @@ namespace NXOpen.CAE.Connections
             }
         }
 
-        public void SetPoints(NXOpen.CAE.Point[] points)
+        public void SetPoints(NXOpen.Point[] points)
         {
             JAM.StartCall("nx_masterfem");
             JAM.SetLicenseContext();

@@ -17,7 +17,7 @@ namespace NXOpen.CAE.Connections
     /// <summary>
     /// Represents a rivet connection in the Finite Element Model.
     /// </summary>
-    public class Rivet : NXOpen.CAE.Connections.IConnection, NXOpen.CAE.Connections.IMaterial, NXOpen.CAE.Connections.INXObject, NXOpen.CAE.Connections.ITolerance, NXOpen.CAE.Connections.IDiameter, NXOpen.CAE.Connections.IHeight, NXOpen.CAE.Connections.IFlangesContainer, NXOpen.CAE.Connections.ILocationsContainer, NXOpen.CAE.Connections.ILocationsSinglePointContainer, NXOpen.CAE.Connections.ILocationsMultiPointContainer, NXOpen.CAE.Connections.ILocationsWithDiscretizationContainer, NXOpen.CAE.Connections.ILineOffset, NXOpen.CAE.Connections.ILineDiscretization, NXOpen.CAE.Connections.IJoinDataContainer
+    public class Rivet : NXOpen.CAE.Connections.IConnection, NXOpen.CAE.Connections.IMaterial, NXOpen.INXObject, NXOpen.CAE.Connections.ITolerance, NXOpen.CAE.Connections.IDiameter, NXOpen.CAE.Connections.IHeight, NXOpen.CAE.Connections.IFlangesContainer, NXOpen.CAE.Connections.ILocationsContainer, NXOpen.CAE.Connections.ILocationsSinglePointContainer, NXOpen.CAE.Connections.ILocationsMultiPointContainer, NXOpen.CAE.Connections.ILocationsWithDiscretizationContainer, NXOpen.CAE.Connections.ILineOffset, NXOpen.CAE.Connections.ILineDiscretization, NXOpen.CAE.Connections.IJoinDataContainer
     {
         #region Internals
         /// <summary>
@@ -864,7 +864,7 @@ namespace NXOpen.CAE.Connections
         /// <param name="selectionRecipe">The user defined selection recipe.</param>
         /// <returns>The newly created selection recipe location.</returns>
         /// <seealso cref="NXOpen.CAE.Connections.ILocationsMultiPointContainer.AddLocationSelectionRecipe">NXOpen.CAE.Connections.ILocationsMultiPointContainer.AddLocationSelectionRecipe</seealso>
-        public unsafe NXOpen.CAE.Connections.SelectionRecipeLocation AddLocationSelectionRecipe(int indexOfDefinition, NXOpen.CAE.Connections.SelectionRecipe selectionRecipe)
+        public unsafe NXOpen.CAE.Connections.SelectionRecipeLocation AddLocationSelectionRecipe(int indexOfDefinition, NXOpen.CAE.SelectionRecipe selectionRecipe)
         {
             Utilities.JAM.StartCall("nx_masterfem");
             NXOpen.Utilities.JAM.SetLicenseContext();

@@ -1190,7 +1190,7 @@ namespace NXOpen.CAE.Connections
         /// Adds a location built from FE nodes and returns it as a NodeSeriesLocation. nodes.Length
         /// is read after StartCall, so a null array throws NullReferenceException there.
         /// </summary>
-        public NXOpen.CAE.Connections.NodeSeriesLocation AddLocationSeriesOfNodes(int indexOfDefinition, NXOpen.FENode[] nodes)
+        public NXOpen.CAE.Connections.NodeSeriesLocation AddLocationSeriesOfNodes(int indexOfDefinition, NXOpen.CAE.FENode[] nodes)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -1268,7 +1268,7 @@ namespace NXOpen.CAE.Connections
         /// Adds a location from element edges, converted with ToPointerArray in the same way as
         /// nodes. A null array throws at edges.Length.
         /// </summary>
-        public NXOpen.CAE.Connections.FeEdgesLocation AddLocationFeEdges(int indexOfDefinition, NXOpen.FEElemEdge[] edges)
+        public NXOpen.CAE.Connections.FeEdgesLocation AddLocationFeEdges(int indexOfDefinition, NXOpen.CAE.FEElemEdge[] edges)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
             NXOpen.Utilities.JAM.SetLicenseContext();

@@ -20,7 +20,7 @@ namespace NXOpen.CAE.FTK
     /// Data manager provides the transparent access to multiple different functional task kit results
     /// reading capabilities.
     /// </summary>
-	public class DataManager : NXRemotableObject
+	public partial class DataManager : NXRemotableObject
 	{
         /// <summary>
         /// Enumerates values for result files containers.

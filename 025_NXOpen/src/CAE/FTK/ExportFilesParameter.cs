@@ -380,7 +380,7 @@ namespace NXOpen.CAE.FTK
         /// <summary>
         /// Gets the required number format
         /// </summary>
-        public NXOpen.CAE.FTK.NumberFormat NumberFormat
+        public NXOpen.CAE.NumberFormat NumberFormat
         {
             get
             {
@@ -400,7 +400,7 @@ namespace NXOpen.CAE.FTK
                 // JAM.Lookup and NXObjectManager.Get turn the pointer into the managed
                 // NumberFormat; the explicit cast throws InvalidCastException if the registered
                 // object is another type, and a null result stays null.
-                NXOpen.CAE.FTK.NumberFormat _ReturnValue = (NXOpen.CAE.FTK.NumberFormat)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(numberFormat));
+                NXOpen.CAE.NumberFormat _ReturnValue = (NXOpen.CAE.NumberFormat)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(numberFormat));
                 //Marshal the output parameters and return value
                 return _ReturnValue;
             }

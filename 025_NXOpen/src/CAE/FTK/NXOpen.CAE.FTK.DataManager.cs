@@ -10,14 +10,21 @@ namespace NXOpen.CAE.FTK
     /// <para> The CAE Data Manager sub-structure contains methods to handle CAE custom data structure, including 
     /// createing, manipulating and deleting. </para>
     /// </summary>
-    public class DataManager : NXRemotableObject
+    public partial class DataManager : NXRemotableObject
     {
         #region custom class code
 
+#if NXOPEN_REPEAT // repeat: DataManager.m_owner is built from its other declaration in this class
         private Session m_owner;
+#endif
+#if NXOPEN_REPEAT // repeat: DataManager.afuFileManager is built from its other declaration in this class
         FTK.AfuFileManager afuFileManager;
+#endif
+#if NXOPEN_REPEAT // repeat: DataManager.op2FileManager is built from its other declaration in this class
         FTK.Op2FileManager op2FileManager;
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.initialize is built from its other declaration in this class
         internal void initialize()
         {
             // Base initialization must come first so that the sub-managers created below see a
@@ -34,8 +41,10 @@ namespace NXOpen.CAE.FTK
             this.op2FileManager = new Op2FileManager(this);
             this.op2FileManager.initialize();
         }
+#endif
 
         #endregion
+#if NXOPEN_REPEAT // repeat: DataManager.AfuFileManager is built from its other declaration in this class
         /// <summary>
         /// <para> Gets the sub-structure that FTK Data Manager uses to handle AFU file. </para>
         /// </summary>
@@ -46,7 +55,9 @@ namespace NXOpen.CAE.FTK
                 return afuFileManager;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.Op2FileManager is built from its other declaration in this class
         /// <summary>
         /// <para> Gets the sub-structure that FTK Data Manager uses to handle OP2 file. </para>
         /// </summary>
@@ -57,6 +68,7 @@ namespace NXOpen.CAE.FTK
                 return op2FileManager;
             }
         }
+#endif
         #region Internal Calls
 
         /// <summary>
@@ -136,6 +148,7 @@ namespace NXOpen.CAE.FTK
             out IntPtr op2Record
         );
 
+#if NXOPEN_REPEAT // repeat: DataManager.JA_DATA_MANAGER_create_array_record_2d is built from its other declaration in this class
         /// <summary>
         /// Internal Method
         /// </summary>
@@ -148,7 +161,9 @@ namespace NXOpen.CAE.FTK
             int numPoints,
             out IntPtr arrayRecord
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.JA_DATA_MANAGER_create_array_record_2d_even_spacing is built from its other declaration in this class
         /// <summary>
         /// Internal Method
         /// </summary>
@@ -160,7 +175,9 @@ namespace NXOpen.CAE.FTK
             System.IntPtr legendName,
             out IntPtr arrayRecord
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.JA_DATA_MANAGER_create_array_record_3d is built from its other declaration in this class
         /// <summary>
         /// Internal Method
         /// </summary>
@@ -173,7 +190,9 @@ namespace NXOpen.CAE.FTK
             int numPoints,
             out IntPtr arrayRecord
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.JA_DATA_MANAGER_delete_record is built from its other declaration in this class
         /// <summary>
         /// Internal Method
         /// </summary>
@@ -183,7 +202,9 @@ namespace NXOpen.CAE.FTK
         (
             System.IntPtr deletedRecord
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.JA_DATA_MANAGER_create_array_unit is built from its other declaration in this class
         /// <summary>
         /// Internal Method
         /// </summary>
@@ -194,6 +215,7 @@ namespace NXOpen.CAE.FTK
             NXOpen.Tag nxUnit,
             out IntPtr arrayUnit
         );
+#endif
 
         /// <summary>
         /// Internal Method
@@ -218,6 +240,7 @@ namespace NXOpen.CAE.FTK
             out IntPtr arrayUnit
         );
 
+#if NXOPEN_REPEAT // repeat: DataManager.JA_DATA_MANAGER_create_array_unit is built from its other declaration in this class
         /// <summary>
         /// Internal Method
         /// </summary>
@@ -230,6 +253,7 @@ namespace NXOpen.CAE.FTK
             System.IntPtr localizedAliasMeasureName,
             out IntPtr arrayUnit
         );
+#endif
 
         /// <summary>
         /// Internal Method
@@ -242,6 +266,7 @@ namespace NXOpen.CAE.FTK
             out IntPtr arrayUnit
         );
 
+#if NXOPEN_REPEAT // repeat: DataManager.JA_DATA_MANAGER_create_unitless_unit is built from its other declaration in this class
         /// <summary>
         /// Internal Method
         /// </summary>
@@ -253,7 +278,9 @@ namespace NXOpen.CAE.FTK
             System.IntPtr localizedMeasureName,
             out IntPtr arrayUnit
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.JA_DATA_MANAGER_create_array_unit is built from its other declaration in this class
         /// <summary>
         /// Internal Method
         /// </summary>
@@ -265,7 +292,9 @@ namespace NXOpen.CAE.FTK
             System.IntPtr denominatorUnit,
             out IntPtr arrayUnit
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.JA_DATA_MANAGER_delete_array_unit is built from its other declaration in this class
         /// <summary>
         /// Internal Method
         /// </summary>
@@ -275,7 +304,9 @@ namespace NXOpen.CAE.FTK
         (
             System.IntPtr deletedUnit
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.JA_DATA_MANAGER_create_real_matrix_record is built from its other declaration in this class
         /// <summary>
         /// Internal Method
         /// </summary>
@@ -287,7 +318,9 @@ namespace NXOpen.CAE.FTK
             System.IntPtr legendName,
             out IntPtr matrixRecord
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.JA_DATA_MANAGER_create_complex_matrix_record is built from its other declaration in this class
         /// <summary>
         /// Internal Method
         /// </summary>
@@ -299,7 +332,9 @@ namespace NXOpen.CAE.FTK
             System.IntPtr legendName,
             out IntPtr matrixRecord
         );
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.JA_DATA_MANAGER_create_matrix_plot_record is built from its other declaration in this class
         /// <summary>
         /// Internal Method
         /// </summary>
@@ -311,9 +346,11 @@ namespace NXOpen.CAE.FTK
             System.IntPtr legendName,
             out IntPtr pMatrixPlotRecord
         );
+#endif
 
         #endregion
 
+#if NXOPEN_REPEAT // repeat: DataManager.AfuRecordZValue is built from its other declaration in this class
         /// <summary> The z value in XY plots on the AFU entity record </summary>
         public enum AfuRecordZValue
         {
@@ -326,7 +363,9 @@ namespace NXOpen.CAE.FTK
             Time = 3,
             Order = 4
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.FileContainerType is built from its other declaration in this class
         /// <summary> The container type of a file to be loaded into the data manager</summary>
         public enum FileContainerType
         {
@@ -340,17 +379,22 @@ namespace NXOpen.CAE.FTK
             UserContainer = 3,
             All = 4
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DataManager.DataManager is built from its other declaration in this class
         protected internal DataManager(Session owner)
         {
             // The session is kept only to supply the tag; no native call in this class passes it.
             m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.Tag is built from its other declaration in this class
         /// <summary>
         /// The tag reported here is the owning session's tag, not a tag of the data manager itself,
         /// so two data managers on the same session report the same tag.
         /// </summary>
         public NXOpen.Tag Tag { get { return ((TaggedObject)m_owner).Tag; } }
+#endif
         /// <summary>
         /// <para>
         /// Loads the file into the CAE Finite Element Toolkit Data Manager
@@ -557,6 +601,7 @@ namespace NXOpen.CAE.FTK
             return (BaseRecord)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp_op2Record));
         }
 
+#if NXOPEN_REPEAT // repeat: DataManager.CreateArrayRecord2d is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Create an XY record in 2 dimensional format.
@@ -619,7 +664,9 @@ namespace NXOpen.CAE.FTK
             // throw InvalidCastException here.
             return (ArrayRecord2D)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp_arrayRecord));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.CreateArrayRecord2dEvenSpacing is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Create an XY record in constant spacing 2 dimensional format.
@@ -673,7 +720,9 @@ namespace NXOpen.CAE.FTK
             }
             return (ArrayRecord2DEven)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp_arrayRecord));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.CreateArrayRecord3d is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Create an XY record in three dimensional format.
@@ -734,7 +783,9 @@ namespace NXOpen.CAE.FTK
             }
             return (ArrayRecord3D)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp_arrayRecord));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.DeleteRecord is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Delete the record in the CAE data structure
@@ -758,7 +809,9 @@ namespace NXOpen.CAE.FTK
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.CreateArrayUnit is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Returns an array unit that wraps around an existing NXUnit object. A NXUnit object cannot
@@ -785,6 +838,7 @@ namespace NXOpen.CAE.FTK
             }
             return (BaseUnit)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp_arrayUnit));
         }
+#endif
 
         /// <summary>
         /// <para>
@@ -872,6 +926,7 @@ namespace NXOpen.CAE.FTK
             return (BaseUnit)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp_arrayUnit));
         }
 
+#if NXOPEN_REPEAT // repeat: DataManager.CreateArrayUnit is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Returns an array unit that wraps around an existing NXUnit object. A NXUnit object cannot
@@ -913,6 +968,7 @@ namespace NXOpen.CAE.FTK
             }
             return (BaseUnit)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp_arrayUnit));
         }
+#endif
 
         /// <summary>
         /// <para>
@@ -946,6 +1002,7 @@ namespace NXOpen.CAE.FTK
             return (BaseUnit)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp_arrayUnit));
         }
 
+#if NXOPEN_REPEAT // repeat: DataManager.CreateUnitlessUnit is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Creates a unitless array unit with the given measure name and its localized name.
@@ -980,7 +1037,9 @@ namespace NXOpen.CAE.FTK
             }
             return (BaseUnit)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp_arrayUnit));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.CreateArrayUnit is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Creates an array unit that's compund unit, e.g., mm/sec.
@@ -1013,7 +1072,9 @@ namespace NXOpen.CAE.FTK
             }
             return (BaseUnit)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp_arrayUnit));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.DeleteArrayUnit is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Deletes a unit created by this CAE data structure
@@ -1036,7 +1097,9 @@ namespace NXOpen.CAE.FTK
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.CreateRealMatrixRecord is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Create a matrix record
@@ -1085,7 +1148,9 @@ namespace NXOpen.CAE.FTK
             }
             return (RealSectionBasedMatrixRecord)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp_matrixRecord));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.CreateComplexMatrixRecord is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Create a matrix record
@@ -1132,7 +1197,9 @@ namespace NXOpen.CAE.FTK
             }
             return (ComplexSectionBasedMatrixRecord)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp_matrixRecord));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DataManager.CreateMatrixPlotRecord is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Create a matrix plot record
@@ -1181,5 +1248,6 @@ namespace NXOpen.CAE.FTK
             }
             return (MatrixPlotRecord)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp_matrixPlotRecord));
         }
+#endif
     }
 }

@@ -310,7 +310,7 @@ namespace NXOpen.CAE.FTK
 
                 // Uses the fully qualified name of the same AfuData.AbscissaType enum that the
                 // property returns.
-                NXOpen.CAE.FTK.AfuData.AbscissaType __temp;
+                NXOpen.CAE.AfuData.AbscissaType __temp;
                 int __retval = JA_FTK_OPTION_SETTING_get_abscissa_spacing_type(out __temp);
 
                 if (__retval != 0)
@@ -444,7 +444,7 @@ namespace NXOpen.CAE.FTK
                 JAM.StartCall();
                 JAM.SetLicenseContext();
 
-                NXOpen.CAE.FTK.AfuData.OrdinateType __temp;
+                NXOpen.CAE.AfuData.OrdinateType __temp;
                 // The ordinate type and the three ordinate units are reached through separate
                 // entry points, and the wrapper never checks that they agree with each other.
                 int __retval = JA_FTK_OPTION_SETTING_get_ordinate_data_type(out __temp);

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using NXOpen.Utilities;
 namespace NXOpen.CAE.ModelCheck{using System;
 /// <summary>
 /// Empty holder class with no members beyond its constructor.
@@ -194,7 +195,7 @@ public class AlignBeamElementDirectionBuilder : Builder
             // The returned builder is the selection object used when the scope is UserSpecified.
             int ret = JA_CAE_ALIGN_BEAM_ELEM_DIRECTION_get_UserSpecifiedConnectElements(NXOpen.Utilities.JAM.Lookup(this.Tag), out elements);
             if (ret != 0) throw NXException.Create(ret);
-            return (NXOpen.CAE.ModelCheck.SelectElementsBuilder)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(elements));
+            return (NXOpen.CAE.SelectElementsBuilder)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(elements));
         }
     }
     /// <summary>

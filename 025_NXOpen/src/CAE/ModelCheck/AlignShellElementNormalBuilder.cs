@@ -102,9 +102,9 @@ namespace NXOpen.CAE.ModelCheck
         /// ISelectionBuilder check scope, not one of this builder's own settings.
         /// </summary>
         [DllImport("libfemgjac", EntryPoint = "XJA_MODEL_CHECK_ISELECTION_BUILDER_get_CheckScopeOption", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)][System.Security.SuppressUnmanagedCodeSecurity]
-        extern static int JA_MODEL_CHECK_ISELECTION_BUILDER_get_CheckScopeOption(Tag selectionBuilder, out NXOpen.CAE.CheckScope scope);
+        extern static int JA_MODEL_CHECK_ISELECTION_BUILDER_get_CheckScopeOption(Tag selectionBuilder, out NXOpen.CAE.ModelCheck.CheckScope scope);
         [DllImport("libfemgjac", EntryPoint = "XJA_MODEL_CHECK_ISELECTION_BUILDER_set_CheckScopeOption", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)][System.Security.SuppressUnmanagedCodeSecurity]
-        extern static int JA_MODEL_CHECK_ISELECTION_BUILDER_set_CheckScopeOption(Tag selectionBuilder, NXOpen.CAE.CheckScope scope);
+        extern static int JA_MODEL_CHECK_ISELECTION_BUILDER_set_CheckScopeOption(Tag selectionBuilder, NXOpen.CAE.ModelCheck.CheckScope scope);
         /// <summary>
         /// Construction does no work. initialize only forwards to Builder.initialize.
         /// </summary>
@@ -413,13 +413,13 @@ namespace NXOpen.CAE.ModelCheck
         /// <summary>
         /// Gets or sets the check scope option. </summary>
         /// <exception cref="NXOpen.NXException"></exception>
-        public NXOpen.CAE.CheckScope CheckScopeOption
+        public NXOpen.CAE.ModelCheck.CheckScope CheckScopeOption
         {
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.CAE.CheckScope __jamResult_scope;
+                NXOpen.CAE.ModelCheck.CheckScope __jamResult_scope;
                 // Passes Tag directly because these interface entry points are declared with a Tag
                 // parameter.
                 int __jamResult = JA_MODEL_CHECK_ISELECTION_BUILDER_get_CheckScopeOption(Tag, out __jamResult_scope);
@@ -435,7 +435,7 @@ namespace NXOpen.CAE.ModelCheck
                 // enum is sent unchecked as its underlying value.
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.CAE.CheckScope scope = value;
+                NXOpen.CAE.ModelCheck.CheckScope scope = value;
                 int __jamResult = JA_MODEL_CHECK_ISELECTION_BUILDER_set_CheckScopeOption(Tag, scope);
                 if (__jamResult != 0 )
                 {

@@ -17,7 +17,7 @@ namespace NXOpen.CAE.ModelCheck
     /// <summary> Represents a Material Orientation Check Builder class.
 
     /// </summary>
-    public class ElementMaterialOrientationCheckBuilder : Builder, NXOpen.ISelectionBuilder
+    public class ElementMaterialOrientationCheckBuilder : Builder, NXOpen.CAE.ModelCheck.ISelectionBuilder
     {
         /// <summary>
         /// Every entry point returns an int status code, which callers treat as success only when

@@ -437,7 +437,7 @@ namespace NXOpen.CAE.Optimization
         /// <summary>
         /// Returns the current result measure object.
         /// </summary>
-        public NXOpen.ResultMeasure ResultMeasure
+        public NXOpen.CAE.ResultMeasure ResultMeasure
         {
             get
             {
@@ -450,12 +450,12 @@ namespace NXOpen.CAE.Optimization
                 }
                 // A Tag.Null result maps through the object manager, so an unset measure is
                 // expected to come back as null rather than throw.
-                return (NXOpen.ResultMeasure)NXObjectManager.Get(resMeas);
+                return (NXOpen.CAE.ResultMeasure)NXObjectManager.Get(resMeas);
             }
             set
             {
                 JAM.StartCall("nx_masterfem", "nx_design_dramerel");
-                NXOpen.ResultMeasure resMeas = value;
+                NXOpen.CAE.ResultMeasure resMeas = value;
                 // Null is sent as Tag.Null, which is how a caller clears the result measure.
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_set_result_measure(JAM.Lookup(Tag), (null == resMeas) ? Tag.Null : resMeas.Tag);
                 if (error != 0)

@@ -227,7 +227,7 @@ namespace NXOpen.CAE.Optimization
         /// Name and description object.
         /// </summary>
         ///
-        public NXOpen.NameDescription NameDescription
+        public NXOpen.CAE.Optimization.NameDescription NameDescription
         {
             // Read-only; the object is resolved through the same Lookup and NXObjectManager path
             // as the other object getters.
@@ -241,7 +241,7 @@ namespace NXOpen.CAE.Optimization
                 {
                     throw NXException.Create(ex);
                 }
-                NXOpen.NameDescription result = (NXOpen.NameDescription)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(temporaryHandler));
+                NXOpen.CAE.Optimization.NameDescription result = (NXOpen.CAE.Optimization.NameDescription)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(temporaryHandler));
                 return result;
             }
         }

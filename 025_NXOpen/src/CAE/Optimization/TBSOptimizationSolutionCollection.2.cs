@@ -10,7 +10,7 @@ namespace NXOpen.CAE.Optimization
     /// Represents the optimization solution collection. 
     /// <br>To obtain an instance of this class, refer to <see cref="NXOpen.CAE.Optimization.TBSOptimizationManager" />.</br> 
     /// </summary>
-    public class TBSOptimizationSolutionCollection : TaggedObjectCollection
+    public partial class TBSOptimizationSolutionCollection : TaggedObjectCollection
     {
         /// <summary>
         /// The owner supplies this collection's tag, so a collection built with the parameterless

@@ -14,18 +14,23 @@ using NXOpen.Utilities;
 
 namespace NXOpen.CAE.Optimization
 {
-    public  class TBSOptimizationSolutionCollection : TaggedObjectCollection
+    public  partial class TBSOptimizationSolutionCollection : TaggedObjectCollection
     {
+#if NXOPEN_REPEAT // repeat: TBSOptimizationSolutionCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// The owner whose tag is the context for every native call; it is set only by the
         /// owner-taking constructor.
         /// </summary>
         private TBSOptimizationManager m_owner;
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSOptimizationSolutionCollection.TBSOptimizationSolutionCollectionEnumerate is built from its other declaration in this class
         [DllImport ( "libtoscaopt", EntryPoint = "XJA_TBSOptimizationSolutionCollection_enumerate", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int TBSOptimizationSolutionCollectionEnumerate ( Tag context, ref Tag tag, byte[] state );
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSOptimizationSolutionCollection.EnumerateMoveNext is built from its other declaration in this class
         /// <summary>
         /// Forwards one enumeration step with the manager's tag as context. currentTag is passed by
         /// reference so the native routine can write the next element's tag into it, and state is
@@ -35,6 +40,7 @@ namespace NXOpen.CAE.Optimization
         {
             return TBSOptimizationSolutionCollectionEnumerate ( Tag, ref currentTag, state );
         }
+#endif
 
 
         /// <summary>Finds a solution object</summary>
@@ -49,6 +55,7 @@ namespace NXOpen.CAE.Optimization
         [DllImport ( "libtoscaopt", EntryPoint = "XJA_CAE_OPT_SOL_COLL_clone_solution", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl )]
         [SuppressUnmanagedCodeSecurity] static extern int JA_CAE_OPT_SOL_COLL_clone_solution(Tag simulation, Tag sourceSolution, [MarshalAs (UnmanagedType.Bool)] bool cloneResult, out Tag newSolution);
 
+#if NXOPEN_REPEAT // repeat: TBSOptimizationSolutionCollection.ToArray is built from its other declaration in this class
         /// <summary>
         /// Collects every solution in enumeration order; an empty collection yields an empty array.
         /// Each element is cast, so a non-solution element would raise InvalidCastException, and
@@ -80,16 +87,22 @@ namespace NXOpen.CAE.Optimization
             // succeed.
             return (TBSOptimizationSolution[])(objectArray.ToArray (typeof (TBSOptimizationSolution)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSOptimizationSolutionCollection.TBSOptimizationSolutionCollection is built from its other declaration in this class
         protected internal TBSOptimizationSolutionCollection(TBSOptimizationManager owner)
         {
             m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSOptimizationSolutionCollection.TBSOptimizationSolutionCollection is built from its other declaration in this class
         protected internal TBSOptimizationSolutionCollection()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSOptimizationSolutionCollection.Tag is built from its other declaration in this class
         /// <summary>Tag of the optimization manager</summary>
         public Tag Tag
         {
@@ -98,13 +111,17 @@ namespace NXOpen.CAE.Optimization
                 return m_owner.Tag;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSOptimizationSolutionCollection.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: TBSOptimizationSolutionCollection.FindObject is built from its other declaration in this class
         /// <summary>Finds a solution object</summary>
         /// <param name="solutionName">Solution name</param>
         public TBSOptimizationSolution FindObject(string solutionName)
@@ -128,8 +145,10 @@ namespace NXOpen.CAE.Optimization
             // tag is a solution.
             return (TBSOptimizationSolution)NXObjectManager.Get(found);
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: TBSOptimizationSolutionCollection.CloneSolution is built from its other declaration in this class
         /// <summary>Clones a given Optimization solution.
         /// Solution objects are retrieved via the enumerator operations of the TBSOptimizationManager class.</summary>
         /// <returns>the new solution</returns>
@@ -150,5 +169,6 @@ namespace NXOpen.CAE.Optimization
 
             return (TBSOptimizationSolution)NXObjectManager.Get(newSolution);
         }
+#endif
     }
 }

@@ -8,7 +8,7 @@ namespace NXOpen.CAE.Optimization
     /// <summary>
     /// This class represents the output control options for a typical optimization solution.
     /// </summary>
-    public class TBSOutputControlOptions : TaggedObject
+    public partial class TBSOutputControlOptions : TaggedObject
     {
         /// <summary>
         /// This enum is used to describe some options for output in an optimization solution.

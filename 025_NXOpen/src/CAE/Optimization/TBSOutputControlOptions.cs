@@ -18,7 +18,7 @@ namespace NXOpen.CAE.Optimization
     /// Instances are created only inside the assembly and hold no fields; all state lives natively
     /// behind the inherited Tag.
     /// </summary>
-    public  class TBSOutputControlOptions : TaggedObject
+    public  partial class TBSOutputControlOptions : TaggedObject
     {
 
         [DllImport ( "libtoscaopt", EntryPoint = "XJA_CAE_OPT_OUTPUT_CONTROL_get_custom_scratch_directory", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl )]
@@ -57,6 +57,7 @@ namespace NXOpen.CAE.Optimization
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_CAE_OPT_OUTPUT_CONTROL_set_op2_output_option(IntPtr self, Op2Option op2Option);
 
+#if NXOPEN_REPEAT // repeat: TBSOutputControlOptions.Op2Option is built from its other declaration in this class
         /// <summary>
         ///  These are the possible cae optimization output control options
         /// </summary>
@@ -70,16 +71,22 @@ namespace NXOpen.CAE.Optimization
             FirstLast = 1,
             All = 2
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TBSOutputControlOptions.TBSOutputControlOptions is built from its other declaration in this class
         protected internal TBSOutputControlOptions()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSOutputControlOptions.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: TBSOutputControlOptions.CustomScratchDirectory is built from its other declaration in this class
         /// <summary>Returns the file path of the custom scratch directory</summary>
         /// <value>the file path of the custom scratch directory</value>
         public string CustomScratchDirectory
@@ -127,7 +134,9 @@ namespace NXOpen.CAE.Optimization
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSOutputControlOptions.HasCustomScratchDirectory is built from its other declaration in this class
         /// <summary>Tells if the custom scratch director is defined</summary>
         public bool HasCustomScratchDirectory
         {
@@ -172,7 +181,9 @@ namespace NXOpen.CAE.Optimization
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSOutputControlOptions.IsJobRunInForeground is built from its other declaration in this class
         /// <summary>Tells if the job is run in foreground</summary>
         /// <value>a boolean indicating whether the optimization jobs should be run in foreground</value>
         public bool IsJobRunInForeground
@@ -216,7 +227,9 @@ namespace NXOpen.CAE.Optimization
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSOutputControlOptions.Op2OutputOption is built from its other declaration in this class
         /// <summary>Defines how the op2 file should be output.</summary>
         /// <value>a output option</value>
         public  TBSOutputControlOptions.Op2Option Op2OutputOption
@@ -262,5 +275,6 @@ namespace NXOpen.CAE.Optimization
 
             }
         }
+#endif
     }
 }

@@ -5,7 +5,7 @@ namespace NXOpen.CAE.Optimization
     /// <summary>
     /// Restrict Area class
     /// </summary>
-    public class TBSRestrictArea : NXObject
+    public partial class TBSRestrictArea : NXObject
     {
         #region Automation support (internal use only)
         

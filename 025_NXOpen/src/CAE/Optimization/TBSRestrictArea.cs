@@ -9,15 +9,19 @@ namespace NXOpen.CAE.Optimization
     /// <summary>
     ///   <para>Restrict area in topobead</para>
     /// </summary>
-    public  class TBSRestrictArea : NXObject
+    public  partial class TBSRestrictArea : NXObject
     {
+#if NXOPEN_REPEAT // repeat: TBSRestrictArea.TBSRestrictArea is built from its other declaration in this class
         protected internal TBSRestrictArea()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSRestrictArea.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
     }
 }

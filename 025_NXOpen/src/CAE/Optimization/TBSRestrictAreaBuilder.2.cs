@@ -8,7 +8,7 @@ namespace NXOpen.CAE.Optimization
     /// <summary>
     /// Represents the Restrict Area. 
     /// </summary>
-    public class TBSRestrictAreaBuilder : Builder
+    public partial class TBSRestrictAreaBuilder : Builder
     {
         #region Automation support (internal use only)
         

@@ -12,7 +12,7 @@ using NXOpen.Utilities;
 namespace NXOpen.CAE.Optimization
 {
     /// <summary>Class describing TBSRestrictArea Builder</summary>
-    public  class TBSRestrictAreaBuilder : Builder
+    public  partial class TBSRestrictAreaBuilder : Builder
     {
         /// <summary>
         /// Returns a raw pointer rather than a tag; the getter turns it into a tag with JAM.Lookup
@@ -21,16 +21,21 @@ namespace NXOpen.CAE.Optimization
         [DllImport ( "libtoscaopt", EntryPoint = "XJA_CAE_OPT_RST_AREA_BUILDER_get_name_description", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl )]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_CAE_OPT_RST_AREA_BUILDER_get_name_description(IntPtr builder, out IntPtr nameDescription);
+#if NXOPEN_REPEAT // repeat: TBSRestrictAreaBuilder.TBSRestrictAreaBuilder is built from its other declaration in this class
         protected internal TBSRestrictAreaBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSRestrictAreaBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: TBSRestrictAreaBuilder.NameDescription is built from its other declaration in this class
         /// <summary>Returns name description.</summary>
         /// <value>the name description</value>
         /// <returns>the name description</returns>
@@ -55,5 +60,6 @@ namespace NXOpen.CAE.Optimization
                 return (NameDescription)NXObjectManager.Get(JAM.Lookup(nameDescription));
             }
         }
+#endif
     }
 }

@@ -10,7 +10,7 @@ namespace NXOpen.CAE.Optimization
     /// Represents the Restrict Area Collection. 
     /// <br>To obtain an instance of this class, refer to <see cref="NXOpen.CAE.Optimization.TBSOptimizationSolution" />.</br> 
     /// </summary>
-    public class TBSRestrictAreaCollection : TaggedObjectCollection
+    public partial class TBSRestrictAreaCollection : TaggedObjectCollection
     {
         /// <summary>
         /// As with the solution collection, the tag comes from this owner, and a null owner makes

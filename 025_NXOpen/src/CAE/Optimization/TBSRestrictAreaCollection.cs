@@ -10,18 +10,23 @@ using NXOpen.Utilities;
 
 namespace NXOpen.CAE.Optimization
 {
-    public  class TBSRestrictAreaCollection : TaggedObjectCollection
+    public  partial class TBSRestrictAreaCollection : TaggedObjectCollection
     {
+#if NXOPEN_REPEAT // repeat: TBSRestrictAreaCollection.m_owner is built from its other declaration in this class
         /// <summary>
         /// The owning solution; set only by the owner-taking constructor and read on every native
         /// call through Tag.
         /// </summary>
         private TBSOptimizationSolution m_owner;
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSRestrictAreaCollection.TBSRestrictAreaCollectionEnumerate is built from its other declaration in this class
         [DllImport ( "libtoscaopt", EntryPoint = "XJA_TBSRestrictAreaCollection_enumerate", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int TBSRestrictAreaCollectionEnumerate ( Tag context, ref Tag tag, byte[] state );
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSRestrictAreaCollection.EnumerateMoveNext is built from its other declaration in this class
         /// <summary>
         /// Advances one enumeration step under the owning solution's tag; currentTag is passed by
         /// reference so the next element's tag can be written back into it.
@@ -30,6 +35,7 @@ namespace NXOpen.CAE.Optimization
         {
             return TBSRestrictAreaCollectionEnumerate ( Tag, ref currentTag, state );
         }
+#endif
 
 
         /// <summary>Finds a named object.</summary>
@@ -37,6 +43,7 @@ namespace NXOpen.CAE.Optimization
         [DllImport ( "libtoscaopt", EntryPoint = "XJA_CAE_OPT_RST_AREA_COLL_find_object", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl )]
         [SuppressUnmanagedCodeSecurity] static extern int JA_CAE_OPT_RST_AREA_COLL_find_object(Tag optimizationSolution, IntPtr name, out Tag found);
 
+#if NXOPEN_REPEAT // repeat: TBSRestrictAreaCollection.ToArray is built from its other declaration in this class
         /// <summary>
         /// Returns the areas in enumeration order, or an empty array for an empty collection; the
         /// enumerator is disposed in the finally block even if a cast throws.
@@ -64,16 +71,22 @@ namespace NXOpen.CAE.Optimization
             }
             return (TBSRestrictArea[])(objectArray.ToArray (typeof (TBSRestrictArea)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSRestrictAreaCollection.TBSRestrictAreaCollection is built from its other declaration in this class
         protected internal TBSRestrictAreaCollection(TBSOptimizationSolution owner)
         {
             m_owner = owner;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSRestrictAreaCollection.TBSRestrictAreaCollection is built from its other declaration in this class
         protected internal TBSRestrictAreaCollection()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSRestrictAreaCollection.Tag is built from its other declaration in this class
         public Tag Tag
         {
             get
@@ -81,13 +94,17 @@ namespace NXOpen.CAE.Optimization
                 return m_owner.Tag;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSRestrictAreaCollection.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: TBSRestrictAreaCollection.FindObject is built from its other declaration in this class
         /// <summary>Finds a named object.</summary>
         /// <param name="name">Restrict area defintion name</param>
         public TBSRestrictArea FindObject(string name)
@@ -110,5 +127,6 @@ namespace NXOpen.CAE.Optimization
             // TBSRestrictArea.
             return (TBSRestrictArea)NXObjectManager.Get(found);
         }
+#endif
     }
 }

@@ -8,7 +8,7 @@ namespace NXOpen.CAE.Optimization
     /// <summary>
     /// Represents the Manufacturing Constraint
     /// </summary>
-    public class TBSShapeLinkCondition : TaggedObject
+    public partial class TBSShapeLinkCondition : TaggedObject
     {
         /// <summary>
         /// Specifies the manufacturing type

@@ -22,7 +22,7 @@ namespace NXOpen.CAE.Optimization
     ///  It is responsible for exchanging simulation setup information
     /// between these 2 objects. Such a setup information can be the design
     /// direction, the allowable direction and eventually the manufacturing rule.</summary>
-    public  class TBSShapeLinkCondition : TaggedObject
+    public  partial class TBSShapeLinkCondition : TaggedObject
     {
 
         /// <summary>
@@ -102,6 +102,7 @@ namespace NXOpen.CAE.Optimization
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_CAE_OPT_SHAPE_LINK_set_use_spline_to_define_surface(IntPtr builder, [MarshalAs (UnmanagedType.Bool)] bool useSurfParam);
 
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.ManufacturingOption is built from its other declaration in this class
         /// <summary>
         /// Values 0 to 5 are sent to and read from native code unchanged; renumbering or reordering
         /// the members would alter what the native side stores.
@@ -115,7 +116,9 @@ namespace NXOpen.CAE.Optimization
             SurfaceDrill = 4,
             SurfaceDemold = 5
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.TBSShapeLinkCondition is built from its other declaration in this class
         /// <summary>
         /// Construction is limited to the assembly; instances carry no fields and keep all state
         /// natively behind the inherited Tag.
@@ -123,13 +126,17 @@ namespace NXOpen.CAE.Optimization
         protected internal TBSShapeLinkCondition()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.Angle is built from its other declaration in this class
         /// <summary>The angle expression used when a special criteria is
         ///  specified with the direction</summary>
         /// <value>the angle expression</value>
@@ -155,8 +162,10 @@ namespace NXOpen.CAE.Optimization
                 return (Expression)NXObjectManager.Get(JAM.Lookup(angle));
             }
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.DemoldGroup is built from its other declaration in this class
         /// <summary>The input group contains all the nodes on which the condition is applied.
         ///  The label of the group in the design object allows to recognize
         ///  where it comes from.</summary>
@@ -181,8 +190,10 @@ namespace NXOpen.CAE.Optimization
                 return (TBSGroupDefinition)NXObjectManager.Get(JAM.Lookup(demoldNodesGroup));
             }
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.Direction is built from its other declaration in this class
         /// <summary>It is a normalized vector which defines the direction
         /// used for constrained optimization</summary>
         /// <value>the direction</value>
@@ -224,8 +235,10 @@ namespace NXOpen.CAE.Optimization
                 }
             }
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.ManufacturingType is built from its other declaration in this class
         /// <summary>It defines the manufacturing process to be applied for the condition.</summary>
         /// <value>the manufacturing type</value>
         /// <returns>the manufacturing type</returns>
@@ -265,8 +278,10 @@ namespace NXOpen.CAE.Optimization
                 }
             }
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.SymmetryPlane is built from its other declaration in this class
         /// <summary>Defines the plane to be used in the manufacturing direction
         ///  defintion (in surface manufacturing only).
         ///  It can be the Xy Plane, Yz Plane or Zx Plane of the work coordinate system (WCS) or any user
@@ -310,8 +325,10 @@ namespace NXOpen.CAE.Optimization
                 }
             }
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.Tolerance is built from its other declaration in this class
         /// <summary>It defines the angle tolerance expression used when a manufacturing type
         ///  is selected between 2 elements.
         ///  When computing the normal of an element (like an edge or a face),
@@ -337,8 +354,10 @@ namespace NXOpen.CAE.Optimization
                 return (Expression)NXObjectManager.Get(JAM.Lookup(tolerance));
             }
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.UndercutTolerance is built from its other declaration in this class
         /// <summary>It defines the maximum thickness in z direction for a stamped
         ///  component (z direction is the opposite of the punch z axis).</summary>
         /// <value>the undercut tolerance</value>
@@ -362,8 +381,10 @@ namespace NXOpen.CAE.Optimization
                 return (Expression)NXObjectManager.Get(JAM.Lookup(undercutTolerance));
             }
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.UseCylindricalCsys is built from its other declaration in this class
         /// <summary>It is for rotation symmetry only. If use cylinder
         /// coordinate system is checked,
         /// the translational degrees of freedom of nodes in the id group are
@@ -405,8 +426,10 @@ namespace NXOpen.CAE.Optimization
                 }
             }
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.UseSplineToDefineSurface is built from its other declaration in this class
         /// <summary>Specifies whether the resultant is a uniform reusable
         /// rational B spline (Nurb) or if it is piecewise  polynomial (Poly)</summary>
         /// <value>Uniform Reusable Rational B-Spline (Nurb) or Piecewise Polynomial (Poly)</value>
@@ -445,5 +468,6 @@ namespace NXOpen.CAE.Optimization
                 }
             }
         }
+#endif
     }
 }

@@ -11,7 +11,7 @@ namespace NXOpen.CAE.QualityAudit
     /// A single quality audit check on connections; it runs against chosen objects, then its
     /// results can be read back or written to a file.
     /// </summary>
-    public class Action : NXObject
+    public partial class Action : NXObject
     {
         [DllImport ("libqualityaudit", EntryPoint = "XJA_CAE_QUALITY_AUDIT_ACTION_perform", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]

@@ -28,7 +28,7 @@ namespace NXOpen.CAE.QualityAudit
         /// <br /> Created in NX7.5.1.<br />
         /// </summary>
         /// <returns></returns>
-        public  NXOpen.CAE.QualityAudit.Mesh[] GetMeshes()
+        public  NXOpen.CAE.Mesh[] GetMeshes()
         {
             NXOpen.Utilities.JAM.StartCall();
     
@@ -41,7 +41,7 @@ namespace NXOpen.CAE.QualityAudit
             }
             // ToObjectArray wraps each mesh, and neither the array nor the meshes are to be freed
             // by the caller.
-            return(NXOpen.CAE.QualityAudit.Mesh[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAE.QualityAudit.Mesh), nMeshes, meshes);
+            return(NXOpen.CAE.Mesh[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAE.Mesh), nMeshes, meshes);
         }
     }
 }

@@ -40,7 +40,7 @@ namespace NXOpen.CAE.QualityAudit
         /// <summary>
         /// This implements IConnectedMeshes. A new array is created on every call.
         /// </summary>
-        public NXOpen.CAE.QualityAudit.Mesh[] GetMeshes()
+        public NXOpen.CAE.Mesh[] GetMeshes()
         {
             JAM.StartCall();
             int __temp_n_meshes = 0;
@@ -52,7 +52,7 @@ namespace NXOpen.CAE.QualityAudit
             }
             // The native count sets the array length, so a count of zero yields an empty array
             // rather than null.
-            return (NXOpen.CAE.QualityAudit.Mesh[])JAM.ToObjectArray(typeof(NXOpen.CAE.QualityAudit.Mesh),__temp_n_meshes,__temp_meshes);
+            return (NXOpen.CAE.Mesh[])JAM.ToObjectArray(typeof(NXOpen.CAE.Mesh),__temp_n_meshes,__temp_meshes);
         }
         #endregion
     }

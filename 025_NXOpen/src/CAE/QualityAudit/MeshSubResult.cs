@@ -68,7 +68,7 @@ namespace NXOpen.CAE.QualityAudit
 
             // The count and pointer travel together to JAM.ToObjectArray. The cast to Mesh[]
             // throws InvalidCastException if the returned array has another element type.
-            return (NXOpen.CAE.QualityAudit.Mesh[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAE.QualityAudit.Mesh), __nxj_meshes_count, meshes);
+            return (NXOpen.CAE.Mesh[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAE.Mesh), __nxj_meshes_count, meshes);
         }
     }
 }

@@ -37,7 +37,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// communication 
         /// mechanism between the Load application either as a source or data destination.  
         /// </summary>
-        public NXOpen.CAE.ObjectLabel ObjectLabel
+        public NXOpen.CAE.ResponseSimulation.ObjectLabel ObjectLabel
         {
             get
             {
@@ -54,7 +54,7 @@ namespace NXOpen.CAE.ResponseSimulation
                 }
 
                 // The cast fails if the tag resolves to an object that is not an ObjectLabel.
-                return (NXOpen.CAE.ObjectLabel)NXOpen.Utilities.NXObjectManager.Get(_objectLabel);
+                return (NXOpen.CAE.ResponseSimulation.ObjectLabel)NXOpen.Utilities.NXObjectManager.Get(_objectLabel);
             }
         }
     }

@@ -196,7 +196,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// <summary>
         /// Represents the excitation function 
         /// </summary>
-        public NXOpen.CAE.ResponseSimulation.Function Function
+        public NXOpen.CAE.Function Function
         {
             // The function is stored natively as a tag, not as a managed reference, so the getter
             // has to turn the tag back into an object.
@@ -214,7 +214,7 @@ namespace NXOpen.CAE.ResponseSimulation
                 }
                 // NXObjectManager.Get looks up the managed object for the tag, and the explicit
                 // cast throws InvalidCastException if that object is not a Function.
-                NXOpen.CAE.ResponseSimulation.Function __returnValue1 = ( NXOpen.CAE.ResponseSimulation.Function) NXOpen.Utilities.NXObjectManager.Get(excitationFunction);
+                NXOpen.CAE.Function __returnValue1 = ( NXOpen.CAE.Function) NXOpen.Utilities.NXObjectManager.Get(excitationFunction);
                 return __returnValue1;
             }
             set

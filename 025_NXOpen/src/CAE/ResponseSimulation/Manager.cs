@@ -16,7 +16,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// The owner supplies the Tag. Nothing here checks it for null, so a null owner fails only
         /// when Tag is read.
         /// </summary>
-        private NXOpen.CAE.ResponseSimulation.DramerelSimulation m_owner;
+        private NXOpen.CAE.DramerelSimulation m_owner;
         private SolutionCollection solutions;
         private RSEventCollection events;
         private ExcitationCollection excitations;
@@ -25,7 +25,7 @@ namespace NXOpen.CAE.ResponseSimulation
         private StrainGageCollection strainGages;
 
         /// <exclude /> 
-        protected internal Manager(NXOpen.CAE.ResponseSimulation.DramerelSimulation owner)
+        protected internal Manager(NXOpen.CAE.DramerelSimulation owner)
         {
             // Stores the owner only; no collections exist yet.
             m_owner = owner;

@@ -297,7 +297,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// Tag.Null on write, exactly as RelativeNode does. It is stored separately from
         /// UsingUserDefinedDirection, and neither setter in this class changes the other value.
         /// </summary>
-        public NXOpen.CAE.ResponseSimulation.Direction UserDefinedDirection
+        public NXOpen.Direction UserDefinedDirection
         {
             get
             {

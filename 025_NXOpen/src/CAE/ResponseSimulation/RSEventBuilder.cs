@@ -15,7 +15,7 @@ namespace NXOpen.CAE.ResponseSimulation
     /// <summary>
     /// Keeps no managed state; every property goes to the native builder named by base.Tag.
     /// </summary>
-    public class RSEventBuilder : NXOpen.BaseBuilder
+    public class RSEventBuilder : NXOpen.CAE.ResponseSimulation.BaseBuilder
     {
         /// <summary>
         /// Each import fills an out Tag naming a sub-object held by the builder, or reads and

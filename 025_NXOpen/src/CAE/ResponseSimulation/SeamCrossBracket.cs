@@ -109,7 +109,7 @@ namespace NXOpen.CAE.ResponseSimulation
     //------------------------------------------------------------------------------
     // Direction of a velocity impact
     //------------------------------------------------------------------------------
-    public class VelocityImpactDirection : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
+    public partial class VelocityImpactDirection : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
         /// <summary>
         /// The velocity impact bindings take the native object handle as an IntPtr, so every caller
@@ -340,7 +340,7 @@ namespace NXOpen.CAE.ResponseSimulation
     //------------------------------------------------------------------------------
     // Velocity impact excitation
     //------------------------------------------------------------------------------
-    public class VelocityImpactExcitation : Excitation
+    public partial class VelocityImpactExcitation : Excitation
     {
         /// <summary>
         /// Has no members of its own beyond initialization; all behaviour comes from Excitation.
@@ -359,7 +359,7 @@ namespace NXOpen.CAE.ResponseSimulation
     //------------------------------------------------------------------------------
     // Builder for a velocity impact excitation
     //------------------------------------------------------------------------------
-    public class VelocityImpactExcitationBuilder : ExcitationBuilder
+    public partial class VelocityImpactExcitationBuilder : ExcitationBuilder
     {
         /// <summary>
         /// Both sub-object bindings return a native handle (IntPtr), not a Tag, so the getters
@@ -477,7 +477,7 @@ namespace NXOpen.CAE.ResponseSimulation
     //------------------------------------------------------------------------------
     // Parameters of a velocity impact
     //------------------------------------------------------------------------------
-    public class VelocityImpactParameters : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
+    public partial class VelocityImpactParameters : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
         /// <summary>
         /// Four of the five parameter bindings return Expression handles as IntPtr; only the start
@@ -659,8 +659,9 @@ namespace NXOpen.CAE.QualityAudit
     //------------------------------------------------------------------------------
     // A quality audit action
     //------------------------------------------------------------------------------
-    public class Action : NXObject
+    public partial class Action : NXObject
     {
+#if NXOPEN_REPEAT // repeat: Action.JA_CAE_QUALITY_AUDIT_ACTION_perform is built from its other declaration in this class
         /// <summary>
         /// The object count is passed separately from the Tag array, so the two must agree; Perform
         /// takes both from the same input array.
@@ -668,7 +669,9 @@ namespace NXOpen.CAE.QualityAudit
         [DllImport("libqualityaudit", EntryPoint = "XJA_CAE_QUALITY_AUDIT_ACTION_perform", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_QUALITY_AUDIT_ACTION_perform(IntPtr pSelfAction, int numObjects, Tag[] objects);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Action.JA_CAE_QUALITY_AUDIT_ACTION_get_results is built from its other declaration in this class
         /// <summary>
         /// Native hands back a count and a pointer to a block of object handles, which GetResults
         /// reads and then releases.
@@ -676,7 +679,9 @@ namespace NXOpen.CAE.QualityAudit
         [DllImport("libqualityaudit", EntryPoint = "XJA_CAE_QUALITY_AUDIT_ACTION_get_results", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_QUALITY_AUDIT_ACTION_get_results(IntPtr pSelfAction, out int nResults, out IntPtr pResults);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Action.JA_CAE_QUALITY_AUDIT_ACTION_export_results is built from its other declaration in this class
         /// <summary>
         /// The file name goes in as native text from JAM.ToText, and the caller frees it
         /// afterwards.
@@ -684,28 +689,40 @@ namespace NXOpen.CAE.QualityAudit
         [DllImport("libqualityaudit", EntryPoint = "XJA_CAE_QUALITY_AUDIT_ACTION_export_results", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_QUALITY_AUDIT_ACTION_export_results(IntPtr pSelfAction, IntPtr resultsFIle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Action.JA_CAE_QUALITY_AUDIT_ACTION_get_action_id is built from its other declaration in this class
         [DllImport("libqualityaudit", EntryPoint = "XJA_CAE_QUALITY_AUDIT_ACTION_get_action_id", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_QUALITY_AUDIT_ACTION_get_action_id(IntPtr pSelfAction, out Action.Id pId);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Action.JA_CAE_QUALITY_AUDIT_ACTION_get_description is built from its other declaration in this class
         [DllImport("libqualityaudit", EntryPoint = "XJA_CAE_QUALITY_AUDIT_ACTION_get_description", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_QUALITY_AUDIT_ACTION_get_description(IntPtr pSelfAction, out IntPtr description);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Action.JA_CAE_QUALITY_AUDIT_ACTION_get_settings is built from its other declaration in this class
         [DllImport("libqualityaudit", EntryPoint = "XJA_CAE_QUALITY_AUDIT_ACTION_get_settings", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_QUALITY_AUDIT_ACTION_get_settings(IntPtr pSelfAction, out IntPtr pSettings);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Action.Action is built from its other declaration in this class
         protected internal Action()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Action.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Action.Perform is built from its other declaration in this class
         /// <summary>
         /// Starts the call before reading objects.Length, so a null array throws
         /// NullReferenceException after StartCall has run. An empty array sends a count of zero and
@@ -730,7 +747,9 @@ namespace NXOpen.CAE.QualityAudit
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Action.GetResults is built from its other declaration in this class
         /// <summary>
         /// Returns a new managed array on each call. A count of zero gives an empty array, and the
         /// native block is still released.
@@ -760,7 +779,9 @@ namespace NXOpen.CAE.QualityAudit
             JAM.SMFree(resultPointers);
             return results;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Action.ExportResults is built from its other declaration in this class
         /// <summary>
         /// Converts the path to native text, hands it to the export binding and then frees that
         /// text.
@@ -779,7 +800,9 @@ namespace NXOpen.CAE.QualityAudit
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Action.ActionId is built from its other declaration in this class
         /// <summary>
         /// Reports which kind of check this action runs, as one of the Id values defined below.
         /// </summary>
@@ -798,7 +821,9 @@ namespace NXOpen.CAE.QualityAudit
                 return actionId;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Action.Description is built from its other declaration in this class
         /// <summary>
         /// The native text is converted with JAM.ToStringFromText, and a nonzero status throws
         /// before any conversion happens.
@@ -818,7 +843,9 @@ namespace NXOpen.CAE.QualityAudit
                 return JAM.ToStringFromText(description);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Action.Settings is built from its other declaration in this class
         /// <summary>
         /// Maps the returned native handle through Lookup and NXObjectManager and casts it to
         /// ActionSettings; each read asks native again.
@@ -838,7 +865,9 @@ namespace NXOpen.CAE.QualityAudit
                 return (ActionSettings)NXObjectManager.Get(JAM.Lookup(settings));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Action.Id is built from its other declaration in this class
         /// <summary>
         /// ActionId reads these values back from native as ints, so they must stay numbered 0 to 18
         /// exactly as listed; a value outside the list would still come through as an unnamed Id.
@@ -865,5 +894,6 @@ namespace NXOpen.CAE.QualityAudit
             MeshLevelFlatnessCheck = 17,
             ConnectionSynthesis = 18,
         }
+#endif
     }
 }

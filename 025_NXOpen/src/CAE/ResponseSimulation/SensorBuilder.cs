@@ -27,7 +27,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// <summary>
         /// Returns the nodes selected for the sensor <br/> 
         /// </summary>
-        public NXOpen.FENode[] GetSelectedNodes()
+        public NXOpen.CAE.FENode[] GetSelectedNodes()
         {
             // StartCall is made before any native call, so the call is registered under the
             // response-analysis context before the library is entered.
@@ -41,14 +41,14 @@ namespace NXOpen.CAE.ResponseSimulation
                 throw NXException.Create(__retVal);
             // Runs only after the return code is checked, so on failure the pointer is never read.
             // A count of zero gives an empty array.
-            return (NXOpen.FENode[])JAM.ToObjectArray(typeof(NXOpen.FENode), numNodes, destinationNodes);
+            return (NXOpen.CAE.FENode[])JAM.ToObjectArray(typeof(NXOpen.CAE.FENode), numNodes, destinationNodes);
 
         }
 
         /// <summary>
         /// Specify one or more nodes for the sensor <br/> 
         /// </summary>
-        public void SetSelectedNodes(NXOpen.FENode[] destinationNodes)
+        public void SetSelectedNodes(NXOpen.CAE.FENode[] destinationNodes)
         {
             JAM.StartCall("nx_response_anlys");
             // The length is passed separately because the native side receives a bare tag array

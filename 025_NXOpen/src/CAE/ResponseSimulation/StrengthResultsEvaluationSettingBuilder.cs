@@ -150,7 +150,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// Created in NX7.0.0.<br />
         /// </summary>
         /// <returns>Destination elements</returns> 
-        public NXOpen.CAE.ResponseSimulation.FEElement[] GetDestinationElements()
+        public NXOpen.CAE.FEElement[] GetDestinationElements()
         {
             // StartCall and SetLicenseContext run before the native call in every member here;
             // keep that order when adding a member so it matches all the other wrappers.
@@ -169,7 +169,7 @@ namespace NXOpen.CAE.ResponseSimulation
             // ToObjectArray receives 3 and the tag pointer, and the result is cast to FEElement[].
             // An explicit array cast like this throws InvalidCastException if the returned array
             // is not of that type.
-            return (NXOpen.CAE.ResponseSimulation.FEElement[]) JAM.ToObjectArray(typeof(NXOpen.CAE.ResponseSimulation.FEElement), num, tags);
+            return (NXOpen.CAE.FEElement[]) JAM.ToObjectArray(typeof(NXOpen.CAE.FEElement), num, tags);
         }
         
         /// <summary>
@@ -178,7 +178,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// Created in NX7.0.0.<br />
         /// </summary>
         /// <param name= "destinationElement">Destination elements</param> 
-        public void SetDestinationElements(NXOpen.CAE.ResponseSimulation.FEElement[] destinationElement)
+        public void SetDestinationElements(NXOpen.CAE.FEElement[] destinationElement)
         {
             JAM.StartCall ("nx_response_anlys");
             JAM.SetLicenseContext();

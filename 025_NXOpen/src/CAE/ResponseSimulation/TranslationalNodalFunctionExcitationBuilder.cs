@@ -388,7 +388,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// </para>
         /// <para>Otherwise, an error value will be return.</para>
         /// </remarks>
-        public NXOpen.CAE.ResponseSimulation.Direction UserDefinedDirection
+        public NXOpen.Direction UserDefinedDirection
         {
             get
             {
@@ -403,13 +403,13 @@ namespace NXOpen.CAE.ResponseSimulation
 
                 // The cast throws InvalidCastException if the handle resolves to something other
                 // than a Direction, and a null result is returned as null.
-                return (NXOpen.CAE.ResponseSimulation.Direction)NXOpen.Utilities.NXObjectManager.Get (magnitudeDirection);
+                return (NXOpen.Direction)NXOpen.Utilities.NXObjectManager.Get (magnitudeDirection);
             }
             set
             {
                 JAM.StartCall ("nx_response_anlys");
                 JAM.SetLicenseContext();
-                NXOpen.CAE.ResponseSimulation.Direction magnitudeDirection = value;
+                NXOpen.Direction magnitudeDirection = value;
                 // A null Direction is sent as NXOpen.Tag.Null rather than dereferenced, so
                 // assigning null does not throw on the managed side; any other value sends its
                 // Tag. Whether the native setter accepts Tag.Null shows only in its return code.

@@ -4,6 +4,7 @@ namespace NXOpen.CAE.ResponseSimulation
     using System.Runtime.InteropServices;
     using System.Security;
 
+#if NXOPEN_REPEAT // repeat: NXOpen.CAE.ResponseSimulation.TransmissibilityEvaluationSettingBuilder is built from its other declaration in this class
     /// <summary>
     /// Represents the transmissibility evaluation setting builder.
     /// </summary>
@@ -96,5 +97,6 @@ namespace NXOpen.CAE.ResponseSimulation
         }
 
     }
+#endif
 
 }

@@ -11,8 +11,9 @@ namespace NXOpen.CAE.ResponseSimulation
     /// Wraps the impact direction part of a velocity impact excitation; every member forwards to
     /// the native builder and throws NXException on any nonzero return code.
     /// </summary>
-    public class VelocityImpactDirection : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
+    public partial class VelocityImpactDirection : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.JA_VELOCITY_IMPACT_DIRECTION_get_direction_option is built from its other declaration in this class
         /// <summary>
         /// Each entry point returns zero on success; the out parameter is only meaningful when that
         /// holds.
@@ -20,19 +21,27 @@ namespace NXOpen.CAE.ResponseSimulation
         [DllImport ("libra", EntryPoint = "XJA_VELOCITY_IMPACT_DIRECTION_get_direction_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VELOCITY_IMPACT_DIRECTION_get_direction_option(IntPtr builder, out VelocityImpactDirection.DirectionType mDirectionOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.JA_VELOCITY_IMPACT_DIRECTION_set_direction_option is built from its other declaration in this class
         [DllImport ("libra", EntryPoint = "XJA_VELOCITY_IMPACT_DIRECTION_set_direction_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VELOCITY_IMPACT_DIRECTION_set_direction_option(IntPtr builder, VelocityImpactDirection.DirectionType mDirectionOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.JA_VELOCITY_IMPACT_DIRECTION_get_nodal_component is built from its other declaration in this class
         [DllImport ("libra", EntryPoint = "XJA_VELOCITY_IMPACT_DIRECTION_get_nodal_component", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VELOCITY_IMPACT_DIRECTION_get_nodal_component(IntPtr builder, out VelocityImpactDirection.NodalComponentType nodalComponent);
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.JA_VELOCITY_IMPACT_DIRECTION_set_nodal_component is built from its other declaration in this class
         [DllImport ("libra", EntryPoint = "XJA_VELOCITY_IMPACT_DIRECTION_set_nodal_component", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VELOCITY_IMPACT_DIRECTION_set_nodal_component(IntPtr builder, VelocityImpactDirection.NodalComponentType nodalComponent);
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.JA_VELOCITY_IMPACT_DIRECTION_get_reverse_direction is built from its other declaration in this class
         /// <summary>
         /// The out bool is marshalled as a single byte, so the native side must write exactly one
         /// byte for true or false.
@@ -40,19 +49,27 @@ namespace NXOpen.CAE.ResponseSimulation
         [DllImport ("libra", EntryPoint = "XJA_VELOCITY_IMPACT_DIRECTION_get_reverse_direction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VELOCITY_IMPACT_DIRECTION_get_reverse_direction(IntPtr builder, [MarshalAs(UnmanagedType.U1)]out bool reverseDirection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.JA_VELOCITY_IMPACT_DIRECTION_set_reverse_direction is built from its other declaration in this class
         [DllImport ("libra", EntryPoint = "XJA_VELOCITY_IMPACT_DIRECTION_set_reverse_direction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VELOCITY_IMPACT_DIRECTION_set_reverse_direction(IntPtr builder, bool reverseDirection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.JA_VELOCITY_IMPACT_DIRECTION_get_user_defined_direction is built from its other declaration in this class
         [DllImport ("libra", EntryPoint = "XJA_VELOCITY_IMPACT_DIRECTION_get_user_defined_direction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VELOCITY_IMPACT_DIRECTION_get_user_defined_direction(IntPtr builder, out Tag userDefinedDirection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.JA_VELOCITY_IMPACT_DIRECTION_set_user_defined_direction is built from its other declaration in this class
         [DllImport ("libra", EntryPoint = "XJA_VELOCITY_IMPACT_DIRECTION_set_user_defined_direction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VELOCITY_IMPACT_DIRECTION_set_user_defined_direction(IntPtr builder, Tag userDefinedDirection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.JA_ICOMPONENT_BUILDER_validate is built from its other declaration in this class
         /// <summary>
         /// Validation comes from the shared component-builder library rather than the response
         /// analysis one, and takes the tag directly instead of a looked-up handle.
@@ -60,19 +77,25 @@ namespace NXOpen.CAE.ResponseSimulation
         [DllImport ("libpart", EntryPoint = "XJA_ICOMPONENT_BUILDER_validate", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_ICOMPONENT_BUILDER_validate(Tag iComponentBuilder, [MarshalAs(UnmanagedType.U1)]out bool result);
+#endif
 
         #region Internal Constructor
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.VelocityImpactDirection is built from its other declaration in this class
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected internal VelocityImpactDirection() { }
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.initialize is built from its other declaration in this class
         [EditorBrowsable(EditorBrowsableState.Never)]
         internal new void initialize()
         {
             base.initialize();
         }
+#endif
         #endregion
 
         #pragma warning disable 1591
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.DirectionType is built from its other declaration in this class
         /// <summary>
         /// Numeric values must match the native enumeration, since the enum is passed across the
         /// boundary as an int.
@@ -82,7 +105,9 @@ namespace NXOpen.CAE.ResponseSimulation
             NodalComponent = 0,
             UserDefined = 1
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.NodalComponentType is built from its other declaration in this class
         /// <summary>
         /// Dof1 to Dof3 map to native values 0 to 2; reordering members would change which
         /// component the native side receives.
@@ -93,8 +118,10 @@ namespace NXOpen.CAE.ResponseSimulation
             Dof2 = 1,
             Dof3 = 2
         }
+#endif
         #pragma warning restore 1591
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.DirectionOption is built from its other declaration in this class
         public VelocityImpactDirection.DirectionType DirectionOption
         {
             get
@@ -124,7 +151,9 @@ namespace NXOpen.CAE.ResponseSimulation
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.NodalComponent is built from its other declaration in this class
         public VelocityImpactDirection.NodalComponentType NodalComponent
         {
             get
@@ -152,7 +181,9 @@ namespace NXOpen.CAE.ResponseSimulation
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.ReverseDirection is built from its other declaration in this class
         public bool ReverseDirection
         {
             get
@@ -180,7 +211,9 @@ namespace NXOpen.CAE.ResponseSimulation
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.UserDefinedDirection is built from its other declaration in this class
         public NXOpen.Direction UserDefinedDirection
         {
             get
@@ -212,7 +245,9 @@ namespace NXOpen.CAE.ResponseSimulation
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactDirection.Validate is built from its other declaration in this class
         /// <summary>
         /// Returns the native verdict; a false result is not an error, only a nonzero return code
         /// throws.
@@ -228,6 +263,7 @@ namespace NXOpen.CAE.ResponseSimulation
             }
             return result;
         } // End of method Validate()
+#endif
         
 
 

@@ -11,8 +11,9 @@ namespace NXOpen.CAE.ResponseSimulation
     /// Builder for a velocity impact excitation; direction and parameters are exposed as
     /// sub-builders owned by this builder, so they have getters only.
     /// </summary>
-    public class VelocityImpactExcitationBuilder : ExcitationBuilder
+    public partial class VelocityImpactExcitationBuilder : ExcitationBuilder
     {
+#if NXOPEN_REPEAT // repeat: VelocityImpactExcitationBuilder.JA_VELOCITY_IMPACT_EXCITATION_BUILDER_get_impact_direction is built from its other declaration in this class
         /// <summary>
         /// Sub-builder getters receive a native pointer rather than a tag, which must be mapped
         /// back through JAM.Lookup.
@@ -20,31 +21,43 @@ namespace NXOpen.CAE.ResponseSimulation
         [DllImport ("libra", EntryPoint = "XJA_VELOCITY_IMPACT_EXCITATION_BUILDER_get_impact_direction", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VELOCITY_IMPACT_EXCITATION_BUILDER_get_impact_direction(IntPtr builder, out IntPtr impactDirection);
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactExcitationBuilder.JA_VELOCITY_IMPACT_EXCITATION_BUILDER_get_impact_method is built from its other declaration in this class
         [DllImport ("libra", EntryPoint = "XJA_VELOCITY_IMPACT_EXCITATION_BUILDER_get_impact_method", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VELOCITY_IMPACT_EXCITATION_BUILDER_get_impact_method(IntPtr builder, out VelocityImpactExcitationBuilder.ImpactMethodType impactMethod);
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactExcitationBuilder.JA_VELOCITY_IMPACT_EXCITATION_BUILDER_set_impact_method is built from its other declaration in this class
         [DllImport ("libra", EntryPoint = "XJA_VELOCITY_IMPACT_EXCITATION_BUILDER_set_impact_method", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VELOCITY_IMPACT_EXCITATION_BUILDER_set_impact_method(IntPtr builder, VelocityImpactExcitationBuilder.ImpactMethodType impactMethod);
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactExcitationBuilder.JA_VELOCITY_IMPACT_EXCITATION_BUILDER_get_impact_parameters is built from its other declaration in this class
         [DllImport ("libra", EntryPoint = "XJA_VELOCITY_IMPACT_EXCITATION_BUILDER_get_impact_parameters", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_VELOCITY_IMPACT_EXCITATION_BUILDER_get_impact_parameters(IntPtr builder, out IntPtr impactParameters);
+#endif
 
         #region Internal Constructor
+#if NXOPEN_REPEAT // repeat: VelocityImpactExcitationBuilder.VelocityImpactExcitationBuilder is built from its other declaration in this class
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected internal VelocityImpactExcitationBuilder() { }
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactExcitationBuilder.initialize is built from its other declaration in this class
         [EditorBrowsable(EditorBrowsableState.Never)]
         internal new void initialize()
         {
             base.initialize();
         }
+#endif
         #endregion
 
         #pragma warning disable 1591
+#if NXOPEN_REPEAT // repeat: VelocityImpactExcitationBuilder.ImpactMethodType is built from its other declaration in this class
         /// <summary>
         /// Values 0 and 1 must stay aligned with the native enumeration passed as an int.
         /// </summary>
@@ -53,8 +66,10 @@ namespace NXOpen.CAE.ResponseSimulation
             ConstantVelocity = 0,
             DropImpact = 1
         }
+#endif
         #pragma warning restore 1591
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactExcitationBuilder.ImpactDirection is built from its other declaration in this class
         public NXOpen.CAE.ResponseSimulation.VelocityImpactDirection ImpactDirection
         {
             get
@@ -72,7 +87,9 @@ namespace NXOpen.CAE.ResponseSimulation
                 return (NXOpen.CAE.ResponseSimulation.VelocityImpactDirection)NXObjectManager.Get(JAM.Lookup(impactDirection));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactExcitationBuilder.ImpactMethod is built from its other declaration in this class
         public VelocityImpactExcitationBuilder.ImpactMethodType ImpactMethod
         {
             get
@@ -101,7 +118,9 @@ namespace NXOpen.CAE.ResponseSimulation
 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: VelocityImpactExcitationBuilder.ImpactParameters is built from its other declaration in this class
         public NXOpen.CAE.ResponseSimulation.VelocityImpactParameters ImpactParameters
         {
             get
@@ -119,6 +138,7 @@ namespace NXOpen.CAE.ResponseSimulation
                 return (NXOpen.CAE.ResponseSimulation.VelocityImpactParameters)NXObjectManager.Get(JAM.Lookup(impactParameters));
             }
         }
+#endif
 
 
     }

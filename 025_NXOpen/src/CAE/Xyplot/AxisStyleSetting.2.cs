@@ -11,7 +11,7 @@ namespace NXOpen.CAE.Xyplot
     /// <remarks>
     /// The <c> AxisStyleSetting </c> class represents the Axis Style.
     /// </remarks>
-    public class AxisStyleSetting : BaseDisplayStyleSetting, IAxisStyle
+    public partial class AxisStyleSetting : BaseDisplayStyleSetting, IAxisStyle
     {
         /// <summary>
         /// Instances are not built by scripts; the wrapper layer creates them and binds them to a
@@ -465,13 +465,13 @@ namespace NXOpen.CAE.Xyplot
         /// Returns/Sets the value for unit system.<br /><br />
         ///
         /// </summary>
-        public NXOpen.CAE.Xyplot.XyFunctionUnitSystem UnitSystemType
+        public NXOpen.CAE.XyFunctionUnitSystem UnitSystemType
         {
             get
             {
                 Utilities.JAM.StartCall();
 
-                NXOpen.CAE.Xyplot.XyFunctionUnitSystem unitSystemType;
+                NXOpen.CAE.XyFunctionUnitSystem unitSystemType;
                 // This reads the replacement for UnitSystem. Both properties remain callable, and
                 // each goes to a different native function.
                 int errorCode = JA_XYPLOT_AXIS_STYLE_get_UnitSystemType(Utilities.JAM.Lookup(this.Tag), out unitSystemType);
@@ -487,7 +487,7 @@ namespace NXOpen.CAE.Xyplot
             {
                 Utilities.JAM.StartCall();
 
-                NXOpen.CAE.Xyplot.XyFunctionUnitSystem unitSystemType = value;
+                NXOpen.CAE.XyFunctionUnitSystem unitSystemType = value;
                 int errorCode = JA_XYPLOT_AXIS_STYLE_set_UnitSystemType(Utilities.JAM.Lookup(this.Tag), unitSystemType);
                 if (errorCode != 0)
                 {
@@ -615,10 +615,10 @@ namespace NXOpen.CAE.Xyplot
         private static extern int JA_XYPLOT_AXIS_STYLE_set_UnitSystem(IntPtr pThis, NXOpen.CAE.Xyplot.UnitSystem unitSystem);
 
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_AXIS_STYLE_get_UnitSystemType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-        private static extern int JA_XYPLOT_AXIS_STYLE_get_UnitSystemType(IntPtr pThis, out NXOpen.CAE.Xyplot.XyFunctionUnitSystem unitSystemType);
+        private static extern int JA_XYPLOT_AXIS_STYLE_get_UnitSystemType(IntPtr pThis, out NXOpen.CAE.XyFunctionUnitSystem unitSystemType);
 
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_AXIS_STYLE_set_UnitSystemType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-        private static extern int JA_XYPLOT_AXIS_STYLE_set_UnitSystemType(IntPtr pThis, NXOpen.CAE.Xyplot.XyFunctionUnitSystem unitSystemType);
+        private static extern int JA_XYPLOT_AXIS_STYLE_set_UnitSystemType(IntPtr pThis, NXOpen.CAE.XyFunctionUnitSystem unitSystemType);
 
         /// <summary>
         /// This signature takes a Tag rather than an IntPtr, so callers must not pass a looked up

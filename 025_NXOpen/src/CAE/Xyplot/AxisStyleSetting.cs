@@ -17,8 +17,9 @@ namespace NXOpen.CAE.Xyplot
     /// Exposes the axis-style operations of IAxisStyle on top of the shared display-style base;
     /// every member works on the native object behind the inherited Tag.
     /// </summary>
-    public class AxisStyleSetting : BaseDisplayStyleSetting, IAxisStyle
+    public partial class AxisStyleSetting : BaseDisplayStyleSetting, IAxisStyle
     {
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.JA_XYPLOT_AXIS_STYLE_GetDBSettings is built from its other declaration in this class
         /// <summary>
         /// All imports share the Cdecl calling convention and ANSI strings;
         /// SuppressUnmanagedCodeSecurity skips the runtime's security stack walk on each call, so
@@ -31,7 +32,9 @@ namespace NXOpen.CAE.Xyplot
         )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_AXIS_STYLE_GetDBSettings(IntPtr pThis, out IntPtr dBSettings);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.JA_XYPLOT_AXIS_STYLE_GetFixedLimits is built from its other declaration in this class
         /// <summary>
         /// Both limits come back through out parameters in one call, so the lower and upper values
         /// are read together as a pair.
@@ -43,7 +46,9 @@ namespace NXOpen.CAE.Xyplot
         )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_AXIS_STYLE_GetFixedLimits(IntPtr pThis, out double lowerLimit, out double upperLimit);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.JA_XYPLOT_AXIS_STYLE_SetFixedLimits is built from its other declaration in this class
         [DllImport("libxyplot", 
          EntryPoint = "XJA_XYPLOT_AXIS_STYLE_SetFixedLimits",
          CharSet = CharSet.Ansi,
@@ -51,7 +56,9 @@ namespace NXOpen.CAE.Xyplot
         )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_AXIS_STYLE_SetFixedLimits(IntPtr pThis, double lowerLimit, double upperLimit);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.JA_XYPLOT_AXIS_STYLE_LogUnitChangedEvent is built from its other declaration in this class
         [DllImport("libxyplot", 
          EntryPoint = "XJA_XYPLOT_AXIS_STYLE_LogUnitChangedEvent",
          CharSet = CharSet.Ansi,
@@ -59,7 +66,9 @@ namespace NXOpen.CAE.Xyplot
         )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_AXIS_STYLE_LogUnitChangedEvent(IntPtr pThis);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.JA_XYPLOT_AXIS_STYLE_GetDisplayUnit is built from its other declaration in this class
         [DllImport("libxyplot", 
          EntryPoint = "XJA_XYPLOT_AXIS_STYLE_GetDisplayUnit",
          CharSet = CharSet.Ansi,
@@ -67,7 +76,9 @@ namespace NXOpen.CAE.Xyplot
         )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_AXIS_STYLE_GetDisplayUnit(IntPtr pThis, out IntPtr dispUnit);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.JA_XYPLOT_AXIS_STYLE_get_AxisType is built from its other declaration in this class
         [DllImport("libxyplot", 
          EntryPoint = "XJA_XYPLOT_AXIS_STYLE_get_AxisType",
          CharSet = CharSet.Ansi,
@@ -75,7 +86,9 @@ namespace NXOpen.CAE.Xyplot
         )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_AXIS_STYLE_get_AxisType(IntPtr pThis, out AxisType axisType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.JA_XYPLOT_AXIS_STYLE_set_AxisType is built from its other declaration in this class
         [DllImport("libxyplot", 
          EntryPoint = "XJA_XYPLOT_AXIS_STYLE_set_AxisType",
          CharSet = CharSet.Ansi,
@@ -83,7 +96,9 @@ namespace NXOpen.CAE.Xyplot
         )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_AXIS_STYLE_set_AxisType(IntPtr pThis, AxisType axisType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.JA_XYPLOT_AXIS_STYLE_get_GraphOverhead is built from its other declaration in this class
         [DllImport("libxyplot", 
          EntryPoint = "XJA_XYPLOT_AXIS_STYLE_get_GraphOverhead",
          CharSet = CharSet.Ansi,
@@ -91,7 +106,9 @@ namespace NXOpen.CAE.Xyplot
         )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_AXIS_STYLE_get_GraphOverhead(IntPtr pThis, out int graphOverhead);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.JA_XYPLOT_AXIS_STYLE_set_GraphOverhead is built from its other declaration in this class
         [DllImport("libxyplot", 
          EntryPoint = "XJA_XYPLOT_AXIS_STYLE_set_GraphOverhead",
          CharSet = CharSet.Ansi,
@@ -99,7 +116,9 @@ namespace NXOpen.CAE.Xyplot
         )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_AXIS_STYLE_set_GraphOverhead(IntPtr pThis, int graphOverhead);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.JA_XYPLOT_AXIS_STYLE_get_LimitsType is built from its other declaration in this class
         [DllImport("libxyplot", 
          EntryPoint = "XJA_XYPLOT_AXIS_STYLE_get_LimitsType",
          CharSet = CharSet.Ansi,
@@ -107,7 +126,9 @@ namespace NXOpen.CAE.Xyplot
         )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_AXIS_STYLE_get_LimitsType(IntPtr pThis, out LimitsType limitsType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.JA_XYPLOT_AXIS_STYLE_set_LimitsType is built from its other declaration in this class
         [DllImport("libxyplot", 
          EntryPoint = "XJA_XYPLOT_AXIS_STYLE_set_LimitsType",
          CharSet = CharSet.Ansi,
@@ -115,7 +136,9 @@ namespace NXOpen.CAE.Xyplot
         )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_AXIS_STYLE_set_LimitsType(IntPtr pThis, LimitsType limitsType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.JA_XYPLOT_AXIS_STYLE_get_LogDecades is built from its other declaration in this class
         [DllImport("libxyplot", 
          EntryPoint = "XJA_XYPLOT_AXIS_STYLE_get_LogDecades",
          CharSet = CharSet.Ansi,
@@ -123,7 +146,9 @@ namespace NXOpen.CAE.Xyplot
         )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_AXIS_STYLE_get_LogDecades(IntPtr pThis, out int logDecades);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.JA_XYPLOT_AXIS_STYLE_set_LogDecades is built from its other declaration in this class
         [DllImport("libxyplot", 
          EntryPoint = "XJA_XYPLOT_AXIS_STYLE_set_LogDecades",
          CharSet = CharSet.Ansi,
@@ -131,7 +156,9 @@ namespace NXOpen.CAE.Xyplot
         )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_AXIS_STYLE_set_LogDecades(IntPtr pThis, int logDecades);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.JA_XYPLOT_AXIS_STYLE_get_UnitSystemType is built from its other declaration in this class
         [DllImport("libxyplot", 
          EntryPoint = "XJA_XYPLOT_AXIS_STYLE_get_UnitSystemType",
          CharSet = CharSet.Ansi,
@@ -139,7 +166,9 @@ namespace NXOpen.CAE.Xyplot
         )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_AXIS_STYLE_get_UnitSystemType(IntPtr pThis, out XyFunctionUnitSystem unitSystemType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.JA_XYPLOT_AXIS_STYLE_set_UnitSystemType is built from its other declaration in this class
         [DllImport("libxyplot", 
          EntryPoint = "XJA_XYPLOT_AXIS_STYLE_set_UnitSystemType",
          CharSet = CharSet.Ansi,
@@ -147,6 +176,7 @@ namespace NXOpen.CAE.Xyplot
         )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_AXIS_STYLE_set_UnitSystemType(IntPtr pThis, XyFunctionUnitSystem unitSystemType);
+#endif
 
         /// <summary>
         /// The out bool is marshalled as a single byte (U1), so the native side writes one byte per
@@ -168,6 +198,7 @@ namespace NXOpen.CAE.Xyplot
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_AXIS_STYLE_set_UseAbsoluteValue(IntPtr pThis, bool useAbsValue);
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.JA_XYPLOT_IAXIS_STYLE_GetAnnotationStyle is built from its other declaration in this class
         /// <summary>
         /// These two entry points take the managed Tag itself, while the AXIS_STYLE entry points
         /// above take the pointer produced by JAM.Lookup(Tag).
@@ -179,7 +210,9 @@ namespace NXOpen.CAE.Xyplot
         )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_IAXIS_STYLE_GetAnnotationStyle(Tag axisStyle, out IntPtr annotationStyle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.JA_XYPLOT_IAXIS_STYLE_GetLabelDisplayStyle is built from its other declaration in this class
         [DllImport("libxyplot", 
          EntryPoint = "XJA_XYPLOT_IAXIS_STYLE_GetLabelDisplayStyle",
          CharSet = CharSet.Ansi,
@@ -187,7 +220,9 @@ namespace NXOpen.CAE.Xyplot
         )]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_IAXIS_STYLE_GetLabelDisplayStyle(Tag axisStyle, out IntPtr labelStyle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.AxisStyleSetting is built from its other declaration in this class
         /// <summary>
         /// The constructor is not public, so code outside the assembly cannot create instances with
         /// new.
@@ -195,7 +230,9 @@ namespace NXOpen.CAE.Xyplot
         protected internal AxisStyleSetting()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.initialize is built from its other declaration in this class
         /// <summary>
         /// Declared with new, this hides the base initialize rather than overriding it, so the
         /// version that runs depends on the static type of the reference used.
@@ -204,7 +241,9 @@ namespace NXOpen.CAE.Xyplot
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GetDBSettings is built from its other declaration in this class
         public NXOpen.CAE.Xyplot.SignalProcessingDBSettings GetDBSettings()
         {
             // StartCall and then SetLicenseContext run before every native call in this file,
@@ -226,7 +265,9 @@ namespace NXOpen.CAE.Xyplot
             // SignalProcessingDBSettings.
             return (NXOpen.CAE.Xyplot.SignalProcessingDBSettings) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(hArg_dBSettings));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GetFixedLimits is built from its other declaration in this class
         /// <summary>
         /// On a nonzero return the out values are discarded because the method throws, so callers
         /// only see limits from a successful call.
@@ -241,7 +282,9 @@ namespace NXOpen.CAE.Xyplot
                 throw NXException.Create(ret_val);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.SetFixedLimits is built from its other declaration in this class
         /// <summary>
         /// The managed code passes both values unchanged and does not check them; for example,
         /// lower 10 and upper 1 reach the native side as given, and any rejection comes back as a
@@ -257,7 +300,9 @@ namespace NXOpen.CAE.Xyplot
                 throw NXException.Create(ret_val);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.LogUnitChangedEvent is built from its other declaration in this class
         /// <summary>
         /// The call sends only this object's handle and returns no data; its effect is visible only
         /// through later reads of this object's state.
@@ -272,7 +317,9 @@ namespace NXOpen.CAE.Xyplot
                 throw NXException.Create(ret_val);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GetDisplayUnit is built from its other declaration in this class
         /// <summary>
         /// The returned handle is resolved to a BaseUnit the same way GetDBSettings resolves its
         /// result, and the cast fails if the object is of another type.
@@ -289,7 +336,9 @@ namespace NXOpen.CAE.Xyplot
             }
             return (NXOpen.CAE.FTK.BaseUnit) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(hArg_dispUnit));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.AxisType is built from its other declaration in this class
         /// <summary>
         /// The getter and the setter are separate native calls with no caching, so reading AxisType
         /// twice queries the native object twice.
@@ -322,7 +371,9 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GraphOverhead is built from its other declaration in this class
         /// <summary>
         /// The int is passed through both ways untouched; range rules, if any, are enforced only
         /// natively and show up as an exception.
@@ -353,7 +404,9 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.LimitsType is built from its other declaration in this class
         /// <summary>
         /// This follows the same get/set pattern as AxisType, with the enum value passed straight
         /// to the native side.
@@ -384,7 +437,9 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.LogDecades is built from its other declaration in this class
         /// <summary>
         /// A value such as 0 or -3 is not rejected here; it reaches the native setter as is, and
         /// any refusal surfaces as an NXException.
@@ -415,7 +470,9 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.UnitSystemType is built from its other declaration in this class
         /// <summary>
         /// The unit system is stored natively, and GetDisplayUnit reads back the resulting unit
         /// object through a separate call.
@@ -446,6 +503,7 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
+#endif
 
         /// <summary>
         /// The getter reads a one-byte flag; the setter passes the managed bool with default
@@ -478,6 +536,7 @@ namespace NXOpen.CAE.Xyplot
             }
         }
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GetAnnotationStyle is built from its other declaration in this class
         /// <summary>
         /// The result is resolved through NXObjectManager and cast to TextStyleSetting, so a
         /// different registered type raises InvalidCastException.
@@ -496,7 +555,9 @@ namespace NXOpen.CAE.Xyplot
             }
             return (NXOpen.CAE.Xyplot.TextStyleSetting) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(hArg_annotationStyle));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GetLabelDisplayStyle is built from its other declaration in this class
         /// <summary>
         /// This follows the same pattern as GetAnnotationStyle but casts the result to
         /// CustomTextStyleSetting.
@@ -513,5 +574,6 @@ namespace NXOpen.CAE.Xyplot
             }
             return (NXOpen.CAE.Xyplot.CustomTextStyleSetting) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(hArg_labelStyle));
         }
+#endif
     }
 }

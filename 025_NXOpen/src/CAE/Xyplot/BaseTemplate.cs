@@ -29,7 +29,7 @@ namespace NXOpen.CAE.Xyplot
     /// are likely not supported and/or not applicable for NX CAE objects.</br>
     /// </summary>
     ///  <para> Since:  9.0</para> 
-    public class BaseTemplate : TaggedObject, IDisplayStyle
+    public partial class BaseTemplate : TaggedObject, IDisplayStyle
     {
         #region Internal Calls
 

@@ -21,7 +21,7 @@ namespace NXOpen.CAE.Xyplot
     /// Base type for Plot2D and Plot3D below. It declares no fields, so the inherited Tag is the
     /// only thing that tells each call which native plot to act on.
     /// </summary>
-    public class Plot : BaseModel
+    public partial class Plot : BaseModel
     {
         /// <summary>
         /// Every extern below follows one convention. The first argument is the looked-up native

@@ -9,7 +9,7 @@ namespace NXOpen.CAE.Xyplot
     /// Managed wrapper over a native graph; records, points and display styles are addressed by
     /// integer index, and every native failure surfaces as NXException.
     /// </summary>
-    public class Graph : BaseModel
+    public partial class Graph : BaseModel
     {
         [DllImport("libxyplot", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_XYPLOT_GRAPH_GetPointCount")]
         [SuppressUnmanagedCodeSecurity]

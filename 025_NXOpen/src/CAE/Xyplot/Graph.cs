@@ -19,14 +19,17 @@ namespace NXOpen.CAE.Xyplot
     /// <summary>
     /// Represents the XyPlot Graph background
     /// </summary>
-    public class Graph : BaseModel
+    public partial class Graph : BaseModel
     {
+#if NXOPEN_REPEAT // repeat: Graph.Graph is built from its other declaration in this class
         /// <summary>
         /// The constructor is protected internal and sets nothing; the object reaches its native
         /// counterpart only through the inherited Tag.
         /// </summary>
         protected internal Graph() {}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Graph.initialize is built from its other declaration in this class
         /// <summary>
         /// Only runs the base initialization and adds no state, so any setup order lives in
         /// BaseModel.
@@ -35,9 +38,11 @@ namespace NXOpen.CAE.Xyplot
         {
             base.initialize();
         }
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.GetPointCount is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // This method is used to get the total point number of a record in the Graph. 
         //  
@@ -59,6 +64,8 @@ namespace NXOpen.CAE.Xyplot
             if (__result2 != 0) throw NXException.Create(__result2);
             return __result;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetPointCount is built from its other declaration in this class
         /// <summary>
         /// As with every extern here, binding uses the EntryPoint string, not the C# name. The two
         /// CreateMarker overloads reach different exports this way.
@@ -69,9 +76,11 @@ namespace NXOpen.CAE.Xyplot
             IntPtr graph,
             int recordIndex,
             out int pointCount);
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.CreateMarker is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents the method used to create a NXObject of type XyPlot MarkerModel. 
         // 
@@ -95,6 +104,8 @@ namespace NXOpen.CAE.Xyplot
             // type.
             return (MarkerModel)NXObjectManager.Get(JAM.Lookup(__result));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_CreateMarker is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="X2JA_XYPLOT_GRAPH_CreateMarker", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_CreateMarker(
@@ -102,9 +113,11 @@ namespace NXOpen.CAE.Xyplot
             int recordIndex,
             int pointIndex,
             out IntPtr marker);
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.CreateMarker is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents the method used to create a NXObject of type XyPlot MarkerModel. 
         // 
@@ -124,6 +137,8 @@ namespace NXOpen.CAE.Xyplot
             if (__result2 != 0) throw NXException.Create(__result2);
             return (MarkerModel)NXObjectManager.Get(JAM.Lookup(__result));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_CreateMarker_ByDualPointIndex is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="X3JA_XYPLOT_GRAPH_CreateMarker_ByDualPointIndex", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_CreateMarker_ByDualPointIndex(
@@ -133,10 +148,12 @@ namespace NXOpen.CAE.Xyplot
             int nextPointIndex,
             double linearInterpoScale,
             out IntPtr marker);
+#endif
 
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.CreateAssociativeMarker is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents the method used to create a NXObject of type XyPlot MarkerModel. 
         // 
@@ -160,6 +177,8 @@ namespace NXOpen.CAE.Xyplot
             // The handle is converted and cast the same way as in CreateMarker.
             return (MarkerModel)NXObjectManager.Get(JAM.Lookup(__result));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_CreateAssociativeMarker is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_CreateAssociativeMarker", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_CreateAssociativeMarker(
@@ -168,9 +187,11 @@ namespace NXOpen.CAE.Xyplot
             AnchorType attachType,
             double absPercentage,
             out IntPtr marker);
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.GetMarkers is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Gets the orientation markers of the graph. 
         // 
@@ -203,15 +224,19 @@ namespace NXOpen.CAE.Xyplot
             // earlier would leave the loop reading released memory.
             JAM.SMFree(__marrayOut);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetMarkers is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_GetMarkers", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_GetMarkers(
             IntPtr graph,
             out int numMarkers,
             out IntPtr markers);
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.GetAnchorPointOfRecord is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Gets the anchor point of the record to attach. The returned point may not on the graph and must 
         // be checked using the returned hasAnchorPoint. 
@@ -234,6 +259,8 @@ namespace NXOpen.CAE.Xyplot
             // Only the flag is returned; a nonzero status throws before it is read.
             return __result;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetAnchorPointOfRecord is built from its other declaration in this class
         /// <summary>
         /// hasAnchorPoint is marshalled as a one-byte value (UnmanagedType.U1) rather than the
         /// default four-byte BOOL. Removing the attribute would change how the native result is
@@ -247,9 +274,11 @@ namespace NXOpen.CAE.Xyplot
             AnchorType anchorType,
             [MarshalAs(UnmanagedType.U1)] out bool hasAnchorPoint,
             out Point3d anchorPoint);
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.GetRecordName is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // This method is used to get the name of a record in the XyPlot Graph. 
         //  
@@ -270,15 +299,19 @@ namespace NXOpen.CAE.Xyplot
             // returned.
             return JAM.ToStringFromText(__result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetRecordName is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_GetRecordName", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_GetRecordName(
             IntPtr graph,
             int recordIndex,
             out IntPtr recordName);
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.GetGridBoundingBox is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents the method to get X-Y coordinates of the left-bottom point and right-top point 
         // of the graph area.
@@ -297,15 +330,19 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_GetGridBoundingBox(JAM.Lookup(this.Tag), out leftBottom, out rightTop);
             if (__result != 0) throw NXException.Create(__result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetGridBoundingBox is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_GetGridBoundingBox", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_GetGridBoundingBox(
             IntPtr graph,
             out Point3d leftBottom,
             out Point3d rightTop);
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.GetAbscissaAxes is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents the method to get the X Axes of the GraphModel. 
         //  
@@ -337,15 +374,19 @@ namespace NXOpen.CAE.Xyplot
             JAM.SMFree(__marrayOut);
             return __result;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetAbscissaAxes is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_GetAbscissaAxes", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_GetAbscissaAxes(
             IntPtr graph,
             out int numXAxes,
             out IntPtr xAxes);
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.GetOrdinateAxes is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents the method to return the Y Axes of the GraphModel. 
         //  
@@ -374,15 +415,19 @@ namespace NXOpen.CAE.Xyplot
             JAM.SMFree(__marrayOut);
             return __result;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetOrdinateAxes is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_GetOrdinateAxes", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_GetOrdinateAxes(
             IntPtr graph,
             out int numYAxes,
             out IntPtr yAxes);
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.GetZAxis is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents the method to return the Z Axis(colorbar) of the GraphModel. 
         //  
@@ -403,14 +448,18 @@ namespace NXOpen.CAE.Xyplot
             // Converted and cast like the other single handles in this class.
             return (BasicModel)NXObjectManager.Get(JAM.Lookup(__result));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetZAxis is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_GetZAxis", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_GetZAxis(
             IntPtr graph,
             out IntPtr zAxis);
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.GetDisplayStyleOfRecord is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Get assigned display style of certain record. 
         // @return  If return -1, the record doesn't have any style to assign it.  
@@ -430,15 +479,19 @@ namespace NXOpen.CAE.Xyplot
             if (__result2 != 0) throw NXException.Create(__result2);
             return __result;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetDisplayStyleOfRecord is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_GetDisplayStyleOfRecord", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_GetDisplayStyleOfRecord(
             IntPtr graph,
             int recordIndex,
             out int displayStyleIndex);
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.SetDisplayStyleOfRecord is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Set display style of certain record. 
         // @return  none 
@@ -456,15 +509,19 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_SetDisplayStyleOfRecord(JAM.Lookup(this.Tag), recordIndex, displayStyleIndex);
             if (__result != 0) throw NXException.Create(__result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_SetDisplayStyleOfRecord is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_SetDisplayStyleOfRecord", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_SetDisplayStyleOfRecord(
             IntPtr graph,
             int recordIndex,
             int displayStyleIndex);
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.RestoreStyleAssignments is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Restore the styles as the definition of the current template.  
         //  @return  none 
@@ -481,12 +538,16 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_RestoreStyleAssignments(JAM.Lookup(this.Tag));
             if (__result != 0) throw NXException.Create(__result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_RestoreStyleAssignments is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_RestoreStyleAssignments", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_RestoreStyleAssignments(IntPtr graph);
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.SaveStyleAssignmentsToTemplate is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Save current definition of group style assignments to template.
         //  @return  none 
@@ -503,13 +564,17 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_SaveStyleAssignmentsToTemplate(JAM.Lookup(this.Tag));
             if (__result != 0) throw NXException.Create(__result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_SaveStyleAssignmentsToTemplate is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_SaveStyleAssignmentsToTemplate", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_SaveStyleAssignmentsToTemplate(
             IntPtr graph);
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.ZoomAlongX is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents zooming along axes of the graph.
         //  
@@ -527,13 +592,17 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_ZoomAlongX(JAM.Lookup(this.Tag), startScale, endScale);
             if (__result != 0) throw NXException.Create(__result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_ZoomAlongX is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_ZoomAlongX", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_ZoomAlongX(
             IntPtr graph,
             double startScale,
             double endScale);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Graph.ZoomAlongY is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents zooming along axes of the graph.
         //  
@@ -551,13 +620,17 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_ZoomAlongY(JAM.Lookup(this.Tag), startScale, endScale);
             if (__result != 0) throw NXException.Create(__result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_ZoomAlongY is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_ZoomAlongY", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_ZoomAlongY(
             IntPtr graph,
             double startScale,
             double endScale);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Graph.ZoomAlongZ is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents zooming along axes of the graph.
         //  
@@ -575,13 +648,17 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_ZoomAlongZ(JAM.Lookup(this.Tag), startScale, endScale);
             if (__result != 0) throw NXException.Create(__result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_ZoomAlongZ is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_ZoomAlongZ", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_ZoomAlongZ(
             IntPtr graph,
             double startScale,
             double endScale);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Graph.ZoomAlongXY is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents zooming along the XY axes of the graph.
         //  
@@ -602,6 +679,8 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_ZoomAlongXY(JAM.Lookup(this.Tag), xStartScale, xEndScale, yStartScale, yEndScale);
             if (__result != 0) throw NXException.Create(__result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_ZoomAlongXY is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_ZoomAlongXY", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_ZoomAlongXY(
@@ -610,10 +689,12 @@ namespace NXOpen.CAE.Xyplot
             double xEndScale,
             double yStartScale,
             double yEndScale);
+#endif
 
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.Unzoom is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents a unzooming operation to the original data in the graph.
         // 	 
@@ -628,10 +709,14 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_Unzoom(JAM.Lookup(this.Tag));
             if (__result != 0) throw NXException.Create(__result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_Unzoom is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_Unzoom", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_Unzoom(IntPtr graph);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Graph.CreateOverallMarker is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents the method to create an overall marker for recordIndex-th record.
         // 
@@ -653,12 +738,15 @@ namespace NXOpen.CAE.Xyplot
             // makes the cast throw InvalidCastException.
             return (OverallMarkerModel)NXObjectManager.Get(JAM.Lookup(__result));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_CreateOverallMarker is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_CreateOverallMarker", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_CreateOverallMarker(
             IntPtr graph,
             int recordIndex,
             out IntPtr marker);
+#endif
 
 
 
@@ -727,6 +815,7 @@ namespace NXOpen.CAE.Xyplot
 
 
 
+#if NXOPEN_REPEAT // repeat: Graph.RecordCount is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Returns the total number of curves in this graph. 
         //   
@@ -750,6 +839,8 @@ namespace NXOpen.CAE.Xyplot
                 return __result;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_get_RecordCount is built from its other declaration in this class
         /// <summary>
         /// Like the other getters, the value comes back through an out int while the function's
         /// return value carries the status.
@@ -757,5 +848,6 @@ namespace NXOpen.CAE.Xyplot
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_get_RecordCount", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_get_RecordCount(IntPtr graph, out int recordCount);
+#endif
     }
 }

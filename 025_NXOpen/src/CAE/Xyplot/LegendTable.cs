@@ -9,7 +9,7 @@ using System;
 
 namespace NXOpen.CAE.Xyplot
 {
-    public partial class LegendTable : NXOpen.CAE.ModelManager.BaseModel
+    public partial class LegendTable : NXOpen.CAE.Xyplot.BaseModel
     {
         /// <summary>
         /// The index is a plain int with no range check on the managed side, so out-of-range values

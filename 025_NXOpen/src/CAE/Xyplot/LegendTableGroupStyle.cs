@@ -11,7 +11,7 @@ using System;
 
 namespace NXOpen.CAE.Xyplot
 {
-    public partial class LegendTableGroupStyle : NXOpen.CAE.DisplayManager2.BaseDisplayStyleSetting, NXOpen.CAE.DisplayManager2.IVisibleDisplayStyle
+    public partial class LegendTableGroupStyle : NXOpen.CAE.Xyplot.BaseDisplayStyleSetting, NXOpen.CAE.Xyplot.IVisibleDisplayStyle
     {
         /// <summary>
         /// One style is fetched for each position type, and the position value is passed to the

@@ -16,10 +16,11 @@ namespace NXOpen.CAE.Xyplot
 	///<see cref="Part CreateXyplotWith3DPlot"/> , <see cref="Part PlotItems"/> .</para>
 	///<para>Created in NX12.0.0.</para>
 	///</summary>
-	public class Plot : BaseModel
+	public partial class Plot : BaseModel
 	{
 		#region Externs
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_GetRecordCount is built from its other declaration in this class
 		/// <summary>
 		/// Every native entry point returns a status code, where zero means success; each wrapper
 		/// below turns any other value into an NXException.
@@ -27,58 +28,82 @@ namespace NXOpen.CAE.Xyplot
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_GetRecordCount", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_GetRecordCount(IntPtr plot, out int recordCount);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_GetApplicationDataOfRecord is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_GetApplicationDataOfRecord", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_GetApplicationDataOfRecord(IntPtr plot, int recordIndex, out Tag applicationData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_SaveRecords is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_SaveRecords", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_SaveRecords(IntPtr plot, int numRecords, int[] recordIndexes, IntPtr[] recordNames, IntPtr outputFileName, bool reportError);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_GetDeviceAndViewIndex is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_GetDeviceAndViewIndex", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_GetDeviceAndViewIndex(IntPtr plot, out int windowDevice, out int viewIndex);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_GetGraphs is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_GetGraphs", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_GetGraphs(IntPtr plot, out int numGraphs, out IntPtr graphs);
+#endif
 
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_FitAxisLimit", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_FitAxisLimit(IntPtr plot);
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_SaveRecordsToCsv is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_SaveRecordsToCsv", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_SaveRecordsToCsv(IntPtr plot, int numRecords, int[] recordIndex, IntPtr[] recordNames, IntPtr csvFileName, bool isWriteHeader);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_CreateNote is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_CreateNote", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_CreateNote(IntPtr plot, int numLines, IntPtr[] lines, ref Point2d textPosition, out IntPtr noteModel);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_GetNotes is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_GetNotes", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_GetNotes(IntPtr plot, out int numNotes, out IntPtr noteModels);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_GetTitles is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_GetTitles", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_GetTitles(IntPtr plot, out int numTitles, out IntPtr titles);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_GetViewBoundingBox is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_GetViewBoundingBox", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_GetViewBoundingBox(IntPtr plot, out Point3d leftBottom, out Point3d rightTop);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_WriteToTemplateFile is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_WriteToTemplateFile", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_WriteToTemplateFile(IntPtr plot, IntPtr inputTemplateFile, out IntPtr templateFileFullName);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_GetRecordDisplayVisibility is built from its other declaration in this class
 		/// <summary>
 		/// The one-byte marshalling matches a single-byte boolean written by the native side.
 		/// </summary>
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_GetRecordDisplayVisibility", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_GetRecordDisplayVisibility(IntPtr plot, int recordIndex, [MarshalAs (UnmanagedType.U1)] out bool visibility);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_SetRecordDisplayVisibility is built from its other declaration in this class
 		/// <summary>
 		/// This bool parameter has no MarshalAs attribute, so it marshals with the platform default
 		/// rather than as one byte.
@@ -86,26 +111,37 @@ namespace NXOpen.CAE.Xyplot
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_SetRecordDisplayVisibility", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_SetRecordDisplayVisibility(IntPtr plot, int recordIndex, bool visibility);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_GetModels is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_GetModels", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_GetModels(IntPtr plot, NXOpen.CAE.Xyplot.ModelType type, out int numModels, out IntPtr models);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_FitView is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_FitView", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_FitView(IntPtr plot);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_DeleteRecord is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_DeleteRecord", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_DeleteRecord(IntPtr plot, int recordIndex);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_CommitRecordsChange is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_CommitRecordsChange", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_CommitRecordsChange(IntPtr plot);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_GetLegendTables is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_GetLegendTables", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_GetLegendTables(IntPtr plot, out int numlegendTables, out IntPtr legendTableModels);
+#endif
 
 		/// <summary>
 		/// Unlike the other entry points, this one takes the raw Tag rather than a pointer resolved
@@ -115,26 +151,37 @@ namespace NXOpen.CAE.Xyplot
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_find(Tag tObject, IntPtr journalIdentifier, out Tag found);
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_GetPostEnvironmentSettings is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_GetPostEnvironmentSettings", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_GetPostEnvironmentSettings(IntPtr plot, out Tag postEnvironmentSettings);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_GetCalculationLegendTables is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_GetCalculationLegendTables", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_GetCalculationLegendTables(IntPtr plot, out int numlegendTables, out IntPtr legendTableModels);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_get_PlotTemplate is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_get_PlotTemplate", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_get_PlotTemplate(IntPtr plot, out IntPtr plotTemplate);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.JA_XYPLOT_PLOT_get_SubGraphCountInStack is built from its other declaration in this class
 		[DllImport ("libxyplot", EntryPoint = "XJA_XYPLOT_PLOT_get_SubGraphCountInStack", CallingConvention = CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int JA_XYPLOT_PLOT_get_SubGraphCountInStack(IntPtr plot, out int subGraphCount);
+#endif
 
 		#endregion
 
+#if NXOPEN_REPEAT // repeat: Plot.Plot is built from its other declaration in this class
 		protected internal Plot() { }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.initialize is built from its other declaration in this class
 		/// <summary>
 		/// The new keyword hides the base initialize, so this runs only when called through a Plot
 		/// reference; it adds nothing beyond the base setup.
@@ -143,7 +190,9 @@ namespace NXOpen.CAE.Xyplot
 		{
 			base.initialize();
 		}
+#endif
 	
+#if NXOPEN_REPEAT // repeat: Plot.GetRecordCount is built from its other declaration in this class
 		/// <summary>
 		/// Returns the total count of the records in this plot.
 		/// <para>Created in NX12.0.0.</para>
@@ -162,7 +211,9 @@ namespace NXOpen.CAE.Xyplot
 			}
 			return xx;
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.GetApplicationDataOfRecord is built from its other declaration in this class
 		/// <summary>
 		/// gets application data of record at index. Structure of all application data
 		/// can be found in interface nxopencae ftk irecord_application_data.
@@ -185,7 +236,9 @@ namespace NXOpen.CAE.Xyplot
 			// IApplicationData.
 			return (NXOpen.CAE.FTK.IApplicationData)NXObjectManager.Get(xxt1);
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.SaveRecords is built from its other declaration in this class
 		/// <summary>
 		/// Saves records to file format.  V1 version binary format only supports double record type.
 		/// V1 version .csv can save all record types in string format.
@@ -214,7 +267,9 @@ namespace NXOpen.CAE.Xyplot
 				throw NXException.Create(ret);
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.GetDeviceAndViewIndex is built from its other declaration in this class
 		/// <summary>
 		/// Returns display device locator and view index in the device.
 		/// <para>Created in NX12.0.0.</para>
@@ -232,7 +287,9 @@ namespace NXOpen.CAE.Xyplot
 			}
 			return xx;
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.GetGraphs is built from its other declaration in this class
 		/// <summary>
 		/// Returns the graphs this plot contains
 		/// <para>Created in NX12.0.0.</para>
@@ -262,6 +319,7 @@ namespace NXOpen.CAE.Xyplot
 			// object.
 			JAM.SMFree(xx2);
 		}
+#endif
 
 		/// <summary>
 		/// fit axis limit to all visible records.
@@ -279,6 +337,7 @@ namespace NXOpen.CAE.Xyplot
 			}
 		}
 
+#if NXOPEN_REPEAT // repeat: Plot.SaveRecordsToCsv is built from its other declaration in this class
 		/// <summary>
 		/// Saves records to csv file format
 		/// <para>Created in NX12.0.0.</para>
@@ -302,7 +361,9 @@ namespace NXOpen.CAE.Xyplot
 				throw NXException.Create(ret);
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.CreateNote is built from its other declaration in this class
 		/// <summary>
 		/// Creates a note model for this Plot object
 		/// <para>Created in NX12.0.0.</para>
@@ -329,7 +390,9 @@ namespace NXOpen.CAE.Xyplot
 			// NXObjectManager can resolve it.
 			return (NoteModel)NXObjectManager.Get(JAM.Lookup(xx3));
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.GetNotes is built from its other declaration in this class
 		/// <summary>
 		/// Returns the note models in this Plot object, including extra notes, comments and so on.
 		/// To get notes on the graph itself, use the interface GetModels.
@@ -357,7 +420,9 @@ namespace NXOpen.CAE.Xyplot
 			JAM.SMFree(xx3);
 			return xx1;
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.GetTitles is built from its other declaration in this class
 		/// <summary>
 		/// Returns the title models in this Plot object, including the plot name, subgraph name and subgraph x axis name.
 		/// <para>Created in NX12.0.0.</para>
@@ -382,7 +447,9 @@ namespace NXOpen.CAE.Xyplot
 			JAM.SMFree(xx3);
 			return xx1;
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.GetViewBoundingBox is built from its other declaration in this class
 		/// <summary>
 		/// Returns the bounding box of this plot. This is the equivalent of the Details
 		/// operation in the user interface.
@@ -400,7 +467,9 @@ namespace NXOpen.CAE.Xyplot
 				throw NXException.Create(ret);
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.WriteToTemplateFile is built from its other declaration in this class
 		/// <summary>
 		/// Saves xyplot settings to sys file.
 		/// <para>Created in NX12.0.0.</para>
@@ -423,7 +492,9 @@ namespace NXOpen.CAE.Xyplot
 			// The returned path is converted from the locale encoding to a managed string.
 			return JAM.ToStringFromLocale(xx3);
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.GetRecordDisplayVisibility is built from its other declaration in this class
 		/// <summary>
 		/// Returns the visibility of the "nth" record plotted on the graph. The "nth"
 		/// record may or may not show depending on this visibility flag.
@@ -443,7 +514,9 @@ namespace NXOpen.CAE.Xyplot
 			}
 			return xx;
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.SetRecordDisplayVisibility is built from its other declaration in this class
 		/// <summary>
 		/// Sets the display visibility of the "nth" record. The "nth" record may or may
 		/// not show depending on the setting.
@@ -461,7 +534,9 @@ namespace NXOpen.CAE.Xyplot
 				throw NXException.Create(ret);
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.GetModels is built from its other declaration in this class
 		/// <summary>
 		/// Returns the respective graphic plot models
 		/// <para>Created in NX12.0.0.</para>
@@ -489,7 +564,9 @@ namespace NXOpen.CAE.Xyplot
 			JAM.SMFree(xx4);
 			return xx2;
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.FitView is built from its other declaration in this class
 		/// <summary>
 		/// Fit current view to records limit
 		/// <para>Created in NX12.0.0.</para>
@@ -503,7 +580,9 @@ namespace NXOpen.CAE.Xyplot
 				throw NXException.Create(ret);
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.DeleteRecord is built from its other declaration in this class
 		/// <summary>
 		/// Deletes the "nth" record from the plot listing
 		/// <para>Created in NX12.0.0.</para>
@@ -520,7 +599,9 @@ namespace NXOpen.CAE.Xyplot
 				throw NXException.Create(ret);
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.CommitRecordsChange is built from its other declaration in this class
 		/// <summary>
 		/// Signals the plot that any records changed real time. This needs to be called whenever
 		/// and edit occurs on the record. View should be refreshed implicitly too.
@@ -537,7 +618,9 @@ namespace NXOpen.CAE.Xyplot
 				throw NXException.Create(ret);
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.GetLegendTables is built from its other declaration in this class
 		/// <summary>
 		/// Returns legend tables in this plot
 		/// <para>Created in NX12.0.0.</para>
@@ -562,6 +645,7 @@ namespace NXOpen.CAE.Xyplot
 			JAM.SMFree(xx3);
 			return xx1;
 		}
+#endif
 
 		/// <summary>
 		/// Returns a code snippet used to find an NX Open node from journal playback.
@@ -588,6 +672,7 @@ namespace NXOpen.CAE.Xyplot
 			return NXObjectManager.Get(xx3);
 		}
 
+#if NXOPEN_REPEAT // repeat: Plot.GetPostEnvironmentSettings is built from its other declaration in this class
 		/// <summary>
 		///<para>API classifications:</para>
 		/// <para>General</para>
@@ -606,7 +691,9 @@ namespace NXOpen.CAE.Xyplot
 			}
 			return NXObjectManager.Get(xx1);
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.GetCalculationLegendTables is built from its other declaration in this class
 		/// <summary>
 		/// Returns calculation legend tables in this plot
 		/// <para>Created in NX12.0.0.</para>
@@ -633,7 +720,9 @@ namespace NXOpen.CAE.Xyplot
 			JAM.SMFree(xx3);
 			return xx1;
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.PlotTemplate is built from its other declaration in this class
 		///<summary>
 		/// Returns the Plot Graph Template.
 		/// <para>Created in NX12.0.0.</para>
@@ -654,7 +743,9 @@ namespace NXOpen.CAE.Xyplot
 				return (PlotGraphTemplate)NXObjectManager.Get(JAM.Lookup(xx1));
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: Plot.SubGraphCountInStack is built from its other declaration in this class
 		///<summary>
 		/// Returns the total number of subgraphs in stack.
 		/// <para>Created in NX12.0.0.</para>
@@ -673,5 +764,6 @@ namespace NXOpen.CAE.Xyplot
 				return xx1;
 			}
 		}
+#endif
 	}
 }

@@ -24,7 +24,7 @@ namespace NXOpen.CAE.Xyplot
         /// read only after checking the status.
         /// </summary>
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_RESULT_ACCESSOR_AskFunctionDataAccessorType", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
-        private static extern int JA_XYPLOT_RESULT_ACCESSOR_AskFunctionDataAccessorType(IntPtr resultAccessor, int graphIndex, int recordIndex, out NXOpen.CAE.FunctionDataAccessor accessorType);
+        private static extern int JA_XYPLOT_RESULT_ACCESSOR_AskFunctionDataAccessorType(IntPtr resultAccessor, int graphIndex, int recordIndex, out NXOpen.CAE.Xyplot.FunctionDataAccessor accessorType);
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_RESULT_ACCESSOR_AskXYFunctionDataAccessor", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_RESULT_ACCESSOR_AskXYFunctionDataAccessor(IntPtr resultAccessor, int graphIndex, int recordIndex, out IntPtr functionDataAccessor);
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_RESULT_ACCESSOR_AskArgand3DFunctionDataAccessor", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
@@ -76,11 +76,11 @@ namespace NXOpen.CAE.Xyplot
         ///<summary>
         ///Get the accessor type used for getting the result data from the given curve.
         ///</summary>
-        public NXOpen.CAE.FunctionDataAccessor AskFunctionDataAccessorType(int graphIndex, int recordIndex)
+        public NXOpen.CAE.Xyplot.FunctionDataAccessor AskFunctionDataAccessorType(int graphIndex, int recordIndex)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            NXOpen.CAE.FunctionDataAccessor accessorType;
+            NXOpen.CAE.Xyplot.FunctionDataAccessor accessorType;
             // The indices pass through unchanged and the managed side checks no range, so an
             // invalid graph or record index shows up only as an NXException built from a nonzero
             // status. The same pair is taken by the typed Ask methods below, so the kind can be

@@ -24,9 +24,9 @@ namespace NXOpen.CAE.Xyplot
         /// underlying integer.
         /// </summary>
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_RESULT_LEGEND_STYLE_get_OverflowResultColorOption", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
-        private static extern int JA_XYPLOT_RESULT_LEGEND_STYLE_get_OverflowResultColorOption(IntPtr pThis, out NXOpen.CAE.Xyplot.ResultLegendStyle.FlowResultColor colorOption);
+        private static extern int JA_XYPLOT_RESULT_LEGEND_STYLE_get_OverflowResultColorOption(IntPtr pThis, out NXOpen.CAE.Xyplot.FlowResultColor colorOption);
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_RESULT_LEGEND_STYLE_set_OverflowResultColorOption", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
-        private static extern int JA_XYPLOT_RESULT_LEGEND_STYLE_set_OverflowResultColorOption(IntPtr pThis, NXOpen.CAE.Xyplot.ResultLegendStyle.FlowResultColor colorOption);
+        private static extern int JA_XYPLOT_RESULT_LEGEND_STYLE_set_OverflowResultColorOption(IntPtr pThis, NXOpen.CAE.Xyplot.FlowResultColor colorOption);
         /// <summary>
         /// Shaded colours travel as plain int ids in both directions; the NXColor conversion
         /// happens only in the managed properties.
@@ -36,17 +36,17 @@ namespace NXOpen.CAE.Xyplot
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_RESULT_LEGEND_STYLE_set_OverflowResultShadedColor", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_RESULT_LEGEND_STYLE_set_OverflowResultShadedColor(IntPtr pThis, int colorId);
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_RESULT_LEGEND_STYLE_get_UnderflowResultColorOption", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
-        private static extern int JA_XYPLOT_RESULT_LEGEND_STYLE_get_UnderflowResultColorOption(IntPtr pThis, out NXOpen.CAE.Xyplot.ResultLegendStyle.FlowResultColor colorOption);
+        private static extern int JA_XYPLOT_RESULT_LEGEND_STYLE_get_UnderflowResultColorOption(IntPtr pThis, out NXOpen.CAE.Xyplot.FlowResultColor colorOption);
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_RESULT_LEGEND_STYLE_set_UnderflowResultColorOption", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
-        private static extern int JA_XYPLOT_RESULT_LEGEND_STYLE_set_UnderflowResultColorOption(IntPtr pThis, NXOpen.CAE.Xyplot.ResultLegendStyle.FlowResultColor colorOption);
+        private static extern int JA_XYPLOT_RESULT_LEGEND_STYLE_set_UnderflowResultColorOption(IntPtr pThis, NXOpen.CAE.Xyplot.FlowResultColor colorOption);
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_RESULT_LEGEND_STYLE_get_UnderflowResultShadedColor", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_RESULT_LEGEND_STYLE_get_UnderflowResultShadedColor(IntPtr pThis, out int colorId);
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_RESULT_LEGEND_STYLE_set_UnderflowResultShadedColor", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_RESULT_LEGEND_STYLE_set_UnderflowResultShadedColor(IntPtr pThis, int colorId);
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_RESULT_LEGEND_STYLE_get_UnknownResultColorOption", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
-        private static extern int JA_XYPLOT_RESULT_LEGEND_STYLE_get_UnknownResultColorOption(IntPtr pThis, out NXOpen.CAE.Xyplot.ResultLegendStyle.UnknownResultColor unknownResultColor);
+        private static extern int JA_XYPLOT_RESULT_LEGEND_STYLE_get_UnknownResultColorOption(IntPtr pThis, out NXOpen.CAE.Xyplot.UnknownResultColor unknownResultColor);
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_RESULT_LEGEND_STYLE_set_UnknownResultColorOption", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
-        private static extern int JA_XYPLOT_RESULT_LEGEND_STYLE_set_UnknownResultColorOption(IntPtr pThis, NXOpen.CAE.Xyplot.ResultLegendStyle.UnknownResultColor unknownResultColor);
+        private static extern int JA_XYPLOT_RESULT_LEGEND_STYLE_set_UnknownResultColorOption(IntPtr pThis, NXOpen.CAE.Xyplot.UnknownResultColor unknownResultColor);
         /// <summary>
         /// These two imports take a Tag rather than a pointer, which is why Visibility passes Tag
         /// without JAM.Lookup.
@@ -66,13 +66,13 @@ namespace NXOpen.CAE.Xyplot
         }
         #endregion
         #region Instance Properties
-        public NXOpen.CAE.Xyplot.ResultLegendStyle.FlowResultColor OverflowResultColorOption
+        public NXOpen.CAE.Xyplot.FlowResultColor OverflowResultColorOption
         {
              get 
              {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                NXOpen.CAE.Xyplot.ResultLegendStyle.FlowResultColor colorOption;
+                NXOpen.CAE.Xyplot.FlowResultColor colorOption;
                 // The enum comes back as the native side wrote it. C# enums accept any integer of
                 // their underlying type, so a value outside the declared members would still be
                 // returned without error.
@@ -85,7 +85,7 @@ namespace NXOpen.CAE.Xyplot
              {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                NXOpen.CAE.Xyplot.ResultLegendStyle.FlowResultColor colorOption_temp = value;
+                NXOpen.CAE.Xyplot.FlowResultColor colorOption_temp = value;
                 // Any enum value, including an integer cast to the enum, is forwarded unchanged,
                 // and only the native status can reject it.
                 int err = JA_XYPLOT_RESULT_LEGEND_STYLE_set_OverflowResultColorOption(JAM.Lookup(Tag), colorOption_temp);
@@ -120,13 +120,13 @@ namespace NXOpen.CAE.Xyplot
         
              }
         }
-        public NXOpen.CAE.Xyplot.ResultLegendStyle.FlowResultColor UnderflowResultColorOption
+        public NXOpen.CAE.Xyplot.FlowResultColor UnderflowResultColorOption
         {
              get 
              {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                NXOpen.CAE.Xyplot.ResultLegendStyle.FlowResultColor colorOption;
+                NXOpen.CAE.Xyplot.FlowResultColor colorOption;
                 // Underflow uses the same FlowResultColor enum as overflow, so the same option
                 // values apply at both ends of the range.
                 int err = JA_XYPLOT_RESULT_LEGEND_STYLE_get_UnderflowResultColorOption(JAM.Lookup(Tag), out colorOption);
@@ -138,7 +138,7 @@ namespace NXOpen.CAE.Xyplot
              {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                NXOpen.CAE.Xyplot.ResultLegendStyle.FlowResultColor colorOption_temp = value;
+                NXOpen.CAE.Xyplot.FlowResultColor colorOption_temp = value;
                 // As with overflow, the value is forwarded unchanged and the only validation is
                 // the native status.
                 int err = JA_XYPLOT_RESULT_LEGEND_STYLE_set_UnderflowResultColorOption(JAM.Lookup(Tag), colorOption_temp);
@@ -172,13 +172,13 @@ namespace NXOpen.CAE.Xyplot
         
              }
         }
-        public NXOpen.CAE.Xyplot.ResultLegendStyle.UnknownResultColor UnknownResultColorOption
+        public NXOpen.CAE.Xyplot.UnknownResultColor UnknownResultColorOption
         {
              get 
              {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                NXOpen.CAE.Xyplot.ResultLegendStyle.UnknownResultColor unknownResultColor;
+                NXOpen.CAE.Xyplot.UnknownResultColor unknownResultColor;
                 // Unknown results use a separate UnknownResultColor enum and have no shaded-colour
                 // property in this class, so only the option can be read here.
                 int err = JA_XYPLOT_RESULT_LEGEND_STYLE_get_UnknownResultColorOption(JAM.Lookup(Tag), out unknownResultColor);
@@ -190,7 +190,7 @@ namespace NXOpen.CAE.Xyplot
              {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                NXOpen.CAE.Xyplot.ResultLegendStyle.UnknownResultColor unknownResultColor_temp = value;
+                NXOpen.CAE.Xyplot.UnknownResultColor unknownResultColor_temp = value;
                 // The value is forwarded unchanged; an undeclared enum value is left for the
                 // native status to reject.
                 int err = JA_XYPLOT_RESULT_LEGEND_STYLE_set_UnknownResultColorOption(JAM.Lookup(Tag), unknownResultColor_temp);

@@ -554,8 +554,9 @@ namespace NXOpen.CAE.Xyplot
     ///Represents the NX/Xyplot application preferences.
     ///</summary>
 	[System.Security.SuppressUnmanagedCodeSecurity]
-    public class Preference : TaggedObject
+    public partial class Preference : TaggedObject
     {
+#if NXOPEN_REPEAT // repeat: Preference.NewWindowChoice is built from its other declaration in this class
         /// <summary>
         ///Represents the new window setting for NX/Xyplot. 
         ///</summary>
@@ -570,7 +571,9 @@ namespace NXOpen.CAE.Xyplot
 			///</summary>
 			Always = 1
 		}
+#endif
         
+#if NXOPEN_REPEAT // repeat: Preference.TargetGraphicWindowOption is built from its other declaration in this class
         /// <summary>
         ///Represents the target graphic window setting of NX/Xyplot plot. 
         ///</summary>
@@ -589,13 +592,17 @@ namespace NXOpen.CAE.Xyplot
 			///</summary>
 			Both = 2
 		}
+#endif
 
 		#region Machine Generated Code
+#if NXOPEN_REPEAT // repeat: Preference.Preference is built from its other declaration in this class
         /// <summary>
         /// Preference derives directly from TaggedObject, and its protected internal constructor
         /// means instances are created by the library rather than by user code.
         /// </summary>
         protected internal Preference() {}
+#endif
+#if NXOPEN_REPEAT // repeat: Preference.initialize is built from its other declaration in this class
         /// <summary>
         /// The new modifier hides the base initialize; forwarding keeps the TaggedObject setup as
         /// the only work done.
@@ -604,7 +611,9 @@ namespace NXOpen.CAE.Xyplot
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Preference.Save is built from its other declaration in this class
         /// <summary>
         ///Saves the preference file immediately.<br></br> 
         ///</summary>
@@ -619,7 +628,9 @@ namespace NXOpen.CAE.Xyplot
             if (__result != 0) {throw NXException.Create(__result);}
             }
 		}
+#endif
         
+#if NXOPEN_REPEAT // repeat: Preference.AfuRecordZValue is built from its other declaration in this class
         /// <summary>
         ///Gets or sets the AfuRecordZValue. 
         ///</summary>
@@ -655,7 +666,9 @@ namespace NXOpen.CAE.Xyplot
                 }
 			}
 		}
+#endif
         
+#if NXOPEN_REPEAT // repeat: Preference.MaximumDisplayableColumnsInMatrix is built from its other declaration in this class
         /// <summary>
         ///Gets or sets the maximum number of columns displayed for a matrix. 
         ///</summary>
@@ -688,7 +701,9 @@ namespace NXOpen.CAE.Xyplot
                 }
 			}
 		}
+#endif
         
+#if NXOPEN_REPEAT // repeat: Preference.MaximumDisplayableRowsInMatrix is built from its other declaration in this class
         /// <summary>
         ///Gets or sets the maximum number of rows displayed for a matrix. 
         ///</summary>
@@ -721,7 +736,9 @@ namespace NXOpen.CAE.Xyplot
                 }
 			}
 		}
+#endif
         
+#if NXOPEN_REPEAT // repeat: Preference.MaximumSubGraphsInStack is built from its other declaration in this class
         /// <summary>
         ///Gets or sets the maximum subgraphs allowed in a stack. 
         ///</summary>
@@ -755,7 +772,9 @@ namespace NXOpen.CAE.Xyplot
                 }
 			}
 		}
+#endif
         
+#if NXOPEN_REPEAT // repeat: Preference.NewWindowSetting is built from its other declaration in this class
         /// <summary>
         ///Gets or sets the new window setting for NX/Xyplot. 
         ///</summary>
@@ -791,7 +810,9 @@ namespace NXOpen.CAE.Xyplot
                 }
 			}
 		}
+#endif
         
+#if NXOPEN_REPEAT // repeat: Preference.TargetWindowSetting is built from its other declaration in this class
         /// <summary>
         ///Gets or sets the target graphic window setting for NX/Xyplot. 
         ///</summary>
@@ -827,60 +848,87 @@ namespace NXOpen.CAE.Xyplot
                 }
 			}
 		}
+#endif
 
         #region P/Invokes
 
+#if NXOPEN_REPEAT // repeat: Preference.JA_XYPLOT_PREF_save is built from its other declaration in this class
 		/// <exclude/>
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_PREF_save", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         unsafe private static extern int JA_XYPLOT_PREF_save(IntPtr pThis);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Preference.JA_XYPLOT_PREF_get_AfuRecordZValue is built from its other declaration in this class
 		/// <exclude/>
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_PREF_get_AfuRecordZValue", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         unsafe private static extern int JA_XYPLOT_PREF_get_AfuRecordZValue(IntPtr pThis, out AfuRecordZValue afuZValue);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Preference.JA_XYPLOT_PREF_set_AfuRecordZValue is built from its other declaration in this class
 		/// <exclude/>
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_PREF_set_AfuRecordZValue", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         unsafe private static extern int JA_XYPLOT_PREF_set_AfuRecordZValue(IntPtr pThis, AfuRecordZValue afuZValue);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Preference.JA_XYPLOT_PREF_get_MaximumDisplayableColumnsInMatrix is built from its other declaration in this class
 		/// <exclude/>
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_PREF_get_MaximumDisplayableColumnsInMatrix", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         unsafe private static extern int JA_XYPLOT_PREF_get_MaximumDisplayableColumnsInMatrix(IntPtr pThis, out int columnCount);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Preference.JA_XYPLOT_PREF_set_MaximumDisplayableColumnsInMatrix is built from its other declaration in this class
 		/// <exclude/>
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_PREF_set_MaximumDisplayableColumnsInMatrix", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         unsafe private static extern int JA_XYPLOT_PREF_set_MaximumDisplayableColumnsInMatrix(IntPtr pThis, int columnCount);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Preference.JA_XYPLOT_PREF_get_MaximumDisplayableRowsInMatrix is built from its other declaration in this class
 		/// <exclude/>
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_PREF_get_MaximumDisplayableRowsInMatrix", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         unsafe private static extern int JA_XYPLOT_PREF_get_MaximumDisplayableRowsInMatrix(IntPtr pThis, out int rowCount);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Preference.JA_XYPLOT_PREF_set_MaximumDisplayableRowsInMatrix is built from its other declaration in this class
 		/// <exclude/>
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_PREF_set_MaximumDisplayableRowsInMatrix", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         unsafe private static extern int JA_XYPLOT_PREF_set_MaximumDisplayableRowsInMatrix(IntPtr pThis, int rowCount);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Preference.JA_XYPLOT_PREF_get_MaximumSubGraphsInStack is built from its other declaration in this class
 		/// <exclude/>
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_PREF_get_MaximumSubGraphsInStack", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         unsafe private static extern int JA_XYPLOT_PREF_get_MaximumSubGraphsInStack(IntPtr pThis, out int graphCount);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Preference.JA_XYPLOT_PREF_set_MaximumSubGraphsInStack is built from its other declaration in this class
 		/// <exclude/>
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_PREF_set_MaximumSubGraphsInStack", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         unsafe private static extern int JA_XYPLOT_PREF_set_MaximumSubGraphsInStack(IntPtr pThis, int graphCount);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Preference.JA_XYPLOT_PREF_get_NewWindowSetting is built from its other declaration in this class
 		/// <exclude/>
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_PREF_get_NewWindowSetting", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         unsafe private static extern int JA_XYPLOT_PREF_get_NewWindowSetting(IntPtr pThis, out NewWindowChoice newWindowSetting);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Preference.JA_XYPLOT_PREF_set_NewWindowSetting is built from its other declaration in this class
 		/// <exclude/>
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_PREF_set_NewWindowSetting", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         unsafe private static extern int JA_XYPLOT_PREF_set_NewWindowSetting(IntPtr pThis, NewWindowChoice newWindowSetting);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Preference.JA_XYPLOT_PREF_get_TargetWindowSetting is built from its other declaration in this class
 		/// <exclude/>
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_PREF_get_TargetWindowSetting", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         unsafe private static extern int JA_XYPLOT_PREF_get_TargetWindowSetting(IntPtr pThis, out TargetGraphicWindowOption targetWindowSetting);
+#endif
 
+#if NXOPEN_REPEAT // repeat: Preference.JA_XYPLOT_PREF_set_TargetWindowSetting is built from its other declaration in this class
 		/// <exclude/>
         [DllImport("libxyplot", EntryPoint = "XJA_XYPLOT_PREF_set_TargetWindowSetting", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         unsafe private static extern int JA_XYPLOT_PREF_set_TargetWindowSetting(IntPtr pThis, TargetGraphicWindowOption targetWindowSetting);
+#endif
 
 		#endregion
 		#endregion

@@ -130,9 +130,9 @@ namespace NXOpen.CAM.FBM
         /// <summary>
         /// Retrieves the CAM attribute matched by name.  
         /// </summary>
-        public NXOpen.CAM.FBM.CAMAttribute GetAttribute(string attributeName)
+        public NXOpen.CAM.CAMAttribute GetAttribute(string attributeName)
         {
-            NXOpen.CAM.FBM.CAMAttribute returnValue;
+            NXOpen.CAM.CAMAttribute returnValue;
             JAM.StartCall();
             
             // Each string argument is converted to a native text buffer that must be released with
@@ -154,7 +154,7 @@ namespace NXOpen.CAM.FBM
             
             // The native side returns only a tag; NXObjectManager maps it to the managed object,
             // and the cast throws InvalidCastException if that object is not a CAMAttribute.
-            returnValue = (NXOpen.CAM.FBM.CAMAttribute)NXObjectManager.Get(tagAttribute_aux);
+            returnValue = (NXOpen.CAM.CAMAttribute)NXObjectManager.Get(tagAttribute_aux);
             
             return returnValue;
         }
@@ -242,7 +242,7 @@ namespace NXOpen.CAM.FBM
         /// <summary>
         /// Overrides an attribute.  
         /// </summary>
-        public void SetAttribute(NXOpen.CAM.FBM.CAMAttribute tagAttribute)
+        public void SetAttribute(NXOpen.CAM.CAMAttribute tagAttribute)
         {
             NXOpen.Utilities.JAM.StartCall("cam_base");
             // A null attribute is sent as Tag.Null rather than throwing here, so how a missing

@@ -5,7 +5,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
     /// Each member calls JAM.StartCall before the native call and turns any nonzero return code
     /// into an NXException, so no member hands back a partial result after a failure.
     /// </summary>
-    public class UdeParameterBuilderList : TaggedObject
+    public partial class UdeParameterBuilderList : TaggedObject
     {
         /// <summary>
         /// The first two imports receive the Tag itself, while the ones that follow receive the

@@ -4,7 +4,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
     /// Builder for upgrading a postprocessor. Every getter calls StartCall with no license names,
     /// and every setter names nx_post_config_full and nx_post_config_adv.
     /// </summary>
-    public class UpdatePostprocessorBuilder : Builder
+    public partial class UpdatePostprocessorBuilder : Builder
     {
         /// <summary>
         /// The numeric values are passed as-is to the native getter and setter, so renumbering

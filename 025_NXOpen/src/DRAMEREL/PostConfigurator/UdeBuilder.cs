@@ -13,7 +13,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
     /// Each member reaches the native object through JAM.Lookup(this.Tag) on every call rather than
     /// caching a pointer, so no native address is stored in this wrapper.
     /// </summary>
-    public class UdeBuilder : Builder
+    public partial class UdeBuilder : Builder
     {
             /// <summary>
             /// Every entry point below returns an int status where zero means success; the wrappers

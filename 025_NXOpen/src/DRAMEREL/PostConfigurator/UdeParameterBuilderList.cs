@@ -20,8 +20,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
     /// <summary>
     ///  Represents a list of objects 
     /// </summary>
-    public class UdeParameterBuilderList : TaggedObject {
+    public partial class UdeParameterBuilderList : TaggedObject {
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_append is built from its other declaration in this class
         /// <summary>
         /// Bulk append that takes a count and a tag array; Append(UdeParameterBuilder[]) keeps the
         /// two in step by passing objects.Length alongside the converted array.
@@ -29,7 +30,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X0JA_OBJECT_LIST_append")]
         private static extern int JA_OBJECT_LIST_append(Tag objectList, int nItems, Tag[] objects);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_append is built from its other declaration in this class
         /// <summary>
         /// Single-item append with its own entry point; C# picks between the two append overloads
         /// by their argument lists.
@@ -37,14 +40,18 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X1JA_OBJECT_LIST_append")]
         private static extern int JA_OBJECT_LIST_append(Tag objectList, Tag @object);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_clear_index is built from its other declaration in this class
         /// <summary>
         /// Takes the Tag itself rather than a looked-up pointer, like the append and find externs.
         /// </summary>
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_OBJECT_LIST_clear_index")]
         private static extern int JA_OBJECT_LIST_clear_index(Tag objectList, int deleteIdx);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_find_index is built from its other declaration in this class
         /// <summary>
         /// The position comes back through the out parameter, and the int return value is only the
         /// error code.
@@ -52,7 +59,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_OBJECT_LIST_find_index")]
         private static extern int JA_OBJECT_LIST_find_index(Tag objectList, Tag obj, out int index);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_find_item is built from its other declaration in this class
         /// <summary>
         /// The item comes back as a Tag through the out parameter, and FindItem maps it to a
         /// managed object.
@@ -60,7 +69,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_OBJECT_LIST_find_item")]
         private static extern int JA_OBJECT_LIST_find_item(Tag objectList, int index, out Tag obj);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_erase is built from its other declaration in this class
         /// <summary>
         /// From here on the externs take an IntPtr instead of a Tag, so their callers pass
         /// JAM.Lookup(this.Tag) and not the Tag directly.
@@ -68,23 +79,31 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X6JA_OBJECT_LIST_erase")]
         private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, int index);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_erase is built from its other declaration in this class
         /// <summary>
         /// There are four erase entry points: by index or by object, each with or without a
         /// DeleteOption. The overload in C# decides which one is bound.
         /// </summary>
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X7JA_OBJECT_LIST_erase")]
-        private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, int index, NXOpen.Utilities.ObjectList.DeleteOption deleteOption);
+        private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, int index, NXOpen.ObjectList.DeleteOption deleteOption);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_erase is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X8JA_OBJECT_LIST_erase")]
         private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, Tag obj);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_erase is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X9JA_OBJECT_LIST_erase")]
-        private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, Tag obj, NXOpen.Utilities.ObjectList.DeleteOption deleteOption);
+        private static extern int JA_OBJECT_LIST_erase(IntPtr objectList, Tag obj, NXOpen.ObjectList.DeleteOption deleteOption);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_clear is built from its other declaration in this class
         /// <summary>
         /// The clear entry points come in two forms, with and without a DeleteOption, and they
         /// mirror the Clear overloads.
@@ -92,11 +111,15 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X10JA_OBJECT_LIST_clear")]
         private static extern int JA_OBJECT_LIST_clear(IntPtr objectList);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_clear is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X11JA_OBJECT_LIST_clear")]
-        private static extern int JA_OBJECT_LIST_clear(IntPtr objectList, NXOpen.Utilities.ObjectList.DeleteOption deleteOption);
+        private static extern int JA_OBJECT_LIST_clear(IntPtr objectList, NXOpen.ObjectList.DeleteOption deleteOption);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_get_contents is built from its other declaration in this class
         /// <summary>
         /// Returns a count and a native pointer to the items, and GetContents turns both into a
         /// managed array.
@@ -104,7 +127,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_OBJECT_LIST_get_contents")]
         private static extern int JA_OBJECT_LIST_get_contents(IntPtr objectList, out int numObjects, out IntPtr objects);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_set_contents is built from its other declaration in this class
         /// <summary>
         /// Takes the count and the tag array as separate arguments, so the count must match the
         /// array length.
@@ -112,11 +137,15 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_OBJECT_LIST_set_contents")]
         private static extern int JA_OBJECT_LIST_set_contents(IntPtr objectList, int numObjects, Tag[] objects);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_swap is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X14JA_OBJECT_LIST_swap")]
         private static extern int JA_OBJECT_LIST_swap(IntPtr objectList, int index1, int index2);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_swap_objects is built from its other declaration in this class
         /// <summary>
         /// Swaps by object rather than by index, and it is bound to a different entry point from
         /// the index-based swap.
@@ -124,19 +153,27 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X15JA_OBJECT_LIST_swap_objects")]
         private static extern int JA_OBJECT_LIST_swap_objects(IntPtr objectList, Tag object1, Tag object2);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_insert is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_OBJECT_LIST_insert")]
         private static extern int JA_OBJECT_LIST_insert(IntPtr objectList, int location, Tag @object);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_move_to_top is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_OBJECT_LIST_move_to_top")]
         private static extern int JA_OBJECT_LIST_move_to_top(IntPtr objectList, int index);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_move_to_bottom is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_OBJECT_LIST_move_to_bottom")]
         private static extern int JA_OBJECT_LIST_move_to_bottom(IntPtr objectList, int index);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.JA_OBJECT_LIST_get_length is built from its other declaration in this class
         /// <summary>
         /// The first parameter is named self here, but it receives the same looked-up pointer as
         /// the other IntPtr externs.
@@ -144,21 +181,27 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libpart", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_OBJECT_LIST_get_length")]
         private static extern int JA_OBJECT_LIST_get_length(IntPtr self, out int length);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.UdeParameterBuilderList is built from its other declaration in this class
         /// <summary>
         /// The constructor is protected internal, so only code in this assembly or in a derived
         /// class can create an instance directly.
         /// </summary>
         protected internal UdeParameterBuilderList() {
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.initialize is built from its other declaration in this class
         /// <summary>
         /// Only forwards to the base initialize and adds no state of its own.
         /// </summary>
         internal void initialize() {
             base.initialize();
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Append is built from its other declaration in this class
         /// <summary> 
         /// Appends an <see cref="NXOpen.DRAMEREL.PostConfigurator.UdeParameterBuilder">NXOpen.DRAMEREL.PostConfigurator.UdeParameterBuilder</see> array to the end of this list
         /// </summary>
@@ -184,7 +227,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Append is built from its other declaration in this class
         /// <summary> 
         /// Appends an <see cref="NXOpen.DRAMEREL.PostConfigurator.UdeParameterBuilder">NXOpen.DRAMEREL.PostConfigurator.UdeParameterBuilder</see> to the end of this list
         /// </summary>
@@ -200,7 +245,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.ClearIndex is built from its other declaration in this class
         /// <summary> 
         /// Erases the entry at the given index.
         /// </summary>
@@ -216,7 +263,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.FindIndex is built from its other declaration in this class
         /// <summary> 
         /// Returns the index of the object in a list, or -1 if it's not in the list.
         /// </summary>
@@ -236,7 +285,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
             }
             return __temp_index;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.FindItem is built from its other declaration in this class
         /// <summary> 
         /// Returns the object from the list at the specified list index
         /// </summary>
@@ -258,7 +309,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
             // null result through unchanged.
             return ((UdeParameterBuilder)(NXObjectManager.Get(__temp_obj)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Erase is built from its other declaration in this class
         /// <summary> 
         /// Erases the list member found at the designated index.  This is pretty dangerous because there are no checks done to insure another part of the system isn't counting on this object!!
         /// </summary>
@@ -274,13 +327,15 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Erase is built from its other declaration in this class
         /// <summary> 
         /// Erases the list member found at the designated index.  This is pretty dangerous because there are no checks done to insure another part of the system isn't counting on this object!!
         /// </summary>
         /// <param name="index">   List index </param>
         /// <param name="deleteOption">   Delete option</param>
-        public void Erase(int index, NXOpen.Utilities.ObjectList.DeleteOption deleteOption) {
+        public void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption) {
             JAM.StartCall();
             JAM.SetLicenseContext();
             int ugerror;
@@ -291,7 +346,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Erase is built from its other declaration in this class
         /// <summary> 
         /// Erases the specified member from the list.  This is pretty dangerous because there are no checks done to insure another part of the system isn't counting on this object!!
         /// </summary>
@@ -307,13 +364,15 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Erase is built from its other declaration in this class
         /// <summary> 
         /// Erases the specified member from the list.  This is pretty dangerous because there are no checks done to insure another part of the system isn't counting on this object!!
         /// </summary>
         /// <param name="obj">   the object to erase </param>
         /// <param name="deleteOption">   Delete option</param>
-        public void Erase(UdeParameterBuilder obj, NXOpen.Utilities.ObjectList.DeleteOption deleteOption) {
+        public void Erase(UdeParameterBuilder obj, NXOpen.ObjectList.DeleteOption deleteOption) {
             JAM.StartCall();
             JAM.SetLicenseContext();
             int ugerror;
@@ -324,7 +383,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Clear is built from its other declaration in this class
         /// <summary> 
         /// Empties the list
         /// </summary> 
@@ -339,12 +400,14 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Clear is built from its other declaration in this class
         /// <summary> 
         /// Empties the list
         /// </summary>
         /// <param name="deleteOption">   Delete option</param>
-        public void Clear(NXOpen.Utilities.ObjectList.DeleteOption deleteOption) {
+        public void Clear(NXOpen.ObjectList.DeleteOption deleteOption) {
             JAM.StartCall();
             JAM.SetLicenseContext();
             int ugerror;
@@ -355,7 +418,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.GetContents is built from its other declaration in this class
         /// <summary> 
         /// Returns the contents of the list
         /// </summary>
@@ -376,7 +441,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
             // from the native pointer; for example, a count of 3 yields a three-element array.
             return ((UdeParameterBuilder[])(NXOpen.Utilities.JAM.ToObjectArray(typeof(UdeParameterBuilder), __temp_numObjects, __temp_objects)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.SetContents is built from its other declaration in this class
         /// <summary> 
         /// Sets the contents of the list
         /// </summary>
@@ -400,7 +467,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Swap is built from its other declaration in this class
         /// <summary> 
         /// Swaps two list items
         /// </summary>
@@ -417,7 +486,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Swap is built from its other declaration in this class
         /// <summary> 
         /// Swaps two list items
         /// </summary>
@@ -434,7 +505,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Insert is built from its other declaration in this class
         /// <summary> 
         /// Inserts an object into the list at a particular location
         /// </summary>
@@ -450,7 +523,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.MoveToTop is built from its other declaration in this class
         /// <summary> 
         /// Moves an item in the list to the top of the list.
         /// </summary>
@@ -466,7 +541,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.MoveToBottom is built from its other declaration in this class
         /// <summary> 
         /// Moves an item in the list to the bottom of the list.
         /// </summary>
@@ -481,7 +558,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Length is built from its other declaration in this class
         /// <summary> 
         /// Returns the length of the list
         /// </summary>
@@ -501,5 +580,6 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 return __temp_length;
             }
         }
+#endif
     }
 }

@@ -19,8 +19,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
     /// <summary>
     ///  Represents a Post Configurator Update Postprocessor Builder 
     /// </summary>
-    public class UpdatePostprocessorBuilder : Builder {
+    public partial class UpdatePostprocessorBuilder : Builder {
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.JA_UPDATE_POSTPROCESSOR_BUILDER_get_CreateBackup is built from its other declaration in this class
         /// <summary>
         /// The out bool is marshalled as a single byte (UnmanagedType.U1), so the native getter
         /// writes one byte for the flag.
@@ -28,11 +29,15 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libadvpbja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_UPDATE_POSTPROCESSOR_BUILDER_get_CreateBackup")]
         private static extern int JA_UPDATE_POSTPROCESSOR_BUILDER_get_CreateBackup(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool createBackup);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.JA_UPDATE_POSTPROCESSOR_BUILDER_set_CreateBackup is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libadvpbja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_UPDATE_POSTPROCESSOR_BUILDER_set_CreateBackup")]
         private static extern int JA_UPDATE_POSTPROCESSOR_BUILDER_set_CreateBackup(IntPtr builder, bool createBackup);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.JA_UPDATE_POSTPROCESSOR_BUILDER_get_CurrentPostprocessorVersion is built from its other declaration in this class
         /// <summary>
         /// String values travel as IntPtr rather than string, so that conversion and freeing stay
         /// in the wrapper through the JAM helpers.
@@ -40,11 +45,15 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libadvpbja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_UPDATE_POSTPROCESSOR_BUILDER_get_CurrentPostprocessorVersion")]
         private static extern int JA_UPDATE_POSTPROCESSOR_BUILDER_get_CurrentPostprocessorVersion(IntPtr builder, out IntPtr currentPostprocessor);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.JA_UPDATE_POSTPROCESSOR_BUILDER_set_CurrentPostprocessorVersion is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libadvpbja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_UPDATE_POSTPROCESSOR_BUILDER_set_CurrentPostprocessorVersion")]
         private static extern int JA_UPDATE_POSTPROCESSOR_BUILDER_set_CurrentPostprocessorVersion(IntPtr builder, IntPtr currentPostprocessor);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.JA_UPDATE_POSTPROCESSOR_BUILDER_get_PostRegistryPath is built from its other declaration in this class
         /// <summary>
         /// Same pointer-based string pattern as the version getter, here used for the registry
         /// path.
@@ -52,11 +61,15 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libadvpbja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_UPDATE_POSTPROCESSOR_BUILDER_get_PostRegistryPath")]
         private static extern int JA_UPDATE_POSTPROCESSOR_BUILDER_get_PostRegistryPath(IntPtr builder, out IntPtr filename);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.JA_UPDATE_POSTPROCESSOR_BUILDER_set_PostRegistryPath is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libadvpbja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_UPDATE_POSTPROCESSOR_BUILDER_set_PostRegistryPath")]
         private static extern int JA_UPDATE_POSTPROCESSOR_BUILDER_set_PostRegistryPath(IntPtr builder, IntPtr filename);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.JA_UPDATE_POSTPROCESSOR_BUILDER_get_UpdatePostprocessor is built from its other declaration in this class
         /// <summary>
         /// The enum is passed by value through the out parameter as its underlying int, so member
         /// order fixes the numbers the native side sees.
@@ -64,22 +77,30 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libadvpbja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_UPDATE_POSTPROCESSOR_BUILDER_get_UpdatePostprocessor")]
         private static extern int JA_UPDATE_POSTPROCESSOR_BUILDER_get_UpdatePostprocessor(IntPtr builder, out NXOpen.DRAMEREL.PostConfigurator.UpdatePostprocessorBuilder.UpdatePostprocessorType updatePostprocessorType);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.JA_UPDATE_POSTPROCESSOR_BUILDER_set_UpdatePostprocessor is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libadvpbja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_UPDATE_POSTPROCESSOR_BUILDER_set_UpdatePostprocessor")]
         private static extern int JA_UPDATE_POSTPROCESSOR_BUILDER_set_UpdatePostprocessor(IntPtr builder, NXOpen.DRAMEREL.PostConfigurator.UpdatePostprocessorBuilder.UpdatePostprocessorType updatePostprocessorType);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.JA_UPDATE_POSTPROCESSOR_BUILDER_get_UpdateToVersion is built from its other declaration in this class
         /// <summary>
         /// Same pointer-based string pattern as the other version property.
         /// </summary>
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libadvpbja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_UPDATE_POSTPROCESSOR_BUILDER_get_UpdateToVersion")]
         private static extern int JA_UPDATE_POSTPROCESSOR_BUILDER_get_UpdateToVersion(IntPtr builder, out IntPtr updateToVersion);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.JA_UPDATE_POSTPROCESSOR_BUILDER_set_UpdateToVersion is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libadvpbja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_UPDATE_POSTPROCESSOR_BUILDER_set_UpdateToVersion")]
         private static extern int JA_UPDATE_POSTPROCESSOR_BUILDER_set_UpdateToVersion(IntPtr builder, IntPtr updateToVersion);
+#endif
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.UpdatePostprocessorType is built from its other declaration in this class
         /// <summary>
         ///  Specifies the type of postprocessor to be updated from a list of options
         /// </summary>
@@ -102,14 +123,18 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
             /// </summary>
             Kinematic,
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.UpdatePostprocessorBuilder is built from its other declaration in this class
         /// <summary>
         /// The constructor is protected internal, so code outside this assembly gets a builder only
         /// through a subclass or through the library.
         /// </summary>
         protected internal UpdatePostprocessorBuilder() {
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Only forwards to the base initialize, because this builder keeps no managed fields of
         /// its own.
@@ -117,7 +142,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
         internal void initialize() {
             base.initialize();
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.CreateBackup is built from its other declaration in this class
         /// <summary>
         ///  Returns or sets a switch to create a backup or overwrite the existing tcl file<br /> 
         /// </summary>
@@ -155,7 +182,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.CurrentPostprocessorVersion is built from its other declaration in this class
         /// <summary>
         ///  Returns or sets the current version number of an NX Post Configurator postprocessor to be updated<br /> 
         /// </summary>
@@ -195,7 +224,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.PostRegistryPath is built from its other declaration in this class
         /// <summary>
         ///  Returns or sets the post registry path of the postprocessor to update from<br /> 
         /// </summary>
@@ -233,7 +264,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.UpdatePostprocessor is built from its other declaration in this class
         /// <summary>
         ///  Returns or sets the type of postprocessor to be updated from a list of options<br /> 
         /// </summary>
@@ -269,7 +302,9 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.UpdateToVersion is built from its other declaration in this class
         /// <summary>
         ///  Returns or sets the version number of the current postprocessor to update to<br /> 
         /// </summary>
@@ -307,5 +342,6 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 }
             }
         }
+#endif
     }
 }

@@ -272,7 +272,7 @@ namespace NXOpen.Diagramming.Tables
         /// <summary>
         /// The RenderingPropertiesBuilder class for the bottom border of the cell.
         /// </summary>
-        public NXOpen.Diagramming.Tables.RenderingPropertiesBuilder BottomBorder
+        public NXOpen.Diagramming.RenderingPropertiesBuilder BottomBorder
         {
             get 
             {
@@ -283,13 +283,13 @@ namespace NXOpen.Diagramming.Tables
                 {
                     throw NXException.Create(result);
                 }
-                global::NXOpen.Diagramming.Tables.RenderingPropertiesBuilder returnValue = (global::NXOpen.Diagramming.Tables.RenderingPropertiesBuilder)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(raw));
+                NXOpen.Diagramming.RenderingPropertiesBuilder returnValue = (NXOpen.Diagramming.RenderingPropertiesBuilder)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(raw));
                 return returnValue;
             }
             set 
             {
                 Utilities.JAM.StartCall();
-                NXOpen.Diagramming.Tables.RenderingPropertiesBuilder properties = value;
+                NXOpen.Diagramming.RenderingPropertiesBuilder properties = value;
                 int result = JA_TABLES_CELL_BUILDER_set_BottomBorder(Utilities.JAM.Lookup(this.Tag), properties == null ? System.IntPtr.Zero : Utilities.JAM.Lookup(properties.Tag));
                 if (result != 0)
                 {
@@ -301,7 +301,7 @@ namespace NXOpen.Diagramming.Tables
         /// <summary>
         /// Retrieves the formatted string builder for the cell.
         /// </summary>
-        public NXOpen.Diagramming.Tables.FormattedStringBuilder FormattedStringBuilder
+        public NXOpen.Diagramming.FormattedStringBuilder FormattedStringBuilder
         {
             get 
             {
@@ -312,7 +312,7 @@ namespace NXOpen.Diagramming.Tables
                 {
                     throw NXException.Create(result);
                 }
-                global::NXOpen.Diagramming.Tables.FormattedStringBuilder returnValue = (global::NXOpen.Diagramming.Tables.FormattedStringBuilder)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(raw));
+                NXOpen.Diagramming.FormattedStringBuilder returnValue = (NXOpen.Diagramming.FormattedStringBuilder)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(raw));
                 return returnValue;
             }
         }
@@ -320,7 +320,7 @@ namespace NXOpen.Diagramming.Tables
         /// <summary>
         /// The RenderingPropertiesBuilder class for the left border of the cell.
         /// </summary>
-        public NXOpen.Diagramming.Tables.RenderingPropertiesBuilder LeftBorder
+        public NXOpen.Diagramming.RenderingPropertiesBuilder LeftBorder
         {
             get 
             {
@@ -331,13 +331,13 @@ namespace NXOpen.Diagramming.Tables
                 {
                     throw NXException.Create(result);
                 }
-                global::NXOpen.Diagramming.Tables.RenderingPropertiesBuilder returnValue = (global::NXOpen.Diagramming.Tables.RenderingPropertiesBuilder)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(raw));
+                NXOpen.Diagramming.RenderingPropertiesBuilder returnValue = (NXOpen.Diagramming.RenderingPropertiesBuilder)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(raw));
                 return returnValue;
             }
             set 
             {
                 Utilities.JAM.StartCall();
-                NXOpen.Diagramming.Tables.RenderingPropertiesBuilder properties = value;
+                NXOpen.Diagramming.RenderingPropertiesBuilder properties = value;
                 int result = JA_TABLES_CELL_BUILDER_set_LeftBorder(Utilities.JAM.Lookup(this.Tag), properties == null ? System.IntPtr.Zero : Utilities.JAM.Lookup(properties.Tag));
                 if (result != 0)
                 {
@@ -407,7 +407,7 @@ namespace NXOpen.Diagramming.Tables
         /// <summary>
         /// The RenderingPropertiesBuilder class for the right border of the cell.
         /// </summary>
-        public NXOpen.Diagramming.Tables.RenderingPropertiesBuilder RightBorder
+        public NXOpen.Diagramming.RenderingPropertiesBuilder RightBorder
         {
             get 
             {
@@ -418,13 +418,13 @@ namespace NXOpen.Diagramming.Tables
                 {
                     throw NXException.Create(result);
                 }
-                global::NXOpen.Diagramming.Tables.RenderingPropertiesBuilder returnValue = (global::NXOpen.Diagramming.Tables.RenderingPropertiesBuilder)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(raw));
+                NXOpen.Diagramming.RenderingPropertiesBuilder returnValue = (NXOpen.Diagramming.RenderingPropertiesBuilder)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(raw));
                 return returnValue;
             }
             set 
             {
                 Utilities.JAM.StartCall();
-                NXOpen.Diagramming.Tables.RenderingPropertiesBuilder properties = value;
+                NXOpen.Diagramming.RenderingPropertiesBuilder properties = value;
                 int result = JA_TABLES_CELL_BUILDER_set_RightBorder(Utilities.JAM.Lookup(this.Tag), properties == null ? System.IntPtr.Zero : Utilities.JAM.Lookup(properties.Tag));
                 if (result != 0)
                 {
@@ -469,7 +469,7 @@ namespace NXOpen.Diagramming.Tables
         /// <summary>
         /// The RenderingPropertiesBuilder class for the top border of the cell.
         /// </summary>
-        public NXOpen.Diagramming.Tables.RenderingPropertiesBuilder TopBorder
+        public NXOpen.Diagramming.RenderingPropertiesBuilder TopBorder
         {
             get 
             {
@@ -480,13 +480,13 @@ namespace NXOpen.Diagramming.Tables
                 {
                     throw NXException.Create(result);
                 }
-                global::NXOpen.Diagramming.Tables.RenderingPropertiesBuilder returnValue = (global::NXOpen.Diagramming.Tables.RenderingPropertiesBuilder)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(raw));
+                NXOpen.Diagramming.RenderingPropertiesBuilder returnValue = (NXOpen.Diagramming.RenderingPropertiesBuilder)NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(raw));
                 return returnValue;
             }
             set 
             {
                 Utilities.JAM.StartCall();
-                NXOpen.Diagramming.Tables.RenderingPropertiesBuilder properties = value;
+                NXOpen.Diagramming.RenderingPropertiesBuilder properties = value;
                 int result = JA_TABLES_CELL_BUILDER_set_TopBorder(Utilities.JAM.Lookup(this.Tag), properties == null ? System.IntPtr.Zero : Utilities.JAM.Lookup(properties.Tag));
                 if (result != 0)
                 {

@@ -112,7 +112,7 @@ namespace NXOpen.Diagramming.Tables
         /**
         <summary> Gets the text style of this table cell content. </summary>
         */
-        public NXOpen.Diagramming.Tables.TextStyleBuilder GetContentTextStyle ()
+        public NXOpen.Diagramming.TextStyleBuilder GetContentTextStyle ()
         {
             // Start the native call and set the licence context before touching the native object;
             // every member in this class opens with this pair in this order.
@@ -131,7 +131,7 @@ namespace NXOpen.Diagramming.Tables
             // The handle is resolved through JAM.Lookup and NXObjectManager.Get to its managed
             // wrapper; the cast throws InvalidCastException if that object is not a
             // TextStyleBuilder.
-            return (NXOpen.Diagramming.Tables.TextStyleBuilder)NXOpen.Utilities.NXObjectManager.Get(
+            return (NXOpen.Diagramming.TextStyleBuilder)NXOpen.Utilities.NXObjectManager.Get(
            NXOpen.Utilities.JAM.Lookup(textStyle));
         }
 

@@ -35,7 +35,7 @@ namespace NXOpen.Diagramming.Tables
         <summary> Gets the title block of this table.</summary>
         <returns> The title block of this table</returns>
         */
-        public NXOpen.Diagramming.Tables.TitleBlock GetTitleBlock ()
+        public NXOpen.Diagramming.TitleBlock GetTitleBlock ()
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -48,7 +48,7 @@ namespace NXOpen.Diagramming.Tables
             // The returned native handle is mapped through JAM.Lookup and NXObjectManager.Get to
             // its managed object and then cast to TitleBlock; the cast throws InvalidCastException
             // if the object is of another type.
-            return (NXOpen.Diagramming.Tables.TitleBlock)NXOpen.Utilities.NXObjectManager.Get(
+            return (NXOpen.Diagramming.TitleBlock)NXOpen.Utilities.NXObjectManager.Get(
            NXOpen.Utilities.JAM.Lookup(titleBlock));
         }
 

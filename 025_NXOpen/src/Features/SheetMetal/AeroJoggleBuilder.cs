@@ -242,7 +242,7 @@ namespace NXOpen.Features.SheetMetal
         /// SetStartPlane(null) passes Tag.Null through. What that means for the feature is decided
         /// natively, and a rejection comes back as an NXException.
         /// </summary>
-        public void SetStartPlane(NXOpen.Features.SheetMetal.Plane startPlane)
+        public void SetStartPlane(NXOpen.Plane startPlane)
         {
             // StartCall and SetLicenseContext run before the native call in every member, always
             // with these same two strings. The native function is reached only after both have
@@ -259,7 +259,7 @@ namespace NXOpen.Features.SheetMetal
         /// Reads the plane Tag from the native builder and maps it back to a managed Plane through
         /// NXObjectManager.Get.
         /// </summary>
-        public NXOpen.Features.SheetMetal.Plane GetStartPlane()
+        public NXOpen.Plane GetStartPlane()
         {
             NXOpen.Utilities.JAM.StartCall("aero_sheet_metal", "adv_sheet_metal_dsgn");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -268,13 +268,13 @@ namespace NXOpen.Features.SheetMetal
             if (__retVal != 0) throw NXOpen.NXException.Create(__retVal);
             // The explicit cast throws InvalidCastException if the object found for the Tag is not
             // a Plane. If Get returns null, the cast passes null on to the caller.
-            return (NXOpen.Features.SheetMetal.Plane)NXOpen.Utilities.NXObjectManager.Get(startPlaneTag);
+            return (NXOpen.Plane)NXOpen.Utilities.NXObjectManager.Get(startPlaneTag);
         }
         
         /// <summary>
         /// Same pattern as SetStartPlane for the end plane, including the null-to-Tag.Null mapping.
         /// </summary>
-        public void SetEndPlane(NXOpen.Features.SheetMetal.Plane endPlane)
+        public void SetEndPlane(NXOpen.Plane endPlane)
         {
             NXOpen.Utilities.JAM.StartCall("aero_sheet_metal", "adv_sheet_metal_dsgn");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -286,14 +286,14 @@ namespace NXOpen.Features.SheetMetal
         /// Same pattern as GetStartPlane for the end plane, with the same cast behaviour on the
         /// result.
         /// </summary>
-        public NXOpen.Features.SheetMetal.Plane GetEndPlane()
+        public NXOpen.Plane GetEndPlane()
         {
             NXOpen.Utilities.JAM.StartCall("aero_sheet_metal", "adv_sheet_metal_dsgn");
             NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag endPlaneTag;
             int __retVal = JA_AERO_JOGGLE_BUILDER_get_end_plane(Tag, out endPlaneTag);
             if (__retVal != 0) throw NXOpen.NXException.Create(__retVal);
-            return (NXOpen.Features.SheetMetal.Plane)NXOpen.Utilities.NXObjectManager.Get(endPlaneTag);
+            return (NXOpen.Plane)NXOpen.Utilities.NXObjectManager.Get(endPlaneTag);
         }
         
         /// <summary>

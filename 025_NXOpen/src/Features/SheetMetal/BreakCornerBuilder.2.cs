@@ -8,7 +8,7 @@ namespace NXOpen.Features.SheetMetal
     /// Represents a SheetMetal BreakCornerBuilder <br />
     /// Base Class: <see cref="NXOpen.Features.SheetMetal.SheetmetalBaseBuilder" /> <br />
     /// </summary>
-    public class BreakCornerBuilder : SheetmetalBaseBuilder
+    public partial class BreakCornerBuilder : SheetmetalBaseBuilder
     {
         #region Dll Imports
 

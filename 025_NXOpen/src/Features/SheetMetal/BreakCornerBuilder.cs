@@ -14,9 +14,10 @@ namespace NXOpen.Features.SheetMetal
     /// <summary>
     /// Represents the <see cref="NXOpen.Features.SheetMetal.BreakCorner">BreakCorner</see> Builder class.
     /// </summary>
-    public class BreakCornerBuilder : SheetmetalBaseBuilder
+    public partial class BreakCornerBuilder : SheetmetalBaseBuilder
     {
         #region Enumerations
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.TypeOptions is built from its other declaration in this class
         /// <summary>
         /// Represents the type choices for <see cref="NXOpen.Features.SheetMetal.BreakCornerBuilder.Type">Break Corner Type</see>.
         /// </summary>
@@ -31,9 +32,11 @@ namespace NXOpen.Features.SheetMetal
             /// </summary>
             ChamferEqualSetback
         }
+#endif
         #endregion
 
         #region Native methods
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.JA_SM_BREAK_CORNER_BUILDER_set_value is built from its other declaration in this class
         /// <summary>
         /// The string reaches native code as an unmanaged pointer rather than a managed string, so
         /// the caller owns that buffer and must free it after the call returns.
@@ -41,7 +44,9 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint = "XJA_SM_BREAK_CORNER_BUILDER_set_value", CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_BREAK_CORNER_BUILDER_set_value(NXOpen.Tag builder, IntPtr filletRadiusOrSetback);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.JA_SM_BREAK_CORNER_BUILDER_set_edges is built from its other declaration in this class
         /// <summary>
         /// The count is passed separately from the array and is taken from the array's own Length,
         /// so the two always agree when called through SetEdges.
@@ -49,7 +54,9 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint = "XJA_SM_BREAK_CORNER_BUILDER_set_edges", CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_BREAK_CORNER_BUILDER_set_edges(NXOpen.Tag builder, int numberOfEdges, NXOpen.Tag[] edges);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.JA_SM_BREAK_CORNER_BUILDER_get_edges is built from its other declaration in this class
         /// <summary>
         /// The native side returns both a count and a raw pointer; neither is usable alone, and
         /// GetEdges pairs them to build the managed array.
@@ -57,15 +64,21 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint = "XJA_SM_BREAK_CORNER_BUILDER_get_edges", CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_BREAK_CORNER_BUILDER_get_edges(NXOpen.Tag brcornerBuilder, out int numberOfEdges, out IntPtr edges);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.JA_SM_BREAK_CORNER_BUILDER_set_faces is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint = "XJA_SM_BREAK_CORNER_BUILDER_set_faces", CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_BREAK_CORNER_BUILDER_set_faces(NXOpen.Tag builder, int numberOfFaces, NXOpen.Tag[] faces);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.JA_SM_BREAK_CORNER_BUILDER_get_faces is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint = "XJA_SM_BREAK_CORNER_BUILDER_get_faces", CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_BREAK_CORNER_BUILDER_get_faces(NXOpen.Tag builder, out int numberOfFaces, out IntPtr faces);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.JA_SM_BREAK_CORNER_BUILDER_validate_builder_data is built from its other declaration in this class
         /// <summary>
         /// The return value is only the call status; the validity code comes back separately
         /// through the out parameter.
@@ -73,7 +86,9 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint = "XJA_SM_BREAK_CORNER_BUILDER_validate_builder_data", CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_BREAK_CORNER_BUILDER_validate_builder_data(NXOpen.Tag builder, out int builderDataValidity);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.JA_SM_BREAK_CORNER_BUILDER_get_type is built from its other declaration in this class
         /// <summary>
         /// TypeOptions has no explicit values, so Fillet is 0 and ChamferEqualSetback is 1 as sent
         /// and received here; reordering the enum members would change what the native side sees.
@@ -81,11 +96,15 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint = "XJA_SM_BREAK_CORNER_BUILDER_get_type", CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_BREAK_CORNER_BUILDER_get_type(NXOpen.Tag builder, out NXOpen.Features.SheetMetal.BreakCornerBuilder.TypeOptions type);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.JA_SM_BREAK_CORNER_BUILDER_set_type is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint = "XJA_SM_BREAK_CORNER_BUILDER_set_type", CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_BREAK_CORNER_BUILDER_set_type(NXOpen.Tag builder, NXOpen.Features.SheetMetal.BreakCornerBuilder.TypeOptions type);
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.JA_SM_BREAK_CORNER_BUILDER_get_value is built from its other declaration in this class
         /// <summary>
         /// Only a tag comes back here, not a managed object; the Value getter turns it into an
         /// Expression.
@@ -93,22 +112,28 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint = "XJA_SM_BREAK_CORNER_BUILDER_get_value", CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_BREAK_CORNER_BUILDER_get_value(NXOpen.Tag builder, out NXOpen.Tag filletRadiusOrSetback);
+#endif
         #endregion
 
         #region Internal constructor
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.BreakCornerBuilder is built from its other declaration in this class
         /// <summary>
         /// The constructor does no setup of its own; instances are expected to be completed through
         /// initialize.
         /// </summary>
         protected internal BreakCornerBuilder() { }
+#endif
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             // All setup is delegated to the base builder; this class adds no state of its own to
             // initialize.
             base.initialize();
         }
+#endif
         #endregion
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.SetValue is built from its other declaration in this class
         /// <summary>
         /// Sets the value for the <see cref="NXOpen.Features.SheetMetal.BreakCornerBuilder.Value">Value</see> property.
         /// </summary>
@@ -138,7 +163,9 @@ namespace NXOpen.Features.SheetMetal
                 throw __ex;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.SetEdges is built from its other declaration in this class
         /// <summary>
         /// Sets the edges to be processed.
         /// </summary>
@@ -157,7 +184,9 @@ namespace NXOpen.Features.SheetMetal
                 throw __ex;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.GetEdges is built from its other declaration in this class
         /// <summary>
         /// Gets the edges to be processed.
         /// </summary>
@@ -179,7 +208,9 @@ namespace NXOpen.Features.SheetMetal
             // three Edge objects built from the tags at edges_ptr.
             return (NXOpen.Edge[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Edge), numberOfEdges_val, edges_ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.SetFaces is built from its other declaration in this class
         /// <summary>
         /// Sets the faces to be processed.
         /// </summary>
@@ -197,7 +228,9 @@ namespace NXOpen.Features.SheetMetal
                 throw __ex;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.GetFaces is built from its other declaration in this class
         /// <summary>
         /// Gets the faces to be processed.
         /// </summary>
@@ -217,7 +250,9 @@ namespace NXOpen.Features.SheetMetal
             // GetEdges builds its result.
             return (NXOpen.Face[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Face), numberOfFaces_val, faces_ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.ValidateBuilderData is built from its other declaration in this class
         /// <summary>
         /// Validates the builder data.
         /// </summary>
@@ -241,7 +276,9 @@ namespace NXOpen.Features.SheetMetal
             // nonzero meaning is up to the caller.
             return builderDataValidity;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.Type is built from its other declaration in this class
         /// <summary>
         /// Gets the <see cref="NXOpen.Features.SheetMetal.BreakCornerBuilder.TypeOptions">BreakCornerBuilder.TypeOptions</see>.
         /// <br />Sets the <see cref="NXOpen.Features.SheetMetal.BreakCornerBuilder.TypeOptions">BreakCornerBuilder.TypeOptions</see>.
@@ -279,7 +316,9 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.Value is built from its other declaration in this class
         /// <summary>
         /// Gets the expression representing the fillet radius or setback.
         /// </summary>
@@ -305,5 +344,6 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(filletRadiusOrSetback_val);
             }
         }
+#endif
     }
 }

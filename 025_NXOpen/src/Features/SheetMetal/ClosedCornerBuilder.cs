@@ -149,7 +149,7 @@ namespace NXOpen.Features.SheetMetal
         /// </summary>
         /// <param name="firstFace">First selected face</param>
         /// <param name="secondFace">Second selected face</param>
-        public void AddFacePair(NXOpen.Features.SheetMetal.Face firstFace, NXOpen.Features.SheetMetal.Face secondFace)
+        public void AddFacePair(NXOpen.Face firstFace, NXOpen.Face secondFace)
         {
             // Every member opens with the same two steps in the same order: StartCall naming the
             // nx_sheet_metal module, then SetLicenseContext. Only after both does the engine call
@@ -176,7 +176,7 @@ namespace NXOpen.Features.SheetMetal
         /// <param name="index">Face pair index</param>
         /// <param name="firstFace">Output first selected face</param>
         /// <param name="secondFace">Output second selected face</param>
-        public void GetFacePair(int index, out NXOpen.Features.SheetMetal.Face firstFace, out NXOpen.Features.SheetMetal.Face secondFace)
+        public void GetFacePair(int index, out NXOpen.Face firstFace, out NXOpen.Face secondFace)
         {
             // Reads one stored pair by position. The managed side does no range check on index:
             // any value, whether negative or past GetNumberOfFacePairs, goes straight to the
@@ -198,8 +198,8 @@ namespace NXOpen.Features.SheetMetal
             // NXObjectManager.Get maps each tag to its managed wrapper, and the cast requires that
             // wrapper to be a SheetMetal Face. Any other type would raise InvalidCastException
             // here, even though the native call has already succeeded.
-            firstFace = (NXOpen.Features.SheetMetal.Face)NXOpen.Utilities.NXObjectManager.Get(firstFace_tmp);
-            secondFace = (NXOpen.Features.SheetMetal.Face)NXOpen.Utilities.NXObjectManager.Get(secondFace_tmp);
+            firstFace = (NXOpen.Face)NXOpen.Utilities.NXObjectManager.Get(firstFace_tmp);
+            secondFace = (NXOpen.Face)NXOpen.Utilities.NXObjectManager.Get(secondFace_tmp);
             return;
         }
 
@@ -253,7 +253,7 @@ namespace NXOpen.Features.SheetMetal
         /// </summary>
         /// <param name="firstFace">First selected face</param>
         /// <param name="secondFace">Second selected face</param>
-        public void RemoveFacePair(NXOpen.Features.SheetMetal.Face firstFace, NXOpen.Features.SheetMetal.Face secondFace)
+        public void RemoveFacePair(NXOpen.Face firstFace, NXOpen.Face secondFace)
         {
             // Mirrors AddFacePair step for step: the same module and license calls, and the same
             // conversion of a null face to Tag.Null. Whether the named pair is found and removed

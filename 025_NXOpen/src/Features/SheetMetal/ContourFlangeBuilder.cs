@@ -447,7 +447,7 @@ namespace NXOpen.Features.SheetMetal
         /// Returns the sketch owner when chain is used to create flange.
         /// </para> 
         /// </summary>
-		public NXOpen.Features.SheetMetal.SketchFeature Sketch
+		public NXOpen.Features.SketchFeature Sketch
         {
             get
             {
@@ -461,13 +461,13 @@ namespace NXOpen.Features.SheetMetal
                 }
                 // The cast targets the sheet-metal SketchFeature type, so a tag for any other
                 // object type causes InvalidCastException.
-                return (NXOpen.Features.SheetMetal.SketchFeature)NXOpen.Utilities.NXObjectManager.Get(sketch);
+                return (NXOpen.Features.SketchFeature)NXOpen.Utilities.NXObjectManager.Get(sketch);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Features.SheetMetal.SketchFeature sketch_local = value;
+                NXOpen.Features.SketchFeature sketch_local = value;
                 // A null sketch is sent as Tag.Null, and any other value is sent as its own Tag.
                 int jaStat = JA_SM_CONTOUR_FLANGE_BUILDER_set_sketch(this.Tag, sketch_local == null ? NXOpen.Tag.Null : sketch_local.Tag);
                 if (jaStat != 0)

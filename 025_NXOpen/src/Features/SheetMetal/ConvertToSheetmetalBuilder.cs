@@ -612,7 +612,7 @@ namespace NXOpen.Features.SheetMetal
         }
 
         ///<summary> Returns the sketch selected for rip feature </summary> 
-        public NXOpen.SketchFeature Sketch
+        public NXOpen.Features.SketchFeature Sketch
         {
             get
             {
@@ -627,7 +627,7 @@ namespace NXOpen.Features.SheetMetal
                  }
                  // The wrapper is cast to SketchFeature, so a tag that resolves to another
                  // non-null type throws InvalidCastException here.
-                 return (NXOpen.SketchFeature)NXObjectManager.Get(sketch);
+                 return (NXOpen.Features.SketchFeature)NXObjectManager.Get(sketch);
             }
             set
             {

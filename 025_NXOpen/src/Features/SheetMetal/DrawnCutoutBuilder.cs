@@ -178,7 +178,7 @@ namespace NXOpen.Features.SheetMetal
             Tag objectTag;
             int errorCode = getter(Tag, out objectTag);
             CheckResult(errorCode);
-            return (TObject)NXObjectManager.Get(objectTag);
+            return (TObject)(object)NXObjectManager.Get(objectTag);
         }
 
         [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Expression.RightHandSide on the NXOpen.Expression object returned from NXOpen.Features.SheetMetal.DrawnCutoutBuilder.CutoutDepth instead.")]

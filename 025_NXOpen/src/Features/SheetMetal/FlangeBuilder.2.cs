@@ -11,7 +11,7 @@ namespace NXOpen.Features.SheetMetal
     ///     <see cref="NXOpen.Features.SheetMetal.FlangeBuilder">Overview of Flange </see>
     /// </para> 
     ///     <para> Created in NX7.5.0. </para>
-    public  class FlangeBuilder : NXOpen.Features.SheetMetal.SheetmetalBaseBuilder
+    public  partial class FlangeBuilder : NXOpen.Features.SheetMetal.SheetmetalBaseBuilder
     {
         /// <summary>
         /// Callers outside the assembly cannot construct this directly; only derived types can.

@@ -13,9 +13,10 @@ namespace NXOpen.Features.SheetMetal
     /// <summary>
     /// Represents a builder class for Create Flange/Hem.
     /// </summary>
-    public  class FlangeBuilder : NXOpen.Features.SheetMetal.SheetmetalBaseBuilder
+    public  partial class FlangeBuilder : NXOpen.Features.SheetMetal.SheetmetalBaseBuilder
     {
         #region Native
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_set_offset is built from its other declaration in this class
         /// <summary>
         /// Each declaration binds a private managed name to a libsbsm export whose real symbol,
         /// given in EntryPoint, differs from the C# name by a leading X. All use cdecl and return
@@ -27,7 +28,9 @@ namespace NXOpen.Features.SheetMetal
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_set_offset", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_set_offset(NXOpen.Tag flangeBuilder, System.IntPtr offset);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_set_length is built from its other declaration in this class
         /// <summary>
         /// Same shape as the offset setter: the length text arrives as a buffer that the caller
         /// allocated and frees after the call returns.
@@ -35,7 +38,9 @@ namespace NXOpen.Features.SheetMetal
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_set_length", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_set_length(NXOpen.Tag flangeBuilder, System.IntPtr length);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_set_first_distance is built from its other declaration in this class
         /// <summary>
         /// Takes the first-distance text as a caller-owned locale buffer; only the int status comes
         /// back.
@@ -43,7 +48,9 @@ namespace NXOpen.Features.SheetMetal
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_set_first_distance", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_set_first_distance(NXOpen.Tag flangeBuilder, System.IntPtr firstDistance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_set_second_distance is built from its other declaration in this class
         /// <summary>
         /// Takes the second-distance text as a caller-owned locale buffer; only the int status
         /// comes back.
@@ -51,7 +58,9 @@ namespace NXOpen.Features.SheetMetal
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_set_second_distance", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_set_second_distance(NXOpen.Tag flangeBuilder, System.IntPtr secondDistance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_set_bend_angle is built from its other declaration in this class
         /// <summary>
         /// Takes the bend angle as text, like the other string setters, even though the matching
         /// getter below returns an expression tag rather than text.
@@ -59,7 +68,9 @@ namespace NXOpen.Features.SheetMetal
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_set_bend_angle", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_set_bend_angle(NXOpen.Tag flangeBuilder, System.IntPtr bendAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_validate_builder_data is built from its other declaration in this class
         /// <summary>
         /// Validity is written through an out int that is separate from the returned status. The
         /// wrapper checks only the status, so a zero status with any validity value is passed back
@@ -68,7 +79,9 @@ namespace NXOpen.Features.SheetMetal
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_validate_builder_data", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_validate_builder_data(NXOpen.Tag flangeBuilder, out int builderDataValidity);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_get_sketch is built from its other declaration in this class
         /// <summary>
         /// The sketch comes back as a tag through an out parameter; the managed object is built
         /// from it later, in GetSketch.
@@ -76,7 +89,9 @@ namespace NXOpen.Features.SheetMetal
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_get_sketch", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_get_sketch(NXOpen.Tag flangeBuilder, out NXOpen.Tag sketch);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_edit_sketch is built from its other declaration in this class
         /// <summary>
         /// Takes only the builder tag: no sketch object crosses the boundary, so the native side
         /// finds the sketch from the builder alone.
@@ -84,14 +99,18 @@ namespace NXOpen.Features.SheetMetal
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_edit_sketch", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_edit_sketch(NXOpen.Tag flangeBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_delete_sketch is built from its other declaration in this class
         /// <summary>
         /// Like edit_sketch, this takes just the builder tag and reports only a status.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_delete_sketch", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_delete_sketch(NXOpen.Tag flangeBuilder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_get_bend_angle is built from its other declaration in this class
         /// <summary>
         /// Yields the tag of an expression, not a number; the wrapper maps it to an
         /// NXOpen.Expression.
@@ -99,7 +118,9 @@ namespace NXOpen.Features.SheetMetal
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_get_bend_angle", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_get_bend_angle(NXOpen.Tag flangeBuilder, out NXOpen.Tag bendAngle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_get_bend_options is built from its other declaration in this class
         /// <summary>
         /// This is the only getter here that yields a raw pointer instead of a tag, so its wrapper
         /// must run the pointer through JAM.Lookup before the object lookup.
@@ -107,14 +128,18 @@ namespace NXOpen.Features.SheetMetal
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_get_bend_options", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_get_bend_options(NXOpen.Tag builder, out System.IntPtr bendOptions);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_get_edge is built from its other declaration in this class
         /// <summary>
         /// Writes the currently selected edge's tag to the out parameter.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_get_edge", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_get_edge(NXOpen.Tag flangeBuilder, out NXOpen.Tag edge);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_set_edge is built from its other declaration in this class
         /// <summary>
         /// The edge is passed by tag value; the wrapper sends Tag.Null when the managed edge is
         /// null.
@@ -122,14 +147,18 @@ namespace NXOpen.Features.SheetMetal
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_set_edge", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_set_edge(NXOpen.Tag flangeBuilder, NXOpen.Tag edge);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_get_first_distance is built from its other declaration in this class
         /// <summary>
         /// Yields the expression tag for the first distance.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_get_first_distance", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_get_first_distance(NXOpen.Tag flangeBuilder, out NXOpen.Tag firstDistance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_get_inset_type is built from its other declaration in this class
         /// <summary>
         /// The enum is marshaled as its underlying int, so the native side reads or writes 0, 1 or
         /// 2 for MaterialInside, MaterialOutside or BendOutside.
@@ -137,7 +166,9 @@ namespace NXOpen.Features.SheetMetal
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_get_inset_type", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_get_inset_type(NXOpen.Tag flangeBuilder, out NXOpen.Features.SheetMetal.FlangeBuilder.InsetTypeOptions insetType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_set_inset_type is built from its other declaration in this class
         /// <summary>
         /// Receives the inset enum as its int value; nothing on the managed side limits it to the
         /// three declared members.
@@ -145,70 +176,90 @@ namespace NXOpen.Features.SheetMetal
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_set_inset_type", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_set_inset_type(NXOpen.Tag flangeBuilder, NXOpen.Features.SheetMetal.FlangeBuilder.InsetTypeOptions insetType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_get_length is built from its other declaration in this class
         /// <summary>
         /// Yields the expression tag for the length.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_get_length", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_get_length(NXOpen.Tag flangeBuilder, out NXOpen.Tag length);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_get_length_type is built from its other declaration in this class
         /// <summary>
         /// Length type crosses as an int: 0 is InsideDimension, 1 OutsideDimension, 2 WebDimension.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_get_length_type", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_get_length_type(NXOpen.Tag flangeBuilder, out NXOpen.Features.SheetMetal.FlangeBuilder.LengthTypeOptions lengthType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_set_length_type is built from its other declaration in this class
         /// <summary>
         /// Receives the length type as a plain int with no managed range check.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_set_length_type", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_set_length_type(NXOpen.Tag flangeBuilder, NXOpen.Features.SheetMetal.FlangeBuilder.LengthTypeOptions lengthType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_get_match_face_option is built from its other declaration in this class
         /// <summary>
         /// Match face option crosses as an int: 0 for None, 1 for UntilSelected.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_get_match_face_option", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_get_match_face_option(NXOpen.Tag flangeBuilder, out NXOpen.Features.SheetMetal.FlangeBuilder.MatchFaceOptions matchFaceOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_set_match_face_option is built from its other declaration in this class
         /// <summary>
         /// Receives the match face option as its int value.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_set_match_face_option", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_set_match_face_option(NXOpen.Tag flangeBuilder, NXOpen.Features.SheetMetal.FlangeBuilder.MatchFaceOptions matchFaceOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_get_match_plane is built from its other declaration in this class
         /// <summary>
         /// Yields the match plane's tag, which the wrapper casts to NXOpen.Plane.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_get_match_plane", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_get_match_plane(NXOpen.Tag flangeBuilder, out NXOpen.Tag matchPlane);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_set_match_plane is built from its other declaration in this class
         /// <summary>
         /// Takes the plane's tag by value; a null managed plane becomes Tag.Null in the wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_set_match_plane", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_set_match_plane(NXOpen.Tag flangeBuilder, NXOpen.Tag matchPlane);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_get_offset is built from its other declaration in this class
         /// <summary>
         /// Yields the expression tag for the offset.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_get_offset", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_get_offset(NXOpen.Tag flangeBuilder, out NXOpen.Tag offset);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_get_offset_type is built from its other declaration in this class
         /// <summary>
         /// Offset type crosses as an int: 0 for Inside, 1 for Outside.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_get_offset_type", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_get_offset_type(NXOpen.Tag flangeBuilder, out NXOpen.Features.SheetMetal.FlangeBuilder.OffsetTypeOptions offsetType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_set_offset_type is built from its other declaration in this class
         /// <summary>
         /// Receives the offset type as its int value; per the property summary, the native side
         /// reports an error for values outside the enum.
@@ -216,14 +267,18 @@ namespace NXOpen.Features.SheetMetal
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_set_offset_type", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_set_offset_type(NXOpen.Tag flangeBuilder, NXOpen.Features.SheetMetal.FlangeBuilder.OffsetTypeOptions offsetType);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_get_second_distance is built from its other declaration in this class
         /// <summary>
         /// Yields the expression tag for the second distance.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_get_second_distance", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_get_second_distance(NXOpen.Tag flangeBuilder, out NXOpen.Tag secondDistance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_get_vertex is built from its other declaration in this class
         /// <summary>
         /// Point3d is filled in place through the out parameter, so the vertex needs no tag or
         /// object lookup.
@@ -231,7 +286,9 @@ namespace NXOpen.Features.SheetMetal
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_get_vertex", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_get_vertex(NXOpen.Tag flangeBuilder, out NXOpen.Point3d vertex);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_set_vertex is built from its other declaration in this class
         /// <summary>
         /// Point3d goes by ref, so the native side reads the caller's local copy through its
         /// address.
@@ -239,14 +296,18 @@ namespace NXOpen.Features.SheetMetal
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_set_vertex", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_set_vertex(NXOpen.Tag flangeBuilder, ref NXOpen.Point3d vertex);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_get_width_type is built from its other declaration in this class
         /// <summary>
         /// Width type crosses as an int from 0 (FullEdge) to 5 (Custom).
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_get_width_type", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_get_width_type(NXOpen.Tag flangeBuilder, out NXOpen.Features.SheetMetal.FlangeBuilder.WidthTypeOptions widthOption);
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.JA_SM_FLANGE_BUILDER_set_width_type is built from its other declaration in this class
         /// <summary>
         /// Receives the width type as its int value, with no managed check that it is one of the
         /// six members.
@@ -254,17 +315,21 @@ namespace NXOpen.Features.SheetMetal
         [System.Runtime.InteropServices.DllImport("libsbsm", EntryPoint = "XJA_SM_FLANGE_BUILDER_set_width_type", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_FLANGE_BUILDER_set_width_type(NXOpen.Tag flangeBuilder, NXOpen.Features.SheetMetal.FlangeBuilder.WidthTypeOptions widthType);
+#endif
         #endregion
 
         #region Overrides
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.FlangeBuilder is built from its other declaration in this class
         /// <summary>
         /// Does no work itself. Being protected internal, it can be called only from this assembly
         /// or from subclasses.
         /// </summary>
         protected internal  FlangeBuilder()
         { }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             // Delegates all setup to SheetmetalBaseBuilder; this class adds no state and no
@@ -272,8 +337,10 @@ namespace NXOpen.Features.SheetMetal
             base.initialize();
         
         }
+#endif
         #endregion
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.SetOffset is built from its other declaration in this class
         /// <summary>
         /// Sets Offset. Offset is used to move the sketch plane, it could be negative or positive.
         /// With Offset defined, offset type should also be set via OffsetType method. 
@@ -306,7 +373,9 @@ namespace NXOpen.Features.SheetMetal
             if (errorCode != 0) throw NXException.Create(errorCode);
         
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.SetLength is built from its other declaration in this class
         /// <summary>
         /// Sets Length of the Flange/Hem.
         /// <para>
@@ -335,7 +404,9 @@ namespace NXOpen.Features.SheetMetal
             if (errorCode != 0) throw NXException.Create(errorCode);
         
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.SetFirstDistance is built from its other declaration in this class
         /// <summary>
         /// Sets First Distance. First Distance is the offset from the bend line
         /// to the vertex of the conic end. It could be positive or negative.
@@ -363,7 +434,9 @@ namespace NXOpen.Features.SheetMetal
             if (errorCode != 0) throw NXException.Create(errorCode);
         
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.SetSecondDistance is built from its other declaration in this class
         /// <summary>
         /// Sets Second Distance. Second  Distance is the offset from the bend line
         /// to the end of the flange/hem. It could be positive or negative
@@ -391,7 +464,9 @@ namespace NXOpen.Features.SheetMetal
             if (errorCode != 0) throw NXException.Create(errorCode);
         
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.SetBendAngle is built from its other declaration in this class
         /// <summary>
         /// Sets Bend Angle. Bend Angle is the bend from the face to the end of the flange/hem
         /// <para>
@@ -418,7 +493,9 @@ namespace NXOpen.Features.SheetMetal
             if (errorCode != 0) throw NXException.Create(errorCode);
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.ValidateBuilderData is built from its other declaration in this class
         /// <summary>
         /// Validates the data in the  Create Flange/Hem dialog.
         /// </summary>
@@ -437,7 +514,9 @@ namespace NXOpen.Features.SheetMetal
             return builderDataValidity;
         
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.GetSketch is built from its other declaration in this class
         /// <summary>
         /// Returns Sketch. It contains bend profile (a line normally) and flange/hem profile (1 or 2 lines)
         /// Return value sketch will be NULL tag if the sketch needs to be created
@@ -458,7 +537,9 @@ namespace NXOpen.Features.SheetMetal
             return (NXOpen.Sketch)NXOpen.Utilities.NXObjectManager.Get(sketch);
         
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.EditSketch is built from its other declaration in this class
         /// <summary>
         /// Edits sketch
         /// </summary>
@@ -472,7 +553,9 @@ namespace NXOpen.Features.SheetMetal
             if (errorCode != 0) throw NXException.Create(errorCode);
         
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.DeleteSketch is built from its other declaration in this class
         /// <summary>
         /// Deletes sketch
         /// </summary>
@@ -486,7 +569,9 @@ namespace NXOpen.Features.SheetMetal
             if (errorCode != 0) throw NXException.Create(errorCode);
         
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.BendAngle is built from its other declaration in this class
         /// <summary>
         /// Returns NXOpen.Expression associated to Bend Angle.
         /// </summary>
@@ -507,7 +592,9 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(bendAngle);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.BendOptions is built from its other declaration in this class
         /// <summary>
         /// Returns bend options
         /// </summary>
@@ -529,7 +616,9 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Features.SheetMetal.BendOptions)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(bendOptions));
             }
         }
+#endif
          
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.Edge is built from its other declaration in this class
         /// <summary>
         /// Returns edge.
         /// </summary>
@@ -563,7 +652,9 @@ namespace NXOpen.Features.SheetMetal
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.FirstDistance is built from its other declaration in this class
         /// <summary>
         /// Returns NXOpen.Expression associated to First Distance.
         /// </summary>
@@ -583,7 +674,9 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(firstDistance);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.InsetTypeOptions is built from its other declaration in this class
         /// <remarks>
         /// NXOpen.Features.SheetMetal.FlangeBuilder.InsetTypeOptions related options
         /// </remarks>
@@ -602,6 +695,8 @@ namespace NXOpen.Features.SheetMetal
             /// </summary>
             BendOutside = 2
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.InsetType is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Returns Inset type of the Flange/Hem. This keeps the edge between bend and flange. The bend could be 
@@ -637,7 +732,9 @@ namespace NXOpen.Features.SheetMetal
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.Length is built from its other declaration in this class
         /// <summary>
         /// Returns NXOpen.Expression associated to Length.
         /// </summary>
@@ -656,7 +753,9 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(length);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.LengthTypeOptions is built from its other declaration in this class
         /// <remarks>
         /// NXOpen.Features.SheetMetal.FlangeBuilder.LengthTypeOptions related options
         /// </remarks>
@@ -675,6 +774,8 @@ namespace NXOpen.Features.SheetMetal
             /// </summary>
             WebDimension = 2
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.LengthType is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Returns Length Type of the Flange/Hem.
@@ -708,7 +809,9 @@ namespace NXOpen.Features.SheetMetal
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.MatchFaceOptions is built from its other declaration in this class
         /// <remarks>
         /// NXOpen.Features.SheetMetal.FlangeBuilder.MatchFaceOptions related options
         /// </remarks>
@@ -723,6 +826,8 @@ namespace NXOpen.Features.SheetMetal
             /// </summary>
             UntilSelected = 1
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.MatchFaceOption is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Returns match face options.
@@ -758,7 +863,9 @@ namespace NXOpen.Features.SheetMetal
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.MatchPlane is built from its other declaration in this class
         /// <summary>
         /// Returns the match plane.
         /// </summary>
@@ -788,7 +895,9 @@ namespace NXOpen.Features.SheetMetal
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.Offset is built from its other declaration in this class
         /// <summary>
         /// Returns NXOpen.Expression associated to Offset.
         /// </summary>
@@ -807,7 +916,9 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(offset);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.OffsetTypeOptions is built from its other declaration in this class
         /// <remarks>
         /// NXOpen.Features.SheetMetal.FlangeBuilder.OffsetTypeOptions related options
         /// </remarks>
@@ -822,6 +933,8 @@ namespace NXOpen.Features.SheetMetal
             /// </summary>
             Outside = 1
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.OffsetType is built from its other declaration in this class
         /// <summary>
         /// Offset type.
         /// <para>
@@ -853,7 +966,9 @@ namespace NXOpen.Features.SheetMetal
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.SecondDistance is built from its other declaration in this class
         /// <summary>
         /// Returns NXOpen.Expression associated to Second Distance.
         /// </summary>
@@ -873,7 +988,9 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(secondDistance);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.Vertex is built from its other declaration in this class
         /// <summary>
         /// Returns point.
         /// </summary>
@@ -910,7 +1027,9 @@ namespace NXOpen.Features.SheetMetal
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.WidthTypeOptions is built from its other declaration in this class
         /// <remarks>
         /// NXOpen.Features.SheetMetal.FlangeBuilder.WidthTypeOptions related options
         /// </remarks>
@@ -941,6 +1060,8 @@ namespace NXOpen.Features.SheetMetal
             /// </summary>
             Custom = 5
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.WidthType is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Returns width type of the Flange/Hem.
@@ -975,5 +1096,6 @@ namespace NXOpen.Features.SheetMetal
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
     }
 }

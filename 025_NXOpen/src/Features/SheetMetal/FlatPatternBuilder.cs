@@ -278,7 +278,7 @@ namespace NXOpen.Features.SheetMetal
         /// Returns Engine hole treatment Builder
         /// </summary>
         /// 
-        public NXOpen.HoleTreatmentBuilder HoleTreatment
+        public NXOpen.Features.SheetMetal.HoleTreatmentBuilder HoleTreatment
         {
             get
             {
@@ -295,7 +295,7 @@ namespace NXOpen.Features.SheetMetal
 
                 // The cast throws InvalidCastException if the wrapped object is not a
                 // HoleTreatmentBuilder.
-                return (NXOpen.HoleTreatmentBuilder)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(holeTreatment));
+                return (NXOpen.Features.SheetMetal.HoleTreatmentBuilder)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(holeTreatment));
             }
         }
 
@@ -303,7 +303,7 @@ namespace NXOpen.Features.SheetMetal
         /// Returns Engine Inner corner treatment Builder
         /// </summary>
         /// 
-        public NXOpen.CornerTreatmentBuilder InnerCornerTreatment
+        public NXOpen.Features.SheetMetal.CornerTreatmentBuilder InnerCornerTreatment
         {
             get
             {
@@ -320,7 +320,7 @@ namespace NXOpen.Features.SheetMetal
 
                 // The inner and outer corner treatments are fetched through separate native entry
                 // points but have the same CornerTreatmentBuilder type.
-                return (NXOpen.CornerTreatmentBuilder)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(innerCornerTreatment));
+                return (NXOpen.Features.SheetMetal.CornerTreatmentBuilder)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(innerCornerTreatment));
             }
         }
 
@@ -412,7 +412,7 @@ namespace NXOpen.Features.SheetMetal
         /// Returns Engine Outer corner treatment Builder
         /// </summary>
         /// 
-        public NXOpen.CornerTreatmentBuilder OuterCornerTreatment
+        public NXOpen.Features.SheetMetal.CornerTreatmentBuilder OuterCornerTreatment
         {
             get
             {
@@ -427,7 +427,7 @@ namespace NXOpen.Features.SheetMetal
                     throw NXException.Create(error);
                 }
 
-                return (NXOpen.CornerTreatmentBuilder)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(outerCornerTreatment));
+                return (NXOpen.Features.SheetMetal.CornerTreatmentBuilder)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(outerCornerTreatment));
             }
         }
 

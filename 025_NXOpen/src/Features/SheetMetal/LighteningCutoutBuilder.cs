@@ -23,7 +23,7 @@ namespace NXOpen.Features.SheetMetal
     /// handle. Only CheckClearance, ReverseBendDirection, StandardName and Type have setters here;
     /// the remaining values are reached only through the objects their getters return.
     /// </summary>
-    public class LighteningCutoutBuilder : NXOpen.Features.SheetMetal.FeatureBuilder
+    public class LighteningCutoutBuilder : NXOpen.Features.FeatureBuilder
     {
         /// <summary>
         /// Values cross the native boundary as the enum's underlying int, so by declaration order

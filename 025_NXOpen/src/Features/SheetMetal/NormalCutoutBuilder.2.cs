@@ -8,7 +8,7 @@ namespace NXOpen.Features.SheetMetal
     /// <br> </br>
     /// <br> Created in NX10.0.0.  </br>
     /// </summary>
-    public class NormalCutoutBuilder : SheetmetalBaseBuilder
+    public partial class NormalCutoutBuilder : SheetmetalBaseBuilder
     {
         #region Nested classes
         /// <summary>

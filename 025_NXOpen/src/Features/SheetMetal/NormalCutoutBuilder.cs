@@ -17,8 +17,9 @@ namespace NXOpen.Features.SheetMetal
     /// Holds no fields of its own: base.Tag names the native builder and every property reads or
     /// writes it directly, so values never go stale on the managed side.
     /// </summary>
-    public class NormalCutoutBuilder : SheetmetalBaseBuilder
+    public partial class NormalCutoutBuilder : SheetmetalBaseBuilder
     {
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.NormalCutoutBuilder is built from its other declaration in this class
         /// <summary>
         /// Construction is limited to this assembly and to subclasses, so code outside the assembly
         /// cannot create one with new unless it derives from this class.
@@ -26,7 +27,9 @@ namespace NXOpen.Features.SheetMetal
         protected internal NormalCutoutBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Adds no setup of its own and only runs the base initialization.
         /// </summary>
@@ -34,9 +37,13 @@ namespace NXOpen.Features.SheetMetal
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_set_depth is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_depth", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_depth(Tag builder, IntPtr depth);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.SetDepth is built from its other declaration in this class
         /// <summary>
         /// Sends the depth as text; the string is converted to a native buffer first and released
         /// once the native call returns.
@@ -60,9 +67,13 @@ namespace NXOpen.Features.SheetMetal
                 throw NXException.Create(par);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_validate_builder_data is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_validate_builder_data", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_validate_builder_data(Tag builder, out int builderDataValidity);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.ValidateBuilderData is built from its other declaration in this class
         /// <summary>
         /// Asks the native builder to check its current settings and returns the integer it
         /// reports; if the check call itself fails, an exception is thrown instead of a code being
@@ -82,11 +93,17 @@ namespace NXOpen.Features.SheetMetal
             }
             return builderDataValidity;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_cut_type is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_cut_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_get_cut_type(Tag builder, out NormalCutoutBuilder.CutTypeOptions cutType);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_set_cut_type is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_cut_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_cut_type(Tag builder, NormalCutoutBuilder.CutTypeOptions cutType);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.CutType is built from its other declaration in this class
         /// <summary>
         /// Reads and writes the cut style as a CutTypeOptions value; the enum travels to native
         /// code as its underlying integer, so the value only keeps its meaning while both sides
@@ -120,9 +137,13 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_depth is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_depth", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_get_depth(Tag builder, out Tag depth);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.Depth is built from its other declaration in this class
         /// <summary>
         /// Has no setter: the getter returns the Expression object held by the native builder, and
         /// the depth is changed through that object rather than through this property.
@@ -144,11 +165,17 @@ namespace NXOpen.Features.SheetMetal
                 return (Expression) Utilities.NXObjectManager.Get(depth);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_depth_side is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_depth_side", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_get_depth_side(Tag builder, out NormalCutoutBuilder.DepthSideOptions depthSide);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_set_depth_side is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_depth_side", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_depth_side(Tag builder, NormalCutoutBuilder.DepthSideOptions depthSide);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.DepthSide is built from its other declaration in this class
         /// <summary>
         /// Reads and writes a DepthSideOptions value; like the other enum properties, it is stored
         /// only in the native builder.
@@ -179,11 +206,17 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_depth_type is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_depth_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_get_depth_type(Tag builder, out NormalCutoutBuilder.DepthTypeOptions type);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_set_depth_type is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_depth_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_depth_type(Tag builder, NormalCutoutBuilder.DepthTypeOptions type);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.DepthType is built from its other declaration in this class
         /// <summary>
         /// The setter copies value into a local and passes it straight through without a range
         /// check, so an integer cast to DepthTypeOptions outside the declared members reaches
@@ -215,11 +248,17 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_from is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_from", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_get_from(Tag builder, out Tag ffrom);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_set_from is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_from", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_from(Tag builder, Tag ffrom);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.From is built from its other declaration in this class
         /// <summary>
         /// Exposed as ISurface, but the native side works with Tags, so both directions go through
         /// TaggedObject.
@@ -255,11 +294,17 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_section is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_section", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_get_section(Tag ncutoutBuilder, out Tag section);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_set_section is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_section", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_section(Tag ncutoutBuilder, Tag section);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.Section is built from its other declaration in this class
         /// <summary>
         /// The profile curves for the cutout, exchanged with native code as a Tag.
         /// </summary>
@@ -291,11 +336,17 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_section_side is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_section_side", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_get_section_side(Tag builder, out NormalCutoutBuilder.SectionSideOptions sectionSide);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_set_section_side is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_section_side", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_section_side(Tag builder, NormalCutoutBuilder.SectionSideOptions sectionSide);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.SectionSide is built from its other declaration in this class
         /// <summary>
         /// Stores which side of the section profile is chosen, Left or Right, as a
         /// SectionSideOptions value in the native builder.
@@ -326,11 +377,17 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_sketch is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_sketch", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_get_sketch(Tag ncutoutBuilder, out Tag sketch);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_set_sketch is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_sketch", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_sketch(Tag ncutoutBuilder, Tag sketch);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.Sketch is built from its other declaration in this class
         /// <summary>
         /// The sketch feature that supplies the profile; Type is a separate setting, and this
         /// setter does not change it.
@@ -365,11 +422,17 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_target_body is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_target_body", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_get_target_body(Tag builder, out Tag targetBody);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_set_target_body is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_target_body", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_target_body(Tag builder, Tag targetBody);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.TargetBody is built from its other declaration in this class
         /// <summary>
         /// The body the cutout is applied to, stored natively as a Tag.
         /// </summary>
@@ -400,11 +463,17 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_to is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_to", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_get_to(Tag builder, out Tag to);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_set_to is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_to", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_to(Tag builder, Tag to);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.To is built from its other declaration in this class
         /// <summary>
         /// The surface paired with From, handled exactly like From, including the TaggedObject cast
         /// in the setter.
@@ -435,11 +504,17 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_type is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_get_type(Tag builder, out NormalCutoutBuilder.TypeOptions type);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_set_type is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_type(Tag builder, NormalCutoutBuilder.TypeOptions type);
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.Type is built from its other declaration in this class
         /// <summary>
         /// Chooses between a sketch profile and a non-planar curve profile as a TypeOptions value;
         /// Sketch and Section remain separate properties kept alongside it.
@@ -470,7 +545,9 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.CutTypeOptions is built from its other declaration in this class
         /// <summary>
         /// Members take the implicit values 0, 1 and 2 in declaration order, and these integers are
         /// what cross to native code; reordering or inserting members changes the meaning of values
@@ -482,7 +559,9 @@ namespace NXOpen.Features.SheetMetal
             MidPlaneCut,
             NearestFaceCut
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.DepthSideOptions is built from its other declaration in this class
         /// <summary>
         /// Implicit values 0 to 2 in this order are passed as integers to the native side, so the
         /// order must stay fixed.
@@ -493,7 +572,9 @@ namespace NXOpen.Features.SheetMetal
             SectionReverseNormalSide,
             Symmetric
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.DepthTypeOptions is built from its other declaration in this class
         /// <summary>
         /// Four members numbered 0 to 3 by position; the native builder receives these numbers, not
         /// the names.
@@ -505,7 +586,9 @@ namespace NXOpen.Features.SheetMetal
             ThroughNext,
             ThroughAll
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.SectionSideOptions is built from its other declaration in this class
         /// <summary>
         /// Left is 0 and Right is 1; no other value is declared.
         /// </summary>
@@ -514,7 +597,9 @@ namespace NXOpen.Features.SheetMetal
             Left,
             Right
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.TypeOptions is built from its other declaration in this class
         /// <summary>
         /// SketchType is 0 and NonPlanarCurveType is 1, the integers passed by the Type setter.
         /// </summary>
@@ -523,5 +608,6 @@ namespace NXOpen.Features.SheetMetal
             SketchType,
             NonPlanarCurveType
         }
+#endif
     }
 }

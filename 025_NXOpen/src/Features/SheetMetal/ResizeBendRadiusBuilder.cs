@@ -77,7 +77,7 @@ namespace NXOpen.Features.SheetMetal
         /// <summary>
         /// Retrieves the faces at which the Bend Radius value is to be resized. 
         /// </summary>
-        public NXOpen.GeometricUtilities.ScCollector BendFaces
+        public NXOpen.ScCollector BendFaces
         {
             get 
             {
@@ -88,7 +88,7 @@ namespace NXOpen.Features.SheetMetal
                     throw NXException.Create(result);
                 // The returned collector is the builder's own object, so faces added to it change
                 // this builder's input directly.
-                return (NXOpen.GeometricUtilities.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp_0));
+                return (NXOpen.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp_0));
             }
         }
 

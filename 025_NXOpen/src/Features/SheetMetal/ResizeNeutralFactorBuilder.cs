@@ -46,7 +46,7 @@ namespace NXOpen.Features.SheetMetal
         /// <summary>
         /// Retrieves the faces on which the resize neutral factor is to be applied. 
         /// </summary>
-        public NXOpen.GeometricUtilities.ScCollector BendFaces
+        public NXOpen.ScCollector BendFaces
         {
             get 
             {
@@ -57,7 +57,7 @@ namespace NXOpen.Features.SheetMetal
                 int result = JA_RESIZE_NEUTRAL_FACTOR_BUILDER_get_bend_faces(NXOpen.Utilities.JAM.Lookup(this.Tag), /*out*/out tmp_0);
                 if (result != 0)
                     throw NXException.Create(result);
-                return (NXOpen.GeometricUtilities.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp_0));
+                return (NXOpen.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp_0));
             }
         }
 

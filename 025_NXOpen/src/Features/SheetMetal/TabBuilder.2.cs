@@ -3,7 +3,7 @@ namespace NXOpen.Features.SheetMetal
     /// <summary>
     /// Represents a sheet metal tab builder
     /// </summary>
-    public class TabBuilder : SheetmetalBaseBuilder
+    public partial class TabBuilder : SheetmetalBaseBuilder
     {
         /// <summary>
         /// Type specifying placement of the Neutral Curve with respect to section.

@@ -15,9 +15,10 @@ namespace NXOpen.Features.SheetMetal
     /// <summary>
     /// Represents the builder of a sheet metal tab feature.
     /// </summary>
-    public class TabBuilder : SheetmetalBaseBuilder
+    public partial class TabBuilder : SheetmetalBaseBuilder
     {
         #region Native Methods
+#if NXOPEN_REPEAT // repeat: TabBuilder.JA_SM_TAB_BUILDER_set_thickness is built from its other declaration in this class
         /// <summary>
         /// Each extern binds a private method to the native export named in EntryPoint, whose name
         /// is the C# name with a leading X. Cdecl makes the caller clean the stack, and
@@ -29,7 +30,9 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_set_thickness", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_set_thickness(NXOpen.Tag tabBuilder, IntPtr thickness);
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.JA_SM_TAB_BUILDER_validate_builder_data is built from its other declaration in this class
         /// <summary>
         /// Validity comes back through a separate out int, so a failed call and invalid builder
         /// data are distinct outcomes to the caller.
@@ -37,7 +40,9 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_validate_builder_data", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_validate_builder_data(NXOpen.Tag tabBuilder, out int builderDataValidity);
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.JA_SM_TAB_BUILDER_update_reference_curves is built from its other declaration in this class
         /// <summary>
         /// The out tag names the feature produced by updating the reference curves, which
         /// UpdateReferenceCurves wraps as a Feature.
@@ -45,7 +50,9 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_update_reference_curves", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_update_reference_curves(NXOpen.Tag builder, out NXOpen.Tag transformer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.JA_SM_TAB_BUILDER_get_is_secondary is built from its other declaration in this class
         /// <summary>
         /// The out bool is marshaled as a single byte, so the native side writes one byte for the
         /// flag.
@@ -53,11 +60,15 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_get_is_secondary", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_get_is_secondary(NXOpen.Tag tabBuilder, [MarshalAs(UnmanagedType.U1)]out bool isSecondary);
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.JA_SM_TAB_BUILDER_set_is_secondary is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_set_is_secondary", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_set_is_secondary(NXOpen.Tag tabBuilder, bool isSecondary);
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.JA_SM_TAB_BUILDER_get_material_side is built from its other declaration in this class
         /// <summary>
         /// Enums cross the boundary as their underlying int values. The declared member order of
         /// SectionSideOptions and ThicknessSideOptions therefore fixes the numbers the native side
@@ -66,11 +77,15 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_get_material_side", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_get_material_side(NXOpen.Tag tabBuilder, out NXOpen.Features.SheetMetal.TabBuilder.SectionSideOptions sectionSide);
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.JA_SM_TAB_BUILDER_set_material_side is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_set_material_side", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_set_material_side(NXOpen.Tag tabBuilder, NXOpen.Features.SheetMetal.TabBuilder.SectionSideOptions sectionSide);
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.JA_SM_TAB_BUILDER_get_MultiBendPropertiesList is built from its other declaration in this class
         /// <summary>
         /// Unlike the tag-returning getters, this export and get_MultiThicknessProperty below hand
         /// back an IntPtr, which the properties convert to a tag with JAM.Lookup before wrapping
@@ -79,35 +94,49 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_get_MultiBendPropertiesList", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_get_MultiBendPropertiesList(NXOpen.Tag builder, out IntPtr multiBendPropertiesList);
+#endif
 
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_get_MultiThicknessProperty", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_get_MultiThicknessProperty(NXOpen.Tag builder, out IntPtr multiThicknessProperty);
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.JA_SM_TAB_BUILDER_get_section is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_get_section", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_get_section(NXOpen.Tag tabBuilder, out NXOpen.Tag section);
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.JA_SM_TAB_BUILDER_set_section is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_set_section", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_set_section(NXOpen.Tag tabBuilder, NXOpen.Tag section);
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.JA_SM_TAB_BUILDER_get_sketch is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_get_sketch", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_get_sketch(NXOpen.Tag tabBuilder, out NXOpen.Tag sketch);
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.JA_SM_TAB_BUILDER_set_sketch is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_set_sketch", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_set_sketch(NXOpen.Tag tabBuilder, NXOpen.Tag sketch);
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.JA_SM_TAB_BUILDER_get_target_body is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_get_target_body", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_get_target_body(NXOpen.Tag builder, out NXOpen.Tag targetBody);
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.JA_SM_TAB_BUILDER_set_target_body is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_set_target_body", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_set_target_body(NXOpen.Tag builder, NXOpen.Tag targetBody);
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.JA_SM_TAB_BUILDER_get_thickness is built from its other declaration in this class
         /// <summary>
         /// Only a getter is declared for the thickness expression tag; the only native setter for
         /// thickness here is the string-taking set_thickness above.
@@ -115,17 +144,23 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_get_thickness", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_get_thickness(NXOpen.Tag tabBuilder, out NXOpen.Tag thickness);
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.JA_SM_TAB_BUILDER_get_thickness_side is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_get_thickness_side", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_get_thickness_side(NXOpen.Tag tabBuilder, out NXOpen.Features.SheetMetal.TabBuilder.ThicknessSideOptions flag);
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.JA_SM_TAB_BUILDER_set_thickness_side is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint = "XJA_SM_TAB_BUILDER_set_thickness_side", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_TAB_BUILDER_set_thickness_side(NXOpen.Tag tabBuilder, NXOpen.Features.SheetMetal.TabBuilder.ThicknessSideOptions flag);
+#endif
         #endregion
 
         #region Exposed Enums
+#if NXOPEN_REPEAT // repeat: TabBuilder.SectionSideOptions is built from its other declaration in this class
         /// <summary>
         /// Options for specifying the material side of the tab
         /// </summary>
@@ -141,7 +176,9 @@ namespace NXOpen.Features.SheetMetal
             /// </summary>
             Right
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.ThicknessSideOptions is built from its other declaration in this class
         /// <summary>
         /// Options used to control the direction of the thickness
         /// </summary>
@@ -157,10 +194,12 @@ namespace NXOpen.Features.SheetMetal
             /// </summary>
             SectionReverseNormalSide
         }
+#endif
         #endregion
 
         #region Exposed Public Properties
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.IsSecondary is built from its other declaration in this class
         /// <summary>
         /// Gets or sets whether the tab is secondary.
         /// </summary>
@@ -194,7 +233,9 @@ namespace NXOpen.Features.SheetMetal
                 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.MaterialSide is built from its other declaration in this class
         /// <summary>
         /// The side of the section on which the tab material is created.
         /// </summary>
@@ -226,7 +267,9 @@ namespace NXOpen.Features.SheetMetal
                 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.MultiBendPropertiesList is built from its other declaration in this class
         /// <summary>
         /// The bend properties list builder.
         /// </summary>
@@ -251,6 +294,7 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Features.SheetMetal.FeatureBendPropertiesListBuilder)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(returnValue));
             }
         }
+#endif
 
         /// <summary>
         /// The multi-thickness builder.
@@ -274,6 +318,7 @@ namespace NXOpen.Features.SheetMetal
             }
         }
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.Section is built from its other declaration in this class
         /// <summary>
         /// The section used to create the tab.
         /// </summary>
@@ -306,11 +351,13 @@ namespace NXOpen.Features.SheetMetal
                 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.Sketch is built from its other declaration in this class
         /// <summary>
         /// The sketch used to create the tab.
         /// </summary>
-        public NXOpen.SketchFeature Sketch
+        public NXOpen.Features.SketchFeature Sketch
         {
             get
             {
@@ -337,7 +384,9 @@ namespace NXOpen.Features.SheetMetal
                 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.TargetBody is built from its other declaration in this class
         /// <summary>
         /// Target body.
         /// </summary>
@@ -368,7 +417,9 @@ namespace NXOpen.Features.SheetMetal
                 
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.Thickness is built from its other declaration in this class
         /// <summary>
         /// The tab thickness.
         /// </summary>
@@ -388,7 +439,9 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)Utilities.NXObjectManager.Get(returnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.ThicknessSide is built from its other declaration in this class
         /// <summary>
         /// The side of the section on which the thickness is applied.
         /// </summary>
@@ -420,16 +473,20 @@ namespace NXOpen.Features.SheetMetal
                 
             }
         }
+#endif
         #endregion
 
         #region Internal protected builder constructors
+#if NXOPEN_REPEAT // repeat: TabBuilder.TabBuilder is built from its other declaration in this class
         /// <summary>
         /// Because the constructor is protected internal, only code in this assembly or a derived
         /// class can create a TabBuilder. The constructor does no work, so it does not set the Tag
         /// used by every accessor.
         /// </summary>
         protected internal TabBuilder() { }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// The new modifier hides the base initialize rather than overriding it, so the version
         /// that runs depends on the static type of the reference. This version only forwards to the
@@ -439,9 +496,11 @@ namespace NXOpen.Features.SheetMetal
         {
             base.initialize();
         }
+#endif
 
         #endregion
         #region Exposed Public Methods
+#if NXOPEN_REPEAT // repeat: TabBuilder.SetThickness is built from its other declaration in this class
         /// <summary>
         /// This method sets the thickness of the builder to a new value given a string.
         /// </summary>
@@ -462,7 +521,9 @@ namespace NXOpen.Features.SheetMetal
                 throw NXException.Create(__jaErr__);
             
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.ValidateBuilderData is built from its other declaration in this class
         /// <summary>
         /// Checks whether the builder data is valid and returns the validity code.
         /// </summary>
@@ -481,7 +542,9 @@ namespace NXOpen.Features.SheetMetal
             // integer directly.
             return builderDataValidity;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.UpdateReferenceCurves is built from its other declaration in this class
         /// <summary>
         /// Updates the reference curves in this feature.
         /// </summary>
@@ -500,6 +563,7 @@ namespace NXOpen.Features.SheetMetal
             // Feature subclass satisfies the cast.
             return (Feature)Utilities.NXObjectManager.Get(transformer);
         }
+#endif
 
         #endregion
     }

@@ -738,7 +738,7 @@ namespace NXOpen.Features.ShipDesign
         /// Returns a nested SteelFeatureSpreadsheetBuilder, resolved from the handle alone like the
         /// other sub-builder getters.
         /// </summary>
-        public NXOpen.Features.SteelFeatureSpreadsheetBuilder SketchBlock
+        public NXOpen.Features.ShipDesign.SteelFeatureSpreadsheetBuilder SketchBlock
         {
             get
             {
@@ -749,7 +749,7 @@ namespace NXOpen.Features.ShipDesign
                 if (__jresult != 0) throw NXException.Create(__jresult);
                 // The cast follows the declared type. If the resolved object is another type, the
                 // cast throws InvalidCastException.
-                return (NXOpen.Features.SteelFeatureSpreadsheetBuilder)NXObjectManager.Get(JAM.Lookup(tmp_sketchBlock));
+                return (NXOpen.Features.ShipDesign.SteelFeatureSpreadsheetBuilder)NXObjectManager.Get(JAM.Lookup(tmp_sketchBlock));
             }
         }
     }

@@ -19,7 +19,7 @@ namespace NXOpen.Features.ShipDesign
     /// every member reaches them through the inherited Tag. Nothing here can go stale, but each
     /// property access costs a native round trip and can throw.
     /// </summary>
-    public class EditStockBuilder : FeatureBuilder
+    public partial class EditStockBuilder : FeatureBuilder
     {
         /// <summary>
         /// The constructor is empty and protected internal. Code outside this assembly cannot

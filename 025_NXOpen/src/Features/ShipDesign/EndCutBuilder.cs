@@ -542,7 +542,7 @@ namespace NXOpen.Features.ShipDesign
         /// <summary>
         ///  Returns the FlangeSketchData.
         /// </summary>
-        public NXOpen.SteelFeatureSpreadsheetBuilder FlangeSketchData
+        public NXOpen.Features.ShipDesign.SteelFeatureSpreadsheetBuilder FlangeSketchData
         {
             get 
             {
@@ -557,7 +557,7 @@ namespace NXOpen.Features.ShipDesign
                     throw NXOpen.NXException.Create(__jaomretVal);
                 }
                 // Cast to SteelFeatureSpreadsheetBuilder without a class name argument.
-                return (NXOpen.SteelFeatureSpreadsheetBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(flangeSketchData));
+                return (NXOpen.Features.ShipDesign.SteelFeatureSpreadsheetBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(flangeSketchData));
             }
         }
 
@@ -799,7 +799,7 @@ namespace NXOpen.Features.ShipDesign
         /// <summary>
         ///  Returns the ToeSketchData.
         /// </summary>
-        public NXOpen.SteelFeatureSpreadsheetBuilder ToeSketchData
+        public NXOpen.Features.ShipDesign.SteelFeatureSpreadsheetBuilder ToeSketchData
         {
             get 
             {
@@ -813,14 +813,14 @@ namespace NXOpen.Features.ShipDesign
                     throw NXOpen.NXException.Create(__jaomretVal);
                 }
                 // Cast to SteelFeatureSpreadsheetBuilder, like FlangeSketchData and WebSketchData.
-                return (NXOpen.SteelFeatureSpreadsheetBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(toeSketchData));
+                return (NXOpen.Features.ShipDesign.SteelFeatureSpreadsheetBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(toeSketchData));
             }
         }
 
         /// <summary>
         ///  Returns the WebSketchData.
         /// </summary>
-        public NXOpen.SteelFeatureSpreadsheetBuilder WebSketchData
+        public NXOpen.Features.ShipDesign.SteelFeatureSpreadsheetBuilder WebSketchData
         {
             get 
             {
@@ -834,7 +834,7 @@ namespace NXOpen.Features.ShipDesign
                     throw NXOpen.NXException.Create(__jaomretVal);
                 }
                 // Resolved and cast exactly as the other two sketch data properties.
-                return (NXOpen.SteelFeatureSpreadsheetBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(webSketchData));
+                return (NXOpen.Features.ShipDesign.SteelFeatureSpreadsheetBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(webSketchData));
             }
         }
 

@@ -6,9 +6,10 @@ namespace NXOpen.Features.ShipDesign {
 /// call through JAM, pass the native handle looked up from base.Tag, and turn any nonzero native
 /// status into an NXException before a result is used.
 /// </summary>
-public class EditStockBuilder : NXOpen.Features.FeatureBuilder {
+public partial class EditStockBuilder : NXOpen.Features.FeatureBuilder {
 #region P/Invokes
 #region Other methods
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_UpdateStockInformation is built from its other declaration in this class
 /// <summary>
 /// Entry points are exported with an X prefix and declared here without it. The EntryPoint string
 /// must match the export exactly, or the first call fails with EntryPointNotFoundException. The
@@ -16,110 +17,178 @@ public class EditStockBuilder : NXOpen.Features.FeatureBuilder {
 /// </summary>
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_UpdateStockInformation", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurityAttribute()]
 extern static int  JA_EDIT_STOCK_BUILDER_UpdateStockInformation(IntPtr builder,  NXOpen.Tag shipStructure);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_SetPillarDirection is built from its other declaration in this class
 /// <summary>
 /// Takes the direction as a tag rather than a handle, so callers pass Tag.Null for a null Direction
 /// instead of looking anything up.
 /// </summary>
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_SetPillarDirection", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int  JA_EDIT_STOCK_BUILDER_SetPillarDirection(IntPtr builder,  NXOpen.Tag direction);
+#endif
 #endregion Other methods
 #region Get methods
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_BuiltUpPillarStock is built from its other declaration in this class
 /// <summary>
 /// Builder-valued getters hand back a raw handle through an out IntPtr. The property must map it
 /// with JAM.Lookup before NXObjectManager.Get can wrap it.
 /// </summary>
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_BuiltUpPillarStock", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_BuiltUpPillarStock(IntPtr builder, out IntPtr builtUpPillarStockBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_EndCapThickness is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_EndCapThickness", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_EndCapThickness(IntPtr builder, out IntPtr endCapThickness);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_EndCutEnd is built from its other declaration in this class
 /// <summary>
 /// The enum is marshalled by value as its underlying integer. If the enum's underlying type
 /// changed, it would no longer match the native signature.
 /// </summary>
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_EndCutEnd", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_EndCutEnd(IntPtr builder, out NXOpen.Features.ShipDesign.StiffenerSystemBuilder.EndCutTypes endCutEnd);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_set_EndCutEnd is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_set_EndCutEnd", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_set_EndCutEnd(IntPtr builder, NXOpen.Features.ShipDesign.StiffenerSystemBuilder.EndCutTypes endCutEnd);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_EndCutStart is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_EndCutStart", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_EndCutStart(IntPtr builder, out NXOpen.Features.ShipDesign.StiffenerSystemBuilder.EndCutTypes endCutStart);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_set_EndCutStart is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_set_EndCutStart", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_set_EndCutStart(IntPtr builder, NXOpen.Features.ShipDesign.StiffenerSystemBuilder.EndCutTypes endCutStart);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_EndEndCut is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_EndEndCut", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_EndEndCut(IntPtr builder, out IntPtr endEndCut);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_EndTreatment is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_EndTreatment", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_EndTreatment(IntPtr builder, out IntPtr endTreatment);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_MountingMethod is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_MountingMethod", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_MountingMethod(IntPtr builder, out NXOpen.Features.ShipDesign.StiffenerSystemBuilder.MountingMethods mountingMethod);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_set_MountingMethod is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_set_MountingMethod", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_set_MountingMethod(IntPtr builder, NXOpen.Features.ShipDesign.StiffenerSystemBuilder.MountingMethods mountingMethod);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_Offset is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_Offset", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_Offset(IntPtr builder, out IntPtr offset);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_OrientationAngle is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_OrientationAngle", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_OrientationAngle(IntPtr builder, out IntPtr orientationAngle);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_OrientationAnglePillar is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_OrientationAnglePillar", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_OrientationAnglePillar(IntPtr builder, out IntPtr orientationAngle);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_OrientationLinePillar is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_OrientationLinePillar", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_OrientationLinePillar(IntPtr builder, out IntPtr orientationLine);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_OrientationMethod is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_OrientationMethod", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_OrientationMethod(IntPtr builder, out NXOpen.Features.ShipDesign.StiffenerSystemBuilder.OrientationMethods orientationMethod);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_set_OrientationMethod is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_set_OrientationMethod", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_set_OrientationMethod(IntPtr builder, NXOpen.Features.ShipDesign.StiffenerSystemBuilder.OrientationMethods orientationMethod);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_OrientationVector is built from its other declaration in this class
 /// <summary>
 /// Unlike the other object getters, this one returns a Tag directly. Its property passes the tag
 /// straight to NXObjectManager.Get with no JAM.Lookup.
 /// </summary>
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_OrientationVector", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_OrientationVector(IntPtr builder, out NXOpen.Tag orientationVector);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_set_OrientationVector is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_set_OrientationVector", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_set_OrientationVector(IntPtr builder, NXOpen.Tag orientationVector);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_PillarStock is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_PillarStock", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_PillarStock(IntPtr builder, out IntPtr pillarStockBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_PlateStock is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_PlateStock", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_PlateStock(IntPtr builder, out IntPtr plateStockBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_Reverse is built from its other declaration in this class
 /// <summary>
 /// The out bool is marshalled as one byte (U1). Without this, the marshaller would read a four-byte
 /// Win32 BOOL and pick up stray bytes.
 /// </summary>
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_Reverse", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_Reverse(IntPtr builder, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] out bool reverse);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_set_Reverse is built from its other declaration in this class
 /// <summary>
 /// The in bool here has no MarshalAs, so it goes out with the default four-byte bool marshalling.
 /// This does not match the one-byte form that the getter above reads.
 /// </summary>
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_set_Reverse", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_set_Reverse(IntPtr builder, bool reverse);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_SectionType is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_SectionType", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_SectionType(IntPtr builder, out NXOpen.Features.ShipDesign.PillarSystemBuilder.StockSectionType sectionType);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_set_SectionType is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_set_SectionType", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_set_SectionType(IntPtr builder, NXOpen.Features.ShipDesign.PillarSystemBuilder.StockSectionType sectionType);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_ShipStructure is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_ShipStructure", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_ShipStructure(IntPtr builder, out IntPtr shipStructure);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_StartCapThickness is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_StartCapThickness", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_StartCapThickness(IntPtr builder, out IntPtr startCapThickness);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_StartEndCut is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_StartEndCut", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_StartEndCut(IntPtr builder, out IntPtr startEndCut);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_StartTreatment is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_StartTreatment", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_StartTreatment(IntPtr builder, out IntPtr startTreatment);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_StiffenerStock is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_StiffenerStock", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_StiffenerStock(IntPtr builder, out IntPtr stiffenerStockBuilder);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_Tightness is built from its other declaration in this class
 /// <summary>
 /// Tightness crosses as a plain int with no enum or range check on the managed side. Any range rule
 /// lives in the native builder and shows up only as a nonzero status.
 /// </summary>
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_get_Tightness", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_get_Tightness(IntPtr builder, out int tightness);
+#endif
 #endregion Get methods
 #region Set methods
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_set_Tightness is built from its other declaration in this class
 [System.Runtime.InteropServices.DllImportAttribute("libshipja", EntryPoint = "XJA_EDIT_STOCK_BUILDER_set_Tightness", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)][System.Security.SuppressUnmanagedCodeSecurity()]
 extern static int JA_EDIT_STOCK_BUILDER_set_Tightness(IntPtr builder, int tightness);
+#endif
 #endregion Set methods
 #endregion P/Invokes
 #region Plumbing
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.EditStockBuilder is built from its other declaration in this class
 /// <summary>
 /// Not for user code. Instances are created by the object manager when it wraps a native handle,
 /// and are then set up through initialize.
 /// </summary>
 protected internal EditStockBuilder() {}
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.initialize is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 	internal void initialize()
 	{
@@ -127,8 +196,10 @@ protected internal EditStockBuilder() {}
 		// property reads live native state on each access.
 		base.initialize();
 	}
+#endif
 #endregion Plumbing
 #region Properties
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.BuiltUpPillarStock is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.Features.ShipDesign.SteelFeatureSpreadsheetBuilder BuiltUpPillarStock
 {
@@ -150,6 +221,8 @@ get
 	return (NXOpen.Features.ShipDesign.SteelFeatureSpreadsheetBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builtUpPillarStockBuilder));
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.EndCapThickness is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.Expression EndCapThickness
 {
@@ -164,6 +237,8 @@ get
 	return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(endCapThickness));
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.EndCutEnd is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.Features.ShipDesign.StiffenerSystemBuilder.EndCutTypes EndCutEnd
 {
@@ -185,6 +260,8 @@ set
 	if (__result != 0) throw NXException.Create(__result);
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.EndCutStart is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.Features.ShipDesign.StiffenerSystemBuilder.EndCutTypes EndCutStart
 {
@@ -204,6 +281,8 @@ set
 	if (__result != 0) throw NXException.Create(__result);
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.EndEndCut is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.Features.ShipDesign.EndCutBuilder EndEndCut
 {
@@ -218,6 +297,8 @@ get
 	return (NXOpen.Features.ShipDesign.EndCutBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(endEndCut));
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.EndTreatment is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.Features.ShipDesign.PillarTreatmentBlockBuilder EndTreatment
 {
@@ -232,6 +313,8 @@ get
 	return (NXOpen.Features.ShipDesign.PillarTreatmentBlockBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(endTreatment));
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.MountingMethod is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.Features.ShipDesign.StiffenerSystemBuilder.MountingMethods MountingMethod
 {
@@ -251,6 +334,8 @@ set
 	if (__result != 0) throw NXException.Create(__result);
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.Offset is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.Expression Offset
 {
@@ -263,6 +348,8 @@ get
 	return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(offset));
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.OrientationAngle is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 [System.Obsolete("Deprecated in NX10.0.0.  Orientation angle can only be modified on the full profile system itself.")]
 public NXOpen.Expression OrientationAngle
@@ -276,6 +363,8 @@ get
 	return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(orientationAngle));
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.OrientationAnglePillar is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.Expression OrientationAnglePillar
 {
@@ -288,6 +377,8 @@ get
 	return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(orientationAngle));
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.OrientationLinePillar is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.SelectCurve OrientationLinePillar
 {
@@ -302,6 +393,8 @@ get
 	return (NXOpen.SelectCurve)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(orientationLine), "NXOpen.SelectCurve");
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.OrientationMethod is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 [System.Obsolete("Deprecated in NX10.0.0.  Orientation method can only be modified on the full profile system itself.")]
 public NXOpen.Features.ShipDesign.StiffenerSystemBuilder.OrientationMethods OrientationMethod
@@ -322,6 +415,8 @@ set
 	if (__result != 0) throw NXException.Create(__result);
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.OrientationVector is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 [System.Obsolete("Deprecated in NX10.0.0.  Orientation vector can only be modified on the full profile system itself.")]
 public NXOpen.Direction OrientationVector
@@ -346,6 +441,8 @@ set
 	if (__result != 0) throw NXException.Create(__result);
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.PillarStock is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.Features.ShipDesign.SteelFeatureSpreadsheetBuilder PillarStock
 {
@@ -360,6 +457,8 @@ get
 	return (NXOpen.Features.ShipDesign.SteelFeatureSpreadsheetBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(pillarStockBuilder));
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.PlateStock is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.Features.ShipDesign.PlateStockBuilder PlateStock
 {
@@ -372,6 +471,8 @@ get
 	return (NXOpen.Features.ShipDesign.PlateStockBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(plateStockBuilder));
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.Reverse is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public bool Reverse
 {
@@ -393,6 +494,8 @@ set
 	if (__result != 0) throw NXException.Create(__result);
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.SectionType is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.Features.ShipDesign.PillarSystemBuilder.StockSectionType SectionType
 {
@@ -412,6 +515,8 @@ set
 	if (__result != 0) throw NXException.Create(__result);
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.ShipStructure is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.SelectTaggedObjectList ShipStructure
 {
@@ -426,6 +531,8 @@ get
 	return (NXOpen.SelectTaggedObjectList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(shipStructure), "NXOpen.SelectTaggedObjectList");
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.StartCapThickness is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.Expression StartCapThickness
 {
@@ -438,6 +545,8 @@ get
 	return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(startCapThickness));
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.StartEndCut is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.Features.ShipDesign.EndCutBuilder StartEndCut
 {
@@ -450,6 +559,8 @@ get
 	return (NXOpen.Features.ShipDesign.EndCutBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(startEndCut));
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.StartTreatment is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.Features.ShipDesign.PillarTreatmentBlockBuilder StartTreatment
 {
@@ -462,6 +573,8 @@ get
 	return (NXOpen.Features.ShipDesign.PillarTreatmentBlockBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(startTreatment));
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.StiffenerStock is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public NXOpen.Features.ShipDesign.StiffenerStockBuilder StiffenerStock
 {
@@ -476,6 +589,8 @@ get
 	return (NXOpen.Features.ShipDesign.StiffenerStockBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(stiffenerStockBuilder));
 }
 }
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.Tightness is built from its other declaration in this class
 [global::System.Diagnostics.DebuggerNonUserCode()]
 public int Tightness
 {
@@ -497,8 +612,10 @@ set
 	if (__result != 0) throw NXException.Create(__result);
 }
 }
+#endif
 #endregion Properties
 #region Methods
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.UpdateStockInformation is built from its other declaration in this class
 /// <summary>Operation to update the stock information in the spreadsheet following a change to the ship structure</summary><param name="shipStructure"> Ship structure object being stock modified</param>
 /// <para>License requirements: nx_ship_basic ("Basic Naval Architecture")</para>
 /// <para>Environments: all</para>
@@ -513,7 +630,9 @@ public void UpdateStockInformation( NXOpen.NXObject shipStructure)
 	int __result = JA_EDIT_STOCK_BUILDER_UpdateStockInformation(NXOpen.Utilities.JAM.Lookup(base.Tag),  (object)shipStructure == null ? NXOpen.Tag.Null : shipStructure.Tag);
 	if (__result != 0) throw NXException.Create(__result);
 }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.SetPillarDirection is built from its other declaration in this class
 /// <summary>Sets the direction of the pillar</summary><param name="direction">Direction to be assigned to the pillar</param>
 /// <para>License requirements: nx_ship_basic ("Basic Naval Architecture")</para>
 /// <para>Environments: all</para>
@@ -528,6 +647,7 @@ public void SetPillarDirection( NXOpen.Direction direction)
 	int __result = JA_EDIT_STOCK_BUILDER_SetPillarDirection(NXOpen.Utilities.JAM.Lookup(base.Tag),  (object)direction == null ? NXOpen.Tag.Null : direction.Tag);
 	if (__result != 0) throw NXException.Create(__result);
 }
+#endif
 #endregion Methods
 }
 }

@@ -8,7 +8,7 @@ namespace NXOpen.Features.ShipDesign
 	/// <summary>
 	/// Represents a NXOpen.Features.ShipDesign.ManufacturingOut feature
 	/// </summary>
-	public class ManufacturingOut : NXOpen.BodyFeature
+	public class ManufacturingOut : NXOpen.Features.BodyFeature
 	{
 		#region Constructor
 		protected internal ManufacturingOut() {}

@@ -8,7 +8,7 @@ namespace NXOpen.Features.ShipDesign
 	/// <summary>
 	/// Represents a NXOpen.Features.ShipDesign.ManufacturingPreparation feature
 	/// </summary>
-	public class ManufacturingPreparation : NXOpen.CurveFeature
+	public class ManufacturingPreparation : NXOpen.Features.CurveFeature
 	{
 		#region Constructor
 		protected internal ManufacturingPreparation() {}

@@ -12,7 +12,7 @@ namespace NXOpen.Features.ShipDesign
 /// <summary>
 /// Every accessor acts on the native object identified by the inherited Tag.
 /// </summary>
-public class MarkInsulationAreaBuilder : NXOpen.Features.ShipDesign.Builder
+public class MarkInsulationAreaBuilder : NXOpen.Builder
 {
 /// <summary>
 /// Each import returns an int status that the wrappers treat as failure when it is nonzero, and

@@ -6,7 +6,7 @@
  */
 namespace NXOpen.Features.ShipDesign
 {
-public class MaterialAllowanceBuilder : NXOpen.Features.ShipDesign.Builder
+public class MaterialAllowanceBuilder : NXOpen.Builder
 {
 [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_MATERIAL_ALLOWANCE_BUILDER_get_AllowanceValue", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)] [System.Security.SuppressUnmanagedCodeSecurity] static extern int JA_MATERIAL_ALLOWANCE_BUILDER_get_AllowanceValue(System.IntPtr builder, out double allowanceValue);
 [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_MATERIAL_ALLOWANCE_BUILDER_set_AllowanceValue", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)] [System.Security.SuppressUnmanagedCodeSecurity] static extern int JA_MATERIAL_ALLOWANCE_BUILDER_set_AllowanceValue(System.IntPtr builder, double allowanceValue);

@@ -8,7 +8,7 @@
  */
 namespace NXOpen.Features.ShipDesign
 {
-public class MaterialEstimationBuilder : NXOpen.Features.ShipDesign.Builder
+public class MaterialEstimationBuilder : NXOpen.Builder
 {
 /// <summary>
 /// Represents Selection Method of Material Estimation Builder  

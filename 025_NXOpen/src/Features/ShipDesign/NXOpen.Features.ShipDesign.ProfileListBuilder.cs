@@ -6,7 +6,7 @@ namespace NXOpen.Features.ShipDesign
 	/// Wraps a native profile list builder object identified by its Tag. Every member resolves the
 	/// Tag with JAM.Lookup on each call, so no native pointer is cached across calls.
 	/// </summary>
-	public class ProfileListBuilder : FeatureBuilder
+	public partial class ProfileListBuilder : FeatureBuilder
 	{
 		protected internal ProfileListBuilder()
 		{

@@ -16,7 +16,7 @@ namespace NXOpen.Features.ShipDesign
     /// Represents the <see cref="NXOpen.Features.ShipDesign.ShipAttributeHolder">ShipAttributeHolder</see> for the <see cref="NXOpen.Session"/>.
     /// </summary>
 
-    public class ShipAttributeHolder : Builder
+    public partial class ShipAttributeHolder : Builder
     {
         /// <summary>
         /// Only forwards to the base builder's initialize, because this class has no fields of its

@@ -5,7 +5,7 @@ namespace NXOpen.Features.ShipDesign
     /// <summary>
     /// Class representing a ShipDesign Feature.
     /// </summary>
-    public class PillarSystem : NXOpen.CurveFeature
+    public class PillarSystem : NXOpen.Features.CurveFeature
     {
         /// <summary>
         /// Callers outside this assembly never construct it directly; instances come from the

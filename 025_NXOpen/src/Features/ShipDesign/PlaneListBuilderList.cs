@@ -404,7 +404,7 @@ namespace NXOpen.Features.ShipDesign
                     // managed array from the native tags. The cast that follows succeeds only if
                     // the array it creates really is a PlaneListBuilder[] or a more derived array
                     // type; otherwise it throws InvalidCastException.
-                    objects_convert = NXOpen.Utilities.JAM.ToObjectArray(typeof(PlaneListBuilder), objects_count, objects_array);
+                    objects_convert = (NXOpen.TaggedObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(PlaneListBuilder), objects_count, objects_array);
                     return (PlaneListBuilder[])objects_convert;
                 }
             }

@@ -56,7 +56,7 @@ namespace NXOpen.Features.ShipDesign
 
                     // The tag is resolved to a managed object and cast to Plane, so an object of
                     // another type throws InvalidCastException.
-                    return (NXOpen.Features.ShipDesign.Plane)NXOpen.Utilities.NXObjectManager.Get(plane1);
+                    return (NXOpen.Plane)NXOpen.Utilities.NXObjectManager.Get(plane1);
                 }
             }
             set
@@ -66,7 +66,7 @@ namespace NXOpen.Features.ShipDesign
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 {
-                    NXOpen.Features.ShipDesign.Plane plane1 = value;
+                    NXOpen.Plane plane1 = value;
                     int result;
                     // A null value is sent as Tag.Null; the cast to object bypasses any overloaded
                     // ==, so only a true null reference is mapped this way.
@@ -96,7 +96,7 @@ namespace NXOpen.Features.ShipDesign
                         throw NXException.Create(result);
 
                     // The tag goes through the same resolution and cast as in Plane1.
-                    return (NXOpen.Features.ShipDesign.Plane)NXOpen.Utilities.NXObjectManager.Get(plane2);
+                    return (NXOpen.Plane)NXOpen.Utilities.NXObjectManager.Get(plane2);
                 }
             }
             set
@@ -105,7 +105,7 @@ namespace NXOpen.Features.ShipDesign
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 {
-                    NXOpen.Features.ShipDesign.Plane plane2 = value;
+                    NXOpen.Plane plane2 = value;
                     int result;
                     // A null value maps to Tag.Null in the same way as in the Plane1 setter.
                     result = JA_PLANE_PAIR_BUILDER_set_Plane2(NXOpen.Utilities.JAM.Lookup(this.Tag), (object)plane2 == null ? Tag.Null : plane2.Tag);

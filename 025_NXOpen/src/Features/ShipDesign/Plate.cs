@@ -5,7 +5,7 @@
 namespace NXOpen.Features.ShipDesign
 {
     /// <summary>Represents a <see cref="Plate"/> feature.</summary>
-    public class Plate : NXOpen.Features.ShipDesign.BodyFeature
+    public class Plate : NXOpen.Features.BodyFeature
     {
         protected internal Plate() { }
 

@@ -93,7 +93,7 @@ namespace NXOpen.Features.ShipDesign
             }
         }
 
-        public NXOpen.Features.ShipDesign.Point Point
+        public NXOpen.Point Point
         {
             get
             {
@@ -110,7 +110,7 @@ namespace NXOpen.Features.ShipDesign
                 // The out Tag is resolved straight through NXObjectManager and cast to Point, so
                 // an object of another type raises InvalidCastException rather than an
                 // NXException.
-                return (NXOpen.Features.ShipDesign.Point)NXOpen.Utilities.NXObjectManager.Get(point);
+                return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(point);
             }
             set
             {
@@ -121,7 +121,7 @@ namespace NXOpen.Features.ShipDesign
 
                 IntPtr self = NXOpen.Utilities.JAM.Lookup(this.Tag);
                 NXOpen.Tag point;
-                NXOpen.Features.ShipDesign.Point pointLocal = value;
+                NXOpen.Point pointLocal = value;
                 // A null value is sent as Tag.Null rather than rejected here, so whether the point
                 // can be cleared is left to the native builder, which reports a refusal only
                 // through its result code.

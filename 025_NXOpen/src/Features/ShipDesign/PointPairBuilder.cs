@@ -32,7 +32,7 @@ namespace NXOpen.Features.ShipDesign
         protected internal PointPairBuilder() { }
         internal void initialize() { base.initialize(); }
 
-        public NXOpen.Features.ShipDesign.Point Point1
+        public NXOpen.Point Point1
         {
             get
             {
@@ -50,7 +50,7 @@ namespace NXOpen.Features.ShipDesign
                 }
                 // The returned Tag is resolved by NXObjectManager and cast to Point, so a tag of
                 // another object type raises InvalidCastException instead of an NXException.
-                return (NXOpen.Features.ShipDesign.Point)NXOpen.Utilities.NXObjectManager.Get(point1);
+                return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(point1);
             }
             set
             {
@@ -61,7 +61,7 @@ namespace NXOpen.Features.ShipDesign
 
                 IntPtr self = NXOpen.Utilities.JAM.Lookup(this.Tag);
                 NXOpen.Tag point1;
-                NXOpen.Features.ShipDesign.Point point1Local = value;
+                NXOpen.Point point1Local = value;
                 // Assigning null sends Tag.Null, so whether the first point can be cleared is
                 // decided by the native builder rather than rejected here.
                 point1 = point1Local == null ? Tag.Null : point1Local.Tag;
@@ -73,7 +73,7 @@ namespace NXOpen.Features.ShipDesign
             }
         }
 
-        public NXOpen.Features.ShipDesign.Point Point2
+        public NXOpen.Point Point2
         {
             get
             {
@@ -88,7 +88,7 @@ namespace NXOpen.Features.ShipDesign
                     throw NXException.Create(resultCode);
                 }
                 // This mirrors the Point1 getter but goes through the Point2 export.
-                return (NXOpen.Features.ShipDesign.Point)NXOpen.Utilities.NXObjectManager.Get(point2);
+                return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(point2);
             }
             set
             {
@@ -97,7 +97,7 @@ namespace NXOpen.Features.ShipDesign
 
                 IntPtr self = NXOpen.Utilities.JAM.Lookup(this.Tag);
                 NXOpen.Tag point2;
-                NXOpen.Features.ShipDesign.Point point2Local = value;
+                NXOpen.Point point2Local = value;
                 // As with Point1, null becomes Tag.Null, and any native refusal surfaces as an
                 // NXException.
                 point2 = point2Local == null ? Tag.Null : point2Local.Tag;

@@ -694,7 +694,7 @@ namespace NXOpen.Features.ShipDesign
         /// This property gets the end cut block builder for the end cut.
         /// <para>This property is read-only.</para>
         /// </remarks>
-        public NXOpen.Features.ShipDesign.EndCutBlockBuilder EndEndCutBlock
+        public NXOpen.EndCutBlockBuilder EndEndCutBlock
         {
             // Read-only, so the end-cut block object cannot be replaced through this property. The
             // handle goes through JAM.Lookup and NXObjectManager.Get like the Expression
@@ -1398,7 +1398,7 @@ namespace NXOpen.Features.ShipDesign
         /// This property gets the end cut block builder for start cut.
         /// <para>This property is read-only.</para>
         /// </remarks>
-        public NXOpen.Features.ShipDesign.EndCutBlockBuilder StartEndCutBlock
+        public NXOpen.EndCutBlockBuilder StartEndCutBlock
         {
             // Partner of EndEndCutBlock for the start side, with its own native export, so the two
             // blocks are separate objects in this API.

@@ -16,11 +16,12 @@ namespace NXOpen.Features.ShipDesign
     /// No value is cached here, so a getter read right after a setter reports whatever the native
     /// builder kept; the managed code never compares it with what was assigned.
     /// </summary>
-    public class ProfileListBuilder : NXOpen.Features.FeatureBuilder
+    public partial class ProfileListBuilder : NXOpen.Features.FeatureBuilder
     {
         #region Nested types
 
         #region OutputTypes enum
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.OutputTypes is built from its other declaration in this class
         /// <summary>
         /// Passed to and from the native get and set calls as its underlying int, so each number
         /// must match what the native builder uses; give new members new numbers instead of
@@ -37,12 +38,14 @@ namespace NXOpen.Features.ShipDesign
             /// </summary>
             PlateList = 3
         }
+#endif
         #endregion // OutputTypes enum
 
         #endregion // Nested types
 
         #region Constructor
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.ProfileListBuilder is built from its other declaration in this class
         /// <summary>
         /// Protected internal, so code outside this assembly cannot construct a builder directly
         /// except through a subclass.
@@ -50,7 +53,9 @@ namespace NXOpen.Features.ShipDesign
         protected internal ProfileListBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Has no fields of its own to prepare, so it only forwards to FeatureBuilder's initialize.
         /// </summary>
@@ -58,11 +63,13 @@ namespace NXOpen.Features.ShipDesign
         {
             base.initialize();
         }
+#endif
 
         #endregion // Constructor
 
         #region Properties
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.Component is built from its other declaration in this class
         /// <summary>
         /// Getter only: a script cannot assign a different selection object here, it can only use
         /// the one the native builder returns.
@@ -92,7 +99,9 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.SelectDisplayableObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(component), "NXOpen.SelectDisplayableObject");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.CuttingInterfaceConfigFile is built from its other declaration in this class
         [Obsolete("Deprecated in NX2007.0.0.  Use NXOpen.Features.ShipDesign.ManufacturingOut instead.")]
         public string CuttingInterfaceConfigFile
         {
@@ -136,7 +145,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.CuttingInterfaceOutputFile is built from its other declaration in this class
         [Obsolete("Deprecated in NX2007.0.0.  Use NXOpen.Features.ShipDesign.ManufacturingOut instead.")]
         public string CuttingInterfaceOutputFile
         {
@@ -173,6 +184,7 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
         public bool IncludePlateTemplates
         {
@@ -210,6 +222,7 @@ namespace NXOpen.Features.ShipDesign
             }
         }
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.InverseBending is built from its other declaration in this class
         public bool InverseBending
         {
             get
@@ -244,7 +257,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.KnuckledProfile is built from its other declaration in this class
         public bool KnuckledProfile
         {
             get
@@ -279,7 +294,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.ListFile is built from its other declaration in this class
         public string ListFile
         {
             get
@@ -315,7 +332,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.ManufacturingCollector is built from its other declaration in this class
         /// <summary>
         /// Getter only, like Component; it resolves a SelectComponent rather than a
         /// SelectDisplayableObject, so the cast below must name that type.
@@ -340,7 +359,9 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Assemblies.SelectComponent)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(manufacturingCollector), "NXOpen.Assemblies.SelectComponent");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.OutputType is built from its other declaration in this class
         public ProfileListBuilder.OutputTypes OutputType
         {
             get
@@ -375,7 +396,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.PartSet is built from its other declaration in this class
         public NXOpen.Assemblies.SelectComponentList PartSet
         {
             get
@@ -398,7 +421,9 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Assemblies.SelectComponentList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(partSet), "NXOpen.Assemblies.SelectComponentList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.VentilationHoles is built from its other declaration in this class
         public bool VentilationHoles
         {
             get
@@ -432,9 +457,11 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
         #region NXOpenInternals
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.JA_PROFILE_LIST_BUILDER_get_Component is built from its other declaration in this class
         /// <summary>
         /// Each import binds a private C# name to the libshipja export given in EntryPoint with the
         /// cdecl convention; the C# names drop the leading X, so the EntryPoint string, not the
@@ -443,18 +470,27 @@ namespace NXOpen.Features.ShipDesign
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_get_Component", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_get_Component(System.IntPtr builder, out System.IntPtr component);
+#endif
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.JA_PROFILE_LIST_BUILDER_get_CuttingInterfaceConfigFile is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_get_CuttingInterfaceConfigFile", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_get_CuttingInterfaceConfigFile(System.IntPtr builder, out System.IntPtr fileName);
+#endif
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.JA_PROFILE_LIST_BUILDER_set_CuttingInterfaceConfigFile is built from its other declaration in this class
         /// <summary>
         /// String parameters are typed IntPtr, so the Ansi CharSet has no effect on them; the text
         /// is built and freed by JAM.ToText and TextFree in the setters.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_set_CuttingInterfaceConfigFile", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_set_CuttingInterfaceConfigFile(System.IntPtr builder, System.IntPtr fileName);
+#endif
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.JA_PROFILE_LIST_BUILDER_get_CuttingInterfaceOutputFile is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_get_CuttingInterfaceOutputFile", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_get_CuttingInterfaceOutputFile(System.IntPtr builder, out System.IntPtr fileName);
+#endif
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.JA_PROFILE_LIST_BUILDER_set_CuttingInterfaceOutputFile is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_set_CuttingInterfaceOutputFile", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_set_CuttingInterfaceOutputFile(System.IntPtr builder, System.IntPtr fileName);
+#endif
         /// <summary>
         /// MarshalAs U1 makes the out bool a single byte read back from native code.
         /// </summary>
@@ -462,41 +498,65 @@ namespace NXOpen.Features.ShipDesign
         extern private static int JA_PROFILE_LIST_BUILDER_get_include_plate_templates(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool includePlateTemplates);
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_set_include_plate_templates", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_set_include_plate_templates(System.IntPtr builder, bool includePlateTemplates);
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.JA_PROFILE_LIST_BUILDER_get_inverse_bending is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_get_inverse_bending", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_get_inverse_bending(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool inverseBending);
+#endif
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.JA_PROFILE_LIST_BUILDER_set_inverse_bending is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_set_inverse_bending", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_set_inverse_bending(System.IntPtr builder, bool inverseBending);
+#endif
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.JA_PROFILE_LIST_BUILDER_get_knuckled_profile is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_get_knuckled_profile", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_get_knuckled_profile(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool knuckledProfile);
+#endif
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.JA_PROFILE_LIST_BUILDER_set_knuckled_profile is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_set_knuckled_profile", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_set_knuckled_profile(System.IntPtr builder, bool knuckledProfile);
+#endif
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.JA_PROFILE_LIST_BUILDER_get_list_file is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_get_list_file", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_get_list_file(System.IntPtr builder, out System.IntPtr listFile);
+#endif
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.JA_PROFILE_LIST_BUILDER_set_list_file is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_set_list_file", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_set_list_file(System.IntPtr builder, System.IntPtr listFile);
+#endif
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.JA_PROFILE_LIST_BUILDER_get_manufacturing_collector is built from its other declaration in this class
         /// <summary>
         /// Only a get import exists for the manufacturing collector, matching its getter-only
         /// property.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_get_manufacturing_collector", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_get_manufacturing_collector(System.IntPtr builder, out System.IntPtr manufacturingCollector);
+#endif
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.JA_PROFILE_LIST_BUILDER_get_OutputType is built from its other declaration in this class
         /// <summary>
         /// The enum parameters are marshalled as their underlying int, which ties the native side
         /// to the numbers in OutputTypes.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_get_OutputType", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_get_OutputType(System.IntPtr builder, out NXOpen.Features.ShipDesign.ProfileListBuilder.OutputTypes outputType);
+#endif
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.JA_PROFILE_LIST_BUILDER_set_OutputType is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_set_OutputType", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_set_OutputType(System.IntPtr builder, NXOpen.Features.ShipDesign.ProfileListBuilder.OutputTypes outputType);
+#endif
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.JA_PROFILE_LIST_BUILDER_get_part_set is built from its other declaration in this class
         /// <summary>
         /// Also get-only; the part set has no set export.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_get_part_set", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_get_part_set(System.IntPtr builder, out System.IntPtr partSet);
+#endif
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.JA_PROFILE_LIST_BUILDER_get_ventilation_holes is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_get_ventilation_holes", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_get_ventilation_holes(System.IntPtr builder, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] out bool ventilationHoles);
+#endif
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.JA_PROFILE_LIST_BUILDER_set_ventilation_holes is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint="XJA_PROFILE_LIST_BUILDER_set_ventilation_holes", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurity]
         extern private static int JA_PROFILE_LIST_BUILDER_set_ventilation_holes(System.IntPtr builder, bool ventilationHoles);
+#endif
     #endregion // NXOpenInternals
 
         #endregion // Properties

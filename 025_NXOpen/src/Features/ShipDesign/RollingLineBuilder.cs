@@ -570,7 +570,7 @@ namespace NXOpen.Features.ShipDesign
         /// <summary>
         /// Surface for rolling line 
         /// </summary>
-        public NXOpen.Features.ShipDesign.ScCollector Surface
+        public NXOpen.ScCollector Surface
         {
             // Surface returns a ScCollector reached through the builder's pointer and JAM.Lookup.
             // With no setter, the returned collector is the only handle on the surface selection
@@ -585,7 +585,7 @@ namespace NXOpen.Features.ShipDesign
                     NXOpen.Utilities.JAM.Lookup(base.Tag),
                     out  res1);
                 if (res != 0) throw NXException.Create(res);
-                return (NXOpen.Features.ShipDesign.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(res1));
+                return (NXOpen.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(res1));
             }
         }
         /// <summary>

@@ -15,7 +15,6 @@ using NXOpen.Positioning;
 using NXOpen.Drawings;
 using NXOpen.Assemblies;
 using NXOpen.Display;
-using NXOpen.Layouts;
 using NXOpen.GeometricUtilities;
 namespace NXOpen.Features.ShipDesign
 {

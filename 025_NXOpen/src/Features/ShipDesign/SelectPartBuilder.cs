@@ -10,7 +10,6 @@ using System;
 using System.Runtime.InteropServices;
 using NXOpen;
 using NXOpen.Utilities;
-using NXOpen.Gateway.Shapes;
 using NXOpen.GeometricUtilities;
 using NXOpen.Gateway;
 namespace NXOpen.Features.ShipDesign

@@ -12,7 +12,6 @@ using System.Runtime.InteropServices;
 using NXOpen;
 using NXOpen.Utilities;
 using NXOpen.Assemblies;
-using NXOpen.Selections;
 using NXOpen.GeometricUtilities;
 namespace NXOpen.Features.ShipDesign
 {

@@ -8,7 +8,7 @@ namespace NXOpen.Features.ShipDesign
     /// Represents a <see cref="T:NXOpen.Builder" /> class 
     /// for creating a <see cref="T:NXOpen.Features.ShipDesign.ShellTemplateBuilder" />
     /// </summary>
-	public class ShellTemplateBuilder : FeatureBuilder
+	public partial class ShellTemplateBuilder : FeatureBuilder
     {
         /// <summary>
         /// Every entry point uses Cdecl and returns an int status code. The managed wrappers below

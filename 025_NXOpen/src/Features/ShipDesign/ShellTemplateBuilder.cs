@@ -21,8 +21,9 @@ namespace NXOpen.Features.ShipDesign
     /// <summary> 
     /// Represent a <see cref="NXOpen.Features.ShipDesign.ShellTemplate">ShellTemplate</see> builder.
     /// </summary>
-    public class ShellTemplateBuilder : FeatureBuilder
+    public partial class ShellTemplateBuilder : FeatureBuilder
     {
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.AngleTolerance is built from its other declaration in this class
         /// <summary>
         /// Returns the angle tolerance
         /// </summary>
@@ -67,6 +68,8 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.CoordinateSystem is built from its other declaration in this class
         /// <summary>
         /// Returns the Coordinate System
         /// </summary>
@@ -104,6 +107,8 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.CornerCutTypes is built from its other declaration in this class
         /// <summary>
         /// Represents the value options of the corner cut type.
         /// </summary>
@@ -116,6 +121,8 @@ namespace NXOpen.Features.ShipDesign
             /// <summary> End represents corner cutting at the end of the template. </summary>
             End = 2,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.CornerCutType is built from its other declaration in this class
         /// <summary>
         /// Returns the Corner Cut Type value
         /// </summary>
@@ -149,6 +156,8 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.CreateSeparateParts is built from its other declaration in this class
         /// <summary>
         /// Returns the create separate parts
         /// </summary>
@@ -179,6 +188,8 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.DistanceTolerance is built from its other declaration in this class
         /// <summary>
         /// Returns the distance tolerance
         /// </summary>
@@ -208,6 +219,8 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.EndXTemplateOffset is built from its other declaration in this class
         /// <summary>
         /// Returns the end X template offset value
         /// </summary>
@@ -229,6 +242,8 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(endXTemplateOffset));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.EndYTemplateOffset is built from its other declaration in this class
         /// <summary>
         /// Returns the end Y template offset value
         /// </summary>
@@ -248,6 +263,8 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(endYTemplateOffset));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.MarkingTypes is built from its other declaration in this class
         /// <summary>
         /// Represents the value options of the type of marking method.
         /// </summary>
@@ -262,6 +279,8 @@ namespace NXOpen.Features.ShipDesign
             /// <summary> XAndYDirections represents marking the lines along the X and Y Directions. </summary>
             XandYDirections = 3,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.MarkingLinesDirectionType is built from its other declaration in this class
         /// <summary>
         /// Returns the marking type.
         /// </summary>
@@ -292,6 +311,8 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.PlaneAutomatic is built from its other declaration in this class
         /// <summary> 
         /// Represent the <see cref="NXOpen.Features.ShipDesign.ShellTemplateBuilder.PlaneLocationTypes.Offset">Offset Planes</see> value of the PlaneMethod property. <br/> 
         /// Returns the Mutple Plane list. This is required if the PlaneMethod is Offset.
@@ -314,6 +335,8 @@ namespace NXOpen.Features.ShipDesign
                 return (SelectIBasePlaneList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(planeAutomatic), "NXOpen.SelectIBasePlaneList");
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.PlaneLocationTypes is built from its other declaration in this class
         /// <summary>
         /// Represents the value options of the plane method options.
         /// </summary>
@@ -324,6 +347,8 @@ namespace NXOpen.Features.ShipDesign
             /// <summary> Offset represents multiple planes will be specified. </summary>
             Offset = 1,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.PlaneMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the Plane Method value
         /// </summary>
@@ -354,6 +379,8 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.SightLineCutTypes is built from its other declaration in this class
         /// <summary>
         /// Represents the value options of the sight line cut type options.
         /// </summary>
@@ -366,6 +393,8 @@ namespace NXOpen.Features.ShipDesign
             /// <summary> TowardEnd represents sight lines cut toward the end of the template. </summary>
             TowardEnd = 2,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.SightLineCutType is built from its other declaration in this class
         /// <summary>
         /// Returns the Sight Line Cut Type value
         /// </summary>
@@ -394,6 +423,8 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.SpecifyXPlane is built from its other declaration in this class
         /// <summary> 
         /// Represent the <see cref="NXOpen.Features.ShipDesign.ShellTemplateBuilder.PlaneLocationTypes.Existing">Existing Plane</see> value of the PlaneMethod property. <br/> 
         /// Returns the X plane when the plane method is specified as a Existing
@@ -425,6 +456,8 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.SpecifyYPlane is built from its other declaration in this class
         /// <summary> 
         /// Represent the <see cref="NXOpen.Features.ShipDesign.ShellTemplateBuilder.PlaneLocationTypes.Existing">Existing Plane</see> value of the PlaneMethod property. <br/> 
         /// Returns the Y plane when the plane method is specified as a Existing
@@ -456,6 +489,8 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.StartXTemplateOffset is built from its other declaration in this class
         /// <summary>
         /// Returns the start X template offset values
         /// </summary>
@@ -474,6 +509,8 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(startXTemplateOffset));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.StartYTemplateOffset is built from its other declaration in this class
         /// <summary>
         /// Returns the start Y template offset values
         /// </summary>
@@ -492,6 +529,8 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(startYTemplateOffset));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.Surface is built from its other declaration in this class
         /// <summary>
         /// Returns the Surface Set item collector
         /// </summary>
@@ -511,6 +550,8 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(surface));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.TemplateSetName is built from its other declaration in this class
         /// <summary>
         /// The Template Set Name
         /// </summary>
@@ -550,6 +591,8 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.Thickness is built from its other declaration in this class
         /// <summary>
         /// Returns the Thickness value
         /// </summary>
@@ -568,6 +611,8 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(thickness));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.Types is built from its other declaration in this class
         /// <summary>
         /// Represents the value options for the type of template.
         /// </summary>
@@ -578,6 +623,8 @@ namespace NXOpen.Features.ShipDesign
             /// <summary> InferCoordinateSystem represents a template is generated in relationship to the active ship coordinate system. </summary>
             InferCoordinateSystem = 1,
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.Type is built from its other declaration in this class
         /// <summary>
         /// Returns the template type
         /// </summary>
@@ -608,6 +655,8 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.XOffset is built from its other declaration in this class
         /// <summary>
         /// Returns the X Plane offset value
         /// </summary>
@@ -626,6 +675,8 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(xOffset));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.XPlaneUserDefined is built from its other declaration in this class
         /// <summary>
         /// Returns the user defined X plane
         /// </summary>
@@ -654,6 +705,8 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.YOffset is built from its other declaration in this class
         /// <summary>
         /// Returns the Y Plane offset value
         /// </summary>
@@ -672,6 +725,8 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(yOffset));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.YPlaneUserDefined is built from its other declaration in this class
         /// <summary>
         /// Returns the user defined Y plane
         /// </summary>
@@ -700,7 +755,9 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
 #pragma warning disable 1591
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_AngleTolerance is built from its other declaration in this class
         /// <summary>
         /// Every import binds to libshipja with Cdecl and Ansi and returns an int status that
         /// callers treat as success only when 0; the managed names drop the leading X of each
@@ -710,139 +767,213 @@ namespace NXOpen.Features.ShipDesign
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_AngleTolerance"        , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_AngleTolerance (IntPtr builder, out double angleTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_set_AngleTolerance is built from its other declaration in this class
         /// <summary>
         /// Tolerances cross as plain doubles.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_set_AngleTolerance"        , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_set_AngleTolerance (IntPtr builder, double angleTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_CoordinateSystem is built from its other declaration in this class
         /// <summary>
         /// Tag is passed by value or as an out Tag, so its layout must match the native side.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_CoordinateSystem"      , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_CoordinateSystem (IntPtr builder, out Tag coordinateSystem);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_set_CoordinateSystem is built from its other declaration in this class
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_set_CoordinateSystem"      , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_set_CoordinateSystem (IntPtr builder, Tag coordinateSystem);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_CornerCutType is built from its other declaration in this class
         /// <summary>
         /// The enum crosses as its underlying int.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_CornerCutType"         , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_CornerCutType (IntPtr builder, out ShellTemplateBuilder.CornerCutTypes cornerCutType);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_set_CornerCutType is built from its other declaration in this class
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_set_CornerCutType"         , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_set_CornerCutType (IntPtr builder, ShellTemplateBuilder.CornerCutTypes cornerCutType);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_CreateSeparateParts is built from its other declaration in this class
         /// <summary>
         /// Out bools in this class are declared with UnmanagedType.U1, a one-byte value.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_CreateSeparateParts"   , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_CreateSeparateParts (IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool createSeparateParts);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_set_CreateSeparateParts is built from its other declaration in this class
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_set_CreateSeparateParts"   , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_set_CreateSeparateParts (IntPtr builder, bool createSeparateParts);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_DistanceTolerance is built from its other declaration in this class
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_DistanceTolerance"     , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_DistanceTolerance (IntPtr builder, out double distanceTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_set_DistanceTolerance is built from its other declaration in this class
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_set_DistanceTolerance"     , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_set_DistanceTolerance (IntPtr builder, double distanceTolerance);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_EndXTemplateOffset is built from its other declaration in this class
         /// <summary>
         /// Expression-valued getters receive an out IntPtr handle rather than a Tag.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_EndXTemplateOffset"    , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_EndXTemplateOffset (IntPtr builder, out IntPtr endXTemplateOffset);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_EndYTemplateOffset is built from its other declaration in this class
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_EndYTemplateOffset"    , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_EndYTemplateOffset (IntPtr builder, out IntPtr endYTemplateOffset);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_MarkingLinesDirectionType is built from its other declaration in this class
         /// <summary>
         /// The enum is marshalled as its underlying int, both out and in.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_MarkingLinesDirectionType", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_MarkingLinesDirectionType (IntPtr builder, out ShellTemplateBuilder.MarkingTypes markingLinesDirectionType);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_set_MarkingLinesDirectionType is built from its other declaration in this class
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_set_MarkingLinesDirectionType", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_set_MarkingLinesDirectionType (IntPtr builder, ShellTemplateBuilder.MarkingTypes markingLinesDirectionType);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_PlaneAutomatic is built from its other declaration in this class
         /// <summary>
         /// The list also arrives as an IntPtr handle.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_PlaneAutomatic"        , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_PlaneAutomatic (IntPtr builder, out IntPtr planeAutomatic);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_PlaneMethod is built from its other declaration in this class
         /// <summary>
         /// PlaneLocationTypes as an int in both directions.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_PlaneMethod"           , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_PlaneMethod (IntPtr builder, out ShellTemplateBuilder.PlaneLocationTypes planeMethod);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_set_PlaneMethod is built from its other declaration in this class
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_set_PlaneMethod"           , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_set_PlaneMethod (IntPtr builder, ShellTemplateBuilder.PlaneLocationTypes planeMethod);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_SightLineCutType is built from its other declaration in this class
         /// <summary>
         /// SightLineCutTypes as an int.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_SightLineCutType"      , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_SightLineCutType (IntPtr builder, out ShellTemplateBuilder.SightLineCutTypes sightLineCutType);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_set_SightLineCutType is built from its other declaration in this class
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_set_SightLineCutType"      , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_set_SightLineCutType (IntPtr builder, ShellTemplateBuilder.SightLineCutTypes sightLineCutType);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_SpecifyXPlane is built from its other declaration in this class
         /// <summary>
         /// Planes cross as Tags, like the coordinate system.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_SpecifyXPlane"         , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_SpecifyXPlane (IntPtr builder, out Tag specifyXPlane);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_set_SpecifyXPlane is built from its other declaration in this class
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_set_SpecifyXPlane"         , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_set_SpecifyXPlane (IntPtr builder, Tag specifyXPlane);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_SpecifyYPlane is built from its other declaration in this class
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_SpecifyYPlane"         , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_SpecifyYPlane (IntPtr builder, out Tag specifyYPlane);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_set_SpecifyYPlane is built from its other declaration in this class
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_set_SpecifyYPlane"         , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_set_SpecifyYPlane (IntPtr builder, Tag specifyYPlane);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_StartXTemplateOffset is built from its other declaration in this class
         /// <summary>
         /// Start offsets use out IntPtr handles like the end offsets.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_StartXTemplateOffset"  , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_StartXTemplateOffset (IntPtr builder, out IntPtr startXTemplateOffset);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_StartYTemplateOffset is built from its other declaration in this class
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_StartYTemplateOffset"  , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_StartYTemplateOffset (IntPtr builder, out IntPtr startYTemplateOffset);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_Surface is built from its other declaration in this class
         /// <summary>
         /// The collector arrives as an IntPtr handle.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_Surface"               , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_Surface (IntPtr builder, out IntPtr surface);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_TemplateSetName is built from its other declaration in this class
         /// <summary>
         /// The name crosses as an IntPtr, so CharSet.Ansi does not decide its encoding; the JAM
         /// locale helpers do.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_TemplateSetName"       , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_TemplateSetName (IntPtr builder, out IntPtr templateSetName);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_set_TemplateSetName is built from its other declaration in this class
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_set_TemplateSetName"       , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_set_TemplateSetName (IntPtr builder, IntPtr templateSetName);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_Thickness is built from its other declaration in this class
         /// <summary>
         /// Thickness handle as out IntPtr.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_Thickness"             , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_Thickness (IntPtr builder, out IntPtr thickness);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_type is built from its other declaration in this class
         /// <summary>
         /// The lower-case get_type and set_type entry points are the only ones not spelled like
         /// their property.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_type"                  , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_type (IntPtr builder, out ShellTemplateBuilder.Types type);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_set_type is built from its other declaration in this class
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_set_type"                  , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_set_type (IntPtr builder, ShellTemplateBuilder.Types type);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_XOffset is built from its other declaration in this class
         /// <summary>
         /// X offset handle as out IntPtr.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_XOffset"               , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_XOffset (IntPtr builder, out IntPtr xOffset);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_XPlaneUserDefined is built from its other declaration in this class
         /// <summary>
         /// One-byte out bool for the X flag.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_XPlaneUserDefined"     , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_XPlaneUserDefined (IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool xPlaneUserDefined);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_set_XPlaneUserDefined is built from its other declaration in this class
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_set_XPlaneUserDefined"     , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_set_XPlaneUserDefined (IntPtr builder, bool xPlaneUserDefined);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_YOffset is built from its other declaration in this class
         /// <summary>
         /// Y offset handle as out IntPtr.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_YOffset"               , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_YOffset (IntPtr builder, out IntPtr yOffset);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_YPlaneUserDefined is built from its other declaration in this class
         /// <summary>
         /// One-byte out bool for the Y flag.
         /// </summary>
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_get_YPlaneUserDefined"     , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_get_YPlaneUserDefined (IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool yPlaneUserDefined);
+#endif
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_set_YPlaneUserDefined is built from its other declaration in this class
         [DllImport("libshipja", EntryPoint="XJA_SHELL_TEMPLATE_BUILDER_set_YPlaneUserDefined"     , CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int  JA_SHELL_TEMPLATE_BUILDER_set_YPlaneUserDefined (IntPtr builder, bool yPlaneUserDefined);
+#endif
 #pragma warning restore 1591 
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Calls only base.initialize(); this class adds no set-up beyond FeatureBuilder's own
         /// initialize.
@@ -852,10 +983,13 @@ namespace NXOpen.Features.ShipDesign
             // The base call is the whole body.
             base.initialize();
         }
+#endif
         #region Unmanaged methods hidden from users.
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.ShellTemplateBuilder is built from its other declaration in this class
         /// <exclude />
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected internal ShellTemplateBuilder() {}
+#endif
         #endregion
     }
 }

@@ -8,7 +8,7 @@ using NXOpen.Utilities;
 namespace NXOpen.Features.ShipDesign
 {
     ///<summary>Represents an Ship Cutout Feature</summary>
-    public class ShipCutout : NXOpen.Features.ShipDesign.BodyFeature
+    public class ShipCutout : NXOpen.Features.BodyFeature
     {
         #region Non Public
 

@@ -214,7 +214,7 @@ namespace NXOpen.Features.ShipDesign
         ///<para>    Error Code: 2084907</para>
         ///<para>    Failed to query creation dialog </para>
         ///</summary>
-        public NXOpen.Features.ShipDesign.EndCutBlockBuilder EndCutBlock
+        public NXOpen.EndCutBlockBuilder EndCutBlock
         {
             get
             {
@@ -232,7 +232,7 @@ namespace NXOpen.Features.ShipDesign
                 // Unlike the selection getters, this call passes no type name to
                 // NXObjectManager.Get. The cast to EndCutBlockBuilder alone decides whether the
                 // wrapped object fits, and throws InvalidCastException if it does not.
-                return (NXOpen.Features.ShipDesign.EndCutBlockBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(endCutBlock));
+                return (NXOpen.EndCutBlockBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(endCutBlock));
             }
 
         }

@@ -14,7 +14,7 @@ namespace NXOpen.Features.ShipDesign
     /// <remarks>
     ///  To create a new instance of this class, use <see cref="NXOpen.Features.ShipDesign.SmartRuleBuilder.CreateSmartRuleBuilder" />  
     /// </remarks>
-    public class SmartRuleBuilder : NXOpen.Features.FeatureParmsBuilder
+    public class SmartRuleBuilder : NXOpen.Features.ShipDesign.FeatureParmsBuilder
     {
         [System.Runtime.InteropServices.DllImport("libshipja", EntryPoint = "XJA_SMART_RULE_BUILDER_get_RuleFeatures", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         [System.Security.SuppressUnmanagedCodeSecurity]

@@ -3,7 +3,7 @@ namespace NXOpen.Features.ShipDesign
     /// <summary>
     /// Class for creating a SteelFeatureSpreadsheetBuilder.
     /// </summary>
-    public class SteelFeatureSpreadsheetBuilder : Builder
+    public partial class SteelFeatureSpreadsheetBuilder : Builder
     {
         #region Overrides
         /// <summary>

@@ -1817,10 +1817,10 @@ namespace NXOpen.Features.ShipDesign
         /// matching the property type.
         /// </summary>
         [DllImport ("libshipja", EntryPoint="XJA_STIFFENER_BUILDER_get_OrientationAngleRule", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-        private static extern int JA_STIFFENER_BUILDER_get_OrientationAngleRule(System.IntPtr builder, out NXOpen.Features.FeatureParmsBuilder.OrientationAngleRuleTypes angleRule);
+        private static extern int JA_STIFFENER_BUILDER_get_OrientationAngleRule(System.IntPtr builder, out NXOpen.Features.ShipDesign.FeatureParmsBuilder.OrientationAngleRuleTypes angleRule);
 
         [DllImport ("libshipja", EntryPoint="XJA_STIFFENER_BUILDER_set_OrientationAngleRule", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-        private static extern int JA_STIFFENER_BUILDER_set_OrientationAngleRule(System.IntPtr builder, NXOpen.Features.FeatureParmsBuilder.OrientationAngleRuleTypes angleRule);
+        private static extern int JA_STIFFENER_BUILDER_set_OrientationAngleRule(System.IntPtr builder, NXOpen.Features.ShipDesign.FeatureParmsBuilder.OrientationAngleRuleTypes angleRule);
         #endregion
 
         #region orientation_definition

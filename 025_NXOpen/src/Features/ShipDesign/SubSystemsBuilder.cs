@@ -7,7 +7,7 @@ namespace NXOpen.Features.ShipDesign
     /// <summary>
     /// This is Builder class for the Sub Systems feature
     /// </summary>
-    public class SubSystemsBuilder : NXOpen.Features.FeatureParmsBuilder
+    public class SubSystemsBuilder : NXOpen.Features.ShipDesign.FeatureParmsBuilder
     {
         /// <summary>
         /// Returns the list of Curves or Edges of bodies that form Seam.

@@ -44,7 +44,7 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.SelectDatumPlaneList)NXObjectManager.Get(JAM.Lookup(gridPlanes), "NXOpen.SelectDatumPlaneList");
             }
         }
-        public NXOpen.Features.ShipDesign.TabNoteCfgBuilder TabNoteGroup
+        public NXOpen.Features.TabNoteCfgBuilder TabNoteGroup
         {
             get
             {
@@ -55,7 +55,7 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
                 // Here NXObjectManager.Get receives only the handle, and the cast throws
                 // InvalidCastException if another object type comes back.
-                return (NXOpen.Features.ShipDesign.TabNoteCfgBuilder)NXObjectManager.Get(JAM.Lookup(tabNoteGroup));
+                return (NXOpen.Features.TabNoteCfgBuilder)NXObjectManager.Get(JAM.Lookup(tabNoteGroup));
             }
         }
     }

@@ -11,7 +11,7 @@ namespace NXOpen.Features.StructureDesign
     /// <see cref="!:Container" />
     /// builder
     /// </summary>
-    public class ContainerBuilder : Builder
+    public partial class ContainerBuilder : Builder
     {
         /// <summary>
         /// Both imports go to the structure design library, not the subdivision one, and exchange

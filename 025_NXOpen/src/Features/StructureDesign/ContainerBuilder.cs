@@ -10,21 +10,25 @@ namespace NXOpen.Features.StructureDesign
     using System.Runtime.InteropServices;
     using System.Security;
 
-    public class ContainerBuilder : Builder
+    public partial class ContainerBuilder : Builder
     {
+#if NXOPEN_REPEAT // repeat: ContainerBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
         [DllImport("libstructuredesignja", EntryPoint="XJA_STRUCTURE_DESIGN_CONTAINER_BUILDER_get_SelectStructure", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_STRUCTURE_DESIGN_CONTAINER_BUILDER_get_SelectStructure(IntPtr builder, out Tag selectStructure);
         [DllImport("libstructuredesignja", EntryPoint="XJA_STRUCTURE_DESIGN_CONTAINER_BUILDER_set_SelectStructure", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_STRUCTURE_DESIGN_CONTAINER_BUILDER_set_SelectStructure(IntPtr builder, Tag selectStructure);
 
+#if NXOPEN_REPEAT // repeat: ContainerBuilder.ContainerBuilder is built from its other declaration in this class
         protected internal ContainerBuilder()
         {
         }
+#endif
 
         public NXOpen.Part SelectStructure
         {

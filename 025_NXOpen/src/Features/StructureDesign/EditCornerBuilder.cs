@@ -21,7 +21,7 @@ namespace NXOpen.Features.StructureDesign
     /// inherited Tag, so the effect of one call reaches later calls only through that native
     /// builder.
     /// </summary>
-    public class EditCornerBuilder : FeatureBuilder
+    public partial class EditCornerBuilder : FeatureBuilder
     {
         /// <summary>
         /// Each extern binds by its EntryPoint, which carries an X prefix that the managed name
@@ -392,7 +392,7 @@ namespace NXOpen.Features.StructureDesign
         /// </summary>
         /// <param name="iMemberIndex">The input member index</param>
         /// <returns>The output stock data</returns>
-        public NXOpen.Features.FeatureSpreadsheetBuilder GetStockDataByMember(int iMemberIndex)
+        public NXOpen.Features.StructureDesign.FeatureSpreadsheetBuilder GetStockDataByMember(int iMemberIndex)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -409,7 +409,7 @@ namespace NXOpen.Features.StructureDesign
             // JAM.Lookup turns the pointer back into a Tag, and NXObjectManager.Get wraps it. The
             // explicit cast throws InvalidCastException if the wrapped object is not a
             // FeatureSpreadsheetBuilder.
-            NXOpen.Features.FeatureSpreadsheetBuilder stockData = (NXOpen.Features.FeatureSpreadsheetBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(stockData__p_stockData));
+            NXOpen.Features.StructureDesign.FeatureSpreadsheetBuilder stockData = (NXOpen.Features.StructureDesign.FeatureSpreadsheetBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(stockData__p_stockData));
 
             return stockData;
         }
@@ -419,7 +419,7 @@ namespace NXOpen.Features.StructureDesign
         /// </summary>
         /// <param name="stockData">The input stock data</param>
         /// <returns>No value </returns>
-        public void SetCurrentStockData(NXOpen.Features.FeatureSpreadsheetBuilder stockData)
+        public void SetCurrentStockData(NXOpen.Features.StructureDesign.FeatureSpreadsheetBuilder stockData)
         {
             NXOpen.Utilities.JAM.StartCall("nx_structure_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -644,7 +644,7 @@ namespace NXOpen.Features.StructureDesign
         /// After you get the StockData, reset it to NULL by SetCurrentStockData(NULL). 
         /// </remarks>
         /// <value>The stock data builder</value>
-        public NXOpen.Features.FeatureSpreadsheetBuilder StockData
+        public NXOpen.Features.StructureDesign.FeatureSpreadsheetBuilder StockData
         {
             get
             {
@@ -662,7 +662,7 @@ namespace NXOpen.Features.StructureDesign
 
                 // The cast to FeatureSpreadsheetBuilder throws InvalidCastException if
                 // NXObjectManager returns another type.
-                NXOpen.Features.FeatureSpreadsheetBuilder wrapLocalStockData = (NXOpen.Features.FeatureSpreadsheetBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(nativeLocalStockData));
+                NXOpen.Features.StructureDesign.FeatureSpreadsheetBuilder wrapLocalStockData = (NXOpen.Features.StructureDesign.FeatureSpreadsheetBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(nativeLocalStockData));
 
                 return wrapLocalStockData;
             }

@@ -22,7 +22,7 @@ namespace NXOpen.Features.StructureDesign
     /// Feature builder for editing a stock member; its constructor is protected internal, so only
     /// this assembly or a subclass can create one.
     /// </summary>
-    public class EditStockBuilder : FeatureBuilder
+    public partial class EditStockBuilder : FeatureBuilder
     {
         /// <summary>
         /// The two flip imports take the builder's Tag itself, while every other import takes the

@@ -176,33 +176,52 @@ namespace NXOpen.Features.StructureDesign
     /// Builder for editing member corners; corners are read and created as CornerNodeBuilder arrays
     /// and removed by passing their tags back.
     /// </summary>
-    public class EditCornerBuilder : FeatureBuilder
+    public partial class EditCornerBuilder : FeatureBuilder
     {
+#if NXOPEN_REPEAT // repeat: EditCornerBuilder.JA_EDIT_CORNER_BUILDER_CreateCorners is built from its other declaration in this class
         [DllImport("libstructuredesignja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EDIT_CORNER_BUILDER_CreateCorners"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_CORNER_BUILDER_CreateCorners(IntPtr builder, Tag body, ref Point3d endPoint, out int numCorners, out IntPtr corners);
+#endif
+#if NXOPEN_REPEAT // repeat: EditCornerBuilder.JA_EDIT_CORNER_BUILDER_GetCorners is built from its other declaration in this class
         [DllImport("libstructuredesignja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EDIT_CORNER_BUILDER_GetCorners"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_CORNER_BUILDER_GetCorners(IntPtr builder, out int numCorners, out IntPtr corners);
+#endif
+#if NXOPEN_REPEAT // repeat: EditCornerBuilder.JA_EDIT_CORNER_BUILDER_RemoveCorners is built from its other declaration in this class
         [DllImport("libstructuredesignja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EDIT_CORNER_BUILDER_RemoveCorners"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_CORNER_BUILDER_RemoveCorners(IntPtr builder, int numCorners, Tag[] corners);
+#endif
+#if NXOPEN_REPEAT // repeat: EditCornerBuilder.JA_EDIT_CORNER_BUILDER_SetCornerObject is built from its other declaration in this class
         [DllImport("libstructuredesignja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EDIT_CORNER_BUILDER_SetCornerObject"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_CORNER_BUILDER_SetCornerObject(IntPtr builder, Tag corner);
+#endif
+#if NXOPEN_REPEAT // repeat: EditCornerBuilder.JA_EDIT_CORNER_BUILDER_SetEndCorner is built from its other declaration in this class
         [DllImport("libstructuredesignja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EDIT_CORNER_BUILDER_SetEndCorner"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_CORNER_BUILDER_SetEndCorner(IntPtr builder, int iNodeIndex, MemberBuilder.EndCornerTypes endCorner);
+#endif
         [DllImport("libstructuredesignja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EDIT_CORNER_BUILDER_SetLastMemberIndex"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_CORNER_BUILDER_SetLastMemberIndex(IntPtr builder, int iNodeIndex, int iMemberIndex);
+#if NXOPEN_REPEAT // repeat: EditCornerBuilder.JA_EDIT_CORNER_BUILDER_SetMemberIndex is built from its other declaration in this class
         [DllImport("libstructuredesignja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EDIT_CORNER_BUILDER_SetMemberIndex"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_CORNER_BUILDER_SetMemberIndex(IntPtr builder, int iNodeIndex, int iMemberIndex);
+#endif
+#if NXOPEN_REPEAT // repeat: EditCornerBuilder.JA_EDIT_CORNER_BUILDER_get_Corner is built from its other declaration in this class
         [DllImport("libstructuredesignja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EDIT_CORNER_BUILDER_get_Corner"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_CORNER_BUILDER_get_Corner(IntPtr builder, out IntPtr corner);
+#endif
+#if NXOPEN_REPEAT // repeat: EditCornerBuilder.EditCornerBuilder is built from its other declaration in this class
         protected internal EditCornerBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditCornerBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditCornerBuilder.CreateCorners is built from its other declaration in this class
         public void CreateCorners(Body body, Point3d endPoint, out CornerNodeBuilder[] corners)
         {
             JAM.StartCall();
@@ -221,7 +240,9 @@ namespace NXOpen.Features.StructureDesign
             // the same call as tgNX so the managed array covers exactly the returned entries.
             corners = (CornerNodeBuilder[]) JAM.ToObjectArray(typeof(CornerNodeBuilder), numCorners, tgNX);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditCornerBuilder.GetCorners is built from its other declaration in this class
         public void GetCorners(out CornerNodeBuilder[] corners)
         {
             JAM.StartCall();
@@ -234,7 +255,9 @@ namespace NXOpen.Features.StructureDesign
             }
             corners = (CornerNodeBuilder[]) JAM.ToObjectArray(typeof(CornerNodeBuilder), numCorners, tgNX);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditCornerBuilder.RemoveCorners is built from its other declaration in this class
         public void RemoveCorners(CornerNodeBuilder[] corners)
         {
             JAM.StartCall();
@@ -246,7 +269,9 @@ namespace NXOpen.Features.StructureDesign
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditCornerBuilder.SetCornerObject is built from its other declaration in this class
         public void SetCornerObject(NXOpen.Features.StructureDesign.Corner corner)
         {
             JAM.StartCall("nx_structure_design");
@@ -257,7 +282,9 @@ namespace NXOpen.Features.StructureDesign
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditCornerBuilder.SetEndCorner is built from its other declaration in this class
         /// <summary>
         /// iNodeIndex and the end corner type are passed unchecked; range errors come back only as
         /// a native error code.
@@ -271,6 +298,7 @@ namespace NXOpen.Features.StructureDesign
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
         /// <summary>
         /// Both indices are passed unchecked to the native side, which reports any out-of-range
@@ -286,6 +314,7 @@ namespace NXOpen.Features.StructureDesign
             }
         }
 
+#if NXOPEN_REPEAT // repeat: EditCornerBuilder.SetMemberIndex is built from its other declaration in this class
         public void SetMemberIndex(int iNodeIndex, int iMemberIndex)
         {
             JAM.StartCall("nx_structure_design");
@@ -295,7 +324,9 @@ namespace NXOpen.Features.StructureDesign
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditCornerBuilder.Corner is built from its other declaration in this class
         public SelectCorner Corner
         {
             get
@@ -312,41 +343,61 @@ namespace NXOpen.Features.StructureDesign
                 return (SelectCorner) NXObjectManager.Get(JAM.Lookup(corner), "NXOpen.Features.StructureDesign.SelectCorner");
             }
         }
+#endif
     }
 
     /// <summary>
     /// Builder for editing a member's stock profile, including flips, origin choice and the stock
     /// data spreadsheet.
     /// </summary>
-    public class EditStockBuilder : FeatureBuilder
+    public partial class EditStockBuilder : FeatureBuilder
     {
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_FlipX is built from its other declaration in this class
         /// <summary>
         /// These two imports take a Tag for the builder while every other import in this file takes
         /// an IntPtr, so the call sites must match each declaration.
         /// </summary>
         [DllImport("libstructuredesignja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EDIT_STOCK_BUILDER_FlipX"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_STOCK_BUILDER_FlipX(Tag builder);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_FlipY is built from its other declaration in this class
         [DllImport("libstructuredesignja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EDIT_STOCK_BUILDER_FlipY"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_STOCK_BUILDER_FlipY(Tag builder);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_UpdateStockInformation is built from its other declaration in this class
         [DllImport("libstructuredesignja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EDIT_STOCK_BUILDER_UpdateStockInformation"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_STOCK_BUILDER_UpdateStockInformation(IntPtr builder, Tag member);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_AlternateOrigin is built from its other declaration in this class
         [DllImport("libstructuredesignja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EDIT_STOCK_BUILDER_get_AlternateOrigin"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_STOCK_BUILDER_get_AlternateOrigin(IntPtr builder, out int alternateOrigin);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_set_AlternateOrigin is built from its other declaration in this class
         [DllImport("libstructuredesignja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EDIT_STOCK_BUILDER_set_AlternateOrigin"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_STOCK_BUILDER_set_AlternateOrigin(IntPtr builder, int alternateOrigin);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_Member is built from its other declaration in this class
         [DllImport("libstructuredesignja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EDIT_STOCK_BUILDER_get_Member"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_STOCK_BUILDER_get_Member(IntPtr builder, out IntPtr member);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.JA_EDIT_STOCK_BUILDER_get_StockData is built from its other declaration in this class
         [DllImport("libstructuredesignja", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EDIT_STOCK_BUILDER_get_StockData"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EDIT_STOCK_BUILDER_get_StockData(IntPtr builder, out IntPtr stockData);
+#endif
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.EditStockBuilder is built from its other declaration in this class
         protected internal EditStockBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.FlipX is built from its other declaration in this class
         public void FlipX()
         {
             JAM.StartCall("nx_structure_design");
@@ -358,7 +409,9 @@ namespace NXOpen.Features.StructureDesign
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.FlipY is built from its other declaration in this class
         public void FlipY()
         {
             JAM.StartCall("nx_structure_design");
@@ -370,7 +423,9 @@ namespace NXOpen.Features.StructureDesign
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.UpdateStockInformation is built from its other declaration in this class
         public void UpdateStockInformation(NXObject member)
         {
             JAM.StartCall("nx_structure_design");
@@ -382,7 +437,9 @@ namespace NXOpen.Features.StructureDesign
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.AlternateOrigin is built from its other declaration in this class
         /// <summary>
         /// The value is passed as a plain integer with no range check here; invalid values surface
         /// only as a native error code.
@@ -411,7 +468,9 @@ namespace NXOpen.Features.StructureDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.Member is built from its other declaration in this class
         public SelectTaggedObjectList Member
         {
             get
@@ -426,7 +485,9 @@ namespace NXOpen.Features.StructureDesign
                 return (SelectTaggedObjectList) NXObjectManager.Get(JAM.Lookup(member), "NXOpen.SelectTaggedObjectList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditStockBuilder.StockData is built from its other declaration in this class
         public FeatureSpreadsheetBuilder StockData
         {
             get
@@ -443,6 +504,7 @@ namespace NXOpen.Features.StructureDesign
                 return (FeatureSpreadsheetBuilder) NXObjectManager.Get(JAM.Lookup(stockData));
             }
         }
+#endif
     }
 
     /// <summary>

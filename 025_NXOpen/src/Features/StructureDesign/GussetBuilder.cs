@@ -542,7 +542,7 @@ namespace NXOpen.Features.StructureDesign
         /// Read-only handle to the collector of the first face set. With no setter, a different
         /// collector cannot be assigned, and only the object returned here is reachable.
         /// </summary>
-        public NXOpen.Features.ScCollector FirstFaceSelect
+        public NXOpen.ScCollector FirstFaceSelect
         {
             get
             {
@@ -557,7 +557,7 @@ namespace NXOpen.Features.StructureDesign
                 }
                 // The IntPtr goes through JAM.Lookup first, then NXObjectManager.Get, and the cast
                 // throws InvalidCastException if the result is not an ScCollector.
-                return ((NXOpen.Features.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(firstFaceSelect))));
+                return ((NXOpen.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(firstFaceSelect))));
             }
         }
         
@@ -565,7 +565,7 @@ namespace NXOpen.Features.StructureDesign
         /// Returns the spreadsheet builder that holds the flange data. It is resolved through the
         /// same handle-to-tag-to-object path as the offsets.
         /// </summary>
-        public NXOpen.Features.FeatureSpreadsheetBuilder FlangeData
+        public NXOpen.Features.StructureDesign.FeatureSpreadsheetBuilder FlangeData
         {
             get
             {
@@ -580,7 +580,7 @@ namespace NXOpen.Features.StructureDesign
                 }
                 // The cast to FeatureSpreadsheetBuilder throws if the tag maps to some other
                 // object type.
-                return ((NXOpen.Features.FeatureSpreadsheetBuilder)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(flangeData))));
+                return ((NXOpen.Features.StructureDesign.FeatureSpreadsheetBuilder)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(flangeData))));
             }
         }
         
@@ -1047,7 +1047,7 @@ namespace NXOpen.Features.StructureDesign
         /// <summary>
         /// Read-only handle to the collector of the second face set, resolved like FirstFaceSelect.
         /// </summary>
-        public NXOpen.Features.ScCollector SecondFaceSelect
+        public NXOpen.ScCollector SecondFaceSelect
         {
             get
             {
@@ -1062,7 +1062,7 @@ namespace NXOpen.Features.StructureDesign
                 }
                 // The cast throws InvalidCastException if the resolved object is not an
                 // ScCollector.
-                return ((NXOpen.Features.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(secondFaceSelect))));
+                return ((NXOpen.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(secondFaceSelect))));
             }
         }
         

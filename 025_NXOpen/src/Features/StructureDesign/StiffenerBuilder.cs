@@ -381,7 +381,7 @@ namespace NXOpen.Features.StructureDesign
         /// Stock data is exposed as a FeatureSpreadsheetBuilder. It is resolved from its handle
         /// like the expressions and has no setter.
         /// </summary>
-        public NXOpen.Features.FeatureSpreadsheetBuilder StockData
+        public NXOpen.Features.StructureDesign.FeatureSpreadsheetBuilder StockData
         {
             get
             {

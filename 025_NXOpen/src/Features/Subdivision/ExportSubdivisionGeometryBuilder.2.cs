@@ -10,7 +10,7 @@ namespace NXOpen.Features.Subdivision
     ///<para>Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjCreator instead</para>
     ///</summary>
     [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjCreator instead")]
-    public class ExportSubdivisionGeometryBuilder : Builder
+    public partial class ExportSubdivisionGeometryBuilder : Builder
     {
 #pragma warning disable 1591
         /// <summary>

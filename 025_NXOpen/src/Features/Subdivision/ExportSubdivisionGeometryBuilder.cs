@@ -14,25 +14,38 @@ namespace NXOpen.Features.Subdivision
     using System.Runtime.InteropServices;
     using System.Security;
 
+#if NXOPEN_REPEAT // repeat: the attribute stands on the other declaration of this class
     [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjCreator instead")]
-    public class ExportSubdivisionGeometryBuilder : Builder
+#endif
+    public partial class ExportSubdivisionGeometryBuilder : Builder
     {
+#if NXOPEN_REPEAT // repeat: ExportSubdivisionGeometryBuilder.JA_EXPORT_SUBDIVISION_GEOMETRY_BUILDER_get_feature_set is built from its other declaration in this class
         [DllImport("libjafreeformsurfaces", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EXPORT_SUBDIVISION_GEOMETRY_BUILDER_get_feature_set"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXPORT_SUBDIVISION_GEOMETRY_BUILDER_get_feature_set(IntPtr builder, out IntPtr featureSet);
+#endif
+#if NXOPEN_REPEAT // repeat: ExportSubdivisionGeometryBuilder.JA_EXPORT_SUBDIVISION_GEOMETRY_BUILDER_get_FileName is built from its other declaration in this class
         [DllImport("libjafreeformsurfaces", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EXPORT_SUBDIVISION_GEOMETRY_BUILDER_get_FileName"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXPORT_SUBDIVISION_GEOMETRY_BUILDER_get_FileName(IntPtr builder, out IntPtr filename);
+#endif
+#if NXOPEN_REPEAT // repeat: ExportSubdivisionGeometryBuilder.JA_EXPORT_SUBDIVISION_GEOMETRY_BUILDER_set_FileName is built from its other declaration in this class
         [DllImport("libjafreeformsurfaces", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_EXPORT_SUBDIVISION_GEOMETRY_BUILDER_set_FileName"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_EXPORT_SUBDIVISION_GEOMETRY_BUILDER_set_FileName(IntPtr builder, IntPtr filename);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExportSubdivisionGeometryBuilder.ExportSubdivisionGeometryBuilder is built from its other declaration in this class
         protected internal ExportSubdivisionGeometryBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExportSubdivisionGeometryBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExportSubdivisionGeometryBuilder.FeatureSet is built from its other declaration in this class
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjCreator instead")]
         public SelectFeatureList FeatureSet
         {
@@ -52,7 +65,9 @@ namespace NXOpen.Features.Subdivision
                 return (SelectFeatureList) NXObjectManager.Get(JAM.Lookup(ptr), "NXOpen.Features.SelectFeatureList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ExportSubdivisionGeometryBuilder.FileName is built from its other declaration in this class
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjCreator instead")]
         public string FileName
         {
@@ -87,5 +102,6 @@ namespace NXOpen.Features.Subdivision
                 }
             }
         }
+#endif
     }
 }

@@ -10,7 +10,7 @@ namespace NXOpen.Features.Subdivision
     ///<para>Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjImporter instead</para>
     ///</summary>
     [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjImporter instead")]
-    public class ImportSubdivisionGeometryBuilder : Builder
+    public partial class ImportSubdivisionGeometryBuilder : Builder
     {
 #pragma warning disable 1591
         /// <summary>

@@ -14,30 +14,45 @@ namespace NXOpen.Features.Subdivision
     using System.Runtime.InteropServices;
     using System.Security;
 
+#if NXOPEN_REPEAT // repeat: the attribute stands on the other declaration of this class
     [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjImporter instead")]
-    public class ImportSubdivisionGeometryBuilder : Builder
+#endif
+    public partial class ImportSubdivisionGeometryBuilder : Builder
     {
+#if NXOPEN_REPEAT // repeat: ImportSubdivisionGeometryBuilder.JA_IMPORT_SUBDIVISION_GEOMETRY_BUILDER_get_CanCreateSingleFeature is built from its other declaration in this class
         /// <summary>
         /// The out bool is marshaled as a single byte.
         /// </summary>
         [DllImport("libjafreeformsurfaces", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IMPORT_SUBDIVISION_GEOMETRY_BUILDER_get_CanCreateSingleFeature"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_SUBDIVISION_GEOMETRY_BUILDER_get_CanCreateSingleFeature(IntPtr builder, [MarshalAs(UnmanagedType.U1)] out bool canCreateSingleFeature);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportSubdivisionGeometryBuilder.JA_IMPORT_SUBDIVISION_GEOMETRY_BUILDER_set_CanCreateSingleFeature is built from its other declaration in this class
         [DllImport("libjafreeformsurfaces", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IMPORT_SUBDIVISION_GEOMETRY_BUILDER_set_CanCreateSingleFeature"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_SUBDIVISION_GEOMETRY_BUILDER_set_CanCreateSingleFeature(IntPtr builder, bool canCreateSingleFeature);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportSubdivisionGeometryBuilder.JA_IMPORT_SUBDIVISION_GEOMETRY_BUILDER_get_FileName is built from its other declaration in this class
         [DllImport("libjafreeformsurfaces", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IMPORT_SUBDIVISION_GEOMETRY_BUILDER_get_FileName"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_SUBDIVISION_GEOMETRY_BUILDER_get_FileName(IntPtr builder, out IntPtr filename);
+#endif
+#if NXOPEN_REPEAT // repeat: ImportSubdivisionGeometryBuilder.JA_IMPORT_SUBDIVISION_GEOMETRY_BUILDER_set_FileName is built from its other declaration in this class
         [DllImport("libjafreeformsurfaces", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_IMPORT_SUBDIVISION_GEOMETRY_BUILDER_set_FileName"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_IMPORT_SUBDIVISION_GEOMETRY_BUILDER_set_FileName(IntPtr builder, IntPtr filename);
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImportSubdivisionGeometryBuilder.ImportSubdivisionGeometryBuilder is built from its other declaration in this class
         protected internal ImportSubdivisionGeometryBuilder()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImportSubdivisionGeometryBuilder.initialize is built from its other declaration in this class
         internal void initialize()
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImportSubdivisionGeometryBuilder.CanCreateSingleFeature is built from its other declaration in this class
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjImporter instead")]
         public bool CanCreateSingleFeature
         {
@@ -66,7 +81,9 @@ namespace NXOpen.Features.Subdivision
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImportSubdivisionGeometryBuilder.FileName is built from its other declaration in this class
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjImporter instead")]
         public string FileName
         {
@@ -101,5 +118,6 @@ namespace NXOpen.Features.Subdivision
                 }
             }
         }
+#endif
     }
 }

@@ -17,7 +17,7 @@ namespace NXOpen.Features.Subdivision
     /// the user should call UpdateMesh to create expressions. 
     /// </summary>
     [System.Obsolete("Deprecated in NX11.0.0.  Use NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx instead.")]
-    public class SubdivisionPrimitiveShapeBuilder : NXOpen.Features.Builder
+    public partial class SubdivisionPrimitiveShapeBuilder : NXOpen.Builder
     {
         #region Enums
         

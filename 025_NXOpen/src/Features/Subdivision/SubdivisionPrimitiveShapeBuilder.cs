@@ -20,9 +20,12 @@ namespace NXOpen.Features.Subdivision
     ///  <summary>
     ///  Represents the Subdivision Primitive Shape builder.
     ///  </summary>
+#if NXOPEN_REPEAT // repeat: the attribute stands on the other declaration of this class
     [Obsolete("Deprecated in NX11.0.0.  Use NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx instead.")]
-    public class SubdivisionPrimitiveShapeBuilder : Builder
+#endif
+    public partial class SubdivisionPrimitiveShapeBuilder : Builder
     {
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_UpdateMesh is built from its other declaration in this class
         /// <summary>
         /// UpdateMesh's entry point takes only the builder handle. All its inputs are state already
         /// stored on the native builder by earlier property writes.
@@ -30,7 +33,9 @@ namespace NXOpen.Features.Subdivision
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libjafreeformsurfaces", EntryPoint = "XJA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_UpdateMesh", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         private static extern int JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_UpdateMesh(IntPtr builder);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_CircularSegments is built from its other declaration in this class
         /// <summary>
         /// Segment counts cross as plain ints: as an out parameter for reads and by value for
         /// writes. This class adds no range or parity checks.
@@ -38,11 +43,15 @@ namespace NXOpen.Features.Subdivision
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libjafreeformsurfaces", EntryPoint = "XJA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_CircularSegments", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         private static extern int JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_CircularSegments(IntPtr builder, out int numSegments);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_set_CircularSegments is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libjafreeformsurfaces", EntryPoint = "XJA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_set_CircularSegments", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         private static extern int JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_set_CircularSegments(IntPtr builder, int numSegments);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_Height is built from its other declaration in this class
         /// <summary>
         /// The Expression getters' entry points return a tag in an IntPtr. The managed side
         /// resolves it with JAM.Lookup before NXObjectManager.Get builds the managed object.
@@ -50,19 +59,27 @@ namespace NXOpen.Features.Subdivision
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libjafreeformsurfaces", EntryPoint = "XJA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_Height", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         private static extern int JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_Height(IntPtr builder, out IntPtr height);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_HeightZ is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libjafreeformsurfaces", EntryPoint = "XJA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_HeightZ", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         private static extern int JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_HeightZ(IntPtr builder, out IntPtr heightZ);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_InnerSize is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libjafreeformsurfaces", EntryPoint = "XJA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_InnerSize", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         private static extern int JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_InnerSize(IntPtr builder, out IntPtr innerSize);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_LengthX is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libjafreeformsurfaces", EntryPoint = "XJA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_LengthX", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         private static extern int JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_LengthX(IntPtr builder, out IntPtr lengthX);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_Origin is built from its other declaration in this class
         /// <summary>
         /// Unlike the other object getters, this entry point writes a Tag directly, and its setter
         /// counterpart takes a Tag. The point therefore never passes through JAM.Lookup.
@@ -70,27 +87,39 @@ namespace NXOpen.Features.Subdivision
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libjafreeformsurfaces", EntryPoint = "XJA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_Origin", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         private static extern int JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_Origin(IntPtr builder, out Tag origin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_set_Origin is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libjafreeformsurfaces", EntryPoint = "XJA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_set_Origin", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         private static extern int JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_set_Origin(IntPtr builder, Tag origin);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_OuterSize is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libjafreeformsurfaces", EntryPoint = "XJA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_OuterSize", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         private static extern int JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_OuterSize(IntPtr builder, out IntPtr outerSize);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_RadialSegments is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libjafreeformsurfaces", EntryPoint = "XJA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_RadialSegments", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         private static extern int JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_RadialSegments(IntPtr builder, out int numSegments);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_set_RadialSegments is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libjafreeformsurfaces", EntryPoint = "XJA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_set_RadialSegments", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         private static extern int JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_set_RadialSegments(IntPtr builder, int numSegments);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_Size is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libjafreeformsurfaces", EntryPoint = "XJA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_Size", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         private static extern int JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_Size(IntPtr builder, out IntPtr size);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_Transformer is built from its other declaration in this class
         /// <summary>
         /// Transformer data comes back as a tag in an IntPtr, resolved in the same way as the
         /// Expression members.
@@ -98,7 +127,9 @@ namespace NXOpen.Features.Subdivision
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libjafreeformsurfaces", EntryPoint = "XJA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_Transformer", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         private static extern int JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_Transformer(IntPtr builder, out IntPtr transformer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_type is built from its other declaration in this class
         /// <summary>
         /// The shape kind crosses as the enum's underlying int: Sphere 0, Cylinder 1, Block 2,
         /// Circle 3, Rectangle 4, Torus 5. Inserting or reordering members in Types would send
@@ -107,14 +138,20 @@ namespace NXOpen.Features.Subdivision
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libjafreeformsurfaces", EntryPoint = "XJA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_type", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         private static extern int JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_type(IntPtr builder, out SubdivisionPrimitiveShapeBuilder.Types type);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_set_type is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libjafreeformsurfaces", EntryPoint = "XJA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_set_type", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         private static extern int JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_set_type(IntPtr builder, SubdivisionPrimitiveShapeBuilder.Types type);
+#endif
 
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_WidthY is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity]
         [DllImport("libjafreeformsurfaces", EntryPoint = "XJA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_WidthY", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         private static extern int JA_SUBDIVISION_PRIMITIVE_SHAPE_BUILDER_get_WidthY(IntPtr builder, out IntPtr widthY);
+#endif
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.SubdivisionPrimitiveShapeBuilder is built from its other declaration in this class
         /// <summary>
         /// This constructor is empty and protected internal. State is set up through initialize
         /// after construction, not here.
@@ -122,6 +159,8 @@ namespace NXOpen.Features.Subdivision
         protected internal SubdivisionPrimitiveShapeBuilder() : base()
         {
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.initialize is built from its other declaration in this class
         /// <summary>
         /// Declared with new, so it hides the base initialize rather than overriding it. A call
         /// through a Builder reference therefore skips this method, which only forwards anyway.
@@ -130,6 +169,8 @@ namespace NXOpen.Features.Subdivision
         {
             base.initialize();
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.Types is built from its other declaration in this class
         /// <summary>
         /// All six kinds share one set of dimension members on this builder. Nothing in the wrapper
         /// ties a particular expression to a particular kind.
@@ -149,6 +190,8 @@ namespace NXOpen.Features.Subdivision
 
             Torus
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.UpdateMesh is built from its other declaration in this class
         ///  <summary>
         ///  Updates the CAGE body of this feature. <br /> 
         ///  </summary>
@@ -165,6 +208,8 @@ namespace NXOpen.Features.Subdivision
             if (_jaerr != 0)
                 throw NXException.Create(_jaerr);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.CircularSegments is built from its other declaration in this class
         ///  <summary>Gets or sets the number of circular segments for this feature.<br /> 
         ///  </summary>
         ///  <returns>  Circular Segments </returns>
@@ -196,6 +241,8 @@ namespace NXOpen.Features.Subdivision
                     throw NXException.Create(_jaerr);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.Height is built from its other declaration in this class
         ///  <summary>Gets Height parameter expression for this builder.<br /> 
         ///  </summary>
         ///  <returns>   Height </returns>
@@ -217,6 +264,8 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(_jatag__return_value));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.HeightZ is built from its other declaration in this class
         ///  <summary>Gets HeightZ parameter expression for this builder.<br /> 
         ///  </summary>
         ///  <returns>   HeightZ </returns>
@@ -238,6 +287,8 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(_jatag__return_value));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.InnerSize is built from its other declaration in this class
         ///  <summary>Gets InnerSize parameter expression for this builder.<br /> 
         ///  </summary>
         ///  <returns>   InnerSize </returns>
@@ -259,6 +310,8 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(_jatag__return_value));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.LengthX is built from its other declaration in this class
         ///  <summary>Gets LengthX parameter expression for this builder.<br /> 
         ///  </summary>
         ///  <returns>   LengthX </returns>
@@ -278,7 +331,9 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(_jatag__return_value));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.Origin is built from its other declaration in this class
         [Obsolete("Deprecated in NX11.0.0.  Use NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx instead.")]
         public Point Origin
         {
@@ -309,6 +364,8 @@ namespace NXOpen.Features.Subdivision
                     throw NXException.Create(_jaerr);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.OuterSize is built from its other declaration in this class
         ///  <summary>Gets OuterSize parameter expression for this builder.<br /> 
         ///  </summary>
         ///  <returns>   OuterSize </returns>
@@ -328,6 +385,8 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(_jatag__return_value));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.RadialSegments is built from its other declaration in this class
         ///  <summary>Gets or sets the number of radial segments for this feature.<br /> 
         ///  </summary>
         ///  <returns>  Radial Segments </returns>
@@ -358,6 +417,8 @@ namespace NXOpen.Features.Subdivision
                     throw NXException.Create(_jaerr);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.Size is built from its other declaration in this class
         ///  <summary>Gets Size parameter expression for this builder.<br /> 
         ///  </summary>
         ///  <returns>   Size </returns>
@@ -377,6 +438,8 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(_jatag__return_value));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.Transformer is built from its other declaration in this class
         ///  <summary>Gets Transformer data for this builder.</summary>
         ///  <seealso cref="NXOpen.GeometricUtilities.TransformerData" />
         [Obsolete("Deprecated in NX11.0.0.  Use NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx instead.")]
@@ -397,6 +460,8 @@ namespace NXOpen.Features.Subdivision
                 return (NXOpen.GeometricUtilities.TransformerData)NXObjectManager.Get(JAM.Lookup(_jatag__return_value));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.Type is built from its other declaration in this class
         ///  <summary>Primitive Type </summary>
         ///  <returns>   Type </returns>
         [Obsolete("Deprecated in NX11.0.0.  Use NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx instead.")]
@@ -426,6 +491,8 @@ namespace NXOpen.Features.Subdivision
                     throw NXException.Create(_jaerr);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.WidthY is built from its other declaration in this class
         ///  <summary>Gets WidthY parameter expression for this builder.<br /> 
         ///  </summary>
         ///  <returns>   WidthY </returns>
@@ -447,6 +514,7 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(_jatag__return_value));
             }
         }
+#endif
 
 
     }

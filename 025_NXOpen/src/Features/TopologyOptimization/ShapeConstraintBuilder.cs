@@ -548,7 +548,7 @@ namespace NXOpen.Features.TopologyOptimization
         /// <returns>Returns the draft parting faces </returns>
         /// <exception cref="NXOpen.NXException"> </exception>
         /// <exception cref="NXOpen.ApplicationUnavailableException">Unable to access required application.</exception>
-        public NXOpen.Features.TopologyOptimization.ScCollector DraftPartingFace
+        public NXOpen.ScCollector DraftPartingFace
         {
             // No setter exists, so the collector can be obtained through this builder but not
             // replaced.
@@ -561,7 +561,7 @@ namespace NXOpen.Features.TopologyOptimization
                 if (__jfCatch_rv != 0) throw NXException.Create(__jfCatch_rv);
                 // The IntPtr from the export is resolved through JAM.Lookup and then cast to
                 // ScCollector.
-                return (NXOpen.Features.TopologyOptimization.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(draftPartingFaces));
+                return (NXOpen.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(draftPartingFaces));
             }
         }
         /// <summary>

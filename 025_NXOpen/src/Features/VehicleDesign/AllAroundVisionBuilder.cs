@@ -142,13 +142,13 @@ namespace NXOpen.Features.VehicleDesign
         /// NXObjectManager without a JAM.Lookup. If the object is not a VehicleDesign.Point, the
         /// "as" cast yields null.
         /// </summary>
-        public NXOpen.Features.VehicleDesign.Point CreatePointWithBaseDataSGRPExpression()
+        public NXOpen.Point CreatePointWithBaseDataSGRPExpression()
         {
             NXOpen.Utilities.JAM.StartCall();
             Tag tsgrp;
             int ret = JA_ALL_AROUND_VISION_BUILDER_CreatePointWithBaseDataSGRPExpression(NXOpen.Utilities.JAM.Lookup(this.Tag), out tsgrp);
             if (ret != 0) { throw NXException.Create(ret); }
-            return NXOpen.Utilities.NXObjectManager.Get(tsgrp) as NXOpen.Features.VehicleDesign.Point;
+            return NXOpen.Utilities.NXObjectManager.Get(tsgrp) as NXOpen.Point;
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace NXOpen.Features.VehicleDesign
         /// Unlike the collector properties, this one is settable. Both directions pass the point as
         /// a Tag rather than a pointer.
         /// </summary>
-        public NXOpen.Features.VehicleDesign.Point SeatReferencePoint
+        public NXOpen.Point SeatReferencePoint
         {
             get
             {
@@ -276,12 +276,12 @@ namespace NXOpen.Features.VehicleDesign
                 Tag seatReferencePoint;
                 int ret = JA_ALL_AROUND_VISION_BUILDER_get_SeatReferencePoint(NXOpen.Utilities.JAM.Lookup(this.Tag), out seatReferencePoint);
                 if (ret != 0) { throw NXException.Create(ret); }
-                return NXOpen.Utilities.NXObjectManager.Get(seatReferencePoint) as NXOpen.Features.VehicleDesign.Point;
+                return NXOpen.Utilities.NXObjectManager.Get(seatReferencePoint) as NXOpen.Point;
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
-                NXOpen.Features.VehicleDesign.Point i_seatReferencePoint = value;
+                NXOpen.Point i_seatReferencePoint = value;
                 // A null point is sent as Tag 0. What the native side does with that value is left
                 // to it.
                 int ret = JA_ALL_AROUND_VISION_BUILDER_set_SeatReferencePoint(NXOpen.Utilities.JAM.Lookup(this.Tag), (object)i_seatReferencePoint == null ? (Tag)0 : i_seatReferencePoint.Tag);

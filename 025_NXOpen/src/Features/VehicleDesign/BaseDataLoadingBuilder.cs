@@ -196,7 +196,7 @@ namespace NXOpen.Features.VehicleDesign
         ///Set Reference Plane
         ///</summary> 
         ///<param name="referencePlane">The Datum Plane to be assigned</param>
-        public void SetReferencePlane(NXOpen.Features.DatumPlane referencePlane) 
+        public void SetReferencePlane(NXOpen.DatumPlane referencePlane) 
         {
             NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
             NXOpen.Utilities.JAM.SetLicenseContext();

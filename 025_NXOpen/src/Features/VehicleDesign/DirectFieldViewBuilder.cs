@@ -1199,7 +1199,7 @@ namespace NXOpen.Features.VehicleDesign
         /// Point feature for the left eye, exchanged as a Tag and cast to NXOpen.Features.Point on
         /// read. Unlike EyeFeature, its setter passes the packaging argument to StartCall.
         /// </summary>
-        public NXOpen.Features.Point LeftEye
+        public NXOpen.Point LeftEye
         {
             get
             {
@@ -1213,13 +1213,13 @@ namespace NXOpen.Features.VehicleDesign
                 }
                 // If the manager returns another kind of object, the cast throws
                 // InvalidCastException even though the native call already succeeded.
-                return (NXOpen.Features.Point)NXOpen.Utilities.NXObjectManager.Get(returnArg__);
+                return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(returnArg__);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Features.Point argValue__ = value;
+                NXOpen.Point argValue__ = value;
                 int retValue__ = JA_DIRECT_FIELD_VIEW_BUILDER_set_LeftEye(NXOpen.Utilities.JAM.Lookup(base.Tag), (argValue__ == null) ? (Tag)0 : argValue__.Tag);
                 if (retValue__ != 0)
                 {
@@ -1364,7 +1364,7 @@ namespace NXOpen.Features.VehicleDesign
         /// Right-eye point, mirroring LeftEye exactly: a Tag in both directions, (Tag)0 for null,
         /// and a cast to Point on read.
         /// </summary>
-        public NXOpen.Features.Point RightEye
+        public NXOpen.Point RightEye
         {
             get
             {
@@ -1376,13 +1376,13 @@ namespace NXOpen.Features.VehicleDesign
                 {
                     throw NXException.Create(retValue__);
                 }
-                return (NXOpen.Features.Point)NXOpen.Utilities.NXObjectManager.Get(returnArg__);
+                return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(returnArg__);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Features.Point argValue__ = value;
+                NXOpen.Point argValue__ = value;
                 int retValue__ = JA_DIRECT_FIELD_VIEW_BUILDER_set_RightEye(NXOpen.Utilities.JAM.Lookup(base.Tag), (argValue__ == null) ? (Tag)0 : argValue__.Tag);
                 if (retValue__ != 0)
                 {

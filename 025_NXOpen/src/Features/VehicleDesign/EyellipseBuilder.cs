@@ -23,6 +23,7 @@ namespace NXOpen.Features.VehicleDesign
     /// </summary>
     public partial class EyellipseBuilder : FeatureBuilder
     {
+#if NXOPEN_REPEAT // repeat: EyellipseBuilder.EnumLinkClassA is built from its other declaration in this class
         /// <summary>
         /// This enum is used by the method <see cref="NXOpen.Features.VehicleDesign.EyellipseBuilder.AssignStatusForClassA" />
         /// </summary>
@@ -37,7 +38,9 @@ namespace NXOpen.Features.VehicleDesign
             /// </summary>
             Enable  = 1
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EyellipseBuilder.EnumLinkClassB is built from its other declaration in this class
         /// <summary>
         /// This enum is used by the method <see cref="NXOpen.Features.VehicleDesign.EyellipseBuilder.AssignStatusForClassB" />
         /// </summary>
@@ -52,7 +55,9 @@ namespace NXOpen.Features.VehicleDesign
             /// </summary>
             Enable  = 1
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EyellipseBuilder.AlignmentMethods is built from its other declaration in this class
         /// <summary>
         /// Represents the Alignment Method to use to Align the A Rectangle 
         /// </summary>
@@ -66,7 +71,9 @@ namespace NXOpen.Features.VehicleDesign
             WithUnderlyingUIllustration = 0,
             ToInputPoint = 1
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EyellipseBuilder.SeatTrackTravelOption is built from its other declaration in this class
         /// <summary>
         /// The position of the seat track relative to the horizontal, "X", or vertical, "Z", 
         /// axis.   The intersection of these axes is the H-Point (Hpx, Hpz)
@@ -86,7 +93,9 @@ namespace NXOpen.Features.VehicleDesign
             PivotInTravel = 0x1a,
             PivotInFullTravel = 0x1b
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EyellipseBuilder.SeatDirectionOption is built from its other declaration in this class
         /// <summary>
         /// Represents the seat direction of travel along the seat track.  
         /// </summary>
@@ -104,7 +113,9 @@ namespace NXOpen.Features.VehicleDesign
             /// </summary>
             RightToLeftMountedOnTheInsideOfTheSeat = 0
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EyellipseBuilder.SeatPositionOption is built from its other declaration in this class
         /// <summary>
         /// Represents the seat position when manually forcing a vertical seat position 
         /// </summary>
@@ -119,6 +130,7 @@ namespace NXOpen.Features.VehicleDesign
             /// </summary>
             DOWN
         }
+#endif
 
         /// <summary>
         /// Takes no arguments and assigns nothing. Because it is not public, outside code cannot

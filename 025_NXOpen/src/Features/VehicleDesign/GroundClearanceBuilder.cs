@@ -17,7 +17,7 @@ namespace NXOpen.Features.VehicleDesign
     /// the inherited Tag, and nothing is cached on this side, so each property access is a fresh
     /// native call whose result reflects the builder's current native state.
     /// </summary>
-    public class GroundClearanceBuilder : NXOpen.FeatureBuilder
+    public class GroundClearanceBuilder : NXOpen.Features.FeatureBuilder
     {
         /// <summary>
         /// Read and written through RequirementsControl. Each member crosses the native boundary as

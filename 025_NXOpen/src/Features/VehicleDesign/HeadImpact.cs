@@ -3,7 +3,7 @@
  */
 namespace NXOpen.Features.VehicleDesign
 {
-    public class HeadImpact : NXOpen.Features.VehicleDesign.BodyFeature
+    public class HeadImpact : NXOpen.Features.BodyFeature
     {
         protected internal HeadImpact() { }
         internal void initialize()

@@ -3,7 +3,7 @@
  */
 namespace NXOpen.Features.VehicleDesign
 {
-    public class HeadImpactAPillar : NXOpen.Features.VehicleDesign.BodyFeature
+    public class HeadImpactAPillar : NXOpen.Features.BodyFeature
     {
         protected internal HeadImpactAPillar() { }
         internal void initialize()

@@ -138,7 +138,7 @@ namespace NXOpen.Features.VehicleDesign {
                     throw NXException.Create(ae);
                 // The native call yields a pointer, so it is turned back into a Tag and then into
                 // the managed ScCollector wrapper.
-                return ((NXOpen.Features.VehicleDesign.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
+                return ((NXOpen.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
             }
         }
         public ScCollector CenterlineRight
@@ -150,7 +150,7 @@ namespace NXOpen.Features.VehicleDesign {
                 int ae = JA_HEAD_IMPACT_OPILLAR_WIZARD_BUILDER_get_CenterlineRight(JAM.Lookup(this.Tag), out result);
                 if (ae != 0)
                     throw NXException.Create(ae);
-                return ((NXOpen.Features.VehicleDesign.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
+                return ((NXOpen.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
             }
         }
         /// <summary>
@@ -212,7 +212,7 @@ namespace NXOpen.Features.VehicleDesign {
                 int ae = JA_HEAD_IMPACT_OPILLAR_WIZARD_BUILDER_get_DaylightOpeningLeft(JAM.Lookup(this.Tag), out result);
                 if (ae != 0)
                     throw NXException.Create(ae);
-                return ((NXOpen.Features.VehicleDesign.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
+                return ((NXOpen.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
             }
         }
         public ScCollector DaylightOpeningRight
@@ -224,7 +224,7 @@ namespace NXOpen.Features.VehicleDesign {
                 int ae = JA_HEAD_IMPACT_OPILLAR_WIZARD_BUILDER_get_DaylightOpeningRight(JAM.Lookup(this.Tag), out result);
                 if (ae != 0)
                     throw NXException.Create(ae);
-                return ((NXOpen.Features.VehicleDesign.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
+                return ((NXOpen.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
             }
         }
         public ScCollector DoorOpeningLeft
@@ -236,7 +236,7 @@ namespace NXOpen.Features.VehicleDesign {
                 int ae = JA_HEAD_IMPACT_OPILLAR_WIZARD_BUILDER_get_DoorOpeningLeft(JAM.Lookup(this.Tag), out result);
                 if (ae != 0)
                     throw NXException.Create(ae);
-                return ((NXOpen.Features.VehicleDesign.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
+                return ((NXOpen.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
             }
         }
         public ScCollector DoorOpeningRight
@@ -248,7 +248,7 @@ namespace NXOpen.Features.VehicleDesign {
                 int ae = JA_HEAD_IMPACT_OPILLAR_WIZARD_BUILDER_get_DoorOpeningRight(JAM.Lookup(this.Tag), out result);
                 if (ae != 0)
                     throw NXException.Create(ae);
-                return ((NXOpen.Features.VehicleDesign.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
+                return ((NXOpen.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
             }
         }
         public Point DoorTopLeft
@@ -340,7 +340,7 @@ namespace NXOpen.Features.VehicleDesign {
                 int ae = JA_HEAD_IMPACT_OPILLAR_WIZARD_BUILDER_get_OPillarLeft(JAM.Lookup(this.Tag), out result);
                 if (ae != 0)
                     throw NXException.Create(ae);
-                return ((NXOpen.Features.VehicleDesign.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
+                return ((NXOpen.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
             }
         }
         public ScCollector OPillarRight
@@ -352,7 +352,7 @@ namespace NXOpen.Features.VehicleDesign {
                 int ae = JA_HEAD_IMPACT_OPILLAR_WIZARD_BUILDER_get_OPillarRight(JAM.Lookup(this.Tag), out result);
                 if (ae != 0)
                     throw NXException.Create(ae);
-                return ((NXOpen.Features.VehicleDesign.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
+                return ((NXOpen.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
             }
         }
         public ScCollector UpperRoofInterior
@@ -364,7 +364,7 @@ namespace NXOpen.Features.VehicleDesign {
                 int ae = JA_HEAD_IMPACT_OPILLAR_WIZARD_BUILDER_get_UpperRoofInterior(JAM.Lookup(this.Tag), out result);
                 if (ae != 0)
                     throw NXException.Create(ae);
-                return ((NXOpen.Features.VehicleDesign.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
+                return ((NXOpen.ScCollector)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result))));
             }
         }
         

@@ -20,6 +20,7 @@ namespace NXOpen.Features.VehicleDesign
     /// </summary>
     public partial class PedestrianProtectionBuilder : FeatureBuilder
     {
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_a_pillar is built from its other declaration in this class
         /// <summary>
         /// Reads the builder's a-pillar object into an out pointer-sized handle. The int result
         /// comes back untouched and nothing here raises an exception on failure, so the caller has
@@ -29,7 +30,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_a_pillar(IntPtr builder, out IntPtr aPillar);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_gtr_untranslate_output_color is built from its other declaration in this class
         /// <summary>
         /// Reads the color stored for adult gtr untranslate output as a plain Int32, with no
         /// conversion or range check on the managed side.
@@ -38,7 +41,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_gtr_untranslate_output_color(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_gtr_untranslate_output_color is built from its other declaration in this class
         /// <summary>
         /// Writes that adult gtr untranslate color. Any Int32, including zero or a negative number,
         /// passes straight through, so any rejection shows up only in the returned int.
@@ -47,7 +52,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_gtr_untranslate_output_color(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_gtr_untranslate_output_font is built from its other declaration in this class
         /// <summary>
         /// Fetches the font of adult gtr untranslate output into the out Font. The native routine
         /// must write a value the same size as Font for the out slot to be filled correctly.
@@ -56,7 +63,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_gtr_untranslate_output_font(IntPtr builder, out Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_gtr_untranslate_output_font is built from its other declaration in this class
         /// <summary>
         /// Sets that font by value. The EntryPoint string, not the C# name, chooses the exported
         /// symbol, so renaming this method leaves the binding unchanged but a typo in the string
@@ -66,7 +75,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_gtr_untranslate_output_font(IntPtr builder, Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_gtr_untranslate_output_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the layer number assigned to adult gtr untranslate output as an Int32.
         /// </summary>
@@ -74,7 +85,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_gtr_untranslate_output_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_gtr_untranslate_output_layer is built from its other declaration in this class
         /// <summary>
         /// Assigns that layer by value. The returned int is the only sign of whether the library
         /// accepted it.
@@ -83,7 +96,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_gtr_untranslate_output_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_gtr_untranslate_output_width is built from its other declaration in this class
         /// <summary>
         /// Reads the width setting of adult gtr untranslate output into the out Width.
         /// </summary>
@@ -91,7 +106,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_gtr_untranslate_output_width(IntPtr builder, out Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_gtr_untranslate_output_width is built from its other declaration in this class
         /// <summary>
         /// Writes that width. Together with the color, font and layer entries just above, it makes
         /// up the full display style for this output.
@@ -100,7 +117,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_gtr_untranslate_output_width(IntPtr builder, Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1000_angle is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the adult hic1000 angle object. The IntPtr is raw, with no SafeHandle
         /// around it, so nothing on the managed side tracks or releases what it points to.
@@ -109,6 +128,7 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1000_angle(IntPtr builder, out IntPtr hic1000angle);
+#endif
 
         /// <summary>
         /// Gets the handle for the windscreen form of the adult hic1000 angle through its own
@@ -119,6 +139,7 @@ namespace NXOpen.Features.VehicleDesign
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1000_angle_windscreen(IntPtr builder, out IntPtr adulthic1000anglewindscreen);
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1000_offset is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the adult hic1000 offset object. Whatever pointer value the library
         /// writes, zero included, is passed back unchanged, so check the status before use.
@@ -127,7 +148,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1000_offset(IntPtr builder, out IntPtr hic1000offset);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1000_output_color is built from its other declaration in this class
         /// <summary>
         /// Reads the Int32 color used for adult hic1000 output.
         /// </summary>
@@ -135,7 +158,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1000_output_color(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_hic1000_output_color is built from its other declaration in this class
         /// <summary>
         /// Sets the adult hic1000 output color. Under cdecl the caller pops the arguments, so the
         /// native export must be built with the same convention or the stack is left unbalanced.
@@ -144,7 +169,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_hic1000_output_color(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1000_output_font is built from its other declaration in this class
         /// <summary>
         /// Reads the font of adult hic1000 output into the out Font.
         /// </summary>
@@ -152,7 +179,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1000_output_font(IntPtr builder, out Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_hic1000_output_font is built from its other declaration in this class
         /// <summary>
         /// Sets the adult hic1000 output font, passed by value.
         /// </summary>
@@ -160,7 +189,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_hic1000_output_font(IntPtr builder, Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1000_output_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the layer holding adult hic1000 output.
         /// </summary>
@@ -168,7 +199,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1000_output_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_hic1000_output_layer is built from its other declaration in this class
         /// <summary>
         /// Moves adult hic1000 output to the given layer. No bounds are checked here, and any Int32
         /// reaches the library.
@@ -177,7 +210,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_hic1000_output_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1000_output_width is built from its other declaration in this class
         /// <summary>
         /// Reads the adult hic1000 output width into the out Width.
         /// </summary>
@@ -185,7 +220,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1000_output_width(IntPtr builder, out Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_hic1000_output_width is built from its other declaration in this class
         /// <summary>
         /// Sets the adult hic1000 output width. Like the rest of this style set, it is a single
         /// native call with no managed state kept between calls.
@@ -194,7 +231,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_hic1000_output_width(IntPtr builder, Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1700_angle is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the adult hic1700 angle object, the hic1700 counterpart of the adult
         /// hic1000 angle entry.
@@ -203,7 +242,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1700_angle(IntPtr builder, out IntPtr hic1700angle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1700_offset is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the adult hic1700 offset object as a raw pointer-sized value.
         /// </summary>
@@ -211,7 +252,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1700_offset(IntPtr builder, out IntPtr hic1700offset);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1700_output_color is built from its other declaration in this class
         /// <summary>
         /// Reads the Int32 color for adult hic1700 output.
         /// </summary>
@@ -219,7 +262,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1700_output_color(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_hic1700_output_color is built from its other declaration in this class
         /// <summary>
         /// Writes the adult hic1700 output color by value.
         /// </summary>
@@ -227,7 +272,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_hic1700_output_color(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1700_output_font is built from its other declaration in this class
         /// <summary>
         /// Reads the adult hic1700 output font into the out Font.
         /// </summary>
@@ -235,7 +282,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1700_output_font(IntPtr builder, out Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_hic1700_output_font is built from its other declaration in this class
         /// <summary>
         /// Writes the adult hic1700 output font.
         /// </summary>
@@ -243,7 +292,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_hic1700_output_font(IntPtr builder, Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1700_output_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the layer used for adult hic1700 output.
         /// </summary>
@@ -251,7 +302,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1700_output_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_hic1700_output_layer is built from its other declaration in this class
         /// <summary>
         /// Assigns the adult hic1700 output layer. The status int is the only feedback about the
         /// value.
@@ -260,7 +313,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_hic1700_output_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1700_output_width is built from its other declaration in this class
         /// <summary>
         /// Reads the adult hic1700 output width.
         /// </summary>
@@ -268,7 +323,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_adult_hic1700_output_width(IntPtr builder, out Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_hic1700_output_width is built from its other declaration in this class
         /// <summary>
         /// Writes the adult hic1700 output width, completing that output's color, font, layer and
         /// width set.
@@ -277,7 +334,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_adult_hic1700_output_width(IntPtr builder, Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_blackout_points_color is built from its other declaration in this class
         /// <summary>
         /// Reads the color given to blackout points. Blackout points have only a color entry here,
         /// with no font, layer or width.
@@ -286,7 +345,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_blackout_points_color(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_blackout_points_color is built from its other declaration in this class
         /// <summary>
         /// Sets the blackout points color, passed as a raw Int32.
         /// </summary>
@@ -294,7 +355,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_blackout_points_color(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_blackout_zone is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the blackout zone object. SuppressUnmanagedCodeSecurity means the
         /// runtime skips its per-call permission stack walk before entering native code.
@@ -303,7 +366,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_blackout_zone(IntPtr builder, out IntPtr blackoutZone);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_bonnet_top is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the bonnet top component, written into the out argument named
         /// component.
@@ -312,7 +377,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_bonnet_top(IntPtr builder, out IntPtr component);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_bonnet_top_not_mirrored is built from its other declaration in this class
         /// <summary>
         /// Gets the bonnet top component that has not been mirrored. It comes through a separate
         /// export from the bonnet top entry above, and the two may be distinct objects.
@@ -321,7 +388,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_bonnet_top_not_mirrored(IntPtr builder, out IntPtr component);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_bumper_beam is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the bumper beam object as a raw IntPtr.
         /// </summary>
@@ -329,7 +398,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_bumper_beam(IntPtr builder, out IntPtr bumperBeam);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_bumper_plane is built from its other declaration in this class
         /// <summary>
         /// Reads the bumper plane as a Tag, an identifier passed by value rather than a pointer.
         /// </summary>
@@ -337,7 +408,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_bumper_plane(IntPtr builder, out Tag bumperPlane);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_bumper_plane is built from its other declaration in this class
         /// <summary>
         /// Sets the bumper plane from a Tag. Mismatched or stale Tags are not caught on the managed
         /// side and surface only through the returned int.
@@ -346,7 +419,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_bumper_plane(IntPtr builder, Tag bumperPlane);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_gtr_untranslate_output_color is built from its other declaration in this class
         /// <summary>
         /// Reads the color for child gtr untranslate output as an Int32.
         /// </summary>
@@ -354,7 +429,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_gtr_untranslate_output_color(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_gtr_untranslate_output_color is built from its other declaration in this class
         /// <summary>
         /// Writes the child gtr untranslate output color.
         /// </summary>
@@ -362,7 +439,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_gtr_untranslate_output_color(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_gtr_untranslate_output_font is built from its other declaration in this class
         /// <summary>
         /// Reads the child gtr untranslate output font.
         /// </summary>
@@ -370,7 +449,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_gtr_untranslate_output_font(IntPtr builder, out Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_gtr_untranslate_output_font is built from its other declaration in this class
         /// <summary>
         /// Writes the child gtr untranslate output font by value.
         /// </summary>
@@ -378,7 +459,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_gtr_untranslate_output_font(IntPtr builder, Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_gtr_untranslate_output_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the layer of child gtr untranslate output.
         /// </summary>
@@ -386,7 +469,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_gtr_untranslate_output_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_gtr_untranslate_output_layer is built from its other declaration in this class
         /// <summary>
         /// Writes the child gtr untranslate output layer.
         /// </summary>
@@ -394,7 +479,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_gtr_untranslate_output_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_gtr_untranslate_output_width is built from its other declaration in this class
         /// <summary>
         /// Reads the child gtr untranslate output width.
         /// </summary>
@@ -402,7 +489,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_gtr_untranslate_output_width(IntPtr builder, out Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_gtr_untranslate_output_width is built from its other declaration in this class
         /// <summary>
         /// Writes the child gtr untranslate output width. This set mirrors the adult gtr
         /// untranslate set entry for entry.
@@ -411,7 +500,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_gtr_untranslate_output_width(IntPtr builder, Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1000_angle is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the child hic1000 angle object.
         /// </summary>
@@ -419,6 +510,7 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1000_angle(IntPtr builder, out IntPtr childhic1000angle);
+#endif
 
         /// <summary>
         /// Gets the handle for the forward ble variant of the child hic1000 angle. That variant
@@ -438,6 +530,7 @@ namespace NXOpen.Features.VehicleDesign
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1000_angle_windscreen(IntPtr builder, out IntPtr childhic1000anglewindscreen);
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1000_offset is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the child hic1000 offset object.
         /// </summary>
@@ -445,7 +538,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1000_offset(IntPtr builder, out IntPtr childhic1000offset);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1000_output_color is built from its other declaration in this class
         /// <summary>
         /// Reads the color used for child hic1000 output.
         /// </summary>
@@ -453,7 +548,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1000_output_color(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_hic1000_output_color is built from its other declaration in this class
         /// <summary>
         /// Sets the child hic1000 output color.
         /// </summary>
@@ -461,7 +558,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_hic1000_output_color(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1000_output_font is built from its other declaration in this class
         /// <summary>
         /// Reads the child hic1000 output font.
         /// </summary>
@@ -469,7 +568,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1000_output_font(IntPtr builder, out Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_hic1000_output_font is built from its other declaration in this class
         /// <summary>
         /// Sets the child hic1000 output font.
         /// </summary>
@@ -477,7 +578,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_hic1000_output_font(IntPtr builder, Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1000_output_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the child hic1000 output layer.
         /// </summary>
@@ -485,7 +588,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1000_output_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_hic1000_output_layer is built from its other declaration in this class
         /// <summary>
         /// Sets the child hic1000 output layer. Any Int32 is forwarded unchanged.
         /// </summary>
@@ -493,7 +598,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_hic1000_output_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1000_output_width is built from its other declaration in this class
         /// <summary>
         /// Reads the child hic1000 output width.
         /// </summary>
@@ -501,7 +608,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1000_output_width(IntPtr builder, out Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_hic1000_output_width is built from its other declaration in this class
         /// <summary>
         /// Sets the child hic1000 output width.
         /// </summary>
@@ -509,7 +618,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_hic1000_output_width(IntPtr builder, Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1700_angle is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the child hic1700 angle object.
         /// </summary>
@@ -517,7 +628,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1700_angle(IntPtr builder, out IntPtr childhic1700angle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1700_offset is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the child hic1700 offset object.
         /// </summary>
@@ -525,7 +638,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1700_offset(IntPtr builder, out IntPtr childhic1700offset);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1700_output_color is built from its other declaration in this class
         /// <summary>
         /// Reads the child hic1700 output color.
         /// </summary>
@@ -533,7 +648,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1700_output_color(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_hic1700_output_color is built from its other declaration in this class
         /// <summary>
         /// Writes the child hic1700 output color.
         /// </summary>
@@ -541,7 +658,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_hic1700_output_color(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1700_output_font is built from its other declaration in this class
         /// <summary>
         /// Reads the child hic1700 output font.
         /// </summary>
@@ -549,7 +668,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1700_output_font(IntPtr builder, out Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_hic1700_output_font is built from its other declaration in this class
         /// <summary>
         /// Writes the child hic1700 output font.
         /// </summary>
@@ -557,7 +678,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_hic1700_output_font(IntPtr builder, Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1700_output_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the child hic1700 output layer.
         /// </summary>
@@ -565,7 +688,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1700_output_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_hic1700_output_layer is built from its other declaration in this class
         /// <summary>
         /// Writes the child hic1700 output layer.
         /// </summary>
@@ -573,7 +698,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_hic1700_output_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1700_output_width is built from its other declaration in this class
         /// <summary>
         /// Reads the child hic1700 output width.
         /// </summary>
@@ -581,7 +708,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_child_hic1700_output_width(IntPtr builder, out Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_hic1700_output_width is built from its other declaration in this class
         /// <summary>
         /// Writes the child hic1700 output width, closing the child hic1700 style set.
         /// </summary>
@@ -589,7 +718,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_child_hic1700_output_width(IntPtr builder, Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_component is built from its other declaration in this class
         /// <summary>
         /// Gets the builder's component handle through the out argument. This out name is shared
         /// with the bonnet top and windshield getters, but each uses its own export.
@@ -598,7 +729,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_component(IntPtr builder, out IntPtr component);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_construct_geometry_color is built from its other declaration in this class
         /// <summary>
         /// Reads the color used for construction geometry.
         /// </summary>
@@ -606,7 +739,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_construct_geometry_color(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_construct_geometry_color is built from its other declaration in this class
         /// <summary>
         /// Sets the construction geometry color.
         /// </summary>
@@ -614,7 +749,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_construct_geometry_color(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_construct_geometry_font is built from its other declaration in this class
         /// <summary>
         /// Reads the construction geometry font.
         /// </summary>
@@ -622,7 +759,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_construct_geometry_font(IntPtr builder, out Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_construct_geometry_font is built from its other declaration in this class
         /// <summary>
         /// Sets the construction geometry font.
         /// </summary>
@@ -630,7 +769,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_construct_geometry_font(IntPtr builder, Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_construct_geometry_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the layer holding construction geometry.
         /// </summary>
@@ -638,7 +779,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_construct_geometry_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_construct_geometry_layer is built from its other declaration in this class
         /// <summary>
         /// Sets the construction geometry layer.
         /// </summary>
@@ -646,7 +789,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_construct_geometry_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_construct_geometry_width is built from its other declaration in this class
         /// <summary>
         /// Reads the construction geometry width.
         /// </summary>
@@ -654,7 +799,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_construct_geometry_width(IntPtr builder, out Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_construct_geometry_width is built from its other declaration in this class
         /// <summary>
         /// Sets the construction geometry width. The separate display_construction_geometry switch
         /// further down controls a bool, not any of these style values.
@@ -663,7 +810,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_construct_geometry_width(IntPtr builder, Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_corner_bumper_angle is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the corner bumper angle object.
         /// </summary>
@@ -671,7 +820,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_corner_bumper_angle(IntPtr builder, out IntPtr cornerbumperangle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_corner_bumper_angle_marginal is built from its other declaration in this class
         /// <summary>
         /// Gets the marginal variant of the corner bumper angle. The marginal and plain versions
         /// come from separate exports.
@@ -680,7 +831,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_corner_bumper_angle_marginal(IntPtr builder, out IntPtr cornerbumperangle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_corner_bumper_angle_second_marginal is built from its other declaration in this class
         /// <summary>
         /// Gets the second marginal variant of the corner bumper angle, the third export in this
         /// family.
@@ -689,7 +842,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_corner_bumper_angle_second_marginal(IntPtr builder, out IntPtr cornerbumperangle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_basins is built from its other declaration in this class
         /// <summary>
         /// Reads the create basins switch. MarshalAs I1 makes the marshaler read a single byte,
         /// where zero gives false and any other value gives true.
@@ -698,7 +853,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_basins(IntPtr builder, [MarshalAs(UnmanagedType.I1)] out bool createBasins);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_basins is built from its other declaration in this class
         /// <summary>
         /// Turns basin creation on or off. The bool goes by value and the returned int is the only
         /// feedback.
@@ -707,7 +864,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_basins(IntPtr builder, bool createBasins);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_head_impact_zones is built from its other declaration in this class
         /// <summary>
         /// Reads whether head impact zones are created, marshaled from a one-byte native value.
         /// </summary>
@@ -715,7 +874,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_head_impact_zones(IntPtr builder, [MarshalAs(UnmanagedType.I1)] out bool headImpactZones);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_head_impact_zones is built from its other declaration in this class
         /// <summary>
         /// Switches head impact zone creation on or off.
         /// </summary>
@@ -723,7 +884,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_head_impact_zones(IntPtr builder, bool headImpactZones);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_impact_grid is built from its other declaration in this class
         /// <summary>
         /// Reads the create impact grid switch as a one-byte bool.
         /// </summary>
@@ -731,7 +894,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_impact_grid(IntPtr builder, [MarshalAs(UnmanagedType.I1)] out bool createImpactGrid);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_impact_grid is built from its other declaration in this class
         /// <summary>
         /// Switches impact grid creation on or off.
         /// </summary>
@@ -739,7 +904,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_impact_grid(IntPtr builder, bool createImpactGrid);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_leg_impact is built from its other declaration in this class
         /// <summary>
         /// Reads the create leg impact switch as a one-byte bool.
         /// </summary>
@@ -747,7 +914,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_leg_impact(IntPtr builder, [MarshalAs(UnmanagedType.I1)] out bool legImpact);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_leg_impact is built from its other declaration in this class
         /// <summary>
         /// Switches leg impact creation on or off.
         /// </summary>
@@ -755,7 +924,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_leg_impact(IntPtr builder, bool legImpact);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_ncap_circles is built from its other declaration in this class
         /// <summary>
         /// Reads whether ncap circles are created.
         /// </summary>
@@ -763,7 +934,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_ncap_circles(IntPtr builder, [MarshalAs(UnmanagedType.I1)] out bool createNcapCircles);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_ncap_circles is built from its other declaration in this class
         /// <summary>
         /// Switches ncap circle creation on or off.
         /// </summary>
@@ -771,7 +944,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_ncap_circles(IntPtr builder, bool createNcapCircles);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_ncap_sheets is built from its other declaration in this class
         /// <summary>
         /// Reads whether ncap sheets are created, marshaled from one byte.
         /// </summary>
@@ -779,7 +954,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_ncap_sheets(IntPtr builder, [MarshalAs(UnmanagedType.I1)] out bool createNcapSheets);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_ncap_sheets is built from its other declaration in this class
         /// <summary>
         /// Switches ncap sheet creation on or off.
         /// </summary>
@@ -787,7 +964,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_ncap_sheets(IntPtr builder, bool createNcapSheets);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_offset_data is built from its other declaration in this class
         /// <summary>
         /// Reads the create offset data switch.
         /// </summary>
@@ -795,7 +974,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_offset_data(IntPtr builder, [MarshalAs(UnmanagedType.I1)] out bool createOffsetData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_offset_data is built from its other declaration in this class
         /// <summary>
         /// Switches offset data creation on or off.
         /// </summary>
@@ -803,7 +984,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_offset_data(IntPtr builder, bool createOffsetData);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_reference_lines is built from its other declaration in this class
         /// <summary>
         /// Reads whether reference lines are created, marshaled from one byte.
         /// </summary>
@@ -811,7 +994,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_reference_lines(IntPtr builder, [MarshalAs(UnmanagedType.I1)] out bool referenceLines);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_reference_lines is built from its other declaration in this class
         /// <summary>
         /// Switches reference line creation on or off. The reference output color, font, layer and
         /// width entries further down style these lines.
@@ -820,7 +1005,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_reference_lines(IntPtr builder, bool referenceLines);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_wrap_around_distance_lines is built from its other declaration in this class
         /// <summary>
         /// Reads the wrap around distance lines switch into the out bool named wad.
         /// </summary>
@@ -828,7 +1015,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_create_wrap_around_distance_lines(IntPtr builder, [MarshalAs(UnmanagedType.I1)] out bool wad);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_wrap_around_distance_lines is built from its other declaration in this class
         /// <summary>
         /// Switches wrap around distance line creation on or off. Its style comes from the wad
         /// output entries near the end of the class.
@@ -837,6 +1026,7 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_create_wrap_around_distance_lines(IntPtr builder, bool wad);
+#endif
 
         /// <summary>
         /// Reads the color for cyclist gtr untranslate output.
@@ -1041,6 +1231,7 @@ namespace NXOpen.Features.VehicleDesign
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_cyclist_hic1700_output_width(IntPtr builder, Width width);
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_deleted_points_color is built from its other declaration in this class
         /// <summary>
         /// Reads the color used for deleted points, which sits alongside the
         /// display_deleted_grid_points switch below.
@@ -1049,7 +1240,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_deleted_points_color(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_deleted_points_color is built from its other declaration in this class
         /// <summary>
         /// Sets the deleted points color as a raw Int32.
         /// </summary>
@@ -1057,7 +1250,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_deleted_points_color(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_display_construction_geometry is built from its other declaration in this class
         /// <summary>
         /// Reads whether construction geometry is displayed, marshaled from a single native byte.
         /// </summary>
@@ -1065,7 +1260,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_display_construction_geometry(IntPtr builder, [MarshalAs(UnmanagedType.I1)] out bool displayConstructionGeometry);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_display_construction_geometry is built from its other declaration in this class
         /// <summary>
         /// Turns display of construction geometry on or off.
         /// </summary>
@@ -1073,7 +1270,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_display_construction_geometry(IntPtr builder, bool displayConstructionGeometry);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_display_deleted_grid_points is built from its other declaration in this class
         /// <summary>
         /// Reads whether deleted grid points are displayed.
         /// </summary>
@@ -1081,7 +1280,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_display_deleted_grid_points(IntPtr builder, [MarshalAs(UnmanagedType.I1)] out bool displayDeletedGridPoints);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_display_deleted_grid_points is built from its other declaration in this class
         /// <summary>
         /// Turns display of deleted grid points on or off. The color set just above governs how
         /// they appear.
@@ -1090,7 +1291,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_display_deleted_grid_points(IntPtr builder, bool displayDeletedGridPoints);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_display_interference_result is built from its other declaration in this class
         /// <summary>
         /// Reads whether the interference result is displayed, as a one-byte bool.
         /// </summary>
@@ -1098,7 +1301,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_display_interference_result(IntPtr builder, [MarshalAs(UnmanagedType.I1)] out bool displayInterferenceResult);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_display_interference_result is built from its other declaration in this class
         /// <summary>
         /// Turns display of the interference result on or off. The interference color, font, layer
         /// and width entries below style it.
@@ -1107,6 +1312,7 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_display_interference_result(IntPtr builder, bool displayInterferenceResult);
+#endif
 
         /// <summary>
         /// Reads the enable mls standard switch.
@@ -1125,6 +1331,7 @@ namespace NXOpen.Features.VehicleDesign
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_enable_mls_standard(IntPtr builder, bool enableMlsStandard);
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_front_ref_angle is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the front ref angle object.
         /// </summary>
@@ -1132,7 +1339,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_front_ref_angle(IntPtr builder, out IntPtr frontrefangle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_front_ref_angle_marginal is built from its other declaration in this class
         /// <summary>
         /// Gets the marginal variant of the front ref angle.
         /// </summary>
@@ -1140,7 +1349,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_front_ref_angle_marginal(IntPtr builder, out IntPtr frontrefangle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_front_ref_angle_ncap is built from its other declaration in this class
         /// <summary>
         /// Gets the ncap variant of the front ref angle.
         /// </summary>
@@ -1148,7 +1359,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_front_ref_angle_ncap(IntPtr builder, out IntPtr frontrefangle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_front_ref_angle_ncap_marginal is built from its other declaration in this class
         /// <summary>
         /// Gets the ncap marginal variant of the front ref angle.
         /// </summary>
@@ -1156,7 +1369,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_front_ref_angle_ncap_marginal(IntPtr builder, out IntPtr frontrefangle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_front_reference_angle_ncap_second_marginal is built from its other declaration in this class
         /// <summary>
         /// Gets the ncap second marginal front reference angle. Note the export spells out
         /// reference here, unlike the ref spelling of its neighbours, and the EntryPoint string
@@ -1166,7 +1381,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_front_reference_angle_ncap_second_marginal(IntPtr builder, out IntPtr frontrefangle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_front_reference_angle_second_marginal is built from its other declaration in this class
         /// <summary>
         /// Gets the second marginal front reference angle, using the same long reference spelling
         /// in its export name.
@@ -1175,7 +1392,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_front_reference_angle_second_marginal(IntPtr builder, out IntPtr frontrefangle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_adult_full_output_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the layer for full adult grid output. Grid layers split into adult and child, full
         /// and partial, each with its own pair.
@@ -1184,7 +1403,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_adult_full_output_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_adult_full_output_layer is built from its other declaration in this class
         /// <summary>
         /// Sets the full adult grid output layer.
         /// </summary>
@@ -1192,7 +1413,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_adult_full_output_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_adult_partial_output_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the layer for partial adult grid output.
         /// </summary>
@@ -1200,7 +1423,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_adult_partial_output_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_adult_partial_output_layer is built from its other declaration in this class
         /// <summary>
         /// Sets the partial adult grid output layer.
         /// </summary>
@@ -1208,7 +1433,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_adult_partial_output_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_child_full_output_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the layer for full child grid output.
         /// </summary>
@@ -1216,7 +1443,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_child_full_output_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_child_full_output_layer is built from its other declaration in this class
         /// <summary>
         /// Sets the full child grid output layer.
         /// </summary>
@@ -1224,7 +1453,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_child_full_output_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_child_partial_output_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the layer for partial child grid output.
         /// </summary>
@@ -1232,7 +1463,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_child_partial_output_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_child_partial_output_layer is built from its other declaration in this class
         /// <summary>
         /// Sets the partial child grid output layer. Any Int32 is forwarded without checks.
         /// </summary>
@@ -1240,7 +1473,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_child_partial_output_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_fail_color is built from its other declaration in this class
         /// <summary>
         /// Reads the color applied to failing grid results. It is one of the pass, warning and fail
         /// colors set here.
@@ -1249,7 +1484,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_fail_color(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_fail_color is built from its other declaration in this class
         /// <summary>
         /// Sets the grid fail color.
         /// </summary>
@@ -1257,7 +1494,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_fail_color(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAP1000OutputColor is built from its other declaration in this class
         /// <summary>
         /// Reads the color of GridNCAP1000 output. Its export uses PascalCase unlike most entries,
         /// so the EntryPoint text must keep that exact casing.
@@ -1266,7 +1505,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAP1000OutputColor(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAP1000OutputColor is built from its other declaration in this class
         /// <summary>
         /// Sets the GridNCAP1000 output color.
         /// </summary>
@@ -1274,7 +1515,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAP1000OutputColor(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAP1000OutputLayer is built from its other declaration in this class
         /// <summary>
         /// Reads the GridNCAP1000 output layer.
         /// </summary>
@@ -1282,7 +1525,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAP1000OutputLayer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAP1000OutputLayer is built from its other declaration in this class
         /// <summary>
         /// Sets the GridNCAP1000 output layer.
         /// </summary>
@@ -1290,7 +1535,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAP1000OutputLayer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAP1350OutputColor is built from its other declaration in this class
         /// <summary>
         /// Reads the GridNCAP1350 output color.
         /// </summary>
@@ -1298,7 +1545,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAP1350OutputColor(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAP1350OutputColor is built from its other declaration in this class
         /// <summary>
         /// Sets the GridNCAP1350 output color.
         /// </summary>
@@ -1306,7 +1555,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAP1350OutputColor(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAP1350OutputLayer is built from its other declaration in this class
         /// <summary>
         /// Reads the GridNCAP1350 output layer.
         /// </summary>
@@ -1314,7 +1565,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAP1350OutputLayer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAP1350OutputLayer is built from its other declaration in this class
         /// <summary>
         /// Sets the GridNCAP1350 output layer.
         /// </summary>
@@ -1322,7 +1575,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAP1350OutputLayer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAP1700OutputColor is built from its other declaration in this class
         /// <summary>
         /// Reads the GridNCAP1700 output color.
         /// </summary>
@@ -1330,7 +1585,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAP1700OutputColor(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAP1700OutputColor is built from its other declaration in this class
         /// <summary>
         /// Sets the GridNCAP1700 output color.
         /// </summary>
@@ -1338,7 +1595,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAP1700OutputColor(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAP1700OutputLayer is built from its other declaration in this class
         /// <summary>
         /// Reads the GridNCAP1700 output layer.
         /// </summary>
@@ -1346,7 +1605,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAP1700OutputLayer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAP1700OutputLayer is built from its other declaration in this class
         /// <summary>
         /// Sets the GridNCAP1700 output layer.
         /// </summary>
@@ -1354,7 +1615,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAP1700OutputLayer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAP650OutputColor is built from its other declaration in this class
         /// <summary>
         /// Reads the GridNCAP650 output color.
         /// </summary>
@@ -1362,7 +1625,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAP650OutputColor(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAP650OutputColor is built from its other declaration in this class
         /// <summary>
         /// Sets the GridNCAP650 output color.
         /// </summary>
@@ -1370,7 +1635,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAP650OutputColor(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAP650OutputLayer is built from its other declaration in this class
         /// <summary>
         /// Reads the GridNCAP650 output layer.
         /// </summary>
@@ -1378,7 +1645,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAP650OutputLayer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAP650OutputLayer is built from its other declaration in this class
         /// <summary>
         /// Sets the GridNCAP650 output layer.
         /// </summary>
@@ -1386,7 +1655,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAP650OutputLayer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAPUntranslatedOutputColor is built from its other declaration in this class
         /// <summary>
         /// Reads the GridNCAPUntranslated output color. The untranslated grid gets its layer from
         /// the separate snake-case grid_untranslated_output_layer pair below.
@@ -1395,7 +1666,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_GridNCAPUntranslatedOutputColor(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAPUntranslatedOutputColor is built from its other declaration in this class
         /// <summary>
         /// Sets the GridNCAPUntranslated output color.
         /// </summary>
@@ -1403,7 +1676,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_GridNCAPUntranslatedOutputColor(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_ncap1000_offset_score is built from its other declaration in this class
         /// <summary>
         /// Reads the grid ncap1000 offset score as a Double written by the library. This entry
         /// takes only the builder, so the number reflects the builder's native state at the time of
@@ -1413,7 +1688,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_ncap1000_offset_score(IntPtr builder, out Double score);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_ncap1350_offset_score is built from its other declaration in this class
         /// <summary>
         /// Reads the grid ncap1350 offset score as a Double.
         /// </summary>
@@ -1421,7 +1698,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_ncap1350_offset_score(IntPtr builder, out Double score);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_ncap1700_offset_score is built from its other declaration in this class
         /// <summary>
         /// Reads the grid ncap1700 offset score as a Double.
         /// </summary>
@@ -1429,7 +1708,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_ncap1700_offset_score(IntPtr builder, out Double score);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_ncap650_offset_score is built from its other declaration in this class
         /// <summary>
         /// Reads the grid ncap650 offset score as a Double.
         /// </summary>
@@ -1437,7 +1718,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_ncap650_offset_score(IntPtr builder, out Double score);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_ncap_untranslated_score is built from its other declaration in this class
         /// <summary>
         /// Reads the grid ncap untranslated score as a Double. Together with the four offset
         /// scores, it gives one score per GridNCAP color and layer group above.
@@ -1446,7 +1729,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_ncap_untranslated_score(IntPtr builder, out Double score);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_output_font is built from its other declaration in this class
         /// <summary>
         /// Reads the font shared by grid output. The grid has a single font and width but several
         /// colors and layers.
@@ -1455,7 +1740,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_output_font(IntPtr builder, out Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_output_font is built from its other declaration in this class
         /// <summary>
         /// Sets the shared grid output font.
         /// </summary>
@@ -1463,7 +1750,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_output_font(IntPtr builder, Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_output_width is built from its other declaration in this class
         /// <summary>
         /// Reads the shared grid output width.
         /// </summary>
@@ -1471,7 +1760,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_output_width(IntPtr builder, out Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_output_width is built from its other declaration in this class
         /// <summary>
         /// Sets the shared grid output width.
         /// </summary>
@@ -1479,7 +1770,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_output_width(IntPtr builder, Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_pass_color is built from its other declaration in this class
         /// <summary>
         /// Reads the color used for passing grid results.
         /// </summary>
@@ -1487,7 +1780,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_pass_color(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_pass_color is built from its other declaration in this class
         /// <summary>
         /// Sets the grid pass color.
         /// </summary>
@@ -1495,7 +1790,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_pass_color(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_points_color is built from its other declaration in this class
         /// <summary>
         /// Reads the color of the grid points themselves, separate from the pass, warning and fail
         /// colors.
@@ -1504,7 +1801,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_points_color(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_points_color is built from its other declaration in this class
         /// <summary>
         /// Sets the grid points color.
         /// </summary>
@@ -1512,7 +1811,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_points_color(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_untranslated_output_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the layer for untranslated grid output.
         /// </summary>
@@ -1520,7 +1821,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_untranslated_output_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_untranslated_output_layer is built from its other declaration in this class
         /// <summary>
         /// Sets the untranslated grid output layer.
         /// </summary>
@@ -1528,7 +1831,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_untranslated_output_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_warning_color is built from its other declaration in this class
         /// <summary>
         /// Reads the color used for grid warning results, the middle choice between pass and fail.
         /// </summary>
@@ -1536,7 +1841,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_grid_warning_color(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_warning_color is built from its other declaration in this class
         /// <summary>
         /// Sets the grid warning color.
         /// </summary>
@@ -1544,7 +1851,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_grid_warning_color(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_head_diameter is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the head diameter object.
         /// </summary>
@@ -1552,7 +1861,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_head_diameter(IntPtr builder, out IntPtr headdiameter);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_head_diameter_marginal is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the marginal head diameter object, exported separately from the plain
         /// diameter.
@@ -1561,7 +1872,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_head_diameter_marginal(IntPtr builder, out IntPtr headdiameter);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_hinge_distance is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the hinge distance object.
         /// </summary>
@@ -1569,7 +1882,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_hinge_distance(IntPtr builder, out IntPtr hingeDistance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_hinge_point is built from its other declaration in this class
         /// <summary>
         /// Reads the hinge point as a Tag passed back by value.
         /// </summary>
@@ -1577,7 +1892,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_hinge_point(IntPtr builder, out Tag hingePoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_hinge_point is built from its other declaration in this class
         /// <summary>
         /// Sets the hinge point from a Tag. The Tag is not checked before the call, and the status
         /// int is the only feedback.
@@ -1586,7 +1903,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_hinge_point(IntPtr builder, Tag hingePoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_hood is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the hood object. The process_active_hood switch below is a separate
         /// bool setting.
@@ -1595,7 +1914,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_hood(IntPtr builder, out IntPtr hood);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_interference_color is built from its other declaration in this class
         /// <summary>
         /// Reads the interference output color.
         /// </summary>
@@ -1603,7 +1924,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_interference_color(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_interference_color is built from its other declaration in this class
         /// <summary>
         /// Sets the interference output color.
         /// </summary>
@@ -1611,7 +1934,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_interference_color(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_interference_font is built from its other declaration in this class
         /// <summary>
         /// Reads the interference output font.
         /// </summary>
@@ -1619,7 +1944,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_interference_font(IntPtr builder, out Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_interference_font is built from its other declaration in this class
         /// <summary>
         /// Sets the interference output font.
         /// </summary>
@@ -1627,7 +1954,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_interference_font(IntPtr builder, Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_interference_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the interference output layer.
         /// </summary>
@@ -1635,7 +1964,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_interference_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_interference_layer is built from its other declaration in this class
         /// <summary>
         /// Sets the interference output layer.
         /// </summary>
@@ -1643,7 +1974,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_interference_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_interference_width is built from its other declaration in this class
         /// <summary>
         /// Reads the interference output width.
         /// </summary>
@@ -1651,7 +1984,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_interference_width(IntPtr builder, out Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_interference_width is built from its other declaration in this class
         /// <summary>
         /// Sets the interference output width.
         /// </summary>
@@ -1659,7 +1994,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_interference_width(IntPtr builder, Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_internal_bumper_line_method is built from its other declaration in this class
         /// <summary>
         /// Reads the internal bumper line method into an out InternalBumperType. The native side
         /// must write a value of that type's size.
@@ -1668,7 +2005,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_internal_bumper_line_method(IntPtr builder, out InternalBumperType bumperMethod);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_internal_bumper_line_method is built from its other declaration in this class
         /// <summary>
         /// Sets the internal bumper line method. Any InternalBumperType value, including one
         /// outside its declared members, is forwarded as is.
@@ -1677,7 +2016,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_internal_bumper_line_method(IntPtr builder, InternalBumperType bumperMethod);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_ip_faces is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the ip faces object as a raw pointer-sized value.
         /// </summary>
@@ -1685,7 +2026,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_ip_faces(IntPtr builder, out IntPtr ipFaces);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_leg_impact_curve_output_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the layer that receives leg impact curve output.
         /// </summary>
@@ -1693,7 +2036,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_leg_impact_curve_output_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_leg_impact_curve_output_layer is built from its other declaration in this class
         /// <summary>
         /// Sets the leg impact curve output layer.
         /// </summary>
@@ -1701,7 +2046,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_leg_impact_curve_output_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_leg_spreadsheet is built from its other declaration in this class
         /// <summary>
         /// Gets the leg spreadsheet as a raw pointer-sized value.
         /// </summary>
@@ -1709,7 +2056,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_leg_spreadsheet(IntPtr builder, out IntPtr legSpreadsheet);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_leg_spreadsheet is built from its other declaration in this class
         /// <summary>
         /// Sets the leg spreadsheet from a raw IntPtr. The pointer is handed over unchanged, so it
         /// must be a value the library understands, usually one obtained from the getter above.
@@ -1718,7 +2067,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_leg_spreadsheet(IntPtr builder, IntPtr legSpreadsheet);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_leg_zones_output_color is built from its other declaration in this class
         /// <summary>
         /// Reads the leg zones output color.
         /// </summary>
@@ -1726,7 +2077,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_leg_zones_output_color(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_leg_zones_output_color is built from its other declaration in this class
         /// <summary>
         /// Sets the leg zones output color.
         /// </summary>
@@ -1734,7 +2087,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_leg_zones_output_color(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_leg_zones_output_font is built from its other declaration in this class
         /// <summary>
         /// Reads the leg zones output font.
         /// </summary>
@@ -1742,7 +2097,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_leg_zones_output_font(IntPtr builder, out Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_leg_zones_output_font is built from its other declaration in this class
         /// <summary>
         /// Sets the leg zones output font.
         /// </summary>
@@ -1750,7 +2107,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_leg_zones_output_font(IntPtr builder, Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_leg_zones_output_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the leg zones output layer. Upper leg zones have their own layer pair further
         /// down.
@@ -1759,7 +2118,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_leg_zones_output_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_leg_zones_output_layer is built from its other declaration in this class
         /// <summary>
         /// Sets the leg zones output layer.
         /// </summary>
@@ -1767,7 +2128,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_leg_zones_output_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_leg_zones_output_width is built from its other declaration in this class
         /// <summary>
         /// Reads the leg zones output width.
         /// </summary>
@@ -1775,7 +2138,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_leg_zones_output_width(IntPtr builder, out Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_leg_zones_output_width is built from its other declaration in this class
         /// <summary>
         /// Sets the leg zones output width.
         /// </summary>
@@ -1783,7 +2148,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_leg_zones_output_width(IntPtr builder, Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_loading is built from its other declaration in this class
         /// <summary>
         /// Gets the loading as a raw pointer-sized value. The use_loading_specified_by_standard
         /// switch below is a separate setting.
@@ -1792,7 +2159,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_loading(IntPtr builder, out IntPtr loading);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_loading is built from its other declaration in this class
         /// <summary>
         /// Sets the loading from a raw IntPtr, forwarded without any check on the managed side.
         /// </summary>
@@ -1800,7 +2169,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_loading(IntPtr builder, IntPtr loading);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_lower_bumper_angle is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the lower bumper angle object, paired with the upper bumper angle
         /// getter below.
@@ -1809,7 +2180,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_lower_bumper_angle(IntPtr builder, out IntPtr lowerbumperangle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_mirror_faces is built from its other declaration in this class
         /// <summary>
         /// Reads the mirror faces switch, marshaled from one byte.
         /// </summary>
@@ -1817,7 +2190,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_mirror_faces(IntPtr builder, [MarshalAs(UnmanagedType.I1)] out bool mirrorFaces);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_mirror_faces is built from its other declaration in this class
         /// <summary>
         /// Turns face mirroring on or off. The bonnet top getters above return both the mirrored
         /// and not mirrored forms.
@@ -1826,7 +2201,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_mirror_faces(IntPtr builder, bool mirrorFaces);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_plane is built from its other declaration in this class
         /// <summary>
         /// Reads the plane as a Tag by value.
         /// </summary>
@@ -1834,7 +2211,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_plane(IntPtr builder, out Tag plane);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_plane is built from its other declaration in this class
         /// <summary>
         /// Sets the plane from a Tag.
         /// </summary>
@@ -1842,7 +2221,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_plane(IntPtr builder, Tag plane);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_popup_distance is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the popup distance object.
         /// </summary>
@@ -1850,7 +2231,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_popup_distance(IntPtr builder, out IntPtr popupDistance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_popup_point is built from its other declaration in this class
         /// <summary>
         /// Reads the popup point as a Tag.
         /// </summary>
@@ -1858,7 +2241,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_popup_point(IntPtr builder, out Tag popupPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_popup_point is built from its other declaration in this class
         /// <summary>
         /// Sets the popup point from a Tag, forwarded without checks.
         /// </summary>
@@ -1866,7 +2251,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_popup_point(IntPtr builder, Tag popupPoint);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_process_active_hood is built from its other declaration in this class
         /// <summary>
         /// Reads whether the active hood is processed, marshaled from one byte.
         /// </summary>
@@ -1874,7 +2261,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_process_active_hood(IntPtr builder, [MarshalAs(UnmanagedType.I1)] out bool processActiveHood);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_process_active_hood is built from its other declaration in this class
         /// <summary>
         /// Turns processing of the active hood on or off.
         /// </summary>
@@ -1882,6 +2271,7 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_process_active_hood(IntPtr builder, bool processActiveHood);
+#endif
 
         /// <summary>
         /// Gets a handle to the rear ref angle object. The rear angle has no marginal or ncap
@@ -1892,6 +2282,7 @@ namespace NXOpen.Features.VehicleDesign
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_rear_ref_angle(IntPtr builder, out IntPtr rearrefangle);
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_rear_reference_step_distance is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the rear reference step distance object, separate from the general step
         /// distance below.
@@ -1900,7 +2291,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_rear_reference_step_distance(IntPtr builder, out IntPtr stepdistance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_reference_output_color is built from its other declaration in this class
         /// <summary>
         /// Reads the reference output color.
         /// </summary>
@@ -1908,7 +2301,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_reference_output_color(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_reference_output_color is built from its other declaration in this class
         /// <summary>
         /// Sets the reference output color.
         /// </summary>
@@ -1916,7 +2311,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_reference_output_color(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_reference_output_font is built from its other declaration in this class
         /// <summary>
         /// Reads the reference output font.
         /// </summary>
@@ -1924,7 +2321,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_reference_output_font(IntPtr builder, out Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_reference_output_font is built from its other declaration in this class
         /// <summary>
         /// Sets the reference output font.
         /// </summary>
@@ -1932,7 +2331,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_reference_output_font(IntPtr builder, Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_reference_output_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the reference output layer.
         /// </summary>
@@ -1940,7 +2341,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_reference_output_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_reference_output_layer is built from its other declaration in this class
         /// <summary>
         /// Sets the reference output layer.
         /// </summary>
@@ -1948,7 +2351,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_reference_output_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_reference_output_width is built from its other declaration in this class
         /// <summary>
         /// Reads the reference output width.
         /// </summary>
@@ -1956,7 +2361,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_reference_output_width(IntPtr builder, out Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_reference_output_width is built from its other declaration in this class
         /// <summary>
         /// Sets the reference output width.
         /// </summary>
@@ -1964,7 +2371,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_reference_output_width(IntPtr builder, Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_rod_diameter is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the rod diameter object.
         /// </summary>
@@ -1972,6 +2381,7 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_rod_diameter(IntPtr builder, out IntPtr roddiameter);
+#endif
 
         /// <summary>
         /// Gets a handle to the roof object.
@@ -1981,6 +2391,7 @@ namespace NXOpen.Features.VehicleDesign
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_roof(IntPtr builder, out IntPtr roof);
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_side_ref_angle is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the side ref angle object.
         /// </summary>
@@ -1988,7 +2399,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_side_ref_angle(IntPtr builder, out IntPtr siderefangle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_side_ref_angle_marginal is built from its other declaration in this class
         /// <summary>
         /// Gets the marginal variant of the side ref angle.
         /// </summary>
@@ -1996,7 +2409,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_side_ref_angle_marginal(IntPtr builder, out IntPtr siderefangle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_side_ref_angle_ncap is built from its other declaration in this class
         /// <summary>
         /// Gets the ncap variant of the side ref angle.
         /// </summary>
@@ -2004,7 +2419,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_side_ref_angle_ncap(IntPtr builder, out IntPtr siderefangle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_side_ref_angle_ncap_marginal is built from its other declaration in this class
         /// <summary>
         /// Gets the ncap marginal variant of the side ref angle.
         /// </summary>
@@ -2012,7 +2429,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_side_ref_angle_ncap_marginal(IntPtr builder, out IntPtr siderefangle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_side_reference_angle_ncap_second_marginal is built from its other declaration in this class
         /// <summary>
         /// Gets the ncap second marginal side reference angle. As with the front family, this
         /// export uses the long reference spelling.
@@ -2021,7 +2440,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_side_reference_angle_ncap_second_marginal(IntPtr builder, out IntPtr siderefangle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_side_reference_angle_second_marginal is built from its other declaration in this class
         /// <summary>
         /// Gets the second marginal side reference angle. The side family has the same six variants
         /// as the front family above.
@@ -2030,7 +2451,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_side_reference_angle_second_marginal(IntPtr builder, out IntPtr siderefangle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_standard is built from its other declaration in this class
         /// <summary>
         /// Reads the selected standard into an out StandardType.
         /// </summary>
@@ -2038,7 +2461,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_standard(IntPtr builder, out StandardType setStandard);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_standard is built from its other declaration in this class
         /// <summary>
         /// Sets the standard. The StandardType value goes by value unchecked, and the library
         /// decides what other settings depend on it.
@@ -2047,7 +2472,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_standard(IntPtr builder, StandardType setStandard);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_step_distance is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the step distance object.
         /// </summary>
@@ -2055,7 +2482,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_step_distance(IntPtr builder, out IntPtr stepdistance);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_transform_method is built from its other declaration in this class
         /// <summary>
         /// Reads the transform method into an out TransformMethods.
         /// </summary>
@@ -2063,7 +2492,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_transform_method(IntPtr builder, out TransformMethods transformMethod);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_transform_method is built from its other declaration in this class
         /// <summary>
         /// Sets the transform method by value.
         /// </summary>
@@ -2071,7 +2502,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_transform_method(IntPtr builder, TransformMethods transformMethod);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_type is built from its other declaration in this class
         /// <summary>
         /// Reads the builder's type setting into an out Types.
         /// </summary>
@@ -2079,7 +2512,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_type(IntPtr builder, out Types type);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_type is built from its other declaration in this class
         /// <summary>
         /// Sets the builder's type. Any Types value is forwarded, and the returned int is the only
         /// sign of rejection.
@@ -2088,7 +2523,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_type(IntPtr builder, Types type);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_upper_bumper_angle is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the upper bumper angle object.
         /// </summary>
@@ -2096,7 +2533,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_upper_bumper_angle(IntPtr builder, out IntPtr upperbumperangle);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_upper_leg_positions is built from its other declaration in this class
         /// <summary>
         /// Gets a handle to the upper leg positions object.
         /// </summary>
@@ -2104,7 +2543,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_upper_leg_positions(IntPtr builder, out IntPtr upperLegPositions);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_upper_leg_zones_output_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the layer for upper leg zones output.
         /// </summary>
@@ -2112,7 +2553,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_upper_leg_zones_output_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_upper_leg_zones_output_layer is built from its other declaration in this class
         /// <summary>
         /// Sets the upper leg zones output layer.
         /// </summary>
@@ -2120,7 +2563,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_upper_leg_zones_output_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_use_loading_specified_by_standard is built from its other declaration in this class
         /// <summary>
         /// Reads whether the loading specified by the standard is used, marshaled from one byte.
         /// </summary>
@@ -2128,7 +2573,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_use_loading_specified_by_standard(IntPtr builder, [MarshalAs(UnmanagedType.I1)] out bool useLoadingSpecifiedByStandard);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_use_loading_specified_by_standard is built from its other declaration in this class
         /// <summary>
         /// Turns use of the standard's loading on or off. It works alongside the loading setter
         /// above, whose effect the library resolves.
@@ -2137,7 +2584,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_use_loading_specified_by_standard(IntPtr builder, bool useLoadingSpecifiedByStandard);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_use_marginal is built from its other declaration in this class
         /// <summary>
         /// Reads the use marginal switch, marshaled from one byte.
         /// </summary>
@@ -2145,7 +2594,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_use_marginal(IntPtr builder, [MarshalAs(UnmanagedType.I1)] out bool useMarginal);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_use_marginal is built from its other declaration in this class
         /// <summary>
         /// Turns use of marginal values on or off. The many marginal getters above return their
         /// objects either way.
@@ -2154,7 +2605,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_use_marginal(IntPtr builder, bool useMarginal);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_use_windshield_edge is built from its other declaration in this class
         /// <summary>
         /// Reads whether the windshield edge is used.
         /// </summary>
@@ -2162,7 +2615,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_use_windshield_edge(IntPtr builder, [MarshalAs(UnmanagedType.I1)] out bool useWindshieldEdge);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_use_windshield_edge is built from its other declaration in this class
         /// <summary>
         /// Turns use of the windshield edge on or off. The windshield getter at the end returns the
         /// related component.
@@ -2171,6 +2626,7 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_use_windshield_edge(IntPtr builder, bool useWindshieldEdge);
+#endif
 
         /// <summary>
         /// Reads the wad adult cyclist boundary value into an out Wad.
@@ -2188,6 +2644,7 @@ namespace NXOpen.Features.VehicleDesign
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_wad_adult_cyclist_boundary_value(IntPtr builder, Wad wadadultcyclistboundaryenum);
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_wad_boundary_value is built from its other declaration in this class
         /// <summary>
         /// Reads the wad boundary value as a Wad.
         /// </summary>
@@ -2195,7 +2652,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_wad_boundary_value(IntPtr builder, out Wad wadboundaryenum);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_wad_boundary_value is built from its other declaration in this class
         /// <summary>
         /// Sets the wad boundary value.
         /// </summary>
@@ -2203,7 +2662,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_wad_boundary_value(IntPtr builder, Wad wadboundaryenum);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_wad_end_value is built from its other declaration in this class
         /// <summary>
         /// Reads the wad end value as a Wad.
         /// </summary>
@@ -2211,7 +2672,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_wad_end_value(IntPtr builder, out Wad wadendenum);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_wad_end_value is built from its other declaration in this class
         /// <summary>
         /// Sets the wad end value. No check here ties it to the start value, so any ordering is
         /// left to the library.
@@ -2220,7 +2683,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_wad_end_value(IntPtr builder, Wad wadendenum);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_wad_output_color is built from its other declaration in this class
         /// <summary>
         /// Reads the wad output color.
         /// </summary>
@@ -2228,7 +2693,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_wad_output_color(IntPtr builder, out Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_wad_output_color is built from its other declaration in this class
         /// <summary>
         /// Sets the wad output color.
         /// </summary>
@@ -2236,7 +2703,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_wad_output_color(IntPtr builder, Int32 color);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_wad_output_font is built from its other declaration in this class
         /// <summary>
         /// Reads the wad output font.
         /// </summary>
@@ -2244,7 +2713,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_wad_output_font(IntPtr builder, out Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_wad_output_font is built from its other declaration in this class
         /// <summary>
         /// Sets the wad output font.
         /// </summary>
@@ -2252,7 +2723,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_wad_output_font(IntPtr builder, Font font);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_wad_output_layer is built from its other declaration in this class
         /// <summary>
         /// Reads the wad output layer.
         /// </summary>
@@ -2260,7 +2733,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_wad_output_layer(IntPtr builder, out Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_wad_output_layer is built from its other declaration in this class
         /// <summary>
         /// Sets the wad output layer.
         /// </summary>
@@ -2268,7 +2743,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_wad_output_layer(IntPtr builder, Int32 layer);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_wad_output_width is built from its other declaration in this class
         /// <summary>
         /// Reads the wad output width.
         /// </summary>
@@ -2276,7 +2753,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_wad_output_width(IntPtr builder, out Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_wad_output_width is built from its other declaration in this class
         /// <summary>
         /// Sets the wad output width.
         /// </summary>
@@ -2284,7 +2763,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_wad_output_width(IntPtr builder, Width width);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_wad_start_value is built from its other declaration in this class
         /// <summary>
         /// Reads the wad start value as a Wad. Start, end, boundary and adult cyclist boundary
         /// values all share that type.
@@ -2293,7 +2774,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_wad_start_value(IntPtr builder, out Wad wadstartenum);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_set_wad_start_value is built from its other declaration in this class
         /// <summary>
         /// Sets the wad start value by value.
         /// </summary>
@@ -2301,7 +2784,9 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_set_wad_start_value(IntPtr builder, Wad wadstartenum);
+#endif
 
+#if NXOPEN_REPEAT // repeat: PedestrianProtectionBuilder.JA_PEDESTRIAN_PROTECTION_BUILDER_get_windshield is built from its other declaration in this class
         /// <summary>
         /// Gets the windshield component handle into the out argument named component. Like every
         /// entry here, a missing library or symbol surfaces only when it is first called.
@@ -2310,5 +2795,6 @@ namespace NXOpen.Features.VehicleDesign
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.I4)]
         private static extern int JA_PEDESTRIAN_PROTECTION_BUILDER_get_windshield(IntPtr builder, out IntPtr component);
+#endif
     }
 }

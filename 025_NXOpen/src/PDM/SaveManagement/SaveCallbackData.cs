@@ -20,7 +20,7 @@ namespace NXOpen.PDM.SaveManagement
             base.initialize();
         }
         
-        public void GetSaveObjects(out NXOpen.PDM.SaveManagement.SmartSaveObject[] saveObjects)
+        public void GetSaveObjects(out NXOpen.PDM.SmartSaveObject[] saveObjects)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -34,7 +34,7 @@ namespace NXOpen.PDM.SaveManagement
             // ToObjectArray builds a SmartSaveObject array of tmp_nObjects entries from the native
             // array; on failure the out parameter is never assigned because the method throws
             // first.
-            saveObjects = (NXOpen.PDM.SaveManagement.SmartSaveObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.PDM.SaveManagement.SmartSaveObject),tmp_nObjects,tmp_saveObjects);
+            saveObjects = (NXOpen.PDM.SmartSaveObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.PDM.SmartSaveObject),tmp_nObjects,tmp_saveObjects);
         }
     }
 }

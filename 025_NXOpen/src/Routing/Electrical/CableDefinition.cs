@@ -27,7 +27,7 @@ Represents a Routing Electrical Cable assembly definition.
  routing_easy ("Routing Physical") or routing_basic ("Intermediate Routing")
  or routing_electrical ("Routing Electrical")</br>
 */
-    public class CableDefinition : NXOpen.Routing.Electrical.AssemblyDefinition
+    public class CableDefinition : NXOpen.Routing.AssemblyDefinition
     {
         #region Internal Constructor
         /// <summary>

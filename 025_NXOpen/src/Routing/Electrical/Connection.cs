@@ -189,7 +189,7 @@ namespace NXOpen.Routing.Electrical
         /// the connectivity of the electrical connection.
         /// </summary>
         /// <returns>Intermediate terminals. </returns>
-        public NXOpen.Routing.Electrical.LogicalTerminal[] GetIntermediateTerminals()
+        public NXOpen.Routing.LogicalTerminal[] GetIntermediateTerminals()
         {
             // Every public member opens with this same prologue: StartCall for routing_advanced,
             // then StartCall for routing_base, then SetLicenseContext. A new member should keep
@@ -214,7 +214,7 @@ namespace NXOpen.Routing.Electrical
             // ToObjectArray reads nIntermediateTerminals tags from the pointer as LogicalTerminal
             // objects. For example, a count of 2 gives a two-element array, and the cast then
             // presents it as LogicalTerminal[].
-            return (NXOpen.Routing.Electrical.LogicalTerminal[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Routing.Electrical.LogicalTerminal), nIntermediateTerminals, tmp_intermediateTerminals);
+            return (NXOpen.Routing.LogicalTerminal[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Routing.LogicalTerminal), nIntermediateTerminals, tmp_intermediateTerminals);
         }
 
         /// <summary>
@@ -222,7 +222,7 @@ namespace NXOpen.Routing.Electrical
         /// the connectivity of the electrical connection.
         /// </summary>
         /// <param name="intermediateTerminals">Intermediate terminals. </param>
-        public void ReplaceIntermediateTerminals(NXOpen.Routing.Electrical.LogicalTerminal[] intermediateTerminals)
+        public void ReplaceIntermediateTerminals(NXOpen.Routing.LogicalTerminal[] intermediateTerminals)
         {
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -246,7 +246,7 @@ namespace NXOpen.Routing.Electrical
         /// </summary>
         /// <param name="intermediateTerminal">Logical Terminal to add as intermediate terminal. </param>
         /// <returns>The intermediate terminal was successfully added.</returns>
-        public bool AddIntermediateTerminal(NXOpen.Routing.Electrical.LogicalTerminal intermediateTerminal)
+        public bool AddIntermediateTerminal(NXOpen.Routing.LogicalTerminal intermediateTerminal)
         {
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -270,7 +270,7 @@ namespace NXOpen.Routing.Electrical
         /// </summary>
         /// <param name="intermediateTerminal">Logical Terminal to remove from the intermediate terminal array of this connection. </param>
         /// <returns>The intermediate terminal was successfully removed. </returns>
-        public bool RemoveIntermediateTerminal(NXOpen.Routing.Electrical.LogicalTerminal intermediateTerminal)
+        public bool RemoveIntermediateTerminal(NXOpen.Routing.LogicalTerminal intermediateTerminal)
         {
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -380,7 +380,7 @@ namespace NXOpen.Routing.Electrical
         /// if the nearest parent is a <see cref="NXOpen.Routing.Electrical.HarnessDevice"/>. 
         /// </summary>
         /// <returns>Nearest parent device. </returns>
-        public NXOpen.Routing.Electrical.SingleDevice FindNearestParentDevice()
+        public NXOpen.Routing.SingleDevice FindNearestParentDevice()
         {
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -396,7 +396,7 @@ namespace NXOpen.Routing.Electrical
             }
             // If the lookup yields null, the cast passes it through as null. If it yields an
             // object that is not a SingleDevice, the cast throws InvalidCastException.
-            return (NXOpen.Routing.Electrical.SingleDevice)NXOpen.Utilities.NXObjectManager.Get(singleDevice);
+            return (NXOpen.Routing.SingleDevice)NXOpen.Utilities.NXObjectManager.Get(singleDevice);
         }
 
         /// <summary>
@@ -502,7 +502,7 @@ namespace NXOpen.Routing.Electrical
         /// </summary>
         /// <param name="routeLevel">Desired connectivity route level. </param>
         /// <returns>Array of paths.</returns>
-        public NXOpen.Routing.Electrical.Path[] FindPaths(NXOpen.Routing.Electrical.Connection.RouteLevel routeLevel)
+        public NXOpen.Routing.Path[] FindPaths(NXOpen.Routing.Electrical.Connection.RouteLevel routeLevel)
         {
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -519,7 +519,7 @@ namespace NXOpen.Routing.Electrical
             }
             // The count-plus-pointer pair is turned into a Path[] the same way the intermediate
             // terminals are. For example, a count of 0 gives an array with no paths.
-            return (NXOpen.Routing.Electrical.Path[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Routing.Electrical.Path), nPaths, tmp_paths);
+            return (NXOpen.Routing.Path[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Routing.Path), nPaths, tmp_paths);
         }
 
         /// <summary>
@@ -568,7 +568,7 @@ namespace NXOpen.Routing.Electrical
         /// <param name="routeLevel">Route level. </param>
         /// <param name="path">A path to be assigned. If path is NULL_TAG, the path associated with this 
         /// connection at the specified route level is removed.  </param>
-        public void AssignPath(NXOpen.Routing.Electrical.Connection.RouteLevel routeLevel, NXOpen.Routing.Electrical.Path path)
+        public void AssignPath(NXOpen.Routing.Electrical.Connection.RouteLevel routeLevel, NXOpen.Routing.Path path)
         {
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -610,7 +610,7 @@ namespace NXOpen.Routing.Electrical
         /// Gets or sets the From Terminal of this
         /// Routing Connection to the specified <see cref="NXOpen.Routing.Electrical.LogicalTerminal"/>.   
         /// </summary>
-        public NXOpen.Routing.Electrical.LogicalTerminal FromTerminal
+        public NXOpen.Routing.LogicalTerminal FromTerminal
         {
             get
             {
@@ -628,7 +628,7 @@ namespace NXOpen.Routing.Electrical
                 }
                 // A null lookup result comes back as null through the cast. A non-LogicalTerminal
                 // object would throw InvalidCastException.
-                return (NXOpen.Routing.Electrical.LogicalTerminal)NXOpen.Utilities.NXObjectManager.Get(fromTerminal);
+                return (NXOpen.Routing.LogicalTerminal)NXOpen.Utilities.NXObjectManager.Get(fromTerminal);
             }
             set
             {
@@ -637,7 +637,7 @@ namespace NXOpen.Routing.Electrical
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied to a local so the null check and the Tag read both act on
                 // the same reference.
-                NXOpen.Routing.Electrical.LogicalTerminal fromTerminal = value;
+                NXOpen.Routing.LogicalTerminal fromTerminal = value;
 
                 // A null value becomes Tag.Null, so clearing the From terminal goes through the
                 // same call as setting it.
@@ -818,7 +818,7 @@ namespace NXOpen.Routing.Electrical
         /// Gets or sets the To terminal for this
         /// Routing Connection to the specified <see cref="NXOpen.Routing.Electrical.LogicalTerminal"/>.   
         /// </summary>
-        public NXOpen.Routing.Electrical.LogicalTerminal ToTerminal
+        public NXOpen.Routing.LogicalTerminal ToTerminal
         {
             get
             {
@@ -836,14 +836,14 @@ namespace NXOpen.Routing.Electrical
                 }
                 // A null lookup result passes through the cast as null, and a non-LogicalTerminal
                 // object would throw InvalidCastException.
-                return (NXOpen.Routing.Electrical.LogicalTerminal)NXOpen.Utilities.NXObjectManager.Get(toTerminal);
+                return (NXOpen.Routing.LogicalTerminal)NXOpen.Utilities.NXObjectManager.Get(toTerminal);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall("routing_advanced");
                 NXOpen.Utilities.JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.Routing.Electrical.LogicalTerminal toTerminal = value;
+                NXOpen.Routing.LogicalTerminal toTerminal = value;
 
                 // A null value is sent as Tag.Null, so clearing the To terminal uses the same
                 // native call as assigning one.

@@ -9,7 +9,7 @@ namespace NXOpen.Routing.Electrical
     /// Managed view of one native connector device. Every member passes this.Tag to a libroutja
     /// entry point and does no work of its own beyond converting arguments and results.
     /// </summary>
-    public class ConnectorDevice : SingleDevice
+    public partial class ConnectorDevice : SingleDevice
     {
         /// <summary>
         /// Each extern returns an int status where 0 means success. Out values are read only after
@@ -402,7 +402,7 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(jamResult);
             // With createTerminal false, the tag may name no terminal. The cast result then
             // depends on NXObjectManager.Get.
-            return (NXOpen.Routing.Electrical.LogicalTerminal)NXObjectManager.Get(terminalTag);
+            return (NXOpen.Routing.LogicalTerminal)NXObjectManager.Get(terminalTag);
         }
 
         public CharacteristicList[] FindMatchingParts()
@@ -429,7 +429,7 @@ namespace NXOpen.Routing.Electrical
                     System.IntPtr * element = (System.IntPtr *)((void **)matches.ToPointer() + i);
                     // Each CharacteristicList takes over the element pointer. Only the outer array
                     // is freed below, not the elements.
-                    returnValue[i] = new NXOpen.CharacteristicList((System.IntPtr)(*element));
+                    returnValue[i] = new NXOpen.Routing.CharacteristicList((System.IntPtr)(*element));
                 }
 
                 // Frees only the pointer array. It must come after the loop, because the loop

@@ -19,7 +19,7 @@ namespace NXOpen.Routing.Electrical
     /// Derives from SingleDevice and declares no fields; every member reads and changes state only
     /// through this.Tag, which is always the first argument of each native call.
     /// </summary>
-    public class ConnectorDevice : SingleDevice
+    public partial class ConnectorDevice : SingleDevice
     {
         /// <summary>
         /// Every native entry point below takes the device tag first and returns an int status. The
@@ -155,13 +155,16 @@ namespace NXOpen.Routing.Electrical
         [DllImport("libroutja", EntryPoint = "XJA_ROUTE_ELEC_CONNECTOR_DEVICE_set_connector_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int _JA_ROUTE_ELEC_CONNECTOR_DEVICE_set_connector_type(Tag elecConnectorDevice, ConnectorDevice.ComponentType elecRlistComponent);
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.ConnectorDevice is built from its other declaration in this class
         /// <summary>
         /// Has no body; any setup is left to initialize.
         /// </summary>
         protected internal ConnectorDevice()
         {
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.initialize is built from its other declaration in this class
         /// <summary>
         /// Runs only the inherited initialization, since this class adds no fields of its own to
         /// set up.
@@ -170,7 +173,9 @@ namespace NXOpen.Routing.Electrical
         {
             base.initialize();
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.GetPartDefinition is built from its other declaration in this class
         /// <summary>
         /// Returns the part-definition shadow that the native side reports for this device, wrapped
         /// through NXObjectManager.Get. The explicit cast throws InvalidCastException if the object
@@ -193,7 +198,9 @@ namespace NXOpen.Routing.Electrical
             }
             return (ElectricalPartDefinitionShadow)NXOpen.Utilities.NXObjectManager.Get(elecPartDefinitionShadow);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.SetPartDefinition is built from its other declaration in this class
         /// <summary>
         /// A null argument is sent as Tag.Null instead of being rejected here. The native side
         /// decides what that means, and a nonzero status becomes an NXException.
@@ -209,7 +216,9 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(returnCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.GetTerminals is built from its other declaration in this class
         /// <summary>
         /// Reads the count and the tag block in one native call and builds a LogicalTerminal array
         /// from them. A count of 0 gives ToObjectArray nothing to convert.
@@ -230,7 +239,9 @@ namespace NXOpen.Routing.Electrical
             }
             return (LogicalTerminal[])NXOpen.Utilities.JAM.ToObjectArray(typeof(LogicalTerminal), noOfRouteTerminals, routeTerminals);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.RemoveTerminal is built from its other declaration in this class
         /// <summary>
         /// Returns the native result flag, which is separate from failure. A nonzero status throws,
         /// while a zero status can still return false. A null terminal is sent as Tag.Null.
@@ -248,7 +259,9 @@ namespace NXOpen.Routing.Electrical
             }
             return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.GetAssignMethod is built from its other declaration in this class
         /// <summary>
         /// Reports the connector's assign method as an Assign value copied straight from the native
         /// output. C# does not range-check enums, so an integer outside 0 to 2 would still come
@@ -267,7 +280,9 @@ namespace NXOpen.Routing.Electrical
             }
             return elecConnectorDeviceAssignMethod;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindNearestHarnessDevice is built from its other declaration in this class
         /// <summary>
         /// Lets the native side pick the harness device and wraps its tag. The result has the
         /// HarnessDevice type that IsNxDevice, IsNxConnector and IsUsedInRoutedConnection take.
@@ -285,7 +300,9 @@ namespace NXOpen.Routing.Electrical
             }
             return (HarnessDevice)NXOpen.Utilities.NXObjectManager.Get(elecNearestHarnessDevice);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindNearestCableDevice is built from its other declaration in this class
         /// <summary>
         /// Same flow as FindNearestHarnessDevice, but the tag is cast to CableDevice, and a
         /// mismatched type throws InvalidCastException.
@@ -303,7 +320,9 @@ namespace NXOpen.Routing.Electrical
             }
             return (CableDevice)NXOpen.Utilities.NXObjectManager.Get(elecNearestCableDevice);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.IsNxDevice is built from its other declaration in this class
         /// <summary>
         /// Asks the native side about this device relative to the given harness device. A null
         /// harness device is passed as Tag.Null rather than rejected.
@@ -321,7 +340,9 @@ namespace NXOpen.Routing.Electrical
             }
             return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.IsNxConnector is built from its other declaration in this class
         /// <summary>
         /// Same call shape as IsNxDevice, using the is_nx_connector entry point instead.
         /// </summary>
@@ -338,7 +359,9 @@ namespace NXOpen.Routing.Electrical
             }
             return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.IsUsedInRoutedConnection is built from its other declaration in this class
         /// <summary>
         /// Same shape again. The answer comes from the routed-connection entry point for this
         /// device and the given harness device.
@@ -356,7 +379,9 @@ namespace NXOpen.Routing.Electrical
             }
             return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.UnassignConnector is built from its other declaration in this class
         /// <summary>
         /// Takes no argument beyond this device's tag and returns nothing. The only signal of
         /// failure is the NXException thrown for a nonzero status.
@@ -372,6 +397,7 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(returnCode);
             }
         }
+#endif
 
         /// <summary>
         /// Passes the given component occurrence to the automatic assignment entry point. A null
@@ -389,6 +415,7 @@ namespace NXOpen.Routing.Electrical
             }
         }
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.ManuallyAssignConnector is built from its other declaration in this class
         /// <summary>
         /// Same signature as AutomaticallyAssignConnector; the only difference is that it calls the
         /// manual entry point.
@@ -404,7 +431,9 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(returnCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.ManuallyAssignConnectorGroup is built from its other declaration in this class
         /// <summary>
         /// Takes a Group instead of a single occurrence and passes its tag to the manual group
         /// entry point.
@@ -420,7 +449,9 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(returnCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindRoutedStockDevices is built from its other declaration in this class
         /// <summary>
         /// Builds ElectricalStockDevice objects from a count-and-pointer pair, the same way
         /// GetTerminals builds its array.
@@ -439,7 +470,9 @@ namespace NXOpen.Routing.Electrical
             }
             return (ElectricalStockDevice[])NXOpen.Utilities.JAM.ToObjectArray(typeof(ElectricalStockDevice), noOfRoutedStockDevices, routedStockDevices);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.IsAssigned is built from its other declaration in this class
         /// <summary>
         /// Returns the native one-byte flag for this device alone; unlike the Is* checks above, it
         /// takes no harness-device argument.
@@ -457,7 +490,9 @@ namespace NXOpen.Routing.Electrical
             }
             return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindStockDevices is built from its other declaration in this class
         /// <summary>
         /// Same pattern as FindRoutedStockDevices, but it calls the find_stock_devices entry point.
         /// </summary>
@@ -475,7 +510,9 @@ namespace NXOpen.Routing.Electrical
             }
             return (ElectricalStockDevice[])NXOpen.Utilities.JAM.ToObjectArray(typeof(ElectricalStockDevice), noOfStockDevices, stockDevices);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindConnections is built from its other declaration in this class
         /// <summary>
         /// Builds a Connection array from the native count and block. A nonzero status throws
         /// before ToObjectArray runs, so the pointer is never converted on failure.
@@ -494,7 +531,9 @@ namespace NXOpen.Routing.Electrical
             }
             return (Connection[])NXOpen.Utilities.JAM.ToObjectArray(typeof(Connection), noOfConnections, connections);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.GetTerminal is built from its other declaration in this class
         /// <summary>
         /// Looks up a terminal by name and passes createTerminal through unchanged to the native
         /// call. The name is first converted to a native locale string.
@@ -516,7 +555,9 @@ namespace NXOpen.Routing.Electrical
             }
             return (LogicalTerminal)NXOpen.Utilities.NXObjectManager.Get(terminal);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindMatchingParts is built from its other declaration in this class
         /// <summary>
         /// Unlike the tag lists, each match here is a native pointer that must be wrapped in a
         /// CharacteristicList. So the method walks the block itself in unsafe code instead of using
@@ -551,7 +592,9 @@ namespace NXOpen.Routing.Electrical
             NXOpen.Utilities.JAM.SMFree(matches);
             return checkedMatches;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindPlacer is built from its other declaration in this class
         /// <summary>
         /// Marked obsolete in favor of FindPlacementPort. It returns the port and gives its
         /// position as a single double through placerPos, where FindPlacementPort gives a Point3d.
@@ -570,6 +613,7 @@ namespace NXOpen.Routing.Electrical
             }
             return (Port)NXOpen.Utilities.NXObjectManager.Get(placer);
         }
+#endif
 
         /// <summary>
         /// Returns the port and its position from one native call; portPosition is filled directly
@@ -589,6 +633,7 @@ namespace NXOpen.Routing.Electrical
             return (Port)NXOpen.Utilities.NXObjectManager.Get(port);
         }
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.PlaceConnectorOnPort is built from its other declaration in this class
         /// <summary>
         /// Places a matching part, a CharacteristicList such as FindMatchingParts returns, on a
         /// port and returns the new component. The match travels as its Handle pointer, with null
@@ -607,7 +652,9 @@ namespace NXOpen.Routing.Electrical
             }
             return (NXOpen.Assemblies.Component)NXOpen.Utilities.NXObjectManager.Get(nxComp);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.ProxyAssignConnector is built from its other declaration in this class
         /// <summary>
         /// Assigns the connector through a port instead of a component occurrence or group. A null
         /// port is sent as Tag.Null.
@@ -623,7 +670,9 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(returnCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.ComponentName is built from its other declaration in this class
         /// <summary>
         /// Reads and writes the component name as a locale string through a pair of native calls.
         /// </summary>
@@ -661,7 +710,9 @@ namespace NXOpen.Routing.Electrical
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.ConnectorType is built from its other declaration in this class
         /// <summary>
         /// Gets and sets the ComponentType value, which is passed as a plain integer on both sides
         /// of the native call.
@@ -696,8 +747,10 @@ namespace NXOpen.Routing.Electrical
                 }
             }
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.Assign is built from its other declaration in this class
         /// <summary>
         /// GetAssignMethod receives these integers, 0, 1 and 2, straight from the native side, so
         /// renumbering them changes what returned values mean.
@@ -708,7 +761,9 @@ namespace NXOpen.Routing.Electrical
             Auto = 1,
             Manual = 2
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.ComponentType is built from its other declaration in this class
         /// <summary>
         /// ConnectorType uses these in both directions, passing the integers 0 to 4 as they stand,
         /// so renumbering them changes what is read and stored natively.
@@ -721,5 +776,6 @@ namespace NXOpen.Routing.Electrical
             Device = 3,
             Other = 4
         }
+#endif
     }
 }

@@ -8,7 +8,7 @@ using NXOpen.Utilities;
 
 namespace NXOpen.Routing.Electrical
 {
-    public class ElectricalNavigatorFilter : NXOpen.Routing.NavigatorFilter
+    public class ElectricalNavigatorFilter : NXOpen.NavigatorFilter
     {
         /// <summary>
         /// 	NOTE: This constructor should never be called directly

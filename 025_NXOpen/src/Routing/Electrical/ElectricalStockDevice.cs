@@ -480,7 +480,7 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(__result);
             }
             // Maps each tag to a LogicalTerminal; a count of 3 gives a three-element array.
-            return (LogicalTerminal[]) Utilities.JAM.ToObjectArray(typeof(NXOpen.Routing.Electrical.LogicalTerminal), noOfIntermediateTerminals, intermediateTerminals);
+            return (LogicalTerminal[]) Utilities.JAM.ToObjectArray(typeof(NXOpen.Routing.LogicalTerminal), noOfIntermediateTerminals, intermediateTerminals);
         }
 
         /// <summary>Manually assigns a route to one or more pins on an electrical stock device.  If segments are specified, the ordered

@@ -190,7 +190,7 @@ namespace NXOpen.Routing.Electrical
         // Initializes the path arrangement from an arranged port.
         // <br> Created in NX7.5.0 </br>
         //----------------------------------------------------------------------------
-        public void InitializeBuilderFromArrangedPort(NXOpen.Routing.Electrical.Port port)
+        public void InitializeBuilderFromArrangedPort(NXOpen.Routing.Port port)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -249,7 +249,7 @@ namespace NXOpen.Routing.Electrical
         //
         // <br> Created in NX7.5.0 </br>
         //----------------------------------------------------------------------------
-        public NXOpen.Routing.Electrical.Port PrototypePort
+        public NXOpen.Routing.Port PrototypePort
         {
             get
             {
@@ -264,14 +264,14 @@ namespace NXOpen.Routing.Electrical
                 }
                 // The tag's object is cast to Port, so a non-Port object raises
                 // InvalidCastException rather than returning null.
-                return (NXOpen.Routing.Electrical.Port)NXOpen.Utilities.NXObjectManager.Get(tmpReturnValue__);
+                return (NXOpen.Routing.Port)NXOpen.Utilities.NXObjectManager.Get(tmpReturnValue__);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
-                NXOpen.Routing.Electrical.Port tmpvalue = @value;
+                NXOpen.Routing.Port tmpvalue = @value;
                 // A null port becomes tag 0, the same convention used by
                 // InitializeBuilderFromArrangedPort.
                 int __jamStatus = JA_PATH_ARRANGEMENT_BUILDER_set_PrototypePort(NXOpen.Utilities.JAM.Lookup(this.Tag) , tmpvalue == null ? (NXOpen.Tag)0 : tmpvalue.Tag);

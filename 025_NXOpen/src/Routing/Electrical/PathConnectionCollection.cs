@@ -13,7 +13,7 @@ namespace NXOpen.Routing.Electrical
         /// Set only by the owner constructor. The parameterless constructor leaves it null, in
         /// which case Tag, enumeration and creation all throw NullReferenceException.
         /// </summary>
-        private NXOpen.Routing.Electrical.RouteManager m_owner;
+        private NXOpen.Routing.RouteManager m_owner;
 
         [global::System.Runtime.InteropServices.DllImport("libroutja", EntryPoint = "XJA_PathConnectionCollection_enumerate", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = global::System.Runtime.InteropServices.CharSet.Ansi)]
         [global::System.Security.SuppressUnmanagedCodeSecurity]
@@ -78,7 +78,7 @@ namespace NXOpen.Routing.Electrical
         //------------------------------------------------------------------------------
         // Framework use only, do not call
         //------------------------------------------------------------------------------
-        protected internal PathConnectionCollection(NXOpen.Routing.Electrical.RouteManager owner)
+        protected internal PathConnectionCollection(NXOpen.Routing.RouteManager owner)
         {
             this.m_owner = owner;
         }

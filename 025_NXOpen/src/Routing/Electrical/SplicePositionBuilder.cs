@@ -89,7 +89,7 @@ namespace NXOpen.Routing.Electrical
         //on.
         // <br> Created in NX7.5.0 </br>
         //----------------------------------------------------------------------------
-        public void SetEndRouteNodesOfRouteSection(NXOpen.Routing.Electrical.ControlPoint startRouteNode, NXOpen.Routing.Electrical.ControlPoint endRouteNode)
+        public void SetEndRouteNodesOfRouteSection(NXOpen.Routing.ControlPoint startRouteNode, NXOpen.Routing.ControlPoint endRouteNode)
         {
             // Every member of this builder starts routing_advanced alone, where
             // PathArrangementBuilder starts routing_base.

@@ -3295,7 +3295,7 @@ namespace NXOpen.CAE.AeroStructures.Author
         /// <para>Included in release: 2007.0.0</para>
         ///<para> Please see example: <A HREF="../../../examples/1/18/aerostructures.cs.html" target="_blank">aerostructures/aerostructures.cs.html</A></para>
         ///<para>.Net ignorable method</para>
-        public ABB.Status MsCompositePlateBucklingFlatCompressive( NXOpen.CAE.AeroStructures.Author.AbbContext abbContext, double b, double a, ABB.PlaneStressBoundaryConditions bc, NXOpen.CAE.AeroStructures.Author.Laminate laminate, double[] sigma, out double[] ms, out double sigmaAllowable)
+        public ABB.Status MsCompositePlateBucklingFlatCompressive( NXOpen.CAE.AeroStructures.Author.AbbContext abbContext, double b, double a, ABB.PlaneStressBoundaryConditions bc, NXOpen.CAE.AeroStructures.Laminate laminate, double[] sigma, out double[] ms, out double sigmaAllowable)
         {
             NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -3357,7 +3357,7 @@ namespace NXOpen.CAE.AeroStructures.Author
         /// <para>Included in release: 2007.0.0</para>
         ///<para> Please see example: <A HREF="../../../examples/1/18/aerostructures.cs.html" target="_blank">aerostructures/aerostructures.cs.html</A></para>
         ///<para>.Net ignorable method</para>
-        public ABB.Status MsCompositePlateBucklingFlatLongitudinalShearCombined( NXOpen.CAE.AeroStructures.Author.AbbContext abbContext, double b, double a, ABB.PlaneStressBoundaryConditions bc, NXOpen.CAE.AeroStructures.Author.Laminate laminate, double[] sigma, double[] tau, out double[] ms, out double sigmaAllowable, out double tauAllowable)
+        public ABB.Status MsCompositePlateBucklingFlatLongitudinalShearCombined( NXOpen.CAE.AeroStructures.Author.AbbContext abbContext, double b, double a, ABB.PlaneStressBoundaryConditions bc, NXOpen.CAE.AeroStructures.Laminate laminate, double[] sigma, double[] tau, out double[] ms, out double sigmaAllowable, out double tauAllowable)
         {
             NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -3409,7 +3409,7 @@ namespace NXOpen.CAE.AeroStructures.Author
         /// <para>Included in release: 2007.0.0</para>
         ///<para> Please see example: <A HREF="../../../examples/1/18/aerostructures.cs.html" target="_blank">aerostructures/aerostructures.cs.html</A></para>
         ///<para>.Net ignorable method</para>
-        public ABB.Status MsCompositePlateBucklingFlatShear( NXOpen.CAE.AeroStructures.Author.AbbContext abbContext, double b, double a, ABB.PlaneStressBoundaryConditions bc, NXOpen.CAE.AeroStructures.Author.Laminate laminate, double[] tau, out double[] ms, out double tauAllowable)
+        public ABB.Status MsCompositePlateBucklingFlatShear( NXOpen.CAE.AeroStructures.Author.AbbContext abbContext, double b, double a, ABB.PlaneStressBoundaryConditions bc, NXOpen.CAE.AeroStructures.Laminate laminate, double[] tau, out double[] ms, out double tauAllowable)
         {
             NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -3507,7 +3507,7 @@ namespace NXOpen.CAE.AeroStructures.Author
         /// <para>Included in release: 2007.0.0</para>
         ///<para> Please see example: <A HREF="../../../examples/1/18/aerostructures.cs.html" target="_blank">aerostructures/aerostructures.cs.html</A></para>
         ///<para>.Net ignorable method</para>
-        public unsafe ABB.Status LcfFilterLoadsBySupport( NXOpen.CAE.AeroStructures.Author.AbbContext abbContext, InputLoad[] inputLoads, out NXOpen.CAE.AeroStructures.Author.GeneralScalarTable[] tables)
+        public unsafe ABB.Status LcfFilterLoadsBySupport( NXOpen.CAE.AeroStructures.Author.AbbContext abbContext, InputLoad[] inputLoads, out NXOpen.GeneralScalarTable[] tables)
         {
             // No feature name is passed here or in the other Lcf methods. The method is declared
             // unsafe because it reads the returned pointer block directly, so the assembly must be
@@ -3530,7 +3530,7 @@ namespace NXOpen.CAE.AeroStructures.Author
             if(ret != 0) throw NXException.Create(ret);
             // Allocated from the native count, so zero tables gives an empty array and the loop
             // below does not run.
-            tables = new NXOpen.CAE.AeroStructures.Author.GeneralScalarTable[nTablesTmp];
+            tables = new NXOpen.GeneralScalarTable[nTablesTmp];
             // Walks the pointer block. tablesTmp is treated as void**, and slot ii is read by
             // adding ii to it, so each step moves by one pointer size: 4 or 8 bytes depending on
             // the process.
@@ -3540,7 +3540,7 @@ namespace NXOpen.CAE.AeroStructures.Author
                 // slot becomes a null entry. For nTablesTmp = 3 with slot 1 zero, tables comes out
                 // as {table0, null, table2}.
                 if((IntPtr)(*(((void**)(void*)tablesTmp) + ii)) != IntPtr.Zero) 
-                    tables[ii] = new NXOpen.CAE.AeroStructures.Author.GeneralScalarTable((IntPtr)(*(((void**)(void*)tablesTmp) + ii)));
+                    tables[ii] = new NXOpen.GeneralScalarTable((IntPtr)(*(((void**)(void*)tablesTmp) + ii)));
                 else tables[ii] = null;
             }
 
@@ -3598,7 +3598,7 @@ namespace NXOpen.CAE.AeroStructures.Author
         /// <para>Included in release: 2007.0.0</para>
         ///<para> Please see example: <A HREF="../../../examples/1/18/aerostructures.cs.html" target="_blank">aerostructures/aerostructures.cs.html</A></para>
         ///<para>.Net ignorable method</para>
-        public  ABB.Status LcfConvexHull( NXOpen.CAE.AeroStructures.Author.AbbContext abbContext, NXOpen.CAE.AeroStructures.Author.GeneralScalarTable load1, NXOpen.CAE.AeroStructures.Author.GeneralScalarTable load2, double tolerance, int nbLoadcases, out double[] centrality, out bool[] lcSelected, out NXOpen.CAE.AeroStructures.Author.GeneralScalarTable pointCentrality, out NXOpen.CAE.AeroStructures.Author.GeneralScalarTable boundaryEnvelope, out NXOpen.CAE.AeroStructures.Author.GeneralScalarTable boundaryTolerance, out double load1Min, out double load1Max, out double load2Min, out double load2Max)
+        public  ABB.Status LcfConvexHull( NXOpen.CAE.AeroStructures.Author.AbbContext abbContext, NXOpen.GeneralScalarTable load1, NXOpen.GeneralScalarTable load2, double tolerance, int nbLoadcases, out double[] centrality, out bool[] lcSelected, out NXOpen.GeneralScalarTable pointCentrality, out NXOpen.GeneralScalarTable boundaryEnvelope, out NXOpen.GeneralScalarTable boundaryTolerance, out double load1Min, out double load1Max, out double load2Min, out double load2Max)
         {
             // Like the other Lcf methods, this passes no feature name to StartCall.
             NXOpen.Utilities.JAM.StartCall();
@@ -3630,16 +3630,16 @@ namespace NXOpen.CAE.AeroStructures.Author
             // for null.
             if (pointCentralityTmp == IntPtr.Zero) pointCentrality = null;
             else
-                pointCentrality = new NXOpen.CAE.AeroStructures.Author.GeneralScalarTable(pointCentralityTmp);
+                pointCentrality = new NXOpen.GeneralScalarTable(pointCentralityTmp);
             // Same null-or-wrap rule for the hull envelope.
             if (boundaryEnvelopeTmp == IntPtr.Zero) boundaryEnvelope = null;
             else
-                boundaryEnvelope = new NXOpen.CAE.AeroStructures.Author.GeneralScalarTable(boundaryEnvelopeTmp);
+                boundaryEnvelope = new NXOpen.GeneralScalarTable(boundaryEnvelopeTmp);
             // Same rule for the tolerance-extended envelope, which can be null independently of
             // the other two.
             if (boundaryToleranceTmp == IntPtr.Zero) boundaryTolerance = null;
             else
-                boundaryTolerance = new NXOpen.CAE.AeroStructures.Author.GeneralScalarTable(boundaryToleranceTmp);
+                boundaryTolerance = new NXOpen.GeneralScalarTable(boundaryToleranceTmp);
 
             // The status comes back after every output is set, so a Failed status still arrives
             // with arrays sized by nbLoadcases.
@@ -3694,7 +3694,7 @@ namespace NXOpen.CAE.AeroStructures.Author
         ///<para>License requirements : None ( "")</para>
         /// <para>Included in release: 2007.0.0</para>
         ///<para> Please see example: <A HREF="../../../examples/1/18/aerostructures.cs.html" target="_blank">aerostructures/aerostructures.cs.html</A></para>
-        public  ABB.Status LcfMinMaxBoundingBox( NXOpen.CAE.AeroStructures.Author.AbbContext abbContext, NXOpen.CAE.AeroStructures.Author.GeneralScalarTable load1, NXOpen.CAE.AeroStructures.Author.GeneralScalarTable load2, double tolerance1, double tolerance2, int nbLoadcases, out double load1Max, out double load1Min, out double load2Max, out double load2Min, out double[] centrality1, out double[] centrality2, out double[] centrality, out bool[] lcSelected, out NXOpen.CAE.AeroStructures.Author.GeneralScalarTable pointCentrality1, out NXOpen.CAE.AeroStructures.Author.GeneralScalarTable pointCentrality2, out NXOpen.CAE.AeroStructures.Author.GeneralScalarTable boundaryEnvelope, out NXOpen.CAE.AeroStructures.Author.GeneralScalarTable boundaryTolerance)
+        public  ABB.Status LcfMinMaxBoundingBox( NXOpen.CAE.AeroStructures.Author.AbbContext abbContext, NXOpen.GeneralScalarTable load1, NXOpen.GeneralScalarTable load2, double tolerance1, double tolerance2, int nbLoadcases, out double load1Max, out double load1Min, out double load2Max, out double load2Min, out double[] centrality1, out double[] centrality2, out double[] centrality, out bool[] lcSelected, out NXOpen.GeneralScalarTable pointCentrality1, out NXOpen.GeneralScalarTable pointCentrality2, out NXOpen.GeneralScalarTable boundaryEnvelope, out NXOpen.GeneralScalarTable boundaryTolerance)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -3729,18 +3729,18 @@ namespace NXOpen.CAE.AeroStructures.Author
             // pointCentrality1 and pointCentrality2 are separate tables, one per load.
             if (pointCentrality1Tmp == IntPtr.Zero) pointCentrality1 = null;
             else
-                pointCentrality1 = new NXOpen.CAE.AeroStructures.Author.GeneralScalarTable(pointCentrality1Tmp);
+                pointCentrality1 = new NXOpen.GeneralScalarTable(pointCentrality1Tmp);
             if (pointCentrality2Tmp == IntPtr.Zero) pointCentrality2 = null;
             else
-                pointCentrality2 = new NXOpen.CAE.AeroStructures.Author.GeneralScalarTable(pointCentrality2Tmp);
+                pointCentrality2 = new NXOpen.GeneralScalarTable(pointCentrality2Tmp);
             if (boundaryEnvelopeTmp == IntPtr.Zero) boundaryEnvelope = null;
             else
-                boundaryEnvelope = new NXOpen.CAE.AeroStructures.Author.GeneralScalarTable(boundaryEnvelopeTmp);
+                boundaryEnvelope = new NXOpen.GeneralScalarTable(boundaryEnvelopeTmp);
             // The last of the four null-or-wrap checks; each table output is decided on its own
             // pointer.
             if (boundaryToleranceTmp == IntPtr.Zero) boundaryTolerance = null;
             else
-                boundaryTolerance = new NXOpen.CAE.AeroStructures.Author.GeneralScalarTable(boundaryToleranceTmp);
+                boundaryTolerance = new NXOpen.GeneralScalarTable(boundaryToleranceTmp);
 
             // Returned last, so every out parameter is already assigned whatever the status says.
             return status;
@@ -3785,7 +3785,7 @@ namespace NXOpen.CAE.AeroStructures.Author
         /// <para>Included in release: 2007.0.0</para>
         ///<para> Please see example: <A HREF="../../../examples/1/18/aerostructures.cs.html" target="_blank">aerostructures/aerostructures.cs.html</A></para>
         ///<para>.Net ignorable method</para>
-        public  ABB.Status Lcf1dMinMax( NXOpen.CAE.AeroStructures.Author.AbbContext abbContext, NXOpen.CAE.AeroStructures.Author.GeneralScalarTable load, double tolerance, int nbLoadcases, out double[] centrality, out bool[] lcSelected, out NXOpen.CAE.AeroStructures.Author.GeneralScalarTable pointCentrality, out double boundaryMin, out double boundaryMax, out double toleranceMin, out double toleranceMax)
+        public  ABB.Status Lcf1dMinMax( NXOpen.CAE.AeroStructures.Author.AbbContext abbContext, NXOpen.GeneralScalarTable load, double tolerance, int nbLoadcases, out double[] centrality, out bool[] lcSelected, out NXOpen.GeneralScalarTable pointCentrality, out double boundaryMin, out double boundaryMax, out double toleranceMin, out double toleranceMax)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -3812,7 +3812,7 @@ namespace NXOpen.CAE.AeroStructures.Author
             // zero pointer.
             if (pointCentralityTmp == IntPtr.Zero) pointCentrality = null;
             else
-                pointCentrality = new NXOpen.CAE.AeroStructures.Author.GeneralScalarTable(pointCentralityTmp);
+                pointCentrality = new NXOpen.GeneralScalarTable(pointCentralityTmp);
 
             // As in the other Lcf methods, the status is returned, not thrown, after every out
             // parameter is set.

@@ -1,0 +1,11 @@
+/*
+ * NXOpen.BorderLineStyleT: a value set the wrappers pass to and from the system and nothing declares; its members are
+ * those the code uses.
+ */
+namespace NXOpen
+{
+    /// <summary>Values of BorderLineStyleT.</summary>
+    public enum BorderLineStyleT
+    {
+    }
+}

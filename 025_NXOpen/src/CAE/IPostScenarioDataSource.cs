@@ -1,0 +1,11 @@
+/*
+ * NXOpen.CAE.IPostScenarioDataSource: an interface the wrappers name (as a parameter, result or base) and nothing declares.
+ * Its members are those the code calls on it.
+ */
+namespace NXOpen.CAE
+{
+    /// <summary>Interface of the wrappers that stand for a PostScenarioDataSource.</summary>
+    public interface IPostScenarioDataSource
+    {
+    }
+}

@@ -1,0 +1,14 @@
+/*
+ * NXOpen.UF.TimerValues: a record of the user-function calls that the UF wrappers name and nothing declares; its
+ * fields are those the code uses.
+ */
+namespace NXOpen.UF
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>The TimerValues record.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct TimerValues
+    {
+    }
+}

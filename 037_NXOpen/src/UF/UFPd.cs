@@ -1,0 +1,22 @@
+/*
+ * UFPd: one of the user-function groups that UFSession constructs; it holds the calls and types
+ * the code base uses. Each call goes to the system's libufun and throws on a non-zero status.
+ */
+using System;
+using System.Runtime.InteropServices;
+using NXOpen;
+using NXOpen.Utilities;
+
+namespace NXOpen.UF
+{
+	public class UFPd : NXOpen.Utilities.NXRemotableObject
+	{
+		internal UFPd() {}
+
+		/// <summary>One attribute of a product.</summary>
+		[StructLayout(LayoutKind.Sequential)]
+		public struct ProductAttribute
+		{
+		}
+	}
+}

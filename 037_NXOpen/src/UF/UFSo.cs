@@ -1,0 +1,21 @@
+/*
+ * UFSo: one of the user-function groups that UFSession constructs; it holds the calls and types
+ * the code base uses. Each call goes to the system's libufun and throws on a non-zero status.
+ */
+using System;
+using System.Runtime.InteropServices;
+using NXOpen;
+using NXOpen.Utilities;
+
+namespace NXOpen.UF
+{
+	public class UFSo : NXOpen.Utilities.NXRemotableObject
+	{
+		internal UFSo() {}
+
+		/// <summary>How a point along a curve is measured.</summary>
+		public enum PointAlongCurveOption
+		{
+		}
+	}
+}
