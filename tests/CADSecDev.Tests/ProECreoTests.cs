@@ -46,6 +46,9 @@ namespace CADSecDev.Tests
             File.Copy("/bin/sleep", exe);
             Process.Start("chmod", "+x \"" + exe + "\"").WaitForExit();
             xtop = Process.Start(new ProcessStartInfo(exe, "60") { UseShellExecute = false });
+            // Right after the fork the child may still carry the parent's name: wait until it is seen as xtop.
+            for (int i = 0; i < 100 && Process.GetProcessesByName("xtop").Length == 0; i++)
+                System.Threading.Thread.Sleep(50);
         }
 
         /// <summary>
