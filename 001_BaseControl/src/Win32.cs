@@ -37,8 +37,16 @@ namespace BaseControl
         {
             var info = new LASTINPUTINFO();
             info.cbSize = (uint)Marshal.SizeOf(info);
-            if (!GetLastInputInfo(ref info))
+            try
             {
+                if (!GetLastInputInfo(ref info))
+                {
+                    return 0;
+                }
+            }
+            catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
+            {
+                // No user32 (Mono on Linux): the idle time is unknown, taken as none.
                 return 0;
             }
             return (uint)Environment.TickCount - info.dwTime;

@@ -7,7 +7,7 @@ namespace BaseData
     /// </summary>
     public static class SysDialog
     {
-        public static string SelectFolder(string description, string initialDir)
+        public static string SelectFolder(string description, string initialDir = "")
         {
             using (var dlg = new FolderBrowserDialog { Description = description, SelectedPath = initialDir ?? "" })
             {

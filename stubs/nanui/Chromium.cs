@@ -215,7 +215,10 @@ namespace Chromium.Event
         public event CfxOnLoadEndEventHandler OnLoadEnd;
 
         public void RaiseLoadStart(object sender, CfxOnLoadStartEventArgs e) { OnLoadStart?.Invoke(sender, e); }
-        public void RaiseLoadEnd(object sender, CfxOnLoadEndEventArgs e) { OnLoadEnd?.Invoke(sender, e); }
+        /// <summary>True once the page has ended loading.</summary>
+        public bool IsLoaded { get; private set; }
+
+        public void RaiseLoadEnd(object sender, CfxOnLoadEndEventArgs e) { IsLoaded = true; OnLoadEnd?.Invoke(sender, e); }
     }
 
     public class CfxKeyboardHandler

@@ -92,6 +92,9 @@ namespace NetDimension.NanUI
         public CfxLifeSpanHandler LifeSpanHandler { get; } = new CfxLifeSpanHandler();
         public CfxContextMenuHandler ContextMenuHandler { get; } = new CfxContextMenuHandler();
 
+        /// <summary>True until the page has ended loading.</summary>
+        public bool IsLoading => !Chromium.LoadHandler.IsLoaded;
+
         public Panel SplashPanel { get; }
 
         public Image SplashImage

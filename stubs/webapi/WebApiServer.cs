@@ -33,6 +33,9 @@ namespace WebApiStub
 
         public string FilesDir { get; }
 
+        /// <summary>The time of each user's last heartbeat (the user is online while it is recent).</summary>
+        public Dictionary<int, DateTime> LastHeartBeat { get; } = new Dictionary<int, DateTime>();
+
         public int Port { get; }
 
         /// <summary>http://127.0.0.1:port</summary>
@@ -206,7 +209,18 @@ namespace WebApiStub
                     }
 
                 case "heartbeat/heartbeatinsert_pc":
-                    return Caller(ctx) == null ? Fail("未登录") : Ok(true);
+                    {
+                        var user = Caller(ctx);
+                        if (user == null)
+                        {
+                            return Fail("未登录");
+                        }
+                        lock (LastHeartBeat)
+                        {
+                            LastHeartBeat[user.UserID] = DateTime.Now;
+                        }
+                        return Ok(true);
+                    }
             }
 
             // The rest need a signed-in caller.

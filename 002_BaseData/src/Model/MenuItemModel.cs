@@ -14,7 +14,7 @@ namespace BaseData.Model
 
         public MenuType menuType { get; set; }
 
-        public Image Icon { get; set; }
+        public Bitmap Icon { get; set; }
 
         public List<MenuItemModel> Child { get; set; }
 

@@ -11,17 +11,12 @@ using BaseControl;
 using BaseData;
 using BaseData.Model;
 using BaseUI.Forms;
-using evtafen.BallForm.Themes.ContextMenuHelper;
+using static evtafen.BallForm.Themes.ContextMenuHelper;
 using evtafen.Properties;
 using Newtonsoft.Json;
-using BaseData.SQLiteDbHelper;
 using System.Data;
 using NetDimension.NanUI;
-using BaseControl.NanUI;
-using BaseData.SQLiteDAL;
-using utility;
 using System.Threading.Tasks;
-using BaseData.Model.OutToolMall;
 using System.Collections;
 
 namespace BaseUI

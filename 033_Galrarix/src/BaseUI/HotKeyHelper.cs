@@ -30,8 +30,16 @@ namespace BaseUI
         {
             bool result = true;
             int id = keyid++;
-            if (!RegisterHotKey(hWnd, id, modifiers, vk))
+            try
             {
+                if (!RegisterHotKey(hWnd, id, modifiers, vk))
+                {
+                    result = false;
+                }
+            }
+            catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
+            {
+                // No user32 (Mono on Linux): no global hot key, as when registering fails.
                 result = false;
             }
             keymap[id] = callBack;
@@ -44,7 +52,13 @@ namespace BaseUI
             {
                 if (item.Value == callBack)
                 {
-                    UnregisterHotKey(hWnd, item.Key);
+                    try
+                    {
+                        UnregisterHotKey(hWnd, item.Key);
+                    }
+                    catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
+                    {
+                    }
                     return;
                 }
             }

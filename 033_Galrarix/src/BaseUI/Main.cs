@@ -16,7 +16,6 @@ using CYDEVEX;
 using JalnoTra;
 using Chromium.Remote;
 using Chromium.Remote.Event;
-using ListboxTest;
 using evtafen.Protocol;
 using NetDimension.NanUI;
 using Newtonsoft.Json;

@@ -286,7 +286,7 @@ namespace BaseUI
         {
             // Group notices reach subscribers as a JSON string, with the notice kind in the third
             // argument.
-            NewMsgEvent?.Invoke(NewMsgType.GroupNoticeMsg, JsonConvert.SerializeObject(new
+            NewMsgEvent?.Invoke(NewMsgType.GroupNotice, JsonConvert.SerializeObject(new
             {
                 GroupId = groupId,
                 GroupName = groupName,
@@ -300,7 +300,7 @@ namespace BaseUI
         {
             // The confirm value is not forwarded, so subscribers cannot tell acceptance from
             // rejection here.
-            NewMsgEvent?.Invoke(NewMsgType.GroupNoticeMsg, JsonConvert.SerializeObject(new
+            NewMsgEvent?.Invoke(NewMsgType.GroupNotice, JsonConvert.SerializeObject(new
             {
                 GroupId = groupId,
                 GroupName = groupName,
@@ -311,7 +311,7 @@ namespace BaseUI
 
         public void onEventGroupNoticeInviteJoin(string groupId, string groupName, string admin, int confirm, string declared)
         {
-            NewMsgEvent?.Invoke(NewMsgType.GroupNoticeMsg, JsonConvert.SerializeObject(new
+            NewMsgEvent?.Invoke(NewMsgType.GroupNotice, JsonConvert.SerializeObject(new
             {
                 GroupId = groupId,
                 GroupName = groupName,
@@ -322,7 +322,7 @@ namespace BaseUI
 
         public void onEventGroupNoticeRemoveMember(string groupId, string groupName, string who, string dateCreated)
         {
-            NewMsgEvent?.Invoke(NewMsgType.GroupNoticeMsg, JsonConvert.SerializeObject(new
+            NewMsgEvent?.Invoke(NewMsgType.GroupNotice, JsonConvert.SerializeObject(new
             {
                 GroupId = groupId,
                 GroupName = groupName,
@@ -333,7 +333,7 @@ namespace BaseUI
 
         public void onEventGroupNoticeQuitGroup(string groupId, string groupName, string member)
         {
-            NewMsgEvent?.Invoke(NewMsgType.GroupNoticeMsg, JsonConvert.SerializeObject(new
+            NewMsgEvent?.Invoke(NewMsgType.GroupNotice, JsonConvert.SerializeObject(new
             {
                 GroupId = groupId,
                 GroupName = groupName,
@@ -344,7 +344,7 @@ namespace BaseUI
 
         public void onEventGroupNoticeDismissGroup(string groupId, string groupName)
         {
-            NewMsgEvent?.Invoke(NewMsgType.GroupNoticeMsg, JsonConvert.SerializeObject(new
+            NewMsgEvent?.Invoke(NewMsgType.GroupNotice, JsonConvert.SerializeObject(new
             {
                 GroupId = groupId,
                 GroupName = groupName
@@ -354,7 +354,7 @@ namespace BaseUI
         public void onEventGroupNoticeJoinedGroup(string groupId, string groupName, string dateCreated, string proposer, string declared)
         {
             // The proposer is exposed under the Admin key.
-            NewMsgEvent?.Invoke(NewMsgType.GroupNoticeMsg, JsonConvert.SerializeObject(new
+            NewMsgEvent?.Invoke(NewMsgType.GroupNotice, JsonConvert.SerializeObject(new
             {
                 GroupId = groupId,
                 GroupName = groupName,
@@ -366,7 +366,7 @@ namespace BaseUI
         public void onEventGroupNoticeChangeMemberRole(string dateCreated, string groupId, string groupName, string member, string nickname, int role, string sender)
         {
             // Role is forwarded as the raw integer. Nickname is dropped.
-            NewMsgEvent?.Invoke(NewMsgType.GroupNoticeMsg, JsonConvert.SerializeObject(new
+            NewMsgEvent?.Invoke(NewMsgType.GroupNotice, JsonConvert.SerializeObject(new
             {
                 GroupId = groupId,
                 GroupName = groupName,
@@ -380,7 +380,7 @@ namespace BaseUI
         public void onEventGroupNoticeChangeGroup(string groupId, string groupName, string dateCreated, string member, string changeinfo)
         {
             // The changing member is exposed as Admin, and changeinfo is not forwarded.
-            NewMsgEvent?.Invoke(NewMsgType.GroupNoticeMsg, JsonConvert.SerializeObject(new
+            NewMsgEvent?.Invoke(NewMsgType.GroupNotice, JsonConvert.SerializeObject(new
             {
                 GroupId = groupId,
                 GroupName = groupName,
@@ -393,7 +393,7 @@ namespace BaseUI
         {
             // Here member is written to Admin and admin to Member. Consumers rely on these key
             // names, not on the parameter names.
-            NewMsgEvent?.Invoke(NewMsgType.GroupNoticeMsg, JsonConvert.SerializeObject(new
+            NewMsgEvent?.Invoke(NewMsgType.GroupNotice, JsonConvert.SerializeObject(new
             {
                 GroupId = groupId,
                 GroupName = groupName,

@@ -2,6 +2,7 @@ using BaseData;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using HttpProc = BaseData.HttpProc;
 
 namespace BaseUI
 {
@@ -157,7 +158,7 @@ namespace BaseUI
                     }
                     else
                     {
-                        ICSharpCode.SharpZipLib.Zip.ZipConstants.DefaultCodePage = 936;
+                        ICSharpCode.SharpZipLib.Zip.ZipStrings.CodePage = 936;
                         var fastZip = new ICSharpCode.SharpZipLib.Zip.FastZip();
                         fastZip.Password = isFlag ? "<PART_ZIP_PASSWORD>" : "<STEP_ZIP_PASSWORD>";
 

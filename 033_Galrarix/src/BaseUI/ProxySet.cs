@@ -2,6 +2,7 @@ using Chromium;
 using Chromium.Remote;
 using Chromium.Remote.Event;
 using Chromium.WebBrowser.Event;
+using Chromium.Event;
 using System;
 using System.Linq;
 using Starksoft.Aspen.Proxy;

@@ -207,6 +207,7 @@ namespace evtafen
 
             result.Themes = "Default";
             result.IPMClientConfig = IPMClient.GetDefaultConfig();
+            result.IPMClientConfig.Port = BaseLanChat.LanConfig.LanPort;
             result.AbsenceMessage = new List<String>(new String[]{ 
                 "我有事暂时不在，稍后联系你", 
                 "我吃饭去了！", 

@@ -6,6 +6,7 @@ namespace SolidWorks.Interop.swconst
     {
         swDefaultTemplatePart,
         swDefaultTemplateDrawing,
-        swFileLocationsDocumentTemplates
+        swFileLocationsDocumentTemplates,
+        swDefaultTemplateAssembly
     }
 }

@@ -39,14 +39,14 @@ namespace BaseUI.Forms
         /// <param name="sure"></param>
         /// <param name="isQuestion"></param>
         /// <returns></returns>
-        public static DialogResult ShowQuestion(string msg, string title = "提示", string cancle = "取消", string sure = "确定", bool isQuestion = true)
+        public static DialogResult ShowQuestion(string msg, string title = "提示", string cancle = "取消", string sure = "确定", bool isQuestion = true, bool showCloseImg = false)
         {
             MsgQuestion msgQ = new MsgQuestion();
             // Text is sent only after the page loads so loadConfirm exists; all four strings are
             // script-encoded.
             msgQ.LoadHandler.OnLoadEnd += new Chromium.Event.CfxOnLoadEndEventHandler((s, e) =>
             {
-                msgQ.ExecuteJavascript("loadConfirm('" + HttpUtility.JavaScriptStringEncode(msg) + "','" + HttpUtility.JavaScriptStringEncode(title) + "','" + HttpUtility.JavaScriptStringEncode(cancle) + "','" + HttpUtility.JavaScriptStringEncode(sure) + "'," + (isQuestion ? "1" : "0") + ")");
+                msgQ.ExecuteJavascript("loadConfirm('" + HttpUtility.JavaScriptStringEncode(msg) + "','" + HttpUtility.JavaScriptStringEncode(title) + "','" + HttpUtility.JavaScriptStringEncode(cancle) + "','" + HttpUtility.JavaScriptStringEncode(sure) + "'," + (isQuestion ? "1" : "0") + "," + (showCloseImg ? "1" : "0") + ")");
             });
             // Blocks until the user chooses; closing by other means gives the default result.
             return msgQ.ShowDialog() ;

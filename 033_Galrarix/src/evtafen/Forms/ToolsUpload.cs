@@ -425,7 +425,7 @@ namespace evtafen.Forms
             // Closing is cancelled while an upload is running; the finally block clears the flag.
             if (uploadIng)
             {
-                ShowInfo("工具正在上传中，请稍后操作", BaseControl.BaseNanUI.InfoState.WARNING);
+                ShowInfo("工具正在上传中，请稍后操作", BaseControl.BaseNanUI.InfoState.Warning);
                 e.Cancel = true;
             }
 

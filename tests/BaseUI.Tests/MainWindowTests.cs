@@ -1,0 +1,53 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BaseData;
+using Xunit;
+
+namespace BaseUI.Tests
+{
+    [Collection("client")]
+    public class MainWindowTests
+    {
+        private readonly ClientFixture fx;
+
+        public MainWindowTests(ClientFixture fx)
+        {
+            this.fx = fx;
+        }
+
+        [Fact]
+        public void MainWindow_Shown_StartsItsServices()
+        {
+            // The guest account: the login test keeps demo's per-account lock.
+            UserModel user = ApiHelper.Login("guest", "guest123");
+            string error = "";
+            WebAPI.ValidateHead = user.Token;
+            Assert.True(LoginHandler.Instance.LoginLocal(user, false, ClientType.Normal, "", "guest", "guest123", false, ref error), error);
+            Exception thrown = null;
+            System.Threading.ThreadExceptionEventHandler h = (s, e) => thrown = e.Exception;
+            Application.ThreadException += h;
+            try
+            {
+                using (var main = new Main())
+                {
+                    main.Show();
+                    main.LoadHandler.RaiseLoadEnd(main, new Chromium.Event.CfxOnLoadEndEventArgs());
+
+                    // The page's menu: the tool groups of the web API stand-in, then the account entries.
+                    Assert.True(ClientFixture.WaitFor(() => main.ContextMenuStrip != null && main.ContextMenuStrip.Items.Cast<ToolStripItem>().Any(i => i.Text == "常用工具")),
+                        "the plug-in menu was not built");
+                    Assert.Contains(main.ContextMenuStrip.Items.Cast<ToolStripItem>(), i => i.Text == "退出账号");
+                    Assert.Null(thrown);
+                    Assert.True(BallForm.Instance.Visible);
+                    main.Hide();
+                    BallForm.Instance.Hide();
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= h;
+            }
+        }
+    }
+}
