@@ -17,6 +17,8 @@ using System.Runtime.Remoting.Channels;
 
 public class Program
     {
+        // The session's remoting server; NX_REMOTING_SERVER overrides it (e.g. http://127.0.0.1:PORT).
+        static readonly string Server = Environment.GetEnvironmentVariable("NX_REMOTING_SERVER") ?? "http://localhost:4567";
         public static void Echo(string s)
         {
             Console.WriteLine(s);
@@ -55,8 +57,8 @@ public class Program
         {
             // Activator.GetObject only builds a proxy, so an unreachable session surfaces at the
             // first member call, not here.
-            NXOpen.Session session = (NXOpen.Session)Activator.GetObject(typeof(NXOpen.Session), "http://localhost:4567/NXOpenSession");
-            NXOpen.UF.UFSession ufSession1 = (NXOpen.UF.UFSession)Activator.GetObject(typeof(NXOpen.UF.UFSession), "http://localhost:4567/UFSession");
+            NXOpen.Session session = (NXOpen.Session)Activator.GetObject(typeof(NXOpen.Session), Server + "/NXOpenSession");
+            NXOpen.UF.UFSession ufSession1 = (NXOpen.UF.UFSession)Activator.GetObject(typeof(NXOpen.UF.UFSession), Server + "/UFSession");
             NXOpen.Part displayPart;
             // Report mode: the selection is left untouched and the method returns after writing
             // one of the two files.
@@ -78,7 +80,7 @@ public class Program
             try
             {
                 DoLog(session, "\nNX_Connect Client: Working");
-                NXOpen.UI ui = (NXOpen.UI)Activator.GetObject(typeof(NXOpen.UI), "http://localhost:4567/UI");
+                NXOpen.UI ui = (NXOpen.UI)Activator.GetObject(typeof(NXOpen.UI), Server + "/UI");
                 NXOpen.Selection selMgr = ui.SelectionManager;
                 NXOpen.Part workPart = session.Parts.Work;
                 displayPart = session.Parts.Display;

@@ -762,10 +762,10 @@ namespace QuaviLor.Cad3D
                 // enum order and on the order NX returns constraints. ScanSketchDimensions and
                 // ResolveAutoDim both number from this list, so their 自动尺寸N values only agree
                 // while that order is stable between calls.
-                if (ct == NXOpen.Sketch.ConstraintType.Unknown) continue;
+                if (ct == NXOpen.Sketch.ConstraintType.NoCon) continue;
                 NXOpen.SketchConstraint[] arr = null;
                 try { arr = sketch.GetAllConstraintsOfType(
-                    NXOpen.Sketch.ConstraintClass.Dimensional, ct); } catch { }
+                    NXOpen.Sketch.ConstraintClass.Dimension, ct); } catch { }
                 if (arr == null) continue;
                 foreach (NXOpen.SketchConstraint con in arr)
                 {
@@ -851,9 +851,9 @@ namespace QuaviLor.Cad3D
             var undo = _session.SetUndoMark(Session.MarkVisibility.Visible, "QuaviLor 自动尺寸建表达式");
             var b = _workPart.Sketches.CreateDimensionBuilder(dim);
             if (b == null) return null;
-            // CreateFormula makes the builder give the dimension an expression; the builder is
-            // destroyed right after commit.
-            b.ExpressionOption = NXOpen.SketchDimensionBuilder.ExpOption.CreateFormula;
+            // MeasureGeometry makes the builder give the dimension an expression from its measured
+            // value (there is none to keep); the builder is destroyed right after commit.
+            b.ExpressionOption = NXOpen.SketchDimensionBuilder.ExpOption.MeasureGeometry;
             b.Commit();
             b.Destroy();
             int rc = _session.UpdateManager.DoUpdate(undo);
@@ -1400,7 +1400,7 @@ namespace QuaviLor.Cad3D
                         creator.OutputFile = dxfPath;
                         creator.OutputFileType = NXOpen.DxfdwgCreator.OutputFileTypeOption.Dxf;
                         creator.ExportFrom = NXOpen.DxfdwgCreator.ExportFromOption.ExistingPart;
-                        creator.ExportData = NXOpen.DxfdwgCreator.ExportDataOption.Model;
+                        creator.ExportData = NXOpen.DxfdwgCreator.ExportDataOption.Modeling;
 
                         // Settings precedence: the generated A4 file, then dxfdwg.def from the
                         // session's DXFDWG_DIR, otherwise the creator's own defaults.

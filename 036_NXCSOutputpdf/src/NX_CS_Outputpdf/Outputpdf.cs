@@ -22,7 +22,7 @@ namespace NX_CS_Outputpdf
         private static Session theSession = null;
 
         //UF_UI句柄
-        private static UF.UFSession theUFSession = null;
+        private static NXOpen.UF.UFSession theUFSession = null;
 
         //UI句柄
         private static UI theUI = null;
@@ -354,6 +354,7 @@ namespace NX_CS_Outputpdf
             // The branch decides how sheets are recorded. With a root occurrence, only the first
             // sheet name goes to dicName. Without one, every sheet name goes to dicChildName.
             Tag tagRoot = theUFSession.Assem.AskRootPartOcc(tagFirstPart);
+            int drawingType = DrawingTypeOf(tagFirstPart);
 
             if (tagRoot != NXOpen.Tag.Null)
             {
@@ -365,13 +366,14 @@ namespace NX_CS_Outputpdf
                 {
                     // Passing the previous tag back in steps to the next drawing object. A null
                     // tag means the scan is finished and ends the loop.
-                    theUFSession.Obj.CycleObjsInPart(tagFirstPart, UFConstants.UF_drawing_type, ref theTag);
+                    if (drawingType < 0) break;
+                    theUFSession.Obj.CycleObjsInPart(tagFirstPart, drawingType, ref theTag);
 
                     if (theTag != NXOpen.Tag.Null)
                     {
                         //获取NX对象类型和子类型
                         theUFSession.Obj.AskTypeAndSubtype(theTag, out nRetObjType, out nRetObjSubSype);
-                        if (nRetObjType == UFConstants.UF_drawing_type)
+                        if (nRetObjType == drawingType)
                         {
                             string strname = String.Empty;
                             //获取对象名称
@@ -419,13 +421,14 @@ namespace NX_CS_Outputpdf
                 ArrayList alistChildName = new ArrayList();
                 do
                 {
-                    theUFSession.Obj.CycleObjsInPart(tagFirstPart, UFConstants.UF_drawing_type, ref theTag);
+                    if (drawingType < 0) break;
+                    theUFSession.Obj.CycleObjsInPart(tagFirstPart, drawingType, ref theTag);
 
                     if (theTag != NXOpen.Tag.Null)
                     {
                         //获取NX对象类型和子类型
                         theUFSession.Obj.AskTypeAndSubtype(theTag, out nRetObjType, out nRetObjSubSype);
-                        if (nRetObjType == UFConstants.UF_drawing_type)
+                        if (nRetObjType == drawingType)
                         {
                             string strname = String.Empty;
                             //获取对象名称
@@ -467,6 +470,21 @@ namespace NX_CS_Outputpdf
             }
 
             return bIsDrawingType;
+        }
+
+
+        // The UF object type of drawing sheets, as NX reports it for a sheet of the part; -1 when
+        // the part has no sheet, so there is nothing of that type to scan for.
+        private static int DrawingTypeOf(NXOpen.Tag partTag)
+        {
+            Part part = (Part)NXObjectManager.Get(partTag);
+            foreach (DrawingSheet sheet in part.DrawingSheets)
+            {
+                int type, subtype;
+                theUFSession.Obj.AskTypeAndSubtype(sheet.Tag, out type, out subtype);
+                return type;
+            }
+            return -1;
         }
 
 
@@ -942,7 +960,7 @@ namespace NX_CS_Outputpdf
                         }
                         else if (m_strColor == "按宽度定制")
                         {
-                            pdfbuilder.Colors = PrintPDFBuilder.Color.ColorByWidth;
+                            pdfbuilder.Colors = PrintPDFBuilder.Color.ColorsByWidth;
                         }
                         else if (m_strColor == "定制调色板")
                         {
@@ -1068,13 +1086,13 @@ namespace NX_CS_Outputpdf
                         string strsize = String.Empty;
                         if (m_strSize == "尺寸")
                         {
-                            pdfbuilder.Size = PrintPDFBuilder.SizeOption.XYDimensions;
+                            pdfbuilder.Size = PrintPDFBuilder.SizeOption.Dimension;
                             pdfbuilder.XDimension = m_dXSize;
                             pdfbuilder.YDimension = m_dYSize;
                         }
                         else if (m_strSize == "实际大小")
                         {
-                            pdfbuilder.Size = PrintPDFBuilder.SizeOption.ActualSize;
+                            pdfbuilder.Size = PrintPDFBuilder.SizeOption.FullScale;
                         }
                         else if (m_strSize == "比例因子")
                         {
@@ -1172,11 +1190,11 @@ namespace NX_CS_Outputpdf
                         //获取单位
                         bool bIsMetric = false;         //默认为英制
                         // Sheet units other than metric or English are logged as English.
-                        if (NXOpen.Drawings.DrawingSheet.Unit.Metric == theSheet.Units)
+                        if (NXOpen.Drawings.DrawingSheet.Unit.Millimeters == theSheet.Units)
                         {
                             bIsMetric = true;
                         }
-                        else if (NXOpen.Drawings.DrawingSheet.Unit.English == theSheet.Units)
+                        else if (NXOpen.Drawings.DrawingSheet.Unit.Inches == theSheet.Units)
                         {
                             bIsMetric = false;
                         }
