@@ -233,7 +233,7 @@ namespace QuaviLor.UI
             cmbAnchor.DataSource = ShapeUiHelper.AnchorChoices();
             // Starting anchor for manual placement; it only takes effect when auto-chain is turned
             // off.
-            ShapeUiHelper.SelectAnchor(cmbAnchor, InnerAnchorKind.Negative);
+            ShapeUiHelper.SelectAnchor(cmbAnchor, InnerAnchorKind.Start);
             numOffset.Value = 0m;
             numRelY.Value = 0.5m;
 
@@ -403,7 +403,7 @@ namespace QuaviLor.UI
             // Writes the placement options onto the preview instance, then draws it inside the
             // selected parent.
             ApplyInnerOptions(inst);
-            sketch.ShowShapeInParent(_parents[pc.Index], inst);
+            sketch.ShowShapeInParent(_parents[pc.Index], inst, -1);
         }
 
         /// <summary>把「内形选项」区当前填写的值写回实例。</summary>
@@ -414,7 +414,7 @@ namespace QuaviLor.UI
             // centred RelY (0.5).
             if (chkChain.Checked)
             {
-                inst.AnchorKind = InnerAnchorKind.Auto;
+                inst.AnchorKind = InnerAnchorKind.Free;
                 inst.AnchorOffset = 0.0;
                 inst.RelY = 0.5;
             }
@@ -423,7 +423,7 @@ namespace QuaviLor.UI
                 inst.AnchorKind = ShapeUiHelper.AnchorOf(cmbAnchor);
                 // An Auto anchor never carries an offset, matching UpdateChainState, which
                 // disables the offset box for Auto.
-                inst.AnchorOffset = inst.AnchorKind == InnerAnchorKind.Auto
+                inst.AnchorOffset = inst.AnchorKind == InnerAnchorKind.Free
                     ? 0.0 : (double)numOffset.Value;
                 inst.RelY = (double)numRelY.Value;
             }
@@ -503,7 +503,7 @@ namespace QuaviLor.UI
             bool manual = !chkChain.Checked;
             cmbAnchor.Enabled = manual;
             // The offset box needs manual placement and a non-Auto anchor.
-            numOffset.Enabled = manual && ShapeUiHelper.AnchorOf(cmbAnchor) != InnerAnchorKind.Auto;
+            numOffset.Enabled = manual && ShapeUiHelper.AnchorOf(cmbAnchor) != InnerAnchorKind.Free;
             numRelY.Enabled = manual;
             btnCenter.Enabled = manual;
         }

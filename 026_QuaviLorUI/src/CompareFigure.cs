@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using QuaviLor.Core.Layout;
+using QuaviLor.UI.Figures;
 
 namespace QuaviLor.UI
 {

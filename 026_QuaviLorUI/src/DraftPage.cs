@@ -305,8 +305,8 @@ namespace QuaviLor.UI
             _chkSnapOn.CheckedChanged += (s, e) => { if (!_syncing) _canvas.Snap.Settings.Enabled = _chkSnapOn.Checked; };
             gSnap.Controls.Add(_chkSnapOn);
 
-            AddSnapBox(gSnap, OsnapModes.EndPoint, "端点", 10, 46);
-            AddSnapBox(gSnap, OsnapModes.MidPoint, "中点", 122, 46);
+            AddSnapBox(gSnap, OsnapModes.Endpoint, "端点", 10, 46);
+            AddSnapBox(gSnap, OsnapModes.Midpoint, "中点", 122, 46);
             AddSnapBox(gSnap, OsnapModes.Center, "圆心", 10, 68);
             AddSnapBox(gSnap, OsnapModes.Quadrant, "象限点", 122, 68);
             AddSnapBox(gSnap, OsnapModes.Intersection, "交点", 10, 90);

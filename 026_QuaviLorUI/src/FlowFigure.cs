@@ -7,6 +7,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using QuaviLor.UI.Figures;
 
 namespace QuaviLor.UI
 {

@@ -126,7 +126,7 @@ namespace QuaviLor.UI
             DrawDimensions(g, r, BL, BR, TLp, TR);
             DrawAngle(g, r);
             DrawTitle(g, r);
-            if (r.Status == FrustumStatus.Nonstandard) DrawTag(g, r.Message, new PointF(8f, Height - 24f), LabelFont, AngleColor);
+            if (r.Status == FrustumStatus.Warning) DrawTag(g, r.Message, new PointF(8f, Height - 24f), LabelFont, AngleColor);
         }
 
         private void SetupTransform(double D, double h)

@@ -11,6 +11,7 @@
  */
 using System;
 using System.Collections.Generic;
+using QuaviLor.UI.Figures;
 
 namespace QuaviLor.UI
 {

@@ -253,7 +253,7 @@ namespace QuaviLor.UI
             {
                 LoadModes();
                 LoadForNew();
-                SelectAnchor(InnerAnchorKind.Head);
+                SelectAnchor(InnerAnchorKind.Start);
                 numOffset.Value = 0;
                 numRelY.Value = (decimal)0.5;
                 chkChain.Checked = true;
@@ -528,13 +528,13 @@ namespace QuaviLor.UI
             // head with 12.5 stores 12.5, while tail with 12.5 stores 0.
             if (chkChain.Checked)
             {
-                inst.AnchorKind = InnerAnchorKind.Tail;
+                inst.AnchorKind = InnerAnchorKind.Free;
                 inst.AnchorOffset = 0;
                 inst.RelY = 0.5;
                 return;
             }
             inst.AnchorKind = SelectedAnchor(cmbAnchor);
-            inst.AnchorOffset = inst.AnchorKind == InnerAnchorKind.Tail ? 0 : (double)numOffset.Value;
+            inst.AnchorOffset = inst.AnchorKind == InnerAnchorKind.Free ? 0 : (double)numOffset.Value;
             inst.RelY = (double)numRelY.Value;
         }
 
@@ -545,7 +545,7 @@ namespace QuaviLor.UI
             // stored.
             bool manual = !chkChain.Checked;
             cmbAnchor.Enabled = manual;
-            numOffset.Enabled = manual && SelectedAnchor(cmbAnchor) != InnerAnchorKind.Tail;
+            numOffset.Enabled = manual && SelectedAnchor(cmbAnchor) != InnerAnchorKind.Free;
             numRelY.Enabled = manual;
             btnCenter.Enabled = manual;
         }

@@ -680,20 +680,20 @@ namespace QuaviLor.UI
 
         /// <summary>
         /// Zero offset gives the bare anchor text; otherwise the "0.###" format adds up to three
-        /// decimals, e.g. Top with 1.23456 gives "贴上端 1.235". Any kind other than Top or Bottom
+        /// decimals, e.g. Start with 1.23456 gives "贴上端 1.235". Any kind other than Start or End
         /// reads as free position.
         /// </summary>
         internal static string AnchorText(InnerAnchorKind kind, double offset)
         {
             switch (kind)
             {
-                case InnerAnchorKind.Top:
+                case InnerAnchorKind.Start:
                     if (offset != 0d)
                     {
                         return string.Format("贴上端 {0:0.###}", offset);
                     }
                     return "贴上端";
-                case InnerAnchorKind.Bottom:
+                case InnerAnchorKind.End:
                     if (offset != 0d)
                     {
                         return string.Format("贴下端 {0:0.###}", offset);

@@ -141,7 +141,7 @@ namespace QuaviLor.UI
                 ShapeUiHelper.ShapeExtent(_shapes[pi], out pext, out pcross);
                 ShapeUiHelper.ScaleParams(inst, ShapeUiHelper.FitScale(inst, pext, pcross));
                 inst.AutoChainInner = false;
-                inst.AnchorKind = InnerAnchorKind.None;
+                inst.AnchorKind = InnerAnchorKind.Free;
                 inst.AnchorOffset = 0;
                 inst.RelX = e.RelX;
                 inst.RelY = e.RelY;

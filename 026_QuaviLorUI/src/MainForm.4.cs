@@ -733,9 +733,9 @@ namespace QuaviLor.UI
         private LayoutOptions BuildOptions()
         {
             // Takes a fresh snapshot of the UI each call. In the end-view box, index 0 means
-            // right, 1 means left and anything else means below.
+            // above, 1 means below and anything else means both.
             var opt = new LayoutOptions();
-            opt.Mode = cmbArrange.SelectedIndex == 1 ? ArrangeMode.Separated : ArrangeMode.Joined;
+            opt.Mode = cmbArrange.SelectedIndex == 1 ? ArrangeMode.ConcentricStack : ArrangeMode.AxialChain;
             opt.Vertical = VerticalLayout;
             opt.FlipWhole = chkFlipWhole.Checked;
             opt.StartX = (double)numStartX.Value;
@@ -746,9 +746,9 @@ namespace QuaviLor.UI
             opt.WireframeFrontView = chkWireframe.Checked;
             opt.DrawEndView = chkEndView.Checked;
             opt.DrawLabels = chkLabels.Checked;
-            opt.EndViewPos = cmbEndViewPos.SelectedIndex == 0 ? EndViewPlacement.Right
-                : cmbEndViewPos.SelectedIndex == 1 ? EndViewPlacement.Left
-                : EndViewPlacement.Below;
+            opt.EndViewPos = cmbEndViewPos.SelectedIndex == 0 ? EndViewPlacement.Above
+                : cmbEndViewPos.SelectedIndex == 1 ? EndViewPlacement.Below
+                : EndViewPlacement.Both;
             opt.EndViewOffsetY = (double)numEndViewOffset.Value;
             opt.Dimensions = BuildDimStyle(opt.Vertical);
             opt.UniqueDimensionText = true;

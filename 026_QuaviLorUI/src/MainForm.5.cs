@@ -216,7 +216,7 @@ namespace QuaviLor.UI
             AddDimToolItem(menu, ManualDimensionKind.Horizontal, "水平标注（两点 → 尺寸线位置）");
             AddDimToolItem(menu, ManualDimensionKind.Vertical, "垂直标注（两点 → 尺寸线位置）");
             AddDimToolItem(menu, ManualDimensionKind.Aligned, "对齐标注（两点 → 尺寸线位置）");
-            AddDimToolItem(menu, ManualDimensionKind.Angle, "角度标注（顶点 → 两条边）");
+            AddDimToolItem(menu, ManualDimensionKind.Angular, "角度标注（顶点 → 两条边）");
             AddDimToolItem(menu, ManualDimensionKind.Radius, "半径 R（圆弧上的点 → 圆心）");
             AddDimToolItem(menu, ManualDimensionKind.Diameter, "直径 Φ（一对对径点）");
             menu.Items.Add(new ToolStripSeparator());

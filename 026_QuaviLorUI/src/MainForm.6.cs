@@ -348,7 +348,7 @@ namespace QuaviLor.UI
             {
                 foreach (RecognizedPart p in report.Parts)
                 {
-                    if (p == null || (p.IsRound && p.Kind != GeneratrixKind.Frustum))
+                    if (p == null || (p.IsRound && p.Kind != GeneratrixKind.Straight))
                         structured = false;
                     if (p != null && detectedSides == 0 && p.PolygonSides > 0)
                         detectedSides = p.PolygonSides;

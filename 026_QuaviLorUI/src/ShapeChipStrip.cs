@@ -209,7 +209,7 @@ namespace QuaviLor.UI
             // The first vertex sits at angle 0 to the right of the centre, so the hexagon has
             // points at left and right and flat sides at the top and bottom, fitting within the
             // circle of radius r.
-            if (shape == BlankShape.Hexagon)
+            if (shape == BlankShape.HexBar)
             {
                 pts = new PointF[6];
                 for (int i = 0; i < 6; i++)
@@ -219,7 +219,7 @@ namespace QuaviLor.UI
                                          cy + (float)(r * Math.Sin(a)));
                 }
             }
-            else if (shape == BlankShape.Square)
+            else if (shape == BlankShape.SquareBar)
             {
                 // The half-side is 0.92 of r, so the square is drawn slightly smaller than the
                 // inscribed size.

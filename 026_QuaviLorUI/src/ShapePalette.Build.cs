@@ -462,7 +462,7 @@ namespace QuaviLor.UI
             // BuildIconEntities.
             if (def == null || !def.HasEndView || !def.DimsInSectionView) return false;
             if (def.IconShowsSection) return true;
-            return def.RadialDimType != QuaviLor.Core.Annotations.RadialDimType.LengthOnly;
+            return def.RadialDimType != QuaviLor.Core.Annotations.RadialDimType.None;
         }
 
         private static void DrawIconEntity(Graphics g, Pen pen, CadEntity en, double k, Func<double, double, PointF> map)

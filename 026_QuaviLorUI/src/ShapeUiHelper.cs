@@ -127,8 +127,8 @@ namespace QuaviLor.UI
         {
             return new List<AnchorChoice>
             {
-                new AnchorChoice(InnerAnchorKind.InletEnd, "贴上端（起点端面）"),
-                new AnchorChoice(InnerAnchorKind.OutletEnd, "贴下端（末端端面）"),
+                new AnchorChoice(InnerAnchorKind.Start, "贴上端（起点端面）"),
+                new AnchorChoice(InnerAnchorKind.End, "贴下端（末端端面）"),
                 new AnchorChoice(InnerAnchorKind.Free, "自由位置")
             };
         }

@@ -431,7 +431,7 @@ namespace QuaviLor.UI
 
             // A successful result can still be over its limit; it is then shown in full but in the
             // warning colour instead of the OK colour.
-            bool exceeded = res.Status == SpringStatus.Exceeded;
+            bool exceeded = res.Status == SpringStatus.Warning;
             lblBanner.ForeColor = exceeded ? Theme.Warn : Theme.Ok;
             bannerAccent.BackColor = exceeded ? Theme.Warn : Theme.Ok;
             lblBanner.Text = string.Format("{0} ⌀{1} × {2} mm    出力 {3} N",
@@ -502,7 +502,7 @@ namespace QuaviLor.UI
                 return;
             }
 
-            bool exceeded = res.Status == SpringStatus.Exceeded;
+            bool exceeded = res.Status == SpringStatus.Warning;
             lblBanner.ForeColor = exceeded ? Theme.Warn : Theme.Ok;
             bannerAccent.BackColor = exceeded ? Theme.Warn : Theme.Ok;
             lblBanner.Text = string.Format("{0} L0 {1} mm    最大压缩 {2} mm（{3}）",

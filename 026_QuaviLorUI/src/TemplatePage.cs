@@ -956,15 +956,15 @@ namespace QuaviLor.UI
                     string target = "全部图元";
                     switch (p.Kind)
                     {
-                        case TemplateParamKind.Circle:
+                        case TemplateParamKind.CircleDiameter:
                             // TargetIndex is zero-based and shown one-based: TargetIndex 0 appears
                             // as "圆 #1".
                             target = string.Format("圆 #{0}", p.TargetIndex + 1);
                             break;
-                        case TemplateParamKind.Arc:
+                        case TemplateParamKind.ArcRadius:
                             target = string.Format("圆弧 #{0}", p.TargetIndex + 1);
                             break;
-                        case TemplateParamKind.Line:
+                        case TemplateParamKind.SegmentLength:
                             target = string.Format("线段 #{0}", p.TargetIndex + 1);
                             break;
                         case TemplateParamKind.ShapeParam:

@@ -11,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using QuaviLor.UI.Figures;
 
 namespace QuaviLor.UI
 {

@@ -319,8 +319,8 @@ namespace QuaviLor.UI
             var pts = new List<PointF>();
             switch (shape)
             {
-                case HeadShape.Sphere:
-                case HeadShape.ConicalEllipso:
+                case HeadShape.DomeHead:
+                case HeadShape.SphereCap:
                     // The cap is 0.58 high and is lifted by 0.42, so it fills y from 0.42 to 1 in
                     // the unit box. Only the dome is drawn, with no stem below it.
                     pts.AddRange(CapProfile(1.0, 0.58, 40));
@@ -329,13 +329,13 @@ namespace QuaviLor.UI
                     break;
                 // The wedge is wide at y = 1 and narrow at y = 0. MapPoints flips Y, so in the
                 // thumbnail the wide side is on top.
-                case HeadShape.CrossWedge:
+                case HeadShape.CountersunkHead:
                     pts.Add(new PointF(-0.5f, 1f));
                     pts.Add(new PointF(-0.24f, 0f));
                     pts.Add(new PointF(0.24f, 0f));
                     pts.Add(new PointF(0.5f, 1f));
                     break;
-                case HeadShape.BiTruncated:
+                case HeadShape.Cone:
                     pts.Add(new PointF(-0.5f, 0f));
                     pts.Add(new PointF(-0.24f, 1f));
                     pts.Add(new PointF(0.24f, 1f));
@@ -356,9 +356,9 @@ namespace QuaviLor.UI
             var details = new List<List<PointF>>();
             // The thumbnail line positions are fixed fractions of the unit width. Cross uses ±0.25
             // and Hex ±0.18, unlike HeadDetails, which uses ±extent/4 for both.
-            if (shape == HeadShape.Cross) { details.Add(Line(-0.25f, 0f, -0.25f, 1f)); details.Add(Line(0.25f, 0f, 0.25f, 1f)); }
-            else if (shape == HeadShape.MidBulge) details.Add(Line(0f, 0f, 0f, 1f));
-            else if (shape == HeadShape.Hex) { details.Add(Line(-0.18f, 0f, -0.18f, 1f)); details.Add(Line(0.18f, 0f, 0.18f, 1f)); }
+            if (shape == HeadShape.HexHead) { details.Add(Line(-0.25f, 0f, -0.25f, 1f)); details.Add(Line(0.25f, 0f, 0.25f, 1f)); }
+            else if (shape == HeadShape.SquareHead) details.Add(Line(0f, 0f, 0f, 1f));
+            else if (shape == HeadShape.HexNut) { details.Add(Line(-0.18f, 0f, -0.18f, 1f)); details.Add(Line(0.18f, 0f, 0.18f, 1f)); }
             return details;
         }
 
@@ -494,7 +494,7 @@ namespace QuaviLor.UI
                 return;
             }
 
-            bool headMode = (_result.Head != HeadShape.None);
+            bool headMode = (_result.Head != HeadShape.Generic);
             // In head mode the blank width is BlankSize when positive and D0 otherwise. Without a
             // head the plain D0/H0 to D1/H1 pair is compared.
             double bw = (headMode && _result.BlankSize > 0) ? _result.BlankSize : _result.D0;
@@ -599,17 +599,17 @@ namespace QuaviLor.UI
             // from top to base line.
             DimV(g, xl + blockW + 8, yTop, baseY);
 
-            bool headMode = (_result.Head != HeadShape.None);
+            bool headMode = (_result.Head != HeadShape.Generic);
             string title = headMode ? "成型前 · " + UpsetShapes.BlankText(_result.Blank) : "原始坯料";
             DrawText(g, title, new PointF(cx, yTop - 20), TitleFont, BlankLine, true);
-            if (headMode && _result.Blank != BlankShape.Circle)
+            if (headMode && _result.Blank != BlankShape.Round)
             {
                 // 非圆坯料：加竖直棱线示意
                 using (var mp = new Pen(BlankLine, 1f))
                 {
                     // A triangular blank gets two edge lines at 25% and 75% of the width. Any
                     // other non-circular blank gets one centre line.
-                    float inset = _result.Blank == BlankShape.Triangle ? 0.25f : 0f;
+                    float inset = _result.Blank == BlankShape.HexBar ? 0.25f : 0f;
                     if (inset > 0f)
                     {
                         g.DrawLine(mp, P(xl + blockW * inset, yTop), P(xl + blockW * inset, yTop + blockH));
@@ -629,7 +629,7 @@ namespace QuaviLor.UI
 
         private static string BlankTag(UpsetResult r)
         {
-            return (r.Blank == BlankShape.Circle ? "d₀ " : "S ") + Fix(r.BlankSize);
+            return (r.Blank == BlankShape.Round ? "d₀ " : "S ") + Fix(r.BlankSize);
         }
 
         // ----------------------------------------------------------------
@@ -639,7 +639,7 @@ namespace QuaviLor.UI
         /// <summary>绘制成型后（右侧）头型：外轮廓 + 内部结构线 + 标题 + 尺寸标签。</summary>
         private void DrawHead(Graphics g, float cx, float baseY, double scale)
         {
-            if (_result.Head == HeadShape.None)
+            if (_result.Head == HeadShape.Generic)
             {
                 DrawRect(g, cx, baseY, _result.D1, _result.H1, scale, HeadRamp, DeformLine, "变形后",
                     "D₁", "h₁");
@@ -716,7 +716,7 @@ namespace QuaviLor.UI
             // case.
             double extent = r.HeadMaxDiameter, slabH = r.HeadH;
             if (extent <= 0 || slabH <= 0) return list;
-            if (r.Head == HeadShape.Cross || r.Head == HeadShape.Hex)
+            if (r.Head == HeadShape.HexHead || r.Head == HeadShape.HexNut)
             {
                 // 两条贯穿高度的棱线，位于 x = ∓extent/4
                 double grooveX = extent / 4;
@@ -724,7 +724,7 @@ namespace QuaviLor.UI
                 // them at x = ±6.
                 list.Add(new DetailLine(VertLine(-grooveX, 0, slabH), false));
                 list.Add(new DetailLine(VertLine(grooveX, 0, slabH), false));
-                if (r.Head == HeadShape.Hex && r.HeadBore > 0)
+                if (r.Head == HeadShape.HexNut && r.HeadBore > 0)
                 {
                     // 内孔用虚线表达
                     double d = r.HeadBore / 2;
@@ -734,7 +734,7 @@ namespace QuaviLor.UI
                     list.Add(new DetailLine(VertLine(d, 0, slabH), true));
                 }
             }
-            else if (r.Head == HeadShape.MidBulge)
+            else if (r.Head == HeadShape.SquareHead)
             {
                 // 中心线
                 list.Add(new DetailLine(VertLine(0, 0, slabH), false));
@@ -786,15 +786,15 @@ namespace QuaviLor.UI
 
             switch (r.Head)
             {
-                case HeadShape.Sphere:
-                case HeadShape.ConicalEllipso:
+                case HeadShape.DomeHead:
+                case HeadShape.SphereCap:
                 {
                     var cap = CapProfile(extent, slabH, 60);
                     if (cap.Count < 3) return null;
                     pts.AddRange(cap);
                     break;
                 }
-                case HeadShape.CrossWedge:
+                case HeadShape.CountersunkHead:
                 {
                     // Wide edge at top height slabH, narrow edge at base. A non-positive HeadD2
                     // collapses the base to one point at the axis, giving a triangle.
@@ -805,7 +805,7 @@ namespace QuaviLor.UI
                     pts.Add(new PointF((float)(lower / 2), (float)slabH));
                     break;
                 }
-                case HeadShape.BiTruncated:
+                case HeadShape.Cone:
                 {
                     // Frustum with the wide base at y = 0 and HeadD2 across the top. Unlike
                     // CrossWedge, HeadD2 is used as given.
@@ -837,17 +837,17 @@ namespace QuaviLor.UI
         {
             switch (r.Head)
             {
-                case HeadShape.Flat:
+                case HeadShape.CylinderHead:
                     return "D " + Fix(r.HeadD);
-                case HeadShape.Sphere:
+                case HeadShape.DomeHead:
                     return "D " + Fix(r.HeadD) + " · R " + Fix(r.SphereRadius);
-                case HeadShape.Cross:
-                case HeadShape.MidBulge:
+                case HeadShape.HexHead:
+                case HeadShape.SquareHead:
                     return "S " + Fix(r.HeadS) + " · 对角 " + Fix(r.HeadMaxDiameter);
-                case HeadShape.CrossWedge:
-                case HeadShape.BiTruncated:
+                case HeadShape.CountersunkHead:
+                case HeadShape.Cone:
                     return "D " + Fix(r.HeadD) + " · d " + Fix(r.HeadD2);
-                case HeadShape.Hex:
+                case HeadShape.HexNut:
                     return "S " + Fix(r.HeadS) + " · 孔 Φ" + Fix(r.HeadBore);
                 default:
                     return "R " + Fix(r.HeadR) + " · 底径 " + Fix(r.HeadMaxDiameter);

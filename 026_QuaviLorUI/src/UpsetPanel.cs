@@ -202,18 +202,18 @@ namespace QuaviLor.UI
             // One chip per blank shape, three per row. Each chip's hint is that shape's size label
             // with the "（mm）" suffix removed, so the chip names the dimension the user must enter.
             _blankChips = new ShapeChipStrip { Columns = 3, Width = 336 };
-            _blankChips.Add(BlankShape.RoundRod, UpsetShapes.BlankText(BlankShape.RoundRod),
-                "需要填：" + UpsetShapes.BlankSizeLabel(BlankShape.RoundRod).Replace("（mm）", ""),
-                (g, rect, sel) => DrawBlankChipArt(g, rect, BlankShape.RoundRod, sel));
-            _blankChips.Add(BlankShape.HexRod, UpsetShapes.BlankText(BlankShape.HexRod),
-                "需要填：" + UpsetShapes.BlankSizeLabel(BlankShape.HexRod).Replace("（mm）", ""),
-                (g, rect, sel) => DrawBlankChipArt(g, rect, BlankShape.HexRod, sel));
-            _blankChips.Add(BlankShape.SquareRod, UpsetShapes.BlankText(BlankShape.SquareRod),
-                "需要填：" + UpsetShapes.BlankSizeLabel(BlankShape.SquareRod).Replace("（mm）", ""),
-                (g, rect, sel) => DrawBlankChipArt(g, rect, BlankShape.SquareRod, sel));
+            _blankChips.Add(BlankShape.Round, UpsetShapes.BlankText(BlankShape.Round),
+                "需要填：" + UpsetShapes.BlankSizeLabel(BlankShape.Round).Replace("（mm）", ""),
+                (g, rect, sel) => DrawBlankChipArt(g, rect, BlankShape.Round, sel));
+            _blankChips.Add(BlankShape.HexBar, UpsetShapes.BlankText(BlankShape.HexBar),
+                "需要填：" + UpsetShapes.BlankSizeLabel(BlankShape.HexBar).Replace("（mm）", ""),
+                (g, rect, sel) => DrawBlankChipArt(g, rect, BlankShape.HexBar, sel));
+            _blankChips.Add(BlankShape.SquareBar, UpsetShapes.BlankText(BlankShape.SquareBar),
+                "需要填：" + UpsetShapes.BlankSizeLabel(BlankShape.SquareBar).Replace("（mm）", ""),
+                (g, rect, sel) => DrawBlankChipArt(g, rect, BlankShape.SquareBar, sel));
             // Round rod is preselected before the handler is attached, so this first selection
             // never reaches OnBlankShapeChanged.
-            _blankChips.SelectedKey = BlankShape.RoundRod;
+            _blankChips.SelectedKey = BlankShape.Round;
             _blankChips.SelectedKeyChanged += OnBlankShapeChanged;
             // The height follows the strip's own preferred height, which comes from its chips and
             // column count. The section card then sizes itself around it.
@@ -488,9 +488,9 @@ namespace QuaviLor.UI
             // selection.
             var shapes = new[]
             {
-                HeadShape.Generic, HeadShape.PanHead, HeadShape.Cone, HeadShape.Cylinder,
-                HeadShape.Mushroom, HeadShape.FlatDisk, HeadShape.Hexagon, HeadShape.BlindHole,
-                HeadShape.Spherical,
+                HeadShape.Generic, HeadShape.CylinderHead, HeadShape.DomeHead, HeadShape.HexHead,
+                HeadShape.SquareHead, HeadShape.CountersunkHead, HeadShape.HexNut, HeadShape.Cone,
+                HeadShape.SphereCap,
             };
             _shapeChips = new ShapeChipStrip { Columns = 4, Width = 336 };
             for (int i = 0; i < shapes.Length; i++)
@@ -579,17 +579,17 @@ namespace QuaviLor.UI
             // D is used by pan, cone, flat-disk and blind-hole heads. A second diameter is used
             // only by flat disk and blind hole, whose D then reads as the large end. UpsetShapes
             // decides across-flats and bore, and R applies only to the spherical head.
-            bool usesD = s == HeadShape.PanHead || s == HeadShape.Cone || s == HeadShape.FlatDisk || s == HeadShape.BlindHole;
-            bool usesD2 = s == HeadShape.FlatDisk || s == HeadShape.BlindHole;
+            bool usesD = s == HeadShape.CylinderHead || s == HeadShape.DomeHead || s == HeadShape.CountersunkHead || s == HeadShape.Cone;
+            bool usesD2 = s == HeadShape.CountersunkHead || s == HeadShape.Cone;
             bool usesS = UpsetShapes.UsesAcrossFlats(s);
             bool usesBore = UpsetShapes.UsesBore(s);
-            bool usesR = s == HeadShape.Spherical;
+            bool usesR = s == HeadShape.SphereCap;
 
             // For example, Cone labels D as the base diameter, FlatDisk labels it as the large-end
             // diameter, and Hexagon labels the height as the nut height.
-            _lblHeadD.Text = s == HeadShape.Cone ? "头部底径 D（mm）"
+            _lblHeadD.Text = s == HeadShape.DomeHead ? "头部底径 D（mm）"
                            : usesD2 ? "大端直径 D（mm）" : "头部直径 D（mm）";
-            _lblHeadH.Text = s == HeadShape.Hexagon ? "螺母高度 h（mm）"
+            _lblHeadH.Text = s == HeadShape.HexNut ? "螺母高度 h（mm）"
                            : usesD2 ? "高度 h（mm）" : "头部高度 h（mm）";
 
             ShowField(_lblHeadD, numHeadD, usesD);
@@ -650,7 +650,7 @@ namespace QuaviLor.UI
             // Falls back to round rod when the strip does not exist yet or holds no BlankShape
             // key, so CollectInput always gets a valid shape.
             return _blankChips != null && _blankChips.SelectedKey is BlankShape
-                ? (BlankShape)_blankChips.SelectedKey : BlankShape.RoundRod;
+                ? (BlankShape)_blankChips.SelectedKey : BlankShape.Round;
         }
 
         private NumericUpDown AddRowEx(TableLayoutPanel t, out Label label, string name,
@@ -896,7 +896,7 @@ namespace QuaviLor.UI
             // Without a successful result the banner uses the Bad colour. It then paints the
             // background, a 6 px status stripe on the left edge and a filled circle behind the
             // icon label.
-            var status = _last != null && _last.Success ? _last.OverallStatus : UpsetStatus.Bad;
+            var status = _last != null && _last.Success ? _last.OverallStatus : UpsetStatus.Fail;
             Color color = StatusColor(status);
             using (var br = new SolidBrush(Theme.Ink50)) g.FillRectangle(br, c.ClientRectangle);
             using (var left = new SolidBrush(color)) g.FillRectangle(left, 0, 0, 6, c.Height);
@@ -910,9 +910,9 @@ namespace QuaviLor.UI
             // the result has no machine check.
             switch (s)
             {
-                case UpsetStatus.Good: return Theme.Ok;
+                case UpsetStatus.Pass: return Theme.Ok;
                 case UpsetStatus.Warn: return Theme.Warn;
-                case UpsetStatus.Bad: return Theme.Danger;
+                case UpsetStatus.Fail: return Theme.Danger;
                 default: return Theme.Ink400;
             }
         }
@@ -1004,7 +1004,7 @@ namespace QuaviLor.UI
             SetNum(numHeadH, 8m);
             SetNum(numHeadBore, 10m);
             SetNum(numHeadR, 10m);
-            if (_blankChips != null) _blankChips.SelectedKey = BlankShape.RoundRod;
+            if (_blankChips != null) _blankChips.SelectedKey = BlankShape.Round;
             SetNum(numBlankSize, 10m);
             chkAutoBlankH.Checked = true;
             // A starting value for the manual height. Because auto is checked, the first
@@ -1275,7 +1275,7 @@ namespace QuaviLor.UI
             // mm gives π·256/4 ≈ 201.06 mm².
             var c = NewCard("冷镦力估算");
             AddPair(c, "冷镦力 F", UpsetCalculator.Fix(r.ForceKN, 1) + " kN（≈" + UpsetCalculator.Fix(r.Tonnage, 1) + " t）",
-                    StatusColor(r.HasForceCheck ? r.Force.Status : UpsetStatus.Unknown), NumBoldFont);
+                    StatusColor(r.HasForceCheck ? r.Force.Status : UpsetStatus.None), NumBoldFont);
             if (r.HasForceCheck)
             {
                 AddPair(c, "机器允许（85%）", UpsetCalculator.Fix(r.MachineAllowKN, 1) + " kN（≈" + UpsetCalculator.Fix(r.MachineAllowTon, 1) + " t）", Theme.Ink700, NumFont);
@@ -1341,7 +1341,7 @@ namespace QuaviLor.UI
             // 2 blows give 0.5 and warn, 4 blows give 1.0 and still only warn. This check never
             // reports Bad.
             var c = new UpsetCheck { Current = r.RequiredBlows, Limit = 4, Ratio = r.RequiredBlows / 4.0 };
-            c.Status = r.RequiredBlows > 1 ? UpsetStatus.Warn : UpsetStatus.Good;
+            c.Status = r.RequiredBlows > 1 ? UpsetStatus.Warn : UpsetStatus.Pass;
             c.StatusText = c.Status == UpsetStatus.Warn ? "警告" : "通过";
             return c;
         }
@@ -1375,7 +1375,7 @@ namespace QuaviLor.UI
             // Four or more blows give Warn even when λ is Bad. Otherwise a Bad λ gives Bad, and
             // anything else Good. This one status colours both the ratio and the blow count.
             UpsetStatus ratioSt = r.RequiredBlows >= 4 ? UpsetStatus.Warn
-                : r.LambdaCheck.Status == UpsetStatus.Bad ? UpsetStatus.Bad : UpsetStatus.Good;
+                : r.LambdaCheck.Status == UpsetStatus.Fail ? UpsetStatus.Fail : UpsetStatus.Pass;
             var ratio = NewCard("镦粗比与镦粗次数");
             AddPair(ratio, "镦粗比 S = h₀/d_eq", FixHeadValue(r.UpsetRatio), StatusColor(ratioSt), NumBoldFont);
             AddPair(ratio, "Upsetting 比率 h·D²/d³", FixHeadValue(r.UpsetRatioE), Theme.Ink700, NumFont);
@@ -1393,7 +1393,7 @@ namespace QuaviLor.UI
 
             var force = NewCard("成型压力");
             AddPair(force, "成型压力 F", F1(r.ForceKN) + " kN（≈" + F1(r.Tonnage) + " t）",
-                    StatusColor(r.HasForceCheck ? r.Force.Status : UpsetStatus.Unknown), NumBoldFont);
+                    StatusColor(r.HasForceCheck ? r.Force.Status : UpsetStatus.None), NumBoldFont);
             if (r.HasForceCheck)
             {
                 AddPair(force, "设备允许（85%）", F1(r.MachineAllowKN) + " kN（≈" + F1(r.MachineAllowTon) + " t）", Theme.Ink700, NumFont);
@@ -1426,9 +1426,9 @@ namespace QuaviLor.UI
             // Unknown and any other value read as 提示, a plain note, in the risk titles.
             switch (s)
             {
-                case UpsetStatus.Good: return "通过";
+                case UpsetStatus.Pass: return "通过";
                 case UpsetStatus.Warn: return "警告";
-                case UpsetStatus.Bad: return "超标";
+                case UpsetStatus.Fail: return "超标";
                 default: return "提示";
             }
         }
@@ -1663,7 +1663,7 @@ namespace QuaviLor.UI
                     double hv = (double)numH.Value;
                     // If the calculator rejects the value, a message is shown and the dialog stays
                     // open for another try.
-                    if (!UpsetCalculator.TryEstimateFromHardness(isHb ? HardnessScale.Hb : HardnessScale.Hrb, hv, out psi, out sb))
+                    if (!UpsetCalculator.TryEstimateFromHardness(isHb ? HardnessScale.HB : HardnessScale.HRB, hv, out psi, out sb))
                     {
                         MessageBox.Show(f, "请输入有效的硬度值。", "硬度估算", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
