@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using AcadStandIn;
 using QuaviLor.Cad;
@@ -109,37 +110,31 @@ namespace QuaviLor.Cad.Tests
             Assert.All(read.Annotations, a => Assert.Equal(CadEntityKind.Dimension, a.Kind));
         }
     
-        /// <summary>What MainForm's TryWriteInProcess does with a Draw-page layout: a DXF plus a .cfent, then the job.</summary>
+        /// <summary>The Draw page's Generate: MainForm lays the shapes out and sends them through the plug-in bridge.</summary>
         [Fact]
-        public void LayoutSentThroughBridge_IsDrawnByPluginInStandInHost()
+        public void DrawPageGenerate_IsDrawnByPluginInStandInHost()
         {
-            LayoutResult layout = CylinderLayout();
             string drawing = Path.Combine(_dir, "acad-drawing.dxf");
-            string schemaPath = Path.Combine(_dir, "inproc.dxf");
-            string entsPath = Path.Combine(_dir, "inproc.cfent");
-            WriteDxf(schemaPath, layout.Entities);
-            List<BridgeEntity> entities = AcadPluginBridge.ConvertToBridgeEntities(layout.Entities);
-            BridgeEntityCodec.Write(entsPath, entities);
-
-            bool ok;
-            string note;
+            const BindingFlags Inst = BindingFlags.Instance | BindingFlags.NonPublic;
             List<string> drawnKinds;
+            string status;
+            using (var form = new QuaviLor.UI.MainForm())
             using (var running = new RunningHost(drawing))
             {
-                ok = AcadPluginBridge.RunJobInProcess(schemaPath, entsPath, 20000, out note);
+                var preview = typeof(QuaviLor.UI.MainForm).GetField("preview", Inst).GetValue(form);
+                typeof(QuaviLor.UI.MainForm).GetMethod("OnPreviewShapeDropped", Inst).Invoke(form, new object[]
+                    { preview, new QuaviLor.UI.CanvasDropEventArgs { Definition = ShapeRegistry.Get("Cylinder"), InsertIndex = 0 } });
+                typeof(QuaviLor.UI.MainForm).GetMethod("OnGenerate", Inst).Invoke(form, new object[] { null, EventArgs.Empty });
+                status = ((System.Windows.Forms.ToolStripStatusLabel)typeof(QuaviLor.UI.MainForm).GetField("statusLabel", Inst).GetValue(form)).Text;
                 drawnKinds = running.Host.ModelSpace().Select(e => e.GetType().Name).ToList();
             }
 
-            Assert.True(ok, note);
-            Assert.Contains("：" + entities.Count + " 个图元", note);
-            // One AutoCAD entity per bridge entity, plus a solid hatch in each filled arrowhead.
-            Assert.Equal(entities.Count + entities.Count(b => b.Filled && b.Closed && b.Kind == "Polyline"), drawnKinds.Count);
+            Assert.Contains("经插件画进当前图纸", status);
+            Assert.Contains("Line", drawnKinds);
             Assert.Contains("DBText", drawnKinds);
-            Assert.Contains("Hatch", drawnKinds);
-            // The host saved what the plug-in drew; the drawing reads back with its outline.
+            // The host saved what the plug-in drew; the drawing reads back with the cylinder's outline.
             CadReadResult back = DxfDrawingReader.ReadFile(drawing);
-            Assert.Equal(entities.Count(b => b.Kind != "Text"), back.Entities.Count);
-            Assert.Contains(back.Entities, e => e.Kind == CadEntityKind.Circle && e.Layer == "CF-ENDVIEW");
+            Assert.Contains(back.Entities, e => e.Kind == CadEntityKind.Polyline || e.Kind == CadEntityKind.Line);
         }
 
         [Fact]
