@@ -306,7 +306,12 @@ namespace Galrarix.B
             /// atom.
             /// </summary>
             打开主窗口,
-            打开未读消息
+            打开未读消息,
+            // The names the screenshot and settings hotkeys are stored under (HotKeySet, WinHotKey).
+            PositiveScreenShot,
+            ReverseScreenShot,
+            OpenOrHide,
+            SystemSet
         }
 
         /// <summary>

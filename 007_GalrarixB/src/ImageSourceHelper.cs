@@ -21,5 +21,20 @@ namespace Galrarix.B
                 throw new Win32Exception();
             return wpfBitmap;
         }
+
+        public static BitmapImage GetBitmapImageByFile(string path)
+        {
+            return Galrarix.Wpf.Utility.ImageSourceHelper.GetBitmapImageByFile(path);
+        }
+
+        public static ImageSource GetImageSourceByFile(string path)
+        {
+            return Galrarix.Wpf.Utility.ImageSourceHelper.GetImageSourceByFile(path);
+        }
+
+        public static System.Drawing.Image GetImageByFile(string path)
+        {
+            return Galrarix.Wpf.Utility.ImageSourceHelper.GetImageByFile(path);
+        }
     }
 }

@@ -305,5 +305,35 @@ namespace Galrarix.B
             FileInfo fi = new FileInfo(GetOfflinePkgWXImagePath(prodId));
             return fi.Exists;
         }
+
+        /// <summary>
+        /// The user's logo without a company logo to fall back on.
+        /// </summary>
+        public static string GetUserLogoPath(int userid)
+        {
+            return GetUserLogoPath(userid, 0);
+        }
+
+        /// <summary>
+        /// Local path of a tool's icon, downloaded into the plug-in icon cache on a miss; "" when it can't be had.
+        /// </summary>
+        public static string GetPluginIcon(int pluginid)
+        {
+            string folder = AppUtility.GetOfflinePluginIcon(pluginid);
+            if ("".Equals(folder)) return "";
+            string file = folder + pluginid + ".png";
+            if (File.Exists(file))
+            {
+                return file;
+            }
+            try
+            {
+                WebAPI.GetClient(5000, false).DownloadFile(AppUtility.PicHttpServer() + "c29mdC9sb2dv_" + pluginid + ".png", file);
+            }
+            catch
+            {
+            }
+            return File.Exists(file) ? file : "";
+        }
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Text;
 using Galrarix.Net.HttpProc;
-using Galrarix.Models;
-using Galrarix.ModelData;
 
 namespace Galrarix.B
 {

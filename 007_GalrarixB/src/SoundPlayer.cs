@@ -1,6 +1,4 @@
-using Galrarix.Net.Data;
 using Galrarix.Net;
-using Galrarix.ModelData;
 
 namespace Galrarix.B
 {

@@ -379,7 +379,7 @@ namespace Galrarix.B
         /// </summary>
         /// <param name="id">企业id</param>
         /// <returns></returns>
-        public static CompanyObj GetInfo(int id, DataLevel level)
+        public static CompanyObj GetInfo(int id, DataLevel level = DataLevel.Level1)
         {
             // The cache decides freshness only by Level. A cached object at or above the requested
             // level is returned as it is, with no age check.

@@ -9,6 +9,7 @@
  * file is not already there. The only shared state is objlock, which serializes GetMDClass alone.
  */
 using Galrarix.Api;
+using CADSecDev;
 using Galrarix.Net;
 using System;
 using System.Collections;

@@ -5,7 +5,7 @@
  * each entry is a comma-separated run of name, Ctrl flag, Shift flag, Alt flag and key name. Once
  * the cache is filled, later changes to the stored string are not re-read.
  */
-using GlobalHooks;
+using static Galrarix.B.GlobalHooks;
 using Galrarix;
 using System;
 using System.Collections.ObjectModel;

@@ -301,5 +301,32 @@ namespace Galrarix.B
             }
         }
 
+        /// <summary>
+        /// 读取api4用户的UUID
+        /// </summary>
+        public static void SetApi4Token()
+        {
+            JsonObj uuidResult = WebAPI.Get(string.Format("http://api4.service.example/api/user/login?userId={0}&password={1}&loginType=1", UserConfig.LoginMdt, UserConfig.PassWord), false);
+            if (uuidResult.Get("State") == "1")
+            {
+                JsonObj[] dataObj = uuidResult.GetList("Data");
+                if (dataObj.Length != 0)
+                    SetToken(dataObj[0].Get("UUID"));
+            }
+        }
+        public static void SetToken(string api4uuid)
+        {
+            try
+            {
+                JsonObj tokenResult = WebAPI.Post("http://api4.service.example/gettoken", "client_id=" + UserConfig.LoginUserID + "&client_secret=" + api4uuid + "&grant_type=client_credentials", false);
+                if (tokenResult.Get("access_token") != "")
+                    WebAPI.ValidateHead = tokenResult.Get("access_token");
+            }
+            catch
+            {
+                //获取token失败 涉及用户体验 不提示
+            }
+
+        }
     }
 }

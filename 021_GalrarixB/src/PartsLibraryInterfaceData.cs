@@ -10,7 +10,6 @@
  */
 using Galrarix;
 using Galrarix.Api;
-using Galrarix.Plugin.Base;
 using Galrarix.Net;
 using System;
 using System.Collections.Generic;
@@ -20,7 +19,7 @@ using System.IO;
 using System.Web;
 namespace Galrarix.B
 {
-    public class PartsLibraryInterfaceData
+    public partial class PartsLibraryInterfaceData
     {
         /// <summary>
         /// Root category ids, kept as strings. GetClass sends one as the cPath query value, and

@@ -8,8 +8,9 @@
  * helpers keep a local file cache and download only files whose path does not yet exist.
  */
 using Galrarix;
-using Md.Api;
-using Md.Net;
+using Galrarix.Api;
+using CADSecDev;
+using Galrarix.Net;
 using System;
 using System.Collections;
 using System.Collections.Generic;

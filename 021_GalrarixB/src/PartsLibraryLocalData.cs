@@ -1624,5 +1624,23 @@ namespace Galrarix.B
         }
         #endregion
 
+
+        /// <summary>
+        /// 离线产品的图片编号: the ids (file names) of the logo, the dimension image and the sample images
+        /// kept in the product's offline folder, under the keys the online service uses.
+        /// </summary>
+        public static Dictionary<string, object> GetImgID(string prodid)
+        {
+            Dictionary<string, object> reDict = new Dictionary<string, object>();
+            reDict.Add("logo", System.IO.Path.GetFileNameWithoutExtension(API4ImageUtility.GetOfflineProdLogo(prodid)));
+            reDict.Add("dim", System.IO.Path.GetFileNameWithoutExtension(API4ImageUtility.GetOfflineProdWXTPath(prodid)));
+            System.Collections.ArrayList samples = new System.Collections.ArrayList();
+            foreach (string path in API4ImageUtility.GetOfflineProdYBT(prodid))
+            {
+                samples.Add(System.IO.Path.GetFileNameWithoutExtension(path));
+            }
+            reDict.Add("samples", samples);
+            return reDict;
+        }
     }
 }

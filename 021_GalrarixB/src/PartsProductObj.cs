@@ -171,5 +171,9 @@ namespace Galrarix.B
             get;
             set;
         }
+        /// <summary>
+        /// 使用最新的UI界面
+        /// </summary>
+        public bool IsUsingNewUI { get; set; }
     }
 }

@@ -1,14 +1,14 @@
 using System;
+using System.IO;
 using System.Collections;
 using System.Collections.Generic;
 using System.Text;
-using Md.Data;
+using Galrarix.Data;
 using System.Data;
-using Md.JsonHelper;
-using Md.Net;
+using Galrarix.Net;
 using System.Xml;
 using System.Linq;
-using Md.Plugin;
+using Galrarix.Plugin;
 using System.Windows.Forms;
 using Galrarix;
 using Galrarix.B.DB;
@@ -1776,5 +1776,222 @@ namespace Galrarix.B
 
 
 
+        /// <summary>
+        /// 获取所有启动过的插件
+        /// </summary>
+        /// <returns></returns>
+        public static List<PluginObj> GetStartPlugin()
+        {
+            B.DB.PluginDAL dal = new B.DB.PluginDAL();
+            return B.DB.Plugin.ConvertToList(dal.GetList((string)null, new SearchParameter[0]));
+        }
+        /// <summary>
+        /// 获取本地插件
+        /// </summary>
+        /// <returns></returns>
+        public static List<PluginObj> GetAllLocalPlugin()
+        {
+            DirectoryInfo di = new DirectoryInfo(UserSysConfig.PluginSavePath);
+            List<PluginObj> lstTools = new List<PluginObj>();
+            DirectoryInfo[] dis = di.GetDirectories();
+            for (int i = 0; i < dis.Length; i++)
+            {
+                if (dis[i].Name == "0501")
+                    continue;
+                List<DirectoryInfo> diitem = dis[i].GetDirectories().ToList();
+
+                var lstver = new List<DirectoryInfo>();
+                for (int j = 0; j < diitem.Count; ++j)
+                {
+                    if (diitem[j].Name.Contains('.') && diitem[j].Name.Split('.').Length == 3)
+                    {
+                        lstver.Add(diitem[j]);
+                    }
+                }
+                if (lstver.Count > 0)
+                {
+                    lstver = lstver.OrderByDescending(x => x.Name).ToList();
+                    var currentVer = lstver.FirstOrDefault();
+                    // Only that newest folder is read. If it lacks Plugin.xml, the plugin is
+                    // skipped even when an older version folder has one.
+                    var xmlpath = currentVer.FullName + "\\Plugin.xml";
+                    if (File.Exists(xmlpath))
+                    {
+                        PluginObj p = GetObjByXmlInfo(xmlpath);
+                        // Entries whose manifest gives an empty softkey or name are dropped. When
+                        // the version folder has app.png, it becomes the icon.
+                        if (!p.GUID.Equals("") && !p.Name.Equals(""))
+                        {
+                            if (File.Exists(currentVer.FullName + "\\app.png"))
+                                p.Icon = ImageSourceHelper.GetImageByFile(currentVer.FullName + "\\app.png");
+                            lstTools.Add(p);
+                        }
+                    }
+                }
+            }
+            return lstTools;
+        }
+        /// <summary>
+        /// 清空插件表数据
+        /// </summary>
+        /// <returns></returns>
+        public static bool ClearPlugin()
+
+        {
+            B.DB.PluginDAL dalGrp = new B.DB.PluginDAL();
+            SearchParameter[] wheresGrp = new SearchParameter[] { new SearchParameter("ID", 0, OperateChar.Greater) };
+            if (dalGrp.Delete(wheresGrp) <= 0)
+                return false;
+            else
+                return true;
+        }
+        /// <summary>
+        /// 从服务器端同步插件信息到本地
+        /// </summary>
+        public static bool SyncPluginsServerToLocal()
+        {
+            string url = "http://api43.example/api/Soft/GetMytools?userId={0}";
+            url = string.Format(url, UserConfig.LoginUserID);
+            Galrarix.JsonObj json = Galrarix.Net.WebAPI.Get(url, true);
+            if (json.Get("State") == "1")
+            {
+                //webapi返回数据
+                ArrayList arrayList = json.GetArrayList("Data");
+                List<PluginGroupObj> listPluginGroup = new List<PluginGroupObj>();
+                ///分组数
+                List<PluginObj> listTool = new List<PluginObj>();
+                //插件数
+                foreach (Dictionary<string, object> dicGroup in arrayList)
+                {
+                    PluginGroupObj pg = new PluginGroupObj();
+                    pg.GroupName = MdConvert.ToString(dicGroup["GroupName"], "");
+                    pg.IsDefaultGroup = MdConvert.ToInt32(dicGroup["IsDefault"], 0) == 1 ? true : false;
+                    pg.SortID = MdConvert.ToInt32(dicGroup["SortID"], 0);
+                    pg.GroupID = MdConvert.ToInt32(dicGroup["ID"], 0);
+                    listPluginGroup.Add(pg);
+
+                    ArrayList arrTool = (ArrayList)dicGroup["Tools"];
+                    //循环所有的Tools
+                    foreach (Dictionary<string, object> dicTool in arrTool)
+                    {
+                        PluginObj tool = new PluginObj();
+                        tool.ID = MdConvert.ToInt32(dicTool["ID"], 0);
+                        tool.SoftID = MdConvert.ToInt32(dicTool["ToolID"], 0);
+                        tool.SortID = MdConvert.ToInt32(dicTool["SortID"], 0);
+                        tool.GroupID = MdConvert.ToInt32(dicTool["GroupID"], 0);
+                        tool.GroupID = tool.GroupID == 0 ? 0 : tool.GroupID;
+                        tool.Name = MdConvert.ToString(dicTool["SoftName"], "");
+                        tool.GUID = MdConvert.ToString(dicTool["SoftKey"], "");
+                        tool.PluginPath = MdConvert.ToString(dicTool["BaseFile"], "");
+                        tool.CPath = MdConvert.ToString(dicTool["CPath"], "");
+                        tool.Size = MdConvert.ToString(dicTool["SoftSize"], "");
+                        tool.Description = MdConvert.ToString(dicTool["Summary"], "");
+                        tool.Version = MdConvert.ToString(dicTool["Version"], "");
+                        try
+                        {
+                            tool.Icon = ImageSourceHelper.GetImageByFile(ImageUtility.GetPluginIcon(MdConvert.ToInt32(dicTool["ID"], 0)));
+                        }
+                        catch (Exception e1)
+                        {
+
+                        }
+                        listTool.Add(tool);
+                    }
+
+                }
+                // Clearing happens only after the whole reply has been parsed, so a reply missing
+                // a key throws before any local row is removed.
+                ClearPlugin();
+                PluginGroup.ClearGroup();
+
+                foreach (PluginObj p in listTool)
+                {
+                    Plugin.StartPlugin(p);
+                }
+
+                foreach (PluginGroupObj p in listPluginGroup)
+                {
+                    PluginGroup.AddGroup(p);
+                }
+                //如果没有默认分组，则选择最靠右的分组为默认分组
+                if (PluginGroup.IsExistsDefalutGroup() == null && listPluginGroup.Count > 0)
+                {
+                    PluginGroupObj item = listPluginGroup.OrderByDescending(x => x.SortID).ToList().FirstOrDefault();
+                    item.IsDefaultGroup = true;
+                    PluginGroup.UpdateGroup(item);
+                }
+                return true;
+            }
+            else
+                return false;
+
+        }
+        /// <summary>
+        /// 从本地同步插件信息到服务器
+        /// </summary>
+        /// <returns></returns>
+        public static bool SyncLocalPluginsToServer()
+        {
+            string saveurl = "http://api43.example/api/Soft/SaveMytools?userId={0}";
+            saveurl = string.Format(saveurl, UserConfig.LoginUserID);
+            List<PluginObj> lsttoolfinalposttoserver = new List<PluginObj>();
+
+            List<PluginObj> lstservertools = Galrarix.B.Plugin.GetStartPlugin();
+            List<PluginObj> lstlocaltools = Galrarix.B.Plugin.GetAllLocalPlugin();
+            // A default group must exist, since its GroupID is read for every disk-only plugin.
+            PluginGroupObj defgroup = PluginGroup.IsExistsDefalutGroup();
+            foreach (PluginObj p in lstservertools)
+            {
+                lsttoolfinalposttoserver.Add(p);
+            }
+            foreach (PluginObj p in lstlocaltools)
+            {
+                if (lsttoolfinalposttoserver.Find(x => x.GUID == p.GUID) == null)
+                {
+                    p.GroupID = defgroup.GroupID;
+                    p.SortID = GetGroupMaxSortID(defgroup.GroupID);
+                    lsttoolfinalposttoserver.Add(p);
+                }
+            }
+            List<PluginGroupObj> lstgroup = PluginGroup.GetAllGroup();
+            string posttring = "[";
+            foreach (PluginGroupObj group in lstgroup)
+            {
+                string tools = "";
+                // Tools whose GroupID matches no local group are not posted.
+                var lst = lsttoolfinalposttoserver.FindAll(x => x.GroupID == group.GroupID);
+                if (lst != null && lst.Count > 0)
+                {
+                    foreach (PluginObj p1 in lst)
+                    {
+                        // Each tool becomes an object such as
+                        // {"ToolID":12,"SortID":3,"SoftKey":"abc"}, followed by a comma that the
+                        // next line strips from the last one.
+                        tools = tools + "{\"ToolID\":" + p1.SoftID + ",\"SortID\":" + p1.SortID + ",\"SoftKey\":\"" + p1.GUID + "\"},";
+                    }
+                    tools = tools.Substring(0, tools.Length - 1);
+                }
+                // ParentID is always sent as 0, and IsDefault as 1 or 0.
+                posttring = posttring + "{\"GroupName\":\"" + group.GroupName + "\",\"ParentID\":0,\"IsDefault\":" + ((group.IsDefaultGroup == true) ? 1 : 0) + ",\"SortID\":" + group.SortID + ",\"Tools\":[" + tools + "]},";
+            }
+            // A length of 1 means no groups were written, giving "[]". Otherwise the trailing
+            // comma is removed before closing the array.
+            if (posttring.Length == 1)
+            {
+                posttring = posttring + "]";
+            }
+            else
+            {
+                posttring = posttring.Substring(0, posttring.Length - 1);
+
+                posttring = posttring + "]";
+            }
+
+            Galrarix.JsonObj json = Galrarix.Net.WebAPI.Post(saveurl, posttring, true);
+            if (json.Get("State") == "1" && json.Get("Data").ToLower() == "true")
+                return true;
+            else
+                return false;
+        }
     }
 }

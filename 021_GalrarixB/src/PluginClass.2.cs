@@ -1,6 +1,5 @@
 using System.Data.SQLite;
 using System.Collections.Concurrent;
-using Galrarix.Drawing;
 
 namespace Galrarix.B
 {

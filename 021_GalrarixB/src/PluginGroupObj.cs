@@ -37,5 +37,9 @@ namespace Galrarix.B
             get;
             set;
         }
+        /// <summary>
+        /// ID
+        /// </summary>
+        public int ID { get; set; }
     }
 }

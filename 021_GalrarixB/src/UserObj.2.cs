@@ -1,6 +1,6 @@
 using System;
-using Md.Data;
-using Md.Net;
+using Galrarix.Data;
+using Galrarix.Net;
 using System.Xml.Schema;
 using Galrarix.B.DB;
 

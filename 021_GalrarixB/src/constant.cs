@@ -50,6 +50,48 @@ namespace Galrarix.B
         /// 下载模型、插入STEP模型
         /// </summary>
         Normal_STEP,
+        // What the model windows (bctrls) make of a model: the SolidWorks feature model, or the STEP model opened in
+        // a CAD program or saved as a file. The windows name the same kinds with different words; those names
+        // share one value.
+        SW_PART_ASSEMly = SW,
+        sw = SW,
+        SW_STEP_PART_ASSEMly = 7,
+        swPkg = SW_STEP_PART_ASSEMly,
+        SolidWorks = SW_STEP_PART_ASSEMly,
+        CATIA_STEP_PART_ASSEMly = 8,
+        CATIA = CATIA_STEP_PART_ASSEMly,
+        Catia = CATIA_STEP_PART_ASSEMly,
+        UG_STEP_PART_ASSEMly = 9,
+        UG = UG_STEP_PART_ASSEMly,
+        UGNX = UG_STEP_PART_ASSEMly,
+        PROE_STEP_PART_ASSEMly = 10,
+        ProE = PROE_STEP_PART_ASSEMly,
+        ProENG = PROE_STEP_PART_ASSEMly,
+        SAVE_STEP_PART_ASSEMly = 11,
+        SaveStep = SAVE_STEP_PART_ASSEMly,
+        savestep = SAVE_STEP_PART_ASSEMly,
+        // The product views of the parts library (bpartslibrary) name the same kinds so: the SolidWorks feature
+        // model, the STEP model opened in SolidWorks, CATIA, NX or Creo, the STEP model saved as a file, and the
+        // downloaded model kept as it is.
+        Sw = SW,
+        FeatureModel = SW,
+        ModelSW_Mx = SW,
+        Step = SW_STEP_PART_ASSEMly,
+        SWModel = SW_STEP_PART_ASSEMly,
+        ModelSW = SW_STEP_PART_ASSEMly,
+        CATIAModel = CATIA_STEP_PART_ASSEMly,
+        ModelCatia = CATIA_STEP_PART_ASSEMly,
+        UG_NX = UG_STEP_PART_ASSEMly,
+        Ug = UG_STEP_PART_ASSEMly,
+        UGModel = UG_STEP_PART_ASSEMly,
+        ModelNx = UG_STEP_PART_ASSEMly,
+        ProModel = PROE_STEP_PART_ASSEMly,
+        ModelProe = PROE_STEP_PART_ASSEMly,
+        STEP = SAVE_STEP_PART_ASSEMly,
+        OtherPath = SAVE_STEP_PART_ASSEMly,
+        OtherModel = SAVE_STEP_PART_ASSEMly,
+        ModelSTEP = SAVE_STEP_PART_ASSEMly,
+        本地模型 = Normal,
     }
 
     /// <summary>
@@ -74,6 +116,24 @@ namespace Galrarix.B
         /// Added last so that the earlier members keep their numeric values.
         /// </summary>
         SupportModel,
+
+        // Kinds of the chat views and the IM binding, added after SupportModel so the stored values above stay.
+        Img,
+        ImgTxt,
+        Voice,
+        Video,
+        Link,
+        Product,
+        Rorder,
+        Order,
+        Emoji,
+        Transmit,
+        Command,
+        FlowChart,
+        BuildFile,
+        MedicalCase,
+        Txt = Text,
+        Image = Img,
     }
 
     /// <summary>
@@ -99,7 +159,20 @@ namespace Galrarix.B
         /// <summary>
         /// 数据等级四
         /// </summary>
-        Level4
+        Level4,
+
+        // The words the views use for the same levels.
+        Simple = Level1,
+        Low = Level1,
+        Base = Level1,
+        Basic = Level1,
+        Lv2 = Level2,
+        Mid = Level2,
+        Normal = Level2,
+        Detail = Level3,
+        High = Level3,
+        All = Level4,
+        System = Level4,
     }
 
     /// <summary>
@@ -163,7 +236,17 @@ namespace Galrarix.B
         None,
         Step,
         Sw,
-        StepAndSW
+        StepAndSW,
+        // The parts library's product view (bpartslibrary ucProductInfo) names "no model" so.
+        NoComModel = None,
+        // A company's model package as the parts-library views name it: none at all, or the package kinds
+        // they test for (whole assembly, part only, no newer package, download whole); the server sends
+        // these after the four model kinds.
+        NoLibrary = None,
+        HasComAssembly = 4,
+        PartModel = 5,
+        NoUpdate = 6,
+        must = 7
     }
     /// <summary>
     /// 库数据的类型
@@ -175,8 +258,27 @@ namespace Galrarix.B
         /// </summary>
         Online,
         Local,
-        Lan
-
+        Lan,
+        // The words the parts-library views (bpartslibrary) use for the same three sources; OLDB is the
+        // remote library (PartsLibraryClass.IsOnLineData), ShareFold the shared LAN folder.
+        OLDB = Online,
+        OnLine = Online,
+        OnlineData = Online,
+        LibraryOnLine = Online,
+        Offline = Local,
+        OfflineData = Local,
+        LocalExe = Local,
+        db = Local,
+        lan = Lan,
+        LanData = Lan,
+        LanPackageData = Lan,
+        ShareFold = Lan,
+        // The product views' configuration sources: Wb/DMPWorkFurnish ask the online service, Ue/MouldWorkFurnish
+        // the local catalogue's service on the LAN server (ProdLib with isOffLine).
+        Wb = Online,
+        DMPWorkFurnish = Online,
+        Ue = Local,
+        MouldWorkFurnish = Local,
     }
 
     /// <summary>
@@ -196,6 +298,12 @@ namespace Galrarix.B
         /// 大号
         /// </summary>
         Big,
+        /// <summary>
+        /// The names the plug-in group panel (006 ucPluginGroup) uses for the same three sizes.
+        /// </summary>
+        SmallIcon = Small,
+        CenterIcon = Center,
+        BigIcon = Big,
     }
 
 }

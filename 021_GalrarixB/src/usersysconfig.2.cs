@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using Galrarix.B.DB;
 using System.Data;
-using Md.Data;
+using Galrarix.Data;
 
 namespace Galrarix.B
 {

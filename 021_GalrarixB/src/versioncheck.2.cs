@@ -1,8 +1,8 @@
 using System;
 using System.IO;
 using Galrarix.B.DB;
-using Md.Data;
-using Md.Net;
+using Galrarix.Data;
+using Galrarix.Net;
 using System.Xml.Schema;
 using Galrarix.B.model;
 

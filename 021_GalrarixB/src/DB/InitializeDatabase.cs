@@ -53,7 +53,7 @@ namespace Galrarix.B.DB
                     using (SQLiteConnection conn = new SQLiteConnection(connStr))
                     {
                         conn.Open();
-                        conn.ChangePassword("123456");
+                        conn.ChangePassword(new SQLiteConnectionStringBuilder(connStr).Password);
                         // ExecuteTable opens its own connection from connStr, while this
                         // connection stays open around the call.
                         ExecuteTable(DbType.data, connStr);
@@ -97,7 +97,7 @@ namespace Galrarix.B.DB
                     using (SQLiteConnection conn = new SQLiteConnection(connStr))
                     {
                         conn.Open();
-                        conn.ChangePassword("123456");
+                        conn.ChangePassword(new SQLiteConnectionStringBuilder(connStr).Password);
                         ExecuteTable(DbType.config, connStr);
                         conn.Close();
                     }

@@ -25,7 +25,7 @@ namespace Galrarix.B.DB
                 //检测数据库是否已经初始化
                 InitializeDatabase.InitializeSystemConfig();
                 //读取本地数据配置
-                InitializeDatabase.InitializeData(UserConfig.LoginMdt);
+                InitializeDatabase.InitializeData(Galrarix.B.UserConfig.LoginMdt);
                 // ExecutUpgrade is virtual and is called from this base constructor, so the
                 // subclass override runs before the subclass constructor body. Exceptions are
                 // swallowed so a failed upgrade does not stop the accessor from being built.

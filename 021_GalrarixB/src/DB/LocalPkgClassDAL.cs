@@ -1,6 +1,6 @@
 using Galrarix.Data;
 using System.Data;
-using MDTool.Data;
+using Galrarix.Data;
 
 namespace Galrarix.B.DB
 {

@@ -27,7 +27,7 @@ namespace Galrarix.B.DB
             {
                 IsInitializeEvent = true;
                 //在工具类中添加的当数据库发生改变后对本地数据库列初始化的事件
-                Galrarix.Plugin.CmnDelegate.Changedb += new Plugin.CmnDelegate.ChangeDB(CommonDeleteEvent_Changedb);
+                CmnDelegate.Changedb += new CmnDelegate.ChangeDB(CommonDeleteEvent_Changedb);
             }
         }
         /// <summary>

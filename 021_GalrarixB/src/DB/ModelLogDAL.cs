@@ -1,6 +1,6 @@
 using Galrarix.Data;
 using System.Data;
-using MDTool.Data;
+using Galrarix.Data;
 using System.Windows.Forms;
 using Galrarix.B.model;
 

@@ -413,5 +413,47 @@ namespace Galrarix.B.DB
             // Members of a group come in ascending SortID order, the reverse of GetSortAllPlugin.
             return ConvertToList(Query("*", "SortID asc", search));
         }
+        /// <summary>
+        /// 获取本地可加载的插件
+        /// </summary>
+        /// <returns></returns>
+        public static List<PluginObj> GetLocalPlugin()
+        {
+            List<PluginObj> list = new List<PluginObj>();
+            //获取plugn目录
+            string path = Galrarix.MdUtility.StartupPath + "plugin";
+            if (!Directory.Exists(path))
+            {
+                Directory.CreateDirectory(path);
+            }
+            string[] dirs = Directory.GetDirectories(path);
+            foreach (var item in dirs)
+            {
+                string dirname = item.Substring(item.LastIndexOf("\\")+1);
+                // Only a file named app.dll in each subfolder is loaded. It is compared with the
+                // full path string, so matching depends on exact case and separators.
+                string appname = item + "\\app.dll";
+                string[] files = Directory.GetFiles(item);
+                foreach (var file in files)
+                {
+                    try
+                    {
+                        if (file.Equals(appname))
+                        {
+                            // Load failures are swallowed, so one broken plugin does not stop the
+                            // rest from being listed.
+                            PluginObj obj = Galrarix.B.Plugin.GetPluginObjByPath(appname);
+                            if (obj != null)
+                                list.Add(obj);
+                        }
+                    }
+                    catch (Exception)
+                    {
+                        
+                    }
+                }
+            }
+            return list;
+        }
     }
 }

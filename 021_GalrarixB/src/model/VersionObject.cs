@@ -1,5 +1,5 @@
 using Galrarix.Data;
-using MDTool.Data;
+using Galrarix.Data;
 
 namespace Galrarix.B.model
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using Galrarix.B.db.DAL;
 using Galrarix.B.model;
 using Galrarix.Data;
-using Galrarix.B.db.DAL.Interface;
 using System.Data;
 
 namespace Galrarix.B.db.BLL

@@ -1,0 +1,73 @@
+/*
+ * The client's message hub (Galrarix.Net): the kinds of message the message service sends, the logged-in id the
+ * messages are addressed to, and the events through which received messages and LAN presence reach the windows.
+ */
+using System.Net;
+
+namespace Galrarix.Net
+{
+    /// <summary>
+    /// Kinds of message packet.
+    /// </summary>
+    public enum MsgType
+    {
+        TextMessage,
+        ShakeMessage,
+        SendingFile,
+        CancelSendingFile,
+        FileUploadCompleteNotice,
+        Matrimony,
+        Offline,
+        ExistsLogin,
+        NotOnLine,
+        BeQuit,
+        NoticeMessage,
+        TransferFullComp,
+        TipCreateModel,
+        TipOrder,
+        CreateModel,
+        CompMsg,
+        WebMessage,
+        LanFileRequest,
+        LoginSrvUsers,
+        Logined,
+        UpdateAddress,
+        UpdateStatus
+    }
+
+    public delegate void ReceiveMessageEventHandler(MsgPacket msg);
+
+    public delegate void LanUserOnlineChangedEventHandler(int userId, IPEndPoint remoteEP, bool isOnline);
+
+    /// <summary>
+    /// The logged-in id messages are sent from and addressed to.
+    /// </summary>
+    public static class MsgConfig
+    {
+        public static int MyID { get; set; }
+    }
+
+    /// <summary>
+    /// Received messages and LAN user presence, raised by the message service and the LAN search.
+    /// </summary>
+    public static class MsgEvents
+    {
+        public static event ReceiveMessageEventHandler ReceiveMessageEvent;
+
+        public static event LanUserOnlineChangedEventHandler LanUserOnlineChangedEvent;
+
+        public static void RaiseReceiveMessageEvent(MsgPacket msg)
+        {
+            ReceiveMessageEventHandler handler = ReceiveMessageEvent;
+            if (handler != null)
+                handler(msg);
+        }
+
+        public static void RaiseLanUserOnlineChangedEvent(int userId, IPEndPoint remoteEP, bool isOnline)
+        {
+            LanUserOnlineChangedEventHandler handler = LanUserOnlineChangedEvent;
+            if (handler != null)
+                handler(userId, remoteEP, isOnline);
+        }
+    }
+}

@@ -1,0 +1,117 @@
+using System;
+using System.IO;
+using System.Linq;
+using Galrarix;
+using Galrarix.B;
+using Xunit;
+
+namespace GalrarixB.Tests
+{
+    /// <summary>
+    /// A logged-in session with its own program and user folders, as the client sets them at login.
+    /// The databases are created on the first use of a table accessor.
+    /// </summary>
+    public class SessionFixture : IDisposable
+    {
+        public string Root { get; private set; }
+
+        public SessionFixture()
+        {
+            Root = Path.Combine(Path.GetTempPath(), "galrarixb-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(Root + "user");
+            MdUtility.StartupPath = Root;
+            UserConfig.LoginMdt = "tester@comp";
+            UserConfig.LoginUserID = 7;
+            UserConfig.PrivatePath = Root + "user" + Path.DirectorySeparatorChar;
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(Root, true); } catch (IOException) { }
+        }
+    }
+
+    [CollectionDefinition("session")]
+    public class SessionCollection : ICollectionFixture<SessionFixture> { }
+
+    [Collection("session")]
+    public class LocalDataTests
+    {
+        private readonly SessionFixture session;
+
+        public LocalDataTests(SessionFixture session)
+        {
+            this.session = session;
+        }
+
+        [Fact]
+        public void PluginGroups_AreKeptInTheUsersDataDatabase()
+        {
+            int id = PluginGroup.AddGroup(new PluginGroupObj { GroupName = "常用", SortID = 1 });
+
+            Assert.True(id > 0);
+            Assert.True(File.Exists(session.Root + "config.db"));
+            Assert.True(File.Exists(UserConfig.PrivatePath + "data.db"));
+            Assert.True(PluginGroup.IsExists("常用"));
+            Assert.Contains(PluginGroup.GetAllGroup(), g => g.GroupName == "常用");
+
+            Assert.True(PluginGroup.DeleteGroupByID(id));
+            Assert.False(PluginGroup.IsExists("常用"));
+        }
+
+        [Fact]
+        public void ModelLog_CountsTodaysModelsAgainstTheLimit()
+        {
+            Assert.True(ModelLog.IsCanCreateModel(1));
+            Assert.True(ModelLog.Add("P1", "S1"));
+            // The same product and size is logged once a day.
+            Assert.False(ModelLog.Add("P1", "S1"));
+            Assert.False(ModelLog.IsCanCreateModel(1));
+            Assert.True(ModelLog.IsCanCreateModel(2));
+        }
+
+        [Fact]
+        public void OfflineLibrary_ImportAddsNewCompaniesAndUpdatesKnownOnes()
+        {
+            Galrarix.B.DB.InitializeDatabase.InitializePartsLibrary();
+            Assert.True(File.Exists(SystemConfig.OfflineModelPath + "mdpartslibrary.db"));
+
+            Galrarix.B.db.BLL.CoInfo.ImportData(new System.Collections.Generic.List<Galrarix.B.model.CoInfo>
+            {
+                new Galrarix.B.model.CoInfo { Id = 11, Mdt = "c11", CompName = "甲" },
+                new Galrarix.B.model.CoInfo { Id = 12, Mdt = "c12", CompName = "乙" }
+            });
+            Galrarix.B.db.BLL.CoInfo.ImportData(new System.Collections.Generic.List<Galrarix.B.model.CoInfo>
+            {
+                new Galrarix.B.model.CoInfo { Id = 12, Mdt = "c12", CompName = "乙二" }
+            });
+
+            var all = Galrarix.B.db.BLL.CoInfo.GetAllConInfo();
+            Assert.Equal(new[] { 11, 12 }, all.Select(c => c.Id).OrderBy(i => i).ToArray());
+            Assert.Equal("乙二", Galrarix.B.db.BLL.CoInfo.GetModel(12).CompName);
+        }
+
+        [Fact]
+        public void ChatHistory_KeepsMessagesPerContactNewestFirst()
+        {
+            ChatHistory.AddMsgRecord(new ChatHistoryObj { UserID = 42, UserName = "李", MsgID = "m1", Content = "你好 hello", MessageType = MessageType.Text, MessageDirect = MsgDir.Send, MsgTime = DateTime.Now });
+            ChatHistory.AddMsgRecord(new ChatHistoryObj { UserID = 42, UserName = "李", MsgID = "m2", Content = "收到", MessageType = MessageType.Text, MessageDirect = MsgDir.Come, MsgTime = DateTime.Now });
+            ChatHistory.AddMsgRecord(new ChatHistoryObj { UserID = 43, UserName = "王", MsgID = "m3", Content = "hello", MessageType = MessageType.Text, MessageDirect = MsgDir.Come, MsgTime = DateTime.Now });
+
+            var list = ChatHistory.GetChatList(42);
+            Assert.Equal(new[] { "m2", "m1" }, list.Select(m => m.MsgID).ToArray());
+            Assert.Equal(MsgDir.Come, list[0].MessageDirect);
+            Assert.Equal(MsgDir.Send, list[1].MessageDirect);
+
+            var found = ChatHistory.GetChatList(42, "hello");
+            Assert.Equal("m1", Assert.Single(found).MsgID);
+        }
+
+        [Fact]
+        public void SystemConfig_LanIP_IsSavedInTheConfigDatabase()
+        {
+            SystemConfig.LanIP = "127.0.0.1";
+            Assert.Equal("127.0.0.1", SystemConfig.LanIP);
+        }
+    }
+}
