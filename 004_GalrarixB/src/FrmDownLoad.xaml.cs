@@ -11,9 +11,7 @@ using System.Windows.Threading;
 using System.ComponentModel;
 using Microsoft.CSharp;
 using System.Threading;
-using Galrarix.Properties;
 using System.Windows.Documents;
-using SldWorks;
 using Galrarix.B.DB;
 using MdImportDB;
 using ImportFactory;
@@ -23,9 +21,9 @@ using System.Diagnostics;
 
 using Galrarix.Net.HttpProc;
 using Galrarix.Wpf.Controls;
-using mdctrls;
 using Galrarix;
-using Galrarix.CAD;
+using CADSecDev;
+using Galrarix.MDFile;
 using Galrarix.Net;
 using Galrarix.B;
 
@@ -588,7 +586,7 @@ namespace Galrarix.B
                 }
                 #endregion
                 string strMes = "";
-                Galrarix.ICadSoftObj softmodel = null;
+                ICADSoftObj softmodel = null;
                 MDFile.MdFile.Decryption(NewFileName, ModelSavePath);
                 switch (CurrCreateModelType)
                 {
@@ -609,19 +607,19 @@ namespace Galrarix.B
                             copy.WriteAtributes(Dicparamlist);
                             return;
                         }
-                        softmodel = new SolidWorks();
+                        softmodel = new CAD.SolidWorks();
                         strMes = "系统未检测到SolidWorks，请打开SolidWorks软件！";
                         break;
                     case CreateModelType.CATIA_STEP_PART_ASSEMly:
-                        softmodel = new Catia();
+                        softmodel = new SD_Catia();
                         strMes = "系统未检测到Catia，请打开Catia软件！";
                         break;
                     case CreateModelType.UG_STEP_PART_ASSEMly:
-                        softmodel = new UG_NX();
+                        softmodel = new CAD.UG_NX();
                         strMes = "系统未检测到UG，请打开UG软件！";
                         break;
                     case CreateModelType.PROE_STEP_PART_ASSEMly:
-                        softmodel = new ProE_Creo();
+                        softmodel = new SD_ProECreo();
                         strMes = "系统未检测到ProE，请打开ProE软件！";
                         break;
                 }

@@ -1,4 +1,5 @@
 using Galrarix.Api;
+using CADSecDev;
 
 
 

@@ -38,7 +38,7 @@ namespace Galrarix.B
         {
             get
             {
-                return UserSysConfig.GetPluginSize() > PluginSize.Small;
+                return UserSysConfig.GetPluginSize() > PluginIconSize.Small;
             }
         }
         //按钮宽度
@@ -124,7 +124,7 @@ namespace Galrarix.B
                 {
                     Directory.CreateDirectory(path);
                 }
-                FZipOperater.ExtractEntry(zippath, "Plugin.xml", path);
+                FZipOperater.ExtractZip(zippath, path, @"^Plugin\.xml$");
                 string filePath = path + "Plugin.xml";
                 if (File.Exists(filePath))
                 {

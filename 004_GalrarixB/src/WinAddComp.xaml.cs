@@ -14,7 +14,9 @@ namespace Galrarix.B
         public OpenType Opentype = OpenType.Full;
         public enum OpenType
         {
-            Full, Certificate
+            Full, Certificate,
+            /// <summary>The main window's "company not certified" badge opens the certification page.</summary>
+            CheckComp = Certificate
         }
 
 
@@ -44,7 +46,7 @@ namespace Galrarix.B
             this.Tag = "WinAddComp";
             helper = new WebObjectForScriptingHelper(this);
         }
-        private void wb1_Navigated(object sender, RoutedEventArgs e)
+        private void wb1_Navigated(object sender, System.Windows.Navigation.NavigationEventArgs e)
         {
             this.Title =wb1.Title ;
      

@@ -2,11 +2,10 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Galrarix.Wpf.Converters;
 using Galrarix.Wpf.Controls;
 using System.Windows.Media.Animation;
 using Galrarix;
-using Galrarix.CAD;
+using CADSecDev;
 
 namespace Galrarix.B
 {

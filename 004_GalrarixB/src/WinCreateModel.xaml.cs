@@ -17,7 +17,7 @@ using Galrarix.Net.HttpProc;
 using Galrarix.Net;
 using Galrarix.Wpf.Controls;
 using ICSharpCode.SharpZipLib.Zip;
-using Galrarix.CAD;
+using CADSecDev;
 using System.Windows.Media.Animation;
 
 namespace Galrarix.B
@@ -438,7 +438,7 @@ namespace Galrarix.B
                         }
 
                         string ErrorMsg = "";
-                        ICadSoftObj cad = null;
+                        ICADSoftObj cad = null;
                         switch (CurrCreateModelType)
                         {
                             case CreateModelType.savestep:
@@ -454,19 +454,19 @@ namespace Galrarix.B
                                     ca.WriteAtributes(attributes);
                                     return;
                                 }
-                                cad = new SolidWorks();
+                                cad = new CAD.SolidWorks();
                                 ErrorMsg = "系统未检测到SolidWorks，请打开SolidWorks软件！";
                                 break;
                             case CreateModelType.CATIA:
-                                cad = new Catia();
+                                cad = new SD_Catia();
                                 ErrorMsg = "系统未检测到Catia，请打开Catia软件！";
                                 break;
                             case CreateModelType.UGNX:
-                                cad = new UG_NX();
+                                cad = new CAD.UG_NX();
                                 ErrorMsg = "系统未检测到UG，请打开UG软件！";
                                 break;
                             case CreateModelType.ProENG:
-                                cad = new ProE_Creo();
+                                cad = new SD_ProECreo();
                                 ErrorMsg = "系统未检测到ProE，请打开ProE软件！";
                                 break;
                         }
@@ -574,12 +574,12 @@ namespace Galrarix.B
                 if (activefilepath != "")
                 {
                     AddMorePropetrys(ref CurrDimensionVal);
-                    string AssName = SolidWork.GetActiveAssName();
+                    string AssName = SolidWorkEx.GetActiveAssName();
 
-                    SolidWork.ReplyModelSwForSJB(activefilepath, CurrDimensionVal);
+                    SolidWorkEx.ReplyModelSwForSJB0(activefilepath, CurrDimensionVal);
                     if (UserSysConfig.AddOpenZPT && !String.IsNullOrEmpty(AssName))
                     {
-                        SolidWork.insertComAndSaveas(AssName, activefilepath);
+                        SolidWorkEx.insertComAndSaveas(AssName, activefilepath);
                     }
 
                     if (!ProdIsJoin)

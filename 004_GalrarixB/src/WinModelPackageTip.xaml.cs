@@ -22,7 +22,29 @@ namespace Galrarix.B
             PersonalCreate,
             CompanyCreate,
             PersonalDown,
-            CompanyDown
+            CompanyDown,
+            // The callers' words for the same four tips: the model-count quota of a person or a company user
+            // (Create), and a person or a company that has not joined (Down).
+            个人用户次数 = PersonalCreate,
+            NoVip = PersonalCreate,
+            OpenMx = PersonalCreate,
+            PerTip = PersonalCreate,
+            PersonNoModelNum = PersonalCreate,
+            企业普通用户 = CompanyCreate,
+            Error = CompanyCreate,
+            OrgOpenCert = CompanyCreate,
+            EntTip = CompanyCreate,
+            CompNoModelNum = CompanyCreate,
+            个人用户未加入个人许可证 = PersonalDown,
+            OperUserNotJoin = PersonalDown,
+            OrdinaryUser = PersonalDown,
+            DownModelGotoJoin = PersonalDown,
+            NoVip2 = PersonalDown,
+            企业未加入企业许可证 = CompanyDown,
+            ComponyNotValid = CompanyDown,
+            FollowCompany = CompanyDown,
+            DownModelGotoActive = CompanyDown,
+            Error2 = CompanyDown
         };
 
 

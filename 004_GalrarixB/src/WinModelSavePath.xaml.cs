@@ -27,7 +27,7 @@ namespace Galrarix.B
             SavePath = UserSysConfig.GetSaveModelPath();
             this.txtPath.Text = SavePath;
 
-            if (UserSysConfig.AddOpenZPT == 1)
+            if (UserSysConfig.AddOpenZPT)
             {
                 this.chkZPT.IsChecked = true;
             }
@@ -61,7 +61,7 @@ namespace Galrarix.B
             // The text box wins over the folder dialog, so any manual edits after browsing are
             // what gets saved.
             UserSysConfig.SetSaveModelPath(SavePath);
-            UserSysConfig.AddOpenZPT = this.chkZPT.IsChecked == true ? 1 : 0;
+            UserSysConfig.AddOpenZPT = this.chkZPT.IsChecked == true;
 
             this.DialogResult = true;
             this.Close();

@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Input;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using Galrarix.Log.Exceptions;
 using System.Text;
 using System.Collections;
 using System.Threading.Tasks;
@@ -52,7 +51,7 @@ namespace Galrarix.B
             ArrayList list = new ArrayList();
             cbxPro.SelectionChanged += (object s, SelectionChangedEventArgs se) =>
                 {
-                    Galrarix.City.GetCityByP(cbxPro.SelectedValue.ToString(), out list);
+                    City.GetCityByP(cbxPro.SelectedValue.ToString(), out list);
                     if (list != null && list.Count > 0)
                     {
                         cbxCity.ItemsSource = list;
@@ -69,13 +68,13 @@ namespace Galrarix.B
                 {
                     if (cbxCity.SelectedValue != null)
                     {
-                        Galrarix.City.GetDistrictByC(cbxCity.SelectedValue.ToString(), out list);
+                        City.GetDistrictByC(cbxCity.SelectedValue.ToString(), out list);
                         cbxDis.ItemsSource = list;
                         cbxDis.SelectedIndex = 0;
                     }
                 };
 
-            list = Galrarix.City.GetAllProvince();
+            list = City.GetAllProvince();
             cbxPro.ItemsSource = list;
             cbxPro.SelectedIndex = 0;
         }

@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Windows.Media.Animation;
 using System.Threading.Tasks;
 using System.Threading;
+using CYDEVEX;
 
 namespace Galrarix.B
 {

@@ -25,6 +25,7 @@ using System.Windows.Threading;
 using ICSharpCode.SharpZipLib.Zip;
 using Galrarix;
 using Galrarix.Api;
+using CADSecDev;
 using Galrarix.Net.HttpProc;
 using Galrarix.Wpf.Controls;
 using Galrarix.Wpf.Utility;
@@ -83,6 +84,11 @@ namespace Galrarix.B
         /// item changes it before SetModel runs.
         /// </summary>
         CreateModelType createType = CreateModelType.SolidWorks;
+        /// <summary>
+        /// Hands a configuration (ConfigEntity) to the main window, which opens the product in the parts library.
+        /// </summary>
+        public delegate void CreateModelEventHandler(object Params);
+        public event CreateModelEventHandler CreateModelEvent;
         /// <summary>
         /// prodinfo is JSON with a ProdID and a Params array of ID/Value pairs, which LoadData
         /// turns into the selected configuration.
@@ -464,7 +470,7 @@ namespace Galrarix.B
         {
             // Any path not recognised as .mdstp, including the empty one left by an earlier run,
             // is deleted and reported as a missing model.
-            if (AppUtility.GetFileExtension(modelZipPath) != FileExtName.mdstp)
+            if (AppUtility.GetFileExtension(modelZipPath) != FileExtension.MDPackage)
             {
                 try
                 {
@@ -568,7 +574,7 @@ namespace Galrarix.B
                             }
                         }
                         string noopentip = "";
-                        ICadSoftObj cadobj = null;
+                        ICADSoftObj cadobj = null;
                         switch (createType)
                         {
                             // Save-as only opens Explorer with the new file selected; cadobj stays
@@ -594,7 +600,7 @@ namespace Galrarix.B
                                 }
                                 break;
                             case CreateModelType.Catia:
-                                cadobj = new CAD.Catia();
+                                cadobj = new SD_Catia();
                                 noopentip = "系统未检测到Catia，请打开Catia软件！";
                                 break;
                             case CreateModelType.UG:
@@ -602,7 +608,7 @@ namespace Galrarix.B
                                 noopentip = "系统未检测到UG，请打开UG软件！";
                                 break;
                             case CreateModelType.ProE:
-                                cadobj = new CAD.ProE_Creo();
+                                cadobj = new SD_ProECreo();
                                 noopentip = "系统未检测到ProE，请打开ProE软件！";
                                 break;
                         }

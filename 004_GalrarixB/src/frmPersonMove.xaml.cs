@@ -1,6 +1,4 @@
 using Galrarix;
-using Galrarix.Net.Implements;
-using Galrarix.Net.Message;
 using Galrarix.Wpf;
 using Galrarix.Wpf.Controls;
 using System;
@@ -63,7 +61,7 @@ namespace Galrarix.B
                 List<BaseGroup> listgorup = MyResource.GetGroupList(false);
                 this.Dispatcher.Invoke(new Action(() =>
                 {
-                    this.treeData.BindSourceByFixedParent(new int[] { 1, 3, 6, 2, 7 }, listgorup, null);
+                    this.treeData.BindSourceByFixedParent(new int[] { 1, 3, 6, 2, 7 }, listgorup);
                 }));
             });
         }

@@ -6,7 +6,7 @@ namespace Galrarix.B
     /// <summary>
     /// frmPublicNestHtml.xaml 的交互逻辑
     /// </summary>
-    public partial class frmPublicNestHtml : Window
+    public partial class frmPublicNestHtml
     {
 
         public frmPublicNestHtml(string title, string u, int width, int height, object tag)
@@ -18,7 +18,7 @@ namespace Galrarix.B
             this.MinHeight = 400;
             this.Title = title;
             this.Tag = tag;
-            this.webUc.Url = u;
+            this.wb1.Navigate(u);
         }
        
     

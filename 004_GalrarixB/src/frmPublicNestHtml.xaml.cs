@@ -121,7 +121,7 @@ namespace Galrarix.B
             }
         }
 
-        private void wb1_Navigated(object sender, RoutedEventArgs e)
+        private void wb1_Navigated(object sender, NavigationEventArgs e)
         {
             if (MdConvert.ToString(this.wb1.Title, "") != "" && this.wb1.Title != "无标题文档")
             {

@@ -15,6 +15,7 @@ using System.Windows.Input;
 using System.Windows.Media;
 using Galrarix;
 using System.Threading.Tasks;
+using CYDEVEX;
 
 namespace Galrarix.B
 {

@@ -48,7 +48,7 @@ namespace Galrarix.B
             {
                 // Creates the folder on every access if it is missing, so callers never need to
                 // check for it.
-                var dir = Galrarix.UserSysConfig.PluginSavePath;
+                var dir = UserSysConfig.PluginSavePath;
                 if (!Directory.Exists(dir))
                 {
                     Directory.CreateDirectory(dir);

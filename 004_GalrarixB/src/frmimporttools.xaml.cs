@@ -43,7 +43,7 @@ namespace Galrarix.B
         {
             get
             {
-                var dir = Galrarix.UserSysConfig.PluginSavePath;
+                var dir = UserSysConfig.PluginSavePath;
                 if (!Directory.Exists(dir))
                 {
                     Directory.CreateDirectory(dir);

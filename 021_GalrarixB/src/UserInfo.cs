@@ -86,6 +86,29 @@ namespace Galrarix.B
         }
 
         /// <summary>
+        /// Whether the logged-in user holds the right code (e.g. "Q92"): one of the UserAuth codes the login answered
+        /// (kept by IntializeUserAuth, else the logged-in session's or the cached user's).
+        /// </summary>
+        public static bool IsHasAuthority(string code)
+        {
+            object data;
+            string auth = userAuth;
+            if (string.IsNullOrEmpty(auth) && UserConfig.LoggedData.TryGetValue(UserConfig.LoginUserID, out data) && data is UserLoggedObj)
+            {
+                auth = ((UserLoggedObj)data).UserAuth;
+            }
+            else if (string.IsNullOrEmpty(auth) && UserObjCache.IsExistKey(UserConfig.LoginUserID))
+            {
+                auth = UserObjCache.GetUserObj(UserConfig.LoginUserID).UserAuth;
+            }
+            if (string.IsNullOrEmpty(auth) || string.IsNullOrEmpty(code))
+            {
+                return false;
+            }
+            return System.Array.IndexOf(auth.Split(','), code) >= 0;
+        }
+
+        /// <summary>
         /// The users of the public company compid (comp/publicCompUser, e.g. 11: the service desk); empty when the
         /// service can't be reached.
         /// </summary>
