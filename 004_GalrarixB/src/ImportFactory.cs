@@ -26,6 +26,9 @@ namespace ImportFactory
     {
         public static event ImportProecessEventHandle ImportProcessEvent;
 
+        /// <summary>The folder of the offline parts-library data; the settings window sets it when it moves the data.</summary>
+        public static string DataDirectory { get; set; }
+
         /// <summary>
         /// Imports the package at packagePath into the database of connectionString. importMode 0 (the only mode
         /// the client uses) merges the package's rows into the local tables.

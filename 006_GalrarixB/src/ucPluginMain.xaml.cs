@@ -334,17 +334,18 @@ namespace Galrarix.B
         {
             ImageButton btn = sender as ImageButton;
             PartsLibraryOpenType type = PartsLibraryOpenType.None;
-            // The button name picks the library; an unknown name passes None on.
+            // The button name picks the library (standard parts, the online or the offline parts library),
+            // under the names the parts library window's OpenType reads; an unknown name passes None on.
             switch (btn.Name)
             {
                 case "btnBZJ":
-                    type = PartsLibraryOpenType.Standard;
+                    type = PartsLibraryOpenType.default_bzj;
                     break;
                 case "btnZXK":
-                    type = PartsLibraryOpenType.Company;
+                    type = PartsLibraryOpenType.default_jclbj;
                     break;
                 case "btnLXK":
-                    type = PartsLibraryOpenType.Personal;
+                    type = PartsLibraryOpenType.default_localjclbj;
                     break;
             }
             CommonDeleteEvent.ExOpenPartsLibraryEx(type);

@@ -1245,7 +1245,7 @@ namespace Galrarix.B
             {
                 PluginButton = 
                 {
-                    IconUrl = ImageSourceHelper.GetImageSourceByBitmap(plugin.Icon),
+                    IconUrl = ImageSourceHelper.GetImageSourceByBitmap(plugin.Icon as System.Drawing.Bitmap),
                     ViewStyle = Galrarix.Wpf.Controls.ViewStyle.VerticalButton,
                 }
             };

@@ -91,7 +91,7 @@ namespace Galrarix.B
                 string errInfo = "";
                 // On failure the message is shown and the dialog stays open, so the tree is not
                 // rebuilt.
-                if (!ResGroup.ChangeResGroupOrder(list, ref errInfo))
+                if (!ResGroup.ChangeResGroupOrder(list, out errInfo))
                 {
                     MessageBoxEx.Show(errInfo); return;
                 }

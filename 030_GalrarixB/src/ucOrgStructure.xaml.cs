@@ -198,7 +198,7 @@ namespace Galrarix.B
             // Otherwise it is added under the selected node.
             if (grplist == null||grplist.Count==0)
             {
-                frmChangeName name = new frmChangeName("");
+                frmChangeName name = new frmChangeName(frmChangeName.OpType.Group, "");
                 name.Title = "添加顶级部门";
                
 
@@ -206,7 +206,7 @@ namespace Galrarix.B
                 string msg = "";
                 if (name.ShowDialog() == true)
                 {
-                    if (CompanyGroup.AddOrg(name.returnname, 0, ref newgrp, ref msg))
+                    if (CompanyGroup.AddOrg(name.returnname, 0, out newgrp, out msg))
                     {
                         // The change is raised as an event so that every open view inserts the
                         // node, not only this one.
@@ -283,7 +283,7 @@ namespace Galrarix.B
             if (MessageBoxEx.Show("确定要删除此成员", "删除成员", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
             {
                 string msg = "";
-                if (User.DeleteOrgMember((listView.SelectedItem as UserObj).ID, ref msg))
+                if (User.DeleteOrgMember((listView.SelectedItem as UserObj).ID, out msg))
                 {
 
                     // The selected object itself is passed so the DELETE handler can remove it by
@@ -323,7 +323,7 @@ namespace Galrarix.B
             {
                 int selectid = frm.selectid;
                 string msg = "";
-                if (User.MoveOrgMember((listView.SelectedItem as UserObj).ID, selectid, ref msg))
+                if (User.MoveOrgMember((listView.SelectedItem as UserObj).ID, selectid, out msg))
                 {
                     // The member is fetched again after the move so that its OrgGroupID holds the
                     // new group, which the MOVE handler compares against the selected node.
@@ -487,7 +487,7 @@ namespace Galrarix.B
             {
 
                 string msg = "";
-                if (CompanyGroup.MoveOrg((treeOrg.SelectedItem as TreeViewGroup).ID, frm.selectid, ref msg))
+                if (CompanyGroup.MoveOrg((treeOrg.SelectedItem as TreeViewGroup).ID, frm.selectid, out msg))
                 {
                     // The event object carries only the ID and the new ParentID. The MOVE handler
                     // reads the old parent from the existing tree node.
@@ -525,7 +525,7 @@ namespace Galrarix.B
                 // it from the tree root.
                 int id = (treeOrg.SelectedItem as TreeViewGroup).ID;
                 int parid = (treeOrg.SelectedItem as TreeViewGroup).ParentID;
-                if (CompanyGroup.DeleteOrg((treeOrg.SelectedItem as TreeViewGroup).ID, ref msg))
+                if (CompanyGroup.DeleteOrg((treeOrg.SelectedItem as TreeViewGroup).ID, out msg))
                 {
                     CommonDeleteEvent.ESetChangeCompGroup(new CompanyGroupObj { ID = id, ParentID = parid }, ActionType.DELETE);
                     MessageBoxEx.Show(msg, "删除部门", MessageBoxButton.OK, MessageBoxImage.Asterisk);
@@ -548,14 +548,14 @@ namespace Galrarix.B
                 MessageBoxEx.Show("对不起,您没有该权限!", "修改部门");
                 return;
             }
-            frmChangeName frm = new frmChangeName((treeOrg.SelectedItem as TreeViewGroup).Header.ToString());
+            frmChangeName frm = new frmChangeName(frmChangeName.OpType.Group, (treeOrg.SelectedItem as TreeViewGroup).Header.ToString());
             if (frm.ShowDialog() == true)
             {
                 string returnname = frm.returnname;
                 string msg = "";
                 int id = (treeOrg.SelectedItem as TreeViewGroup).ID;
                 int parid = (treeOrg.SelectedItem as TreeViewGroup).ParentID;
-                if (CompanyGroup.ChangeOrgName((treeOrg.SelectedItem as TreeViewGroup).ID, returnname, ref msg))
+                if (CompanyGroup.ChangeOrgName((treeOrg.SelectedItem as TreeViewGroup).ID, returnname, out msg))
                 {
                     
                     // Only the name is used by the MODIFY handler. The node is found by ID.

@@ -185,7 +185,7 @@ namespace Galrarix.B
                 MessageBoxEx.Show("请选择所在父级分组!", "我的资源", MessageBoxButton.OK, MessageBoxImage.Warning);
                 return;
             }
-            frmChangeName frm = new frmChangeName("");
+            frmChangeName frm = new frmChangeName(frmChangeName.OpType.Group, "");
             frm.Title = "添加资源分组";            
             bool? flag = frm.ShowDialog();
             if (flag == true)
@@ -194,7 +194,7 @@ namespace Galrarix.B
                 string result = "";
                 BaseGroup newgroup = null;
                 if (MyResource.AddResGroup((this.treeData.SelectedItem as TreeViewGroup).ID,
-                    GroupName, ref newgroup,ref result))
+                    GroupName, out newgroup,out result))
                 {                    
                     // The static event updates this tree and any other subscribed instance.
                     CommonDeleteEvent.ESetChangeResGroup(newgroup, ActionType.ADD);
@@ -227,7 +227,7 @@ namespace Galrarix.B
                 int groupid = frm.selectid;
                 CompanyObj LC = this.listView.SelectedItem as CompanyObj;
                 string result = "";
-                if (MyResource.ChangeResComp(LC.GroupID, groupid, LC.CreateUser,LC.ID, ref result))
+                if (MyResource.ChangeResComp(LC.GroupID, groupid, LC.CreateUser,LC.ID, out result))
                 {
                     // GroupID is updated before the event is raised, so the MOVE2 handler compares
                     // the new group against the selected node.
@@ -260,7 +260,7 @@ namespace Galrarix.B
                 string result = "";
                 // The argument order here (ID, CreateUser, GroupID) differs from ChangeResComp
                 // (GroupID, target, CreateUser, ID).
-                if (MyResource.DeleteResComp(LC.ID,LC.CreateUser, LC.GroupID, ref result))
+                if (MyResource.DeleteResComp(LC.ID,LC.CreateUser, LC.GroupID, out result))
                 {                    
                     CommonDeleteEvent.ESetChangeResComp(LC,  ActionType.DELETE);                    
                     MessageBoxEx.Show(result, "删除资源企业", MessageBoxButton.OK, MessageBoxImage.Information);
@@ -355,7 +355,7 @@ namespace Galrarix.B
             if (ValidateResGroup() == false)
                 return;
             TreeViewGroup obj = this.treeData.SelectedItem as TreeViewGroup;            
-            frmChangeName frm = new frmChangeName(obj.Header.ToString());
+            frmChangeName frm = new frmChangeName(frmChangeName.OpType.Group, obj.Header.ToString());
             frm.Title = "修改分组名称";
             bool? flag = frm.ShowDialog();
             if (flag == true)
@@ -363,7 +363,7 @@ namespace Galrarix.B
                 string newname = frm.returnname;                
                 string result = "";
                 BaseGroup editgroup = null;
-                if (MyResource.ChangeResGroupName(newname, obj.ParentID, obj.ID,ref editgroup, ref result))
+                if (MyResource.ChangeResGroupName(newname, obj.ParentID, obj.ID,out editgroup, out result))
                 {
                     CommonDeleteEvent.ESetChangeResGroup(editgroup, ActionType.MODIFY);                    
                     MessageBoxEx.Show(result);
@@ -396,7 +396,7 @@ namespace Galrarix.B
                 BaseGroup movegroup = new BaseGroup();
                 movegroup.ID = obj.ID;
                 movegroup.ParentID = groupid;
-                if (MyResource.ChangeResGroupParent(obj.ID, groupid, ref result))
+                if (MyResource.ChangeResGroupParent(obj.ID, groupid, out result))
                 {                    
                     CommonDeleteEvent.ESetChangeResGroup(movegroup, ActionType.MOVE2);                    
                     MessageBoxEx.Show(result, "移动分组", MessageBoxButton.OK, MessageBoxImage.Information);
@@ -428,7 +428,7 @@ namespace Galrarix.B
                 deletegroup.ID = obj.ID;
                 deletegroup.ParentID = obj.ParentID;
                 string result = "";
-                if (MyResource.DeleteResGroup(obj.ID, ref result))
+                if (MyResource.DeleteResGroup(obj.ID, out result))
                 {
                     CommonDeleteEvent.ESetChangeResGroup(deletegroup,  ActionType.DELETE);
                     MessageBoxEx.Show(result, "删除分组", MessageBoxButton.OK, MessageBoxImage.Information);

@@ -20,7 +20,7 @@ namespace Galrarix.B
             InitializeComponent();
             System.Threading.Tasks.Task.Factory.StartNew(() =>
             {
-                string logopath = Galrarix.ImageUtility.GetUserLogoPath(obj.ID, obj.CompID, false, "");
+                string logopath = ImageUtility.GetUserLogoPath(obj.ID, obj.CompID, false, "");
                 string CompName = "";
                 // Accounts with a CompID of 0 or less get a fixed personal-account label instead
                 // of a company lookup.

@@ -226,7 +226,7 @@ namespace Galrarix.B
                 }
                 else
                 {
-                    frmLogin login = new frmLogin(SystemConfig.GetDownNewBg());
+                    WinLogin login = new WinLogin(SystemConfig.GetDownNewBg());
                
                     if (Args.Length > 0 && Args[0] == "redologin")
                     {

@@ -8,7 +8,6 @@ using Galrarix.Net.Tcp;
 using System.Threading.Tasks;
 using Galrarix.Wpf.Utility;
 using System.Windows.Media;
-using ActionType = global::ActionType;
 
 namespace Galrarix.B.controls
 {
