@@ -1,35 +1,42 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using QuaviLor.Core.Shapes;
 using QuaviLor.Core.Solve;
+using QuaviLor.UI;
 using Xunit;
 
 namespace Caldalor.Tests
 {
-    /// <summary>The station page's single solve (OnCardSolveOne): pick the unknown, plan, execute.</summary>
+    /// <summary>The station page's single solve (OnCardSolveOne): a station from the drawing, one unknown, solve.</summary>
     public class StationSolveTests
     {
         [Fact]
         public void OneUnknownLengthIsSolvedToTheTargetVolume()
         {
+            const BindingFlags Inst = BindingFlags.Instance | BindingFlags.NonPublic;
             var def = ShapeRegistry.Get("Cylinder");
             var shape = def.CreateDefault(def.DefaultModeKey);
             shape.Set("D", 10);
             shape.Set("L", 20);
-            var set = new StationSolveSet();
-            var st = set.Add(shape, "工位1", null);
-            var opt = StationSolver.OptionsOf(st).First(o => o.ParamKey == "L");
-            st.SetUnknown(opt);
-            set.UseManualTarget = true;
-            set.ManualTarget = Math.PI / 4 * 10 * 10 * 30;
+            using (var page = new StationSolvePage())
+            {
+                Assert.True(page.AddShapes(new[] { shape }));
+                var set = (StationSolveSet)typeof(StationSolvePage).GetField("_set", Inst).GetValue(page);
+                SolveStation st = set.Stations.Single();
+                st.SetUnknown(StationSolver.OptionsOf(st).First(o => o.ParamKey == "L"));
+                set.UseManualTarget = true;
+                set.ManualTarget = Math.PI / 4 * 10 * 10 * 30;
+                var flow = (Control)typeof(StationSolvePage).GetField("_flow", Inst).GetValue(page);
+                StationCard card = flow.Controls.OfType<StationCard>().Single();
 
-            var plan = StationSolver.BuildStationPlan(set, st);
-            Assert.True(plan.CanExecute, string.Join("; ", plan.Notes));
-            StationSolver.Execute(plan);
+                typeof(StationSolvePage).GetMethod("OnCardSolveOne", Inst).Invoke(page, new object[] { card, EventArgs.Empty });
 
-            Assert.True(st.Solved, st.Message);
-            Assert.Equal(30, st.Shapes[0].Get("L"), 3);
-            Assert.Equal(10, st.Shapes[0].Get("D"), 6);
+                Assert.True(st.Solved, st.Message);
+                Assert.Equal(30, st.Shapes[0].Get("L"), 3);
+                Assert.Equal(10, st.Shapes[0].Get("D"), 6);
+            }
         }
     }
 }
