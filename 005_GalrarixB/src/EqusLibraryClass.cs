@@ -12,8 +12,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using System.Windows.Documents;
-using Galrarix.MAdo;
-using Galrarix.Utility;
 using Galrarix.Wpf.Utility;
 using Galrarix.Net.HttpProc;
 using Galrarix.Net;

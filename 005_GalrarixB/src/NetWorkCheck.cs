@@ -7,7 +7,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Net.NetworkInformation;
-using Galrarix.Utility;
 using System.ServiceModel;
 using System.Threading;
 

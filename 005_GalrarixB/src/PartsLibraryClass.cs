@@ -11,8 +11,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using Galrarix.MAdo;
-using Galrarix.Utility;
 using Galrarix.Wpf.Utility;
 using Galrarix.Net.HttpProc;
 using Galrarix.Net;

@@ -7,19 +7,14 @@
  * same cache-or-download lookup and opens the picture in its own window. The company link raises
  * OpenCompEvent with the item's Mdt.
  */
-using Galrarix.Mould;
-using Galrarix.Mould.Base;
 using Galrarix.Net;
 using Galrarix.Wpf.Utility;
-using MdFile;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using TTSPVS_SW;
-using FileIOWPF;
 namespace Galrarix.B
 {
     /// <summary>
@@ -382,7 +377,7 @@ namespace Galrarix.B
                     {
                         this.Dispatcher.Invoke(new Action(() =>
                         {
-                            Window wd = new WinViewPic(ImageSourceHelper.GetBitmapImageByFile(srcpath));
+                            Window wd = new frmViewBigPic(ImageSourceHelper.GetBitmapImageByFile(srcpath));
                             // The hosting window owns the viewer, so the viewer stays above it.
                             // Show returns at once, so the overlay is hidden while the viewer
                             // stays open.

@@ -17,14 +17,8 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
 using System.Threading.Tasks;
-using Galrarix.GB.Config;
-using Galrarix.File;
-using Galrarix.Mould;
 using Galrarix.Wpf.Controls;
-using Galrarix._3DFactory;
 using ICSharpCode.SharpZipLib.Zip;
-using Galrarix.Api.ProdLib.Support.TypeObjects;
-using Galrarix.Api.ProdLib.Support.Service;
 
 namespace Galrarix.B
 {

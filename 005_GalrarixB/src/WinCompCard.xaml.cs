@@ -26,6 +26,18 @@ namespace Galrarix.B
             timer.Tick += new EventHandler(CheckIsVisible);
         }
 
+        /// <summary>
+        /// The card of an equipment company (isEquipment: the maker, service and assist pages) offers no
+        /// part-model package, so its model download is hidden.
+        /// </summary>
+        public WinCompCard(bool isEquipment) : this()
+        {
+            if (isEquipment)
+            {
+                this.imgDownCompModel.Visibility = Visibility.Collapsed;
+            }
+        }
+
         public PartsCompanyObj CurrComp
         {
             get;

@@ -18,15 +18,11 @@ using System.Windows.Documents;
 using System.Windows.Input;
 using System.Windows.Markup;
 
-using Galrarix.Utility;
-using Galrarix.ProdLib;
 
 using Galrarix.Wpf.Controls;
 using Microsoft.Win32;
 using System.Windows.Forms;
 using Galrarix.Wpf;
-using Galrarix.Utility.Controls;
-using Galrarix.Utility.Models;
 
 namespace Galrarix.B
 {

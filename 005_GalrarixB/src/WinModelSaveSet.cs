@@ -99,8 +99,8 @@ namespace Galrarix.B
                 UserSysConfig.SetSaveModelPath(txtPath.Text);
                 UserSysConfig.SetSaveModelName(cbx.Text);
 
-                // An indeterminate (null) check state is saved as 0.
-                UserSysConfig.AddOpenZPT = chkZPT.IsChecked == true ? 1 : 0;
+                // An indeterminate (null) check state is saved as off.
+                UserSysConfig.AddOpenZPT = chkZPT.IsChecked == true;
                 SystemConfig.LanIP = txtLanUrl.Text.Trim();
 
                 MessageBoxEx.Show("保存设置成功！", "设置", MessageBoxButton.OK, MessageBoxImage.Asterisk);

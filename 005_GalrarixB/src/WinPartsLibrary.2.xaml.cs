@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using myres;
 using Galrarix.Api;
 using System.Data.Odbc;
 using System.Windows.Media.Animation;

@@ -46,6 +46,14 @@ namespace Galrarix.B
         public delegate void CheckItemEventHandler(ucNavItem Item);
         public event DeleteItemEventHandler DeleteItemEvent;
         public event CheckItemEventHandler CheckEvent;
+        /// <summary>
+        /// The same two reports under the names the company-library panels listen to (merged from
+        /// ucnavitem.xaml.cs, a second copy of this control).
+        /// </summary>
+        public delegate void DeleteItem(ucNavItem Item, NavChangeState delstate);
+        public event DeleteItem ExDeleteItem;
+        public delegate void CheckItem(ucNavItem Item);
+        public event CheckItem ExCheckItem;
 
 
         #endregion
@@ -78,6 +86,10 @@ namespace Galrarix.B
             {
                 DeleteItemEvent(this, NavChangeState.Single);
             }
+            if (ExDeleteItem != null)
+            {
+                ExDeleteItem(this, NavChangeState.Single);
+            }
         }
         /// <summary>
         /// 切换显示
@@ -95,6 +107,10 @@ namespace Galrarix.B
                 if (CheckEvent != null)
                 {
                     CheckEvent(this);
+                }
+                if (ExCheckItem != null)
+                {
+                    ExCheckItem(this);
                 }
             }
         }
@@ -115,6 +131,10 @@ namespace Galrarix.B
             {
                 DeleteItemEvent(this, NavChangeState.Single);
             }
+            if (ExDeleteItem != null)
+            {
+                ExDeleteItem(this, NavChangeState.Single);
+            }
         }
         /// <summary>
         /// 删除其他
@@ -126,6 +146,10 @@ namespace Galrarix.B
             if (DeleteItemEvent != null)
             {
                 DeleteItemEvent(this, NavChangeState.Other);
+            }
+            if (ExDeleteItem != null)
+            {
+                ExDeleteItem(this, NavChangeState.Other);
             }
         }
         /// <summary>
@@ -139,6 +163,10 @@ namespace Galrarix.B
             {
                 DeleteItemEvent(this, NavChangeState.OtherLeft);
             }
+            if (ExDeleteItem != null)
+            {
+                ExDeleteItem(this, NavChangeState.OtherLeft);
+            }
         }
         /// <summary>
         /// 删除右侧
@@ -151,6 +179,10 @@ namespace Galrarix.B
             {
                 DeleteItemEvent(this, NavChangeState.OtherRight);
             }
+            if (ExDeleteItem != null)
+            {
+                ExDeleteItem(this, NavChangeState.OtherRight);
+            }
         }
         /// <summary>
         /// 删除所有
@@ -162,6 +194,10 @@ namespace Galrarix.B
             if (DeleteItemEvent != null)
             {
                 DeleteItemEvent(this, NavChangeState.ALL);
+            }
+            if (ExDeleteItem != null)
+            {
+                ExDeleteItem(this, NavChangeState.ALL);
             }
         }
         #endregion

@@ -11,14 +11,11 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media.Imaging;
-using Galrarix.Utility;
 using Galrarix.Wpf.Utility;
 using System.IO;
 using Galrarix.Net.HttpProc;
 using Galrarix.Net;
-using Galrarix.Base.XmlCfg;
 using System.Windows.Threading;
-using Galrarix.MAdo;
 using System.Runtime.InteropServices;
 using System.Windows.Media.Animation;
 

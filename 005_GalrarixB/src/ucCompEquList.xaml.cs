@@ -7,7 +7,6 @@
  * request is passed on through OpenProductEvent.
  */
 using CYDEVEX;
-using MdFile;
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -81,7 +80,7 @@ namespace Galrarix.B
                 {
                     this.Dispatcher.Invoke(new Action(delegate
                     {
-                        evtafen.ScrollToHome();
+                        scroll.ScrollToHome();
                         wait.Visibility = Visibility.Collapsed;
                     }));
                 }
@@ -125,7 +124,7 @@ namespace Galrarix.B
                 {
                     this.Dispatcher.Invoke(new Action(delegate
                     {
-                        evtafen.ScrollToHome();
+                        scroll.ScrollToHome();
                         wait.Visibility = Visibility.Collapsed;
                     }));
                 }
@@ -143,7 +142,7 @@ namespace Galrarix.B
             // which blocks until the UI thread has done it.
             List<EquipObj> listproduct = new List<EquipObj>();
             int CompID = this.Company.ID;
-            listproduct = EqusLibraryInterfaceData.GetCompEquList(PageIndex, PageCount, CompID, gid, search,out TotalCount);
+            listproduct = EqusLibraryInterfaceData.GetCompEquList(PageIndex, PageCount, CompID, gid, search,ref TotalCount);
             this.Dispatcher.Invoke(new Action(delegate
             {
                 listItem.Children.Clear();
@@ -165,7 +164,7 @@ namespace Galrarix.B
                         item.ViewProInfoEvent += new ucEquListItem.ViewProInfoEventHandler(ViewProdInfo);
                         listItem.Children.Add(item);
                     }
-                    evtafen.ScrollToHome();
+                    scroll.ScrollToHome();
                     // Started right after the tiles are added, so images begin loading without
                     // waiting for a scroll.
                     SetReplaceImg();

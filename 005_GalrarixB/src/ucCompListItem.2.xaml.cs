@@ -10,7 +10,6 @@ using System.Web;
 using System.Threading;
 using Microsoft.Win32;
 using Galrarix.Net;
-using Galrarix.Net.Message;
 
 namespace Galrarix.B
 {

@@ -6,7 +6,6 @@
  * be set by the host before submitting, since both the write and the notice use its ID. All
  * control updates go back through the Dispatcher.
  */
-using MdFile;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -8,7 +8,6 @@
  * ExOpenProduct.
  */
 using CYDEVEX;
-using MdFile;
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -77,7 +76,7 @@ namespace Galrarix.B
                 {
                     this.Dispatcher.Invoke(new Action(delegate
                     {
-                        evtafen.ScrollToHome();
+                        scroll.ScrollToHome();
                         wait.Visibility = Visibility.Collapsed;
                     }));
                 }
@@ -93,6 +92,17 @@ namespace Galrarix.B
         /// <summary>
         /// 初始化列表，加载数据
         /// </summary>
+        public void InitilizeListModel(string dirtype)
+        {
+            // The catalogue source (DirSource) the company was opened from narrows the query
+            // (merged from UcCompProductList.2.xaml.cs).
+            dirType = dirtype;
+            InitilizeListModel();
+        }
+        /// <summary>
+        /// Catalogue source passed to the product queries; "" unless InitilizeListModel(string) set it.
+        /// </summary>
+        private string dirType = "";
         public void InitilizeListModel()
         {
             // The old tiles are removed on the UI thread before the load begins, while the wait
@@ -121,7 +131,7 @@ namespace Galrarix.B
                 {
                     this.Dispatcher.Invoke(new Action(delegate
                     {
-                        evtafen.ScrollToHome();
+                        scroll.ScrollToHome();
                         wait.Visibility = Visibility.Collapsed;
                     }));
                 }
@@ -137,19 +147,20 @@ namespace Galrarix.B
         {
             // The online flag is checked first, so online data wins whatever DataType says; any
             // DataType other than Local falls through to the LAN source. The local and LAN calls
-            // take their arguments in a different order and add an empty string argument.
+            // take their arguments in a different order and add the catalogue source (dirType).
             List<PartsProductObj> listproduct = new List<PartsProductObj>();
             if (PartsLibraryClass.IsOnLineData)
             {
-                listproduct = PartsLibraryInterfaceData.GetCompProdList(PageIndex, PageCount, this.Company.ID, gid, out TotalCount);
+                listproduct = dirType == "" ? PartsLibraryInterfaceData.GetCompProdList(PageIndex, PageCount, this.Company.ID, gid, ref TotalCount)
+                    : PartsLibraryInterfaceData.GetCompProductList(PageIndex, PageCount, gid, this.Company.ID, dirType, ref TotalCount);
             }
             else if (PartsLibraryClass.DataType == PartsDataType.Local)
             {
-                listproduct = PartsLibraryLocalData.GetCompProductList(this.Company.ID, gid, PageIndex, PageCount, "", out TotalCount);
+                listproduct = PartsLibraryLocalData.GetCompProductList(this.Company.ID, gid, PageIndex, PageCount, dirType, ref TotalCount);
             }
             else
             {
-                listproduct = PartsLibraryLanData.GetCompProductList(this.Company.ID, gid, PageIndex, PageCount, "", out TotalCount);
+                listproduct = PartsLibraryLanData.GetCompProductList(this.Company.ID, gid, PageIndex, PageCount, dirType, ref TotalCount);
             }
             // The list is cleared on the UI thread before the new tiles are added, so a page never
             // shows stale tiles.
@@ -173,7 +184,7 @@ namespace Galrarix.B
                         item.ExViewProInfo += new ucProductListItem.ViewProInfo(Btn_ExViewProInfo);
                         listItem.Children.Add(item);
                     }
-                    evtafen.ScrollToHome();
+                    scroll.ScrollToHome();
                     // UpdateLayout forces a measure and arrange of the new tiles before
                     // SetReplaceImg runs, so their layout is current when image loading starts.
                     listItem.UpdateLayout();

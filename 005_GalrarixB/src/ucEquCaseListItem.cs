@@ -40,7 +40,7 @@ namespace Galrarix.B
                     var picpath = AppUtility.GetEquCaseLogoFolder(caseobj.ProdID, false) + caseobj.ID + ".jpg";
                     if(!AppUtility.FileIsValidedImg(picpath))
                     {
-                        new Net.HttpProc.WebClient(false).DownloadFile(string.Format("http://pic.caseimages.example/ZGV2Y2FzZS9sb2dv_{0}_130x130.jpg", caseobj.ID), picpath);
+                        Net.WebAPI.GetClient(30000, false).DownloadFile(string.Format("http://pic.caseimages.example/ZGV2Y2FzZS9sb2dv_{0}_130x130.jpg", caseobj.ID), picpath);
                     }
                     // Checked again so a failed or broken download is never set as the icon.
                     if(AppUtility.FileIsValidedImg(picpath))
@@ -71,7 +71,7 @@ namespace Galrarix.B
                     var picpath = AppUtility.GetEquCaseLogoFolder(caseobj.ProdID, false) + caseobj.ID + "_src.jpg";
                     if (!AppUtility.FileIsValidedImg(picpath))
                     {
-                        new Net.HttpProc.WebClient(false).DownloadFile(string.Format("http://pic.caseimages.example/ZGV2Y2FzZS9sb2dv_{0}.jpg", caseobj.ID), picpath);
+                        Net.WebAPI.GetClient(30000, false).DownloadFile(string.Format("http://pic.caseimages.example/ZGV2Y2FzZS9sb2dv_{0}.jpg", caseobj.ID), picpath);
                     }
                     if (AppUtility.FileIsValidedImg(picpath))
                     {
@@ -79,7 +79,7 @@ namespace Galrarix.B
                         {
                             // The window is created on the UI thread and owned by this control's
                             // window.
-                            var win = new WinViewPic(Wpf.Utility.ImageSourceHelper.GetImageSourceByFile(picpath));
+                            var win = new frmViewBigPic(Wpf.Utility.ImageSourceHelper.GetImageSourceByFile(picpath));
                             win.Owner = Window.GetWindow(this);
                             win.Show();
                         }));

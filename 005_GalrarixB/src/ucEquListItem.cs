@@ -7,9 +7,6 @@
  * from a download, and always sets imgPro back on the UI thread through the Dispatcher. Clicks on
  * the tile and on the company name are passed to listeners with the tile itself as argument.
  */
-using Galrarix.Api.ProdLib;
-using Galrarix.Davinci.Model;
-using Galrarix.Mould;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -173,7 +173,7 @@ namespace Galrarix.B
                         property.Children.Add(ep);
                     }
                     // Returns to the top so a new variant's list starts at its first row.
-                    evtafen.ScrollToHome();
+                    scroll.ScrollToHome();
                 }));
             });
         }
@@ -370,7 +370,7 @@ namespace Galrarix.B
                         {
                             // The viewer is owned by this control's window and opened with Show,
                             // so the panel stays usable.
-                            Window winselect = (Window)new WinViewPic(Galrarix.Wpf.Utility.ImageSourceHelper.GetBitmapImageByFile(srcpath));
+                            Window winselect = (Window)new frmViewBigPic(Galrarix.Wpf.Utility.ImageSourceHelper.GetBitmapImageByFile(srcpath));
                             winselect.Owner = Window.GetWindow(this);
                             winselect.Show();
                         }));

@@ -142,7 +142,7 @@ namespace Galrarix.B
                 {
                     this.Dispatcher.Invoke(new Action(() =>
                     {
-                        evtafen.ScrollToHome();
+                        scroll.ScrollToHome();
                         wait.Visibility = Visibility.Hidden;
                     }));
                 }
@@ -181,7 +181,7 @@ namespace Galrarix.B
                 {
                     this.Dispatcher.Invoke(new Action(() =>
                     {
-                        evtafen.ScrollToHome();
+                        scroll.ScrollToHome();
                         wait.Visibility = Visibility.Hidden;
                     }));
                 }
@@ -197,7 +197,7 @@ namespace Galrarix.B
         /// </summary>
         void BindEquList()
         {
-            List<EquipObj> listproduct = EqusLibraryInterfaceData.GetSearchHostPro(PageIndex, PageCount, search, out TotalCount);
+            List<EquipObj> listproduct = EqusLibraryInterfaceData.GetSearchHostPro(PageIndex, PageCount, search, ref TotalCount);
             this.Dispatcher.Invoke(new Action(() =>
             {
                 // The old page is cleared before the result is checked, so a null or empty result
@@ -279,7 +279,7 @@ namespace Galrarix.B
 
         void BindCompList()
         {
-            List<PartsCompanyObj> listcomps = EqusLibraryInterfaceData.GetSearchHostComp(PageIndex1, PageCount1, search, out TotalCount1);
+            List<PartsCompanyObj> listcomps = EqusLibraryInterfaceData.GetSearchHostComp(PageIndex1, PageCount1, search, ref TotalCount1);
             this.Dispatcher.Invoke(new Action(() =>
             {
                 listcomp.Children.Clear();
@@ -379,8 +379,8 @@ namespace Galrarix.B
         void SetReplaceImg()
         {
             //滚动区域的宽度和高度
-            var height = evtafen.ActualWidth;
-            var width = evtafen.ActualHeight;
+            var height = scroll.ActualWidth;
+            var width = scroll.ActualHeight;
             // Walks every row, not only the visible ones; rows already flagged IsReplaceImg are
             // skipped, and the rest are told to StartReplace.
             for (int i = 0; i < listequ.Children.Count; i++)

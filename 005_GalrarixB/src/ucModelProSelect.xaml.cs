@@ -12,7 +12,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using Galrarix;
-using Galrarix.Api.ProdLib;
 
 namespace Galrarix.B
 {

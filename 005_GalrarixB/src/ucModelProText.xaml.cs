@@ -5,7 +5,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Galrarix;
-using Galrarix.Api.ProdLib;
 
 namespace Galrarix.B
 {

@@ -10,7 +10,6 @@
  * once, caches it in DicOpenList and shows it in griditem through SetChkVisible. The flags
  * isCanChanged and IsHasChange tell width changes made in code apart from splitter drags.
  */
-using MdTreeObj;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

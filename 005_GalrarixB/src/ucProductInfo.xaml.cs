@@ -28,7 +28,7 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using Galrarix;
-using Galrarix.CAD;
+using CADSecDev;
 using System.Windows.Threading;
 using Galrarix.MDFile;
 using System.Windows.Controls.Primitives;
@@ -279,7 +279,7 @@ namespace Galrarix.B
             borderWxtHeight = 150;
             txtWxtTip.Text = "点击查看";
             scroll1.ScrollToHome();
-            evtafen.ScrollToHome();
+            scroll.ScrollToHome();
             scroll2.ScrollToHome();
             panelHeader.Children.Clear();
             panelParam.Children.Clear();
@@ -1024,7 +1024,7 @@ namespace Galrarix.B
         /// </summary>
         private void ScrollViewer_ScrollChanged(object sender, ScrollChangedEventArgs e)
         {
-            double offsize = evtafen.ExtentWidth - evtafen.ActualWidth;
+            double offsize = scroll.ExtentWidth - scroll.ActualWidth;
 
             if (offsize != 0)
             {
@@ -1034,7 +1034,7 @@ namespace Galrarix.B
                 }
                 else
                 {
-                    evtafen.ScrollToHorizontalOffset(e.HorizontalOffset);
+                    scroll.ScrollToHorizontalOffset(e.HorizontalOffset);
                 }
             }
         }
@@ -1581,7 +1581,7 @@ namespace Galrarix.B
                 // below works on the extracted files.
                 MDFile.MdFile.Decryption(NewFileName, savepath);
                 string strSearchErroInfo = "";
-                ICadSoftObj icad = null;
+                ICADSoftObj icad = null;
                 switch (createType)
                 {
                     case CreateModelType.本地模型:
@@ -1597,20 +1597,20 @@ namespace Galrarix.B
                         }
                         else
                         {
-                            icad = new SolidWorks();
+                            icad = new Galrarix.CAD.SolidWorks();
                             strSearchErroInfo = "系统未检测到SolidWorks，请打开SolidWorks软件！";
                         }
                         break;
                     case CreateModelType.Catia:
-                        icad = new Catia();
+                        icad = new SD_Catia();
                         strSearchErroInfo = "系统未检测到Catia，请打开Catia软件！";
                         break;
                     case CreateModelType.UG_NX:
-                        icad = new UG_NX();
+                        icad = new Galrarix.CAD.UG_NX();
                         strSearchErroInfo = "系统未检测到UG，请打开UG软件！";
                         break;
                     case CreateModelType.ProE:
-                        icad = new ProE_Creo();
+                        icad = new SD_ProECreo();
                         strSearchErroInfo = "系统未检测到ProE，请打开ProE软件！";
                         break;
                     case CreateModelType.STEP:

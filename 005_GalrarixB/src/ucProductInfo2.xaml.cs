@@ -28,10 +28,7 @@ using System.Windows.Media;
 using System.Windows.Media.Animation;
 using System.Windows.Threading;
 using Galrarix.Api;
-using Galrarix.CAD;
-using Galrarix.File;
-using Galrarix.GB.Config;
-using Galrarix.Mould;
+using CADSecDev;
 using Galrarix.Net;
 using Galrarix.Net.HttpProc;
 using Galrarix.Wpf;
@@ -313,7 +310,7 @@ namespace Galrarix.B
                                 }
                             }
                             string noopentip = "";
-                            ICadSoftObj CadObj = null;
+                            ICADSoftObj CadObj = null;
                             switch (createType)
                             {
                                 // Save-as only: select the file in Explorer and stop. No CAD
@@ -337,20 +334,20 @@ namespace Galrarix.B
                                     }
                                     else
                                     {
-                                        CadObj = new SolidWorks();
+                                        CadObj = new Galrarix.CAD.SolidWorks();
                                         noopentip = "系统未检测到SolidWorks，请打开SolidWorks软件！";
                                     }
                                     break;
                                 case CreateModelType.Catia:
-                                    CadObj = new Catia();
+                                    CadObj = new SD_Catia();
                                     noopentip = "系统未检测到Catia，请打开Catia软件！";
                                     break;
                                 case CreateModelType.Ug:
-                                    CadObj = new UG_NX();
+                                    CadObj = new Galrarix.CAD.UG_NX();
                                     noopentip = "系统未检测到UG，请打开UG软件！";
                                     break;
                                 case CreateModelType.ProE:
-                                    CadObj = new ProE_Creo();
+                                    CadObj = new SD_ProECreo();
                                     noopentip = "系统未检测到ProE，请打开ProE软件！";
                                     break;
                             }
@@ -561,12 +558,12 @@ namespace Galrarix.B
                     AddMorePropetrys(ref CurrDimensionVal);
                     //插入并另存为
                     //检查当前当前打开的装配体的名字，在后面用来插入
-                    string activeAssPath = Galrarix.SolidWork.GetActiveAssName();
-                    Galrarix.SolidWork.ReplyModelSwForSJB(swfilename, CurrDimensionVal);
+                    string activeAssPath = CADSecDev.SolidWorkEx.GetActiveAssName();
+                    CADSecDev.SolidWorkEx.ReplyModelSwForSJB0(swfilename, CurrDimensionVal);
                     //如果需要添加装配体，并且前面也打开了装配体，则执行另存为插入属性
                     if (UserSysConfig.AddOpenZPT && !string.IsNullOrEmpty(activeAssPath))
                     {
-                         Galrarix.SolidWork.insertComAndSaveas(activeAssPath, swfilename);
+                         CADSecDev.SolidWorkEx.insertComAndSaveas(activeAssPath, swfilename);
                     }
                     AddModelLog();
                 }
@@ -1282,7 +1279,7 @@ namespace Galrarix.B
             try
             {
                 //优先经行断网数据判断
-                string imgPath = product.ID.GetOfflineProdLogo();
+                string imgPath = API4ImageUtility.GetOfflineProdLogo(product.ID);
                 if (File.Exists(imgPath))
                 {
                     Dispatcher.Invoke((Action)(() =>
@@ -1338,7 +1335,7 @@ namespace Galrarix.B
                 bool hasCCT = false;
                 bool hasYBT = false;
                 string imgPath = "";
-                imgPath = product.ID.GetOfflineProdWXTPath();
+                imgPath = API4ImageUtility.GetOfflineProdWXTPath(product.ID);
                 if (File.Exists(imgPath))
                 {
                     hasCCT = true;
@@ -1347,7 +1344,7 @@ namespace Galrarix.B
                         scrollCCT.InitializeCCT(ImageSourceHelper.GetImageByFile(imgPath));
                     }));
                 }
-                List<string> listPath = product.ID.GetOfflineProdYBT();
+                List<string> listPath = API4ImageUtility.GetOfflineProdYBT(product.ID);
                 if (listPath.Count > 0)
                 {
                     List<System.Drawing.Image> listImg = new List<System.Drawing.Image>();

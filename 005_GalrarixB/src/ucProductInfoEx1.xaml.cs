@@ -14,11 +14,10 @@ using System.Windows.Controls;
 using System.Windows.Threading;
 using System.IO;
 using Galrarix;
-using Galrarix.Tools;
 using Galrarix.Api;
 using Galrarix.B;
 using Galrarix.Net;
-using Galrarix.CAD;
+using CADSecDev;
 using ICSharpCode.SharpZipLib.Zip;
 using Galrarix.Wpf.Utility;
 using Galrarix.Net.HttpProc;
@@ -276,12 +275,12 @@ namespace Galrarix.B
                         //添加生产厂家、名称、规格、编码到模型属性
                         AddMorePropetrys(ref CurrDimensionVal);
                         Dictionary<string, string> dicAtrribute = new Dictionary<string, string>();
-                        foreach (Galrarix.Api.PropertyParamValue pargetm in CurrDimensionVal.Properties)
+                        foreach (CADSecDev.PropertyParamValue pargetm in CurrDimensionVal.Properties)
                         {
                             if (!dicAtrribute.ContainsKey(pargetm.Name))
                                 dicAtrribute.Add(pargetm.Name, pargetm.Value);
                         }
-                        ICadSoftObj cadobj = null;
+                        ICADSoftObj cadobj = null;
                         string noopentip = "";
                         switch (createType)
                         {
@@ -308,20 +307,20 @@ namespace Galrarix.B
                                 }
                                 else
                                 {
-                                    cadobj = new SolidWorks();
+                                    cadobj = new Galrarix.CAD.SolidWorks();
                                     noopentip = "系统未检测到SolidWorks，请打开SolidWorks软件！";
                                 }
                                 break;
                             case CreateModelType.CATIAModel:
-                                cadobj = new Catia();
+                                cadobj = new SD_Catia();
                                 noopentip = "系统未检测到Catia，请打开Catia软件！";
                                 break;
                             case CreateModelType.UGModel:
-                                cadobj = new UG_NX();
+                                cadobj = new Galrarix.CAD.UG_NX();
                                 noopentip = "系统未检测到UG，请打开UG软件！";
                                 break;
                             case CreateModelType.ProModel:
-                                cadobj = new ProE_Creo();
+                                cadobj = new SD_ProECreo();
                                 noopentip = "系统未检测到ProE，请打开ProE软件！";
                                 break;
                         }
@@ -392,7 +391,7 @@ namespace Galrarix.B
                     if (CurrDimensionVal != null && CurrDimensionVal.Properties != null)
                     {
                         Dictionary<string, string> dicAtrribute = new Dictionary<string, string>();
-                        foreach (Galrarix.Api.PropertyParamValue pargetm in CurrDimensionVal.Properties)
+                        foreach (CADSecDev.PropertyParamValue pargetm in CurrDimensionVal.Properties)
                         {
                             dicAtrribute.Add(pargetm.Name, pargetm.Value);
                         }
@@ -558,20 +557,20 @@ namespace Galrarix.B
                     AddMorePropetrys(ref CurrDimensionVal);
 
                     //判断是否有打开的组合件   方式1整个组合打开再保存 ,方式2,用对应的组合件,保存时选发component file
-                    string ActiveAssName = Galrarix.SolidWork.GetActiveAssName();
+                    string ActiveAssName = CADSecDev.SolidWorkEx.GetActiveAssName();
 
-                    Galrarix.SolidWork.ReplyModelSwForSJB(sldfill, CurrDimensionVal);
+                    CADSecDev.SolidWorkEx.ReplyModelSwForSJB0(sldfill, CurrDimensionVal);
                     if (GetPro.CPath.StartsWith(PartsLibraryInterfaceData.BZJCID))
                     {
                         // sldfill is replaced by the path that ModelSaveAs returns, so the
                         // assembly insert below uses the renamed file.
-                        sldfill = Galrarix.SolidWork.ModelSaveAs(GetNewBZJName);
+                        sldfill = CADSecDev.SolidWorkEx.ModelSaveAs(GetNewBZJName);
                     }
                     // Inserting needs both the UserSysConfig.AddOpenZPT setting and an assembly
                     // that was active before processing.
                     if (UserSysConfig.AddOpenZPT && !string.IsNullOrEmpty(ActiveAssName))
                     {
-                        Galrarix.SolidWork.insertComAndSaveas(ActiveAssName, sldfill);
+                        CADSecDev.SolidWorkEx.insertComAndSaveas(ActiveAssName, sldfill);
                     }
 
                     AddModelLog();
@@ -667,11 +666,11 @@ namespace Galrarix.B
         /// </summary>
         private void AddMorePropetrys(ref DimensionValue CurrDimensionVal)
         {
-            CurrDimensionVal.Properties.Add(new Galrarix.Api.PropertyParamValue() { Name = "生产厂家", Value = GetPro.CompName });
-            CurrDimensionVal.Properties.Add(new Galrarix.Api.PropertyParamValue() { Name = "名称", Value = GetPro.Name });
-            CurrDimensionVal.Properties.Add(new Galrarix.Api.PropertyParamValue() { Name = "规格", Value = GetCreateSize });
-            CurrDimensionVal.Properties.Add(new Galrarix.Api.PropertyParamValue() { Name = "设计软件", Value = "示例软件" });
-            CurrDimensionVal.Properties.Add(new Galrarix.Api.PropertyParamValue() { Name = "编码", Value = "" });
+            CurrDimensionVal.Properties.Add(new CADSecDev.PropertyParamValue() { Name = "生产厂家", Value = GetPro.CompName });
+            CurrDimensionVal.Properties.Add(new CADSecDev.PropertyParamValue() { Name = "名称", Value = GetPro.Name });
+            CurrDimensionVal.Properties.Add(new CADSecDev.PropertyParamValue() { Name = "规格", Value = GetCreateSize });
+            CurrDimensionVal.Properties.Add(new CADSecDev.PropertyParamValue() { Name = "设计软件", Value = "示例软件" });
+            CurrDimensionVal.Properties.Add(new CADSecDev.PropertyParamValue() { Name = "编码", Value = "" });
         }
 
         /// <summary>

@@ -181,7 +181,7 @@ namespace Galrarix.B
         {
             // Gives the ScrollViewer keyboard focus when the pointer enters, so scroll keys act on
             // this viewer.
-            evtafen.Focus();
+            scroll.Focus();
         }
     }
 }

@@ -14,7 +14,6 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Galrarix.Mould;
 using Galrarix.Net.HttpProc;
 
 namespace Galrarix.B
@@ -69,7 +68,7 @@ namespace Galrarix.B
         {
             // Sets the static PartsLibraryClass.DataType, which other code reads too. For example,
             // ucEquListItem chooses its image source by it.
-            Galrarix.Mould.PartsLibraryClass.DataType = PartsDataType.OnLine;
+            PartsLibraryClass.DataType = PartsDataType.OnLine;
             compServiceList.OpenProductEvent += CompServiceList_OpenProductEvent;
             wait.Visibility = Visibility.Visible;
             System.Threading.Tasks.Task.Factory.StartNew(() =>

@@ -422,7 +422,7 @@ namespace Galrarix.B
             {
                 // Online: integer category id, page, size and SortType; TotalCount comes back
                 // through the out argument.
-                listproduct = PartsLibraryInterfaceData.GetProdList(PageIndex, PageCount, (int)CIDPath.ToInt32(), out TotalCount, SortType);
+                listproduct = PartsLibraryInterfaceData.GetProdList(PageIndex, PageCount, (int)CIDPath.ToInt32(), ref TotalCount, SortType);
             }
             else
             {
@@ -430,11 +430,11 @@ namespace Galrarix.B
                 // string and an empty second argument, and takes no sort order.
                 if (PartsLibraryClass.DataType == PartsDataType.Local)
                 {
-                    listproduct = PartsLibraryLocalData.GetProductList(CIDPath, "", PageIndex, PageCount,out TotalCount);
+                    listproduct = PartsLibraryLocalData.GetProductList(CIDPath, "", PageIndex, PageCount,ref TotalCount);
                 }
                 else
                 {
-                    listproduct = PartsLibraryLanData.GetProductList(CIDPath, "", PageIndex, PageCount, out TotalCount);
+                    listproduct = PartsLibraryLanData.GetProductList(CIDPath, "", PageIndex, PageCount, ref TotalCount);
                 }
             }
 
@@ -523,18 +523,18 @@ namespace Galrarix.B
 
             if (PartsLibraryClass.IsOnLineData)
             {
-                listcomp = PartsLibraryInterfaceData.GetCompList(this.PageIndex, this.PageCount, (int)CIDPath.ToInt32(), out TotalCount, SortType);
+                listcomp = PartsLibraryInterfaceData.GetCompList(this.PageIndex, this.PageCount, (int)CIDPath.ToInt32(), ref TotalCount, SortType);
             }
             else
             {
                 if (PartsLibraryClass.DataType == PartsDataType.Local)
                 {
 
-                    listcomp = PartsLibraryLocalData.GetCompList(CIDPath, "", PageIndex, PageCount,out TotalCount);
+                    listcomp = PartsLibraryLocalData.GetCompList(CIDPath, "", PageIndex, PageCount,ref TotalCount);
                 }
                 else
                 {
-                    listcomp = PartsLibraryLanData.GetCompList(CIDPath, "", PageIndex, PageCount, out TotalCount);
+                    listcomp = PartsLibraryLanData.GetCompList(CIDPath, "", PageIndex, PageCount, ref TotalCount);
                 }
             }
 
@@ -676,24 +676,24 @@ namespace Galrarix.B
                 {
                     if (CIDPath.ToInt32() > 0)
                     {
-                        listproduct = PartsLibraryInterfaceData.GetProdList(PageIndex, PageCount, (int)CIDPath.ToInt32(), out TotalCount, SortType);
+                        listproduct = PartsLibraryInterfaceData.GetProdList(PageIndex, PageCount, (int)CIDPath.ToInt32(), ref TotalCount, SortType);
                     }
                     else
                     {
                         // The text search also returns matching classes through listclass; the
                         // tile strip is not updated from them here.
-                        listproduct = PartsLibraryInterfaceData.GetSearchProdList(PageIndex, PageCount, SearchTxt, out TotalCount, out listclass, SortType);
+                        listproduct = PartsLibraryInterfaceData.GetSearchProdList(PageIndex, PageCount, SearchTxt, ref TotalCount, ref listclass, SortType);
                     }
                 }
                 else
                 {
                     if (PartsLibraryClass.DataType == PartsDataType.Local)
                     {
-                        listproduct = PartsLibraryLocalData.GetSearchProdList(PageIndex, PageCount, SearchTxt, CIDPath, out TotalCount, out listclass);
+                        listproduct = PartsLibraryLocalData.GetSearchProdList(PageIndex, PageCount, SearchTxt, CIDPath, ref TotalCount, ref listclass);
                     }
                     else
                     {
-                        listproduct = PartsLibraryLanData.GetSearchProdList(PageIndex, PageCount, SearchTxt, CIDPath, out TotalCount, out listclass);
+                        listproduct = PartsLibraryLanData.GetSearchProdList(PageIndex, PageCount, SearchTxt, CIDPath, ref TotalCount, ref listclass);
                     }
                 }
             }
@@ -828,11 +828,11 @@ namespace Galrarix.B
                 {
                     if (CIDPath.ToInt32() > 0)
                     {
-                        listcomp = PartsLibraryInterfaceData.GetCompList(this.PageIndex, this.PageCount, (int)CIDPath.ToInt32(), out TotalCount, SortType);
+                        listcomp = PartsLibraryInterfaceData.GetCompList(this.PageIndex, this.PageCount, (int)CIDPath.ToInt32(), ref TotalCount, SortType);
                     }
                     else
                     {
-                        listcomp = PartsLibraryInterfaceData.GetSearchCompList(PageIndex, PageCount, AppUtility.UrlEncoder(SearchTxt), out TotalCount, out listclass, SortType);
+                        listcomp = PartsLibraryInterfaceData.GetSearchCompList(PageIndex, PageCount, AppUtility.UrlEncoder(SearchTxt), ref TotalCount, ref listclass, SortType);
 
                     }
                 }
@@ -840,11 +840,11 @@ namespace Galrarix.B
                 {
                     if (PartsLibraryClass.DataType == PartsDataType.Local)
                     {
-                        listcomp = PartsLibraryLocalData.GetSearchCompList(1, PageCount, SearchTxt, CIDPath, out TotalCount, out listclass);
+                        listcomp = PartsLibraryLocalData.GetSearchCompList(1, PageCount, SearchTxt, CIDPath, ref TotalCount, ref listclass);
                     }
                     else
                     {
-                        listcomp = PartsLibraryLanData.GetSearchCompList(1, PageCount, SearchTxt, "", out TotalCount, out listclass);
+                        listcomp = PartsLibraryLanData.GetSearchCompList(1, PageCount, SearchTxt, "", ref TotalCount, ref listclass);
                     }
                 }
             }

@@ -125,7 +125,7 @@ namespace Galrarix.B
                 System.Collections.Generic.List<PartsProductObj> list = new System.Collections.Generic.List<PartsProductObj>();
                 // DeleteLocalCompany reports success and returns, through list, the products it
                 // removed.
-                bool result = PartsLibraryLocalData.DeleteLocalCompany(Comp.ID.ToString(), out list);
+                bool result = PartsLibraryLocalData.DeleteLocalCompany(Comp.ID.ToString(), ref list);
                 if (result)
                 {
                     // The company notice goes out before the product notices. Each product in list

@@ -65,7 +65,7 @@ namespace Galrarix.B
         {
             try
             {
-                List<PartsCompNewsObj> listnew = PartsLibraryInterfaceData.GetCompNews(PageIndex, PageCount, this.Company.ID, out TotalCount);
+                List<PartsCompNewsObj> listnew = PartsLibraryInterfaceData.GetCompNews(PageIndex, PageCount, this.Company.ID, ref TotalCount);
                 // A null or empty result shows the no-data notice and returns early, and the
                 // finally block still hides the wait overlay.
                 if (listnew == null || listnew.Count == 0)

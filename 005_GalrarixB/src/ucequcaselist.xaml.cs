@@ -71,7 +71,7 @@ namespace Galrarix.B
                 {
                     this.Dispatcher.Invoke(new Action(() =>
                     {
-                        evtafen.ScrollToHome();
+                        scroll.ScrollToHome();
                         wait.Visibility = Visibility.Hidden;
                     }));
                 }
@@ -106,7 +106,7 @@ namespace Galrarix.B
                 {
                     this.Dispatcher.Invoke(new Action(() =>
                     {
-                        evtafen.ScrollToHome();
+                        scroll.ScrollToHome();
                         wait.Visibility = Visibility.Hidden;
                     }));
                 }
@@ -144,7 +144,7 @@ namespace Galrarix.B
                         ucproitem.DataContext = p;
                         this.listItem.Children.Add(ucproitem);
                     }
-                    evtafen.ScrollToHome();
+                    scroll.ScrollToHome();
                 }));
             }
             else
@@ -173,8 +173,8 @@ namespace Galrarix.B
         }
         private void SetReplaceImg()
         {
-            double vwidth = evtafen.ActualWidth;
-            double vheight = evtafen.ActualHeight;
+            double vwidth = scroll.ActualWidth;
+            double vheight = scroll.ActualHeight;
             for (int i = 0; i < this.listItem.Children.Count; i++)
             {
                 ucEquListItem uc = this.listItem.Children[i] as ucEquListItem;

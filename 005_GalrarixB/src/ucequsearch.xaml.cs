@@ -13,7 +13,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using Galrarix.API.ProdLibForMd;
 using System.Threading;
 
 namespace Galrarix.B
@@ -157,7 +156,7 @@ namespace Galrarix.B
                     // even when the query throws and the exception is swallowed above.
                     this.Dispatcher.Invoke(new Action(() =>
                     {
-                        evtafen.ScrollToHome();
+                        scroll.ScrollToHome();
                         wait.Visibility = Visibility.Collapsed;
                     }), new object[] { });
                 }
@@ -445,8 +444,8 @@ namespace Galrarix.B
         /// </summary>
         private void SetReplaceImg()
         {
-            double dwid = evtafen.ActualWidth;
-            double dhei = evtafen.ActualHeight;
+            double dwid = scroll.ActualWidth;
+            double dhei = scroll.ActualHeight;
             // Every item not yet marked IsReplaceImg gets StartReplace, wherever it lies in the
             // panel. Items already replaced are skipped, so repeated calls from scrolling and
             // resizing do not start them twice.

@@ -1,5 +1,3 @@
-using Galrarix.B.Compatible;
-using Galrarix.Net.Utility;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,4 +1,3 @@
-using Galrarix.Mould;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -1416,7 +1415,7 @@ namespace Galrarix.B
                 #region//各种cad修改文件属性
 
                 string NoOpenExceptionTXT = "";
-                ICadSoftObj CadObj = null;
+                ICADSoftObj CadObj = null;
                 switch (createType)
                 {
                     case CreateModelType.SldPart:

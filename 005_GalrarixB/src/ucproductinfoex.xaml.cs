@@ -7,6 +7,7 @@ using System.Windows.Documents;
 using System.Windows.Media;
 using System.Threading;
 using Galrarix.Api;
+using CADSecDev;
 using Galrarix.Net;
 using ICSharpCode.SharpZipLib.Zip;
 using System.IO;
@@ -125,7 +126,7 @@ namespace Galrarix.B
                             dicPropertys.Add(obj.Name, obj.Value);
                         }
                         string tipmessage = "";
-                        ICadSoftObj cad = null;
+                        ICADSoftObj cad = null;
 
                         switch (createType)
                         {
@@ -145,7 +146,7 @@ namespace Galrarix.B
                                 }
                                 break;
                             case CreateModelType.ModelCatia:
-                                cad = new Galrarix.CAD.Catia();
+                                cad = new SD_Catia();
                                 tipmessage = "系统未检测到Catia，请打开Catia软件！";
                                 break;
                             case CreateModelType.ModelNx:
@@ -153,7 +154,7 @@ namespace Galrarix.B
                                 tipmessage = "系统未检测到UG，请打开UG软件！";
                                 break;
                             case CreateModelType.ModelProe:
-                                cad = new Galrarix.CAD.ProE_Creo();
+                                cad = new SD_ProECreo();
                                 tipmessage = "系统未检测到ProE，请打开ProE软件！";
                                 break;
                             // cad stays null here, so this branch writes no log entry. Cancelling
@@ -182,7 +183,7 @@ namespace Galrarix.B
                             if (cad.ConnectCad() == 1)
                             {
                                 cad.OpenStep(newmodelpath);
-                                cad.SaveAs();
+                                cad.SaveAs("");
                                 cad.WriteAttributes(dicPropertys);
                                 //记录日志
                                 ModelLog.Add(GetPro.ID,txtCreateSize.Text);
@@ -1051,7 +1052,7 @@ namespace Galrarix.B
                 ModelZipPath = filename;
                 try
                 {
-                    WebAPI.GetClient(15000, false).DownloadProgressChanged += new HttpProc.WebClientDownloadEvent(DownLoadedProgress);
+                    WebAPI.GetClient(15000, false).DownloadProgressChanged += new Net.HttpProc.WebClientDownloadEvent(DownLoadedProgress);
                 }
                 catch (Exception)
                 {
@@ -1070,7 +1071,7 @@ namespace Galrarix.B
         /// Called on the download thread. Completion is only signalled through IsDownFull, which
         /// the UI timer then picks up.
         /// </summary>
-        void DownLoadedProgress(Object sender, HttpProc.DownloadEventArgs e)
+        void DownLoadedProgress(Object sender, Net.HttpProc.DownloadEventArgs e)
         {
             if (e.bytesReceived == e.totalBytes)
             {

@@ -88,7 +88,7 @@ namespace Galrarix.B
                             // Block types other than Image and Text are skipped.
                             switch (obj.dataType)
                             {
-                                case ConverterHtml.DataType.Image:
+                                case ConverterHtml.DataType.IMG:
                                     // Stretch.None keeps each picture at its own pixel size; the
                                     // converter's string is accepted as either a relative or an
                                     // absolute URI.
@@ -259,7 +259,7 @@ namespace Galrarix.B
                     {
                         this.Dispatcher.Invoke(new Action(() =>
                         {
-                            Window win = new WinViewPic(ImageSourceHelper.GetBitmapImageByFile(srcpath));
+                            Window win = new frmViewBigPic(ImageSourceHelper.GetBitmapImageByFile(srcpath));
                             // Owning the viewer by this control's window keeps it tied to that
                             // window.
                             win.Owner = Window.GetWindow(this);

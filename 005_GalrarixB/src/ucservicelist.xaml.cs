@@ -126,7 +126,7 @@ namespace Galrarix.B
         private void BindProductList()
         {
             List<EquipObj> listproduct = new List<EquipObj>();
-            string mdt = this.Company.ID;
+            int mdt = this.Company.ID;
             // Runs on the worker thread; every UI change below goes through Dispatcher.Invoke.
             listproduct = EqusLibraryInterfaceData.GetCompProList(PageIndex, PageCount, mdt, gid, ref TotalCount);
             this.Dispatcher.Invoke(new Action(() =>
@@ -199,8 +199,8 @@ namespace Galrarix.B
         /// </summary>
         private void SetReplaceImg()
         {
-            double Width = evtafen.ActualWidth;
-            double Height = evtafen.ActualHeight;
+            double Width = scroll.ActualWidth;
+            double Height = scroll.ActualHeight;
             for (int i = 0; i < listItem.Children.Count; i++)
             {
                 ucEquListItem item = listItem.Children[i] as ucEquListItem;

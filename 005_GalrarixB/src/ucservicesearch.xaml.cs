@@ -174,8 +174,8 @@ namespace Galrarix.B
         /// </summary>
         private void SetReplaceImg()
         {
-            double Width = evtafen.ActualWidth;
-            double Height = evtafen.ActualHeight;
+            double Width = scroll.ActualWidth;
+            double Height = scroll.ActualHeight;
 
             for (int i = 0; i < listcomp.Children.Count; i++)
             {

@@ -1,4 +1,3 @@
-using MdUtility.WebReference;
 using System;
 using System.Collections.Generic;
 using System.Linq;
