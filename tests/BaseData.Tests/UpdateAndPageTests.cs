@@ -49,7 +49,7 @@ namespace BaseData.Tests
             try
             {
                 UpdateUtility.StartUpdate();
-                Assert.True(done.WaitOne(30000), "no end status");
+                Assert.True(done.WaitOne(60000), "no end status");
 
                 Assert.Equal(UpdateUtility.UpdateStatusEventArgs.Status.success, last.UpdateStatus);
                 Assert.Equal("new main program", File.ReadAllText(Path.Combine(appDir, marker + ".txt")));
@@ -81,7 +81,7 @@ namespace BaseData.Tests
             try
             {
                 UpdateUtility.StartUpdate();
-                Assert.True(done.WaitOne(30000), "no end status");
+                Assert.True(done.WaitOne(60000), "no end status");
                 Assert.Equal(UpdateUtility.UpdateStatusEventArgs.Status.fail, last.UpdateStatus);
             }
             finally

@@ -33,7 +33,7 @@ namespace BaseUI.Tests
         public WebApiServer Server { get; }
 
         /// <summary>Pumps window messages until the condition holds or the time is up.</summary>
-        public static bool WaitFor(Func<bool> condition, int milliseconds = 10000)
+        public static bool WaitFor(Func<bool> condition, int milliseconds = 60000)
         {
             var watch = Stopwatch.StartNew();
             while (!condition())

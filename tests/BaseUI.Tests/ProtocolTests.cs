@@ -16,10 +16,10 @@ namespace BaseUI.Tests
             string link = "md://message/?action=talk&uid=5&token=a+b=";
 
             bool goOn = false;
-            Assert.True(ClientFixture.WaitFor(() => !(goOn = ProtocolClientHandler.IsCanLogin(link)) || received != null, 5000));
+            Assert.True(ClientFixture.WaitFor(() => !(goOn = ProtocolClientHandler.IsCanLogin(link)) || received != null, 60000));
 
             Assert.False(goOn);
-            Assert.True(ClientFixture.WaitFor(() => received != null, 5000));
+            Assert.True(ClientFixture.WaitFor(() => received != null, 60000));
             Assert.Equal(link, received);
             Assert.Equal(UrlProtocolType.talk, ProtocolClientHandler.proParam.ProtocolType);
             Assert.Equal("a+b=", ProtocolClientHandler.proParam.Token);

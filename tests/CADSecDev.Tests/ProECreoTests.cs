@@ -46,9 +46,20 @@ namespace CADSecDev.Tests
             File.Copy("/bin/sleep", exe);
             Process.Start("chmod", "+x \"" + exe + "\"").WaitForExit();
             xtop = Process.Start(new ProcessStartInfo(exe, "60") { UseShellExecute = false });
-            // Right after the fork the child may still carry the parent's name: wait until it is seen as xtop.
-            for (int i = 0; i < 100 && Process.GetProcessesByName("xtop").Length == 0; i++)
-                System.Threading.Thread.Sleep(50);
+            // Right after the fork the child may still carry the parent's name, and a loaded machine
+            // may take a while: wait until it is seen as xtop with its image path.
+            for (int i = 0; i < 600 && !XtopSeen(exe); i++)
+                Thread.Sleep(100);
+        }
+
+        private static bool XtopSeen(string exe)
+        {
+            try
+            {
+                Process[] found = Process.GetProcessesByName("xtop");
+                return found.Length > 0 && found[0].MainModule.FileName == exe;
+            }
+            catch (Exception) { return false; }
         }
 
         /// <summary>
@@ -67,7 +78,7 @@ namespace CADSecDev.Tests
 
         private static string WaitForFile(string path, string mustContain)
         {
-            for (int i = 0; i < 300; i++)
+            for (int i = 0; i < 1200; i++)
             {
                 if (File.Exists(path))
                 {

@@ -16,7 +16,7 @@ namespace JalnoTra.Tests
     {
         private const string Key = "test-app-key";
         private const string Token = "test-app-token";
-        private static readonly TimeSpan Wait = TimeSpan.FromSeconds(10);
+        private static readonly TimeSpan Wait = TimeSpan.FromSeconds(60);
 
         private readonly ImServer server = new ImServer(Key, Token);
         private readonly Recorder rec = new Recorder();

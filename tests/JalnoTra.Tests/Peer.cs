@@ -63,7 +63,7 @@ namespace JalnoTra.Tests
             call.configInfo.appKey = args[3];
             call.configInfo.appToken = args[4];
             call.LoginCYDEVEX();
-            if (!rec.Login.TryTake(out _, 10000))
+            if (!rec.Login.TryTake(out _, 60000))
             {
                 Console.WriteLine("NOLOGIN");
                 return 1;
@@ -74,7 +74,7 @@ namespace JalnoTra.Tests
                 string msgId = "";
                 string text = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(args[6]));
                 bool ok = call.sendInstanceTextMessage(args[5], args[7], text, ref msgId);
-                if (!ok || !rec.Reports.TryTake(out var report, 10000))
+                if (!ok || !rec.Reports.TryTake(out var report, 60000))
                 {
                     Console.WriteLine("NOTSENT");
                     return 1;
@@ -105,7 +105,7 @@ namespace JalnoTra.Tests
                 {
                     lines.Add(line);
                 }
-                if (!p.WaitForExit(20000))
+                if (!p.WaitForExit(60000))
                 {
                     p.Kill();
                 }

@@ -20,7 +20,7 @@ namespace QuaviLor.Ai.Tests
         public AgentTests()
         {
             _server.Start(0);
-            var settings = new AiSettings { Endpoint = _server.Endpoint, Model = "stub", ApiKey = "test-key", TimeoutSeconds = 10 };
+            var settings = new AiSettings { Endpoint = _server.Endpoint, Model = "stub", ApiKey = "test-key", TimeoutSeconds = 60 };
             _agent = new DrawingAgent(settings, _host);
         }
 

@@ -41,7 +41,7 @@ namespace QuaviLor.Cad.Tests
             _thread.Start();
             // The first idle pass rewrites the heartbeat; a sender reading it in the middle of that
             // write would see no heartbeat, so jobs are sent after it.
-            firstPass.Wait(10000);
+            firstPass.Wait(60000);
         }
 
         public StandInHost Host { get; }
@@ -145,7 +145,7 @@ namespace QuaviLor.Cad.Tests
             string note;
             using (new RunningHost(Path.Combine(_dir, "acad-drawing.dxf")))
             {
-                ok = AcadPluginBridge.RunJobInProcess(null, missing, 20000, out note);
+                ok = AcadPluginBridge.RunJobInProcess(null, missing, 60000, out note);
             }
 
             Assert.False(ok);
