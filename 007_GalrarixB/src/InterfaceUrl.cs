@@ -212,6 +212,7 @@ namespace Galrarix.B
         public static string IEnableUser = "u/EnableUser";
         public static string IDisableUser = "u/DisableUser";
         public static string ICompMsg = "comp/AddComyMessage?id={0}";
+        public static string IAddNoticeMsg = "u/AddNoticeMsg";
         public static string IGetBuildModelCount = "u/GetBuildCount";
         public static string IRecordLogged = "u/inviteUser";
     }

@@ -150,5 +150,37 @@ namespace Galrarix.B
             JsonObj json = WebAPI.Post(InterfaceUrl.IUrl + InterfaceUrl.IDownModel, param);
             return json.Get("State") == "1";
         }
+
+        /// <summary>
+        /// Records a notice (u/AddNoticeMsg): who sent it to whom, and the payload the receiver's
+        /// notice window shows; true when the service accepted it.
+        /// </summary>
+        public static bool AddNoticeMsg(MsgNotice notice)
+        {
+            Dictionary<string, string> param = new Dictionary<string, string>();
+            param.Add("UserID", notice.UserID.ToString());
+            param.Add("SendID", notice.SendID.ToString());
+            param.Add("SendType", notice.SendType.ToString());
+            param.Add("ReceiveID", notice.ReceiveID.ToString());
+            param.Add("ReceiveType", notice.ReceiveType.ToString());
+            param.Add("MsgContent", notice.MsgContent);
+            param.Add("MsgType", notice.MsgType.ToString());
+            JsonObj json = WebAPI.Post(InterfaceUrl.IUrl + InterfaceUrl.IAddNoticeMsg, param);
+            return json.Get("State") == "1";
+        }
+
+        public static bool AddNoticeMsg(CYDEVEX.MsgNotice notice)
+        {
+            return AddNoticeMsg(new MsgNotice
+            {
+                UserID = notice.UserID,
+                SendID = notice.SendID,
+                SendType = (int)notice.SendType,
+                ReceiveID = notice.ReceiveID,
+                ReceiveType = (int)notice.ReceiveType,
+                MsgContent = notice.MsgContent,
+                MsgType = notice.MsgType
+            });
+        }
     }
 }
