@@ -129,3 +129,53 @@ namespace GalrarixUi.Tests
         }
     }
 }
+
+namespace GalrarixUi.Tests
+{
+    /// <summary>
+    /// 005's company message: the message is stored, then a notice goes from the user to the company.
+    /// </summary>
+    public class CompanyMessageTests : IDisposable
+    {
+        private readonly FakeService service = new FakeService();
+        private readonly string oldUrl = InterfaceUrl.IUrl;
+
+        public CompanyMessageTests()
+        {
+            InterfaceUrl.IUrl = service.BaseUrl;
+            UserConfig.LoginUserID = 7;
+            UserConfig.LoginCompanyID = 0;
+        }
+
+        public void Dispose()
+        {
+            InterfaceUrl.IUrl = oldUrl;
+            service.Dispose();
+        }
+
+        [Fact]
+        public void MessageIsStoredThenTheCompanyIsNotified()
+        {
+            service.Answers["comp/AddComyMessage"] = "{\"State\":\"1\"}";
+            service.Answers["u/AddNoticeMsg"] = "{\"State\":\"1\"}";
+            Assert.True(Company.WriteCompMsg(42, "李四", "li@x", "138", "要报价"));
+            Assert.Equal("要报价", service.Posts.Single(p => p.Key == "comp/AddComyMessage").Value["Content"]);
+
+            Assert.True(User.AddNoticeMsg(new CYDEVEX.MsgNotice
+            {
+                UserID = 7,
+                SendID = 7,
+                SendType = CYDEVEX.MsgNoticeType.User,
+                ReceiveID = 42,
+                ReceiveType = CYDEVEX.MsgNoticeType.Comp,
+                MsgContent = CYDEVEX.CYDEVEXUtility.GetSendNoticeMsgCT("", "李四", CYDEVEX.MsgTypeEx.MsgNoticeReply),
+                MsgType = (short)CYDEVEX.MsgType.MsgNoticeReply
+            }));
+            NameValueCollection notice = service.Posts.Single(p => p.Key == "u/AddNoticeMsg").Value;
+            Assert.Equal("42", notice["ReceiveID"]);
+            Assert.Equal(((int)CYDEVEX.MsgNoticeType.Comp).ToString(), notice["ReceiveType"]);
+            Assert.Equal("3", notice["MsgType"]);
+            Assert.Contains("李四", notice["MsgContent"]);
+        }
+    }
+}
