@@ -22,7 +22,10 @@ namespace CADSecDev
             System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcesses();
             foreach (System.Diagnostics.Process p in processes)
             {
-                if (p.ProcessName.Equals("sldworks", System.StringComparison.OrdinalIgnoreCase))
+                string processName;
+                // A process that ends between the scan and this read has no name left; it is skipped.
+                try { processName = p.ProcessName; } catch (System.InvalidOperationException) { continue; }
+                if (processName.Equals("sldworks", System.StringComparison.OrdinalIgnoreCase))
                 {
                     num++;
                     break;
