@@ -40,7 +40,7 @@ namespace Galrarix.B
         private int PageIndex = 1;
 
         /// <summary>
-        /// Written through the query's out parameter with the number of matches across all pages,
+        /// Written through the query's ref parameter with the number of matches across all pages,
         /// then handed to the pager.
         /// </summary>
         private int TotalCount;

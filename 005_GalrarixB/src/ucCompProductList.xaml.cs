@@ -37,7 +37,7 @@ namespace Galrarix.B
         private int PageIndex = 1;
 
         /// <summary>
-        /// Filled by the data call's out parameter with the total number of matches over all pages.
+        /// Filled by the data call's ref parameter with the total number of matches over all pages.
         /// </summary>
         private int TotalCount;
 

@@ -42,7 +42,7 @@ namespace Galrarix.B
         Thread thread;
         Thread thread1;
         /// <summary>
-        /// Total matching equipment, written through the out parameter of the search call and
+        /// Total matching equipment, written through the ref parameter of the search call and
         /// handed to the pager after the first page loads.
         /// </summary>
         int TotalCount;

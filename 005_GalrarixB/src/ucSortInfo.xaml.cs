@@ -54,7 +54,7 @@ namespace Galrarix.B
         public bool IsSearch { get; set; } = false;
 
         /// <summary>
-        /// Filled through the out parameter of every fetch on the worker thread, then read on the
+        /// Filled through the ref parameter of every fetch on the worker thread, then read on the
         /// UI thread by ReSetPage once that fetch has returned.
         /// </summary>
         public int TotalCount = 0;
@@ -421,7 +421,7 @@ namespace Galrarix.B
             if (PartsLibraryClass.IsOnLineData)
             {
                 // Online: integer category id, page, size and SortType; TotalCount comes back
-                // through the out argument.
+                // through the ref argument.
                 listproduct = PartsLibraryInterfaceData.GetProdList(PageIndex, PageCount, (int)CIDPath.ToInt32(), ref TotalCount, SortType);
             }
             else

@@ -24,6 +24,5 @@ public enum ActionType
     ActionReName = Rename,
     /// <summary>A tool was stopped, started, uninstalled or upgraded.</summary>
     Opertion = 6,
-    EditCompOrgMember = 7,
-    DontImport = 8
+    EditCompOrgMember = 7
 }

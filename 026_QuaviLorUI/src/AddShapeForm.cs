@@ -421,8 +421,8 @@ namespace QuaviLor.UI
             else
             {
                 inst.AnchorKind = ShapeUiHelper.AnchorOf(cmbAnchor);
-                // An Auto anchor never carries an offset, matching UpdateChainState, which
-                // disables the offset box for Auto.
+                // A Free anchor never carries an offset, matching UpdateChainState, which
+                // disables the offset box for Free.
                 inst.AnchorOffset = inst.AnchorKind == InnerAnchorKind.Free
                     ? 0.0 : (double)numOffset.Value;
                 inst.RelY = (double)numRelY.Value;
@@ -502,7 +502,7 @@ namespace QuaviLor.UI
         {
             bool manual = !chkChain.Checked;
             cmbAnchor.Enabled = manual;
-            // The offset box needs manual placement and a non-Auto anchor.
+            // The offset box needs manual placement and a non-Free anchor.
             numOffset.Enabled = manual && ShapeUiHelper.AnchorOf(cmbAnchor) != InnerAnchorKind.Free;
             numRelY.Enabled = manual;
             btnCenter.Enabled = manual;

@@ -354,8 +354,8 @@ namespace QuaviLor.UI
         public static List<List<PointF>> IconDetails(HeadShape shape)
         {
             var details = new List<List<PointF>>();
-            // The thumbnail line positions are fixed fractions of the unit width. Cross uses ±0.25
-            // and Hex ±0.18, unlike HeadDetails, which uses ±extent/4 for both.
+            // The thumbnail line positions are fixed fractions of the unit width. HexHead uses ±0.25
+            // and HexNut ±0.18, unlike HeadDetails, which uses ±extent/4 for both.
             if (shape == HeadShape.HexHead) { details.Add(Line(-0.25f, 0f, -0.25f, 1f)); details.Add(Line(0.25f, 0f, 0.25f, 1f)); }
             else if (shape == HeadShape.SquareHead) details.Add(Line(0f, 0f, 0f, 1f));
             else if (shape == HeadShape.HexNut) { details.Add(Line(-0.18f, 0f, -0.18f, 1f)); details.Add(Line(0.18f, 0f, 0.18f, 1f)); }
@@ -607,7 +607,7 @@ namespace QuaviLor.UI
                 // 非圆坯料：加竖直棱线示意
                 using (var mp = new Pen(BlankLine, 1f))
                 {
-                    // A triangular blank gets two edge lines at 25% and 75% of the width. Any
+                    // A hexagonal blank gets two edge lines at 25% and 75% of the width. Any
                     // other non-circular blank gets one centre line.
                     float inset = _result.Blank == BlankShape.HexBar ? 0.25f : 0f;
                     if (inset > 0f)

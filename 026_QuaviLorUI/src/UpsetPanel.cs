@@ -576,17 +576,17 @@ namespace QuaviLor.UI
             if (generic) return;
 
             HeadShape s = _headShape;
-            // D is used by pan, cone, flat-disk and blind-hole heads. A second diameter is used
-            // only by flat disk and blind hole, whose D then reads as the large end. UpsetShapes
-            // decides across-flats and bore, and R applies only to the spherical head.
+            // D is used by cylinder, dome, countersunk and cone heads. A second diameter is used
+            // only by countersunk and cone heads, whose D then reads as the large end. UpsetShapes
+            // decides across-flats and bore, and R applies only to the sphere cap.
             bool usesD = s == HeadShape.CylinderHead || s == HeadShape.DomeHead || s == HeadShape.CountersunkHead || s == HeadShape.Cone;
             bool usesD2 = s == HeadShape.CountersunkHead || s == HeadShape.Cone;
             bool usesS = UpsetShapes.UsesAcrossFlats(s);
             bool usesBore = UpsetShapes.UsesBore(s);
             bool usesR = s == HeadShape.SphereCap;
 
-            // For example, Cone labels D as the base diameter, FlatDisk labels it as the large-end
-            // diameter, and Hexagon labels the height as the nut height.
+            // For example, DomeHead labels D as the base diameter, CountersunkHead labels it as the
+            // large-end diameter, and HexNut labels the height as the nut height.
             _lblHeadD.Text = s == HeadShape.DomeHead ? "头部底径 D（mm）"
                            : usesD2 ? "大端直径 D（mm）" : "头部直径 D（mm）";
             _lblHeadH.Text = s == HeadShape.HexNut ? "螺母高度 h（mm）"
@@ -1339,7 +1339,7 @@ namespace QuaviLor.UI
         {
             // The limit is fixed at 4 blows with Ratio = blows / 4: 1 blow gives 0.25 and passes,
             // 2 blows give 0.5 and warn, 4 blows give 1.0 and still only warn. This check never
-            // reports Bad.
+            // reports Fail.
             var c = new UpsetCheck { Current = r.RequiredBlows, Limit = 4, Ratio = r.RequiredBlows / 4.0 };
             c.Status = r.RequiredBlows > 1 ? UpsetStatus.Warn : UpsetStatus.Pass;
             c.StatusText = c.Status == UpsetStatus.Warn ? "警告" : "通过";
@@ -1372,8 +1372,8 @@ namespace QuaviLor.UI
                             : "体积偏差 " + FixHeadValue(r.VolumeDeviation) + "%，超过 ±2% 需调整切料长度",
                          Theme.Caption, devBad ? Theme.Warn : Theme.Ink500, new Padding(0, 4, 0, 0));
 
-            // Four or more blows give Warn even when λ is Bad. Otherwise a Bad λ gives Bad, and
-            // anything else Good. This one status colours both the ratio and the blow count.
+            // Four or more blows give Warn even when λ is Fail. Otherwise a failed λ gives Fail, and
+            // anything else Pass. This one status colours both the ratio and the blow count.
             UpsetStatus ratioSt = r.RequiredBlows >= 4 ? UpsetStatus.Warn
                 : r.LambdaCheck.Status == UpsetStatus.Fail ? UpsetStatus.Fail : UpsetStatus.Pass;
             var ratio = NewCard("镦粗比与镦粗次数");

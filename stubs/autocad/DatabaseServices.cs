@@ -18,7 +18,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
     /// <summary>Line weights in hundredths of a millimetre, plus the three special values.</summary>
     public enum LineWeight
     {
-        ByLineWeightDefault = -3, ByBlock = -2, ByLayer = -1,
+        ByBlock = -2, ByLayer = -1,
         LineWeight000 = 0, LineWeight005 = 5, LineWeight009 = 9, LineWeight013 = 13, LineWeight015 = 15,
         LineWeight018 = 18, LineWeight020 = 20, LineWeight025 = 25, LineWeight030 = 30, LineWeight035 = 35,
         LineWeight040 = 40, LineWeight050 = 50, LineWeight053 = 53, LineWeight060 = 60, LineWeight070 = 70,

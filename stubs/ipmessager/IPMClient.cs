@@ -16,7 +16,6 @@ namespace FSLib.IPMessager
         public Config Config { get; private set; }
         public Commander Commander { get; private set; }
         public FileTaskManager FileTaskManager { get { return Commander.FileTaskManager; } }
-        public bool IsInitialized { get { return Commander.IsStarted; } }
 
         public static Config GetDefaultConfig()
         {

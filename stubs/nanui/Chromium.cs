@@ -13,18 +13,12 @@ namespace Chromium
     public enum CfxV8PropertyAttribute
     {
         None = 0,
-        ReadOnly = 1,
-        DontEnum = 2,
-        DontDelete = 4
+        ReadOnly = 1
     }
 
     public enum CfxLogSeverity
     {
         Default,
-        Verbose,
-        Info,
-        Warning,
-        Error,
         Disable = 99
     }
 
@@ -34,7 +28,6 @@ namespace Chromium
         public string Locale { get; set; }
         public string AcceptLanguageList { get; set; }
         public string CachePath { get; set; }
-        public bool MultiThreadedMessageLoop { get; set; }
     }
 
     public class CfxCommandLine
@@ -44,16 +37,6 @@ namespace Chromium
         public void AppendSwitch(string name)
         {
             switches.Add(name);
-        }
-
-        public void AppendSwitchWithValue(string name, string value)
-        {
-            switches.Add(name + "=" + value);
-        }
-
-        public bool HasSwitch(string name)
-        {
-            return switches.Exists(s => s == name || s.StartsWith(name + "="));
         }
     }
 
@@ -89,10 +72,6 @@ namespace Chromium
         public void GetSource(CfxStringVisitor visitor)
         {
             visitor.OnVisit("");
-        }
-
-        public void ExecuteJavaScript(string code, string scriptUrl, int startLine)
-        {
         }
     }
 
@@ -167,7 +146,6 @@ namespace Chromium.Event
     public class CfxOnLoadEndEventArgs : EventArgs
     {
         public CfxFrame Frame { get; set; } = new CfxFrame();
-        public int HttpStatusCode { get; set; } = 200;
     }
 
     public class CfxOnKeyEventEventArgs : CfxReturnEventArgs
@@ -214,7 +192,6 @@ namespace Chromium.Event
         public event CfxOnLoadStartEventHandler OnLoadStart;
         public event CfxOnLoadEndEventHandler OnLoadEnd;
 
-        public void RaiseLoadStart(object sender, CfxOnLoadStartEventArgs e) { OnLoadStart?.Invoke(sender, e); }
         /// <summary>True once the page has ended loading.</summary>
         public bool IsLoaded { get; private set; }
 
@@ -224,38 +201,27 @@ namespace Chromium.Event
     public class CfxKeyboardHandler
     {
         public event CfxOnKeyEventEventHandler OnKeyEvent;
-
-        public void RaiseKeyEvent(object sender, CfxOnKeyEventEventArgs e) { OnKeyEvent?.Invoke(sender, e); }
     }
 
     public class CfxDragHandler
     {
         public event CfxOnDragEnterEventHandler OnDragEnter;
         public event CfxOnDraggableRegionsChangedEventHandler OnDraggableRegionsChanged;
-
-        public void RaiseDragEnter(object sender, CfxOnDragEnterEventArgs e) { OnDragEnter?.Invoke(sender, e); }
-        public void RaiseDraggableRegionsChanged(object sender, CfxOnDraggableRegionsChangedEventArgs e) { OnDraggableRegionsChanged?.Invoke(sender, e); }
     }
 
     public class CfxRequestHandler
     {
         public event CfxOnBeforeBrowseEventHandler OnBeforeBrowse;
-
-        public void RaiseBeforeBrowse(object sender, CfxOnBeforeBrowseEventArgs e) { OnBeforeBrowse?.Invoke(sender, e); }
     }
 
     public class CfxLifeSpanHandler
     {
         public event CfxOnBeforePopupEventHandler OnBeforePopup;
-
-        public void RaiseBeforePopup(object sender, CfxOnBeforePopupEventArgs e) { OnBeforePopup?.Invoke(sender, e); }
     }
 
     public class CfxContextMenuHandler
     {
         public event CfxOnBeforeContextMenuEventHandler OnBeforeContextMenu;
-
-        public void RaiseBeforeContextMenu(object sender, CfxOnBeforeContextMenuEventArgs e) { OnBeforeContextMenu?.Invoke(sender, e); }
     }
 }
 

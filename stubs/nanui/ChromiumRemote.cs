@@ -76,27 +76,21 @@ namespace Chromium.Remote
         private readonly object value;
         private readonly List<CfrV8Value> items;
         private readonly Dictionary<string, CfrV8Value> props;
-        private readonly Func<CfrV8Value[], CfrV8Value> body;
 
-        private CfrV8Value(Kind kind, object value, Func<CfrV8Value[], CfrV8Value> body = null)
+        private CfrV8Value(Kind kind, object value)
         {
             this.kind = kind;
             this.value = value;
-            this.body = body;
             if (kind == Kind.Array) items = new List<CfrV8Value>();
             if (kind == Kind.Object) props = new Dictionary<string, CfrV8Value>();
         }
 
         public static CfrV8Value CreateUndefined() { return new CfrV8Value(Kind.Undefined, null); }
-        public static CfrV8Value CreateNull() { return new CfrV8Value(Kind.Null, null); }
         public static CfrV8Value CreateBool(bool v) { return new CfrV8Value(Kind.Bool, v); }
         public static CfrV8Value CreateInt(int v) { return new CfrV8Value(Kind.Int, v); }
-        public static CfrV8Value CreateUint(uint v) { return new CfrV8Value(Kind.Uint, v); }
         public static CfrV8Value CreateDouble(double v) { return new CfrV8Value(Kind.Double, v); }
         public static CfrV8Value CreateDate(CfrTime v) { return new CfrV8Value(Kind.Date, v); }
         public static CfrV8Value CreateString(string v) { return new CfrV8Value(v == null ? Kind.Null : Kind.String, v); }
-        /// <summary>A function value whose calls run body (the stand-in for a page callback).</summary>
-        public static CfrV8Value CreateFunction(Func<CfrV8Value[], CfrV8Value> body) { return new CfrV8Value(Kind.Function, null, body); }
 
         public static implicit operator CfrV8Value(string v) { return CreateString(v); }
         public static implicit operator CfrV8Value(int v) { return CreateInt(v); }
@@ -115,7 +109,6 @@ namespace Chromium.Remote
             return new CfrV8Value(Kind.Object, null);
         }
 
-        public bool IsUndefined => kind == Kind.Undefined;
         public bool IsNull => kind == Kind.Null;
         public bool IsBool => kind == Kind.Bool;
         public bool IsInt => kind == Kind.Int;
@@ -124,7 +117,6 @@ namespace Chromium.Remote
         public bool IsDate => kind == Kind.Date;
         public bool IsString => kind == Kind.String;
         public bool IsArray => kind == Kind.Array;
-        public bool IsObject => kind == Kind.Object || kind == Kind.Array || kind == Kind.Function;
         public bool IsFunction => kind == Kind.Function;
 
         public bool BoolValue => kind == Kind.Bool && (bool)value;
@@ -179,10 +171,10 @@ namespace Chromium.Remote
             return new Chromium.CfxRemoteCallContext();
         }
 
-        /// <summary>Calls a function value; undefined for anything else.</summary>
+        /// <summary>No page runs here, so no value is a function: the call gives undefined.</summary>
         public CfrV8Value ExecuteFunction(CfrV8Value obj, CfrV8Value[] arguments)
         {
-            return body == null ? CreateUndefined() : body(arguments ?? new CfrV8Value[0]) ?? CreateUndefined();
+            return CreateUndefined();
         }
 
         public override string ToString()

@@ -25,14 +25,6 @@ namespace Galrarix.Wpf.Controls
             ClipToBounds = true;
         }
 
-        /// <summary>
-        /// The index of the child in view.
-        /// </summary>
-        public int CurrentIndex
-        {
-            get { return currentIndex; }
-        }
-
         public void ScrollInView(int index)
         {
             if (index < 0 || index >= InternalChildren.Count)

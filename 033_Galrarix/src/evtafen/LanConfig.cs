@@ -15,11 +15,6 @@ namespace BaseLanChat
 
         public static event Action ReOnlineEvent;
 
-        public static void ReOnline()
-        {
-            ReOnlineEvent?.Invoke();
-        }
-
         private static int ReadPort()
         {
             int port;

@@ -71,11 +71,6 @@ namespace Galrarix.Net.HttpProc
         /// <summary>The proxy to go through; null for a direct connection.</summary>
         public IWebProxy Proxy { get; set; }
 
-        public bool IsCancelled
-        {
-            get { return cancelled; }
-        }
-
         /// <summary>
         /// Stops the transfer in progress at its next block; the transfer method then throws WebException. A cancel
         /// after the last block (as the progress handlers do on completion) leaves the finished transfer alone.
