@@ -14,10 +14,7 @@ namespace BaseData
         /// <summary>文件大小单位</summary>
         public enum FileSize
         {
-            B,
-            KB,
             MB,
-            GB,
             /// <summary>MB rounded to 2 decimals</summary>
             x1024_2
         }
@@ -222,19 +219,8 @@ namespace BaseData
                     length += new FileInfo(f).Length;
                 }
             }
-            switch (unit)
-            {
-                case FileSize.KB:
-                    return length / 1024d;
-                case FileSize.MB:
-                    return length / 1024d / 1024d;
-                case FileSize.GB:
-                    return length / 1024d / 1024d / 1024d;
-                case FileSize.x1024_2:
-                    return Math.Round(length / 1024d / 1024d, 2);
-                default:
-                    return length;
-            }
+            double mb = length / 1024d / 1024d;
+            return unit == FileSize.x1024_2 ? Math.Round(mb, 2) : mb;
         }
 
         /// <summary>

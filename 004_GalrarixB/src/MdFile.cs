@@ -20,17 +20,8 @@ namespace Galrarix.MDFile
 
         public MdFile(string productId, string productName, string packagePath)
         {
-            ProductID = productId;
-            ProductName = productName;
             this.packagePath = packagePath;
         }
-
-        public string ProductID { get; private set; }
-
-        public string ProductName { get; private set; }
-
-        /// <summary>The package's version (its zip comment); set by GetFileVerison.</summary>
-        public string Version { get; private set; } = "";
 
         /// <summary>The folder WriteFiles wrote the model into.</summary>
         public string GetTempPath { get; private set; } = "";
@@ -38,13 +29,13 @@ namespace Galrarix.MDFile
         /// <summary>The full name of the top model written by WriteFiles.</summary>
         public string GetMainFile { get; private set; } = "";
 
+        /// <summary>The package's version (its zip comment).</summary>
         public string GetFileVerison()
         {
             using (ZipFile zip = new ZipFile(packagePath))
             {
-                Version = zip.ZipFileComment ?? "";
+                return zip.ZipFileComment ?? "";
             }
-            return Version;
         }
 
         /// <summary>

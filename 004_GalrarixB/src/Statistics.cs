@@ -15,9 +15,6 @@ namespace Galrarix
         {
             /// <summary>The colour as ARGB (see IntToColor).</summary>
             public int Color { get; set; }
-
-            /// <summary>How many pixels of the picture fall in this colour's group.</summary>
-            public int Amount { get; set; }
         }
 
         /// <summary>
@@ -54,8 +51,7 @@ namespace Galrarix
             return groups.Values.OrderByDescending(s => s[3]).Take(count)
                 .Select(s => new MajorColor
                 {
-                    Color = System.Drawing.Color.FromArgb(255, (int)(s[0] / s[3]), (int)(s[1] / s[3]), (int)(s[2] / s[3])).ToArgb(),
-                    Amount = (int)s[3]
+                    Color = System.Drawing.Color.FromArgb(255, (int)(s[0] / s[3]), (int)(s[1] / s[3]), (int)(s[2] / s[3])).ToArgb()
                 }).ToList();
         }
 

@@ -19,12 +19,6 @@ namespace Galrarix.B
         {
             public int X;
             public int Y;
-
-            public POINT(int x, int y)
-            {
-                this.X = x;
-                this.Y = y;
-            }
         }
 
         [DllImport("user32.dll")]

@@ -21,7 +21,6 @@ namespace Interop.Office.Core
         internal static string StartUpPath
         {
             get { return startUpPath ?? (startUpPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location)); }
-            set { startUpPath = value; }
         }
 
         /// <summary>StartUpPath ending in a backslash, ready for a folder name to be appended.</summary>

@@ -18,58 +18,6 @@ namespace Galrarix.B
 
 
         /// <summary>
-        /// 获取子分类
-        /// </summary>
-        /// <param name="classid">分类编号(转fromcid参数)</param>
-        /// <param name="cpath">分类路径</param>
-        /// <returns>子分类集合</returns>
-        public static List<PartsPkgClassObj> GetClass(string classid, string cpath)
-        {
-            // Returns null when State is not "1", and an empty list when Data has no rows. Every
-            // listed field must be present in each row, or the dictionary indexer throws.
-            List<PartsPkgClassObj> classlist = new List<PartsPkgClassObj>();
-            JsonObj json = Net.WebAPI.Get(string.Format(IClass, cpath, classid), false);
-
-            if (MdConvert.ToString(json.Get("State"), "") != "1")
-            {
-                return null;
-            }
-
-            foreach (JsonObj js in json.GetList("Data"))
-            {
-                Dictionary<string, object> dics = js.GetList();
-
-                PartsPkgClassObj classobj = new PartsPkgClassObj();
-
-                classobj.ID = dics["ID"].ToString();
-                classobj.PID = dics["PID"].ToString();
-                classobj.CPath = dics["CPath"].ToString();
-                classobj.CName = dics["CName"].ToString();
-                classobj.CKey = dics["CKey"].ToString();
-                classobj.SortID = dics["SortID"].ToString();
-                classobj.CreateDate = dics["CreateDate"].ToString();
-                classobj.CreateUser = dics["CreateUser"].ToString();
-                classobj.State = dics["State"].ToString();
-                classobj.HaveChild = dics["HasChild"].ToString();
-                // A non-numeric Count becomes 0 here, whereas MakeChilds uses int.Parse and throws
-                // on the same input.
-                classobj.Count = MdConvert.ToInt32(dics["Count"].ToString(), 0);
-               
-                // Children arrive as nested dictionaries in an ArrayList. They are handed to
-                // MakeChilds, which recurses to any depth.
-                ArrayList child = dics["Childs"] as ArrayList;
-                if (child != null && child.Count > 0)
-                {
-                    MakeChilds(classobj, child);
-                }
-                classlist.Add(classobj);
-            }
-
-            return classlist;
-        }
-
-
-        /// <summary>
         /// 获取产品列表
         /// </summary>
         /// <param name="page">第几页</param>

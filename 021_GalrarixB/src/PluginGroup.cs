@@ -332,15 +332,5 @@ namespace Galrarix.B
 
             return dal.Update(cols, s) > 0;
         }
-
-        /// <summary>
-        /// 清空本地插件分组
-        /// </summary>
-        public static bool ClearGroup()
-        {
-            var dal = new Galrarix.B.DB.PluginGroupDAL();
-            SearchParameter[] s = { new SearchParameter("ID", 0, OperateChar.Greater) };
-            return dal.Delete(s) > 0;
-        }
     }
 }

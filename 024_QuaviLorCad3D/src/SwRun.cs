@@ -174,7 +174,7 @@ namespace QuaviLor.Cad3D
         {
             if (step.Profile == null || step.Profile.Count == 0) return false;
             double dy = step.RadialOffset;
-            IFeature sketch = Sketch(_planes[0], step.Profile, 0.0, dy, true, step);
+            IFeature sketch = Sketch(_planes[0], step.Profile, dy, true, step);
             if (sketch == null) return false;
             sketch.Select2(false, 0);
             object f = Doc.FeatureManager.FeatureRevolve2(true, true, false, cut, false, false,
@@ -188,7 +188,7 @@ namespace QuaviLor.Cad3D
             if (step.Profile == null || step.Profile.Count == 0 || step.Length <= 1e-9) return false;
             IFeature plane = PlaneAt(step.X0);
             if (plane == null) return false;
-            IFeature sketch = Sketch(plane, step.Profile, 0.0, step.RadialOffset, false, step);
+            IFeature sketch = Sketch(plane, step.Profile, step.RadialOffset, false, step);
             if (sketch == null) return false;
             sketch.Select2(false, 0);
             // Towards X1 by default; each flag reverses its own kind of feature.
@@ -210,9 +210,9 @@ namespace QuaviLor.Cad3D
         {
             if (step.Profile == null || step.Profile2 == null) return false;
             IFeature p0 = PlaneAt(step.X0);
-            IFeature s0 = p0 == null ? null : Sketch(p0, step.Profile, 0.0, step.RadialOffset, false, step);
+            IFeature s0 = p0 == null ? null : Sketch(p0, step.Profile, step.RadialOffset, false, step);
             IFeature p1 = PlaneAt(step.X1);
-            IFeature s1 = p1 == null ? null : Sketch(p1, step.Profile2, 0.0, step.RadialOffset, false, step);
+            IFeature s1 = p1 == null ? null : Sketch(p1, step.Profile2, step.RadialOffset, false, step);
             if (s0 == null || s1 == null) return false;
             Doc.ClearSelection2(true);
             s0.Select2(true, 1);
@@ -255,7 +255,7 @@ namespace QuaviLor.Cad3D
         // ---------------------------------------------------------------- sketching
 
         /// <summary>在 <paramref name="plane"/> 上画一圈轮廓；turned=true 时另画旋转中心线。返回草图特征。</summary>
-        private IFeature Sketch(IFeature plane, List<ProfileSeg> segs, double dx, double dy, bool turned, PartStep step)
+        private IFeature Sketch(IFeature plane, List<ProfileSeg> segs, double dy, bool turned, PartStep step)
         {
             Doc.ClearSelection2(true);
             if (!plane.Select2(false, 0)) return null;
@@ -270,20 +270,20 @@ namespace QuaviLor.Cad3D
                     switch (g.Kind)
                     {
                         case ProfileSegKind.Line:
-                            sm.CreateLine((g.A.X + dx) * M, (g.A.Y + dy) * M, 0, (g.B.X + dx) * M, (g.B.Y + dy) * M, 0);
+                            sm.CreateLine(g.A.X * M, (g.A.Y + dy) * M, 0, g.B.X * M, (g.B.Y + dy) * M, 0);
                             break;
                         case ProfileSegKind.Arc:
-                            sm.CreateArc((g.Center.X + dx) * M, (g.Center.Y + dy) * M, 0,
-                                (g.A.X + dx) * M, (g.A.Y + dy) * M, 0, (g.B.X + dx) * M, (g.B.Y + dy) * M, 0,
+                            sm.CreateArc(g.Center.X * M, (g.Center.Y + dy) * M, 0,
+                                g.A.X * M, (g.A.Y + dy) * M, 0, g.B.X * M, (g.B.Y + dy) * M, 0,
                                 (short)(g.SweepAngle >= 0 ? 1 : -1));
                             break;
                         case ProfileSegKind.Circle:
-                            sm.CreateCircleByRadius((g.Center.X + dx) * M, (g.Center.Y + dy) * M, 0, g.Radius * M);
+                            sm.CreateCircleByRadius(g.Center.X * M, (g.Center.Y + dy) * M, 0, g.Radius * M);
                             break;
                         case ProfileSegKind.Ellipse:
-                            sm.CreateEllipse((g.Center.X + dx) * M, (g.Center.Y + dy) * M, 0,
-                                (g.Center.X + g.Major.X + dx) * M, (g.Center.Y + g.Major.Y + dy) * M, 0,
-                                (g.Center.X - g.Major.Y * g.Ratio + dx) * M, (g.Center.Y + g.Major.X * g.Ratio + dy) * M, 0);
+                            sm.CreateEllipse(g.Center.X * M, (g.Center.Y + dy) * M, 0,
+                                (g.Center.X + g.Major.X) * M, (g.Center.Y + g.Major.Y + dy) * M, 0,
+                                (g.Center.X - g.Major.Y * g.Ratio) * M, (g.Center.Y + g.Major.X * g.Ratio + dy) * M, 0);
                             break;
                     }
                 }

@@ -12,12 +12,6 @@ namespace NXOpen
     [Serializable]
     public class NXException : ApplicationException
     {
-        /// <summary>Status for an invalid value.</summary>
-        public const int RC_INVALID_VALUE = 3520016;
-
-        /// <summary>Status for invalid arguments.</summary>
-        public const int RC_INVALID_ARGS = 3520017;
-
         /// <summary>Status codes the wrappers name.</summary>
         public enum Error
         {
@@ -25,12 +19,6 @@ namespace NXOpen
         }
 
         private readonly int m_errorCode;
-
-        protected NXException(int errorCode, string message)
-            : base(message)
-        {
-            m_errorCode = errorCode;
-        }
 
         protected NXException(int errorCode, string message, Exception inner)
             : base(message, inner)
@@ -59,57 +47,10 @@ namespace NXOpen
             return new NXException(errorCode, MessageOf(errorCode), Utilities.JAM.TakeCallbackException());
         }
 
-        /// <summary>Makes the exception for a status, with the caller's text.</summary>
-        public static NXException Create(int errorCode, string message)
-        {
-            return new NXException(errorCode, message);
-        }
-
-        /// <summary>Makes the exception for a status returned by the CAD system.</summary>
-        public static NXException Create(NXException.Error errorCode)
-        {
-            return Create((int)errorCode);
-        }
-
         /// <summary>The status returned by the CAD system.</summary>
         public int ErrorCode
         {
             get { return m_errorCode; }
-        }
-
-        /// <summary>Text of a status, from the system's message table.</summary>
-        public static string GetErrorString(int errorCode)
-        {
-            return MessageOf(errorCode);
-        }
-
-        /// <summary>Name of the product that owns the status.</summary>
-        public string GetProductName()
-        {
-            return AskPart(JA_ERROR_ask_product_name);
-        }
-
-        /// <summary>Namespace of the status.</summary>
-        public string GetNameSpace()
-        {
-            return AskPart(JA_ERROR_ask_namespace);
-        }
-
-        /// <summary>Group of the status.</summary>
-        public string GetGroupName()
-        {
-            return AskPart(JA_ERROR_ask_group_name);
-        }
-
-        private delegate int AskFn(int code, out IntPtr text);
-
-        private string AskPart(AskFn fn)
-        {
-            IntPtr text;
-            int rc = fn(m_errorCode, out text);
-            if (rc != 0)
-                throw Create(rc);
-            return Utilities.JAM.ToStringFromLocale(text);
         }
 
         /// <summary>
@@ -135,14 +76,5 @@ namespace NXOpen
 
         [DllImport("libjadex", EntryPoint = "XJA_ERROR_ask_message", CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_ERROR_ask_message(int code, out IntPtr text);
-
-        [DllImport("libjadex", EntryPoint = "XJA_ERROR_ask_product_name", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int JA_ERROR_ask_product_name(int code, out IntPtr text);
-
-        [DllImport("libjadex", EntryPoint = "XJA_ERROR_ask_namespace", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int JA_ERROR_ask_namespace(int code, out IntPtr text);
-
-        [DllImport("libjadex", EntryPoint = "XJA_ERROR_ask_group_name", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int JA_ERROR_ask_group_name(int code, out IntPtr text);
     }
 }

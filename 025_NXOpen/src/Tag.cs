@@ -10,6 +10,5 @@ namespace NXOpen
         Null = 0,
         NULL = 0,
         None = 0,
-        NONE = 0,
     }
 }

@@ -43,12 +43,6 @@ namespace NXOpen
         {
         }
 
-        /// <summary>Drops the wrapper from the object manager once the object is gone.</summary>
-        internal void ReleaseTag()
-        {
-            NXObjectManager.Forget(this);
-        }
-
         public override string ToString()
         {
             return GetType().Name + " " + ((uint)m_Tag).ToString();

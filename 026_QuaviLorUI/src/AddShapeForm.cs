@@ -410,7 +410,7 @@ namespace QuaviLor.UI
         private void ApplyInnerOptions(ShapeInstance inst)
         {
             inst.AutoChainInner = chkChain.Checked;
-            // Auto-chain ignores the manual controls and forces Auto anchor, zero offset and
+            // Auto-chain ignores the manual controls and forces Free anchor, zero offset and
             // centred RelY (0.5).
             if (chkChain.Checked)
             {

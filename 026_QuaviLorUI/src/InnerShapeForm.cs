@@ -523,9 +523,9 @@ namespace QuaviLor.UI
         private void ApplyPosition(ShapeInstance inst)
         {
             inst.AutoChainInner = chkChain.Checked;
-            // Chaining overrides the manual controls and stores tail anchor, offset 0 and RelY
-            // 0.5, whatever the controls show. In manual mode a tail anchor also forces offset 0:
-            // head with 12.5 stores 12.5, while tail with 12.5 stores 0.
+            // Chaining overrides the manual controls and stores a Free anchor, offset 0 and RelY
+            // 0.5, whatever the controls show. In manual mode a Free anchor also forces offset 0:
+            // Start with 12.5 stores 12.5, while Free with 12.5 stores 0.
             if (chkChain.Checked)
             {
                 inst.AnchorKind = InnerAnchorKind.Free;
@@ -541,7 +541,7 @@ namespace QuaviLor.UI
         private void UpdateChainState()
         {
             // Mirrors ApplyPosition: the manual controls are enabled only with chaining off, and
-            // the offset only when the anchor is not the tail, since a tail offset is never
+            // the offset only when the anchor is not Free, since a Free anchor's offset is never
             // stored.
             bool manual = !chkChain.Checked;
             cmbAnchor.Enabled = manual;

@@ -340,7 +340,7 @@ namespace QuaviLor.UI
             // —— 把整张图摊成多个可编辑图形（沿长度方向截开；「自动绘图」里直接改尺寸）——
             bool structured = report != null && report.Parts.Count > 0;
             // The rebuild path needs a non-empty parts list in which every part is non-null and is
-            // either not round or has a Frustum generatrix; any other part sends the report to the
+            // either not round or has a Straight generatrix; any other part sends the report to the
             // single-instance path below. The section count is the first non-zero PolygonSides,
             // and no picker is shown.
             int detectedSides = 0;

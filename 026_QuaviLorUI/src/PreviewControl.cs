@@ -1,7 +1,7 @@
 /*
  * The 2-D canvas of the toolbox: draws a LayoutResult (or a bare CadEntity list) with an overlay
- * of entities read from CAD and a draft overlay, zooms (buttons, wheel, fit) and pans (middle or
- * right drag), and turns mouse and key input into the events its hosts listen to: shape
+ * of entities read from CAD and a draft overlay, zooms (buttons, wheel, fit) and pans (middle
+ * drag), and turns mouse and key input into the events its hosts listen to: shape
  * selection, reorder drags of outer shapes, drags and re-parenting of inner shapes, palette drops,
  * dimension select / drag / edit / delete, and the point picks of manual dimensions.
  * World coordinates are drawing millimetres with Y up; arcs carry their angles in radians.
@@ -12,6 +12,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Globalization;
 using System.Windows.Forms;
+using QuaviLor.Cad;
 using QuaviLor.Core.Annotations;
 using QuaviLor.Core.Geometry;
 using QuaviLor.Core.Layout;
@@ -446,7 +447,7 @@ namespace QuaviLor.UI
         private Color ColorOf(CadEntity e)
         {
             int aci = e.Color;
-            if (aci == CadEntity.ByLayerColor || aci <= 0) aci = LayerColor(e.Layer);
+            if (aci == CadEntity.ByLayerColor || aci <= 0) aci = CadColors.OfLayer(e.Layer);
             switch (aci)
             {
                 case 1: return Color.FromArgb(230, 60, 60);
@@ -458,21 +459,6 @@ namespace QuaviLor.UI
                 case 8: return Color.Gray;
                 case 9: return Color.Silver;
                 default: return _paperMode ? Color.Black : Theme.CanvasInk;
-            }
-        }
-
-        private static int LayerColor(string layer)
-        {
-            switch (layer)
-            {
-                case CadLayers.Center: return CadLayers.ColorCenter;
-                case CadLayers.EndView: return CadLayers.ColorEndView;
-                case CadLayers.Annotation: return CadLayers.ColorAnnotation;
-                case CadLayers.Inner: return CadLayers.ColorInner;
-                case CadLayers.Dimension: return CadLayers.ColorDimension;
-                case CadLayers.InnerDimension: return CadLayers.ColorInnerDimension;
-                case CadLayers.Hatch: return CadLayers.ColorHatch;
-                default: return CadLayers.ColorOutline;
             }
         }
 
@@ -1160,39 +1146,26 @@ namespace QuaviLor.UI
         }
 
         /// <summary>落在外形上 = 作为它的内形（RelX 沿轴、RelY 沿径向的比例）；否则按落点插在外形之间。</summary>
-        internal CadDropInfo BuildDropInfo(Point2 w)
+        private CanvasDropEventArgs BuildDrop(ShapeDefinition def, Point2 w)
         {
-            var info = new CadDropInfo();
+            var args = new CanvasDropEventArgs { Definition = def };
             var o = HitOuter(w);
             bool vertical = _result != null && _result.Vertical;
             if (o != null)
             {
-                info.Parent = o.Shape;
+                args.TargetParent = o.Shape;
                 double ax = vertical ? (o.CenterY + o.HalfHeight - w.Y) / (2 * o.HalfHeight) : (w.X - (o.CenterX - o.HalfWidth)) / (2 * o.HalfWidth);
                 double rad = vertical ? (w.X - (o.CenterX - o.HalfWidth)) / (2 * o.HalfWidth) : (w.Y - (o.CenterY - o.HalfHeight)) / (2 * o.HalfHeight);
-                info.RelX = Clamp01(ax);
-                info.RelY = Clamp01(rad);
-                return info;
+                args.RelX = Clamp01(ax);
+                args.RelY = Clamp01(rad);
+                return args;
             }
             int index = 0;
             if (_result != null)
                 foreach (var p in _result.Outers)
                     if (vertical ? w.Y < p.CenterY : w.X > p.CenterX) index = Math.Max(index, p.Index + 1);
-            info.InsertIndex = index;
-            return info;
-        }
-
-        private CanvasDropEventArgs BuildDrop(ShapeDefinition def, Point2 w)
-        {
-            var info = BuildDropInfo(w);
-            return new CanvasDropEventArgs { Definition = def, TargetParent = info.Parent, InsertIndex = info.InsertIndex, RelX = info.RelX, RelY = info.RelY };
-        }
-
-        internal struct CadDropInfo
-        {
-            public ShapeInstance Parent;
-            public int InsertIndex;
-            public double RelX, RelY;
+            args.InsertIndex = index;
+            return args;
         }
 
         private static double Clamp01(double v)

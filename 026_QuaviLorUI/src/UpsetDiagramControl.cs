@@ -808,7 +808,7 @@ namespace QuaviLor.UI
                 case HeadShape.Cone:
                 {
                     // Frustum with the wide base at y = 0 and HeadD2 across the top. Unlike
-                    // CrossWedge, HeadD2 is used as given.
+                    // CountersunkHead, HeadD2 is used as given.
                     double diameter = r.HeadD2;
                     pts.Add(new PointF((float)(-extent / 2), 0));
                     pts.Add(new PointF((float)(-diameter / 2), (float)slabH));

@@ -893,7 +893,7 @@ namespace QuaviLor.UI
 
         private void DrawBanner(Graphics g, Control c)
         {
-            // Without a successful result the banner uses the Bad colour. It then paints the
+            // Without a successful result the banner uses the Fail colour. It then paints the
             // background, a 6 px status stripe on the left edge and a filled circle behind the
             // icon label.
             var status = _last != null && _last.Success ? _last.OverallStatus : UpsetStatus.Fail;
@@ -906,7 +906,7 @@ namespace QuaviLor.UI
 
         private static Color StatusColor(UpsetStatus s)
         {
-            // Unknown and any other value map to neutral grey. The force cards pass Unknown when
+            // None and any other value map to neutral grey. The force cards pass None when
             // the result has no machine check.
             switch (s)
             {
@@ -1423,7 +1423,7 @@ namespace QuaviLor.UI
 
         private static string RiskStatusText(UpsetStatus s)
         {
-            // Unknown and any other value read as 提示, a plain note, in the risk titles.
+            // None and any other value read as 提示, a plain note, in the risk titles.
             switch (s)
             {
                 case UpsetStatus.Pass: return "通过";

@@ -52,16 +52,5 @@ namespace Galrarix
             view.WriteArray(offset, data, 0, length);
             return 0;
         }
-
-        /// <summary>
-        /// 从共享内存的 offset 处读 length 个字节到 data；成功返回 0。
-        /// </summary>
-        public int Read(ref byte[] data, int offset, int length)
-        {
-            if (view == null || offset < 0 || offset + length > size)
-                return 1;
-            view.ReadArray(offset, data, 0, length);
-            return 0;
-        }
     }
 }

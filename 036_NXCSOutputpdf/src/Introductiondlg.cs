@@ -36,13 +36,4 @@ public class Introductiondlg
         }
         return 0;
     }
-
-    public void Dispose()
-    {
-        if (theDialog != null)
-        {
-            theDialog.Dispose();
-            theDialog = null;
-        }
-    }
 }

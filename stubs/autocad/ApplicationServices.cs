@@ -13,7 +13,7 @@ namespace Autodesk.AutoCAD.ApplicationServices
         {
             Name = name;
             Database = database;
-            Editor = new Editor(this);
+            Editor = new Editor();
         }
 
         public string Name { get; }
@@ -21,13 +21,12 @@ namespace Autodesk.AutoCAD.ApplicationServices
         public Editor Editor { get; }
 
         /// <summary>Lock held while a session-context command or an idle handler changes the drawing.</summary>
-        public DocumentLock LockDocument() { return new DocumentLock(this); }
+        public DocumentLock LockDocument() { return new DocumentLock(); }
     }
 
     public sealed class DocumentLock : IDisposable
     {
-        internal DocumentLock(Document document) { Document = document; }
-        internal Document Document { get; }
+        internal DocumentLock() { }
         public void Dispose() { }
     }
 

@@ -34,14 +34,13 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public static ObjectId Null { get { return new ObjectId(null); } }
     }
 
-    public class DBObject : IDisposable
+    public class DBObject
     {
         public ObjectId ObjectId { get; internal set; }
         public Database Database { get; internal set; }
         public bool IsWriteEnabled { get; internal set; }
         public void UpgradeOpen() { IsWriteEnabled = true; }
         public virtual object Clone() { return MemberwiseClone(); }
-        public void Dispose() { }
     }
 
     public abstract class SymbolTableRecord : DBObject
@@ -49,7 +48,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public string Name { get; set; }
     }
 
-    public abstract class SymbolTable : DBObject, IEnumerable<ObjectId>
+    public abstract class SymbolTable : DBObject
     {
         private readonly Dictionary<string, ObjectId> _records = new Dictionary<string, ObjectId>(StringComparer.OrdinalIgnoreCase);
 
@@ -74,9 +73,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
             _records[record.Name] = id;
             return id;
         }
-
-        public IEnumerator<ObjectId> GetEnumerator() { return _records.Values.GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
     public sealed class BlockTable : SymbolTable { }
@@ -90,7 +86,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     public sealed class BlockTableRecord : SymbolTableRecord, IEnumerable<ObjectId>
     {
         public const string ModelSpace = "*Model_Space";
-        public const string PaperSpace = "*Paper_Space";
 
         private readonly List<ObjectId> _entities = new List<ObjectId>();
 
@@ -131,25 +126,22 @@ namespace Autodesk.AutoCAD.DatabaseServices
         }
     }
 
-    public abstract class Curve : Entity { }
-
-    public sealed class Line : Curve
+    public sealed class Line : Entity
     {
         public Line(Point3d start, Point3d end) { StartPoint = start; EndPoint = end; }
         public Point3d StartPoint { get; set; }
         public Point3d EndPoint { get; set; }
     }
 
-    public sealed class Circle : Curve
+    public sealed class Circle : Entity
     {
-        public Circle(Point3d center, Vector3d normal, double radius) { Center = center; Normal = normal; Radius = radius; }
+        public Circle(Point3d center, Vector3d normal, double radius) { Center = center; Radius = radius; }
         public Point3d Center { get; set; }
-        public Vector3d Normal { get; set; }
         public double Radius { get; set; }
     }
 
     /// <summary>Angles in radians, counter-clockwise from StartAngle to EndAngle.</summary>
-    public sealed class Arc : Curve
+    public sealed class Arc : Entity
     {
         public Arc(Point3d center, double radius, double startAngle, double endAngle)
         {
@@ -161,24 +153,20 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public double EndAngle { get; set; }
     }
 
-    public sealed class Ellipse : Curve
+    public sealed class Ellipse : Entity
     {
         public Ellipse(Point3d center, Vector3d unitNormal, Vector3d majorAxis, double radiusRatio, double startAngle, double endAngle)
         {
             if (radiusRatio <= 0 || radiusRatio > 1) throw new Exception("eInvalidInput: radius ratio " + radiusRatio);
-            Center = center; Normal = unitNormal; MajorAxis = majorAxis; RadiusRatio = radiusRatio;
-            StartAngle = startAngle; EndAngle = endAngle;
+            Center = center; MajorAxis = majorAxis; RadiusRatio = radiusRatio;
         }
         public Point3d Center { get; }
-        public Vector3d Normal { get; }
         public Vector3d MajorAxis { get; }
         public double RadiusRatio { get; }
-        public double StartAngle { get; }
-        public double EndAngle { get; }
     }
 
     /// <summary>Lightweight polyline: 2-D vertices with a bulge per vertex.</summary>
-    public sealed class Polyline : Curve
+    public sealed class Polyline : Entity
     {
         private readonly List<Point2d> _points = new List<Point2d>();
         private readonly List<double> _bulges = new List<double>();
@@ -213,7 +201,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
     public sealed class ObjectIdCollection : List<ObjectId>
     {
-        public ObjectIdCollection() { }
         public ObjectIdCollection(ObjectId[] ids) : base(ids) { }
     }
 
@@ -310,7 +297,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         private readonly LayerTable _layers;
         private readonly LinetypeTable _linetypes;
 
-        /// <param name="buildDefaultDrawing">true gives layer 0, the standard linetypes and both layout blocks.</param>
+        /// <param name="buildDefaultDrawing">true gives layer 0, the standard linetypes and model space.</param>
         /// <param name="noDocument">true for a side database that no document shows.</param>
         public Database(bool buildDefaultDrawing, bool noDocument)
         {
@@ -323,7 +310,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
             LinetypeTableId = Register(_linetypes);
             // Even an empty database holds model space and layer 0 once it is used.
             AddRecord(_blocks, new BlockTableRecord { Name = BlockTableRecord.ModelSpace });
-            AddRecord(_blocks, new BlockTableRecord { Name = BlockTableRecord.PaperSpace });
             AddRecord(_layers, new LayerTableRecord { Name = "0" });
             foreach (string lt in new[] { "ByBlock", "ByLayer", "Continuous" })
                 AddRecord(_linetypes, new LinetypeTableRecord { Name = lt });
@@ -333,7 +319,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public ObjectId BlockTableId { get; }
         public ObjectId LayerTableId { get; }
         public ObjectId LinetypeTableId { get; }
-        public string Filename { get; private set; }
 
         /// <summary>Counts committed transactions; the host saves the drawing again when it moves.</summary>
         public int Revision { get; private set; }
@@ -361,7 +346,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         {
             if (HostControl.DrawingWriter == null) throw new NotSupportedException("the stand-in host set no drawing writer");
             HostControl.DrawingWriter(this, fileName);
-            Filename = fileName;
         }
 
         public void Dispose() { }

@@ -3,7 +3,6 @@
 // line, as in a /s script run), and a prompt with nothing queued is cancelled.
 using System;
 using System.Collections.Generic;
-using Autodesk.AutoCAD.ApplicationServices;
 
 namespace Autodesk.AutoCAD.EditorInput
 {
@@ -27,14 +26,11 @@ namespace Autodesk.AutoCAD.EditorInput
     {
         internal readonly Queue<string> Input = new Queue<string>();
 
-        internal Editor(Document document) { Document = document; }
+        internal Editor() { }
 
-        public Document Document { get; }
-
-        public void WriteMessage(string message, params object[] parameter)
+        public void WriteMessage(string message)
         {
-            string text = parameter == null || parameter.Length == 0 ? message : string.Format(message, parameter);
-            HostControl.Write(text);
+            HostControl.Write(message);
         }
 
         public PromptResult GetString(PromptStringOptions options)
@@ -44,11 +40,6 @@ namespace Autodesk.AutoCAD.EditorInput
             string answer = Input.Dequeue();
             HostControl.Write(answer + Environment.NewLine);
             return new PromptResult(PromptStatus.OK, answer);
-        }
-
-        public PromptResult GetString(string message)
-        {
-            return GetString(new PromptStringOptions(message));
         }
     }
 }

@@ -1,8 +1,7 @@
 // Stand-in only (no counterpart in the AutoCAD .NET API): what the stand-in host program needs to play
-// AutoCAD's part, namely opening the drawing, raising Idle, answering prompts, taking the command-line
-// output, and the DXF reader and drawing writer that Database.DxfIn and Database.SaveAs use.
+// AutoCAD's part, namely opening the drawing, raising Idle, answering prompts, writing the command-line
+// output to the console, and the DXF reader and drawing writer that Database.DxfIn and Database.SaveAs use.
 using System;
-using System.IO;
 using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.DatabaseServices;
 
@@ -15,9 +14,6 @@ namespace Autodesk.AutoCAD
 
         /// <summary>Writes the given database to a file (set by the host).</summary>
         public static Action<Database, string> DrawingWriter;
-
-        /// <summary>Where command-line output goes; the console when null.</summary>
-        public static TextWriter Output;
 
         /// <summary>Opens a new drawing with the default tables and makes it the active document.</summary>
         public static Document OpenNewDocument(string name)
@@ -56,7 +52,7 @@ namespace Autodesk.AutoCAD
 
         internal static void Write(string text)
         {
-            (Output ?? Console.Out).Write(text);
+            Console.Out.Write(text);
         }
     }
 }

@@ -14,7 +14,6 @@ namespace Autodesk.AutoCAD.Runtime
     [Flags]
     public enum CommandFlags
     {
-        Modal = 0,
         Session = 0x200000,
     }
 
@@ -22,15 +21,11 @@ namespace Autodesk.AutoCAD.Runtime
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
     public sealed class CommandMethodAttribute : Attribute
     {
-        public CommandMethodAttribute(string globalName) : this(globalName, CommandFlags.Modal) { }
-
         public CommandMethodAttribute(string globalName, CommandFlags flags)
         {
             GlobalName = globalName;
-            Flags = flags;
         }
 
         public string GlobalName { get; private set; }
-        public CommandFlags Flags { get; private set; }
     }
 }

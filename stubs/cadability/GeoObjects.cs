@@ -12,10 +12,9 @@ namespace CADability.GeoObject
     public interface IGeoObject
     {
         void PaintTo3D(IPaintTo3D paintTo3D);
-        void Modify(ModOp m);
     }
 
-    public interface ICurve : IGeoObject
+    public interface ICurve
     {
         GeoPoint StartPoint { get; }
         GeoPoint EndPoint { get; }
@@ -53,20 +52,10 @@ namespace CADability.GeoObject
         {
             return new Line { StartPoint = start, EndPoint = end };
         }
-
-        public void PaintTo3D(IPaintTo3D paintTo3D)
-        {
-        }
-
-        public void Modify(ModOp m)
-        {
-            StartPoint = m.Apply(StartPoint);
-            EndPoint = m.Apply(EndPoint);
-        }
     }
 
     /// <summary>A chain of curves; closed when the last one ends where the first starts.</summary>
-    public sealed class Path : ICurve
+    public sealed class Path
     {
         private ICurve[] _curves = new ICurve[0];
 
@@ -103,31 +92,12 @@ namespace CADability.GeoObject
             for (int i = 0; i < _curves.Length; i++) pts[i] = _curves[i].StartPoint;
             return pts;
         }
-
-        public void PaintTo3D(IPaintTo3D paintTo3D)
-        {
-        }
-
-        public void Modify(ModOp m)
-        {
-            foreach (ICurve c in _curves) c.Modify(m);
-        }
     }
 
     /// <summary>A bounded planar face.</summary>
-    public sealed class Face : IGeoObject
+    public sealed class Face
     {
         internal GeoPoint[] Outline;
-
-        public void PaintTo3D(IPaintTo3D paintTo3D)
-        {
-            Painter.Paint(paintTo3D, Poly.Fill(Outline));
-        }
-
-        public void Modify(ModOp m)
-        {
-            for (int i = 0; i < Outline.Length; i++) Outline[i] = m.Apply(Outline[i]);
-        }
     }
 
     /// <summary>A set of faces: a closed body, or plain triangles read from a mesh file.</summary>
@@ -148,14 +118,6 @@ namespace CADability.GeoObject
             {
                 Painter.Paint(paintTo3D, Mesh);
             }
-        }
-
-        public void Modify(ModOp m)
-        {
-            if (Body != null) Body = Body.Moved(m);
-            if (Mesh != null)
-                for (int i = 0; i < Mesh.Count; i++)
-                    Mesh[i] = new Tri(m.Apply(Mesh[i].A), m.Apply(Mesh[i].B), m.Apply(Mesh[i].C));
         }
     }
 

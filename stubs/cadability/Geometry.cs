@@ -30,10 +30,8 @@ namespace CADability
             }
         }
 
-        public static GeoVector operator +(GeoVector a, GeoVector b) { return new GeoVector(a.x + b.x, a.y + b.y, a.z + b.z); }
         public static GeoVector operator -(GeoVector a, GeoVector b) { return new GeoVector(a.x - b.x, a.y - b.y, a.z - b.z); }
         public static GeoVector operator *(double k, GeoVector a) { return new GeoVector(a.x * k, a.y * k, a.z * k); }
-        public static GeoVector operator -(GeoVector a) { return new GeoVector(-a.x, -a.y, -a.z); }
         /// <summary>Dot product.</summary>
         public static double operator *(GeoVector a, GeoVector b) { return a.x * b.x + a.y * b.y + a.z * b.z; }
         /// <summary>Cross product.</summary>

@@ -198,12 +198,10 @@ namespace ImStandIn
             }
             session.Send("LOGIN\t" + Ok);
             pending = pending ?? new List<Message>();
-            session.Send("OFFLINECOUNT\t" + pending.Count);
             foreach (var m in pending)
             {
                 session.Send(Line("OFFLINE", m));
             }
-            session.Send("OFFLINEDONE");
             return true;
         }
 

@@ -6,8 +6,7 @@
  *   SEND matchKey msgId receiver msgType content userData -> SENT matchKey reason msgId receiver date
  *   READ matchKey msgId                            -> READ matchKey reason
  *   LOGOUT
- *   events: MSG/OFFLINE msgId sessionType msgType sender receiver date content userData,
- *           OFFLINECOUNT n, OFFLINEDONE, KICKOFF
+ *   events: MSG/OFFLINE msgId sessionType msgType sender receiver date content userData, KICKOFF
  * A reader thread turns replies and events into calls of the registered callbacks. There is no
  * audio device: playing a voice file only checks the file and reports the end of playback.
  */
@@ -190,7 +189,7 @@ static void handle(char *line)
         g_logout = 1;
         connect_state(State_ConnectKickOff, ERR_LOGIN_AGAIN);
     }
-    /* OFFLINECOUNT, OFFLINEDONE and READ have no registered callback */
+    /* READ has no registered callback */
 }
 
 static void *reader(void *arg)

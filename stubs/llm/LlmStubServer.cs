@@ -18,7 +18,7 @@ using Newtonsoft.Json.Linq;
 
 namespace LlmStub
 {
-    public sealed class LlmStubServer : IDisposable
+    public sealed class LlmStubServer
     {
         private static readonly Regex ToolLine = new Regex(@"^\s*([A-Za-z_][A-Za-z0-9_]*)\s*(\{[\s\S]*\})?\s*$");
 
@@ -47,11 +47,6 @@ namespace LlmStub
         public void Stop()
         {
             try { _listener.Stop(); _listener.Close(); } catch (Exception) { }
-        }
-
-        public void Dispose()
-        {
-            Stop();
         }
 
         private static int FreePort()

@@ -66,8 +66,6 @@ namespace Chromium
     {
         public bool IsMain { get; set; } = true;
 
-        public string Url { get; set; }
-
         /// <summary>Hands the visitor the page source; without a renderer that is empty.</summary>
         public void GetSource(CfxStringVisitor visitor)
         {
@@ -79,11 +77,8 @@ namespace Chromium
     {
         public CfxFrame MainFrame { get; } = new CfxFrame();
 
-        public int ReloadCount { get; private set; }
-
         public void Reload()
         {
-            ReloadCount++;
         }
     }
 
@@ -281,11 +276,6 @@ namespace Chromium.WebBrowser
 
         public void ShowDevTools()
         {
-        }
-
-        public void LoadUrl(string url)
-        {
-            Browser.MainFrame.Url = url;
         }
     }
 }

@@ -14,9 +14,7 @@ namespace NetDimension.NanUI
 {
     public enum PlatformArch
     {
-        Auto,
-        x86,
-        x64
+        Auto
     }
 
     public class BeforeCefInitializeEventArgs
@@ -35,9 +33,6 @@ namespace NetDimension.NanUI
 
         public static Action<BeforeCommandLineProcessingEventArgs> BeforeCefCommandLineProcessing { get; set; }
 
-        /// <summary>Domains whose pages come from an assembly's embedded resources.</summary>
-        public static Dictionary<string, Assembly> ResourceDomains { get; } = new Dictionary<string, Assembly>();
-
         /// <summary>Runs the start-up callbacks; there is no CEF runtime to load, so it always succeeds.</summary>
         public static bool Load(PlatformArch arch, string libCefDir, string resourcesDir, string localesDir)
         {
@@ -46,14 +41,8 @@ namespace NetDimension.NanUI
             return true;
         }
 
-        public static bool Load(PlatformArch arch = PlatformArch.Auto)
-        {
-            return Load(arch, null, null, null);
-        }
-
         public static void RegisterAssemblyResources(Assembly assembly, string domain)
         {
-            ResourceDomains[domain ?? ""] = assembly;
         }
     }
 
@@ -66,21 +55,12 @@ namespace NetDimension.NanUI
         {
         }
 
-        public Formium(string initialUrl)
-            : this(initialUrl, false)
-        {
-        }
-
         public Formium(string initialUrl, bool isUsingStandardFormStyle)
         {
-            InitialUrl = initialUrl;
             Chromium = new ChromiumWebBrowser();
-            Chromium.LoadUrl(initialUrl);
             SplashPanel = new Panel { Dock = DockStyle.Fill, BackColor = Color.White };
             Controls.Add(SplashPanel);
         }
-
-        public string InitialUrl { get; }
 
         public ChromiumWebBrowser Chromium { get; }
 
@@ -128,11 +108,6 @@ namespace NetDimension.NanUI
             {
                 scripts.Add(code);
             }
-        }
-
-        public void LoadUrl(string url)
-        {
-            Chromium.LoadUrl(url);
         }
 
         public void RequireUIThread(Action action)

@@ -88,6 +88,4 @@ namespace SolidWorks.Interop.swpublished
 
         bool DisconnectFromSW();
     }
-
-    public partial interface SwAddin : ISwAddin { }
 }

@@ -215,8 +215,6 @@ namespace SolidWorks.Interop.sldworks
         double X { get; set; }
 
         double Y { get; set; }
-
-        double Z { get; set; }
     }
 
     public partial interface ISketchLine
@@ -278,8 +276,6 @@ namespace SolidWorks.Interop.sldworks
         double GetArea();
 
         dynamic GetBox();
-
-        dynamic GetEdges();
 
         int GetFaceId();
 

@@ -124,9 +124,3 @@ namespace SolidWorks.Interop.sldworks
         int FrameState { get; set; }
     }
 }
-
-namespace SolidWorks.Interop.swpublished
-{
-    // SWDriver imports this namespace and uses nothing from it.
-    public partial interface SwAddin { }
-}

@@ -1,5 +1,5 @@
 // Stand-in for Starksoft.Aspen.Ftps.FtpsClient (the Starksoft.Aspen FTPS client, not served by any registry here).
-// A small working FTP client over plain TCP with passive mode: Host/Port, Open(user, password), IsConnected,
+// A small working FTP client over plain TCP with passive mode on port 21: Host, Open(user, password), IsConnected,
 // PutFile(local, remote), Close. Only the members the code base calls. No TLS: the Aspen security modes are not rebuilt.
 using System;
 using System.IO;
@@ -9,23 +9,15 @@ using System.Text.RegularExpressions;
 
 namespace Starksoft.Aspen.Ftps
 {
-    public class FtpsClient : IDisposable
+    public class FtpsClient
     {
         private TcpClient _control;
         private StreamReader _reader;
         private Stream _stream;
 
-        public FtpsClient() { }
-
-        public FtpsClient(string host, int port)
-        {
-            Host = host;
-            Port = port;
-        }
-
         public string Host { get; set; }
 
-        public int Port { get; set; } = 21;
+        private const int Port = 21;
 
         public bool IsConnected => _control != null && _control.Connected;
 
@@ -68,8 +60,6 @@ namespace Starksoft.Aspen.Ftps
             _control.Close();
             _control = null;
         }
-
-        public void Dispose() => Close();
 
         private TcpClient OpenPassive()
         {

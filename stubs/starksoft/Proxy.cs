@@ -9,10 +9,7 @@ namespace Starksoft.Aspen.Proxy
 {
     public interface IProxyClient
     {
-        string ProxyHost { get; set; }
-        int ProxyPort { get; set; }
         string ProxyName { get; }
-        TcpClient CreateConnection(string destinationHost, int destinationPort);
     }
 
     public class ProxyException : Exception

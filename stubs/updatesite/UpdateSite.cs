@@ -1,8 +1,8 @@
 /*
  * Stand-in for the toolbox's update site (the vendor server behind UpdateService.ManifestUrl, which
- * can't be had). It serves one folder over HTTP on 127.0.0.1 and answers /manifest.json (also
- * /update/manifest.json) for the .zip in that folder: the version comes from the command line, the
- * size and SHA-256 are computed from the zip, and the url points back at this server.
+ * can't be had). It serves one folder over HTTP on 127.0.0.1 and answers /manifest.json for the
+ * .zip in that folder: the version comes from the command line, the size and SHA-256 are computed
+ * from the zip, and the url points back at this server.
  * Usage: updatesite <folder> <version> [port]   (port 0 or missing = a free port)
  * Point the program at it with QUAVILOR_UPDATE_URL=http://127.0.0.1:<port>/manifest.json
  */
@@ -84,7 +84,7 @@ namespace QuaviLor.Stubs.UpdateSite
         private void Serve(HttpListenerContext ctx)
         {
             string path = Uri.UnescapeDataString(ctx.Request.Url.AbsolutePath).TrimStart('/');
-            if (path == "manifest.json" || path == "update/manifest.json")
+            if (path == "manifest.json")
             {
                 Send(ctx.Response, 200, "application/json", Encoding.UTF8.GetBytes(Manifest()));
                 return;

@@ -1,5 +1,5 @@
 // Stand-in for WPFMediaKit's VideoCaptureElement (a live webcam preview through DirectShow). No camera is reached
-// here: the element keeps the chosen device name and draws an empty preview area.
+// here: the element keeps the chosen device name and draws an empty preview area; Pause has no feed to stop.
 using System.Windows;
 using System.Windows.Media;
 
@@ -19,21 +19,8 @@ namespace WPFMediaKit.DirectShow.Controls
             set { SetValue(VideoCaptureSourceProperty, value); }
         }
 
-        /// <summary>
-        /// True after Pause until a new source is set.
-        /// </summary>
-        public bool IsPaused { get; private set; }
-
         public void Pause()
         {
-            IsPaused = true;
-        }
-
-        protected override void OnPropertyChanged(DependencyPropertyChangedEventArgs e)
-        {
-            base.OnPropertyChanged(e);
-            if (e.Property == VideoCaptureSourceProperty)
-                IsPaused = false;
         }
 
         protected override void OnRender(DrawingContext drawingContext)

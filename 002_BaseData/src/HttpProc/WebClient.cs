@@ -62,8 +62,6 @@ namespace BaseData.HttpProc
 
         public WebHeaderCollection Headers { get; } = new WebHeaderCollection();
 
-        public Encoding Encoding { get; set; } = Encoding.UTF8;
-
         /// <summary>An HTTP proxy (HttpProxyClient) to go through; null for a direct connection.</summary>
         public Starksoft.Aspen.Proxy.IProxyClient Proxy { get; set; }
 
@@ -145,7 +143,7 @@ namespace BaseData.HttpProc
         {
             var ms = new MemoryStream();
             Receive(CreateRequest(url, "GET"), ms);
-            return Encoding.GetString(ms.ToArray());
+            return Encoding.UTF8.GetString(ms.ToArray());
         }
 
         public Stream DownloadData(string url)
@@ -247,7 +245,7 @@ namespace BaseData.HttpProc
             }
             var ms = new MemoryStream();
             Receive(request, ms);
-            return Encoding.GetString(ms.ToArray());
+            return Encoding.UTF8.GetString(ms.ToArray());
         }
     }
 }

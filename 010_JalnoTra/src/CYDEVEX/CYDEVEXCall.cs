@@ -291,7 +291,6 @@ namespace CYDEVEX
                 msgId = m.msgId,
                 sessionType = m.sessionType,
                 msgType = (JalnoTra.MsgType)m.msgType,
-                msgState = (ECMessageState)m.msgState,
                 sender = m.sender,
                 receiver = m.receiver,
                 dateCreated = m.dateCreated,

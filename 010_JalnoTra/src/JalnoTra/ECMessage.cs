@@ -16,9 +16,6 @@ namespace JalnoTra
         /// <summary>消息类型</summary>
         public MsgType msgType;
 
-        /// <summary>收发方向</summary>
-        public ECMessageState msgState;
-
         /// <summary>发送者账号</summary>
         public string sender;
 

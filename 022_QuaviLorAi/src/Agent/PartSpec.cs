@@ -292,7 +292,7 @@ namespace QuaviLor.Ai.Agent
             opt.DrawLabels = MiniJson.GetBool(node, "drawLabels", opt.DrawLabels);
             opt.EndViewOffsetY = MiniJson.GetDouble(node, "endViewOffsetY", opt.EndViewOffsetY);
             // Mode accepts two spellings each, ignoring case and surrounding spaces; e.g. "Axial "
-            // selects Chain, while an empty or unknown value leaves the existing mode untouched.
+            // selects AxialChain, while an empty or unknown value leaves the existing mode untouched.
             string mode = MiniJson.GetString(node, "mode", string.Empty).Trim().ToLowerInvariant();
             if (mode == "stack" || mode == "concentric") opt.Mode = ArrangeMode.ConcentricStack;
             else if (mode == "chain" || mode == "axial") opt.Mode = ArrangeMode.AxialChain;

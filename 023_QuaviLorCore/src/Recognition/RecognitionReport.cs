@@ -101,7 +101,7 @@ namespace QuaviLor.Core.Recognition
 
         /// <summary>
         /// Volume swept by revolving this span's profile about the axis.
-        /// A LinearLateration span is the exact frustum (pi h (r0^2 + r0 r1 +
+        /// A Straight span is the exact frustum (pi h (r0^2 + r0 r1 +
         /// r1^2) / 3, reduces to pi h r^2 when r0 == r1); a ConvexArc span is
         /// the exact sphere band; a CircularArc span uses the closed-form
         /// integral over the x interval its own two endpoints define.

@@ -27,9 +27,7 @@ namespace QuaviLor.Core.Features
         public double Ra { get; private set; }
         /// <summary>齿根圆半径。</summary>
         public double Rf { get; private set; }
-        /// <summary>分度圆半径。</summary>
-        public double Rp { get; private set; }
-        /// <summary>基圆半径 = Rp·cosα。</summary>
+        /// <summary>基圆半径 = 分度圆半径·cosα。</summary>
         public double Rb { get; private set; }
         /// <summary>压力角（rad）。</summary>
         public double Alpha { get; private set; }
@@ -63,7 +61,6 @@ namespace QuaviLor.Core.Features
             double rp = 0.5 * (t.Ra + t.Rf);
             if (pitchMin > rp) rp = pitchMin;
             if (rp > t.Ra) rp = t.Ra;
-            t.Rp = rp;
             t.Rb = rp * Math.Cos(t.Alpha);
             t._invAlpha = Involute(t.Alpha);
             // 分度圆上齿厚 = 半个齿距

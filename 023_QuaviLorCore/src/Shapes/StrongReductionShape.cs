@@ -135,11 +135,6 @@ namespace QuaviLor.Core.Shapes
                 if (!s.Params.ContainsKey(p.Key)) s.Set(p.Key, p.Default);
         }
 
-        public override void GetParamRange(ShapeInstance s, ParamDef p, out double min, out double max)
-        {
-            base.GetParamRange(s, p, out min, out max);
-        }
-
         // ---------- 几何 ----------
 
         private static double Angle(ShapeInstance s, string key, double fallback)
@@ -265,11 +260,6 @@ namespace QuaviLor.Core.Shapes
         public override void AppendEndView(ShapeInstance s, ProfileContext ctx, Point2 center)
         {
             AppendAfterEndView(s, ctx, center);
-        }
-
-        public override void AppendSectionDimensions(ShapeInstance s, DimContext ctx)
-        {
-            base.AppendSectionDimensions(s, ctx);
         }
 
         /// <summary>

@@ -16,10 +16,6 @@ namespace NXOpen.Utilities
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Struct | AttributeTargets.Enum, AllowMultiple = false)]
     public sealed class NXOpenTypeAttribute : Attribute
     {
-        public NXOpenTypeAttribute()
-        {
-        }
-
         public NXOpenTypeAttribute(string name)
         {
             Name = name;

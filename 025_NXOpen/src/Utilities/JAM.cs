@@ -229,15 +229,6 @@ namespace NXOpen.Utilities
             }
         }
 
-        /// <summary>Wrappers of count tags.</summary>
-        public static object[] ToObjectArray(Type type, int count, Tag[] tags)
-        {
-            object[] result = (object[])Array.CreateInstance(type, count);
-            for (int i = 0; i < count; i++)
-                result[i] = NXObjectManager.Get(tags[i]);
-            return result;
-        }
-
         /// <summary>The managed values of a native array of count variants (GRIP or rule results), which is then released.</summary>
         public static object[] ToObjectArray(int count, IntPtr variants)
         {
@@ -314,14 +305,6 @@ namespace NXOpen.Utilities
             if (free)
                 return ToStringFromLocale(p);
             return ReadString(p, LocaleEncoding);
-        }
-
-        /// <summary>The string of a text the system returned; released when free is set.</summary>
-        public static string ToStringFromText(IntPtr p, bool free)
-        {
-            if (free)
-                return ToStringFromText(p);
-            return ReadString(p, TextEncoding);
         }
 
         /// <summary>The string of a text the system returned, which is then released.</summary>

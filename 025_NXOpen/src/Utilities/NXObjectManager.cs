@@ -102,25 +102,13 @@ namespace NXOpen.Utilities
         }
 
         /// <summary>Drops a wrapper whose object is gone.</summary>
-        internal static void Forget(object wrapper)
+        internal static void Forget(TransientObject transient)
         {
             lock (s_lock)
             {
-                TaggedObject tagged = wrapper as TaggedObject;
-                if (tagged != null)
-                {
-                    TaggedObject current;
-                    if (s_byTag.TryGetValue(tagged.Tag, out current) && ReferenceEquals(current, tagged))
-                        s_byTag.Remove(tagged.Tag);
-                    return;
-                }
-                TransientObject transient = wrapper as TransientObject;
-                if (transient != null)
-                {
-                    TransientObject current;
-                    if (s_byPointer.TryGetValue(transient.Handle, out current) && ReferenceEquals(current, transient))
-                        s_byPointer.Remove(transient.Handle);
-                }
+                TransientObject current;
+                if (s_byPointer.TryGetValue(transient.Handle, out current) && ReferenceEquals(current, transient))
+                    s_byPointer.Remove(transient.Handle);
             }
         }
 

@@ -39,11 +39,6 @@ namespace NXOpen.Utilities
             return ArrayFromSM((IntPtr)p);
         }
 
-        public static unsafe string ArrayFromSM(byte* p)
-        {
-            return ArrayFromSM((IntPtr)p);
-        }
-
         /// <summary>The string held in a fixed-size native buffer of at most maxLength bytes.</summary>
         public static string ArrayFromPointer(int maxLength, IntPtr p)
         {
@@ -75,11 +70,6 @@ namespace NXOpen.Utilities
             return ArrayFromPointer(maxLength, (IntPtr)p);
         }
 
-        public static unsafe string ArrayFromPointer(int maxLength, byte* p)
-        {
-            return ArrayFromPointer(maxLength, (IntPtr)p);
-        }
-
         /// <summary>The string of a native string that the caller keeps.</summary>
         public static string ArrayFromPointerString(IntPtr p)
         {
@@ -106,11 +96,6 @@ namespace NXOpen.Utilities
             StringToArray(s, width, (byte*)dest);
         }
 
-        public static unsafe void StringToArray(string s, int width, IntPtr dest)
-        {
-            StringToArray(s, width, (byte*)dest);
-        }
-
         /// <summary>A native copy of a string for a call; free it with FreePointer.</summary>
         public static unsafe sbyte* ArrayToPointer(string s)
         {
@@ -128,28 +113,11 @@ namespace NXOpen.Utilities
             return (sbyte**)p;
         }
 
-        /// <summary>A native copy of an array for a call; free it with FreePointer.</summary>
-        public static IntPtr ArrayToPointer<T>(T[] values) where T : struct
-        {
-            if (values == null)
-                return IntPtr.Zero;
-            int size = Marshal.SizeOf(typeof(T));
-            IntPtr p = Marshal.AllocHGlobal(Math.Max(1, size * values.Length));
-            for (int i = 0; i < values.Length; i++)
-                Marshal.StructureToPtr(values[i], p + i * size, false);
-            return p;
-        }
-
         /// <summary>Frees a buffer made by ArrayToPointer (when freeMemory is set).</summary>
         public static void FreePointer(IntPtr p, bool freeMemory)
         {
             if (freeMemory && p != IntPtr.Zero)
                 Marshal.FreeHGlobal(p);
-        }
-
-        public static void FreePointer(IntPtr p)
-        {
-            FreePointer(p, true);
         }
 
         public static unsafe void FreePointer(void* p, bool freeMemory)

@@ -14,16 +14,12 @@ namespace Galrarix.Wpf.Controls
     {
         #region 可依赖属性
         /// <summary>
-        /// The hover and pressed brushes and icons all default to null.
+        /// The hover and pressed brushes default to null.
         /// </summary>
-        public static readonly DependencyProperty OverBackgroundProperty = DependencyProperty.Register("OverBackground",
-            typeof(Brush), typeof(ImageButton), new PropertyMetadata(null, OnPropertyChanged));
         public static readonly DependencyProperty PressedBackgroundProperty = DependencyProperty.Register("PressedBackground", 
             typeof(Brush), typeof(ImageButton), new PropertyMetadata(null, OnPropertyChanged));
         public static readonly DependencyProperty OverBorderBrushProperty = DependencyProperty.Register("OverBorderBrush",
             typeof(Brush), typeof(ImageButton), new PropertyMetadata(null, OnPropertyChanged));
-        public static readonly DependencyProperty PressedBorderBrushProperty = DependencyProperty.Register("PressedBorderBrush", 
-            typeof(Brush), typeof(ImageButton), new PropertyMetadata(null, OnPropertyChanged));        
         public static readonly DependencyProperty CornerRadiusProperty = DependencyProperty.Register("CornerRadius",
             typeof(CornerRadius), typeof(ImageButton), new PropertyMetadata(new CornerRadius(0), OnPropertyChanged));
         /// <summary>
@@ -44,12 +40,6 @@ namespace Galrarix.Wpf.Controls
             typeof(Thickness), typeof(ImageButton), new PropertyMetadata(new Thickness(0), OnPropertyChanged));
         public static readonly DependencyProperty IconUrlProperty = DependencyProperty.Register("IconUrl",
             typeof(ImageSource), typeof(ImageButton), new PropertyMetadata(null, OnPropertyChanged));
-        public static readonly DependencyProperty OverIconUrlProperty = DependencyProperty.Register("OverIconUrl",
-            typeof(ImageSource), typeof(ImageButton), new PropertyMetadata(null, OnPropertyChanged));
-        public static readonly DependencyProperty PressedIconUrlProperty = DependencyProperty.Register("PressedIconUrl",
-    typeof(ImageSource), typeof(ImageButton), new PropertyMetadata(null, OnPropertyChanged));
-        public static readonly DependencyProperty IconDockProperty = DependencyProperty.Register("IconDock",
-            typeof(Dock), typeof(ImageButton), new PropertyMetadata(Dock.Top, OnPropertyChanged));        
         public static readonly DependencyProperty ViewStyleProperty = DependencyProperty.Register("ViewStyle",
             typeof(ViewStyle), typeof(ImageButton), new PropertyMetadata(ViewStyle.Image, OnPropertyChanged));
         /// <summary>
@@ -83,11 +73,6 @@ namespace Galrarix.Wpf.Controls
         {
             d.SetValue(e.Property, e.NewValue);
         }
-        public Brush OverBackground
-        {
-            get { return (Brush)GetValue(OverBackgroundProperty); }
-            set { SetValue(OverBackgroundProperty, value); }
-        }
         public Brush PressedBackground
         {
             get { return (Brush)GetValue(PressedBackgroundProperty); }
@@ -97,11 +82,6 @@ namespace Galrarix.Wpf.Controls
         {
             get { return (Brush)GetValue(OverBorderBrushProperty); }
             set { SetValue(OverBorderBrushProperty, value); }
-        }
-        public Brush PressedBorderBrush
-        {
-            get { return (Brush)GetValue(PressedBorderBrushProperty); }
-            set { SetValue(PressedBorderBrushProperty, value); }
         }
         public CornerRadius CornerRadius
         {
@@ -138,24 +118,6 @@ namespace Galrarix.Wpf.Controls
             get { return (ImageSource)GetValue(IconUrlProperty); }
             set { SetValue(IconUrlProperty, value); }
         }
-        public ImageSource OverIconUrl
-        {
-            get { return (ImageSource)GetValue(OverIconUrlProperty); }
-            set { SetValue(OverIconUrlProperty, value); }
-        }
-
-        public ImageSource PressedIconUrl
-        {
-            get { return (ImageSource)GetValue(PressedIconUrlProperty); }
-            set { SetValue(PressedIconUrlProperty, value); }
-        }
-        
-
-        public Dock IconDock
-        {
-            get { return (Dock)GetValue(IconDockProperty); }
-            set { SetValue(IconDockProperty, value); }
-        }      
         public ViewStyle ViewStyle
         {
             get { return (ViewStyle)GetValue(ViewStyleProperty); }

@@ -38,10 +38,6 @@ namespace Galrarix.Wpf.Controls
 
     public class TreeViewGroup : TreeViewNode
     {
-        public TreeViewGroup()
-        {
-        }
-
         public TreeViewGroup(TreeViewEx owner)
         {
             Owner = owner;

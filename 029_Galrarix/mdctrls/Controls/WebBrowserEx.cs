@@ -3,7 +3,6 @@
  * ObjectForScripting, Navigating and Navigated go to it, NavigateUrl is the last address asked for
  * and Title the title of the page shown.
  */
-using System;
 using System.Windows.Controls;
 using System.Windows.Navigation;
 
@@ -49,12 +48,6 @@ namespace Galrarix.Wpf.Controls
         {
             NavigateUrl = url;
             pwb.Navigate(url);
-        }
-
-        public void Navigate(Uri uri)
-        {
-            NavigateUrl = uri == null ? null : uri.ToString();
-            pwb.Navigate(uri);
         }
 
         public object InvokeScript(string scriptName, params object[] args)

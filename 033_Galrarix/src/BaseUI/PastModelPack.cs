@@ -16,13 +16,7 @@ namespace BaseUI
 
         public PastModelPack(string prodId, string mxVer)
         {
-            ProdId = prodId;
-            MxVer = mxVer;
         }
-
-        public string ProdId { get; private set; }
-
-        public string MxVer { get; private set; }
 
         public string GetMainFile { get; private set; }
 

@@ -16,7 +16,6 @@ namespace BaseUI
 
         public Update(EvtafenUpdateModel updateInfo)
         {
-            UpdateInfo = updateInfo;
             Text = "设计宝更新";
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;
@@ -31,8 +30,6 @@ namespace BaseUI
             AcceptButton = btnOk;
             CancelButton = btnCancel;
         }
-
-        public EvtafenUpdateModel UpdateInfo { get; private set; }
 
         public string Version
         {

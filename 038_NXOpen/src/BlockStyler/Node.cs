@@ -22,9 +22,6 @@ namespace NXOpen.BlockStyler
         [DllImport("libnxblockstyler", EntryPoint = "XJA_BLOCK_STYLER_NODE_get_display_text", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_BLOCK_STYLER_NODE_get_display_text(IntPtr node, out IntPtr text);
-        [DllImport("libnxblockstyler", EntryPoint = "XJA_BLOCK_STYLER_NODE_set_display_text", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
-        [SuppressUnmanagedCodeSecurity]
-        private static extern int JA_BLOCK_STYLER_NODE_set_display_text(IntPtr node, IntPtr text);
         [DllImport("libnxblockstyler", EntryPoint = "XJA_BLOCK_STYLER_NODE_get_display_icon", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_BLOCK_STYLER_NODE_get_display_icon(IntPtr node, out IntPtr text);
@@ -62,15 +59,6 @@ namespace NXOpen.BlockStyler
                 if (status != 0)
                     throw NXException.Create(status);
                 return JAM.ToStringFromText(text);
-            }
-            set
-            {
-                JAM.StartCall();
-                IntPtr text = JAM.ToText(value);
-                int status = JA_BLOCK_STYLER_NODE_set_display_text(JAM.Lookup(Tag), text);
-                JAM.TextFree(text);
-                if (status != 0)
-                    throw NXException.Create(status);
             }
         }
 

@@ -78,8 +78,8 @@ namespace QuaviLor.Cad.Bridge {
                     // CreateDirectory does nothing when the folder already exists, so the same
                     // folders are re-checked and a probe file is created and deleted on every
                     // call, including every heartbeat and log line. Each call uses its own probe
-                    // name: the program and the plug-in probe the same folder at the same time, and
-                    // one shared name let one caller's delete fail the other's probe.
+                    // name, because the program and the plug-in may probe the same folder at the
+                    // same time and must not delete each other's probe file.
                     Directory.CreateDirectory(candidate);
                     // 光属性不反映「某根具体主体有没有权限」，得真写一下试。
                     string probe = Path.Combine(candidate, ".probe-" + Guid.NewGuid().ToString("N"));

@@ -76,20 +76,6 @@ namespace Galrarix
             return defaultValue;
         }
 
-        public static long ToInt64(object value, long defaultValue = 0)
-        {
-            if (IsEmpty(value))
-            {
-                return defaultValue;
-            }
-            long l;
-            if (long.TryParse(Convert.ToString(value, CultureInfo.InvariantCulture).Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out l))
-            {
-                return l;
-            }
-            return defaultValue;
-        }
-
         public static double ToDouble(object value)
         {
             return ToDouble(value, 0);
@@ -107,11 +93,6 @@ namespace Galrarix
                 return d;
             }
             return defaultValue;
-        }
-
-        public static bool ToBoolean(object value)
-        {
-            return ToBoolean(value, false);
         }
 
         public static bool ToBoolean(object value, bool defaultValue)

@@ -47,8 +47,7 @@ namespace Galrarix.Data
     {
         And = 0,
         and = And,
-        OR = 1,
-        or = OR
+        OR = 1
     }
 
     /// <summary>

@@ -1,6 +1,6 @@
 /*
- * The client's HTTP transfer class: downloads to a stream or a file and uploads files, reporting progress through events
- * and stopping on Cancel.
+ * The client's HTTP transfer class: downloads to a stream or a file, reporting progress through an event, and uploads
+ * files; both stop on Cancel.
  */
 using System;
 using System.IO;
@@ -10,8 +10,6 @@ using System.Text;
 namespace Galrarix.Net.HttpProc
 {
     public delegate void WebClientDownloadEvent(object sender, DownloadEventArgs e);
-
-    public delegate void WebClientUploadEvent(object sender, UploadEventArgs e);
 
     /// <summary>
     /// 下载进度
@@ -33,23 +31,7 @@ namespace Galrarix.Net.HttpProc
     }
 
     /// <summary>
-    /// 上传进度
-    /// </summary>
-    public class UploadEventArgs : EventArgs
-    {
-        public long bytesSent;
-
-        public long totalBytes;
-
-        /// <summary>Share sent, 0 to 1.</summary>
-        public double sendProgress
-        {
-            get { return totalBytes > 0 ? (double)bytesSent / totalBytes : 0; }
-        }
-    }
-
-    /// <summary>
-    /// HTTP client with progress events and cancel, over HttpWebRequest.
+    /// HTTP client with download progress and cancel, over HttpWebRequest.
     /// </summary>
     public class WebClient
     {
@@ -59,14 +41,10 @@ namespace Galrarix.Net.HttpProc
 
         public event WebClientDownloadEvent DownloadProgressChanged;
 
-        public event WebClientUploadEvent UploadProgressChanged;
-
         /// <summary>Timeout in milliseconds.</summary>
         public int Timeout { get; set; } = 30000;
 
         public WebHeaderCollection Headers { get; } = new WebHeaderCollection();
-
-        public Encoding Encoding { get; set; } = Encoding.UTF8;
 
         /// <summary>The proxy to go through; null for a direct connection.</summary>
         public IWebProxy Proxy { get; set; }
@@ -135,7 +113,7 @@ namespace Galrarix.Net.HttpProc
         {
             var ms = new MemoryStream();
             Receive(CreateRequest(url, "GET"), ms);
-            return Encoding.GetString(ms.ToArray());
+            return Encoding.UTF8.GetString(ms.ToArray());
         }
 
         public Stream DownloadData(string url)
@@ -206,14 +184,12 @@ namespace Galrarix.Net.HttpProc
             request.ContentType = "multipart/form-data; boundary=" + boundary;
             request.ContentLength = total;
             request.AllowWriteStreamBuffering = false;
-            var args = new UploadEventArgs { totalBytes = total };
             using (var rs = request.GetRequestStream())
             {
                 byte[] buffer = new byte[BufferSize];
                 foreach (var part in parts)
                 {
                     rs.Write(part.Item1, 0, part.Item1.Length);
-                    args.bytesSent += part.Item1.Length;
                     using (var fs = File.OpenRead(part.Item2))
                     {
                         int n;
@@ -224,20 +200,15 @@ namespace Galrarix.Net.HttpProc
                                 throw new WebException("上传已取消", WebExceptionStatus.RequestCanceled);
                             }
                             rs.Write(buffer, 0, n);
-                            args.bytesSent += n;
-                            UploadProgressChanged?.Invoke(this, args);
                         }
                     }
                     rs.Write(new byte[] { 13, 10 }, 0, 2);
-                    args.bytesSent += 2;
                 }
                 rs.Write(tail, 0, tail.Length);
-                args.bytesSent += tail.Length;
-                UploadProgressChanged?.Invoke(this, args);
             }
             var ms = new MemoryStream();
             Receive(request, ms);
-            return Encoding.GetString(ms.ToArray());
+            return Encoding.UTF8.GetString(ms.ToArray());
         }
     }
 }
