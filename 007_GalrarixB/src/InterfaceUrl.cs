@@ -213,6 +213,7 @@ namespace Galrarix.B
         public static string IDisableUser = "u/DisableUser";
         public static string ICompMsg = "comp/AddComyMessage?id={0}";
         public static string IAddNoticeMsg = "u/AddNoticeMsg";
+        public static string ISendMsg = "u/SendMsg";
         public static string IGetBuildModelCount = "u/GetBuildCount";
         public static string IRecordLogged = "u/inviteUser";
     }

@@ -182,5 +182,31 @@ namespace Galrarix.B
                 MsgType = notice.MsgType
             });
         }
+
+        /// <summary>
+        /// Has the service text a verification code to the phone (InterfaceUrl.ISendMsg); the code comes
+        /// back in Data so the person-authentication window can check what is typed. False when refused.
+        /// </summary>
+        public static bool SendMsg(string phone, ref string code)
+        {
+            Dictionary<string, string> param = new Dictionary<string, string>();
+            param.Add("Phone", phone);
+            JsonObj json = WebAPI.Post(InterfaceUrl.IUrl + InterfaceUrl.ISendMsg, param);
+            if (json.Get("State") != "1")
+            {
+                return false;
+            }
+            code = json.Get("Data");
+            return true;
+        }
+
+        /// <summary>
+        /// Submits the person-authentication form (a JSON object) to u/identification; true when accepted.
+        /// </summary>
+        public static bool UpdatePersonAuth(string data)
+        {
+            JsonObj json = WebAPI.Post(InterfaceUrl.IUrl + InterfaceUrl.ICertification, data);
+            return json.Get("State") == "1";
+        }
     }
 }
