@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 
-namespace SetUp
+namespace Galrarix.Wpf.Controls
 {
     /// <summary>
     /// A Button whose hover and pressed looks, icons, icon placement and text come from the
