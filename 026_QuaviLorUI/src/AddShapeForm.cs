@@ -227,7 +227,8 @@ namespace QuaviLor.UI
             AppIcon.ApplyTo(this);
 
             // ---- 填充下拉 ----
-            cmbShape.DataSource = new List<ShapeDefinition>(ShapeRegistry.All);
+            // An array, so Mono binds the base type's DisplayName/TypeKey (for a list it takes the first item's class).
+            cmbShape.DataSource = new List<ShapeDefinition>(ShapeRegistry.All).ToArray();
             cmbLayer.DataSource = ShapeUiHelper.LayerChoices();
             if (cmbLayer.Items.Count > 0) cmbLayer.SelectedIndex = 0;
             cmbAnchor.DataSource = ShapeUiHelper.AnchorChoices();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using QuaviLor.Cad;
 using QuaviLor.Core.Geometry;
@@ -14,7 +15,7 @@ using Xunit;
 
 namespace Caldalor.Tests
 {
-    /// <summary>The draw page, as MainForm wires it: palette drop → shapes → ledger, DXF, template.</summary>
+    /// <summary>The draw page, as MainForm wires it: palette drop and add dialog → shapes → ledger, DXF, template; the plug-in beside the program.</summary>
     public class MainFormTests
     {
         private static T Field<T>(object o, string name)
@@ -79,6 +80,55 @@ namespace Caldalor.Tests
                 // Carbon steel, 7.85 g/cm³.
                 Assert.Contains((v * 7.85e-3).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture), weight);
             }
+        }
+
+        [Fact]
+        public void AddDialogRunWithAFrustumAndAHexagonAddsThemToTheDrawPage()
+        {
+            using (var form = new MainForm())
+            {
+                form.Show();
+                Exception error = null;
+                ThreadExceptionEventHandler onError = (s, e) => { error = e.Exception; foreach (Form f in Application.OpenForms.OfType<AddShapeForm>().ToList()) f.Close(); };
+                Application.ThreadException += onError;
+                try
+                {
+                    foreach (string key in new[] { "ConeFrustum", "Hexagon" })
+                    {
+                        // Picks the shape in the open dialog by its value, lets the list paint it, then presses OK.
+                        EventHandler pick = null;
+                        pick = (s, e) =>
+                        {
+                            var dlg = Application.OpenForms.OfType<AddShapeForm>().FirstOrDefault();
+                            if (dlg == null || !dlg.Visible) return;
+                            Application.Idle -= pick;
+                            try
+                            {
+                                Field<ComboBox>(dlg, "cmbShape").SelectedValue = key;
+                                dlg.Refresh();
+                                ((Button)dlg.AcceptButton).PerformClick();
+                            }
+                            catch (Exception ex) { error = ex; dlg.Close(); }
+                        };
+                        Application.Idle += pick;
+                        Call(form, "OnAdd", form, EventArgs.Empty);
+                        Assert.Null(error);
+                    }
+                }
+                finally { Application.ThreadException -= onError; }
+                var shapes = Field<List<ShapeInstance>>(form, "_shapes");
+                Assert.Equal(new[] { "ConeFrustum", "Hexagon" }, shapes.Select(s => s.TypeKey).ToArray());
+                Assert.Contains("共 2 个图形", Field<Label>(form, "lblTotalVolume").Text);
+            }
+        }
+
+        [Fact]
+        public void TheBuildPutsThePluginBesideTheProgramWhereTheBridgeFindsIt()
+        {
+            string note;
+            string installed = AcadEngineBridge.TryEnsurePlugin(out note);
+            Assert.Equal(AcadPluginBridge.InstalledPluginPath, installed);
+            Assert.StartsWith("已把插件放到中转目录", note);
         }
 
         [Fact]
