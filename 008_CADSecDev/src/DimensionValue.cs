@@ -42,6 +42,8 @@ namespace CADSecDev
         Operative,
         ConfigSel,
         ConfigName,
+        // A custom property of the model (040's SolidWorkEx names its copies after it).
+        Property,
 
         // The same values under the names the SolidWorks drivers (040) use.
         NormalParam = Dimension,
@@ -52,7 +54,6 @@ namespace CADSecDev
         Formula = Operative,
         Configurations = ConfigSel,
         RefConfig = ConfigSel,
-        Property = ConfigName,
         Display = ConfigName
     }
 }
