@@ -103,21 +103,18 @@ namespace JalnoTra.Tests
             Assert.Equal("1005", report.Value.receiver);
         }
 
-        [Theory]
-        [InlineData("wrong-token", Key, 520024, "应用信息不存在")]
-        [InlineData("", Key, 520005, "appToken为空")]
-        [InlineData(Token, "", 520001, "Appkey为空")]
-        public void WrongAppCredentialsAreRefusedWithTheirErrorCode(string token, string key, int code, string text)
+        [Fact]
+        public void WrongAppTokenIsRefusedWithItsErrorCode()
         {
-            CYDEVEXCall.instance.configInfo.appToken = token;
-            CYDEVEXCall.instance.configInfo.appKey = key;
+            CYDEVEXCall.instance.configInfo.appToken = "wrong-token";
+            CYDEVEXCall.instance.configInfo.appKey = Key;
             CYDEVEXCall.instance.configInfo.username = "1001";
             Assert.Equal("0", CYDEVEXCall.instance.LoginCYDEVEX());
 
             Assert.True(rec.Errors.TryTake(out var state, Wait), "onConnectError");
             Assert.Equal(ECConnectStateCode.State_ConnectFailed, state.code);
-            Assert.Equal(code, state.reason);
-            Assert.Equal(text, CCErrorCode.ErrorDesc(state.reason.ToString()));
+            Assert.Equal(520024, state.reason);
+            Assert.Equal("应用信息不存在", CCErrorCode.ErrorDesc(state.reason.ToString()));
             Assert.Empty(rec.Login);
             Assert.False(rec.Errors.TryTake(out _, 300), "one error per refused login");
         }

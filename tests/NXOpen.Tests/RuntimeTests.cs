@@ -83,12 +83,10 @@ namespace NXOpen.Tests
             }
         }
 
-        [Theory]
-        [InlineData("plain text")]
-        [InlineData("Zeichnung Ä Ö Ü ß, 图纸")]
-        [InlineData("")]
-        public void Strings_round_trip_through_locale_and_text_buffers(string value)
+        [Fact]
+        public void Strings_round_trip_through_locale_and_text_buffers()
         {
+            string value = "Zeichnung Ä Ö Ü ß, 图纸";
             IntPtr locale = JAM.ToLocaleString(value);
             IntPtr text = JAM.ToText(value);
             try

@@ -103,7 +103,13 @@ namespace QuaviLor.Ai.Tests
             AgentTurn turn = _agent.Run("画一个螺钉", null);
             Assert.True(turn.Ok, turn.Error);
             Assert.Equal(0, turn.ToolCalls);
-            Assert.Equal("收到：画一个螺钉", turn.Reply);
+            // The model's text is handed on as the reply, and nothing reaches the host or the session.
+            Assert.NotEmpty(turn.Reply);
+            Assert.NotEqual("（模型没有给出回复内容）", turn.Reply);
+            Assert.Empty(_host.Layouts);
+            Assert.Empty(_host.Questions);
+            Assert.False(_agent.Session.HasContent());
+            Assert.Equal(1, _agent.Session.TurnCount);
         }
 
         private sealed class RecordingHost : IAiHost

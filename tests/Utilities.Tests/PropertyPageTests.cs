@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -6,8 +7,17 @@ using Xunit;
 
 namespace Utilities.Tests
 {
-    public class PropertyPageTests
+    public class PropertyPageTests : IDisposable
     {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "propertypage-" + Guid.NewGuid().ToString("N"));
+
+        public PropertyPageTests() { Directory.CreateDirectory(dir); }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+        }
+
         private static string AddinDir => Path.GetDirectoryName(typeof(PropertyAddin).Assembly.Location);
 
         /// <summary>A fresh property database and no remembered values, as on a new install.</summary>
@@ -26,7 +36,7 @@ namespace Utilities.Tests
         public void PageSavesACustomPropertyAndShowsItAgain()
         {
             FreshData();
-            var sw = new FakeSldWorks { Active = new FakeDoc("Bracket.SLDPRT", "/work/Bracket.SLDPRT") };
+            var sw = new FakeSldWorks { Active = new FakeDoc("Bracket.SLDPRT", Path.Combine(dir, "Bracket.SLDPRT")) };
             var addin = new PropertyAddin();
             Assert.True(addin.ConnectToSW(ComObject.Wrap<SolidWorks.Interop.sldworks.SldWorks>(sw), 1));
             try
@@ -93,10 +103,10 @@ namespace Utilities.Tests
         public void DrawingTakesThePropertiesOfItsModel()
         {
             FreshData();
-            var part = new FakeDoc("Bracket.SLDPRT", "/work/Bracket.SLDPRT");
+            var part = new FakeDoc("Bracket.SLDPRT", Path.Combine(dir, "Bracket.SLDPRT"));
             part.General.Add2("设计", 3, "李四");
             part.Configured.Add2("代号", 3, "GB-1");
-            var drawing = new FakeDoc("Bracket - Sheet1", "/work/Bracket.SLDDRW", SolidWorks.Interop.swconst.swDocumentTypes_e.swDocDRAWING);
+            var drawing = new FakeDoc("Bracket - Sheet1", Path.Combine(dir, "Bracket.SLDDRW"), SolidWorks.Interop.swconst.swDocumentTypes_e.swDocDRAWING);
             drawing.FirstView = new FakeView { Next = new FakeView { Model = part, Config = "默认" } };
             drawing.General.Add2("设计", 3, "");
             var sw = new FakeSldWorks { Active = drawing };
@@ -125,7 +135,7 @@ namespace Utilities.Tests
         public void CommonMaterialsReplaceTheMaterialTable()
         {
             FreshData();
-            var sw = new FakeSldWorks { Active = new FakeDoc("Bracket.SLDPRT", "/work/Bracket.SLDPRT") };
+            var sw = new FakeSldWorks { Active = new FakeDoc("Bracket.SLDPRT", Path.Combine(dir, "Bracket.SLDPRT")) };
             var addin = new PropertyAddin();
             addin.ConnectToSW(ComObject.Wrap<SolidWorks.Interop.sldworks.SldWorks>(sw), 1);
             try

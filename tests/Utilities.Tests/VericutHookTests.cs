@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -7,8 +8,17 @@ using static Utilities.Tests.WinFormsDriver;
 
 namespace Utilities.Tests
 {
-    public class VericutHookTests
+    public class VericutHookTests : IDisposable
     {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "vericuthook-" + Guid.NewGuid().ToString("N"));
+
+        public VericutHookTests() { Directory.CreateDirectory(dir); }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+        }
+
         [Fact]
         public void RunStopsWithAMessageAndOpensNoMainForm()
         {
@@ -33,11 +43,12 @@ namespace Utilities.Tests
             classVcHookDll.vcSetStkTol("0.05");
             classVcHookDll.vcSetUseLoff(0);
             classVcHookDll.vcSetStkLevelChoice(1);
+            string products = Path.Combine(dir, "products"), project = Path.Combine(dir, "a.VCProject");
             var form1 = new VERICUTForm1.Form1();
-            form1.vcSetProducts1("/opt/alvonix/products");
+            form1.vcSetProducts1(products);
             form1.vcSetFxtLevelName1("Fixture");
-            Assert.True(form1.vcAddProjectItem1("/tmp/a.VCProject"));
-            Assert.False(form1.vcAddProjectItem1("/tmp/a.VCProject"));
+            Assert.True(form1.vcAddProjectItem1(project));
+            Assert.False(form1.vcAddProjectItem1(project));
 
             string loaded = null;
             WhenShown(f => f is MCVericut2.Form2, dlg =>
@@ -52,19 +63,19 @@ namespace Utilities.Tests
                 Find<TextBox>(dlg, "textStockTol").Text = "0.125";
                 Find<CheckBox>(dlg, "checkBoxUseLoff").Checked = true;
                 Find<RadioButton>(dlg, "radioButtonInteractive").Checked = true;
-                Find<TextBox>(dlg, "textProducts").Text = "/opt/alvonix/products2";
+                Find<TextBox>(dlg, "textProducts").Text = products + "2";
                 Find<TextBox>(dlg, "textBoxFxtLevelName").Text = "Clamp";
                 Find<Button>(dlg, "buttonOK").PerformClick();
             });
             new MCVericut2.Form2(form1);
 
-            Assert.Equal("True|0.05|1|/opt/alvonix/products|Fixture|1", loaded);
+            Assert.Equal("True|0.05|1|" + products + "|Fixture|1", loaded);
             StringBuilder sb = new StringBuilder(1024);
             classVcHookDll.vcGetStkTol(sb, sb.Capacity);
             Assert.Equal("0.125", sb.ToString());
             Assert.Equal(1, classVcHookDll.vcGetUseLoff());
             Assert.Equal(0, classVcHookDll.vcGetRunType());
-            Assert.Equal("/opt/alvonix/products2", form1.vcGetProducts1());
+            Assert.Equal(products + "2", form1.vcGetProducts1());
             Assert.Equal("Clamp", form1.vcGetFxtLevelName1());
             form1.Dispose();
         }
