@@ -2,7 +2,8 @@
  * The CAD programs a STEP model can be opened in that CADSecDev has no driver for (CATIA and Creo/Pro-E are
  * CADSecDev.SD_Catia / SD_ProECreo). SolidWorks is driven through CADSecDev.SolidWorkEx: the STEP file is
  * imported and saved beside itself as a SolidWorks model, renamed to the model name, and the chosen parameters are
- * written into its properties.
+ * written into its properties. NX is driven over .NET Remoting, as 017's client does: the STEP file is imported into
+ * a part beside it, saved under the name asked for, and the chosen parameters are written as part attributes.
  */
 using System;
 using System.Collections.Generic;
@@ -67,24 +68,75 @@ namespace Galrarix.CAD
     }
 
     /// <summary>
-    /// Stand-in for driving Siemens NX from outside its process: NX offers no outside connection here (its API runs
-    /// inside an NX session), so ConnectCad reports no NX and the windows show their "open UG first" message.
+    /// Siemens NX, reached from outside its process through the Session and UFSession that a running NX session
+    /// publishes over .NET Remoting (NXOpenSession, UFSession), as 017's client reaches them. The server comes from
+    /// the NX_REMOTING_SERVER setting (e.g. http://127.0.0.1:PORT), else the session's own http://localhost:4567.
     /// </summary>
     public class UG_NX : ICADSoftObj
     {
+        private NXOpen.Session session;
+        private NXOpen.UF.UFSession ufSession;
+        private NXOpen.Part part;
+        private string stepFile = "";
+
+        /// <summary>1 when an NX session answered, -1 otherwise (the reason goes to the error output).</summary>
         public int ConnectCad()
         {
-            return -1;
+            try
+            {
+                string server = Environment.GetEnvironmentVariable("NX_REMOTING_SERVER") ?? "http://localhost:4567";
+                session = (NXOpen.Session)Activator.GetObject(typeof(NXOpen.Session), server + "/NXOpenSession");
+                ufSession = (NXOpen.UF.UFSession)Activator.GetObject(typeof(NXOpen.UF.UFSession), server + "/UFSession");
+                // Activator.GetObject only builds the proxies: the first call shows whether NX answers.
+                part = session.Parts.Display;
+                return 1;
+            }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine("UG_NX: " + ex.Message);
+                return -1;
+            }
         }
 
+        /// <summary>Imports the STEP file into a part beside it (same name, .prt) and displays that part.</summary>
         public int OpenStep(string stepPath)
         {
-            return -1;
+            if (!File.Exists(stepPath))
+            {
+                return -1;
+            }
+            stepFile = stepPath;
+            string prtFile = Path.ChangeExtension(stepPath, ".prt");
+            NXOpen.Step214Importer importer = session.DexManager.CreateStep214Importer();
+            try
+            {
+                importer.InputFile = stepPath;
+                importer.OutputFile = prtFile;
+                importer.Commit();
+            }
+            finally
+            {
+                importer.Destroy();
+            }
+            NXOpen.PartLoadStatus loadStatus;
+            part = session.Parts.OpenDisplay(prtFile, out loadStatus);
+            loadStatus.Dispose();
+            ufSession.Disp.RegenerateDisplay();
+            return 1;
         }
 
+        /// <summary>Saves the part beside the STEP file as newFileName.prt; without a name it keeps the STEP file's.</summary>
         public int SaveAs(string newFileName)
         {
-            return -1;
+            if (part == null)
+            {
+                return -1;
+            }
+            if (!string.IsNullOrEmpty(newFileName))
+            {
+                part.SaveAs(Path.Combine(Path.GetDirectoryName(stepFile), newFileName + ".prt")).Dispose();
+            }
+            return 1;
         }
 
         public DocumentTypes GetDocumentType()
@@ -92,9 +144,19 @@ namespace Galrarix.CAD
             return DocumentTypes.DocNONE;
         }
 
+        /// <summary>Writes each pair as a string attribute of the part and saves the part.</summary>
         public int WriteAttributes(Dictionary<string, string> dic)
         {
-            return -1;
+            if (part == null || dic == null)
+            {
+                return -1;
+            }
+            foreach (KeyValuePair<string, string> pair in dic)
+            {
+                part.SetUserAttribute(pair.Key, -1, pair.Value, NXOpen.Update.Option.Now);
+            }
+            part.Save(NXOpen.BasePart.SaveComponents.False, NXOpen.BasePart.CloseAfterSave.False).Dispose();
+            return 1;
         }
 
         public List<AttributeDictionary> GetAttributes()
