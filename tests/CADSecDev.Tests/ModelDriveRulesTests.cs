@@ -26,6 +26,9 @@ namespace CADSecDev.Tests
                     P("D1@Sketch1@bracket<1>", DimensionParamType.Dimension, "20"),
                     P("Cut-Extrude1@bracket<1>", DimensionParamType.SuppressFeature),
                     P("D2@Sketch1@plate<1>", DimensionParamType.Dimension, "5"),
+                    // A custom property of a part joins its group; a configuration name stays with the assembly.
+                    P("bracket<1>", DimensionParamType.Property, "Q235"),
+                    P("plate<1>", DimensionParamType.ConfigName, "L40"),
                     P("D3@Sketch2", DimensionParamType.Dimension, "8"),
                     P("D3@Sketch2", DimensionParamType.Dimension, "8"),
                 }
@@ -35,10 +38,11 @@ namespace CADSecDev.Tests
             SolidWorkEx.ArrayPart2(ref groups, dim);
 
             Assert.Equal(new[] { "bracket<1>", "plate<1>" }, groups.Select(g => g.PartName));
-            Assert.Equal(new[] { "D1@Sketch1", "Cut-Extrude1" }, groups[0].PartParams.Select(p => p.Name));
+            Assert.Equal(new[] { "D1@Sketch1", "Cut-Extrude1", "bracket<1>" }, groups[0].PartParams.Select(p => p.Name));
             Assert.Equal("20", groups[0].PartParams[0].Value);
-            // The assembly keeps its own parameter, once.
-            Assert.Equal(new[] { "D3@Sketch2" }, dim.Params.Select(p => p.Name));
+            Assert.Equal(new[] { "D2@Sketch1" }, groups[1].PartParams.Select(p => p.Name));
+            // The assembly keeps its own parameters, each once.
+            Assert.Equal(new[] { "plate<1>", "D3@Sketch2" }, dim.Params.Select(p => p.Name));
 
             SolidWorkEx.selectPartList2(ref groups, new[] { P("plate<1>", DimensionParamType.SuppressFeature) });
 
