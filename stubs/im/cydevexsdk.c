@@ -62,6 +62,7 @@ typedef void (*fn_connect)(ECConnectState);
 typedef void (*fn_msg)(const SdkMessage *);
 typedef void (*fn_sent)(unsigned int, int, const SdkMessage *);
 typedef void (*fn_id)(const char *);
+typedef void (*fn_read)(unsigned int *, int);
 
 /* ECGeneralCallBackInterface: 11 slots, onConnectState is the third */
 typedef struct { fn_void pfonLogInfo, pfonLogOut; fn_connect pfonConnectState; fn_void rest[8]; } GeneralCallBack;
@@ -73,7 +74,9 @@ typedef struct {
     fn_msg pfonReceiveOfflineMessage;     /* 2 */
     fn_void s3_10[8];                     /* 3..10 */
     fn_id pfonFinishedPlaying;            /* 11 */
-    fn_void rest[29];                     /* 12..40 */
+    fn_void s12_19[8];                    /* 12..19 */
+    fn_read pfonReadMessage;              /* 20 */
+    fn_void rest[20];                     /* 21..40 */
 } MessageCallBack;
 #pragma pack(pop)
 
@@ -188,8 +191,10 @@ static void handle(char *line)
     } else if (!strcmp(f[0], "KICKOFF")) {
         g_logout = 1;
         connect_state(State_ConnectKickOff, ERR_LOGIN_AGAIN);
+    } else if (!strcmp(f[0], "READ") && n >= 3 && g_message.pfonReadMessage) {
+        unsigned int key = (unsigned int)strtoul(f[1], NULL, 10);
+        g_message.pfonReadMessage(&key, atoi(f[2]));
     }
-    /* READ has no registered callback */
 }
 
 static void *reader(void *arg)

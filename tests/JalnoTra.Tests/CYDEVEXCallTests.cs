@@ -73,9 +73,21 @@ namespace JalnoTra.Tests
             Assert.InRange(sent, DateTime.UtcNow.AddMinutes(-1), DateTime.UtcNow.AddMinutes(1));
             Assert.DoesNotContain(CYDEVEXCall.listOfflineMsg, m => m.msgId == msgId);
 
-            // the receiver marks it read (Main.SetMsgRead), and the server records the receipt
-            Assert.Equal(0, CYDEVEXCall.instance.SetMessageRead(msgId));
-            Assert.True(SpinWait.SpinUntil(() => server.IsRead(msgId), Wait), "read receipt");
+            // the receiver marks it read (Main.SetMsgRead), the server records it and its receipt comes back
+            var receipts = new System.Collections.Concurrent.BlockingCollection<int>();
+            Action<int> answered = receipts.Add;
+            CYDEVEXCall.instance.ReadMessageAnswered += answered;
+            try
+            {
+                Assert.Equal(0, CYDEVEXCall.instance.SetMessageRead(msgId));
+                Assert.True(receipts.TryTake(out int reason, Wait), "read receipt");
+                Assert.Equal(200, reason);
+                Assert.True(server.IsRead(msgId));
+            }
+            finally
+            {
+                CYDEVEXCall.instance.ReadMessageAnswered -= answered;
+            }
         }
 
         [Fact]

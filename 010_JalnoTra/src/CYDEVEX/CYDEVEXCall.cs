@@ -85,6 +85,11 @@ namespace CYDEVEX
 
         public IInstantMsgInterface instantmsgInterface;
 
+        /// <summary>
+        /// 消息已读回执: the server's answer (reason, 200 when done) to a SetMessageRead.
+        /// </summary>
+        public event Action<int> ReadMessageAnswered;
+
         // The tables hold the delegates the SDK calls, so they live as long as this instance.
         private ECGeneralCallBackInterface generalCallBack;
         private ECMessageCallBackInterface messageCallBack;
@@ -112,7 +117,8 @@ namespace CYDEVEX
                     pfonSendTextMessage = OnSendTextMessage,
                     pfonReceiveMessage = OnReceiveMessage,
                     pfonReceiveOfflineMessage = OnReceiveOfflineMessage,
-                    pfonFinishedPlaying = OnFinishedPlaying
+                    pfonFinishedPlaying = OnFinishedPlaying,
+                    pfonReadMessage = OnReadMessage
                 };
                 CYDEVEX_SetGeneralCallBackFuction(ref generalCallBack);
                 CYDEVEX_SetMessageCallBackFuction(ref messageCallBack);
@@ -263,6 +269,12 @@ namespace CYDEVEX
         private void OnFinishedPlaying(string sessionId)
         {
             instantmsgInterface?.onFinishedPlaying(sessionId);
+        }
+
+        private void OnReadMessage(out uint matchKey, int reason)
+        {
+            matchKey = 0;
+            ReadMessageAnswered?.Invoke(reason);
         }
 
         private void Dispatch(ECMessage msg)
