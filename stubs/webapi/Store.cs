@@ -49,6 +49,10 @@ namespace WebApiStub
         public string BaseFile { get; set; }
         public string SoftSize { get; set; }
         public string LocalPath { get; set; }
+        /// <summary>The plug-in package (a zip) under files/, for an online tool</summary>
+        public string Package { get; set; }
+        /// <summary>The 16x16 menu icon under files/</summary>
+        public string Icon { get; set; }
     }
 
     public class StoreToolGroup

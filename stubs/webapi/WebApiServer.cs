@@ -1,6 +1,7 @@
 // Stand-in for the BaseUI client's web API server (api/v1/...). Answers the endpoints the client calls, in the JSON
-// shapes it parses ({"State":1,"Data":...} or {"State":0,"ErrorMessage":...}), from its Store; serves files/ and keeps
-// uploads there. Listens on 127.0.0.1 only. Sign-in gives a token that later calls send in the "Token" header.
+// shapes it parses ({"State":1,"Data":...} or {"State":0,"ErrorMessage":...}), from its Store; serves files/ (and the
+// tools' plug-in packages and icons that the store names there) and keeps uploads there; an unknown route gets 404.
+// Listens on 127.0.0.1 only. Sign-in gives a token that later calls send in the "Token" header.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -9,6 +10,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Newtonsoft.Json;
 
@@ -123,7 +125,14 @@ namespace WebApiStub
                     SendFile(ctx, file == null ? null : Path.Combine(FilesDir, file));
                     return;
                 }
-                SendJson(ctx, Answer(route, ctx));
+                string toolFile = ToolFile(route);
+                if (toolFile != null)
+                {
+                    SendFile(ctx, toolFile);
+                    return;
+                }
+                object answer = Answer(route, ctx);
+                SendJson(ctx, answer ?? Fail("接口不存在: " + route), answer == null ? 404 : 200);
             }
             catch (Exception ex)
             {
@@ -157,6 +166,24 @@ namespace WebApiStub
                 ?? Store.Models.FirstOrDefault(m => m.ProdId == prodId);
         }
 
+        /// <summary>
+        /// The file of the store that a plug-in package or menu icon route names, as the client asks for them: an online
+        /// tool's package and icon by its soft id (c29mdC9kb3dubG9hZA==_ID.mp, c29mdC9sb2dv_ID_16x16.jpg), a local tool's
+        /// icon by its id (LocalToolPosPic/ID_16x16.jpg); "" when the store has none, null for any other route.
+        /// </summary>
+        private string ToolFile(string route)
+        {
+            var m = Regex.Match(route, @"^(c29mdC9kb3dubG9hZA==_|c29mdC9sb2dv_|LocalToolPosPic/)(\d+)(\.mp|_16x16\.jpg)$", RegexOptions.IgnoreCase);
+            if (!m.Success)
+            {
+                return null;
+            }
+            bool local = m.Groups[1].Value.StartsWith("LocalToolPosPic", StringComparison.OrdinalIgnoreCase);
+            var tool = Store.Tools.FirstOrDefault(t => (t.SoftType == 2) == local && (local ? t.ID : t.SoftID).ToString() == m.Groups[2].Value);
+            string file = tool == null ? null : m.Groups[3].Value == ".mp" ? tool.Package : tool.Icon;
+            return file == null ? "" : Path.Combine(FilesDir, file);
+        }
+
         /// <summary>A path of the store given as "/..." becomes an absolute URL on this server.</summary>
         private static string Absolute(HttpListenerContext ctx, string url)
         {
@@ -167,6 +194,7 @@ namespace WebApiStub
             return ctx.Request.Url.GetLeftPart(UriPartial.Authority) + url;
         }
 
+        /// <summary>The JSON answer of an API route; null for a route it doesn't know.</summary>
         private object Answer(string route, HttpListenerContext ctx)
         {
             var q = ctx.Request.QueryString;
@@ -286,7 +314,7 @@ namespace WebApiStub
                         return saved.Count == 0 ? Fail("没有上传文件") : Ok("true");
                     }
             }
-            return Fail("接口不存在: " + route);
+            return null;
         }
 
         private string NewToken(StoreUser user)
