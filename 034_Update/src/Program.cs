@@ -12,14 +12,14 @@ namespace Update
     {
         public static int Main(string[] args)
         {
-            bool createdNew;
-            // The main program checks this name to see whether an update is running.
-            using (var running = new Mutex(true, "MdBoxUpdate", out createdNew))
+            // The main program checks this name to see whether an update is running; it creates the name itself
+            // (UpdateHelper.IsStartUpgrade) before it starts the updater, so the updater holds it whether or not it exists.
+            using (new Mutex(true, "MdBoxUpdate"))
             {
                 string[] parts = string.Join(" ", args).Split(new[] { '-' }, 4);
-                if (!createdNew || parts.Length < 4)
+                if (parts.Length < 4)
                 {
-                    Console.Error.WriteLine(createdNew ? "usage: MdboxUpdate <proxytype>-<proxyhost>-<proxyport>-<url>" : "An update is already running.");
+                    Console.Error.WriteLine("usage: MdboxUpdate <proxytype>-<proxyhost>-<proxyport>-<url>");
                     return 2;
                 }
                 int proxyType, proxyPort;
