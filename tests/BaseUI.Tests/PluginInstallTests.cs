@@ -1,0 +1,83 @@
+using System;
+using System.IO;
+using System.Linq;
+using BaseData;
+using Chromium.Remote;
+using ICSharpCode.SharpZipLib.Zip;
+using Xunit;
+
+namespace BaseUI.Tests
+{
+    /// <summary>A plug-in picked from the menu is fetched from the web API through the downloads list and installed.</summary>
+    [Collection("client")]
+    public class PluginInstallTests
+    {
+        private readonly ClientFixture fx;
+
+        public PluginInstallTests(ClientFixture fx)
+        {
+            this.fx = fx;
+        }
+
+        private static bool Ran(NetDimension.NanUI.Formium page, string script)
+        {
+            lock (page.ExecutedScripts)
+            {
+                return page.ExecutedScripts.Contains(script);
+            }
+        }
+
+        [Fact]
+        public void MenuPlugin_IsDownloadedByTheDownloadsList_ExtractedAndRecorded()
+        {
+            // The store's package of GEAR (soft id 301, version 1.2.0): a zip holding its BaseFile.
+            string source = Path.Combine(fx.Dir, "gear-src");
+            Directory.CreateDirectory(source);
+            File.WriteAllText(Path.Combine(source, "gear.exe"), "gear tool");
+            Directory.CreateDirectory(Path.Combine(fx.Server.FilesDir, "plugins"));
+            new FastZip().CreateZip(Path.Combine(fx.Server.FilesDir, "plugins", "gear_1.2.0.mp"), source, false, "");
+            string app = Path.Combine(fx.Dir, "app") + Path.DirectorySeparatorChar;
+            string zipBase = PluginOperatorMethod.ZipPluginBasePath, saveBase = PluginOperatorMethod.SavePluginBasePath;
+            PluginOperatorMethod.ZipPluginBasePath = Path.Combine(fx.Dir, "plugin-temp") + Path.DirectorySeparatorChar;
+            PluginOperatorMethod.SavePluginBasePath = app;
+
+            UserModel user = ApiHelper.Login("guest", "guest123");
+            // Signed in as guest (the login tests keep the accounts' per-process login locks).
+            WebAPI.ValidateHead = user.Token;
+            GlobalUser.InitializeGlobalUser(user);
+            try
+            {
+                using (var main = new Main())
+                {
+                    main.Show();
+                    main.LoadHandler.RaiseLoadEnd(main, new Chromium.Event.CfxOnLoadEndEventArgs());
+
+                    // The menu entry of a tool not installed here asks for the download; the page opens the downloads list.
+                    ContextMenuUtility.OpenOrDownload("GEAR", "1.2.0");
+                    Assert.True(ClientFixture.WaitFor(() => main.waitPluginList.Any(p => p.SoftKey == "GEAR")), "no download was asked for");
+                    main.GlobalObject["openFrm"].Invoke(CfrV8Value.CreateString("http://mdbox.web/Web/downlist.html"), CfrV8Value.CreateInt(500),
+                        CfrV8Value.CreateInt(419), CfrV8Value.CreateInt(0), CfrV8Value.CreateString("downtips"), CfrV8Value.CreateInt(0));
+                    using (var list = Forms.DownLoadList.Form())
+                    {
+                        Assert.NotNull(list);
+                        list.LoadHandler.RaiseLoadEnd(list, new Chromium.Event.CfxOnLoadEndEventArgs());
+
+                        Assert.True(ClientFixture.WaitFor(() => Ran(list, "onDownComplate('GEAR')")), "the download did not end");
+                        Assert.True(Ran(list, "onShowProgress('301','0','00:00:00','100','success')"));
+                    }
+                    Assert.Equal("gear tool", File.ReadAllText(Path.Combine(app, "Plugin", "GEAR", "1.2.0", "gear.exe")));
+                    SysPluginModel installed = Plugin.QueryPlugin("GEAR");
+                    Assert.Equal("1.2.0", installed.Version);
+                    Assert.Equal(301, installed.SoftId);
+                    main.Hide();
+                    BallForm.Instance.Hide();
+                }
+            }
+            finally
+            {
+                PluginOperatorMethod.ZipPluginBasePath = zipBase;
+                PluginOperatorMethod.SavePluginBasePath = saveBase;
+            }
+        }
+    }
+}
