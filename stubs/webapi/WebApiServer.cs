@@ -194,6 +194,13 @@ namespace WebApiStub
             return ctx.Request.Url.GetLeftPart(UriPartial.Authority) + url;
         }
 
+        /// <summary>The routes of Answer that need a signed-in caller.</summary>
+        private static readonly HashSet<string> SignedInRoutes = new HashSet<string>
+        {
+            "user/getuserauth", "org/orgeditauth", "tools/toolgrouplistwithtools", "tools/toolinfo", "tools/toolversion",
+            "modeldownload/modelfileexist", "file/uploadfile", "tools/toolupload_file"
+        };
+
         /// <summary>The JSON answer of an API route; null for a route it doesn't know.</summary>
         private object Answer(string route, HttpListenerContext ctx)
         {
@@ -255,7 +262,7 @@ namespace WebApiStub
             var caller = Caller(ctx);
             if (caller == null)
             {
-                return Fail("未登录");
+                return SignedInRoutes.Contains(route.ToLowerInvariant()) ? Fail("未登录") : null;
             }
             switch (route.ToLowerInvariant())
             {
