@@ -1,6 +1,6 @@
 // Stand-in for ChromiumFX's browser-side types (Chromium, Chromium.Event, Chromium.WebBrowser): the handler objects
 // carry the events the client subscribes to, and the JS object registry keeps the .NET functions a page would call.
-// No browser process exists; nothing raises the CEF events.
+// No browser process exists: the frame keeps the HTML of the page Formium loaded, and Formium raises the load events.
 using System;
 using System.Collections.Generic;
 using Chromium.Event;
@@ -66,10 +66,13 @@ namespace Chromium
     {
         public bool IsMain { get; set; } = true;
 
-        /// <summary>Hands the visitor the page source; without a renderer that is empty.</summary>
+        /// <summary>The HTML of the page loaded in the frame; empty before a page has loaded.</summary>
+        internal string Source { get; set; } = "";
+
+        /// <summary>Hands the visitor the page source.</summary>
         public void GetSource(CfxStringVisitor visitor)
         {
-            visitor.OnVisit("");
+            visitor.OnVisit(Source);
         }
     }
 
@@ -77,8 +80,12 @@ namespace Chromium
     {
         public CfxFrame MainFrame { get; } = new CfxFrame();
 
+        /// <summary>Raised by Reload; the window that holds the browser loads its page again.</summary>
+        internal event Action Reloading;
+
         public void Reload()
         {
+            Reloading?.Invoke();
         }
     }
 
@@ -191,6 +198,8 @@ namespace Chromium.Event
         public bool IsLoaded { get; private set; }
 
         public void RaiseLoadEnd(object sender, CfxOnLoadEndEventArgs e) { IsLoaded = true; OnLoadEnd?.Invoke(sender, e); }
+
+        internal void RaiseLoadStart(object sender, CfxOnLoadStartEventArgs e) { OnLoadStart?.Invoke(sender, e); }
     }
 
     public class CfxKeyboardHandler

@@ -1,6 +1,6 @@
 // Stand-in for ChromiumFX's remote V8 types (Chromium.Remote, Chromium.Remote.Event): CfrV8Value holds plain .NET
-// values (string, int, uint, double, bool, date, null, arrays, objects) so the JS-bridge handlers can be called
-// from .NET. There is no V8 engine behind it.
+// values (string, int, uint, double, bool, date, null, arrays, objects, and functions backed by a CfrV8Handler) so
+// the JS-bridge handlers can be called from .NET and can call back. There is no V8 engine behind it.
 using System;
 using System.Collections.Generic;
 
@@ -8,6 +8,19 @@ namespace Chromium.Remote
 {
     public class CfrV8Accessor
     {
+    }
+
+    /// <summary>The .NET side of a function value: calling the function raises Execute.</summary>
+    public class CfrV8Handler
+    {
+        public event Chromium.Remote.Event.CfrV8HandlerExecuteEventHandler Execute;
+
+        internal CfrV8Value Call(string name, CfrV8Value obj, CfrV8Value[] arguments)
+        {
+            var e = new Chromium.Remote.Event.CfrV8HandlerExecuteEventArgs(name, obj, arguments);
+            Execute?.Invoke(this, e);
+            return e.ReturnValue ?? CfrV8Value.CreateUndefined();
+        }
     }
 
     public class CfrTask
@@ -97,6 +110,11 @@ namespace Chromium.Remote
         public static implicit operator CfrV8Value(bool v) { return CreateBool(v); }
         public static implicit operator CfrV8Value(double v) { return CreateDouble(v); }
 
+        public static CfrV8Value CreateFunction(string name, CfrV8Handler handler)
+        {
+            return new CfrV8Value(Kind.Function, new KeyValuePair<string, CfrV8Handler>(name, handler));
+        }
+
         public static CfrV8Value CreateArray(int length)
         {
             var v = new CfrV8Value(Kind.Array, null);
@@ -171,10 +189,15 @@ namespace Chromium.Remote
             return new Chromium.CfxRemoteCallContext();
         }
 
-        /// <summary>No page runs here, so no value is a function: the call gives undefined.</summary>
+        /// <summary>Calls a function value's handler with the arguments; any other value gives undefined.</summary>
         public CfrV8Value ExecuteFunction(CfrV8Value obj, CfrV8Value[] arguments)
         {
-            return CreateUndefined();
+            if (kind != Kind.Function)
+            {
+                return CreateUndefined();
+            }
+            var f = (KeyValuePair<string, CfrV8Handler>)value;
+            return f.Value.Call(f.Key, obj, arguments);
         }
 
         public override string ToString()

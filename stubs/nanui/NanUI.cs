@@ -1,10 +1,16 @@
 // Stand-in for NetDimension.NanUI: Formium (the Chromium-hosting form) as a plain WinForms Form with the splash panel,
-// handler objects and JS global object the client uses, and Bootstrap (CEF start-up) that loads nothing.
-// It renders no HTML: ExecuteJavascript only records the script.
+// handler objects and JS global object the client uses, and Bootstrap (CEF start-up) that loads no browser.
+// Formium loads its initial URL when shown, as a browser would: from the embedded resources of an assembly registered
+// for the URL's host, or over HTTP; then it raises the load events. It renders no HTML and runs no page script:
+// ExecuteJavascript only records the script.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
+using System.Net;
 using System.Reflection;
+using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Chromium;
 using Chromium.Event;
@@ -41,14 +47,66 @@ namespace NetDimension.NanUI
             return true;
         }
 
+        private static readonly Dictionary<string, Assembly> resourceDomains = new Dictionary<string, Assembly>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>Pages at http://domain/path come from the assembly's embedded resource named path (e.g. Web/Login.html).</summary>
         public static void RegisterAssemblyResources(Assembly assembly, string domain)
         {
+            lock (resourceDomains)
+            {
+                resourceDomains[domain] = assembly;
+            }
+        }
+
+        /// <summary>The HTML at url: a registered assembly's resource, or what an HTTP GET answers; null when neither has it.</summary>
+        internal static string FetchPage(string url)
+        {
+            Uri uri;
+            if (string.IsNullOrEmpty(url) || !Uri.TryCreate(url, UriKind.Absolute, out uri))
+            {
+                return null;
+            }
+            Assembly assembly;
+            lock (resourceDomains)
+            {
+                resourceDomains.TryGetValue(uri.Host, out assembly);
+            }
+            if (assembly != null)
+            {
+                using (Stream stream = assembly.GetManifestResourceStream(Uri.UnescapeDataString(uri.AbsolutePath.TrimStart('/'))))
+                {
+                    if (stream == null)
+                    {
+                        return null;
+                    }
+                    using (var reader = new StreamReader(stream, Encoding.UTF8))
+                    {
+                        return reader.ReadToEnd();
+                    }
+                }
+            }
+            if (uri.Scheme != Uri.UriSchemeHttp && uri.Scheme != Uri.UriSchemeHttps)
+            {
+                return null;
+            }
+            try
+            {
+                using (var client = new WebClient { Encoding = Encoding.UTF8 })
+                {
+                    return client.DownloadString(uri);
+                }
+            }
+            catch (WebException)
+            {
+                return null;
+            }
         }
     }
 
     public class Formium : Form
     {
         private readonly List<string> scripts = new List<string>();
+        private readonly string initialUrl;
 
         public Formium()
             : this(null, false)
@@ -57,9 +115,54 @@ namespace NetDimension.NanUI
 
         public Formium(string initialUrl, bool isUsingStandardFormStyle)
         {
+            this.initialUrl = initialUrl;
             Chromium = new ChromiumWebBrowser();
+            Chromium.Browser.Reloading += LoadPage;
             SplashPanel = new Panel { Dock = DockStyle.Fill, BackColor = Color.White };
             Controls.Add(SplashPanel);
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            LoadPage();
+        }
+
+        /// <summary>
+        /// Loads the initial URL: load start at once, then the page is fetched off the UI thread and, when found, its
+        /// HTML becomes the main frame's source and load end is raised on the UI thread.
+        /// </summary>
+        private void LoadPage()
+        {
+            if (IsDisposed || !IsHandleCreated)
+            {
+                return;
+            }
+            Chromium.LoadHandler.RaiseLoadStart(this, new CfxOnLoadStartEventArgs { Frame = Chromium.Browser.MainFrame });
+            Task.Run(() =>
+            {
+                string html = Bootstrap.FetchPage(initialUrl);
+                if (html == null)
+                {
+                    return;
+                }
+                try
+                {
+                    BeginInvoke(new Action(() =>
+                    {
+                        if (IsDisposed)
+                        {
+                            return;
+                        }
+                        Chromium.Browser.MainFrame.Source = html;
+                        Chromium.LoadHandler.RaiseLoadEnd(this, new CfxOnLoadEndEventArgs { Frame = Chromium.Browser.MainFrame });
+                    }));
+                }
+                catch (InvalidOperationException)
+                {
+                    // the window closed while the page was fetched
+                }
+            });
         }
 
         public ChromiumWebBrowser Chromium { get; }

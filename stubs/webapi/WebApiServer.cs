@@ -105,6 +105,11 @@ namespace WebApiStub
             try
             {
                 string path = ctx.Request.Url.AbsolutePath;
+                if (path.Equals("/mdbox/index.html", StringComparison.OrdinalIgnoreCase))
+                {
+                    SendMainPage(ctx);
+                    return;
+                }
                 if (path.StartsWith("/files/", StringComparison.OrdinalIgnoreCase))
                 {
                     SendFile(ctx, Path.Combine(FilesDir, Uri.UnescapeDataString(path.Substring("/files/".Length))));
@@ -403,6 +408,18 @@ namespace WebApiStub
             ctx.Response.ContentType = "application/json; charset=utf-8";
             ctx.Response.ContentLength64 = data.Length;
             ctx.Response.OutputStream.Write(data, 0, data.Length);
+            ctx.Response.OutputStream.Close();
+        }
+
+        /// <summary>The client's main page (the web site's mdbox/index.html), kept in this assembly.</summary>
+        private static void SendMainPage(HttpListenerContext ctx)
+        {
+            using (Stream page = typeof(WebApiServer).Assembly.GetManifestResourceStream("mdbox/index.html"))
+            {
+                ctx.Response.ContentType = "text/html; charset=utf-8";
+                ctx.Response.ContentLength64 = page.Length;
+                page.CopyTo(ctx.Response.OutputStream);
+            }
             ctx.Response.OutputStream.Close();
         }
 

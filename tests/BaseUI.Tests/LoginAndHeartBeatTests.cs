@@ -1,8 +1,11 @@
 using System;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using BaseData;
 using Chromium.Remote;
+using NetDimension.NanUI;
+using WebApiStub;
 using Xunit;
 
 namespace BaseUI.Tests
@@ -34,16 +37,71 @@ namespace BaseUI.Tests
         }
 
         [Fact]
-        public void LoginWindow_WrongPassword_StaysOpen()
+        public void LoginWindow_WrongPassword_CarriesTheRefusalBackToThePage()
         {
             using (var login = new BaseUI.Forms.Login())
             {
+                string refusal = null;
+                var pageCallback = new CfrV8Handler();
+                pageCallback.Execute += (s, e) => refusal = e.Arguments[0].StringValue;
+
                 login.GlobalObject["showMain"].Invoke(CfrV8Value.CreateString(""), CfrV8Value.CreateString("demo"),
                     CfrV8Value.CreateString("wrong"), CfrV8Value.CreateString("0"), CfrV8Value.CreateString("0"),
+                    CfrV8Value.CreateString("0"), CfrV8Value.CreateString(""), CfrV8Value.CreateFunction("onLogin", pageCallback));
+
+                Assert.True(ClientFixture.WaitFor(() => refusal != null), "the page heard nothing back");
+                Assert.Equal("用户名或密码错误", refusal);
+                Assert.NotEqual(DialogResult.OK, login.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void SecondStart_LogsInFromTheHistory_ByItself()
+        {
+            // What a first start with "remember password" and "auto-login" leaves (LoginHandler.LoginLocal): its own
+            // account, as another test's sign-in keeps its account's lock for the rest of the process.
+            if (!fx.Server.Store.Users.Any(u => u.UserID == 1003))
+            {
+                var demo = fx.Server.Store.Users.First(u => u.UserID == 1001);
+                fx.Server.Store.Users.Add(new StoreUser { UserID = 1003, Mdt = "md1003", UserName = "visitor", CompID = demo.CompID,
+                    PasswordHash = demo.PasswordHash });
+            }
+            UserModel user = ApiHelper.Login("visitor", "demo123");
+            GlobalUser.InitializeGlobalUser(user);
+            LoginUser.AddLogUser(user, "visitor", true);
+            UserConfig.LoginPassword = Encrypt.Encode("demo123");
+            SysConfigModel sys = SysConfig.GetSysConfig();
+            sys.AutoLogin = true;
+            SysConfig.SaveSysConfig(sys);
+            if (evtafen.LanMessageHelper.Instance() == null)
+            {
+                BaseLanChat.LanConfig.LanPort = WebApiServer.FreePort();
+            }
+            Bootstrap.RegisterAssemblyResources(typeof(Main).Assembly, WebAddress.LocalDomain);
+
+            using (var login = new BaseUI.Forms.Login())
+            {
+                login.Show();
+
+                // The window loads Login.html from the program and, at its load end, hands the page the account.
+                Match auto = null;
+                Assert.True(ClientFixture.WaitFor(() => (auto = Scripts(login).Select(t => Regex.Match(t, @"^logInAuto\('(\d+)','(.*)','(.*)'\)$")).FirstOrDefault(m => m.Success)) != null),
+                    "the page was not asked to sign in");
+                Assert.Equal("1003", auto.Groups[1].Value);
+
+                // Login.html's logInAuto signs in with what it is handed, remembering it again.
+                login.GlobalObject["showMain"].Invoke(CfrV8Value.CreateString(""), CfrV8Value.CreateString(auto.Groups[2].Value),
+                    CfrV8Value.CreateString(auto.Groups[3].Value), CfrV8Value.CreateString("1"), CfrV8Value.CreateString("1"),
                     CfrV8Value.CreateString("0"), CfrV8Value.CreateString(""));
 
-                Assert.False(ClientFixture.WaitFor(() => login.DialogResult == DialogResult.OK, 2000));
+                Assert.True(ClientFixture.WaitFor(() => login.DialogResult == DialogResult.OK), "the auto-login did not finish");
+                Assert.Equal(1003, GlobalUser.UserInfo.UserID);
             }
+        }
+
+        private static string[] Scripts(Formium form)
+        {
+            lock (form.ExecutedScripts) return form.ExecutedScripts.ToArray();
         }
 
         [Fact]

@@ -32,9 +32,8 @@ namespace BaseUI.Tests
                 using (var main = new Main())
                 {
                     main.Show();
-                    main.LoadHandler.RaiseLoadEnd(main, new Chromium.Event.CfxOnLoadEndEventArgs());
 
-                    // The page's menu: the tool groups of the web API stand-in, then the account entries.
+                    // Loaded from the web site (the web API stand-in), the page's menu: the tool groups of the web API stand-in, then the account entries.
                     Assert.True(ClientFixture.WaitFor(() => main.ContextMenuStrip != null && main.ContextMenuStrip.Items.Cast<ToolStripItem>().Any(i => i.Text == "常用工具")),
                         "the plug-in menu was not built");
                     Assert.Contains(main.ContextMenuStrip.Items.Cast<ToolStripItem>(), i => i.Text == "退出账号");
