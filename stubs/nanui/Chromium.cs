@@ -273,6 +273,9 @@ namespace Chromium.WebBrowser
         }
 
         public JSFunction this[string name] => functions[name];
+
+        /// <summary>The registered functions, which a loaded page's script sees as globals.</summary>
+        internal IEnumerable<JSFunction> Functions => functions.Values;
     }
 
     /// <summary>The browser control part of a Formium window.</summary>

@@ -1,6 +1,7 @@
 // Stand-in for ChromiumFX's remote V8 types (Chromium.Remote, Chromium.Remote.Event): CfrV8Value holds plain .NET
 // values (string, int, uint, double, bool, date, null, arrays, objects, and functions backed by a CfrV8Handler) so
-// the JS-bridge handlers can be called from .NET and can call back. There is no V8 engine behind it.
+// the JS-bridge handlers can be called from .NET and can call back. There is no V8 engine behind it: a loaded page's
+// scripts run in PageScript, which hands its values over as CfrV8Value.
 using System;
 using System.Collections.Generic;
 
@@ -127,6 +128,7 @@ namespace Chromium.Remote
             return new CfrV8Value(Kind.Object, null);
         }
 
+        internal bool IsUndefined => kind == Kind.Undefined;
         public bool IsNull => kind == Kind.Null;
         public bool IsBool => kind == Kind.Bool;
         public bool IsInt => kind == Kind.Int;
@@ -145,6 +147,9 @@ namespace Chromium.Remote
         public string StringValue => kind == Kind.String ? (string)value : "";
 
         public int ArrayLength => items == null ? 0 : items.Count;
+
+        /// <summary>An object's property names; none for any other value.</summary>
+        internal IEnumerable<string> Keys => props == null ? new string[0] : (IEnumerable<string>)props.Keys;
 
         public CfrV8Value GetValue(int index)
         {

@@ -1,8 +1,8 @@
 // Stand-in for NetDimension.NanUI: Formium (the Chromium-hosting form) as a plain WinForms Form with the splash panel,
 // handler objects and JS global object the client uses, and Bootstrap (CEF start-up) that loads no browser.
 // Formium loads its initial URL when shown, as a browser would: from the embedded resources of an assembly registered
-// for the URL's host, or over HTTP; then it raises the load events. It renders no HTML and runs no page script:
-// ExecuteJavascript only records the script.
+// for the URL's host, or over HTTP; it runs the page's scripts (PageScript), then raises the load events. It renders
+// no HTML. ExecuteJavascript records the script and runs it in the loaded page, later, on the window's thread.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -107,6 +107,7 @@ namespace NetDimension.NanUI
     {
         private readonly List<string> scripts = new List<string>();
         private readonly string initialUrl;
+        private PageScript page;
 
         public Formium()
             : this(null, false)
@@ -130,7 +131,7 @@ namespace NetDimension.NanUI
 
         /// <summary>
         /// Loads the initial URL: load start at once, then the page is fetched off the UI thread and, when found, its
-        /// HTML becomes the main frame's source and load end is raised on the UI thread.
+        /// HTML becomes the main frame's source, its scripts run and load end is raised on the UI thread.
         /// </summary>
         private void LoadPage()
         {
@@ -155,6 +156,7 @@ namespace NetDimension.NanUI
                             return;
                         }
                         Chromium.Browser.MainFrame.Source = html;
+                        page = new PageScript(this, initialUrl, html);
                         Chromium.LoadHandler.RaiseLoadEnd(this, new CfxOnLoadEndEventArgs { Frame = Chromium.Browser.MainFrame });
                     }));
                 }
@@ -210,6 +212,17 @@ namespace NetDimension.NanUI
             lock (scripts)
             {
                 scripts.Add(code);
+            }
+            if (IsHandleCreated && !IsDisposed)
+            {
+                try
+                {
+                    BeginInvoke(new Action(() => page?.Run(code)));
+                }
+                catch (InvalidOperationException)
+                {
+                    // the window closed meanwhile
+                }
             }
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using BaseData;
 using Chromium.Remote;
@@ -83,25 +82,11 @@ namespace BaseUI.Tests
             {
                 login.Show();
 
-                // The window loads Login.html from the program and, at its load end, hands the page the account.
-                Match auto = null;
-                Assert.True(ClientFixture.WaitFor(() => (auto = Scripts(login).Select(t => Regex.Match(t, @"^logInAuto\('(\d+)','(.*)','(.*)'\)$")).FirstOrDefault(m => m.Success)) != null),
-                    "the page was not asked to sign in");
-                Assert.Equal("1003", auto.Groups[1].Value);
-
-                // Login.html's logInAuto signs in with what it is handed, remembering it again.
-                login.GlobalObject["showMain"].Invoke(CfrV8Value.CreateString(""), CfrV8Value.CreateString(auto.Groups[2].Value),
-                    CfrV8Value.CreateString(auto.Groups[3].Value), CfrV8Value.CreateString("1"), CfrV8Value.CreateString("1"),
-                    CfrV8Value.CreateString("0"), CfrV8Value.CreateString(""));
-
+                // The window loads Login.html from the program; at its load end the page is handed the account, and
+                // its logInAuto signs in with it through showMain.
                 Assert.True(ClientFixture.WaitFor(() => login.DialogResult == DialogResult.OK), "the auto-login did not finish");
                 Assert.Equal(1003, GlobalUser.UserInfo.UserID);
             }
-        }
-
-        private static string[] Scripts(Formium form)
-        {
-            lock (form.ExecutedScripts) return form.ExecutedScripts.ToArray();
         }
 
         [Fact]

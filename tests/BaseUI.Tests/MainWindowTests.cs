@@ -31,12 +31,16 @@ namespace BaseUI.Tests
             {
                 using (var main = new Main())
                 {
+                    bool pageAsked = false;
+                    main.GlobalObject["getInfo"].Execute += (s, e) => pageAsked = true;
                     main.Show();
 
                     // Loaded from the web site (the web API stand-in), the page's menu: the tool groups of the web API stand-in, then the account entries.
                     Assert.True(ClientFixture.WaitFor(() => main.ContextMenuStrip != null && main.ContextMenuStrip.Items.Cast<ToolStripItem>().Any(i => i.Text == "常用工具")),
                         "the plug-in menu was not built");
                     Assert.Contains(main.ContextMenuStrip.Items.Cast<ToolStripItem>(), i => i.Text == "退出账号");
+                    // The page's own script ran: it shows the signed-in user's name.
+                    Assert.True(pageAsked, "the main page's script did not run");
                     Assert.Null(thrown);
                     Assert.True(BallForm.Instance.Visible);
                     main.Hide();
