@@ -26,6 +26,8 @@ namespace BaseUI.Tests
             ConnectionManager.Add(DbType.SysDatabase.ToString(), "Data Source=" + Path.Combine(Dir, "sys-" + id + ".db"));
             ConnectionManager.Add(DbType.UserDataBase.ToString(), "Data Source=" + Path.Combine(Dir, "user-" + id + ".db"));
             GlobalDelegate.Instance.SwitchUser();
+            // The program's pages, served as its Program.Main serves them.
+            NetDimension.NanUI.Bootstrap.RegisterAssemblyResources(typeof(Main).Assembly, WebAddress.LocalDomain);
         }
 
         public string Dir { get; }

@@ -76,7 +76,6 @@ namespace BaseUI.Tests
             {
                 BaseLanChat.LanConfig.LanPort = WebApiServer.FreePort();
             }
-            Bootstrap.RegisterAssemblyResources(typeof(Main).Assembly, WebAddress.LocalDomain);
 
             using (var login = new BaseUI.Forms.Login())
             {

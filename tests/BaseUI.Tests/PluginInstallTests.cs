@@ -50,18 +50,15 @@ namespace BaseUI.Tests
                 using (var main = new Main())
                 {
                     main.Show();
-                    main.LoadHandler.RaiseLoadEnd(main, new Chromium.Event.CfxOnLoadEndEventArgs());
+                    Assert.True(ClientFixture.WaitFor(() => !main.IsLoading), "the main page did not load");
 
-                    // The menu entry of a tool not installed here asks for the download; the page opens the downloads list.
+                    // The menu entry of a tool not installed here asks for the download; the main page's script opens
+                    // the downloads list, which fetches it.
                     ContextMenuUtility.OpenOrDownload("GEAR", "1.2.0");
-                    Assert.True(ClientFixture.WaitFor(() => main.waitPluginList.Any(p => p.SoftKey == "GEAR")), "no download was asked for");
-                    main.GlobalObject["openFrm"].Invoke(CfrV8Value.CreateString("http://mdbox.web/Web/downlist.html"), CfrV8Value.CreateInt(500),
-                        CfrV8Value.CreateInt(419), CfrV8Value.CreateInt(0), CfrV8Value.CreateString("downtips"), CfrV8Value.CreateInt(0));
-                    using (var list = Forms.DownLoadList.Form())
+                    Forms.DownLoadList list = null;
+                    Assert.True(ClientFixture.WaitFor(() => (list = Forms.DownLoadList.Form()) != null), "the downloads list was not opened");
+                    using (list)
                     {
-                        Assert.NotNull(list);
-                        list.LoadHandler.RaiseLoadEnd(list, new Chromium.Event.CfxOnLoadEndEventArgs());
-
                         Assert.True(ClientFixture.WaitFor(() => Ran(list, "onDownComplate('GEAR')")), "the download did not end");
                         Assert.True(Ran(list, "onShowProgress('301','0','00:00:00','100','success')"));
                     }
