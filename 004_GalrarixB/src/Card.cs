@@ -1,6 +1,7 @@
 /*
  * Opens the card of what a link in an embedded page points to: a company's domain opens that company's parts
- * library, a product page (/item...?id=...) opens the library of the company that sells the product.
+ * library, a product page (/item...?id=...) opens the library of the company that sells the product. ShowSearch opens
+ * the site's search page.
  */
 using System;
 using System.Linq;
@@ -11,6 +12,12 @@ namespace Galrarix.B
 {
     public static class Card
     {
+        /// <summary>Opens the site's search page (the main window's "find company" buttons).</summary>
+        public static void ShowSearch()
+        {
+            AppUtility.OpenUrl(InterfaceUrl.IMainSearch);
+        }
+
         /// <summary>Opens the parts library of the company with this domain name (the host's first label).</summary>
         public static void ShowCompanyBigCard(string domain)
         {

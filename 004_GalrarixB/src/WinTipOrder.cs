@@ -18,6 +18,21 @@ namespace Galrarix.B
     {
         JsonObj json;
         bool IsNeedAnimation = true;
+        OrderObj orderInfo;
+
+        /// <summary>
+        /// The order a TipOrder message names (the main window sets it instead of Tag): its number, buyer and state
+        /// are shown.
+        /// </summary>
+        public OrderObj OrderInfo
+        {
+            get { return orderInfo; }
+            set
+            {
+                orderInfo = value;
+                Tag = new JsonObj(new System.Collections.Generic.Dictionary<string, object> { { "OrderID", value.OrderID }, { "Name", value.ViewName }, { "Type", MsgTypeEx.Order.ToString() } });
+            }
+        }
         public WinTipOrder()
         {
             InitializeComponent();
@@ -53,6 +68,10 @@ namespace Galrarix.B
                 case MsgTypeEx.OrderCompleted:
                     txtDes.Text = "交易完成！";
                     break;
+            }
+            if (orderInfo != null)
+            {
+                txtDes.Text = orderInfo.StateDes;
             }
         }
 

@@ -12,10 +12,23 @@ namespace Galrarix.B
     {
         private readonly string mdt;
 
+        /// <summary>
+        /// Set when the window is the whole run (the client started with an "action=resource" link, no main window):
+        /// closing it ends the process.
+        /// </summary>
+        public bool IsNeedExit = false;
+
         public frmJoinMyRes(string mdt)
         {
             InitializeComponent();
             this.mdt = mdt;
+            this.Closed += (sender, e) =>
+            {
+                if (IsNeedExit)
+                {
+                    System.Environment.Exit(0);
+                }
+            };
         }
 
         private void BaseWindow_Loaded(object sender, RoutedEventArgs e)

@@ -24,6 +24,11 @@ namespace Galrarix.B
         public static bool IsMovingPlugin = false;
 
         /// <summary>
+        /// 客户端版本号 (App.OnStartup sets it from App.VersionNumber)
+        /// </summary>
+        public static string Version { get; set; }
+
+        /// <summary>
         /// 客户端启动目录
         /// </summary>
         public static string StartUpPath = "";

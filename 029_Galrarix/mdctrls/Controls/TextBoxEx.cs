@@ -13,7 +13,7 @@ namespace Galrarix.Wpf.Controls
     public class TextBoxEx : TextBox
     {
         public static readonly DependencyProperty RightImageUrlProperty = DependencyProperty.Register("RightImageUrl",
-            typeof(ImageSource), typeof(TextBoxEx), new PropertyMetadata(null));
+            typeof(string), typeof(TextBoxEx), new PropertyMetadata(null));
 
         public static readonly RoutedEvent RightImageButtonClickEvent = EventManager.RegisterRoutedEvent("RightImageButtonClick",
             RoutingStrategy.Bubble, typeof(RoutedEventHandler), typeof(TextBoxEx));
@@ -23,9 +23,9 @@ namespace Galrarix.Wpf.Controls
             DefaultStyleKeyProperty.OverrideMetadata(typeof(TextBoxEx), new FrameworkPropertyMetadata(typeof(TextBoxEx)));
         }
 
-        public ImageSource RightImageUrl
+        public string RightImageUrl
         {
-            get { return (ImageSource)GetValue(RightImageUrlProperty); }
+            get { return (string)GetValue(RightImageUrlProperty); }
             set { SetValue(RightImageUrlProperty, value); }
         }
 

@@ -1,16 +1,25 @@
 /*
  * The tree of groups and leaves of the client's contact and resource lists. Groups (BaseGroup)
  * nest by ParentID, leaves (BaseLeaf) hang under the group of their GroupID; the BindSource*
- * methods differ in which groups form the top level. Expanding a group raises NodeExpanded.
+ * methods differ in which groups form the top level. Expanding a group raises NodeExpanded; a double click or a
+ * right click on a node raises the static NodeDoubleClick / NodeMouseRightClick of every tree (the client registers
+ * its leaf actions once, TreeViewLeafEvent.RegisterEvent). UpdateLeafCount shows each group's leaf count in its header.
  */
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Media;
 
 namespace Galrarix.Wpf.Controls
 {
     public delegate void NodeExpandedHandler(TreeViewGroup groupNode);
+
+    /// <summary>
+    /// node is the element of the clicked item's template (its TemplatedParent is the TreeViewLeaf or TreeViewGroup).
+    /// </summary>
+    public delegate void NodeMouseEventHandler(TreeViewEx sender, DependencyObject node);
 
     /// <summary>
     /// A node of a TreeViewEx: a group or a leaf, with the id of what it shows.
@@ -47,6 +56,21 @@ namespace Galrarix.Wpf.Controls
         /// The tree the group was made for.
         /// </summary>
         public TreeViewEx Owner { get; set; }
+
+        private int leafCount;
+
+        /// <summary>
+        /// The number of leaves shown after the group's name, "Name (n)"; Text stays the name.
+        /// </summary>
+        public int LeafCount
+        {
+            get { return leafCount; }
+            set
+            {
+                leafCount = value;
+                HeaderStringFormat = "{0} (" + value + ")";
+            }
+        }
 
         protected override void OnExpanded(RoutedEventArgs e)
         {
@@ -115,6 +139,90 @@ namespace Galrarix.Wpf.Controls
     {
         public event NodeExpandedHandler NodeExpanded;
 
+        public static event NodeMouseEventHandler NodeDoubleClick;
+
+        public static event NodeMouseEventHandler NodeMouseRightClick;
+
+        /// <summary>
+        /// The element of a node's template that the mouse event came from, or null outside any node.
+        /// </summary>
+        private static DependencyObject NodeElement(object source)
+        {
+            DependencyObject d = source as DependencyObject;
+            while (d != null)
+            {
+                FrameworkElement fe = d as FrameworkElement;
+                if (fe != null && fe.TemplatedParent is TreeViewNode)
+                {
+                    return fe;
+                }
+                d = d is Visual ? VisualTreeHelper.GetParent(d) : LogicalTreeHelper.GetParent(d);
+            }
+            return null;
+        }
+
+        protected override void OnMouseDoubleClick(MouseButtonEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            DependencyObject node = NodeElement(e.OriginalSource);
+            if (node != null)
+            {
+                NodeDoubleClick?.Invoke(this, node);
+            }
+        }
+
+        protected override void OnMouseRightButtonUp(MouseButtonEventArgs e)
+        {
+            base.OnMouseRightButtonUp(e);
+            DependencyObject node = NodeElement(e.OriginalSource);
+            if (node != null)
+            {
+                NodeMouseRightClick?.Invoke(this, node);
+            }
+        }
+
+        /// <summary>
+        /// Sets every group's LeafCount to the leaves under it (its subgroups' included).
+        /// </summary>
+        public void UpdateLeafCount()
+        {
+            foreach (object item in Items)
+            {
+                CountLeaves(item as TreeViewGroup);
+            }
+        }
+
+        private static int CountLeaves(TreeViewGroup group)
+        {
+            if (group == null)
+            {
+                return 0;
+            }
+            int count = 0;
+            foreach (object item in group.Items)
+            {
+                count += item is TreeViewLeaf ? 1 : CountLeaves(item as TreeViewGroup);
+            }
+            group.LeafCount = count;
+            return count;
+        }
+
+        /// <summary>
+        /// What a leaf shows at its right: its time text.
+        /// </summary>
+        public object GetRightUIElement(BaseLeaf leaf)
+        {
+            return leaf.LinkTime;
+        }
+
+        /// <summary>
+        /// What a leaf shows under its title: its subtitle.
+        /// </summary>
+        public object GetSubViewUIElement(BaseLeaf leaf)
+        {
+            return leaf.SubViewName;
+        }
+
         internal void OnNodeExpanded(TreeViewGroup group)
         {
             NodeExpanded?.Invoke(group);
@@ -125,9 +233,9 @@ namespace Galrarix.Wpf.Controls
             return new TreeViewGroup(this) { Header = g.Name, ID = g.ID, ParentID = g.ParentID, DataContext = g };
         }
 
-        private static TreeViewLeaf MakeLeaf(BaseLeaf l)
+        private TreeViewLeaf MakeLeaf(BaseLeaf l)
         {
-            return new TreeViewLeaf { Header = l.ViewName, ID = l.ID, LeafType = l.LeafType, DataContext = l, SubViewChild = l.SubViewName, RightChild = l.LinkTime };
+            return new TreeViewLeaf { Header = l.ViewName, ID = l.ID, LeafType = l.LeafType, DataContext = l, SubViewChild = GetSubViewUIElement(l), RightChild = GetRightUIElement(l) };
         }
 
         /// <summary>

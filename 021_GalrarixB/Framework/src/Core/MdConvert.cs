@@ -95,7 +95,7 @@ namespace Galrarix
             return defaultValue;
         }
 
-        public static bool ToBoolean(object value, bool defaultValue)
+        public static bool ToBoolean(this object value, bool defaultValue)
         {
             if (IsEmpty(value))
             {

@@ -3,6 +3,7 @@ using System.IO;
 using System.Threading;
 using Galrarix.B.db.BLL;
 using Galrarix.B.model;
+using PkgInfo = Galrarix.B.db.BLL.PkgInfo;
 using Galrarix.Net;
 using Galrarix.Utility;
 using Galrarix.Net.Utility.ObjectSerializer;

@@ -6,6 +6,8 @@ using System.IO;
 using ICSharpCode.SharpZipLib.Zip;
 using Galrarix.B.db.BLL;
 using Galrarix.B.model;
+using CoInfo = Galrarix.B.model.CoInfo;
+using PkgInfo = Galrarix.B.model.PkgInfo;
 using Galrarix;
 using ProtoBuf;
 

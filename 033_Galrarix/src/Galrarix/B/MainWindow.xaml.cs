@@ -398,15 +398,15 @@ namespace Galrarix.B
 					ChatHistoryObj messgaeobj = new ChatHistoryObj
 					{
 						Content = content,
-						MessageDirect = MessageDirect.ReceivedMessage,
+						MessageDirect = MsgDir.Come,
 						Status = 0,
-						RecordTime = DateTime.Now,
+						MsgTime = DateTime.Now,
 						FilePath = "",
-						TargetUserCompID = userinfo.CompID,
-						TargetUserCompName = userinfo.CompanyName,
-						TargetUserId = userinfo.ID,
-						TargetUserName = userinfo.ViewName,
-						TargetUserMdt = userinfo.MdtNumber
+						UserCompID = userinfo.CompID,
+						UserCompName = userinfo.CompanyName,
+						UserID = userinfo.ID,
+						UserName = userinfo.ViewName,
+						UserMdt = userinfo.MdtNumber
 					};
 
 					ChatHistory.AddMsgRecord(messgaeobj);
@@ -456,15 +456,15 @@ namespace Galrarix.B
 					ChatHistoryObj messgaeobj = new ChatHistoryObj
 					{
 						Content = content,
-						MessageDirect = MessageDirect.ReceivedMessage,
+						MessageDirect = MsgDir.Come,
 						Status = 0,
-						RecordTime = DateTime.Now,
+						MsgTime = DateTime.Now,
 						FilePath = "",
-						TargetUserCompID = userinfo.CompID,
-						TargetUserCompName = userinfo.CompanyName,
-						TargetUserId = userinfo.ID,
-						TargetUserName = userinfo.ViewName,
-						TargetUserMdt = userinfo.MdtNumber,
+						UserCompID = userinfo.CompID,
+						UserCompName = userinfo.CompanyName,
+						UserID = userinfo.ID,
+						UserName = userinfo.ViewName,
+						UserMdt = userinfo.MdtNumber,
 						MessageType = MessageType.Order
 					};
 

@@ -199,7 +199,7 @@ namespace Galrarix.B
                     // The server call needs the company ID, its creator and its current group.
                     // strmsg carries the server's text for both the success and the failure
                     // dialogs.
-                    if (MyResource.DeleteResComp(obj.ID, obj.CreateUser, obj.GroupID, ref strmsg))
+                    if (MyResource.DeleteResComp(obj.ID, obj.CreateUser, obj.GroupID, out strmsg))
                     {
                         // The shared change event is raised only after the server confirms. Other
                         // views then drop the company from their trees; this handler does not
@@ -275,7 +275,7 @@ namespace Galrarix.B
                 string strmsg = "";
                // The old GroupID is passed as the source, so obj.GroupID must not be changed
                // before this call. It is updated only when the move succeeds.
-               if (MyResource.ChangeResComp(obj.GroupID, guid, UserConfig.LoginUserID, obj.ID, ref strmsg))
+               if (MyResource.ChangeResComp(obj.GroupID, guid, UserConfig.LoginUserID, obj.ID, out strmsg))
                 {
                     obj.GroupID = guid;
                     // The event is raised as Create with the new GroupID, so listeners can place
@@ -471,7 +471,7 @@ namespace Galrarix.B
 
                 var parantgroup = (target.Parent as TreeViewGroup);
                 string strMsg = "";
-                if (!ResGroup.DeleteResUser(target.ID, obj.ID, UserConfig.LoginUserID, ref strMsg))
+                if (!ResGroup.DeleteResUser(target.ID, obj.ID, UserConfig.LoginUserID, out strMsg))
                 {
                     MessageBoxEx.Show(strMsg);
                     return;

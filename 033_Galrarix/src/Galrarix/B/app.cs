@@ -92,7 +92,7 @@ namespace Galrarix.B
             AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(CurrentDomain_UnhandledException);
 
             AppConfig.InitAppConfig(Galrarix.B.SystemConfig.GetConfigInfo());
-            Galrarix.B.Common.CommonDeleteEvent.SetChangeBackground += new Common.CommonDeleteEvent.ChangeBackground(ChangeColor);
+            Galrarix.B.CommonDeleteEvent.SetChangeBackground += new CommonDeleteEvent.ChangeBackground(ChangeColor);
 
             LoadConfigInfo();//加载配置
 
@@ -127,7 +127,7 @@ namespace Galrarix.B
                         }
 
                         UpgradeStartState upstate = operaters.Upgrade(VersionNumber, versionInfo);
-                        if (upstate == UpgradeStartState.Success || upstate == UpgradeStartState.Runing)
+                        if (upstate == UpgradeStartState.StartSuc || upstate == UpgradeStartState.Runing)
                         {
                             //启动更新程序成功，开始退出旧系统
                             Environment.Exit(0);
@@ -226,7 +226,7 @@ namespace Galrarix.B
                 }
                 else
                 {
-                    WinLogin login = new WinLogin(SystemConfig.GetDownNewBg());
+                    WinLogin login = new WinLogin(SystemConfig.GetDownNewBg("1"));
                
                     if (Args.Length > 0 && Args[0] == "redologin")
                     {
@@ -278,7 +278,7 @@ namespace Galrarix.B
                     List<string> ls_args = arg.Split('&').ToList<string>();
                     if (!string.IsNullOrEmpty(ls_args.Find(x => { return x.Contains("userid="); })))
                     {
-                        int UserId = ls_args.Find(x => { return x.Contains("userid="); }).Split('=')[1].ToInt();
+                        int UserId = ls_args.Find(x => { return x.Contains("userid="); }).Split('=')[1].ToInt32();
                         if (UserId > 0)
                         {
                             obj = new UserObj(false);

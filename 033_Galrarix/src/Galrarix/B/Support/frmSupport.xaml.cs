@@ -476,16 +476,16 @@ namespace Galrarix.B.Support
                         model = new ChatHistoryObj();
                         model.MessageType = MessageType.Txt;
                         model.Content = message;
-                        model.MessageDirect = Chat.MessageDirect.Send;
+                        model.MessageDirect = MsgDir.Send;
                         model.Status = 1;
-                        model.RecordTime = DateTime.Now;
+                        model.MsgTime = DateTime.Now;
                         model.FilePath = "";
 
-                        model.TargetUserCompID = userObj == null ? 0 : userObj.CompID;
-                        model.TargetUserCompName = userObj == null ? "" : userObj.CompanyName;
-                        model.TargetUserId = UserID;
-                        model.TargetUserName = userObj == null ? LanUserQueue.Get(UserID).Address.ToString() : userObj.ViewName;
-                        model.TargetUserMdt = userObj == null ? LanUserQueue.Get(UserID).Address.ToString() : userObj.MdtNumber;
+                        model.UserCompID = userObj == null ? 0 : userObj.CompID;
+                        model.UserCompName = userObj == null ? "" : userObj.CompanyName;
+                        model.UserID = UserID;
+                        model.UserName = userObj == null ? LanUserQueue.Get(UserID).IPendpoint.Address.ToString() : userObj.ViewName;
+                        model.UserMdt = userObj == null ? LanUserQueue.Get(UserID).IPendpoint.Address.ToString() : userObj.MdtNumber;
 
                         ChatHistory.AddMsgRecord(model);
                     }
