@@ -234,7 +234,7 @@ namespace Galrarix.Net
     /// <summary>
     /// A message packet of the client's messaging (kept by butility's AppUtility.TempMsgPacket).
     /// </summary>
-    public class MsgPacket
+    public partial class MsgPacket
     {
         /// <summary>Message id.</summary>
         public long ID { get; set; }
