@@ -36,63 +36,7 @@ namespace Galrarix.B
                 {
                     foreach (Dictionary<string, object> item in Result.GetArrayList("Data"))
                     {
-                        UserObj uobj = new UserObj(false);
-                        UserLoggedObj uLogobj = new UserLoggedObj();
-                        if (MdConvert.ToString(item["PwdState"], "") == "2")
-                        {
-                            uobj.IsOldUser = true;
-                        }
-                        else
-                        {
-                            uobj.IsOldUser = false;
-                        }
-
-                        uobj.UUID = MdConvert.ToString(item["UUID"], "");
-                        uLogobj.UUID = uobj.UUID;
-                        uobj.ID = MdConvert.ToInt32(item["UserID"], 0);
-                        uLogobj.UserID = uobj.ID;
-                        uobj.CompID = MdConvert.ToInt32(item["CompID"], 0);
-                        uLogobj.CompID = uobj.CompID;
-                        uobj.MdtNumber = MdConvert.ToString(item["Mdt"], "");
-                        uLogobj.Mdt = uobj.MdtNumber;
-                        uLogobj.CompMdt = MdConvert.ToString(item["CompMdt"], "");
-                        uobj.CompanyName = MdConvert.ToString(item["CompName"], "");
-                        uLogobj.CompName = uobj.CompanyName;
-                        uobj.NickName = MdConvert.ToString(item["UserName"], "");
-                        uLogobj.UserName = uobj.NickName;
-                        uobj.RealName = MdConvert.ToString(item["RealName"], "");
-                        uLogobj.RealName = uobj.RealName;
-                        uobj.Signature = MdConvert.ToString(item["Signature"], "");
-                        uLogobj.Signature = uobj.Signature;
-                        uobj.Duty = MdConvert.ToString(item["Duty"], "");
-                        uobj.OrgName = MdConvert.ToString(item["OrgName"], "");
-                        uobj.Phone = MdConvert.ToString(item["Phone"], "");
-                        uLogobj.Phone = uobj.Phone;
-                        uobj.Tel = MdConvert.ToString(item["Tel"], "");
-                        uLogobj.Tel = uobj.Tel;
-                        uobj.Email = MdConvert.ToString(item["EMail"], "");
-                        uLogobj.Email = uobj.Email;
-                        uobj.State = MdConvert.ToInt32(item["State"], 0);
-                        uLogobj.State = uobj.State;
-                        ArrayList authList = (ArrayList)item["UserAuth"];
-                        uobj.TOKEN = MdConvert.ToString(item["Token"], "");
-                        string authStr = "";
-                        foreach (string auth in authList)
-                        {
-                            authStr += auth + ",";
-                        }
-                        if (authStr != "")
-                        {
-                            authStr = authStr.Substring(0, authStr.Length - 1);
-                        }
-                        uobj.UserAuth = authStr;
-                        uLogobj.UserAuth = uobj.UserAuth;
-
-                        list.Add(uobj);
-
-                        UserConfig.AddData(uobj.ID, uLogobj);
-
-                        Cache.UserObjCache.Add(uobj);
+                        list.Add(ReadLoginInfo(item));
                     }
                     return list;
                 }
@@ -101,6 +45,69 @@ namespace Galrarix.B
                     throw new ExceptionUser(Result.Get("ErrorMessage"));
                 }
             }
+        }
+
+        /// <summary>
+        /// One account of a login reply (User/Login, u/loginInfo): kept in UserConfig's login data and the user cache.
+        /// </summary>
+        internal static UserObj ReadLoginInfo(Dictionary<string, object> item)
+        {
+            UserObj uobj = new UserObj(false);
+            UserLoggedObj uLogobj = new UserLoggedObj();
+            if (MdConvert.ToString(item["PwdState"], "") == "2")
+            {
+                uobj.IsOldUser = true;
+            }
+            else
+            {
+                uobj.IsOldUser = false;
+            }
+
+            uobj.UUID = MdConvert.ToString(item["UUID"], "");
+            uLogobj.UUID = uobj.UUID;
+            uobj.ID = MdConvert.ToInt32(item["UserID"], 0);
+            uLogobj.UserID = uobj.ID;
+            uobj.CompID = MdConvert.ToInt32(item["CompID"], 0);
+            uLogobj.CompID = uobj.CompID;
+            uobj.MdtNumber = MdConvert.ToString(item["Mdt"], "");
+            uLogobj.Mdt = uobj.MdtNumber;
+            uLogobj.CompMdt = MdConvert.ToString(item["CompMdt"], "");
+            uobj.CompanyName = MdConvert.ToString(item["CompName"], "");
+            uLogobj.CompName = uobj.CompanyName;
+            uobj.NickName = MdConvert.ToString(item["UserName"], "");
+            uLogobj.UserName = uobj.NickName;
+            uobj.RealName = MdConvert.ToString(item["RealName"], "");
+            uLogobj.RealName = uobj.RealName;
+            uobj.Signature = MdConvert.ToString(item["Signature"], "");
+            uLogobj.Signature = uobj.Signature;
+            uobj.Duty = MdConvert.ToString(item["Duty"], "");
+            uobj.OrgName = MdConvert.ToString(item["OrgName"], "");
+            uobj.Phone = MdConvert.ToString(item["Phone"], "");
+            uLogobj.Phone = uobj.Phone;
+            uobj.Tel = MdConvert.ToString(item["Tel"], "");
+            uLogobj.Tel = uobj.Tel;
+            uobj.Email = MdConvert.ToString(item["EMail"], "");
+            uLogobj.Email = uobj.Email;
+            uobj.State = MdConvert.ToInt32(item["State"], 0);
+            uLogobj.State = uobj.State;
+            ArrayList authList = (ArrayList)item["UserAuth"];
+            uobj.TOKEN = MdConvert.ToString(item["Token"], "");
+            string authStr = "";
+            foreach (string auth in authList)
+            {
+                authStr += auth + ",";
+            }
+            if (authStr != "")
+            {
+                authStr = authStr.Substring(0, authStr.Length - 1);
+            }
+            uobj.UserAuth = authStr;
+            uLogobj.UserAuth = uobj.UserAuth;
+
+            UserConfig.AddData(uobj.ID, uLogobj);
+
+            Cache.UserObjCache.Add(uobj);
+            return uobj;
         }
 
         /// <summary>

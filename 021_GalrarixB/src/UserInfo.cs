@@ -28,7 +28,14 @@ namespace Galrarix.B
             {
                 return null;
             }
-            JsonObj item = json.GetSon("Data");
+            return CacheUserInfo(json.GetSon("Data"), userid);
+        }
+
+        /// <summary>
+        /// A user's information as the service gives it (u/userinfo, u/infoByMdt), put in the cache under its id.
+        /// </summary>
+        private static UserObj CacheUserInfo(JsonObj item, int userid)
+        {
             UserObj uobj = new UserObj(false);
             uobj.ID = MdConvert.ToInt32(item.Get("UserID"), userid);
             uobj.CompID = MdConvert.ToInt32(item.Get("CompID"), 0);
@@ -43,6 +50,7 @@ namespace Galrarix.B
             uobj.Tel = item.Get("Tel");
             uobj.Email = item.Get("EMail");
             uobj.State = MdConvert.ToInt32(item.Get("State"), 0);
+            userid = uobj.ID;
             if (UserObjCache.IsExistKey(userid))
             {
                 UserObjCache.RemoveUserObj(userid);
