@@ -14,7 +14,7 @@ using Newtonsoft.Json;
 
 namespace WebApiStub
 {
-    public class WebApiServer : IDisposable
+    public partial class WebApiServer : IDisposable
     {
         private readonly HttpListener listener = new HttpListener();
         private readonly ConcurrentDictionary<string, StoreUser> tokens = new ConcurrentDictionary<string, StoreUser>();
@@ -170,6 +170,11 @@ namespace WebApiStub
         private object Answer(string route, HttpListenerContext ctx)
         {
             var q = ctx.Request.QueryString;
+            object wpfClientAnswer = AnswerWpfClient(route.ToLowerInvariant(), ctx);
+            if (wpfClientAnswer != null)
+            {
+                return wpfClientAnswer;
+            }
             switch (route.ToLowerInvariant())
             {
                 case "common/getsystemtime":
