@@ -1,6 +1,7 @@
 /*
  * The client's message hub (Galrarix.Net): the kinds of message the message service sends, the logged-in id the
- * messages are addressed to, the message server's address setting, and the events through which received messages and LAN presence reach the windows.
+ * messages are addressed to, the message server's address setting, and the events through which received messages
+ * and LAN presence reach the windows.
  */
 using System;
 using System.Net;
