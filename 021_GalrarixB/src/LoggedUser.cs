@@ -90,7 +90,7 @@ namespace Galrarix.B
             uLogobj.Email = uobj.Email;
             uobj.State = MdConvert.ToInt32(item["State"], 0);
             uLogobj.State = uobj.State;
-            ArrayList authList = (ArrayList)item["UserAuth"];
+            ArrayList authList = new JsonObj(item).GetArrayList("UserAuth");
             uobj.TOKEN = MdConvert.ToString(item["Token"], "");
             string authStr = "";
             foreach (string auth in authList)

@@ -131,22 +131,23 @@ namespace Galrarix.B
         public static string DefaultFont { get; set; }
 
         /// <summary>
-        /// Loads the display settings from the user's md_userconfig row (a Galrarix.B.UserSysConfigObj of the data
-        /// layer, which this assembly can't name): the names as the settings window copies them one by one.
+        /// Loads the display settings from the user's md_userconfig row, as UserSysConfig.GetConfigInfo gives it
+        /// (every caller passes that DataSet).
         /// </summary>
-        public static void InitUserConfig(dynamic config)
+        public static void InitUserConfig(System.Data.DataSet config)
         {
-            if (config == null)
+            if (config == null || config.Tables.Count == 0 || config.Tables[0].Rows.Count == 0)
                 return;
-            TopMost = config.TopMost;
-            DeskDock = config.DesktopDock;
-            CloseType = config.CloseType;
-            ChartMerge = config.ChatMerge;
-            CloseBlink = config.Blink;
-            Popup = config.Popup;
-            Shake = config.Shake;
-            CloseVoice = config.Voice;
-            PluginDownTip = config.PluginDownIsTip;
+            System.Data.DataRow row = config.Tables[0].Rows[0];
+            TopMost = MdConvert.ToInt32(row["TopMost"], 0);
+            DeskDock = MdConvert.ToInt32(row["DesktopDock"], 0);
+            CloseType = MdConvert.ToInt32(row["CloseType"], 0);
+            ChartMerge = MdConvert.ToInt32(row["ChatMerge"], 0);
+            CloseBlink = MdConvert.ToInt32(row["Blink"], 0);
+            Popup = MdConvert.ToInt32(row["Popup"], 0);
+            Shake = MdConvert.ToInt32(row["Shake"], 0);
+            CloseVoice = MdConvert.ToInt32(row["Voice"], 0);
+            PluginDownTip = MdConvert.ToBoolean(row["PluginDownTip"], false);
         }
 
         #endregion
