@@ -13,19 +13,22 @@ namespace GalrarixB.Tests
     /// <summary>
     /// The session the WPF client opens from a link that names the user (App.DealArg: User.GetLogInfoByID, then
     /// User.InitializeUserLogg, then the link's token), and the User calls made in it, against the web-API stand-in on
-    /// 127.0.0.1, with the program folder in a temp folder.
+    /// 127.0.0.1. It shares the program folder of the session collection (the data layer caches the config
+    /// database's columns per process) and gives the collection's session back afterwards.
     /// </summary>
+    [Collection("session")]
     public class UserSessionTests : IDisposable
     {
-        private readonly string root = Path.Combine(Path.GetTempPath(), "galrarixb-session-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
         private readonly string oldUrl = InterfaceUrl.IUrl;
+        private readonly int oldUserID = UserConfig.LoginUserID;
+        private readonly string oldMdt = UserConfig.LoginMdt;
+        private readonly string oldPrivatePath = UserConfig.PrivatePath;
+        private readonly string oldLanIP = SystemConfig.LanIP;
         private readonly WebApiServer server;
 
-        public UserSessionTests()
+        public UserSessionTests(SessionFixture session)
         {
-            Directory.CreateDirectory(root);
-            MdUtility.StartupPath = root;
-            server = new WebApiServer(Store.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "store.json")), root + "files", WebApiServer.FreePort());
+            server = new WebApiServer(Store.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "store.json")), session.Root + "files", WebApiServer.FreePort());
             server.Start();
             InterfaceUrl.IUrl = server.BaseAddress + "/";
             WebAPI.ValidateHead = null;
@@ -35,8 +38,11 @@ namespace GalrarixB.Tests
         {
             InterfaceUrl.IUrl = oldUrl;
             WebAPI.ValidateHead = null;
+            UserConfig.LoginUserID = oldUserID;
+            UserConfig.LoginMdt = oldMdt;
+            UserConfig.PrivatePath = oldPrivatePath;
+            SystemConfig.LanIP = oldLanIP;
             server.Dispose();
-            try { Directory.Delete(root, true); } catch (IOException) { }
         }
 
         /// <summary>The token the other client's link carries (its own sign-in).</summary>
