@@ -1,6 +1,6 @@
 /*
  * The chat with one person (TargetUserID; TargetCompID when it was started from his company): the last messages
- * and the unread ones from the chat history (021's ChatHistory), text sent through the message service (MsgSrv) and
+ * and the unread ones (marked read) from the chat history (021's ChatHistory), text sent through the message service (MsgSrv) and
  * stored as sent, messages of the person received while the window is open stored as read, a shake shakes the
  * window, and the files he offers (also those offered before it opened, kept in TempMessage) are received into
  * UserConfig.ReceiveFiles.
@@ -22,6 +22,11 @@ namespace Galrarix.B
         /// The font header the client puts before a message's text (ChatHistoryObj.SubViewName drops it).
         /// </summary>
         private const string FontHeader = "[微软雅黑_12_0_0_0_0,255_0_0_0]";
+
+        /// <summary>
+        /// ChatHistory's status of a message read (0 waiting, 1 downloaded and not read, 2 read).
+        /// </summary>
+        private const int ReadStatus = 2;
 
         private UserObj target;
 
@@ -53,7 +58,7 @@ namespace Galrarix.B
             }
             foreach (ChatHistoryObj record in unread)
             {
-                ChatHistory.UpdateMsgStatus(record.MsgID, 1);
+                Galrarix.B.DB.Message.UpdateMsgStatus(record.AuID, ReadStatus);
                 AddLine(record);
             }
             MsgEvents.ReceiveMessageEvent += MsgEvents_ReceiveMessageEvent;
@@ -93,6 +98,8 @@ namespace Galrarix.B
                 case MsgType.TextMessage:
                 case MsgType.WebMessage:
                     ChatHistoryObj record = NewRecord(Encoding.UTF8.GetString(msg.Content), MsgDir.Come);
+                    record.Status = ReadStatus;
+                    record.MsgID = msg.ID.ToString();
                     ChatHistory.AddMsgRecord(record);
                     Dispatcher.Invoke(new Action(() =>
                     {
