@@ -1,5 +1,5 @@
 /*
- * A text box with an image button at its right end (e.g. a search box): RightImageUrl is the
+ * A text box with an image button at its right end (e.g. a search box): RightImageUrl is the path of the
  * button's image and RightImageButtonClick is raised when it is clicked.
  */
 using System.Windows;
