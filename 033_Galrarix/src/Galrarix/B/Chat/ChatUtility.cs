@@ -43,7 +43,7 @@ namespace Galrarix.B
 
         /// <summary>
         /// Brings the chat with the user (userId &gt; 0) or the company (userId 0, compId &gt; 0) to the front, opening it
-        /// when it isn't open. Null when the company isn't found.
+        /// when it isn't open. Null when there is no one to talk to (no such company, or it has no account holder).
         /// </summary>
         public static frmChat StartChat(int userId, int compId = 0)
         {
@@ -55,6 +55,10 @@ namespace Galrarix.B
                     return null;
                 }
                 userId = comp.CreateUser;
+            }
+            if (userId <= 0)
+            {
+                return null;
             }
             frmChat chat = GetOpenedChatWindow(userId > 0, userId, compId);
             if (chat == null)
