@@ -1,5 +1,5 @@
 /*
- * A text box with an image button at its right end (e.g. a search box): RightImageUrl is the
+ * A text box with an image button at its right end (e.g. a search box): RightImageUrl is the path of the
  * button's image and RightImageButtonClick is raised when it is clicked.
  */
 using System.Windows;
@@ -13,7 +13,7 @@ namespace Galrarix.Wpf.Controls
     public class TextBoxEx : TextBox
     {
         public static readonly DependencyProperty RightImageUrlProperty = DependencyProperty.Register("RightImageUrl",
-            typeof(ImageSource), typeof(TextBoxEx), new PropertyMetadata(null));
+            typeof(string), typeof(TextBoxEx), new PropertyMetadata(null));
 
         public static readonly RoutedEvent RightImageButtonClickEvent = EventManager.RegisterRoutedEvent("RightImageButtonClick",
             RoutingStrategy.Bubble, typeof(RoutedEventHandler), typeof(TextBoxEx));
@@ -23,9 +23,9 @@ namespace Galrarix.Wpf.Controls
             DefaultStyleKeyProperty.OverrideMetadata(typeof(TextBoxEx), new FrameworkPropertyMetadata(typeof(TextBoxEx)));
         }
 
-        public ImageSource RightImageUrl
+        public string RightImageUrl
         {
-            get { return (ImageSource)GetValue(RightImageUrlProperty); }
+            get { return (string)GetValue(RightImageUrlProperty); }
             set { SetValue(RightImageUrlProperty, value); }
         }
 
