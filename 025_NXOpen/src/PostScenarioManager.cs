@@ -43,7 +43,7 @@ namespace NXOpen
             /// </summary>
             protected internal PostScenarioManager (BasePart owner)
             {
-                this.m_owner = (NXOpen.CAE.CaePart)owner;
+                this.m_owner = owner;
                 return;
             }
 #if NXOPEN_REPEAT // repeat: PostScenarioManager.Tag is built from its other declaration in this class
@@ -454,13 +454,11 @@ returnValue[ii] = (NXOpen.CAE.PostScenario)NXOpen.Utilities.NXObjectManager.Get(
                 return returnValue;
             }
 #endif
-#if NXOPEN_REPEAT // repeat: PostScenarioManager.m_owner is built from its other declaration in this class
             /// <summary>
             /// Set once by the constructor; Tag, and so every native call in this class, depends on
             /// it.
             /// </summary>
             private NXOpen.BasePart m_owner;
-#endif
 #if NXOPEN_REPEAT // repeat: PostScenarioManager.postScenarioDescriptors is built from its other declaration in this class
             /// <summary>
             /// This field and the next two are assigned only in initialize and never replaced

@@ -10,11 +10,13 @@ namespace NXOpen.CAE
     public partial class PostScenarioManager : NXOpen.Utilities.NXRemotableObject
     {
 #region Plumbing
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.m_owner is built from its other declaration in this class
         /// <summary>
         /// The manager has no tag of its own. Tag forwards to this part, so every native call below
         /// addresses the part.
         /// </summary>
         private NXOpen.CAE.CaePart m_owner;
+#endif
         private NXOpen.CAE.PostScenarioDescriptorCollection postScenarioDescriptors;
         private NXOpen.CAE.PostScenarioAvailableDescriptorCollection availablePostScenarioDescriptors;
         private NXOpen.CAE.DataSourceCollection dataSources;
