@@ -33,6 +33,7 @@ namespace NXOpen
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: BaseImporter.GetMode is built from its other declaration in this class
         /// <summary>
         /// Returns the current reading state.
         /// </summary>
@@ -51,7 +52,9 @@ namespace NXOpen
             
             return _retValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseImporter.SetMode is built from its other declaration in this class
         /// <summary>
         /// Specifies whether the input file is located in the native file system
         /// or within the Teamcenter database.
@@ -69,7 +72,9 @@ namespace NXOpen
                 throw NXException.Create(_result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseImporter.InputFile is built from its other declaration in this class
         /// <summary>Specifies the input file, or the dataset name when the mode is Teamcenter</summary>  
         public string InputFile
         {
@@ -105,6 +110,7 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
 
 #region C API

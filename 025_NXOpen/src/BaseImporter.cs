@@ -100,7 +100,6 @@ namespace NXOpen
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: BaseImporter.GetMode is built from its other declaration in this class
         /// <summary>
         ///  Gets the current import mode. 
         /// </summary>
@@ -127,9 +126,7 @@ namespace NXOpen
             // get an unnamed Mode value instead of an exception.
             return mode;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BaseImporter.SetMode is built from its other declaration in this class
         /// <summary>
         ///  Sets the import mode. 
         /// </summary>
@@ -153,9 +150,7 @@ namespace NXOpen
 
 
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BaseImporter.InputFile is built from its other declaration in this class
         /// <summary>
         ///  Represents the file, on the native file system  which contains the data to be 
         ///  imported. 
@@ -199,7 +194,6 @@ namespace NXOpen
 
             }
         }
-#endif
 
         /// <summary>
         ///  Represents the file where off-line data will be saved on the native file system. 

@@ -97,6 +97,7 @@ namespace NXOpen
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCoordinateSystem is built from its other declaration in this class
         /// <summary>
         /// Creates a Cartesian coordinate system with specified attributes.
         /// </summary>
@@ -129,6 +130,8 @@ namespace NXOpen
             // different native result type would throw InvalidCastException.
             return (CartesianCoordinateSystem)NXOpen.Utilities.NXObjectManager.Get(tmp_cs);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCoordinateSystem is built from its other declaration in this class
         /// <summary>
         /// Creates a Cartesian coordinate system with specified attributes.
         /// </summary>
@@ -165,6 +168,8 @@ namespace NXOpen
             if (__result != 0) throw NXException.Create(__result);
             return (CartesianCoordinateSystem)NXOpen.Utilities.NXObjectManager.Get(tmp_cs);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCylindricalCoordinateSystem is built from its other declaration in this class
         /// <summary>
         /// Creates a cylindrical coordinate system with specified attributes.
         /// </summary>
@@ -200,6 +205,8 @@ namespace NXOpen
             if (__result != 0) throw NXException.Create(__result);
             return (CylindricalCoordinateSystem)NXOpen.Utilities.NXObjectManager.Get(tmp_cs);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateSphericalCoordinateSystem is built from its other declaration in this class
         /// <summary>
         /// Creates a spherical coordinate system with specified attributes.
         /// </summary>
@@ -235,6 +242,8 @@ namespace NXOpen
             if (__result != 0) throw NXException.Create(__result);
             return (SphericalCoordinateSystem)NXOpen.Utilities.NXObjectManager.Get(tmp_cs);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCoordinateSystem is built from its other declaration in this class
         /// <summary>
         /// Creates a Cartesian coordinate system with specified attributes.
         /// </summary>
@@ -270,6 +279,8 @@ namespace NXOpen
             if (__result != 0) throw NXException.Create(__result);
             return (CartesianCoordinateSystem)NXOpen.Utilities.NXObjectManager.Get(tmp_cartesian_cs);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCoordinateSystem is built from its other declaration in this class
         /// <summary>
         /// Creates a Cartesian coordinate system with specified attributes.
         /// </summary>
@@ -302,6 +313,8 @@ namespace NXOpen
             if (__result != 0) throw NXException.Create(__result);
             return (CartesianCoordinateSystem)NXOpen.Utilities.NXObjectManager.Get(tmp_cs);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCylindricalCoordinateSystem is built from its other declaration in this class
         /// <summary>
         /// Creates a cylindrical coordinate system with specified attributes.
         /// </summary>
@@ -336,6 +349,8 @@ namespace NXOpen
             if (__result != 0) throw NXException.Create(__result);
             return (CylindricalCoordinateSystem)NXOpen.Utilities.NXObjectManager.Get(tmp_cylindrical_cs);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCylindricalCoordinateSystem is built from its other declaration in this class
         /// <summary>
         /// Creates a cylindrical coordinate system with specified attributes.
         /// </summary>
@@ -367,6 +382,8 @@ namespace NXOpen
             if (__result != 0) throw NXException.Create(__result);
             return (CylindricalCoordinateSystem)NXOpen.Utilities.NXObjectManager.Get(tmp_cs);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateSphericalCoordinateSystem is built from its other declaration in this class
         /// <summary>
         /// Creates a spherical coordinate system with specified attributes.
         /// </summary>
@@ -401,6 +418,8 @@ namespace NXOpen
             if (__result != 0) throw NXException.Create(__result);
             return (SphericalCoordinateSystem)NXOpen.Utilities.NXObjectManager.Get(tmp_spherical_cs);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateSphericalCoordinateSystem is built from its other declaration in this class
         /// <summary>
         /// Creates a spherical coordinate system with specified attributes.
         /// </summary>
@@ -432,6 +451,8 @@ namespace NXOpen
             if (__result != 0) throw NXException.Create(__result);
             return (SphericalCoordinateSystem)NXOpen.Utilities.NXObjectManager.Get(tmp_cs);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.GetOriginAndDirections is built from its other declaration in this class
         /// <summary>
         /// Returns the origin and directions tags of the specified Coordinate System.
         /// </summary>
@@ -469,6 +490,7 @@ namespace NXOpen
             direction1 = (Direction)NXOpen.Utilities.NXObjectManager.Get(tmp_direction1);
             direction2 = (Direction)NXOpen.Utilities.NXObjectManager.Get(tmp_direction2);
         }
+#endif
         #endregion
 
         #region Private

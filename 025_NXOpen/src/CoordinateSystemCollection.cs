@@ -151,7 +151,6 @@ namespace NXOpen
         private static extern int JA_CS_create_coordinate_system(Tag part,ref Point3d origin, ref Matrix3x3 orientation, bool isTemporary, out Tag cs);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCoordinateSystem is built from its other declaration in this class
         ///<summary>
         /// Creates a Cartesian coordinate system with specified data.              
         /// </summary>               
@@ -183,7 +182,6 @@ namespace NXOpen
             // would raise InvalidCastException here.
             return (CartesianCoordinateSystem)NXObjectManager.Get(result);
         }
-#endif
         #endregion
 
         #region Tag JA_CS_create_coordinate_system 1 method
@@ -197,7 +195,6 @@ namespace NXOpen
         private static extern int JA_CS_create_coordinate_system(Tag part,ref Point3d origin, ref Vector3d xDirection, ref Vector3d yDirection, out Tag cs);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCoordinateSystem is built from its other declaration in this class
         ///<summary>
         /// Creates a Cartesian coordinate system with specified data.              
         /// </summary>               
@@ -223,7 +220,6 @@ namespace NXOpen
             if (err != 0) throw NXException.Create(err);
             return (CartesianCoordinateSystem)NXObjectManager.Get(result);
         }
-#endif
         #endregion
 
         #region Tag JA_CS_create_cylindrical_coordinate_system 2 method
@@ -233,7 +229,6 @@ namespace NXOpen
         private static extern int JA_CS_create_cylindrical_coordinate_system(Tag part,ref Point3d origin, ref Vector3d xDirection, ref Vector3d yDirection, out Tag cs);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCylindricalCoordinateSystem is built from its other declaration in this class
         /// <summary>
         ///  Creates a cylindrical coordinate system with specified data.                
         /// </summary>               
@@ -258,7 +253,6 @@ namespace NXOpen
             // entry point and the cast target differ.
             return (CylindricalCoordinateSystem)NXObjectManager.Get(result);
         }
-#endif
         #endregion
 
         #region Tag JA_CS_create_spherical_coordinate_system 3 method
@@ -268,7 +262,6 @@ namespace NXOpen
         private static extern int JA_CS_create_spherical_coordinate_system(Tag part,ref Point3d origin, ref Vector3d xDirection, ref Vector3d yDirection, out Tag cs);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateSphericalCoordinateSystem is built from its other declaration in this class
         /// <summary>
         ///  Creates a spherical coordinate system with specified data.               
         /// </summary>               
@@ -290,7 +283,6 @@ namespace NXOpen
             if (err != 0) throw NXException.Create(err);
             return (SphericalCoordinateSystem)NXObjectManager.Get(result);
         }
-#endif
         #endregion
         #region Tag JA_CS_create_coordinate_system_using_NXMatrix 4 method
 
@@ -303,7 +295,6 @@ namespace NXOpen
         private static extern int JA_CS_create_coordinate_system_using_NXMatrix(Tag part,ref Point3d origin, Tag orientation, bool isTemporary, out Tag cs);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCoordinateSystem is built from its other declaration in this class
         ///<summary>
         /// Creates a Cartesian coordinate system with specified data.              
         /// </summary>               
@@ -328,7 +319,6 @@ namespace NXOpen
             if (err != 0) throw NXException.Create(err);
             return (CartesianCoordinateSystem)NXObjectManager.Get(result);
         }
-#endif
         #endregion
 
         #region Tag JA_CS_create_coordinate_system_using_Xform 5 method
@@ -342,7 +332,6 @@ namespace NXOpen
         private static extern int JA_CS_create_coordinate_system_using_Xform(Tag part,Tag xform, SmartObject.UpdateOption update,out Tag cs);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCoordinateSystem is built from its other declaration in this class
         /// <summary>
         ///  Creates a Cartesian coordinate system from an xform.               
         /// </summary>               
@@ -363,7 +352,6 @@ namespace NXOpen
             if (err != 0) throw NXException.Create(err);
             return (CartesianCoordinateSystem)NXObjectManager.Get(result);
         }
-#endif
         #endregion
         #region Tag JA_CS_create_cylindrical_coordinate_system_using_NXMatrix 6 method
 
@@ -372,7 +360,6 @@ namespace NXOpen
         private static extern int JA_CS_create_cylindrical_coordinate_system_using_NXMatrix(Tag part,ref Point3d origin, Tag orientation, bool isTemporary, out Tag cs);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCylindricalCoordinateSystem is built from its other declaration in this class
         ///<summary>
         /// Creates a cylindrical coordinate system with specified data.              
         /// </summary>               
@@ -395,7 +382,6 @@ namespace NXOpen
             if (err != 0) throw NXException.Create(err);
             return (CylindricalCoordinateSystem)NXObjectManager.Get(result);
         }
-#endif
         #endregion
 
         #region Tag JA_CS_create_cylindrical_coordinate_system_using_Xform 7 method
@@ -405,7 +391,6 @@ namespace NXOpen
         private static extern int JA_CS_create_cylindrical_coordinate_system_using_Xform(Tag part,Tag xform, SmartObject.UpdateOption update,out Tag cs);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateCylindricalCoordinateSystem is built from its other declaration in this class
         /// <summary>
         ///  Creates a cylindrical coordinate system from an xform.               
         /// </summary>               
@@ -425,7 +410,6 @@ namespace NXOpen
             if (err != 0) throw NXException.Create(err);
             return (CylindricalCoordinateSystem)NXObjectManager.Get(result);
         }
-#endif
         #endregion
         #region Tag JA_CS_create_spherical_coordinate_system_using_NXMatrix 8 method
 
@@ -434,7 +418,6 @@ namespace NXOpen
         private static extern int JA_CS_create_spherical_coordinate_system_using_NXMatrix(Tag part,ref Point3d origin, Tag orientation, bool isTemporary, out Tag cs);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateSphericalCoordinateSystem is built from its other declaration in this class
         ///<summary>
         /// Creates a spherical coordinate system with specified data.              
         /// </summary>               
@@ -459,7 +442,6 @@ namespace NXOpen
             if (err != 0) throw NXException.Create(err);
             return (SphericalCoordinateSystem)NXObjectManager.Get(result);
         }
-#endif
         #endregion
 
         #region Tag JA_CS_create_spherical_coordinate_system_using_Xform 9 method
@@ -469,7 +451,6 @@ namespace NXOpen
         private static extern int JA_CS_create_spherical_coordinate_system_using_Xform(Tag part,Tag xform, SmartObject.UpdateOption update,out Tag cs);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.CreateSphericalCoordinateSystem is built from its other declaration in this class
         /// <summary>
         ///  Creates a spherical coordinate system from an xform.               
         /// </summary>               
@@ -489,7 +470,6 @@ namespace NXOpen
             if (err != 0) throw NXException.Create(err);
             return (SphericalCoordinateSystem)NXObjectManager.Get(result);
         }
-#endif
         #endregion
         #region Tag JA_CS_GetOriginAndDirections 10 method
 
@@ -501,7 +481,6 @@ namespace NXOpen
         private static extern int JA_CS_GetOriginAndDirections(Tag part,Tag csystem, out Tag origin, out Tag direction1, out Tag direction2);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CoordinateSystemCollection.GetOriginAndDirections is built from its other declaration in this class
         /// <summary>
         ///  Gets the origin and directions of a CoordinateSystem
         /// </summary>               
@@ -534,7 +513,6 @@ namespace NXOpen
             direction1 = (Direction)NXObjectManager.Get(direction1Tmp);
             direction2 = (Direction)NXObjectManager.Get(direction2Tmp);
         }
-#endif
         #endregion
         
     }

@@ -75,6 +75,7 @@ namespace NXOpen
 
         #region Properties
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.AngularTolerance is built from its other declaration in this class
         /// <summary>
         /// Returns the angular tolerance for the export
         /// </summary>
@@ -111,7 +112,9 @@ namespace NXOpen
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.ChordalTolerance is built from its other declaration in this class
         /// <summary>
         /// Returns the chordal tolerance for the export
         /// </summary>
@@ -145,7 +148,9 @@ namespace NXOpen
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.OutputFile is built from its other declaration in this class
         /// <summary>
         /// Returns the output file for the job
         /// </summary>
@@ -184,7 +189,9 @@ namespace NXOpen
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.RetainAssemblyStructure is built from its other declaration in this class
         /// <summary>
         /// Returns the retain assembly structure for settings of Creator3MF.
         /// </summary>
@@ -216,7 +223,9 @@ namespace NXOpen
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.SelectBody is built from its other declaration in this class
         /// <summary>
         /// Returns the Select Body for settings of Creator3MF.
         /// </summary>
@@ -240,7 +249,9 @@ namespace NXOpen
                 return ((SelectNXObjectList)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(selectBody), "NXOpen.SelectNXObjectList")));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Creator3MF.ShowInformationWindow is built from its other declaration in this class
         /// <summary>
         /// Returns whether to show the Creator information window
         /// </summary>
@@ -274,6 +285,7 @@ namespace NXOpen
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
+#endif
         #endregion
     }
 }

@@ -143,7 +143,6 @@ namespace NXOpen
         #endregion Internal IntPtr initialize()  method
 
         #region 
-#if NXOPEN_REPEAT // repeat: Creator3MF.AngularTolerance is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the angular tolerance for this 3MF translation.
         /// </summary>
@@ -173,10 +172,8 @@ namespace NXOpen
                 if (err != 0) throw NXException.Create(err);
           }
         }
-#endif
         #endregion
         #region 
-#if NXOPEN_REPEAT // repeat: Creator3MF.ChordalTolerance is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the chordal tolerance for this 3MF translation.
         /// </summary>
@@ -201,7 +198,6 @@ namespace NXOpen
                 if (err != 0) throw NXException.Create(err);
           }
         }
-#endif
         #endregion
         #region 
         /// <summary>
@@ -229,7 +225,6 @@ namespace NXOpen
         }
         #endregion
         #region 
-#if NXOPEN_REPEAT // repeat: Creator3MF.OutputFile is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the output file of the translation.
         /// </summary>
@@ -260,10 +255,8 @@ namespace NXOpen
                 if (err != 0) throw NXException.Create(err);
           }
         }
-#endif
         #endregion
         #region 
-#if NXOPEN_REPEAT // repeat: Creator3MF.RetainAssemblyStructure is built from its other declaration in this class
         /// <summary>
         /// Gets or sets whether the 3MF file retains the assembly structure.
         /// </summary>
@@ -288,10 +281,8 @@ namespace NXOpen
                 if (err != 0) throw NXException.Create(err);
           }
         }
-#endif
         #endregion
         #region 
-#if NXOPEN_REPEAT // repeat: Creator3MF.SelectBody is built from its other declaration in this class
         /// <summary>
         /// 
         /// <para>
@@ -317,10 +308,8 @@ namespace NXOpen
             }
             
         }
-#endif
         #endregion
         #region 
-#if NXOPEN_REPEAT // repeat: Creator3MF.ShowInformationWindow is built from its other declaration in this class
         /// <summary>
         /// Gets or sets whether the information window is shown for this 3MF translation.
         /// </summary>
@@ -347,7 +336,6 @@ namespace NXOpen
                 if (err != 0) throw NXException.Create(err);
           }
         }
-#endif
         #endregion
         
     }

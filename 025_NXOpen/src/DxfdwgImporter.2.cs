@@ -257,6 +257,7 @@ namespace NXOpen
         {
         }
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SaveSettings is built from its other declaration in this class
         /// <summary>
         /// Writes the current option values to the named file through the native engine; a nonzero
         /// status raises an NXException.
@@ -283,7 +284,9 @@ namespace NXOpen
                 throw NXException.Create(retValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.AcadLayoutsToImport is built from its other declaration in this class
         /// <summary>
         /// A single string for the layout selection; any list format inside it is interpreted by
         /// the native engine, not here.
@@ -319,7 +322,9 @@ namespace NXOpen
                 return NXOpen.Utilities.JAM.ToStringFromLocale(p_value);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.AtormeRotioOption is built from its other declaration in this class
         /// <summary>
         /// Because the enum is passed as an int, a value cast from an undefined integer reaches the
         /// native side unchecked; rejecting it is left to the native status.
@@ -349,7 +354,9 @@ namespace NXOpen
                 return i_value;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.AvoidUsedNXLayers is built from its other declaration in this class
         /// <summary>
         /// Each get and set is a separate native round trip, so reading a property twice may return
         /// different values if native state changes between calls.
@@ -378,7 +385,9 @@ namespace NXOpen
                 return p_value;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ConvLayoutData is built from its other declaration in this class
         /// <summary>
         /// Boolean options share one pattern: set sends the flag and throws on a nonzero status;
         /// get returns the native flag only after the status check passes.
@@ -407,7 +416,9 @@ namespace NXOpen
                 return p_value;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ConvLayouts is built from its other declaration in this class
         public DxfdwgImporter.ConvLayoutsAs ConvLayouts
         {
             set
@@ -432,7 +443,9 @@ namespace NXOpen
                 return i_value;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ConvModelData is built from its other declaration in this class
         public bool ConvModelData
         {
             set
@@ -457,7 +470,9 @@ namespace NXOpen
                 return p_value;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.CrossHatchMappingFile is built from its other declaration in this class
         /// <summary>
         /// A file path forwarded as text; this wrapper does not check that the file exists.
         /// </summary>
@@ -486,7 +501,9 @@ namespace NXOpen
                 return NXOpen.Utilities.JAM.ToStringFromLocale(p_value);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.DestForUnselectedLayer is built from its other declaration in this class
         /// <summary>
         /// An integer destination with no enum or range check; reading it back returns whatever the
         /// native side stores.
@@ -515,7 +532,9 @@ namespace NXOpen
                 return p_value;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.FacetImport is built from its other declaration in this class
         /// <summary>
         /// The local is named workflow but carries the facet import mode, not the Workflow
         /// property.
@@ -546,7 +565,9 @@ namespace NXOpen
                 return workflow;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.FileOpenFlag is built from its other declaration in this class
         /// <summary>
         /// Like every setter here, a failed call throws, and the shown code cannot tell whether the
         /// native option was changed before the error.
@@ -575,7 +596,9 @@ namespace NXOpen
                 return p_value;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.HealBodies is built from its other declaration in this class
         public bool HealBodies
         {
             set
@@ -600,7 +623,9 @@ namespace NXOpen
                 return p_value;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportBlockType is built from its other declaration in this class
         /// <summary>
         /// Selects one of the four ImportBlocksAs modes; their declaration order defines the
         /// integer sent to the native side.
@@ -629,7 +654,9 @@ namespace NXOpen
                 return importBlockType;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportCurvesType is built from its other declaration in this class
         public DxfdwgImporter.ImportCurvesAs ImportCurvesType
         {
             set
@@ -654,7 +681,9 @@ namespace NXOpen
                 return importCurvesType;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportDimensionType is built from its other declaration in this class
         public DxfdwgImporter.ImportDimensionsAs ImportDimensionType
         {
             set
@@ -679,7 +708,9 @@ namespace NXOpen
                 return importDimensionType;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportPolylineTo is built from its other declaration in this class
         public DxfdwgImporter.ImportPolylinesAs ImportPolylineTo
         {
             set
@@ -704,7 +735,9 @@ namespace NXOpen
                 return importPolylineTo;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportTo is built from its other declaration in this class
         /// <summary>
         /// Choose between the Work and New targets of ImportToEnum; the managed side does no
         /// cross-check with other options.
@@ -733,7 +766,9 @@ namespace NXOpen
                 return importTo;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportToTeamcenter is built from its other declaration in this class
         public bool ImportToTeamcenter
         {
             set
@@ -758,7 +793,9 @@ namespace NXOpen
                 return p_value;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.LineFontMappingFile is built from its other declaration in this class
         public string LineFontMappingFile
         {
             set
@@ -784,7 +821,9 @@ namespace NXOpen
                 return NXOpen.Utilities.JAM.ToStringFromLocale(p_value);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ModelScaleFactor is built from its other declaration in this class
         /// <summary>
         /// Forwarded unchanged; for example 2.0 is sent as 2.0, and zero or negative values are
         /// left to the native side to accept or reject.
@@ -813,7 +852,9 @@ namespace NXOpen
                 return p_value;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.Optimize is built from its other declaration in this class
         public bool Optimize
         {
             set
@@ -838,6 +879,7 @@ namespace NXOpen
                 return p_value;
             }
         }
+#endif
 
         /// <summary>
         /// Same string handling as the other file properties: convert, call, free, then check the
@@ -869,6 +911,7 @@ namespace NXOpen
             }
         }
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ProcessingOrder is built from its other declaration in this class
         public DxfdwgImporter.ProcessingOrderAs ProcessingOrder
         {
             set
@@ -893,7 +936,9 @@ namespace NXOpen
                 return processingOrder;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ReadLayerNumFromPrefix is built from its other declaration in this class
         /// <summary>
         /// Local and parameter names match the property here, unlike most other bool accessors, but
         /// the call pattern is the same.
@@ -922,7 +967,9 @@ namespace NXOpen
                 return readLayerNumFromPrefix;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.RotationAngle is built from its other declaration in this class
         /// <summary>
         /// Sent as a bare double; the unit of the angle is decided by the native engine, not stated
         /// in this wrapper.
@@ -951,7 +998,9 @@ namespace NXOpen
                 return p_value;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SendLayoutsTo is built from its other declaration in this class
         public DxfdwgImporter.SendLayoutsAs SendLayoutsTo
         {
             set
@@ -976,7 +1025,9 @@ namespace NXOpen
                 return sendLayoutsTo;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SendModelDataTo is built from its other declaration in this class
         /// <summary>
         /// The get and set locals are named sendModelDataAs while the native setter parameter is
         /// sendModelDataTo; only position matters for the call.
@@ -1005,7 +1056,9 @@ namespace NXOpen
                 return sendModelDataAs;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SettingsFile is built from its other declaration in this class
         /// <summary>
         /// Names a settings file stored on the native object; SaveSettings writes to the filename
         /// passed to it, not to this property.
@@ -1035,7 +1088,9 @@ namespace NXOpen
                 return NXOpen.Utilities.JAM.ToStringFromLocale(p_value);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SimplifyGeometry is built from its other declaration in this class
         public bool SimplifyGeometry
         {
             set
@@ -1060,7 +1115,9 @@ namespace NXOpen
                 return simplify;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SkipEmptyLayer is built from its other declaration in this class
         public bool SkipEmptyLayer
         {
             set
@@ -1085,7 +1142,9 @@ namespace NXOpen
                 return p_value;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TemplateFile is built from its other declaration in this class
         public string TemplateFile
         {
             set
@@ -1111,7 +1170,9 @@ namespace NXOpen
                 return NXOpen.Utilities.JAM.ToStringFromLocale(p_value);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TextFontMappingFile is built from its other declaration in this class
         public string TextFontMappingFile
         {
             set
@@ -1137,7 +1198,9 @@ namespace NXOpen
                 return NXOpen.Utilities.JAM.ToStringFromLocale(p_value);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TranslateUnselectedLayer is built from its other declaration in this class
         public bool TranslateUnselectedLayer
         {
             set
@@ -1162,7 +1225,9 @@ namespace NXOpen
                 return p_value;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TranslationX is built from its other declaration in this class
         /// <summary>
         /// The three translation properties are independent calls, so an offset set as X, Y, Z is
         /// three native updates, and a failure part way leaves earlier axes already sent.
@@ -1191,7 +1256,9 @@ namespace NXOpen
                 return p_value;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TranslationY is built from its other declaration in this class
         public double TranslationY
         {
             set
@@ -1216,7 +1283,9 @@ namespace NXOpen
                 return p_value;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TranslationZ is built from its other declaration in this class
         public double TranslationZ
         {
             set
@@ -1241,7 +1310,9 @@ namespace NXOpen
                 return p_value;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.UnSelectedLayers is built from its other declaration in this class
         /// <summary>
         /// A single string like AcadLayoutsToImport; its internal layout-list format is parsed
         /// natively.
@@ -1271,7 +1342,9 @@ namespace NXOpen
                 return NXOpen.Utilities.JAM.ToStringFromLocale(p_value);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.Units is built from its other declaration in this class
         /// <summary>
         /// SameAsTemplate is member 0, so the zero or default UnitsEnum value maps to it.
         /// </summary>
@@ -1299,7 +1372,9 @@ namespace NXOpen
                 return units;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.Workflow is built from its other declaration in this class
         /// <summary>
         /// Member order sets the ints sent across: Drawing is 0 and ThreeD is 1.
         /// </summary>
@@ -1327,6 +1402,7 @@ namespace NXOpen
                 return workflow;
             }
         }
+#endif
 
         /// <summary>
         /// Only delegates to the base initialize; this class adds no setup of its own.

@@ -553,7 +553,6 @@ namespace NXOpen {
             base.initialize();
         }
 #endif
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SaveSettings is built from its other declaration in this class
         /// <summary>
         /// Asks the native builder to write its current settings to filename. It reads no managed
         /// state, so the file reflects exactly what the native side holds after all earlier
@@ -580,9 +579,7 @@ namespace NXOpen {
                 throw NXOpen.NXException.Create(__return_value__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.AcadLayoutsToImport is built from its other declaration in this class
         /// <summary>
         /// Holds the layout names to import as one string. This side neither splits, trims nor
         /// validates it, so the text set here is exactly what the native side receives.
@@ -617,9 +614,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.AtormeRotioOption is built from its other declaration in this class
         /// <summary>
         /// Aspect ratio mode, one of four AtormeRotioOptions. Values arrive from native code as
         /// integers and are not checked against the enum, so an unknown number would come back as
@@ -648,9 +643,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.AvoidUsedNXLayers is built from its other declaration in this class
         /// <summary>
         /// Avoid conflicting NX Layers
         /// </summary>
@@ -679,9 +672,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ConvLayoutData is built from its other declaration in this class
         /// <summary>
         /// Conver Layout Data
         /// </summary>
@@ -709,9 +700,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ConvLayouts is built from its other declaration in this class
         /// <summary>
         /// Conver Layouts As
         /// </summary>
@@ -738,9 +727,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ConvModelData is built from its other declaration in this class
         /// <summary>
         /// Boolean switch for converting model data, following the same get/set pattern as
         /// ConvLayoutData. Both flags are independent properties, and this class does not enforce
@@ -768,9 +755,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.CrossHatchMappingFile is built from its other declaration in this class
         /// <summary>
         /// Hatch Mapping File
         /// </summary>
@@ -799,9 +784,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.DestForUnselectedLayer is built from its other declaration in this class
         /// <summary>
         /// Destination for Unselected Layers
         /// </summary>
@@ -829,7 +812,6 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
         /// <summary>
         /// A drawing sheet name stored as text on the native side. This class does not check it
@@ -859,7 +841,6 @@ namespace NXOpen {
             }
         }
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.FacetImport is built from its other declaration in this class
         /// <summary>
         /// Chooses between Jt (0) and Convergent (1) facet import. The getter's local is named
         /// workflow but holds a FacetImportAs.
@@ -885,9 +866,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.FileOpenFlag is built from its other declaration in this class
         /// <summary>
         /// Is a file open in progress ?
         /// </summary>
@@ -913,9 +892,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.HealBodies is built from its other declaration in this class
         /// <summary>
         /// Heal Bodies
         /// </summary>
@@ -940,9 +917,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportBlockType is built from its other declaration in this class
         /// <summary>
         /// Specifies what type of NX objects result from converting AutoCAD blocks. The four options are: "Group", "Custom Symbol", "Part" and "NX 2D Component"
         /// </summary>
@@ -970,9 +945,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportCurvesType is built from its other declaration in this class
         /// <summary>
         /// Curve Type
         /// </summary>
@@ -997,9 +970,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportDimensionType is built from its other declaration in this class
         /// <summary>
         /// Dimension handling as ImportDimensionsAs, Real or Group, read and written with the same
         /// enum-as-int pattern as the other options.
@@ -1025,9 +996,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportPolylineTo is built from its other declaration in this class
         /// <summary>
         /// Polyline output choice, Splines or ArcLines, exchanged as 0 or 1.
         /// </summary>
@@ -1052,9 +1021,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportTo is built from its other declaration in this class
         /// <summary>
         /// Importing DWG/DXF
         /// </summary>
@@ -1080,9 +1047,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ImportToTeamcenter is built from its other declaration in this class
         /// <summary>
         /// Import to Teamcenter
         /// </summary>
@@ -1107,9 +1072,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.LineFontMappingFile is built from its other declaration in this class
         /// <summary>
         /// LineType Mapping File
         /// </summary>
@@ -1136,9 +1099,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ModelScaleFactor is built from its other declaration in this class
         /// <summary>
         /// The scale factor is forwarded both ways as a double, with no rounding or range check.
         /// Setting 25.4 sends exactly 25.4, and zero or a negative value reaches native code
@@ -1165,9 +1126,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.Optimize is built from its other declaration in this class
         /// <summary>
         /// Optimize
         /// </summary>
@@ -1192,9 +1151,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ProcessingOrder is built from its other declaration in this class
         /// <summary>
         /// Lay Out
         /// </summary>
@@ -1220,9 +1177,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.ReadLayerNumFromPrefix is built from its other declaration in this class
         /// <summary>
         /// Use Number from Name Prefix
         /// </summary>
@@ -1247,9 +1202,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.RotationAngle is built from its other declaration in this class
         /// <summary>
         /// Rotation Angle (Deg)
         /// </summary>
@@ -1277,9 +1230,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SendLayoutsTo is built from its other declaration in this class
         /// <summary>
         /// Specifies whether a layout is sent in an imported view or a new drawing view.
         /// </summary>
@@ -1304,9 +1255,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SendModelDataTo is built from its other declaration in this class
         /// <summary>
         /// Place model space in modeling or a view or sheet
         /// </summary>
@@ -1332,9 +1281,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SettingsFile is built from its other declaration in this class
         /// <summary>
         /// Settings File
         /// </summary>
@@ -1363,9 +1310,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SimplifyGeometry is built from its other declaration in this class
         /// <summary>
         /// Simplify-geometry flag. The getter reads one byte and the setter passes the managed
         /// bool.
@@ -1390,9 +1335,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SkipEmptyLayer is built from its other declaration in this class
         /// <summary>
         /// Skip Empty Layers
         /// </summary>
@@ -1417,9 +1360,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TemplateFile is built from its other declaration in this class
         /// <summary>
         /// Import Drawing Template
         /// </summary>
@@ -1445,9 +1386,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TextFontMappingFile is built from its other declaration in this class
         /// <summary>
         /// TextStyle Mapping File
         /// </summary>
@@ -1473,9 +1412,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TranslateUnselectedLayer is built from its other declaration in this class
         /// <summary>
         /// Translate Unselected Layers
         /// </summary>
@@ -1501,9 +1438,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TranslationX is built from its other declaration in this class
         /// <summary>
         /// Delta X for translation
         /// </summary>
@@ -1530,9 +1465,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TranslationY is built from its other declaration in this class
         /// <summary>
         /// Delta Y for translation
         /// </summary>
@@ -1557,9 +1490,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.TranslationZ is built from its other declaration in this class
         /// <summary>
         /// Delta Z for translation
         /// </summary>
@@ -1584,9 +1515,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.UnSelectedLayers is built from its other declaration in this class
         /// <summary>
         /// Unselected Layers
         /// </summary>
@@ -1615,9 +1544,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.Units is built from its other declaration in this class
         /// <summary>
         /// DWG units
         /// </summary>
@@ -1643,9 +1570,7 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.Workflow is built from its other declaration in this class
         /// <summary>
         /// Specifies what type of file the client wants to create after the conversion. Either Drawing or 3 Dimensional Model
         /// </summary>
@@ -1671,7 +1596,6 @@ namespace NXOpen {
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DxfdwgImporter.AtormeRotioOptions is built from its other declaration in this class
         /// <summary>

@@ -92,7 +92,6 @@ namespace CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_finalize_creation", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_finalize_creation(NXOpen.Tag femPart, System.IntPtr creationOptions);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.FinalizeCreation is built from its other declaration in this class
         /**
 * Perform finalization steps of creating a new FEM. After this step the FEM becomes a standalone part completely independent
 * from the master CAD part and no longer contains PSYNC attributes. Given the old behavior, the work part is set to the newly 
@@ -118,14 +117,12 @@ namespace CAE
                 throw NXException.Create(tmp);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_new_fem_creation_options is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_new_fem_creation_options", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_new_fem_creation_options(NXOpen.Tag femPart, out System.IntPtr creationOptions);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.NewFemCreationOptions is built from its other declaration in this class
         /**
 * Create FEM creation options.
 * This is the object used to specify the directory of the FEM file to be created.<br>
@@ -158,14 +155,12 @@ namespace CAE
             }
             return retVal;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_create_edge_sticher_builder is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_create_edge_sticher_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_create_edge_sticher_builder(NXOpen.Tag femPart, out System.IntPtr builder);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.CreateEdgeSticherBuilder is built from its other declaration in this class
         /**
 * Create edge stitching builder object.
 * This is the object used to stitch coincident edges corresponding to the CAD parts<br>
@@ -188,14 +183,12 @@ namespace CAE
             // builder.
             return (NXOpen.CAE.EdgeSticherBuilder)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(tmp1));
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_create_un_stitch_edge_builder is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_create_un_stitch_edge_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_create_un_stitch_edge_builder(NXOpen.Tag femPart, out System.IntPtr builder);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.CreateUnStitchEdgeBuilder is built from its other declaration in this class
         /**
 * Create edge un-stitching builder object. 
 * This is the object that is used to unstitch edges,
@@ -218,14 +211,12 @@ namespace CAE
             // is a different builder type.
             return (NXOpen.CAE.UnStitchEdgeBuilder)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(tmp1));
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_new_fem_synchronize_options is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_new_fem_synchronize_options", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_new_fem_synchronize_options(NXOpen.Tag femPart, out System.IntPtr syncOptions);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.NewFemSynchronizeOptions is built from its other declaration in this class
         /**
 * Create FEM synchronize options.
 * This is the object used to store sychonization options<br>
@@ -256,14 +247,12 @@ namespace CAE
             }
             return retVal;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_get_geometry_data is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_get_geometry_data", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_get_geometry_data(NXOpen.Tag femPart, out FemPart.UseBodiesOption useBodiesOption, out int numBodies, out System.IntPtr listOfBodies, out System.IntPtr psyncData);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.GetGeometryData is built from its other declaration in this class
         /**
 * <br> Method to return FE geometry input preferences<br> 
 */
@@ -299,14 +288,12 @@ namespace CAE
                 psyncData = new FemSynchronizeOptions(tmp3);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_set_geometry_data is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_set_geometry_data", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_set_geometry_data(NXOpen.Tag femPart, FemPart.UseBodiesOption useBodiesOption, int numBodies, NXOpen.Tag[] listOfBodies, System.IntPtr psyncData);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.SetGeometryData is built from its other declaration in this class
         /**
 * <br>
 * Method to set FE geometry input preferences<br>
@@ -325,14 +312,12 @@ namespace CAE
                 throw NXException.Create(tmp);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_set_mesh_preferences is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_set_mesh_preferences", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_set_mesh_preferences(NXOpen.Tag femPart, int tinyEdgeColor, double snapTolerance, int projectNodesToCadOption, double projectionTolerance, int refineTessellation, int maxNumOfElemOption, int maxNumOfElem, int minNumOfElemOption, int minNumOfElem);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.SetMeshPreferences is built from its other declaration in this class
         /**
 * Sets mesh preferences
 */
@@ -348,14 +333,12 @@ namespace CAE
                 throw NXException.Create(tmp);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_get_mesh_preferences is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_get_mesh_preferences", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_get_mesh_preferences(NXOpen.Tag femPart, out int tinyEdgeColor, out double snapTolerance, out int projectNodesToCadOption, out double projectionTolerance, out int refineTessellation, out int maxNumOfElemOption, out int maxNumOfElem, out int minNumOfElemOption, out int minNumOfElem);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.GetMeshPreferences is built from its other declaration in this class
         /**
 * Gets mesh preferences
 */
@@ -375,14 +358,12 @@ namespace CAE
             // caller.
             tinyEdgeColor = NXOpen.NXColor.Factory._Get(tmp1);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_body_recreate_new is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_body_recreate_new", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_body_recreate_new(NXOpen.Tag femPart, NXOpen.Tag body);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.BodyRecreateNew is built from its other declaration in this class
         /**
 * <br>
 * Re-create a FEM body for a FEM part that is generated using the object based FEM modeling approach.<br>
@@ -404,14 +385,12 @@ namespace CAE
                 throw NXException.Create(tmp);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_bodies_recreate_new is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_bodies_recreate_new", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_bodies_recreate_new(NXOpen.Tag femPart, int numBodies, NXOpen.Tag[] listOfBodies);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.BodiesRecreateNew is built from its other declaration in this class
         /**
 * Re-create a FEM body for a FEM part that is generated using the object based FEM modeling approach.<br>
 * This new FEM bodies hold reamining geometry associated with input new CAD bodies.<br>
@@ -434,14 +413,12 @@ namespace CAE
                 throw NXException.Create(tmp);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_polygon_body_delete is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_polygon_body_delete", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_polygon_body_delete(NXOpen.Tag femPart, NXOpen.Tag body);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.PolygonBodyDelete is built from its other declaration in this class
         /**
 * <br>
 * Delete a FEM body for a FEM part that is generated using the object based FEM modeling approach.<br>
@@ -462,14 +439,12 @@ namespace CAE
                 throw NXException.Create(tmp);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_body_recreate_update is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_body_recreate_update", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_body_recreate_update(NXOpen.Tag femPart, NXOpen.Tag body);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.BodyRecreateUpdate is built from its other declaration in this class
         /**
 * <br>
 * Update a FEM body for a FEM part that is generated using the object based FEM modeling approach.<br>
@@ -488,14 +463,12 @@ namespace CAE
                 throw NXException.Create(tmp);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_bodies_recreate_update is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_bodies_recreate_update", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_bodies_recreate_update(NXOpen.Tag femPart, int numBodies, NXOpen.Tag[] listOfBodies);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.BodiesRecreateUpdate is built from its other declaration in this class
         /**
 * <br>
 * Update a FEM bodies for a FEM part that is generated using the object based FEM modeling approach.<br>
@@ -514,14 +487,12 @@ namespace CAE
                 throw NXException.Create(tmp);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_create_polygon_body is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_create_polygon_body", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_create_polygon_body(NXOpen.Tag femPart, NXOpen.Tag body);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.CreatePolygonBody is built from its other declaration in this class
         /**
 * <br>
 * Recreate a new FEM body at finite element modeling level that is to be created using the object based FEM modeling approach.<br>
@@ -539,14 +510,12 @@ namespace CAE
                 throw NXException.Create(tmp);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_set_associated_cad_as_work is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_set_associated_cad_as_work", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_set_associated_cad_as_work(NXOpen.Tag femPart, NXOpen.Tag cadPart);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.SetAssociatedCadAsWork is built from its other declaration in this class
         /**
 * <br>
 * This method sets master CAD part as the work part.<br>
@@ -564,14 +533,12 @@ namespace CAE
                 throw NXException.Create(tmp);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_set_fem_as_work is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_set_fem_as_work", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_set_fem_as_work(NXOpen.Tag femPart);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.SetFemAsWork is built from its other declaration in this class
         /**
 * <br>
 * This method sets FEM part as the work part.<br>
@@ -588,7 +555,6 @@ namespace CAE
                 throw NXException.Create(tmp);
             }
         }
-#endif
 
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_mesh_debug_option", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
@@ -641,7 +607,6 @@ namespace CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_get_associated_cad_part", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_get_associated_cad_part(NXOpen.Tag femPart, out NXOpen.Tag cadPart);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.AssociatedCadPart is built from its other declaration in this class
         /**
 * Return the associated CAD part.
 */
@@ -663,14 +628,12 @@ namespace CAE
                 return (NXOpen.Part)NXOpen.Utilities.NXObjectManager.Get(tmp1);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_get_idealized_part is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_get_idealized_part", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_get_idealized_part(NXOpen.Tag femPart, out NXOpen.Tag idealizedPart);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.IdealizedPart is built from its other declaration in this class
         /**
 * Return the idealized part associated with this FEM.<br>
 * 
@@ -693,14 +656,12 @@ namespace CAE
                 return (NXOpen.Part)NXOpen.Utilities.NXObjectManager.Get(tmp1);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.JA_FEM_PART_get_master_cad_part is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity()]
         [DllImport("libfemgjac", EntryPoint = "XJA_FEM_PART_get_master_cad_part", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int JA_FEM_PART_get_master_cad_part(NXOpen.Tag femPart, out NXOpen.Tag masterCadPart);
 #endif
-#if NXOPEN_REPEAT // repeat: FemPart.MasterCadPart is built from its other declaration in this class
         /**
 * Return the master cad part associated with this FEM file or part.<br> 
 * <br>
@@ -723,7 +684,6 @@ namespace CAE
                 return (NXOpen.Part)NXOpen.Utilities.NXObjectManager.Get(tmp1);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FemPart.UseBodiesOption is built from its other declaration in this class
         /**

@@ -218,6 +218,7 @@ namespace NXOpen
             To000 = 1
         }
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.BuildingControls is built from its other declaration in this class
         /// <summary>
         /// Each getter and setter below follows one pattern. It calls JAM.StartCall first, then
         /// makes the native call with the looked-up builder, then throws NXException.Create for any
@@ -248,7 +249,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.Deltax is built from its other declaration in this class
         /// <summary>
         /// This is the X offset, sent to the native side as a double. The shown code does no range
         /// check, so any validation is left to the native call.
@@ -273,7 +276,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.Deltay is built from its other declaration in this class
         /// <summary>
         /// This is the Y offset. It is handled the same way as Deltax.
         /// </summary>
@@ -297,7 +302,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.Deltaz is built from its other declaration in this class
         /// <summary>
         /// This is the Z offset. It is handled the same way as Deltax.
         /// </summary>
@@ -321,7 +328,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.Electrical is built from its other declaration in this class
         public bool Electrical
         {
             get 
@@ -342,7 +351,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.Hvac is built from its other declaration in this class
         public bool Hvac
         {
             get 
@@ -363,7 +374,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.ImportFacetsAsXTBrepOrConvergent is built from its other declaration in this class
         /// <summary>
         /// The value read back is whatever integer the native side wrote. It is not checked against
         /// the declared enum members.
@@ -388,7 +401,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.Messages is built from its other declaration in this class
         /// <summary>
         /// The getter does not check the returned level against the MessageEnum members, so an
         /// undefined number would pass through.
@@ -413,7 +428,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.MoveModelData is built from its other declaration in this class
         /// <summary>
         /// The placement mode is stored natively. It is read back without checking that the value
         /// is a defined member.
@@ -438,7 +455,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.Optimize is built from its other declaration in this class
         public bool Optimize
         {
             get 
@@ -459,6 +478,7 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
         /// <summary>
         /// This is the output file name, stored natively as a locale-encoded string. The setter
@@ -496,6 +516,7 @@ namespace NXOpen
             }
         }
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.PlumbingFireProtection is built from its other declaration in this class
         public bool PlumbingFireProtection
         {
             get 
@@ -516,7 +537,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.ProductExtension is built from its other declaration in this class
         public bool ProductExtension
         {
             get 
@@ -537,7 +560,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.RotateAroundZByDegrees is built from its other declaration in this class
         /// <summary>
         /// This is the rotation about Z in degrees. The shown code does not normalise or limit it,
         /// so a value such as 450 is passed through as is.
@@ -562,7 +587,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.SharedBldgServicesElements is built from its other declaration in this class
         public bool SharedBldgServicesElements
         {
             get 
@@ -583,7 +610,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.SharedBuildingElements is built from its other declaration in this class
         public bool SharedBuildingElements
         {
             get 
@@ -604,7 +633,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.SharedComponentElements is built from its other declaration in this class
         public bool SharedComponentElements
         {
             get 
@@ -625,7 +656,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.SharedFacilitiesElements is built from its other declaration in this class
         public bool SharedFacilitiesElements
         {
             get 
@@ -646,7 +679,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.ShowInformationWindowFlag is built from its other declaration in this class
         /// <summary>
         /// This flag is stored in the native builder like the other boolean options.
         /// </summary>
@@ -670,7 +705,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.StructuralAnalysis is built from its other declaration in this class
         public bool StructuralAnalysis
         {
             get 
@@ -691,7 +728,9 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: IfcImporter.StructuralElements is built from its other declaration in this class
         public bool StructuralElements
         {
             get 
@@ -712,6 +751,7 @@ namespace NXOpen
                     throw NXException.Create(__jlret);
             }
         }
+#endif
 
     }
 }

@@ -312,7 +312,6 @@ namespace NXOpen
             }
         }
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.BuildingControls is built from its other declaration in this class
         /// <summary>
         /// Reads or writes the BuildingControls flag on the native builder. The value is not
         /// cached, so the getter reflects what the native side holds at the moment of the call.
@@ -347,7 +346,6 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
         /// <summary>
         /// Text option passed through untouched: the managed code does not split, trim or validate
@@ -390,7 +388,6 @@ namespace NXOpen
             }
         }
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.Deltax is built from its other declaration in this class
         /// <summary>
         /// X component of the offset held by the native builder. Values pass straight through:
         /// setting 150.0 sends 150.0, and a later get returns whatever the native side stored, with
@@ -422,9 +419,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.Deltay is built from its other declaration in this class
         /// <summary>
         /// Y counterpart of Deltax, with the same call path. Setting Deltax, Deltay and Deltaz
         /// makes three separate native calls, so if the second fails, the first has already been
@@ -456,9 +451,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.Deltaz is built from its other declaration in this class
         /// <summary>
         /// Z offset component. As with the other two, zero and negative values pass without a
         /// managed range check; for example, -2.5 is sent as -2.5.
@@ -489,9 +482,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.Electrical is built from its other declaration in this class
         /// <summary>
         /// One of several element-group switches, alongside Hvac, PlumbingFireProtection,
         /// StructuralElements and the Shared flags. Each is a separate native bool, and this class
@@ -523,7 +514,6 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
         /// <summary>
         /// A single string holding the classifications to leave out. How several entries are
@@ -652,7 +642,6 @@ namespace NXOpen
             }
         }
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.Hvac is built from its other declaration in this class
         /// <summary>
         /// Element-group switch read as one byte. Assigning the value it already has still makes a
         /// native call, because the setter does no comparison first.
@@ -683,7 +672,6 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
         /// <summary>
         /// String list that sits alongside ImportFacetsAsPreciseGeometryList and the
@@ -750,7 +738,6 @@ namespace NXOpen
             }
         }
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.ImportFacetsAsXTBrepOrConvergent is built from its other declaration in this class
         /// <summary>
         /// Two-way choice held as an int on the native side: XTBrep is 0 and ConvergentBodies is 1.
         /// A cast such as (ImportFacetsAsXTBrepOrConvergentEnum)2 compiles and is sent as 2,
@@ -785,7 +772,6 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
         /// <summary>
         /// Chooses between WorkPart (0) and NewPart (1) as the target, and the native builder
@@ -880,7 +866,6 @@ namespace NXOpen
             }
         }
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.Messages is built from its other declaration in this class
         /// <summary>
         /// Message level sent as its int value, from None = 0 through All = 5. The getter returns
         /// whatever level the native builder currently has, with no mapping in between.
@@ -911,9 +896,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.MoveModelData is built from its other declaration in this class
         /// <summary>
         /// ByDeltamm is 0 and To000 is 1. The Deltax, Deltay and Deltaz values are separate
         /// properties, and this class sets no rule linking them to this choice.
@@ -944,9 +927,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.Optimize is built from its other declaration in this class
         /// <summary>
         /// Native bool. Each read is a full native round trip, including StartCall and
         /// SetLicenseContext, so a caller reading many options pays that cost per property.
@@ -977,9 +958,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.PlumbingFireProtection is built from its other declaration in this class
         /// <summary>
         /// Element-group flag. Its getter and setter differ from the other group flags only in the
         /// entry point they call.
@@ -1010,9 +989,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.ProductExtension is built from its other declaration in this class
         /// <summary>
         /// Bool with the shared pattern. The status number is the only thing passed to
         /// NXException.Create, so the native code is the only source of error detail.
@@ -1043,9 +1020,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.RotateAroundZByDegrees is built from its other declaration in this class
         /// <summary>
         /// Angle in degrees, passed without normalisation. Setting 450 sends 450 rather than 90,
         /// and -90 is sent as -90, leaving any wrapping to the native side.
@@ -1076,7 +1051,6 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
         /// <summary>
         /// Path text held by the builder. Setting it makes one native call with a temporary buffer.
@@ -1111,7 +1085,6 @@ namespace NXOpen
             }
         }
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.SharedBldgServicesElements is built from its other declaration in this class
         /// <summary>
         /// First of four Shared flags. Each maps to its own native get and set pair, so enabling
         /// all four means four setter calls, any of which may throw on its own.
@@ -1142,9 +1115,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.SharedBuildingElements is built from its other declaration in this class
         /// <summary>
         /// Shared building-elements flag. Because the native value is read as one byte, a stored 2
         /// reads as true just as 1 would.
@@ -1175,9 +1146,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.SharedComponentElements is built from its other declaration in this class
         /// <summary>
         /// No member tracks earlier failures, so this flag can still be set after another setter
         /// has thrown. The builder keeps whatever was applied before that exception.
@@ -1208,9 +1177,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.SharedFacilitiesElements is built from its other declaration in this class
         /// <summary>
         /// Last of the Shared group. The C# out rule guarantees the getter's flag is assigned by
         /// the native call before it is used.
@@ -1241,9 +1208,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.ShowInformationWindowFlag is built from its other declaration in this class
         /// <summary>
         /// Bool whose native parameter is named doingInformationWindow. Like FileOpenFlag, it is
         /// only forwarded; no managed code acts on it.
@@ -1274,9 +1239,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.StructuralAnalysis is built from its other declaration in this class
         /// <summary>
         /// Independent of StructuralElements despite the shared prefix. Each has its own entry
         /// point, and setting one leaves the other untouched in managed code.
@@ -1307,9 +1270,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: IfcImporter.StructuralElements is built from its other declaration in this class
         /// <summary>
         /// Final bool option, with the same get/set shape. A setter failure here is reported after
         /// the native call, with no attempt to restore the earlier value.
@@ -1340,7 +1301,6 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: IfcImporter.ImportFacetsAsXTBrepOrConvergentEnum is built from its other declaration in this class
         /// <summary>

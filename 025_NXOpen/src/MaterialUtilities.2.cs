@@ -50,6 +50,7 @@ namespace NXOpen
             Undefined = 4
         }
 
+#if NXOPEN_REPEAT // repeat: MaterialUtilities.ConvertStressStrainData is built from its other declaration in this class
         /// <summary> 
         /// Converts stress-strain data between each of the 4 different representations that are possible.
         /// </summary>
@@ -82,7 +83,9 @@ namespace NXOpen
             convertedStrainData = JAM.ToDoubleArray(numDataPts, convertedStrainData_ptr);
             convertedStressData = JAM.ToDoubleArray(numDataPts, convertedStressData_ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MaterialUtilities.ConvertStressStrainYoungsModulusData is built from its other declaration in this class
         /// <summary> 
         /// Converts stress-strain data between each of the 4 different representations that are possible. In addition to converting stress-strain data, it can convert 
         /// the strain data expressed in terms of Young's Modulus between pure linear and nonlinear
@@ -116,7 +119,9 @@ namespace NXOpen
             convertedStrainData = JAM.ToDoubleArray(numDataPts, convertedStrainData_ptr);
             convertedStressData = JAM.ToDoubleArray(numDataPts, convertedStressData_ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MaterialUtilities.ConvertIacspercentToElectricalConductivity is built from its other declaration in this class
         /// <summary> 
         /// Converts a list of IACS percent values to their corresponding electrical conductivity values
         /// </summary> 
@@ -137,7 +142,9 @@ namespace NXOpen
             }
             electricalConductivityData = JAM.ToDoubleArray(numDataPts, electricalConductivityData_ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MaterialUtilities.ConvertElectricalConductivityToIacspercent is built from its other declaration in this class
         /// <summary> 
         /// Converts a list of electrical conductivity values to their corresponding IACS percent values
         /// </summary> 
@@ -158,6 +165,7 @@ namespace NXOpen
             }
             iacsData = JAM.ToDoubleArray(numDataPts, iacsData_ptr);
         }
+#endif
         /// <summary>Returns the associated NX tag
         /// </summary>
         public Tag Tag

@@ -80,7 +80,6 @@ namespace NXOpen
         }
 #endif
     #region Functions
-#if NXOPEN_REPEAT // repeat: MaterialUtilities.ConvertStressStrainData is built from its other declaration in this class
         /// <summary>
         ///(Obsolete method, New one is NXOpen.MaterialUtilities.ConvertStressStrainYoungsModulusData)(void) This method has been deprecated in NX11.0.0.  Use NXOpen.MaterialUtilities.ConvertStressStrainYoungsModulusData instead. Converts stress-strain data - engineering to true or true to engineering. The conversion of engineering (nominal) stress to true stress is based on the most basic definitions of these quantities and does not generally require any material properties.  The conversions are given by: sigma-true = sigma-engineeringx(1 + epsilon-engineering) and epsilon-true = ln(1 + epsilon-engineering)  However, individual material models may use different measures of engineering strain. This method should be used with care when performing a conversion of the type from true stress to engineering stress, because the conversion is not always unique and laws of convexity and monotonicity in the stress-strain curve may be violated. 
         /// </summary>
@@ -111,14 +110,12 @@ namespace NXOpen
             // single count, so the two results always have equal length.
             convertedStressData = JAM.ToDoubleArray(convertedStrainData_dim, marshConvertedStressData);
         }
-#endif
         #region DLL
 #if NXOPEN_REPEAT // repeat: MaterialUtilities.JA_MATERIAL_UTILITIES_convert_stress_strain_data is built from its other declaration in this class
         [DllImport("libphymat", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MATERIAL_UTILITIES_convert_stress_strain_data"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_MATERIAL_UTILITIES_convert_stress_strain_data(int numDataPtsIn, [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.R8, SizeParamIndex = 0)] double[] strainData, [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.R8, SizeParamIndex = 0)] double[] stressData, double youngsModulus, double poissionRatio, NXOpen.MaterialUtilities.StressStrainData inputDataType, NXOpen.MaterialUtilities.StressStrainData outputDataType, out int numDataPtsOut, out IntPtr convertedStrainData, out IntPtr convertedStressData);
 #endif
         #endregion
-#if NXOPEN_REPEAT // repeat: MaterialUtilities.ConvertStressStrainYoungsModulusData is built from its other declaration in this class
         /// <summary>
         ///(None) This method converts stress-strain data - engineering to true or true to engineering as well as youngs modulus values. The conversion of engineering (nominal) stress to true stress is based on the most basic definitions of these quantities and does not generally require any material properties.  The conversions are given by: sigma-true = sigma-engineeringx(1 + epsilon-engineering) and epsilon-true = ln(1 + epsilon-engineering)  If the specified input data type and the youngs modulus data is defined in engineering stress, it will be converted to true stress and youngs modulus, while the strain data is left unconverted.  This method updates the youngs modulus value for the given stress strain data pairs round-trip over to the original stress strain data data type.  That means, if you pass in engineering and then back to engineering, hopefully you get the exact same youngs modulus back from such sets of calls.  Hence, the youngs modulus passed into this call in one dimenstion could be different than what's given back in another dimension.   For instant, you pass in engineering and then convert to true and back to engineering, the converted youngs modulus from true and back to ngineering will be transformed in an optimum fashion to make it the same as your input youngs modulus in engineering.  NOTE: This method should be used with care when performing a conversion of the type from true stress to engineering stress, because the conversion is not always unique and laws of convexity and monotonicity in the stress-strain curve may be violated.   For such direction of conversion, the youngs modulus cannot be converted since we do not know what the youngs modulus will be like since this direction is not unique and the youngs modulus value will be changed with the range, accordingly.  Hence, the youngs modulus which will be converted and passed back to the user will have the same value as the input youngs modulus in this case. 
         /// </summary>
@@ -144,7 +141,6 @@ namespace NXOpen
             // always match in length.
             convertedStressData = JAM.ToDoubleArray(convertedStrainData_dim, marshConvertedStressData);
         }
-#endif
         #region DLL
 #if NXOPEN_REPEAT // repeat: MaterialUtilities.JA_MATERIAL_UTILITIES_convert_stress_strain_youngs_modulus_data is built from its other declaration in this class
         /// <summary>
@@ -154,7 +150,6 @@ namespace NXOpen
         private static extern int JA_MATERIAL_UTILITIES_convert_stress_strain_youngs_modulus_data(int numDataPtsIn, [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.R8, SizeParamIndex = 0)] double[] strainData, [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.R8, SizeParamIndex = 0)] double[] stressData, double youngsModulus, double poissionRatio, NXOpen.MaterialUtilities.StressStrainData inputDataType, NXOpen.MaterialUtilities.StressStrainData outputDataType, out int numDataPtsOut, out IntPtr convertedStrainData, out IntPtr convertedStressData, out double convertedYoungsModulus);
 #endif
         #endregion
-#if NXOPEN_REPEAT // repeat: MaterialUtilities.ConvertIacspercentToElectricalConductivity is built from its other declaration in this class
         /// <summary>
         /// Converts IACS% to electrical conductivity, 
         /// </summary>
@@ -176,7 +171,6 @@ namespace NXOpen
             // the returned count.
             electricalConductivityData = JAM.ToDoubleArray(electricalConductivityData_dim, marshElectricalConductivityData);
         }
-#endif
         #region DLL
 #if NXOPEN_REPEAT // repeat: MaterialUtilities.JA_MATERIAL_UTILITIES_convert_iacspercent_to_electrical_conductivity is built from its other declaration in this class
         /// <summary>
@@ -187,7 +181,6 @@ namespace NXOpen
         private static extern int JA_MATERIAL_UTILITIES_convert_iacspercent_to_electrical_conductivity(int numDataPtsIn, [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.R8, SizeParamIndex = 0)] double[] iacsData, out int numDataPtsOut, out IntPtr electricalConductivityData);
 #endif
         #endregion
-#if NXOPEN_REPEAT // repeat: MaterialUtilities.ConvertElectricalConductivityToIacspercent is built from its other declaration in this class
         /// <summary>
         /// Converts electrical conductivity to IACS%, 
         /// </summary>
@@ -209,7 +202,6 @@ namespace NXOpen
             // than the input.
             iacsData = JAM.ToDoubleArray(iacsData_dim, marshIacsData);
         }
-#endif
         #region DLL
 #if NXOPEN_REPEAT // repeat: MaterialUtilities.JA_MATERIAL_UTILITIES_convert_electrical_conductivity_to_iacspercent is built from its other declaration in this class
         /// <summary>

@@ -27,6 +27,7 @@ namespace NXOpen
     /// </listheader>
     public partial class MeasureAngle : SingleMeasure
     {
+#if NXOPEN_REPEAT // repeat: MeasureAngle.CreateFeature is built from its other declaration in this class
         /// <summary>
         /// Creates a feature from the Angle measurement by applying the current expression dialog settings.
         /// </summary>
@@ -46,6 +47,8 @@ namespace NXOpen
             // raise InvalidCastException.
             return (Measure)NXObjectManager.Get(feature);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MeasureAngle.CreateEmbedded is built from its other declaration in this class
         /// <summary>
         /// Creates an embedded expression text string using the measurement settings and the current expression dialog settings.
         /// </summary>    
@@ -66,6 +69,8 @@ namespace NXOpen
             }
             return JAM.ToStringFromLocale(expressionString);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MeasureAngle.CreateEmbeddedObject is built from its other declaration in this class
         /// <summary> Creates an NXOpen::Expression embedded object using the measurement settings and the current expression dialog/preference settings
         ///  <para>
         /// To obtain an instance of this class, use <see cref="Session.MeasureManager.NewAngle">Session.MeasureManager.NewAngle</see>    </para>
@@ -90,6 +95,7 @@ namespace NXOpen
             // The tag is cast to Scalar; a different object type raises InvalidCastException.
             return (Scalar)NXObjectManager.Get(measurement);
         }
+#endif
         /// <param name="ptr"> handle of the measurement data</param>
         protected internal MeasureAngle(IntPtr ptr)
             : base(ptr)

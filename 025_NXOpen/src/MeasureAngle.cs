@@ -35,7 +35,6 @@ namespace NXOpen
         }
 #endif
     #region Functions
-#if NXOPEN_REPEAT // repeat: MeasureAngle.CreateFeature is built from its other declaration in this class
         /// <summary>
         ///Create a MEASURE_ANGLE feature 
         ///<para>GEOMETRIC MEASUREMENT</para>
@@ -56,14 +55,12 @@ namespace NXOpen
             // InvalidCastException if that object is not a Measure.
             return (NXOpen.Measure)NXOpen.Utilities.NXObjectManager.Get(feature);
         }
-#endif
         #region DLL
 #if NXOPEN_REPEAT // repeat: MeasureAngle.JA_MEASURE_ANGLE_create_feature is built from its other declaration in this class
         [DllImport("libmodlgeom", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MEASURE_ANGLE_create_feature"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_MEASURE_ANGLE_create_feature(IntPtr data, out Tag feature);
 #endif
         #endregion
-#if NXOPEN_REPEAT // repeat: MeasureAngle.CreateEmbedded is built from its other declaration in this class
         /// <summary>
         ///(Obsolete method, New one is NXOpen.MeasureAngle.CreateEmbeddedObject)(string) This method has been deprecated in NX5.0.1.  Use NXOpen.MeasureAngle.CreateEmbeddedObject instead.
         ///<para>GEOMETRIC MEASUREMENT</para>
@@ -84,14 +81,12 @@ namespace NXOpen
             // The string is decoded from its locale encoding only after a zero status.
             return JAM.ToStringFromLocale(expressionString);
         }
-#endif
         #region DLL
 #if NXOPEN_REPEAT // repeat: MeasureAngle.JA_MEASURE_ANGLE_create_embedded is built from its other declaration in this class
         [DllImport("libmodlgeom", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MEASURE_ANGLE_create_embedded"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_MEASURE_ANGLE_create_embedded(IntPtr data, out IntPtr expressionString);
 #endif
         #endregion
-#if NXOPEN_REPEAT // repeat: MeasureAngle.CreateEmbeddedObject is built from its other declaration in this class
         /// <summary>
         ///(NXOpen.Scalar,string) /** Create an embedded parameter out of the measurement
         /// </summary>
@@ -114,7 +109,6 @@ namespace NXOpen
             // Scalar.
             return (NXOpen.Scalar)NXOpen.Utilities.NXObjectManager.Get(measurement);
         }
-#endif
         #region DLL
 #if NXOPEN_REPEAT // repeat: MeasureAngle.JA_MEASURE_ANGLE_create_embedded_object is built from its other declaration in this class
         [DllImport("libmodlgeom", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MEASURE_ANGLE_create_embedded_object"), SuppressUnmanagedCodeSecurity]

@@ -46,6 +46,7 @@ namespace NXOpen
         private static extern int JA_MODELING_VIEW_use_default_lights(Tag view);
         [DllImport("libdisp", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_MODELING_VIEW_use_scene_lights"), SuppressUnmanagedCodeSecurity]
         private static extern int JA_MODELING_VIEW_use_scene_lights(Tag view);
+#if NXOPEN_REPEAT // repeat: ModelingView.ExpandCollapseNode is built from its other declaration in this class
         public void ExpandCollapseNode(bool expand)
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -55,6 +56,7 @@ namespace NXOpen
                 throw NXException.Create(num);
             }
         }
+#endif
 
         internal void initialize()
         {
@@ -65,6 +67,7 @@ namespace NXOpen
             this.hiqhQualityImage.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: ModelingView.IsDynamicSectionVisible is built from its other declaration in this class
         public bool IsDynamicSectionVisible(DynamicSection dynamicSection)
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -79,7 +82,9 @@ namespace NXOpen
             }
             return visible;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingView.SetDynamicSectionVisible is built from its other declaration in this class
         public void SetDynamicSectionVisible(DynamicSection dynamicSection, bool visible)
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -92,7 +97,9 @@ namespace NXOpen
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingView.UseDefaultLights is built from its other declaration in this class
         public void UseDefaultLights()
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -102,7 +109,9 @@ namespace NXOpen
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingView.UseSceneLights is built from its other declaration in this class
         public void UseSceneLights()
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -112,7 +121,9 @@ namespace NXOpen
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingView.ActiveDynamicSection is built from its other declaration in this class
         public DynamicSection ActiveDynamicSection
         {
             get
@@ -141,7 +152,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingView.DisplaySectioningToggle is built from its other declaration in this class
         public bool DisplaySectioningToggle
         {
             get
@@ -165,7 +178,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingView.IsMirrored is built from its other declaration in this class
         public bool IsMirrored
         {
             get
@@ -179,6 +194,7 @@ namespace NXOpen
                 return isMirrored;
             }
         }
+#endif
 
         /// <summary>
         /// The name is spelled "Hiqh" as it stands and is public, so renaming it would break

@@ -137,7 +137,6 @@ namespace NXOpen
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: ModelingView.UseDefaultLights is built from its other declaration in this class
         /// <summary>
         /// Sets the value of Lighting Style to 'define by user'. This allows the user to control the value of Lighting Model Type: 'Diffuse & Specular', 'Ambient Only', 'Key Light in World Space'
         /// as well of set custom values for Ambient, Diffuse, and Specular lighting.
@@ -160,8 +159,6 @@ namespace NXOpen
                 throw NXException.Create(status);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModelingView.UseSceneLights is built from its other declaration in this class
         /// <summary>
         /// Sets the value of Lighting Style to 'Use Scene's lighting settings'.
         /// </summary>
@@ -179,8 +176,6 @@ namespace NXOpen
                 throw NXException.Create(status);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModelingView.IsDynamicSectionVisible is built from its other declaration in this class
         /// <summary>
         /// Returns whether the supplied dynamic section is visible
         /// </summary>
@@ -204,8 +199,6 @@ namespace NXOpen
             // Step3: construct the object to return and cleanup
             return visible;
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModelingView.SetDynamicSectionVisible is built from its other declaration in this class
         /// <summary>
         /// Sets whether the supplied dynamic section is visible
         /// </summary>
@@ -223,8 +216,6 @@ namespace NXOpen
                 throw NXException.Create(status);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModelingView.ExpandCollapseNode is built from its other declaration in this class
         /// <summary>
         /// Expands or collapses the node under the specified part in the Dynamic Sections module under Model Views in the Navigator
         /// </summary>
@@ -243,8 +234,6 @@ namespace NXOpen
                 throw NXException.Create(status);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModelingView.ActiveDynamicSection is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the active dynamic section for the supplied view
         /// </summary>
@@ -282,8 +271,6 @@ namespace NXOpen
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModelingView.DisplaySectioningToggle is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the display section toggle for this view
         /// </summary>
@@ -321,8 +308,6 @@ namespace NXOpen
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModelingView.IsMirrored is built from its other declaration in this class
         /// <summary>
         /// Returns whether the view is mirrored
         /// </summary>
@@ -345,6 +330,5 @@ namespace NXOpen
                 return isMirrored;
             }
         }
-#endif
     }
 }

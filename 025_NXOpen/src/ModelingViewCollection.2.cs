@@ -44,6 +44,7 @@ namespace NXOpen
             return ModelingViewCollectionEnumerate(this.Tag, ref currentTag, state);
         }
 
+#if NXOPEN_REPEAT // repeat: ModelingViewCollection.FindObject is built from its other declaration in this class
         public ModelingView FindObject(string journalIdentifier)
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -59,7 +60,9 @@ namespace NXOpen
             // The cast throws InvalidCastException if the tag found is not a ModelingView.
             return (ModelingView) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModelingViewCollection.ExpandCollapseModelViewNode is built from its other declaration in this class
         public void ExpandCollapseModelViewNode(bool expand)
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -69,6 +72,7 @@ namespace NXOpen
                 throw NXException.Create(num);
             }
         }
+#endif
 
         internal void initialize()
         {
@@ -111,6 +115,7 @@ namespace NXOpen
             }
         }
 
+#if NXOPEN_REPEAT // repeat: ModelingViewCollection.WorkView is built from its other declaration in this class
         public ModelingView WorkView
         {
             get
@@ -124,5 +129,6 @@ namespace NXOpen
                 return (ModelingView) NXObjectManager.Get(view);
             }
         }
+#endif
     }
 }

@@ -125,7 +125,6 @@ namespace NXOpen
 #endif
 #pragma warning restore 1591
 
-#if NXOPEN_REPEAT // repeat: ModelingViewCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Returns the modeling view found by its journalIdentifer.
         /// </summary>
@@ -150,8 +149,6 @@ namespace NXOpen
             // the cast throw InvalidCastException.
             return (ModelingView)NXObjectManager.Get(found);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModelingViewCollection.ExpandCollapseModelViewNode is built from its other declaration in this class
         /// <summary>
         /// Expands or collapses the Model Views node in the Dynamic Sections module in the Navigator
         /// </summary>
@@ -169,8 +166,6 @@ namespace NXOpen
                 throw NXException.Create(status);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModelingViewCollection.WorkView is built from its other declaration in this class
         /// <summary>
         /// Returns the work view for the specified part
         /// </summary>
@@ -193,7 +188,6 @@ namespace NXOpen
                 return (ModelingView)NXObjectManager.Get(view);
             }
         }
-#endif
 
     }
 }

@@ -684,7 +684,6 @@ namespace NXOpen
                 base.initialize();
             }
 #endif
-#if NXOPEN_REPEAT // repeat: AutomaticSweepBetweenSelection.MasterFaceSelection is built from its other declaration in this class
             /// <summary>
             /// Read-only; returns this builder's master face list, resolved by type name into a
             /// SelectCAEFaceList.
@@ -709,8 +708,6 @@ namespace NXOpen
                     return (NXOpen.CAE.SelectCAEFaceList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(temp_masterFaceSelection), "NXOpen.CAE.SelectCAEFaceList");
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: AutomaticSweepBetweenSelection.TargetFaceSelection is built from its other declaration in this class
             /// <summary>
             /// Same as MasterFaceSelection but bound to the target face export; each list comes
             /// from its own native call.
@@ -731,8 +728,6 @@ namespace NXOpen
                     return (NXOpen.CAE.SelectCAEFaceList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(temp_targetFaceSelection), "NXOpen.CAE.SelectCAEFaceList");
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: AutomaticSweepBetweenSelection.WallFaceSelection is built from its other declaration in this class
             /// <summary>
             /// The last of the three face lists, bound to the wall face export with the same
             /// resolution path.
@@ -756,7 +751,6 @@ namespace NXOpen
                     return (NXOpen.CAE.SelectCAEFaceList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(temp_wallFaceSelection), "NXOpen.CAE.SelectCAEFaceList");
                 }
             }
-#endif
         }
     }
 }

@@ -223,7 +223,6 @@ namespace NXOpen
                 }
                 return returnValue;
             }
-#if NXOPEN_REPEAT // repeat: PostScenarioManager.NewPostScenarioParameters is built from its other declaration in this class
             /// <summary>
             /// Creates the parameter object that CheckValidDataSource and
             /// CreatePostScenarioBuilderFromParameters take. Its Handle, not a tag, is what those
@@ -250,8 +249,6 @@ namespace NXOpen
                 }
                 return returnValue;
             }
-#endif
-#if NXOPEN_REPEAT // repeat: PostScenarioManager.CheckValidDataSource is built from its other declaration in this class
             [System.ObsoleteAttribute("Deprecated in NX1980.0.0.  No alternative provided for this method.")]
             public bool CheckValidDataSource(PostScenarioParameters scenarioParameters)
             {
@@ -266,8 +263,6 @@ namespace NXOpen
                 }
                 return validDataSource;
             }
-#endif
-#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreatePostScenarioBuilderFromParameters is built from its other declaration in this class
             /// <summary>
             /// Passes the parameters' native handle and receives a builder pointer. Lookup turns
             /// that pointer into a tag, and NXObjectManager.Get maps the tag to its managed object.
@@ -288,8 +283,6 @@ namespace NXOpen
                 }
                 return (PostScenarioBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
             }
-#endif
-#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreatePostScenarioBuilderFromViewport is built from its other declaration in this class
             [System.ObsoleteAttribute("Deprecated in NX12.0.0.  Use NXOpen.CAE.PostScenarioManager.CreatePostScenarioBuilderFromScenario instead. Scenarios can be retrieved via NXOpen.CAE.PostScenarioManager.GetScenariosInViewport.")]
             public PostScenarioBuilder CreatePostScenarioBuilderFromViewport(int viewportIndex)
             {
@@ -303,8 +296,6 @@ namespace NXOpen
                 }
                 return (PostScenarioBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
             }
-#endif
-#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreatePostScenarioBuilderFromScenario is built from its other declaration in this class
             /// <summary>
             /// Scenarios are tagged objects, so the scenario's tag is converted to a native pointer
             /// with Lookup before the call; a null scenario is sent as a zero pointer.
@@ -322,8 +313,6 @@ namespace NXOpen
                 }
                 return (PostScenarioBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
             }
-#endif
-#if NXOPEN_REPEAT // repeat: PostScenarioManager.GetScenariosInViewport is built from its other declaration in this class
             /// <summary>
             /// Unlike the other methods here, StartCall is given no licence names. Native code
             /// returns a count and a pointer to that many object pointers. Each pointer is turned
@@ -358,8 +347,6 @@ returnValue[ii] = (NXOpen.CAE.PostScenario)NXOpen.Utilities.NXObjectManager.Get(
                 NXOpen.Utilities.JAM.SMFree(scenarios);
                 return returnValue;
             }
-#endif
-#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreateViewportSynchronizationOptions is built from its other declaration in this class
             /// <summary>
             /// Creates a sync-options object and resolves its pointer through Lookup and the object
             /// manager. The result is the kind of object that SetViewportSynchronizationOptions
@@ -377,8 +364,6 @@ returnValue[ii] = (NXOpen.CAE.PostScenario)NXOpen.Utilities.NXObjectManager.Get(
                 }
                 return (ViewportSynchronizationOptions)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(options));
             }
-#endif
-#if NXOPEN_REPEAT // repeat: PostScenarioManager.SetViewportSynchronizationOptions is built from its other declaration in this class
             /// <summary>
             /// Hands the options object to native code by converting its tag to a pointer; null
             /// becomes a zero pointer. Nothing is returned, so success shows only as the absence of
@@ -394,8 +379,6 @@ returnValue[ii] = (NXOpen.CAE.PostScenario)NXOpen.Utilities.NXObjectManager.Get(
                     throw NXException.Create(result);
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: PostScenarioManager.RemoveScenario is built from its other declaration in this class
             /// <summary>
             /// Passes the scenario as a pointer looked up from its tag, with null sent as a zero
             /// pointer. A nonzero status throws.
@@ -410,8 +393,6 @@ returnValue[ii] = (NXOpen.CAE.PostScenario)NXOpen.Utilities.NXObjectManager.Get(
                     throw NXException.Create(result);
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreateDemoScenarioDescriptors is built from its other declaration in this class
             /// <summary>
             /// Takes no input beyond the part tag and returns nothing; any nonzero status is thrown
             /// as an NXException.
@@ -426,8 +407,6 @@ returnValue[ii] = (NXOpen.CAE.PostScenario)NXOpen.Utilities.NXObjectManager.Get(
                     throw NXException.Create(result);
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: PostScenarioManager.GetVisualizationCustomizationCollection is built from its other declaration in this class
             /// <summary>
             /// Takes a viewport id and, like the New factories, wraps a nonzero handle in a new
             /// collection object on each call, or returns null for a zero handle.
@@ -453,7 +432,6 @@ returnValue[ii] = (NXOpen.CAE.PostScenario)NXOpen.Utilities.NXObjectManager.Get(
                 }
                 return returnValue;
             }
-#endif
             /// <summary>
             /// Set once by the constructor; Tag, and so every native call in this class, depends on
             /// it.

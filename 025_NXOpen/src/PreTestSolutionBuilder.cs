@@ -145,7 +145,6 @@ public partial class PreTestSolutionBuilder : Builder
     }
 #endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.HighFrequencyCutoff is built from its other declaration in this class
     /// <summary>
     ///
     /// <para>
@@ -196,9 +195,7 @@ public partial class PreTestSolutionBuilder : Builder
             }
         }
     }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.HighFrequencyFilteringMode is built from its other declaration in this class
     /// <summary>
     ///
     /// <para>
@@ -235,9 +232,7 @@ public partial class PreTestSolutionBuilder : Builder
             }
         }
     }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.LowFrequencyCutoff is built from its other declaration in this class
     /// <summary>
     ///
     /// <para>
@@ -280,9 +275,7 @@ public partial class PreTestSolutionBuilder : Builder
             }
         }
     }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.LowFrequencyFilteringMode is built from its other declaration in this class
     /// <summary>
     ///
     /// <para>
@@ -316,9 +309,7 @@ public partial class PreTestSolutionBuilder : Builder
             }
         }
     }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.Name is built from its other declaration in this class
     /// <summary>
     ///
     /// <para>
@@ -361,9 +352,7 @@ public partial class PreTestSolutionBuilder : Builder
             }
         }
     }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.Solution is built from its other declaration in this class
     /// <summary>
     ///
     /// <para>
@@ -403,7 +392,6 @@ public partial class PreTestSolutionBuilder : Builder
             }
         }
     }
-#endif
 
     /// <summary>
     ///

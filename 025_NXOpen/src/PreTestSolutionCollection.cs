@@ -168,7 +168,6 @@ public partial class PreTestSolutionCollection : TaggedObjectCollection
     }
 #endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.FindObject is built from its other declaration in this class
     public NXOpen.CAE.PreTestSolution FindObject(string name)
     {
         NXOpen.Utilities.JAM.StartCall();
@@ -190,9 +189,7 @@ public partial class PreTestSolutionCollection : TaggedObjectCollection
         // check of its own for a missing match.
         return (NXOpen.CAE.PreTestSolution) NXOpen.Utilities.NXObjectManager.Get(found);
     }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.ClonePretest is built from its other declaration in this class
     public NXOpen.CAE.PreTestSolution ClonePretest(NXOpen.CAE.PreTestSolution source)
     {
         NXOpen.Utilities.JAM.StartCall("nx_correl_base");
@@ -208,9 +205,7 @@ public partial class PreTestSolutionCollection : TaggedObjectCollection
         }
         return (NXOpen.CAE.PreTestSolution) NXOpen.Utilities.NXObjectManager.Get(copy);
     }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.DeletePretest is built from its other declaration in this class
     public void DeletePretest(NXOpen.CAE.PreTestSolution pretest)
     {
         NXOpen.Utilities.JAM.StartCall("nx_correl_base");
@@ -225,9 +220,7 @@ public partial class PreTestSolutionCollection : TaggedObjectCollection
         }
 
     }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.CreatePretestBuilder is built from its other declaration in this class
     public NXOpen.CAE.PreTestSolutionBuilder CreatePretestBuilder(NXOpen.CAE.PreTestSolution pretest)
     {
         NXOpen.Utilities.JAM.StartCall("nx_correl_base");
@@ -243,9 +236,7 @@ public partial class PreTestSolutionCollection : TaggedObjectCollection
         }
         return (NXOpen.CAE.PreTestSolutionBuilder) NXOpen.Utilities.NXObjectManager.Get(pretestBuilder);
     }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.CreateSensorConfigBuilder is built from its other declaration in this class
     public NXOpen.CAE.PreTestSensorConfigBuilder CreateSensorConfigBuilder(NXOpen.CAE.PreTestSensorConfig sensorConfig)
     {
         NXOpen.Utilities.JAM.StartCall("nx_correl_base");
@@ -262,9 +253,7 @@ public partial class PreTestSolutionCollection : TaggedObjectCollection
         }
         return (NXOpen.CAE.PreTestSensorConfigBuilder) NXOpen.Utilities.NXObjectManager.Get(sensorConfigBuilder);
     }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.CreateExciterConfigBuilder is built from its other declaration in this class
     public NXOpen.CAE.PreTestExciterConfigBuilder CreateExciterConfigBuilder(NXOpen.CAE.PreTestExciterConfig exciterConfig)
     {
         NXOpen.Utilities.JAM.StartCall("nx_correl_base");
@@ -278,9 +267,7 @@ public partial class PreTestSolutionCollection : TaggedObjectCollection
         }
         return (NXOpen.CAE.PreTestExciterConfigBuilder) NXOpen.Utilities.NXObjectManager.Get(exciterConfigBuilder);
     }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.CreatePretestDofsetBuilder is built from its other declaration in this class
     public NXOpen.CAE.PreTestDofSetBuilder CreatePretestDofsetBuilder(NXOpen.CAE.PreTestDofSet dofset)
     {
         NXOpen.Utilities.JAM.StartCall("nx_correl_base");
@@ -294,8 +281,6 @@ public partial class PreTestSolutionCollection : TaggedObjectCollection
         }
         return (NXOpen.CAE.PreTestDofSetBuilder) NXOpen.Utilities.NXObjectManager.Get(dofsetBuilder);
     }
-#endif
-#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.CreateAutoMacViewerBuilder is built from its other declaration in this class
     //------------------------------------------------------------------------------
     /// <summary>
     /// The method is deprecated and should no longer be used.
@@ -317,8 +302,6 @@ public partial class PreTestSolutionCollection : TaggedObjectCollection
         }
         return (NXOpen.CAE.AutoMacViewerBuilder) NXOpen.Utilities.NXObjectManager.Get(autoMacViewerBuilder);
     }
-#endif
-#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.ActivePretest is built from its other declaration in this class
     //------------------------------------------------------------------------------
     /// <summary>
     /// Returns the active PreTestSolution.
@@ -356,7 +339,6 @@ public partial class PreTestSolutionCollection : TaggedObjectCollection
             }
         }
     }
-#endif
 
 
 

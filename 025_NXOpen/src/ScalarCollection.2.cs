@@ -98,6 +98,7 @@ namespace NXOpen
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_SCALAR_COLLECTION_create_scalar(Tag part, double value, Scalar.DimensionalityType dimensionality, SmartObject.UpdateOption update, out Tag scalar);
 
+#if NXOPEN_REPEAT // repeat: ScalarCollection.CreateScalar is built from its other declaration in this class
         /// <summary>
         /// Creates a scalar object.  Since this scalar is "literal" and
         /// not an expression it is treated differently in the resulting
@@ -122,11 +123,13 @@ namespace NXOpen
             // would raise InvalidCastException.
             return (Scalar)NXObjectManager.Get(scalar);
         }
+#endif
 
         [DllImport ("libgeom", EntryPoint="X1JA_SCALAR_COLLECTION_create_scalar_extract", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_SCALAR_COLLECTION_create_scalar_extract(Tag part, Tag scalarExtract, Tag scalarOptional, Scalar.DimensionalityType dimensionality, SmartObject.UpdateOption update, out Tag scalar);
 
+#if NXOPEN_REPEAT // repeat: ScalarCollection.CreateScalar is built from its other declaration in this class
         /// <summary>
         /// Creates a scalar object that is extracted from a smart selection. If scalarOptional 
         /// is specified, that scalarOptional is used as the new scalar and its value is overridden
@@ -146,11 +149,13 @@ namespace NXOpen
 
             return (Scalar)NXObjectManager.Get(scalar);
         }
+#endif
 
         [DllImport ("libgeom", EntryPoint="XJA_SCALAR_COLLECTION_create_scalar_expression", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_SCALAR_COLLECTION_create_scalar_expression(Tag part, Tag expression, Scalar.DimensionalityType dimensionality, SmartObject.UpdateOption update, out Tag scalar);
 
+#if NXOPEN_REPEAT // repeat: ScalarCollection.CreateScalarExpression is built from its other declaration in this class
         /// <summary>
         /// Creates a scalar object from an expression.  WARNING: On return the passed expression will
         /// be destroyed as it has become a child of the new scalar
@@ -170,11 +175,13 @@ namespace NXOpen
 
             return (Scalar)NXObjectManager.Get(scalar);
         }
+#endif
 
         [DllImport ("libgeom", EntryPoint="XJA_SCALAR_COLLECTION_create_scalar_reciprocal_value", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_SCALAR_COLLECTION_create_scalar_reciprocal_value(Tag part, Tag scalar, Scalar.DimensionalityType dimensionality, SmartObject.UpdateOption update, out Tag outScalar);
 
+#if NXOPEN_REPEAT // repeat: ScalarCollection.CreateScalarReciprocalValue is built from its other declaration in this class
         /// <summary>
         /// Creates a scalar expression of 1 divided by another scalar value.
         /// </summary>
@@ -192,5 +199,6 @@ namespace NXOpen
 
             return (Scalar)NXObjectManager.Get(outScalar);
         }
+#endif
     }
 }

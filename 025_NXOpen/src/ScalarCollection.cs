@@ -153,7 +153,6 @@ namespace NXOpen
         [DllImport("libgeom", EntryPoint="XJA_SCALAR_COLLECTION_create_scalar_reciprocal_value", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]private static extern  int JA_SCALAR_COLLECTION_create_scalar_reciprocal_value(Tag part, Tag scalar, Scalar.DimensionalityType dimensionality, SmartObject.UpdateOption update, out Tag outScalar);
 #endif
-#if NXOPEN_REPEAT // repeat: ScalarCollection.CreateScalar is built from its other declaration in this class
         /// <summary>
         /// Returns a hook to a newly created <see cref="NXOpen.Scalar"></see> object with the 
         /// specified parameters.  If an empty <paramref name="measurementName"></paramref> is specified and
@@ -192,8 +191,6 @@ namespace NXOpen
             // throws InvalidCastException if the object found is of another type.
             return (NXOpen.Scalar)NXObjectManager.Get(__return_value);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ScalarCollection.CreateScalar is built from its other declaration in this class
         /// <summary>
         /// Returns a hook to a newly created <see cref="NXOpen.Scalar"></see> object with the 
         /// specified parameters. The existing <paramref name="scalarOptional"></paramref> can be
@@ -226,8 +223,6 @@ namespace NXOpen
                 throw NXException.Create(nresult);
             return (NXOpen.Scalar)NXObjectManager.Get(__return_value);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ScalarCollection.CreateScalarExpression is built from its other declaration in this class
         /// <summary>
         /// Creates and returns a Scalar based on the given expression
         /// @release(Client Release)
@@ -253,8 +248,6 @@ namespace NXOpen
                 throw NXException.Create(nresult);
             return (NXOpen.Scalar)NXObjectManager.Get(__return_value);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ScalarCollection.CreateScalarReciprocalValue is built from its other declaration in this class
         /// <summary>
         /// Returns a hook to a newly created <see cref="NXOpen.Scalar"></see> object with the 
         /// a value which is the reciprocal of the given scalar.
@@ -281,6 +274,5 @@ namespace NXOpen
                 throw NXException.Create(nresult);
             return (NXOpen.Scalar)NXObjectManager.Get(__return_value);
         }
-#endif
     }
 }

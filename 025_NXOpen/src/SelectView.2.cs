@@ -59,6 +59,7 @@ namespace NXOpen
     ///  Sets the selection <param name="selection">  </param> <param name="view">  </param> <param name="point">  </param> 
     /// </summary>
     #endregion  
+#if NXOPEN_REPEAT // repeat: SelectView.SetValue is built from its other declaration in this class
     public void SetValue(NXOpen.View selection, NXOpen.View view, NXOpen.Point3d point)
     {
         NXOpen.Utilities.JAM.StartCall();
@@ -69,11 +70,13 @@ namespace NXOpen
         if (__returnCode__ != 0)
         throw NXException.Create(__returnCode__);
     }
+#endif
     #region Documentation Tags
     /// <summary>
     ///  Gets the selection <param name="selection">  </param> <param name="view">  </param> <param name="point">  </param> 
     /// </summary>
     #endregion  
+#if NXOPEN_REPEAT // repeat: SelectView.GetValue is built from its other declaration in this class
     public void GetValue(out NXOpen.View selection, out NXOpen.View view, out NXOpen.Point3d point)
     {
         NXOpen.Utilities.JAM.StartCall();
@@ -90,11 +93,13 @@ namespace NXOpen
         selection = (NXOpen.View)NXOpen.Utilities.NXObjectManager.Get(selectionTmp);
         view = (NXOpen.View)NXOpen.Utilities.NXObjectManager.Get(viewTmp);
     }
+#endif
     #region Documentation Tags
     /// <summary>
     ///  Sets the selection <param name="snapType">  </param> <param name="selection1">  </param> <param name="view1">  </param> <param name="point1">  </param> <param name="selection2">  </param> <param name="view2">  </param> <param name="point2">  </param> 
     /// </summary>
     #endregion  
+#if NXOPEN_REPEAT // repeat: SelectView.SetValue is built from its other declaration in this class
     public void SetValue(NXOpen.InferSnapType.SnapType snapType, NXOpen.View selection1, NXOpen.View view1, NXOpen.Point3d point1, NXOpen.View selection2, NXOpen.View view2, NXOpen.Point3d point2)
     {
         NXOpen.Utilities.JAM.StartCall();
@@ -104,11 +109,13 @@ namespace NXOpen
         if (__returnCode__ != 0)
         throw NXException.Create(__returnCode__);
     }
+#endif
     #region Documentation Tags
     /// <summary>
     ///  Gets the selection <param name="snapType">  </param> <param name="selection1">  </param> <param name="view1">  </param> <param name="point1">  </param> <param name="selection2">  </param> <param name="view2">  </param> <param name="point2">  </param> 
     /// </summary>
     #endregion  
+#if NXOPEN_REPEAT // repeat: SelectView.GetValue is built from its other declaration in this class
     public void GetValue(out NXOpen.InferSnapType.SnapType snapType, out NXOpen.View selection1, out NXOpen.View view1, out NXOpen.Point3d point1, out NXOpen.View selection2, out NXOpen.View view2, out NXOpen.Point3d point2)
     {
         NXOpen.Utilities.JAM.StartCall();
@@ -126,11 +133,13 @@ namespace NXOpen
         selection2 = (NXOpen.View)NXOpen.Utilities.NXObjectManager.Get(selection2Tmp);
         view2 = (NXOpen.View)NXOpen.Utilities.NXObjectManager.Get(view2Tmp);
     }
+#endif
     #region Documentation Tags
     /// <summary>
     ///  Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObject.SetValue. <param name="selection">  </param> <param name="caeSubType">  </param> <param name="caeSubId">  </param> 
     /// </summary>
     #endregion  
+#if NXOPEN_REPEAT // repeat: SelectView.SetValue is built from its other declaration in this class
     [Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObject.SetValue.")]
     public void SetValue(NXOpen.View selection, NXOpen.CaeObjectType.CaeSubType caeSubType, int caeSubId)
     {
@@ -141,11 +150,13 @@ namespace NXOpen
         if (__returnCode__ != 0)
         throw NXException.Create(__returnCode__);
     }
+#endif
     #region Documentation Tags
     /// <summary>
     ///  Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObject.GetValue. <param name="caeSubType">  </param> <param name="caeSubId">  </param> 
     /// </summary>
     #endregion  
+#if NXOPEN_REPEAT // repeat: SelectView.GetValue is built from its other declaration in this class
     [Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObject.GetValue.")]
     public NXOpen.View GetValue(out NXOpen.CaeObjectType.CaeSubType caeSubType, out int caeSubId)
     {
@@ -156,6 +167,8 @@ namespace NXOpen
         throw NXException.Create(__returnCode__);
         return (NXOpen.View)NXOpen.Utilities.NXObjectManager.Get(selectionTmp);
     }
+#endif
+#if NXOPEN_REPEAT // repeat: SelectView.Value is built from its other declaration in this class
     /// <summary> Gets or sets the selected view
     /// </summary>
     public NXOpen.View Value
@@ -181,11 +194,13 @@ namespace NXOpen
             throw NXException.Create(__returnCode__);
         }
     }
+#endif
     #region Documentation Tags
     /// <summary>
     ///  Validates the values of the builder as they stand. <returns> The return value </returns>
     /// </summary>
     #endregion  
+#if NXOPEN_REPEAT // repeat: SelectView.Validate is built from its other declaration in this class
     public bool Validate()
     {
         NXOpen.Utilities.JAM.StartCall();
@@ -197,5 +212,6 @@ namespace NXOpen
         throw NXException.Create(__returnCode__);
         return result;
     }
+#endif
     }
 }

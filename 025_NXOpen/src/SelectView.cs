@@ -123,7 +123,6 @@ public partial class SelectView : TaggedObject, NXOpen.GeometricUtilities.ICompo
     }
 #endif
 
-#if NXOPEN_REPEAT // repeat: SelectView.SetValue is built from its other declaration in this class
         /// <summary>
         ///Sets the selected view together with the view it is displayed in
         ///and the cursor position.
@@ -143,9 +142,7 @@ public partial class SelectView : TaggedObject, NXOpen.GeometricUtilities.ICompo
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SelectView.GetValue is built from its other declaration in this class
         /// <summary>
         ///Gets the selected view together with the view it is displayed in
         ///and the cursor position.
@@ -172,9 +169,7 @@ public partial class SelectView : TaggedObject, NXOpen.GeometricUtilities.ICompo
             selection = (NXOpen.View)NXObjectManager.Get(selectionTag);
             view = (NXOpen.View)NXObjectManager.Get(viewTag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SelectView.SetValue is built from its other declaration in this class
         /// <summary>
         ///Sets the selection with snap type and the view, display view and
         ///cursor position of the first and the second point.
@@ -198,9 +193,7 @@ public partial class SelectView : TaggedObject, NXOpen.GeometricUtilities.ICompo
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SelectView.GetValue is built from its other declaration in this class
         /// <summary>
         ///Gets the selection with snap type and the view, display view and
         ///cursor position of the first and the second point.
@@ -234,9 +227,7 @@ public partial class SelectView : TaggedObject, NXOpen.GeometricUtilities.ICompo
             selection2 = (NXOpen.View)NXObjectManager.Get(selection2Tag);
             view2 = (NXOpen.View)NXObjectManager.Get(view2Tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SelectView.SetValue is built from its other declaration in this class
         /// <summary>
         ///Sets the selected view with its sub-type and sub-id.
         ///</summary>
@@ -256,9 +247,7 @@ public partial class SelectView : TaggedObject, NXOpen.GeometricUtilities.ICompo
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SelectView.GetValue is built from its other declaration in this class
         /// <summary>
         ///Gets the selected view with its sub-type and sub-id.
         ///</summary>
@@ -280,9 +269,7 @@ public partial class SelectView : TaggedObject, NXOpen.GeometricUtilities.ICompo
             }
             return (NXOpen.View)NXObjectManager.Get(selectionTag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SelectView.Value is built from its other declaration in this class
         /// <summary>
         ///The selected view.
         ///</summary>
@@ -315,9 +302,7 @@ public partial class SelectView : TaggedObject, NXOpen.GeometricUtilities.ICompo
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SelectView.Validate is built from its other declaration in this class
         /// <summary>
         ///Queries the validity of the data in the dialog.  Returns true
         ///when the data are valid and false when the data are invalid.
@@ -337,6 +322,5 @@ public partial class SelectView : TaggedObject, NXOpen.GeometricUtilities.ICompo
             }
             return result;
         }
-#endif
 }
 }

@@ -138,6 +138,7 @@ namespace NXOpen
             base.initialize();
         }
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.Axis is built from its other declaration in this class
         /// <summary>
         /// Read-only selection wrapper kept for older scripts; AxisReference replaces it. The
         /// native call returns a pointer, not a tag.
@@ -160,7 +161,9 @@ namespace NXOpen
                 return ((SelectIReferenceAxis)(NXObjectManager.Get(JAM.Lookup(ret), "NXOpen.SelectIReferenceAxis")));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.AxisOrientation is built from its other declaration in this class
         public AxisOrientation AxisOrientation
         {
             get
@@ -185,7 +188,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.AxisOrientationInfer is built from its other declaration in this class
         /// <summary>
         /// Paired with AxisOrientation but backed by its own native entry points, so reading or
         /// writing one does not touch the other through this wrapper.
@@ -214,7 +219,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.AxisReference is built from its other declaration in this class
         public Direction AxisReference
         {
             get
@@ -246,7 +253,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.CreateIntermediateDatumCsys is built from its other declaration in this class
         [Obsolete("Deprecated in NX11.0.0.  None")]
         public bool CreateIntermediateDatumCsys
         {
@@ -274,7 +283,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.Csystem is built from its other declaration in this class
         public CartesianCoordinateSystem Csystem
         {
             get
@@ -300,7 +311,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.MakeOriginAssociative is built from its other declaration in this class
         [Obsolete("Deprecated in NX11.0.0.  None")]
         public bool MakeOriginAssociative
         {
@@ -327,7 +340,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.OriginOption is built from its other declaration in this class
         public OriginMethod OriginOption
         {
             get
@@ -354,7 +369,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.OriginOptionInfer is built from its other declaration in this class
         public OriginMethod OriginOptionInfer
         {
             get
@@ -379,7 +396,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.Plane is built from its other declaration in this class
         /// <summary>
         /// Read-only and deprecated; PlaneReference is both readable and settable.
         /// </summary>
@@ -398,7 +417,9 @@ namespace NXOpen
                 return ((Plane)(NXObjectManager.Get(ret)));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.PlaneOption is built from its other declaration in this class
         public Sketch.PlaneOption PlaneOption
         {
             get
@@ -425,7 +446,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.PlaneOrFace is built from its other declaration in this class
         [Obsolete("Deprecated in NX11.0.0.  Use NXOpen.SketchInPlaceBuilder.PlaneReference instead.")]
         public SelectISurface PlaneOrFace
         {
@@ -443,7 +466,9 @@ namespace NXOpen
                 return ((SelectISurface)(NXObjectManager.Get(JAM.Lookup(ret), "NXOpen.SelectISurface")));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.PlaneReference is built from its other declaration in this class
         public Plane PlaneReference
         {
             get
@@ -469,7 +494,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.ProjectWorkPartOrigin is built from its other declaration in this class
         /// <summary>
         /// Deprecated in favour of OriginOption. This wrapper does not keep the two values in step;
         /// any link between them lives in native code.
@@ -499,7 +526,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.ReverseAxis is built from its other declaration in this class
         [Obsolete("Deprecated in NX11.0.0.  None")]
         public bool ReverseAxis
         {
@@ -526,7 +555,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.ReversePlaneNormal is built from its other declaration in this class
         [Obsolete("Deprecated in NX11.0.0.  None")]
         public bool ReversePlaneNormal
         {
@@ -552,7 +583,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.SketchOrigin is built from its other declaration in this class
         public Point SketchOrigin
         {
             get
@@ -580,5 +613,6 @@ namespace NXOpen
                 }
             }
         }
+#endif
     }
 }

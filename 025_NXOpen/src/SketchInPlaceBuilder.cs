@@ -47,7 +47,6 @@ namespace NXOpen
 
         #region Properties
 
-#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.Axis is built from its other declaration in this class
         /// <summary>
         /// Returns the handle to the <see cref="NXOpen.SelectIReferenceAxis"/>
         /// </summary>
@@ -74,13 +73,11 @@ namespace NXOpen
                 // The pointer is mapped through JAM.Lookup a second time, and the type name string
                 // tells NXObjectManager which wrapper to return. The cast throws
                 // InvalidCastException if a non-null result is some other type.
-                IntPtr vptr = JAM.Lookup(raw_value);
+                Tag vptr = JAM.Lookup(raw_value);
                 return (SelectIReferenceAxis)NXObjectManager.Get(vptr, "NXOpen.SelectIReferenceAxis");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.AxisOrientation is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="NXOpen.AxisOrientation"/>
         /// </summary>
@@ -116,9 +113,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.AxisOrientationInfer is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="NXOpen.AxisOrientation"/>
         /// </summary>
@@ -151,9 +146,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.AxisReference is built from its other declaration in this class
         /// <summary>
         /// Returns the handle to the <see cref="NXOpen.Direction"/>
         /// </summary>
@@ -193,9 +186,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.CreateIntermediateDatumCsys is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="System.Boolean"/>
         /// </summary>
@@ -231,9 +222,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.Csystem is built from its other declaration in this class
         /// <summary>
         /// Returns the handle to the <see cref="NXOpen.CartesianCoordinateSystem"/>
         /// </summary>
@@ -268,9 +257,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.MakeOriginAssociative is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="System.Boolean"/>
         /// </summary>
@@ -304,9 +291,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.OriginOption is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="NXOpen.OriginMethod"/>
         /// </summary>
@@ -341,9 +326,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.OriginOptionInfer is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="NXOpen.OriginMethod"/>
         /// </summary>
@@ -375,9 +358,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.Plane is built from its other declaration in this class
         /// <summary>
         /// Returns the handle to the <see cref="NXOpen.Plane"/>
         /// </summary>
@@ -400,9 +381,7 @@ namespace NXOpen
                 return (Plane)NXObjectManager.Get(raw_value);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.PlaneOption is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="NXOpen.Sketch.PlaneOption"/>
         /// </summary>
@@ -434,9 +413,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.PlaneOrFace is built from its other declaration in this class
         /// <summary>
         /// Returns the handle to the <see cref="NXOpen.SelectISurface"/>
         /// </summary>
@@ -456,13 +433,11 @@ namespace NXOpen
                 {
                     throw NXException.Create(result);
                 }
-                IntPtr vptr = JAM.Lookup(raw_value);
+                Tag vptr = JAM.Lookup(raw_value);
                 return (SelectISurface)NXObjectManager.Get(vptr, "NXOpen.SelectISurface");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.PlaneReference is built from its other declaration in this class
         /// <summary>
         /// Returns the handle to the <see cref="NXOpen.Plane"/>
         /// </summary>
@@ -498,9 +473,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.ProjectWorkPartOrigin is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="System.Boolean"/>
         /// </summary>
@@ -534,9 +507,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.ReverseAxis is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="System.Boolean"/>
         /// </summary>
@@ -569,9 +540,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.ReversePlaneNormal is built from its other declaration in this class
         /// <summary>
         /// Represents the type of <see cref="System.Boolean"/>
         /// </summary>
@@ -604,9 +573,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchInPlaceBuilder.SketchOrigin is built from its other declaration in this class
         /// <summary>
         /// Returns the handle to the <see cref="NXOpen.Point"/>
         /// </summary>
@@ -642,7 +609,6 @@ namespace NXOpen
                 }
             }
         }
-#endif
         #endregion
 
         #region DLL Import

@@ -26,6 +26,7 @@ namespace NXOpen
         {
         }
 
+#if NXOPEN_REPEAT // repeat: SketchOperationBuilder.FindRelations is built from its other declaration in this class
         /// <summary>
         /// All three members here start with a plain StartCall, without the solid modeling and
         /// tolerance arguments used by the offset builder's mutating calls.
@@ -55,6 +56,7 @@ namespace NXOpen
             Utilities.JAM.SMFree(foundRelations);
             return relationArray;
         }
+#endif
 
         public void RelaxRelation(SketchRelation relation)
         {
@@ -67,6 +69,7 @@ namespace NXOpen
             }
         }
 
+#if NXOPEN_REPEAT // repeat: SketchOperationBuilder.RestoreOperation is built from its other declaration in this class
         public void RestoreOperation()
         {
             Utilities.JAM.StartCall();
@@ -76,5 +79,6 @@ namespace NXOpen
                 throw NXException.Create(error);
             }
         }
+#endif
     }
 }

@@ -76,7 +76,6 @@ private static extern int JA_SKETCH_OPERATION_BUILDER_ExportOperationData(IntPtr
 
 
 
-#if NXOPEN_REPEAT // repeat: SketchOperationBuilder.FindRelations is built from its other declaration in this class
         public SketchFoundRelation[] FindRelations()
         {
             JAM.StartCall();
@@ -104,7 +103,6 @@ private static extern int JA_SKETCH_OPERATION_BUILDER_ExportOperationData(IntPtr
 
             return foundRelations;
         }
-#endif
 
 
 
@@ -122,7 +120,6 @@ private static extern int JA_SKETCH_OPERATION_BUILDER_ExportOperationData(IntPtr
 
 
 
-#if NXOPEN_REPEAT // repeat: SketchOperationBuilder.RestoreOperation is built from its other declaration in this class
         public void RestoreOperation()
         {
             JAM.StartCall();
@@ -131,7 +128,6 @@ private static extern int JA_SKETCH_OPERATION_BUILDER_ExportOperationData(IntPtr
             int retValue = JA_SKETCH_OPERATION_BUILDER_RestoreOperation(JAM.Lookup(Tag));
             if( retValue != 0 ) { throw NXException.Create(retValue); }
         }
-#endif
 
 
 

@@ -33,6 +33,7 @@ namespace NXOpen
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.BoundaryCurves is built from its other declaration in this class
         /// <summary>
         /// Callers should use BoundaryObjects. That list also accepts non-curve objects.
         /// </summary>
@@ -57,7 +58,9 @@ namespace NXOpen
                 return (SelectCurveList) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(ptr), "NXOpen.SelectCurveList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.BoundaryObjects is built from its other declaration in this class
         public SelectNXObjectList BoundaryObjects
         {
             get
@@ -72,7 +75,9 @@ namespace NXOpen
                 return (SelectNXObjectList) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(ptr), "NXOpen.SelectNXObjectList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.ExtendBound is built from its other declaration in this class
         public bool ExtendBound
         {
             get
@@ -101,7 +106,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.TrimmedCurves is built from its other declaration in this class
         public SelectCurveList TrimmedCurves
         {
             get
@@ -118,5 +125,6 @@ namespace NXOpen
                 return (SelectCurveList) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(ptr), "NXOpen.SelectCurveList");
             }
         }
+#endif
     }
 }

@@ -68,7 +68,6 @@ namespace NXOpen
 #endif
         #endregion
 
-#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.BoundaryCurves is built from its other declaration in this class
         /// <summary>
         /// Marked obsolete in favour of BoundaryObjects, which returns a SelectNXObjectList rather
         /// than a curve-only list.
@@ -95,9 +94,7 @@ namespace NXOpen
                 return (NXOpen.SelectCurveList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(boundaryCurves), "NXOpen.SelectCurveList");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.BoundaryObjects is built from its other declaration in this class
         public NXOpen.SelectNXObjectList BoundaryObjects
         {
             get 
@@ -111,9 +108,7 @@ namespace NXOpen
                 return (NXOpen.SelectNXObjectList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(boundaryObjects), "NXOpen.SelectNXObjectList");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.ExtendBound is built from its other declaration in this class
         public bool ExtendBound
         {
             get 
@@ -138,9 +133,7 @@ namespace NXOpen
                 if (err != 0) { throw NXOpen.NXException.Create(err);}
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SketchQuickTrimBuilder.TrimmedCurves is built from its other declaration in this class
         public NXOpen.SelectCurveList TrimmedCurves
         {
             get 
@@ -156,7 +149,6 @@ namespace NXOpen
                 return (NXOpen.SelectCurveList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(trimmedCurves), "NXOpen.SelectCurveList");
             }
         }
-#endif
 
     }
 }

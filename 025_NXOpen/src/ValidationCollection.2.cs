@@ -125,6 +125,7 @@ namespace NXOpen {
             CallingConvention = CallingConvention.Cdecl, 
             CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_VALIDATION_COLLECTION_create(Tag part, IntPtr source, Validation.InputType type, out Tag validation);
+#if NXOPEN_REPEAT // repeat: ValidationCollection.Create is built from its other declaration in this class
 /// <summary>
 /// Create a validation from a filename<br> <br>
 /// <br>
@@ -155,6 +156,7 @@ namespace NXOpen {
           return (NXOpen.Validation)NXObjectManager.Get(validation);
 
         }
+#endif
         
 /// <summary>
 /// Get the name of the revision rule<br> <br>
@@ -170,6 +172,7 @@ namespace NXOpen {
             CallingConvention = CallingConvention.Cdecl, 
             CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_VALIDATION_COLLECTION_get_revision_rule(Tag part, out IntPtr rule);
+#if NXOPEN_REPEAT // repeat: ValidationCollection.GetRevisionRule is built from its other declaration in this class
         [Obsolete("Deprecated in NX8.5.0.  Use NXOpen.Validate.RequirementCollection.RevisionRule instead.")]
         public string GetRevisionRule()
         {
@@ -185,12 +188,14 @@ namespace NXOpen {
           return JAM.ToStringFromLocale(rule);
 
         }
+#endif
         
         [DllImport ("libpart", 
             EntryPoint = "XJA_VALIDATION_COLLECTION_set_revision_rule", 
             CallingConvention = CallingConvention.Cdecl, 
             CharSet = CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_VALIDATION_COLLECTION_set_revision_rule(Tag part, IntPtr rule);
+#if NXOPEN_REPEAT // repeat: ValidationCollection.SetRevisionRule is built from its other declaration in this class
 /// <summary>
 /// Set the name of the revision rule<br> <br>
 /// <br>
@@ -219,5 +224,6 @@ namespace NXOpen {
           }
 
         }
+#endif
     }
 }

@@ -119,7 +119,6 @@ namespace NXOpen
         private static extern int JA_VALIDATION_COLLECTION_create(Tag part, IntPtr source, Validation.InputType type, out Tag validation);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ValidationCollection.Create is built from its other declaration in this class
         /// <summary>
         /// Create a validation of the specified type using the specified source as input
         /// </summary>
@@ -139,7 +138,6 @@ namespace NXOpen
             // The new tag is resolved through NXObjectManager and cast to Validation.
             return (Validation)Utilities.NXObjectManager.Get(validation);
         }
-#endif
         #endregion
 
         #region JA_VALIDATION_COLLECTION_get_revision_rule
@@ -159,7 +157,6 @@ namespace NXOpen
         #endregion
         
         #region GetRevisionRule
-#if NXOPEN_REPEAT // repeat: ValidationCollection.GetRevisionRule is built from its other declaration in this class
         /// <summary>
         /// Return the global revision rule used when validating objects with Teamcenter
         /// </summary>
@@ -177,11 +174,9 @@ namespace NXOpen
             // than ToStringFromText.
             return Utilities.JAM.ToStringFromLocale(rule);
         }
-#endif
         #endregion
 
         #region SetRevisionRule
-#if NXOPEN_REPEAT // repeat: ValidationCollection.SetRevisionRule is built from its other declaration in this class
         /// <summary>
         /// Sets the global revision rule used when validating objects with Teamcenter
         /// </summary>
@@ -198,7 +193,6 @@ namespace NXOpen
             if (error != 0)
                 throw NXException.Create(error);
         }
-#endif
         #endregion
 
 #if NXOPEN_REPEAT // repeat: ValidationCollection.initialize is built from its other declaration in this class

@@ -96,6 +96,7 @@ namespace NXOpen
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.CanCreateSingleFeature is built from its other declaration in this class
         /// <summary>
         /// Returns or sets a value to True if the entire part can be imported into a single feature. 
         /// The default value is False..
@@ -141,7 +142,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.Cleanup is built from its other declaration in this class
         /// <summary>
         /// Returns or sets a value to True if new objects should be integrated into the displayed part for the current
         /// session. 
@@ -176,7 +179,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.FileOpenFlag is built from its other declaration in this class
         /// <summary>
         /// Used to store the FileOpenFlag, set in the Open contructor
         /// </summary>
@@ -211,7 +216,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ImportAs is built from its other declaration in this class
         /// <summary>
         /// Returns or sets Import As options. 
         /// </summary>
@@ -246,7 +253,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ImportGroups is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the Import Groups options. 
         /// </summary>
@@ -281,7 +290,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ImportTo is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the Import To options. 
         /// </summary>
@@ -314,7 +325,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ImportUnits is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the Import Units options. 
         /// </summary>
@@ -347,7 +360,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.Messages is built from its other declaration in this class
         /// <summary>
         /// Returns or sets a value to indicate the amount of output information to be logged during the operation.
         /// The default value is None.
@@ -381,6 +396,7 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
         /// <summary>
         /// Returns or sets the output file name.
@@ -430,6 +446,7 @@ namespace NXOpen
             }
         }
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ReverseNames is built from its other declaration in this class
         /// <summary>
         /// Returns or sets a value to True if names for the objects in the imported file should be reversed. 
         /// The default value is False.
@@ -463,7 +480,9 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ShowInformationWindowFlag is built from its other declaration in this class
         /// <summary>
         /// Used to store the ShowInformationWindowFlag, set in the Open contructor
         /// </summary>
@@ -496,6 +515,7 @@ namespace NXOpen
                 }
             }
         }
+#endif
 
         /// <summary>
         /// These numbers are passed unchanged across the native boundary. Renumbering or reordering

@@ -59,7 +59,6 @@ namespace NXOpen
             }
         }
 
-#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.CanCreateSingleFeature is built from its other declaration in this class
         /// <summary>
         /// Each get makes a fresh native read and each set writes straight through, so two reads in
         /// a row can differ if something else changes the importer in the meantime.
@@ -95,9 +94,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.Cleanup is built from its other declaration in this class
         /// <summary>
         /// Reads or writes the cleanup option; the entry points for this option name their handle
         /// parameter importer instead of builder, but it is the same handle from
@@ -129,9 +126,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.FileOpenFlag is built from its other declaration in this class
         /// <summary>
         /// Reads or writes the file-open flag in the engine with the same call, status check and
         /// throw sequence as the other Boolean options.
@@ -162,9 +157,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ImportAs is built from its other declaration in this class
         /// <summary>
         /// The enum is marshaled as its underlying int, so ConvergentGeometry goes across as 0 and
         /// SubdivisionGeometry as 1; a getter that receives a number outside the declared members
@@ -196,9 +189,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ImportGroups is built from its other declaration in this class
         /// <summary>
         /// Group handling is exchanged with the engine as an int, for example setting Assembly
         /// passes 1 and a stored value of 2 reads back as Off.
@@ -229,9 +220,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ImportTo is built from its other declaration in this class
         /// <summary>
         /// Chooses where imported geometry is placed; WorkPart crosses as 0 and NewPart as 1,
         /// following the declaration order of ImportToOption.
@@ -262,7 +251,6 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
         /// <summary>
         /// Reads or writes the Boolean that turns data-management import on or off; like the other
@@ -295,7 +283,6 @@ namespace NXOpen
             }
         }
 
-#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ImportUnits is built from its other declaration in this class
         /// <summary>
         /// The unit is passed as the enum's ordinal, for example Meters is the third member and
         /// goes across as 2, while Microns goes across as 5.
@@ -326,9 +313,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.Messages is built from its other declaration in this class
         /// <summary>
         /// Sets the message level the importer uses; values run from None at 0 to All at 5, and the
         /// getter returns whatever int the engine holds, cast to MessageEnum.
@@ -359,9 +344,7 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ReverseNames is built from its other declaration in this class
         /// <summary>
         /// Reads or writes the reverse-names flag with the same pattern as the other Boolean
         /// options.
@@ -392,7 +375,6 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
         /// <summary>
         /// Holds a path as a native string; the getter converts the engine's pointer back into a
@@ -432,7 +414,6 @@ namespace NXOpen
             }
         }
 
-#if NXOPEN_REPEAT // repeat: WavefrontObjImporter.ShowInformationWindowFlag is built from its other declaration in this class
         /// <summary>
         /// Reads or writes the information-window flag; the local name doingInformationWindow
         /// matches the native parameter name and holds nothing beyond value.
@@ -463,7 +444,6 @@ namespace NXOpen
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: WavefrontObjImporter.GroupsEnum is built from its other declaration in this class
         /// <summary>

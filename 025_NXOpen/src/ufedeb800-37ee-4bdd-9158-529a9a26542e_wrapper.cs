@@ -9,6 +9,7 @@ namespace NXOpen
 {
 namespace UserDefinedTemplate
 {
+#if NXOPEN_REPEAT // repeat: NXOpen.UserDefinedTemplate.Collection is built from its other declaration in this class
 /// <summary>
 /// Enumerates the template instantiations of one owning part and creates builders for them.
 /// </summary>
@@ -142,6 +143,7 @@ public class Collection : TaggedObjectCollection
     }
 
 }
+#endif
 
 /// <summary>
 /// Builder that edits one instantiation: loads the authoring part, reads and binds its expressions
@@ -169,6 +171,7 @@ public partial class InstantiationBuilder : Builder
         base.initialize();
     }
 
+#if NXOPEN_REPEAT // repeat: InstantiationBuilder.LoadAuthoringPart is built from its other declaration in this class
     /// <summary>
     /// Load authoring part used when instantiating. If the named part cannot be found, 
     /// <see cref="NXOpen.NXException"/> is thrown.
@@ -190,10 +193,12 @@ public partial class InstantiationBuilder : Builder
         }
         return (Part)NXObjectManager.Get(authroingTemplatePart);
     }
+#endif
     [DllImport("libuserdefinedtemplate", EntryPoint = "XJA_UserDefinedTemplate_Builder_load_authoring_part", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     static extern int JA_UserDefinedTemplate_Builder_load_authoring_part(nint builder,  nint authoringPartName,  out Tag authroingTemplatePart);
 
+#if NXOPEN_REPEAT // repeat: InstantiationBuilder.GetExpressions is built from its other declaration in this class
     /// <summary>
     /// Get list of expressions in authoring part that can be relocated to use base part expressions  
     /// </summary>
@@ -214,10 +219,12 @@ public partial class InstantiationBuilder : Builder
         // array.
         return (Expression[])NXOpen.Utilities.JAM.ToObjectArray(typeof(Expression), numExpressions, expressions);
     }
+#endif
     [DllImport("libuserdefinedtemplate", EntryPoint = "XJA_UserDefinedTemplate_Builder_get_expressions", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     static extern int JA_UserDefinedTemplate_Builder_get_expressions(nint builder,  out int numExpressions,  out nint expressions);
 
+#if NXOPEN_REPEAT // repeat: InstantiationBuilder.GetMatchedExpression is built from its other declaration in this class
     /// <summary>
     /// Get the expression in base part that authoring part wants used for given expression in authoring part
     /// </summary>
@@ -236,10 +243,12 @@ public partial class InstantiationBuilder : Builder
         // With no binding the matched tag is zero and the method returns null.
         return (Expression)NXObjectManager.Get(matchedExpression);
     }
+#endif
     [DllImport("libuserdefinedtemplate", EntryPoint = "XJA_UserDefinedTemplate_Builder_get_matched_expression", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     static extern int JA_UserDefinedTemplate_Builder_get_matched_expression(nint builder,  Tag originalExpression,  out Tag matchedExpression,  [MarshalAs(UnmanagedType.U1)] out bool canBeEdited);
 
+#if NXOPEN_REPEAT // repeat: InstantiationBuilder.GetReferences is built from its other declaration in this class
     /// <summary>
     /// Get list of objects (ie, fixed references) for non-expression data in authoring part that can be bound to objects in base part.
     /// </summary>
@@ -256,10 +265,12 @@ public partial class InstantiationBuilder : Builder
         }
         return (NXObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXObject), numReferences, references);
     }
+#endif
     [DllImport("libuserdefinedtemplate", EntryPoint = "XJA_UserDefinedTemplate_Builder_get_references", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     static extern int JA_UserDefinedTemplate_Builder_get_references(nint builder,  out int numReferences,  out nint references);
 
+#if NXOPEN_REPEAT // repeat: InstantiationBuilder.GetMatchedReference is built from its other declaration in this class
     /// <summary>
     /// Get the object in base part which will be associated with the given authoring part object  
     /// </summary>
@@ -276,10 +287,12 @@ public partial class InstantiationBuilder : Builder
         }
         return (NXObject)NXObjectManager.Get(matchedReference);
     }
+#endif
     [DllImport("libuserdefinedtemplate", EntryPoint = "XJA_UserDefinedTemplate_Builder_get_matched_reference", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     static extern int JA_UserDefinedTemplate_Builder_get_matched_reference(nint builder,  Tag originalReference,  out Tag matchedReference,  [MarshalAs(UnmanagedType.U1)] out bool isDirectionFlipped);
 
+#if NXOPEN_REPEAT // repeat: InstantiationBuilder.SetMatchedReference is built from its other declaration in this class
     /// <summary>
     /// Set the object in base part that will be associated with the given authoring part object  
     /// </summary>
@@ -294,10 +307,12 @@ public partial class InstantiationBuilder : Builder
             throw NXException.Create(dotNetReturnValue);
         }
     }
+#endif
     [DllImport("libuserdefinedtemplate", EntryPoint = "XJA_UserDefinedTemplate_Builder_set_matched_reference", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     static extern int JA_UserDefinedTemplate_Builder_set_matched_reference(nint builder,  Tag originalReference,  Tag matchedReference,  bool flipDirection);
 
+#if NXOPEN_REPEAT // repeat: InstantiationBuilder.Explosion is built from its other declaration in this class
     /// <summary>
     /// Set or return whether or not to explode the instantiated component. 
     /// </summary> 
@@ -327,6 +342,7 @@ public partial class InstantiationBuilder : Builder
             }
         }
     }
+#endif
     [DllImport("libuserdefinedtemplate", EntryPoint = "XJA_UserDefinedTemplate_Builder_get_explosion", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     static extern int JA_UserDefinedTemplate_Builder_get_explosion(nint builder,  [MarshalAs(UnmanagedType.U1)] out bool isExplodable);
@@ -334,6 +350,7 @@ public partial class InstantiationBuilder : Builder
     [SuppressUnmanagedCodeSecurity]
     static extern int JA_UserDefinedTemplate_Builder_set_explosion(nint builder,  bool explode);
 
+#if NXOPEN_REPEAT // repeat: InstantiationBuilder.LayerNumber is built from its other declaration in this class
     /// <summary>
     /// Gets or sets the work layer number on which instantiation is constructed
     /// </summary>
@@ -363,6 +380,7 @@ public partial class InstantiationBuilder : Builder
             }
         }
     }
+#endif
     [DllImport("libuserdefinedtemplate", EntryPoint = "XJA_UserDefinedTemplate_Builder_get_layer_number", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     static extern int JA_UserDefinedTemplate_Builder_get_layer_number(nint builder,  out int layerNumber);
@@ -370,6 +388,7 @@ public partial class InstantiationBuilder : Builder
     [SuppressUnmanagedCodeSecurity]
     static extern int JA_UserDefinedTemplate_Builder_set_layer_number(nint builder,  int layerNumber);
 
+#if NXOPEN_REPEAT // repeat: InstantiationBuilder.LayerOption is built from its other declaration in this class
     /// <summary>
     /// Gets or sets the layer option
     /// </summary>
@@ -399,6 +418,7 @@ public partial class InstantiationBuilder : Builder
             }
         }
     }
+#endif
     [DllImport("libuserdefinedtemplate", EntryPoint = "XJA_UserDefinedTemplate_Builder_get_layer_option", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     static extern int JA_UserDefinedTemplate_Builder_get_layer_option(nint builder,  out JaUserdefinedtemplateLayerOption layerOption);
@@ -418,6 +438,7 @@ public partial class InstantiationBuilder : Builder
 /// </summary>
 public partial class Instantiation : NXObject, IProfile, INXObject, IFitTo
 {
+#if NXOPEN_REPEAT // repeat: Instantiation.GetFeature is built from its other declaration in this class
     /// <summary>
     /// Returns the feature containing this component.
     /// </summary>
@@ -434,10 +455,12 @@ public partial class Instantiation : NXObject, IProfile, INXObject, IFitTo
         }
         return (NXOpen.Features.Feature)NXObjectManager.Get(feature);
     }
+#endif
     [DllImport("libuserdefinedtemplate", EntryPoint = "XJA_UserDefinedTemplate_get_feature", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     static extern int JA_UserDefinedTemplate_get_feature(Tag userDefiniedObject,  out Tag feature);
 
+#if NXOPEN_REPEAT // repeat: Instantiation.GetExpressions is built from its other declaration in this class
     /// <summary>
     /// Gets the list of expressions that were instantiated with this user defined template.
     /// </summary>
@@ -455,10 +478,12 @@ public partial class Instantiation : NXObject, IProfile, INXObject, IFitTo
         // A count of zero yields an empty array of expressions.
         return (Expression[])NXOpen.Utilities.JAM.ToObjectArray(typeof(Expression), nExpressions, expressions);
     }
+#endif
     [DllImport("libuserdefinedtemplate", EntryPoint = "XJA_UserDefinedTemplate_get_expressions", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     static extern int JA_UserDefinedTemplate_get_expressions(Tag userDefiniedObject,  out int nExpressions,  out nint expressions);
 
+#if NXOPEN_REPEAT // repeat: Instantiation.GetPmis is built from its other declaration in this class
     /// <summary>
     /// Gets the list of PMIs that were instantiated with this user defined template.
     /// </summary>
@@ -477,6 +502,7 @@ public partial class Instantiation : NXObject, IProfile, INXObject, IFitTo
         // themselves.
         return (NXOpen.Annotations.Annotation[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Annotations.Annotation), nPmis, pmis);
     }
+#endif
     [DllImport("libuserdefinedtemplate", EntryPoint = "XJA_UserDefinedTemplate_get_pmis", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     static extern int JA_UserDefinedTemplate_get_pmis(Tag userDefiniedObject,  out int nPmis,  out nint pmis);

@@ -77,6 +77,7 @@ namespace NXOpen.Annotations
         }
         #endregion
 
+#if NXOPEN_REPEAT // repeat: DraftingImage.GetFileType is built from its other declaration in this class
         /// <summary>
         /// Gets image file type.
         /// </summary>
@@ -93,7 +94,9 @@ namespace NXOpen.Annotations
             }
             return filetype;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingImage.ExportFile is built from its other declaration in this class
         /// <summary>
         /// Exports the image to a file and returns the name of the exported file.
         /// </summary>
@@ -115,5 +118,6 @@ namespace NXOpen.Annotations
             // The returned pointer is read as locale-encoded text, not as UTF-16.
             return JAM.ToStringFromLocale(filename);
         }
+#endif
     }
 }

@@ -64,7 +64,6 @@ namespace NXOpen.Annotations
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingImage.GetFileType is built from its other declaration in this class
         /// <summary>
         /// <br> Licensing requirements : drafting ( "DRAFTING" ) </br>
         /// </summary>
@@ -74,7 +73,6 @@ namespace NXOpen.Annotations
             // a nonzero status that code is discarded and NXException is thrown instead.
             FileType filetype;JAM.StartCall();JAM.SetLicenseContext();int response = JA_ANNOTATIONS_DRAFTINGIMAGE_get_file_type(Tag, out filetype);if (response != 0) {throw NXException.Create(response);}return filetype;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DraftingImage.JA_ANNOTATIONS_DRAFTINGIMAGE_export_file is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libdraftingimageja", EntryPoint="XJA_ANNOTATIONS_DRAFTINGIMAGE_export_file", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
@@ -87,7 +85,6 @@ namespace NXOpen.Annotations
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingImage.ExportFile is built from its other declaration in this class
         /// <summary>
         ///     export drafting image to a file
         /// <br> Licensing requirements : drafting ( "DRAFTING" ) </br>
@@ -102,7 +99,6 @@ namespace NXOpen.Annotations
             // is null when no file exists.
             JAM.StartCall("drafting");JAM.SetLicenseContext();IntPtr intPtr;int response = JA_ANNOTATIONS_DRAFTINGIMAGE_export_file(Tag, out fileExist, out intPtr);if (response != 0) {throw NXException.Create(response);}return JAM.ToStringFromLocale(intPtr);
         }
-#endif
         #endregion
 
     }

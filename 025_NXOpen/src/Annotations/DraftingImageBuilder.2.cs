@@ -48,6 +48,7 @@ namespace NXOpen.Annotations
         }
         #endregion
 
+#if NXOPEN_REPEAT // repeat: DraftingImageBuilder.Image is built from its other declaration in this class
         /// <summary>
         /// Raster image
         /// </summary>
@@ -65,5 +66,6 @@ namespace NXOpen.Annotations
              // that tag; the cast throws if the object is not a RasterImageBuilder.
              return (NXOpen.Annotations.RasterImageBuilder)NXObjectManager.Get(JAM.Lookup(__result)); }
         }
+#endif
     }
 }

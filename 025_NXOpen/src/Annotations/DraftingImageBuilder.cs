@@ -43,7 +43,6 @@ namespace NXOpen.Annotations
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingImageBuilder.Image is built from its other declaration in this class
         /// <summary>
         /// Returns raster image builder for this drafting image builder.
         /// </summary>
@@ -57,7 +56,6 @@ namespace NXOpen.Annotations
                 IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_IMAGE_BUILDER_get_Image(JAM.Lookup(Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (RasterImageBuilder)NXObjectManager.Get(JAM.Lookup(intPtr));
             }
         }
-#endif
         #endregion
 
     }

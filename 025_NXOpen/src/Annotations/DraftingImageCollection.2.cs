@@ -152,6 +152,7 @@ namespace NXOpen.Annotations
         #endregion
         #endregion
         
+#if NXOPEN_REPEAT // repeat: DraftingImageCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Returns the object with the specified journal information.
         /// </summary>
@@ -175,7 +176,9 @@ namespace NXOpen.Annotations
             // A Null tag for found is passed to NXObjectManager.Get as is.
             return (NXOpen.Annotations.DraftingImage)NXObjectManager.Get(found);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: DraftingImageCollection.CreateDraftingImageBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a drafting image builder.
         /// </summary>
@@ -193,7 +196,9 @@ namespace NXOpen.Annotations
             }
             return (NXOpen.Annotations.DraftingImageBuilder)NXObjectManager.Get(JAM.Lookup(__result));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: DraftingImageCollection.CreateRasterImageBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a raster image builder.
         /// </summary>
@@ -214,5 +219,6 @@ namespace NXOpen.Annotations
             }
             return (NXOpen.Annotations.RasterImageBuilder)NXObjectManager.Get(JAM.Lookup(__result));
         }
+#endif
     }
 }

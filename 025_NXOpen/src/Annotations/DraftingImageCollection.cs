@@ -127,7 +127,6 @@ namespace NXOpen.Annotations
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingImageCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Finds the drafting image that is represented by the journal information in the string
         /// </summary>
@@ -143,7 +142,6 @@ namespace NXOpen.Annotations
             // wrapped only after a zero status.
             JAM.SetLicenseContext();IntPtr intPtr_journalIdentifier = JAM.ToText(journalIdentifier);Tag found;int response = JA_DRAFTING_IMAGE_COLLECTION_FindObject(this.Tag, intPtr_journalIdentifier, out found);JAM.TextFree(intPtr_journalIdentifier);if (response != 0) {throw NXException.Create(response);}return (DraftingImage)NXObjectManager.Get(found);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DraftingImageCollection.JA_DRAFTING_IMAGE_COLLECTION_create_drafting_image_builder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libdraftingimageja", EntryPoint="XJA_DRAFTING_IMAGE_COLLECTION_create_drafting_image_builder", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
@@ -156,7 +154,6 @@ namespace NXOpen.Annotations
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingImageCollection.CreateDraftingImageBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a drafting image builder. If image is non-NULL, the builder is for editing the image.
         /// </summary>
@@ -170,7 +167,6 @@ namespace NXOpen.Annotations
             // owner's tag resolved with JAM.Lookup.
             IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_IMAGE_COLLECTION_create_drafting_image_builder(JAM.Lookup(this.Tag), image == null?IntPtr.Zero:JAM.Lookup(image.Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (DraftingImageBuilder)NXObjectManager.Get(JAM.Lookup(intPtr));
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DraftingImageCollection.JA_DRAFTING_IMAGE_COLLECTION_create_raster_image_builder is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libdraftingimageja", EntryPoint="XJA_DRAFTING_IMAGE_COLLECTION_create_raster_image_builder", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
@@ -183,7 +179,6 @@ namespace NXOpen.Annotations
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingImageCollection.CreateRasterImageBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a raster image builder. If image is non-NULL, the builder is for editing the image.
         /// </summary>
@@ -196,7 +191,6 @@ namespace NXOpen.Annotations
             // RasterImage and returns a RasterImageBuilder through the raster entry point.
             IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_IMAGE_COLLECTION_create_raster_image_builder(JAM.Lookup(this.Tag), image == null?IntPtr.Zero:JAM.Lookup(image.Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (RasterImageBuilder)NXObjectManager.Get(JAM.Lookup(intPtr));
         }
-#endif
         #endregion
 
     }

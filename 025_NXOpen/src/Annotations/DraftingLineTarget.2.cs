@@ -54,6 +54,7 @@ namespace NXOpen.Annotations
         }
         #endregion
 
+#if NXOPEN_REPEAT // repeat: DraftingLineTarget.EndPointCoordinates is built from its other declaration in this class
         /// <summary>
         /// Returns the end point coordinates.
         /// </summary>
@@ -69,7 +70,9 @@ namespace NXOpen.Annotations
             }
              return __result; }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingLineTarget.StartPointCoordinates is built from its other declaration in this class
         /// <summary>
         /// Returns the start point coordinates.
         /// </summary>
@@ -85,5 +88,6 @@ namespace NXOpen.Annotations
             }
              return __result; }
         }
+#endif
     }
 }

@@ -43,7 +43,6 @@ namespace NXOpen.Annotations
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingLineTarget.EndPointCoordinates is built from its other declaration in this class
         /// <summary>
         /// Returns the coordinates of this line target's endpoint
         /// </summary>
@@ -58,7 +57,6 @@ namespace NXOpen.Annotations
                 Point3d endPointCoordinates;JAM.StartCall();JAM.SetLicenseContext();int response = JA_ILINE_TARGET_get_end_point_coordinates(Tag, out endPointCoordinates);if (response != 0) {throw NXException.Create(response);}return endPointCoordinates;
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DraftingLineTarget.JA_ILINE_TARGET_get_start_point_coordinates is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libpmi", EntryPoint="XJA_ILINE_TARGET_get_start_point_coordinates", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
@@ -70,7 +68,6 @@ namespace NXOpen.Annotations
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingLineTarget.StartPointCoordinates is built from its other declaration in this class
         /// <summary>
         /// Returns the coordinates of this line target's startpoint
         /// </summary>
@@ -86,7 +83,6 @@ namespace NXOpen.Annotations
                 Point3d startPointCoordinates;JAM.StartCall();JAM.SetLicenseContext();int response = JA_ILINE_TARGET_get_start_point_coordinates(Tag, out startPointCoordinates);if (response != 0) {throw NXException.Create(response);}return startPointCoordinates;
             }
         }
-#endif
         #endregion
 
     }

@@ -238,6 +238,7 @@ namespace NXOpen.Annotations
         }
         #endregion
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.InheritProperties is built from its other declaration in this class
         /// <summary>
         /// Attribute value propagation. Acquire attribute value from other annotation object for builder's corresponding attribute value
         /// </summary>
@@ -254,7 +255,9 @@ namespace NXOpen.Annotations
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.ForeshorteningSymbol is built from its other declaration in this class
         /// <summary>
         /// Foreshortening Symbol
         /// </summary>
@@ -268,7 +271,9 @@ namespace NXOpen.Annotations
             }
              return (NXOpen.Annotations.ForeshorteningSymbolBuilder)NXObjectManager.Get(JAM.Lookup(__result)); }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.Inherit is built from its other declaration in this class
         /// <summary>
         /// Inherit
         /// </summary>
@@ -284,7 +289,9 @@ namespace NXOpen.Annotations
              // wrapper, not through its runtime class.
              return (NXOpen.SelectDisplayableObject)NXObjectManager.Get(JAM.Lookup(__result), "NXOpen.SelectDisplayableObject"); }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.Leader is built from its other declaration in this class
         /// <summary>
         /// Leader
         /// </summary>
@@ -298,7 +305,9 @@ namespace NXOpen.Annotations
             }
              return (NXOpen.Annotations.LeaderBuilder)NXObjectManager.Get(JAM.Lookup(__result)); }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.Origin is built from its other declaration in this class
         /// <summary>
         /// Origin
         /// </summary>
@@ -312,7 +321,9 @@ namespace NXOpen.Annotations
             }
              return (NXOpen.Annotations.OriginBuilder)NXObjectManager.Get(JAM.Lookup(__result)); }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.Style is built from its other declaration in this class
         /// <summary>
         /// Style
         /// </summary>
@@ -326,7 +337,9 @@ namespace NXOpen.Annotations
             }
              return (NXOpen.Annotations.StyleBuilder)NXObjectManager.Get(JAM.Lookup(__result)); }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.Text is built from its other declaration in this class
         /// <summary>
         /// textbox
         /// </summary>
@@ -340,7 +353,9 @@ namespace NXOpen.Annotations
             }
              return (NXOpen.Annotations.TextWithEditControlsBuilder)NXObjectManager.Get(JAM.Lookup(__result)); }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.TextAlignment is built from its other declaration in this class
         /// <summary>
         /// Text alignment option
         /// </summary>
@@ -365,7 +380,9 @@ namespace NXOpen.Annotations
                 throw NXException.Create(__result);
             } }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.VerticalText is built from its other declaration in this class
         /// <summary>
         /// VerticalText
         /// </summary>
@@ -389,5 +406,6 @@ namespace NXOpen.Annotations
                 throw NXException.Create(__result);
             } }
         }
+#endif
     }
 }

@@ -61,7 +61,6 @@ namespace NXOpen.Annotations
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.InheritProperties is built from its other declaration in this class
         /// <summary>
         /// Inherits attribute and text properties of an existing drafting note, GD&amp;T symbol, SFA symbol, or weld symbol.
         /// </summary>
@@ -161,7 +160,6 @@ namespace NXOpen.Annotations
             // NXException is the only failure signal.
             JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_inherit_properties(JAM.Lookup(Tag), annotation == null?(Tag)0:annotation.Tag, recordNumber);if (response != 0) {throw NXException.Create(response);}
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_get_ForeshorteningSymbol is built from its other declaration in this class
         /// <summary>
@@ -177,7 +175,6 @@ namespace NXOpen.Annotations
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.ForeshorteningSymbol is built from its other declaration in this class
         /// <summary>
         /// Returns the foreshortening symbol builder for this note builder
         /// </summary>
@@ -195,7 +192,6 @@ namespace NXOpen.Annotations
                 IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_get_ForeshorteningSymbol(JAM.Lookup(Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (ForeshorteningSymbolBuilder)NXObjectManager.Get(JAM.Lookup(intPtr));
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_get_inherit is built from its other declaration in this class
         /// <summary>
@@ -212,7 +208,6 @@ namespace NXOpen.Annotations
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.Inherit is built from its other declaration in this class
         /// <summary>
         /// Returns the inherit builder for  this drafting note
         /// </summary>
@@ -230,7 +225,6 @@ namespace NXOpen.Annotations
                 IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_get_inherit(JAM.Lookup(Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (SelectDisplayableObject)NXObjectManager.Get(JAM.Lookup(intPtr), "NXOpen.SelectDisplayableObject");
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_get_leader is built from its other declaration in this class
         /// <summary>
@@ -246,7 +240,6 @@ namespace NXOpen.Annotations
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.Leader is built from its other declaration in this class
         /// <summary>
         /// Returns the leader builder for this drafting note
         /// </summary>
@@ -263,7 +256,6 @@ namespace NXOpen.Annotations
                 IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_get_leader(JAM.Lookup(Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (LeaderBuilder)NXObjectManager.Get(JAM.Lookup(intPtr));
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_get_origin is built from its other declaration in this class
         /// <summary>
@@ -279,7 +271,6 @@ namespace NXOpen.Annotations
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.Origin is built from its other declaration in this class
         /// <summary>
         /// Returns the origin builder for this drafting note
         /// </summary>
@@ -295,7 +286,6 @@ namespace NXOpen.Annotations
                 IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_get_origin(JAM.Lookup(Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (OriginBuilder)NXObjectManager.Get(JAM.Lookup(intPtr));
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_get_style is built from its other declaration in this class
         /// <summary>
@@ -310,7 +300,6 @@ namespace NXOpen.Annotations
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.Style is built from its other declaration in this class
         /// <summary>
         /// Returns the style builder for this drafting note
         /// </summary>
@@ -327,7 +316,6 @@ namespace NXOpen.Annotations
                 IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_get_style(JAM.Lookup(Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (StyleBuilder)NXObjectManager.Get(JAM.Lookup(intPtr));
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_get_text is built from its other declaration in this class
         /// <summary>
@@ -342,7 +330,6 @@ namespace NXOpen.Annotations
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.Text is built from its other declaration in this class
         /// <summary>
         /// Returns the text builder for this drafting note
         /// </summary>
@@ -359,7 +346,6 @@ namespace NXOpen.Annotations
                 IntPtr intPtr;JAM.StartCall();JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_get_text(JAM.Lookup(Tag), out intPtr);if (response != 0) {throw NXException.Create(response);}return (TextWithEditControlsBuilder)NXObjectManager.Get(JAM.Lookup(intPtr));
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.JA_DRAFTING_NOTE_BUILDER_get_TextAlignment is built from its other declaration in this class
         /// <summary>
@@ -376,7 +362,6 @@ namespace NXOpen.Annotations
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.TextAlignment is built from its other declaration in this class
         /// <summary>
         /// Specifies the text vertical alignment within the note.
         /// </summary>
@@ -443,7 +428,6 @@ namespace NXOpen.Annotations
                 TextAlign textAlignment = value;JAM.StartCall(new string[] {"drafting", "geometric_tol", "cam_base", "insp_programming"});JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_set_TextAlignment(JAM.Lookup(Tag), textAlignment);if (response != 0) {throw NXException.Create(response);}
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.TextAlign is built from its other declaration in this class
         /// <summary>
@@ -548,7 +532,6 @@ namespace NXOpen.Annotations
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingNoteBuilder.VerticalText is built from its other declaration in this class
         /// <summary>
         /// Specifies whether text orientation is vertical or not.
         /// <br> Licensing requirements:  drafting ( "DRAFTING" ) or geometric_tol ( "GEOMETRIC_TOL" ) or cam_base ( "CAM_BASE" ) or insp_programming ( "INSP_PROGRAMMING" ) </br>
@@ -571,7 +554,6 @@ namespace NXOpen.Annotations
                 bool verticalText = value;JAM.StartCall(new string[] {"drafting", "geometric_tol", "cam_base", "insp_programming"});JAM.SetLicenseContext();int response = JA_DRAFTING_NOTE_BUILDER_set_vertical_text(JAM.Lookup(Tag), verticalText);if (response != 0) {throw NXException.Create(response);}
             }
         }
-#endif
         #endregion
 
     }

@@ -44,6 +44,7 @@ namespace NXOpen.Annotations
         }
         #endregion
 
+#if NXOPEN_REPEAT // repeat: DraftingPointTarget.PointCoordinates is built from its other declaration in this class
         /// <summary>
         /// Returns the point coordinates.
         /// </summary>
@@ -58,5 +59,6 @@ namespace NXOpen.Annotations
             }
              return __result; }
         }
+#endif
     }
 }

@@ -42,7 +42,6 @@ namespace NXOpen.Annotations
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: DraftingPointTarget.PointCoordinates is built from its other declaration in this class
         /// <summary>
         /// Returns the coordinates of this point target
         /// </summary>
@@ -57,7 +56,6 @@ namespace NXOpen.Annotations
                 Point3d pointCoordinates;JAM.StartCall();JAM.SetLicenseContext();int response = JA_IPOINT_TARGET_get_point_coordinates(Tag, out pointCoordinates);if (response != 0) {throw NXException.Create(response);}return pointCoordinates;
             }
         }
-#endif
         #endregion
 
     }

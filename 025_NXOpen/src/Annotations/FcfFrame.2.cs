@@ -85,6 +85,7 @@ namespace NXOpen.Annotations
         #region Public methods
 
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.FreeResource is built from its other declaration in this class
         /// <summary>
         /// Free any allocations of the fcf_frame_t structure
         /// </summary>
@@ -95,7 +96,9 @@ namespace NXOpen.Annotations
             int returnValue = FcfFrame.JA_FCF_FRAME_dispose(Handle);
             if (returnValue != 0) { throw NXException.Create(returnValue); }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.GetTolerance is built from its other declaration in this class
         /// <summary>
         /// Gets the tolerance of the frame.
         /// </summary>
@@ -118,8 +121,10 @@ namespace NXOpen.Annotations
             
             return tolerance;
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.SetTolerance is built from its other declaration in this class
         /// <summary>
         /// Sets the tolerance of the frame.
         /// </summary>
@@ -136,8 +141,10 @@ namespace NXOpen.Annotations
             int returnValue = FcfFrame.JA_FCF_FRAME_set_tolerance(Handle, ref tolerance__local);
             if (returnValue != 0) { throw NXException.Create(returnValue); }
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.GetMaterialConditionModifiers is built from its other declaration in this class
         /// <summary>
         /// Gets the material condition modifiers of the frame.
         /// </summary>
@@ -152,8 +159,10 @@ namespace NXOpen.Annotations
             // ToEnumArray builds the managed array from the count and pointer together.
             return (MaterialConditionModifier[])JAM.ToEnumArray(typeof(MaterialConditionModifier), nModifiers, modifiers);
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.SetMaterialConditionModifiers is built from its other declaration in this class
         /// <summary>
         /// Sets the material condition modifiers of the frame.
         /// </summary>
@@ -166,8 +175,10 @@ namespace NXOpen.Annotations
             int returnValue = FcfFrame.JA_FCF_FRAME_set_material_condition_modifiers(Handle, modifiers.Length, modifiers);
             if (returnValue != 0) { throw NXException.Create(returnValue); }
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.GetPrimaryDatumReference is built from its other declaration in this class
         /// <summary>
         /// Gets the primary datum reference of the frame.
         /// </summary>
@@ -182,8 +193,10 @@ namespace NXOpen.Annotations
             // secondary and tertiary getters.
             return new DatumReference(primary);
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.SetPrimaryDatumReference is built from its other declaration in this class
         /// <summary>
         /// Sets the primary datum reference of the frame.
         /// </summary>
@@ -196,8 +209,10 @@ namespace NXOpen.Annotations
             int returnValue = FcfFrame.JA_FCF_FRAME_set_primary_datum_reference(Handle, primary == null ? System.IntPtr.Zero : primary.Handle);
             if (returnValue != 0) { throw NXException.Create(returnValue); }
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.GetSecondaryDatumReference is built from its other declaration in this class
         /// <summary>
         /// Gets the secondary datum reference of the frame.
         /// </summary>
@@ -210,8 +225,10 @@ namespace NXOpen.Annotations
             if (returnValue != 0) { throw NXException.Create(returnValue); }
             return new DatumReference(secondary);
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.SetSecondaryDatumReference is built from its other declaration in this class
         /// <summary>
         /// Sets the secondary datum reference of the frame.
         /// </summary>
@@ -222,8 +239,10 @@ namespace NXOpen.Annotations
             int returnValue = FcfFrame.JA_FCF_FRAME_set_secondary_datum_reference(Handle, secondary == null ? System.IntPtr.Zero : secondary.Handle);
             if (returnValue != 0) { throw NXException.Create(returnValue); }
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.GetTertiaryDatumReference is built from its other declaration in this class
         /// <summary>
         /// Gets the tertiary datum reference of the frame.
         /// </summary>
@@ -236,8 +255,10 @@ namespace NXOpen.Annotations
             if (returnValue != 0) { throw NXException.Create(returnValue); }
             return new DatumReference(tertiary);
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.SetTertiaryDatumReference is built from its other declaration in this class
         /// <summary>
         /// Sets the tertiary datum reference of the frame.
         /// </summary>
@@ -248,11 +269,13 @@ namespace NXOpen.Annotations
             int returnValue = FcfFrame.JA_FCF_FRAME_set_tertiary_datum_reference(Handle, tertiary == null ? System.IntPtr.Zero : tertiary.Handle);
             if (returnValue != 0) { throw NXException.Create(returnValue); }
         }
+#endif
         #endregion
 
 
         #region Public properties
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.ToleranceZoneShape is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the tolerance zone shape of the frame.
         /// </summary>
@@ -276,6 +299,7 @@ namespace NXOpen.Annotations
                 if (returnValue != 0) { throw NXException.Create(returnValue); }
             }
         }
+#endif
         #endregion
     }
 

@@ -136,7 +136,6 @@ namespace NXOpen.Annotations
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: FcfFrame.FreeResource is built from its other declaration in this class
         protected override void FreeResource()
         {
             // Unlike the public members, release calls only StartCall and not SetLicenseContext
@@ -151,9 +150,7 @@ namespace NXOpen.Annotations
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FcfFrame.GetTolerance is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.ToleranceValue instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.ToleranceValue instead.")]
         public NXOpen.Annotations.Value GetTolerance()
@@ -163,8 +160,8 @@ namespace NXOpen.Annotations
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
-            NXOpen.Value toleranceAsValue;
-            NXOpen._Value tolerance;
+            NXOpen.Annotations.Value toleranceAsValue;
+            NXOpen.Annotations._Value tolerance;
             int errorCode;
             // Nothing in the out struct is read until the return code has been checked, so on
             // failure the exception is thrown with the struct unused.
@@ -183,9 +180,7 @@ namespace NXOpen.Annotations
             
             return toleranceAsValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FcfFrame.SetTolerance is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.ToleranceValue instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.ToleranceValue instead.")]
         public void SetTolerance(NXOpen.Annotations.Value tolerance)
@@ -193,7 +188,7 @@ namespace NXOpen.Annotations
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
-            NXOpen._Value toleranceAsValue;
+            NXOpen.Annotations._Value toleranceAsValue;
             // Builds the native _Value field by field, the reverse of GetTolerance.
             toleranceAsValue.item_value = tolerance.ItemValue;
             // A null ValueExpression is sent as Tag.Null, so a plain number with no expression
@@ -208,9 +203,7 @@ namespace NXOpen.Annotations
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FcfFrame.GetMaterialConditionModifiers is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.MaterialModifier instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.MaterialModifier instead.")]
         public NXOpen.Annotations.MaterialConditionModifier[] GetMaterialConditionModifiers()
@@ -232,9 +225,7 @@ namespace NXOpen.Annotations
             // element type, and the cast hands callers the typed array.
             return (MaterialConditionModifier[])NXOpen.Utilities.JAM.ToEnumArray(typeof(MaterialConditionModifier), nModifiers, modifiers);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FcfFrame.SetMaterialConditionModifiers is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.MaterialModifier instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.MaterialModifier instead.")]
         public void SetMaterialConditionModifiers(NXOpen.Annotations.MaterialConditionModifier[] modifiers)
@@ -251,9 +242,7 @@ namespace NXOpen.Annotations
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FcfFrame.GetPrimaryDatumReference is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.PrimaryDatumReference instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.PrimaryDatumReference instead.")]
         public NXOpen.Annotations.DatumReference GetPrimaryDatumReference()
@@ -280,9 +269,7 @@ namespace NXOpen.Annotations
                 primaryAsDatumReference = new NXOpen.Annotations.DatumReference(primaryDatumReferencePtr);
             return primaryAsDatumReference;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FcfFrame.SetPrimaryDatumReference is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.PrimaryDatumReference instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.PrimaryDatumReference instead.")]
         public void SetPrimaryDatumReference(NXOpen.Annotations.DatumReference primary)
@@ -298,9 +285,7 @@ namespace NXOpen.Annotations
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FcfFrame.GetSecondaryDatumReference is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.SecondaryDatumReference instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.SecondaryDatumReference instead.")]
         public NXOpen.Annotations.DatumReference GetSecondaryDatumReference()
@@ -323,9 +308,7 @@ namespace NXOpen.Annotations
                 secondaryAsDatumReference = new NXOpen.Annotations.DatumReference(secondaryDatumReferencePtr);
             return secondaryAsDatumReference;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FcfFrame.SetSecondaryDatumReference is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.SecondaryDatumReference instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.SecondaryDatumReference instead.")]
         public void SetSecondaryDatumReference(NXOpen.Annotations.DatumReference secondary)
@@ -340,9 +323,7 @@ namespace NXOpen.Annotations
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FcfFrame.GetTertiaryDatumReference is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.TertiaryDatumReference instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.TertiaryDatumReference instead.")]
         public NXOpen.Annotations.DatumReference GetTertiaryDatumReference()
@@ -365,9 +346,7 @@ namespace NXOpen.Annotations
                 tertiaryAsDatumReference = new NXOpen.Annotations.DatumReference(tertiaryDatumReferencePtr);
             return tertiaryAsDatumReference;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FcfFrame.SetTertiaryDatumReference is built from its other declaration in this class
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.TertiaryDatumReference instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.TertiaryDatumReference instead.")]
         public void SetTertiaryDatumReference(NXOpen.Annotations.DatumReference tertiary)
@@ -382,9 +361,7 @@ namespace NXOpen.Annotations
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FcfFrame.ToleranceZoneShape is built from its other declaration in this class
         /// <summary>zone shape pseudo tolerance value</summary>
         /// <returns>  Zone shape.</returns>
         /// <value>  Zone shape.</value>
@@ -422,7 +399,6 @@ namespace NXOpen.Annotations
                     throw NXException.Create(errorCode);
             }
         }
-#endif
 
     }
 }

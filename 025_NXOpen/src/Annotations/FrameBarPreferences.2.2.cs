@@ -37,6 +37,7 @@ namespace NXOpen.Annotations
                 throw NXOpen.NXException.Create(err);
             }
         }
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularLabelColor is built from its other declaration in this class
         /// <summary>
         /// All properties share one pattern: one native call per access, the error code checked,
         /// and nonzero turned into NXException. The class keeps no managed fields, so nothing is
@@ -79,6 +80,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularLabelFont is built from its other declaration in this class
         /// <summary>
         /// Fonts are int codes. This class defines no mapping from code to typeface, so the number
         /// is stored and returned as is.
@@ -108,6 +111,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularLabelItalicized is built from its other declaration in this class
         /// <summary>
         /// Italic flags are the bool settings in each group. The bool is copied into inval and
         /// passed on with no conversion in managed code.
@@ -137,6 +142,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularLabelWidth is built from its other declaration in this class
         /// <summary>
         /// Label width is an int, unlike the double tick length. The two are not interchangeable,
         /// so each must be set through its own property.
@@ -166,6 +173,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularTicColor is built from its other declaration in this class
         /// <summary>
         /// Label and tick colours are separate settings. Changing one leaves the other as it was in
         /// native state.
@@ -195,6 +204,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularTicDisplay is built from its other declaration in this class
         /// <summary>
         /// The display setting is an int, not a bool like the italic flags. Callers should not
         /// assume only 0 and 1 are meaningful, because this class puts no limit on the value.
@@ -224,6 +235,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularTicFont is built from its other declaration in this class
         public int AftPerpendicularTicFont
         {
             get
@@ -249,6 +262,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularTicLength is built from its other declaration in this class
         /// <summary>
         /// Lengths are double while widths are int. The setter filters nothing, so NaN, infinity or
         /// a negative length such as -1.5 is passed through exactly as given.
@@ -282,6 +297,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularTicWidth is built from its other declaration in this class
         public int AftPerpendicularTicWidth
         {
             get
@@ -307,6 +324,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineLabelColor is built from its other declaration in this class
         /// <summary>
         /// Baseline mirrors the aft perpendicular group property for property. Only the native
         /// function prefix differs, so edits to one group usually belong in the other too.
@@ -336,6 +355,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineLabelFont is built from its other declaration in this class
         public int BaselineLabelFont
         {
             get
@@ -361,6 +382,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineLabelItalicized is built from its other declaration in this class
         public bool BaselineLabelItalicized
         {
             get
@@ -386,6 +409,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineLabelWidth is built from its other declaration in this class
         public int BaselineLabelWidth
         {
             get
@@ -411,6 +436,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineTicColor is built from its other declaration in this class
         public int BaselineTicColor
         {
             get
@@ -436,6 +463,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineTicDisplay is built from its other declaration in this class
         /// <summary>
         /// Like every other setting here, a value read back right after a set is a fresh native
         /// read, not a copy kept from the set.
@@ -465,6 +494,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineTicFont is built from its other declaration in this class
         public int BaselineTicFont
         {
             get
@@ -490,6 +521,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineTicLength is built from its other declaration in this class
         public double BaselineTicLength
         {
             get
@@ -515,6 +548,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineTicWidth is built from its other declaration in this class
         public int BaselineTicWidth
         {
             get
@@ -540,6 +575,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsLabelColor is built from its other declaration in this class
         /// <summary>
         /// Bulkheads has the same settings as the baseline plus LabelName, giving ten properties in
         /// this group.
@@ -569,6 +606,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsLabelFont is built from its other declaration in this class
         public int BulkHeadsLabelFont
         {
             get
@@ -594,6 +633,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsLabelItalicized is built from its other declaration in this class
         public bool BulkHeadsLabelItalicized
         {
             get
@@ -619,6 +660,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsLabelName is built from its other declaration in this class
         /// <summary>
         /// The label name setting is an int code, not a string. Among the groups here only
         /// bulkheads and decks have one.
@@ -648,6 +691,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsLabelWidth is built from its other declaration in this class
         public int BulkHeadsLabelWidth
         {
             get
@@ -673,6 +718,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsTicColor is built from its other declaration in this class
         public int BulkHeadsTicColor
         {
             get
@@ -698,6 +745,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsTicDisplay is built from its other declaration in this class
         public int BulkHeadsTicDisplay
         {
             get
@@ -723,6 +772,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsTicFont is built from its other declaration in this class
         public int BulkHeadsTicFont
         {
             get
@@ -748,6 +799,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsTicLength is built from its other declaration in this class
         public double BulkHeadsTicLength
         {
             get
@@ -773,6 +826,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsTicWidth is built from its other declaration in this class
         public int BulkHeadsTicWidth
         {
             get
@@ -798,6 +853,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYLabelColor is built from its other declaration in this class
         /// <summary>
         /// The centreline group keeps the name CenterlineY in every member and native function. It
         /// has the same nine settings as the baseline.
@@ -827,6 +884,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYLabelFont is built from its other declaration in this class
         public int CenterlineYLabelFont
         {
             get
@@ -852,6 +911,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYLabelItalicized is built from its other declaration in this class
         public bool CenterlineYLabelItalicized
         {
             get
@@ -877,6 +938,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYLabelWidth is built from its other declaration in this class
         public int CenterlineYLabelWidth
         {
             get
@@ -902,6 +965,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYTicColor is built from its other declaration in this class
         public int CenterlineYTicColor
         {
             get
@@ -927,6 +992,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYTicDisplay is built from its other declaration in this class
         public int CenterlineYTicDisplay
         {
             get
@@ -952,6 +1019,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYTicFont is built from its other declaration in this class
         public int CenterlineYTicFont
         {
             get
@@ -977,6 +1046,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYTicLength is built from its other declaration in this class
         /// <summary>
         /// The setter applies no minimum, so zero is passed through like any other length.
         /// </summary>
@@ -1005,6 +1076,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYTicWidth is built from its other declaration in this class
         public int CenterlineYTicWidth
         {
             get
@@ -1030,6 +1103,7 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
         /// <summary>
         /// Decks follows the bulkheads layout, including its own LabelName setting.
         /// </summary>

@@ -655,6 +655,7 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesSkipTicFrequency is built from its other declaration in this class
         public int LongitudinalZFramesSkipTicFrequency
         {
             get
@@ -679,6 +680,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesTicColor is built from its other declaration in this class
         /// <summary>
         /// Colors are plain ints at this layer. No color type or palette lookup is applied before
         /// the value reaches the kernel.
@@ -707,6 +710,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesTicDisplay is built from its other declaration in this class
         public int LongitudinalZFramesTicDisplay
         {
             get
@@ -731,6 +736,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesTicFont is built from its other declaration in this class
         public int LongitudinalZFramesTicFont
         {
             get
@@ -755,6 +762,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesTicLength is built from its other declaration in this class
         /// <summary>
         /// This length setter matches the other length setters. The double is forwarded unchanged,
         /// and any failure comes back only as an NXException.
@@ -783,6 +792,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesTicWidth is built from its other declaration in this class
         public int LongitudinalZFramesTicWidth
         {
             get
@@ -807,6 +818,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaLabelColor is built from its other declaration in this class
         /// <summary>
         /// Properties starting with Transversal cover the insert area, and those starting with
         /// Transverse cover frames. Both spellings are public names, so keep them as they stand
@@ -836,6 +849,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaLabelFont is built from its other declaration in this class
         public int TransversalInsertAreaLabelFont
         {
             get
@@ -860,6 +875,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaLabelItalicized is built from its other declaration in this class
         /// <summary>
         /// Only the insert-area labels and the longitudinal Z labels have an italic setting in this
         /// class.
@@ -888,6 +905,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaLabelName is built from its other declaration in this class
         /// <summary>
         /// As with the longitudinal Z label name, this name is an integer passed through without
         /// mapping to or from text.
@@ -916,6 +935,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaLabelWidth is built from its other declaration in this class
         public int TransversalInsertAreaLabelWidth
         {
             get
@@ -940,6 +961,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaTicColor is built from its other declaration in this class
         public int TransversalInsertAreaTicColor
         {
             get
@@ -964,6 +987,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaTicDisplay is built from its other declaration in this class
         /// <summary>
         /// This display value is an int forwarded unchanged, the same as the longitudinal tick
         /// display settings.
@@ -992,6 +1017,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaTicFont is built from its other declaration in this class
         public int TransversalInsertAreaTicFont
         {
             get
@@ -1016,6 +1043,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaTicLength is built from its other declaration in this class
         /// <summary>
         /// Insert-area tick length is a double. Like every length here, it carries no unit
         /// conversion in managed code.
@@ -1044,6 +1073,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaTicWidth is built from its other declaration in this class
         public int TransversalInsertAreaTicWidth
         {
             get
@@ -1068,6 +1099,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesExtendBegin is built from its other declaration in this class
         /// <summary>
         /// For transverse frames this class exposes only extend begin and extend color. The other
         /// extend settings appear only in the longitudinal Z group.
@@ -1096,6 +1129,8 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesExtendColor is built from its other declaration in this class
         /// <summary>
         /// This setter, like every setter above, makes one licence-gated write through its own
         /// native call, with no link to the extend begin value.
@@ -1124,5 +1159,6 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
     }
 }

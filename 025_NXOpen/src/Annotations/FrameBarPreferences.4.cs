@@ -70,7 +70,6 @@ namespace NXOpen.Annotations
     public partial class FrameBarPreferences : TransientObject
     {
         #region Properties
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesSkipTicFrequency is built from its other declaration in this class
         ///<summary>
         ///Returns/sets frequency of longitudinal z-frames skip tics  
         ///<para>
@@ -141,8 +140,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesTicColor is built from its other declaration in this class
         ///<summary>
         ///Returns/sets color of longitudinal Z frames tics 
         ///<para>
@@ -191,8 +188,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesTicDisplay is built from its other declaration in this class
         ///<summary>
         ///Returns/sets display of longitudinal z-frames tics 
         ///<para>
@@ -244,8 +239,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesTicFont is built from its other declaration in this class
         ///<summary>
         ///Returns/sets font of longitudinal Z frames tics 
         ///<para>
@@ -297,8 +290,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesTicLength is built from its other declaration in this class
         ///<summary>
         ///Returns/sets length of longitudinal z-frames tics 
         ///<para>
@@ -346,8 +337,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.LongitudinalZFramesTicWidth is built from its other declaration in this class
         ///<summary>
         ///Returns/sets width of longitudinal z-frames tics 
         ///<para>
@@ -393,8 +382,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaLabelColor is built from its other declaration in this class
         ///<summary>
         ///Returns/sets color of transversal insert area label 
         ///<para>
@@ -444,8 +431,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaLabelFont is built from its other declaration in this class
         ///<summary>
         ///Returns/sets font of transversal insert area label 
         ///<para>
@@ -497,8 +482,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaLabelItalicized is built from its other declaration in this class
         ///<summary>
         ///Returns/sets italicization of transversal insert area label 
         ///<para>
@@ -547,8 +530,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaLabelName is built from its other declaration in this class
         ///<summary>
         ///Returns/sets displayed name of transversal insert area label 
         ///<para>
@@ -600,8 +581,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaLabelWidth is built from its other declaration in this class
         ///<summary>
         ///Returns/sets width of transversal insert area label 
         ///<para>
@@ -648,8 +627,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaTicColor is built from its other declaration in this class
         ///<summary>
         ///Returns/sets color of transversal insert area tics 
         ///<para>
@@ -696,8 +673,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaTicDisplay is built from its other declaration in this class
         ///<summary>
         ///Returns/sets display of transversal insert area tics 
         ///<para>
@@ -746,8 +721,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaTicFont is built from its other declaration in this class
         ///<summary>
         ///Returns/sets font of transversal insert area tics 
         ///<para>
@@ -798,8 +771,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaTicLength is built from its other declaration in this class
         ///<summary>
         ///Returns/sets length of transversal insert area tics 
         ///<para>
@@ -846,8 +817,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransversalInsertAreaTicWidth is built from its other declaration in this class
         ///<summary>
         ///Returns/sets width of transversal insert area tics 
         ///<para>
@@ -894,8 +863,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesExtendBegin is built from its other declaration in this class
         ///<summary>
         ///Returns/sets start station of extensions to transverse z frames
         ///<para>
@@ -943,8 +910,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.TransverseFramesExtendColor is built from its other declaration in this class
         ///<summary>
         ///Returns/sets color of transverse z frame extensions 
         ///<para>
@@ -989,7 +954,6 @@ namespace NXOpen.Annotations
             }
 
         }
-#endif
         ///<summary>
         ///Returns/sets font of transverse z frame extensions 
         ///<para>

@@ -72,7 +72,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_dispose (IntPtr frameBarPrefs);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularLabelColor is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularLabelColor} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -114,7 +113,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_label_color is built from its other declaration in this class
         /// <summary>
@@ -134,7 +132,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_label_color (IntPtr frameBarPrefs, int color_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularLabelFont is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularLabelFont} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -171,7 +168,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_label_font is built from its other declaration in this class
         /// <summary>
@@ -188,7 +184,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_label_font (IntPtr frameBarPrefs, int iFont_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularLabelItalicized is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularLabelItalicized} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -222,7 +217,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_label_italicized is built from its other declaration in this class
         /// <summary>
@@ -242,7 +236,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_label_italicized (IntPtr frameBarPrefs, bool italics);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularLabelWidth is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularLabelWidth} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -277,7 +270,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_label_width is built from its other declaration in this class
         /// <summary>
@@ -293,7 +285,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_label_width (IntPtr frameBarPrefs, int width_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularTicColor is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularTicColor} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -328,7 +319,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_tic_color is built from its other declaration in this class
         /// <summary>
@@ -344,7 +334,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_tic_color (IntPtr frameBarPrefs, int color_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularTicDisplay is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularTicDisplay} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -379,7 +368,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_tic_display is built from its other declaration in this class
         /// <summary>
@@ -395,7 +383,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_tic_display (IntPtr frameBarPrefs, int aftPerpendicularTicDisplay_obj);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularTicFont is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularTicFont} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -430,7 +417,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_tic_font is built from its other declaration in this class
         /// <summary>
@@ -446,7 +432,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_tic_font (IntPtr frameBarPrefs, int iFont_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularTicLength is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularTicLength} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -482,7 +467,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_tic_length is built from its other declaration in this class
         /// <summary>
@@ -502,7 +486,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_tic_length (IntPtr frameBarPrefs, double length);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.AftPerpendicularTicWidth is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #AftPerpendicularTicWidth} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -537,7 +520,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_aft_perpendicular_tic_width is built from its other declaration in this class
         /// <summary>
@@ -553,7 +535,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_aft_perpendicular_tic_width (IntPtr frameBarPrefs, int width_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineLabelColor is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineLabelColor} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -592,7 +573,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_label_color is built from its other declaration in this class
         /// <summary>
@@ -609,7 +589,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_label_color (IntPtr frameBarPrefs, int color_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineLabelFont is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineLabelFont} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -644,7 +623,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_label_font is built from its other declaration in this class
         /// <summary>
@@ -660,7 +638,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_label_font (IntPtr frameBarPrefs, int iFont_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineLabelItalicized is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineLabelItalicized} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -694,7 +671,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_label_italicized is built from its other declaration in this class
         /// <summary>
@@ -710,7 +686,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_label_italicized (IntPtr frameBarPrefs, bool italics);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineLabelWidth is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineLabelWidth} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -744,7 +719,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_label_width is built from its other declaration in this class
         /// <summary>
@@ -760,7 +734,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_label_width (IntPtr frameBarPrefs, int width_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineTicColor is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineTicColor} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -795,7 +768,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_tic_color is built from its other declaration in this class
         /// <summary>
@@ -811,7 +783,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_tic_color (IntPtr frameBarPrefs, int color_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineTicDisplay is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineTicDisplay} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -846,7 +817,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_tic_display is built from its other declaration in this class
         /// <summary>
@@ -862,7 +832,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_tic_display (IntPtr frameBarPrefs, int baselineTicDisplay_obj);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineTicFont is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineTicFont} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -894,7 +863,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_tic_font is built from its other declaration in this class
         /// <summary>
@@ -910,7 +878,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_tic_font (IntPtr frameBarPrefs, int iFont_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineTicLength is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineTicLength} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -947,7 +914,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_tic_length is built from its other declaration in this class
         /// <summary>
@@ -963,7 +929,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_tic_length (IntPtr frameBarPrefs, double length);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BaselineTicWidth is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BaselineTicWidth} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -998,7 +963,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_baseline_tic_width is built from its other declaration in this class
         /// <summary>
@@ -1014,7 +978,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_baseline_tic_width (IntPtr frameBarPrefs, int width_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsLabelColor is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsLabelColor} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1049,7 +1012,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_label_color is built from its other declaration in this class
         /// <summary>
@@ -1065,7 +1027,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_label_color (IntPtr frameBarPrefs, int color_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsLabelFont is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsLabelFont} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1096,7 +1057,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_label_font is built from its other declaration in this class
         /// <summary>
@@ -1112,7 +1072,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_label_font (IntPtr frameBarPrefs, int iFont_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsLabelItalicized is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsLabelItalicized} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1146,7 +1105,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_label_italicized is built from its other declaration in this class
         /// <summary>
@@ -1161,7 +1119,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_label_italicized (IntPtr frameBarPrefs, bool italics);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsLabelName is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsLabelName} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1198,7 +1155,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_label_name is built from its other declaration in this class
         /// <summary>
@@ -1218,7 +1174,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_label_name (IntPtr frameBarPrefs, int name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsLabelWidth is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsLabelWidth} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1249,7 +1204,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_label_width is built from its other declaration in this class
         /// <summary>
@@ -1264,7 +1218,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_label_width (IntPtr frameBarPrefs, int width_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsTicColor is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsTicColor} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1297,7 +1250,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_tic_color is built from its other declaration in this class
         /// <summary>
@@ -1313,7 +1265,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_tic_color (IntPtr frameBarPrefs, int color_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsTicDisplay is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsTicDisplay} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1346,7 +1297,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_tic_display is built from its other declaration in this class
         /// <summary>
@@ -1362,7 +1312,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_tic_display (IntPtr frameBarPrefs, int bulkHeadsTicDisplay_obj);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsTicFont is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsTicFont} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1394,7 +1343,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_tic_font is built from its other declaration in this class
         /// <summary>
@@ -1409,7 +1357,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_tic_font (IntPtr frameBarPrefs, int iFont_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsTicLength is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsTicLength} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1442,7 +1389,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_tic_length is built from its other declaration in this class
         /// <summary>
@@ -1458,7 +1404,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_tic_length (IntPtr frameBarPrefs, double length);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.BulkHeadsTicWidth is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #BulkHeadsTicWidth} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1489,7 +1434,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_bulk_heads_tic_width is built from its other declaration in this class
         /// <summary>
@@ -1505,7 +1449,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_bulk_heads_tic_width (IntPtr frameBarPrefs, int width_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYLabelColor is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYLabelColor} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1539,7 +1482,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_label_color is built from its other declaration in this class
         /// <summary>
@@ -1555,7 +1497,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_centerline_y_label_color (IntPtr frameBarPrefs, int color_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYLabelFont is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYLabelFont} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1587,7 +1528,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_label_font is built from its other declaration in this class
         /// <summary>
@@ -1602,7 +1542,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_centerline_y_label_font (IntPtr frameBarPrefs, int iFont_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYLabelItalicized is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYLabelItalicized} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1633,7 +1572,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_label_italicized is built from its other declaration in this class
         /// <summary>
@@ -1648,7 +1586,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_centerline_y_label_italicized (IntPtr frameBarPrefs, bool italics);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYLabelWidth is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYLabelWidth} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1679,7 +1616,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_label_width is built from its other declaration in this class
         /// <summary>
@@ -1694,7 +1630,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_centerline_y_label_width (IntPtr frameBarPrefs, int width_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYTicColor is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYTicColor} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1726,7 +1661,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_tic_color is built from its other declaration in this class
         /// <summary>
@@ -1741,7 +1675,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_centerline_y_tic_color (IntPtr frameBarPrefs, int color_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYTicDisplay is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYTicDisplay} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1772,7 +1705,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_tic_display is built from its other declaration in this class
         /// <summary>
@@ -1787,7 +1719,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_centerline_y_tic_display (IntPtr frameBarPrefs, int centerlineYTicDisplay_obj);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYTicFont is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYTicFont} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1818,7 +1749,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_tic_font is built from its other declaration in this class
         /// <summary>
@@ -1833,7 +1763,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_centerline_y_tic_font (IntPtr frameBarPrefs, int iFont_name);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYTicLength is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYTicLength} preference <br />License requirements : nx_ship_gen_arrange ("Ship Generation") or nx_ship_basic ("Ship Basic Access") or nx_ship_detail ("Ship Detailing") or nx_ship_mfg_prep ("Ship Manufacturing Preparation")
         /// </summary>
@@ -1866,7 +1795,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_tic_length is built from its other declaration in this class
         /// <summary>
@@ -1881,7 +1809,6 @@ namespace NXOpen.Annotations {
         private static extern int JA_ANN_FRAME_BAR_PREFS_set_centerline_y_tic_length (IntPtr frameBarPrefs, double length);
 #endif
         
-#if NXOPEN_REPEAT // repeat: FrameBarPreferences.CenterlineYTicWidth is built from its other declaration in this class
         /// <summary> 
         /// Returns the value of the {@link #CenterlineYTicWidth} preference.
         /// <br />
@@ -1921,7 +1848,6 @@ namespace NXOpen.Annotations {
                 }
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_centerline_y_tic_width is built from its other declaration in this class
         /// <summary>

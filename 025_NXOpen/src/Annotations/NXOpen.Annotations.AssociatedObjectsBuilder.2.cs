@@ -73,6 +73,7 @@ namespace NXOpen.Annotations
 
 #region PropertyType Method Propertyget_nxobjects
 #region SelectNXObjectList for :Nxobjects
+#if NXOPEN_REPEAT // repeat: AssociatedObjectsBuilder.Nxobjects is built from its other declaration in this class
 //------------------------------------------------------------------------------
 //Returns a pointer to the nx objects associated with this builder
 /// <summary>
@@ -99,12 +100,14 @@ public SelectNXObjectList Nxobjects
         return (SelectNXObjectList)NXObjectManager.Get(JAM.Lookup(propVal),"NXOpen.SelectNXObjectList");
     }
 } 
+#endif
 //------------------------------------------------------------------------------
 #endregion
 #endregion
 
 #region PropertyType Method Propertyget_objects
 #region SelectDisplayableObjectList for :Objects
+#if NXOPEN_REPEAT // repeat: AssociatedObjectsBuilder.Objects is built from its other declaration in this class
 //------------------------------------------------------------------------------
 //Returns a pointer to the objects associated with this builder
 /// <summary>
@@ -131,11 +134,13 @@ public SelectDisplayableObjectList Objects
         return (SelectDisplayableObjectList)NXObjectManager.Get(JAM.Lookup(propVal),"NXOpen.SelectDisplayableObjectList");
     }
 } 
+#endif
 //------------------------------------------------------------------------------
 #endregion
 #endregion
 
 #region IComponentBuilder methods
+#if NXOPEN_REPEAT // repeat: AssociatedObjectsBuilder.Validate is built from its other declaration in this class
 //------------------------------------------------------------------------------
         /// <summary>
         /// Determine if settings are valid for building the output object.
@@ -157,6 +162,7 @@ public bool Validate()
         // False covers both failure and warning; only a nonzero error code throws.
         return result;
 }
+#endif
 //------------------------------------------------------------------------------
 #endregion
     }

@@ -14,7 +14,6 @@ namespace NXOpen.Annotations
     /// </summary>
     public partial class AssociatedObjectsBuilder : NXOpen.TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
-#if NXOPEN_REPEAT // repeat: AssociatedObjectsBuilder.Nxobjects is built from its other declaration in this class
         /// <summary>
         /// Returns a list that accepts any NXObject. No field caches it, so each access queries the
         /// native builder again.
@@ -39,8 +38,6 @@ namespace NXOpen.Annotations
                 return objects;
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: AssociatedObjectsBuilder.Objects is built from its other declaration in this class
         /// <summary>
         /// The Obsolete attribute steers callers to Nxobjects. This property reads a separate
         /// native list through its own entry point and returns it as a list of displayable objects,
@@ -65,7 +62,6 @@ namespace NXOpen.Annotations
                 return objects;
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: AssociatedObjectsBuilder.JA_ICOMPONENT_BUILDER_validate is built from its other declaration in this class
         /// <summary>
         /// The result is marshalled as one byte (U1). This is the same generic component-builder
@@ -106,7 +102,6 @@ namespace NXOpen.Annotations
             base.initialize();
         }
 #endif
-#if NXOPEN_REPEAT // repeat: AssociatedObjectsBuilder.Validate is built from its other declaration in this class
         /// <summary>
         /// Returns a value indicating whether the associated objects are valid
         /// </summary>
@@ -127,6 +122,5 @@ namespace NXOpen.Annotations
             }
             return (result);
         }
-#endif
     }
 }

@@ -67,6 +67,7 @@ namespace NXOpen.Annotations
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.GetAssociativeOrigin is built from its other declaration in this class
         /// <summary>
         /// Copies the native origin record field by field into the public struct. Object fields
         /// come back as tags and are resolved through NXObjectManager; enum and factor fields are
@@ -105,7 +106,9 @@ namespace NXOpen.Annotations
             data.StackAlignmentPosition = _data.stack_alignment_position;
             return data;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.SetAssociativeOrigin is built from its other declaration in this class
         /// <summary>
         /// Mirror of GetAssociativeOrigin. Every object field is flattened to its tag, and null
         /// becomes Tag.Null, so unused references can simply be left null.
@@ -141,7 +144,9 @@ namespace NXOpen.Annotations
                 throw NXException.Create(err);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.SetInferRelativeToGeometry is built from its other declaration in this class
         /// <summary>
         /// Takes the same licenses as every other setter on this builder.
         /// </summary>
@@ -154,7 +159,9 @@ namespace NXOpen.Annotations
                 throw NXException.Create(err);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.SetInferRelativeToGeometryFromLeader is built from its other declaration in this class
         public void SetInferRelativeToGeometryFromLeader(bool inferFromLeader)
         {
             JAM.StartCall(new string[] { "geometric_tol", "drafting", "solid_modeling" });
@@ -164,7 +171,9 @@ namespace NXOpen.Annotations
                 throw NXException.Create(err);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.Anchor is built from its other declaration in this class
         public OriginBuilder.AlignmentPosition Anchor
         {
             get
@@ -189,7 +198,9 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.AnnotationView is built from its other declaration in this class
         /// <summary>
         /// Returns a wrapper for a sub-object owned by this builder. The handle is resolved to a
         /// tag and looked up by its type name.
@@ -210,7 +221,9 @@ namespace NXOpen.Annotations
                 return (NXOpen.Drawings.SelectDraftingView) NXObjectManager.Get(JAM.Lookup(handle), "NXOpen.Drawings.SelectDraftingView");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.Origin is built from its other declaration in this class
         public SelectDisplayableObject Origin
         {
             get
@@ -225,7 +238,9 @@ namespace NXOpen.Annotations
                 return (SelectDisplayableObject) NXObjectManager.Get(JAM.Lookup(handle), "NXOpen.SelectDisplayableObject");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.OriginPoint is built from its other declaration in this class
         public Point3d OriginPoint
         {
             get
@@ -250,7 +265,9 @@ namespace NXOpen.Annotations
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.Plane is built from its other declaration in this class
         public PlaneBuilder Plane
         {
             get
@@ -267,7 +284,9 @@ namespace NXOpen.Annotations
                 return (PlaneBuilder) NXObjectManager.Get(JAM.Lookup(handle));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: OriginBuilder.Validate is built from its other declaration in this class
         /// <summary>
         /// Reports through the return value whether the builder is ready. Only a failure of the
         /// check itself throws.
@@ -284,6 +303,7 @@ namespace NXOpen.Annotations
             }
             return result;
         }
+#endif
 
         /// <summary>
         /// The order fixes each member's integer value as seen by native code (TopLeft 0 through

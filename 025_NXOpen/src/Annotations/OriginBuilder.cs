@@ -203,7 +203,6 @@ namespace NXOpen.Annotations
 #endif
         #endregion
 
-#if NXOPEN_REPEAT // repeat: OriginBuilder.GetAssociativeOrigin is built from its other declaration in this class
         /// <summary>
         /// Gets the associative origin data
         /// </summary>
@@ -261,9 +260,7 @@ namespace NXOpen.Annotations
             // is passed back through SetAssociativeOrigin.
             return associativeOriginData;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: OriginBuilder.SetAssociativeOrigin is built from its other declaration in this class
         /// <summary>
         /// Sets the associative origin
         /// </summary>
@@ -307,9 +304,7 @@ namespace NXOpen.Annotations
 
             if (error != 0) throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: OriginBuilder.SetInferRelativeToGeometry is built from its other declaration in this class
         /// <summary>
         /// Sets the infer relative to geometry
         /// </summary>
@@ -328,9 +323,7 @@ namespace NXOpen.Annotations
 
             if (error != 0) throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: OriginBuilder.SetInferRelativeToGeometryFromLeader is built from its other declaration in this class
         /// <summary>
         /// Set infer Origin location relative to Geometry location from associated leader
         /// </summary>
@@ -349,9 +342,7 @@ namespace NXOpen.Annotations
 
             if (error != 0) throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: OriginBuilder.Anchor is built from its other declaration in this class
         /// <summary>
         /// Gets the anchor point of the view.
         /// </summary>
@@ -389,9 +380,7 @@ namespace NXOpen.Annotations
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: OriginBuilder.AnnotationView is built from its other declaration in this class
         /// <summary>
         /// Gets the annotation view
         /// </summary>
@@ -417,9 +406,7 @@ namespace NXOpen.Annotations
                     JAM.Lookup(annotationView), "NXOpen.Drawings.SelectDraftingView");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: OriginBuilder.Origin is built from its other declaration in this class
         /// <summary>
         /// Gets the object selection for the origin point.
         /// </summary>
@@ -445,9 +432,7 @@ namespace NXOpen.Annotations
                     JAM.Lookup(origin), "NXOpen.SelectDisplayableObject");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: OriginBuilder.OriginPoint is built from its other declaration in this class
         /// <summary>
         /// Gets the origin
         /// </summary>
@@ -481,9 +466,7 @@ namespace NXOpen.Annotations
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: OriginBuilder.Plane is built from its other declaration in this class
         /// <summary>
         /// Gets the plane
         /// </summary>
@@ -510,9 +493,7 @@ namespace NXOpen.Annotations
                     JAM.Lookup(plane));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: OriginBuilder.Validate is built from its other declaration in this class
         /// <summary>
         /// Validates IComponentBuilder
         /// </summary>
@@ -536,6 +517,5 @@ namespace NXOpen.Annotations
             // returning false.
             return result;
         }
-#endif
     }
 } //NXOpen

@@ -80,6 +80,7 @@ namespace NXOpen.Assemblies
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: ComponentPatternCollection.FindObject is built from its other declaration in this class
         public ComponentPattern FindObject(string journalIdentifier)
         {
             Tag tag;
@@ -95,7 +96,9 @@ namespace NXOpen.Assemblies
             }
             return (ComponentPattern) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ComponentPatternCollection.GetAllComponentPatterns is built from its other declaration in this class
         /// <summary>
         /// This returns the patterns through an out parameter and not as the return value. No
         /// patterns gives an empty array, and on failure the exception leaves the out value
@@ -113,5 +116,6 @@ namespace NXOpen.Assemblies
             }
             componentPatterns = (ComponentPattern[]) JAM.ToObjectArray(typeof(ComponentPattern), numComponentPatterns, ptr);
         }
+#endif
     }
 }

@@ -143,7 +143,6 @@ namespace NXOpen.Assemblies
         private ComponentAssembly m_owner;
 #endif
 
-#if NXOPEN_REPEAT // repeat: ComponentPatternCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Returns the identified instance pattern editor.
         /// </summary>
@@ -172,9 +171,7 @@ namespace NXOpen.Assemblies
             if (local_result != 0) { throw  NXException.Create(local_result); }
             return (ComponentPattern)NXObjectManager.Get(local_return);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ComponentPatternCollection.GetAllComponentPatterns is built from its other declaration in this class
         /// <summary>
         /// Fetches every pattern of the owner in one native call, which returns a count and a
         /// pointer to that many tags. JAM.ToObjectArray turns them into the typed array. If the
@@ -191,7 +188,6 @@ namespace NXOpen.Assemblies
             if (local_result != 0) { throw  NXException.Create(local_result); }
             componentPatterns = (NXOpen.Assemblies.ComponentPattern[])JAM.ToObjectArray(typeof(ComponentPattern), local_numComponentPatterns, local_componentPatterns);
         }
-#endif
 
 
 

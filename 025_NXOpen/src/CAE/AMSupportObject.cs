@@ -33,6 +33,7 @@ namespace NXOpen.CAE
 
         [DllImport("libfemg", EntryPoint="XJA_CAE_AM_SUPPORT_OBJECT_get_creation_interface", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORT_OBJECT_get_creation_interface(IntPtr builder, out IntPtr pslCreationInterface);
+#if NXOPEN_REPEAT // repeat: AMSupportObject.CreationInterface is built from its other declaration in this class
         public SelectDisplayableObjectList CreationInterface
         {
             get
@@ -50,6 +51,7 @@ namespace NXOpen.CAE
                 return (SelectDisplayableObjectList) NXObjectManager.Get(JAM.Lookup(pslCreationInterface), "NXOpen.SelectDisplayableObjectList");
             }
         }
+#endif
 
         [DllImport("libfemg", EntryPoint="XJA_CAE_AM_SUPPORT_OBJECT_get_element_size", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORT_OBJECT_get_element_size(IntPtr builder, out IntPtr ppElementSize);
@@ -67,6 +69,7 @@ namespace NXOpen.CAE
 
         [DllImport("libfemg", EntryPoint="XJA_CAE_AM_SUPPORT_OBJECT_get_facet_body", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORT_OBJECT_get_facet_body(IntPtr builder, out Tag ptSupportBody);
+#if NXOPEN_REPEAT // repeat: AMSupportObject.GetFacetBody is built from its other declaration in this class
         public FacetedBody GetFacetBody()
         {
             JAM.StartCall("nx_masterfem");
@@ -79,9 +82,11 @@ namespace NXOpen.CAE
             // The body is returned as a Tag, so no JAM.Lookup is needed here.
             return (FacetedBody) NXObjectManager.Get(ptSupportBody);
         }
+#endif
 
         [DllImport("libfemg", EntryPoint="XJA_CAE_AM_SUPPORT_OBJECT_get_mesh_name", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORT_OBJECT_get_mesh_name(IntPtr builder, out IntPtr meshName);
+#if NXOPEN_REPEAT // repeat: AMSupportObject.GetMeshName is built from its other declaration in this class
         public string GetMeshName()
         {
             JAM.StartCall("nx_masterfem");
@@ -95,6 +100,7 @@ namespace NXOpen.CAE
             // locale conversion in SetMeshName.
             return JAM.ToStringFromLocale(meshName);
         }
+#endif
 
         [DllImport("libfemg", EntryPoint="XJA_CAE_AM_SUPPORT_OBJECT_get_resolution", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORT_OBJECT_get_resolution(IntPtr builder, out IntPtr ppResolution);
@@ -112,6 +118,7 @@ namespace NXOpen.CAE
 
         [DllImport("libfemg", EntryPoint="XJA_CAE_AM_SUPPORT_OBJECT_get_support_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORT_OBJECT_get_support_type(IntPtr builder, out NXOpen.CAE.AMSupportObject.SupportType supportType);
+#if NXOPEN_REPEAT // repeat: AMSupportObject.GetSupportType is built from its other declaration in this class
         /// <summary>
         /// The value is marshalled straight into the enum, so a native number outside the declared
         /// members still arrives unchanged as a SupportType value.
@@ -127,9 +134,11 @@ namespace NXOpen.CAE
             }
             return supportType;
         }
+#endif
 
         [DllImport("libfemg", EntryPoint="XJA_CAE_AM_SUPPORT_OBJECT_set_mesh_name", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORT_OBJECT_set_mesh_name(IntPtr builder, IntPtr meshName);
+#if NXOPEN_REPEAT // repeat: AMSupportObject.SetMeshName is built from its other declaration in this class
         public void SetMeshName(string meshName)
         {
             JAM.StartCall("nx_masterfem");
@@ -143,9 +152,11 @@ namespace NXOpen.CAE
                 throw NXException.Create(err);
             }
         }
+#endif
 
         [DllImport("libfemg", EntryPoint="XJA_CAE_AM_SUPPORT_OBJECT_set_support_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_AM_SUPPORT_OBJECT_set_support_type(IntPtr builder, NXOpen.CAE.AMSupportObject.SupportType supportType);
+#if NXOPEN_REPEAT // repeat: AMSupportObject.SetSupportType is built from its other declaration in this class
         public void SetSupportType(SupportType supportType)
         {
             JAM.StartCall("nx_masterfem");
@@ -155,6 +166,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(err);
             }
         }
+#endif
 
         internal void initialize()
         {

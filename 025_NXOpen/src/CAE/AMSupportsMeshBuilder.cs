@@ -43,6 +43,7 @@ namespace NXOpen.CAE
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.GetPrintedBodyMeshes is built from its other declaration in this class
         /// <summary>
         /// Returns the meshes for the printed bodies; the native side reports a count and a
         /// pointer, and JAM.ToObjectArray builds the managed array from both.
@@ -63,6 +64,7 @@ namespace NXOpen.CAE
             // reaches the array conversion.
             pptPrintedBodyMeshes = (Mesh[]) JAM.ToObjectArray(typeof(Mesh), numPrintedBodyMeshes, ppPrintedBodyMeshes);
         }
+#endif
 
         /// <summary>
         /// Creates one support object from a faceted body; null body and null expressions are
@@ -88,6 +90,7 @@ namespace NXOpen.CAE
             return (AMSupportObject) NXObjectManager.Get(pSupportObject);
         }
 
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.GetSupportObjects is built from its other declaration in this class
         public void GetSupportObjects(out AMSupportObject[] pptSupportObjects)
         {
             JAM.StartCall("nx_masterfem");
@@ -100,7 +103,9 @@ namespace NXOpen.CAE
             }
             pptSupportObjects = (AMSupportObject[]) JAM.ToObjectArray(typeof(AMSupportObject), numSupportObjects, ppSupportObjects);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.GetSupportMeshes is built from its other declaration in this class
         public void GetSupportMeshes(out Mesh[] pptSupportMeshes)
         {
             JAM.StartCall("nx_masterfem");
@@ -113,7 +118,9 @@ namespace NXOpen.CAE
             }
             pptSupportMeshes = (Mesh[]) JAM.ToObjectArray(typeof(Mesh), numSupportMeshes, ppSupportMeshes);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.GetPowderMeshes is built from its other declaration in this class
         public void GetPowderMeshes(out Mesh[] pptPowderMeshes)
         {
             JAM.StartCall("nx_masterfem");
@@ -126,7 +133,9 @@ namespace NXOpen.CAE
             }
             pptPowderMeshes = (Mesh[]) JAM.ToObjectArray(typeof(Mesh), numPowderMeshes, ppPowderMeshes);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.BuildVolumeBody is built from its other declaration in this class
         /// <summary>
         /// The build volume and printed body selections come back as native pointers, not tags, so
         /// they are looked up and resolved by the explicit type name
@@ -146,7 +155,9 @@ namespace NXOpen.CAE
                 return (SelectCAEBodyList) NXObjectManager.Get(JAM.Lookup(buildVolumeBody), "NXOpen.CAE.SelectCAEBodyList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.PrintedBodySelection is built from its other declaration in this class
         public SelectCAEBodyList PrintedBodySelection
         {
             get
@@ -161,7 +172,9 @@ namespace NXOpen.CAE
                 return (SelectCAEBodyList) NXObjectManager.Get(JAM.Lookup(printedBodySelection), "NXOpen.CAE.SelectCAEBodyList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.PropertyTable is built from its other declaration in this class
         /// <summary>
         /// Unlike the selection lists, the property table is returned as a tag and resolved
         /// directly.
@@ -180,5 +193,6 @@ namespace NXOpen.CAE
                 return (PropertyTable) NXObjectManager.Get(propertyTable);
             }
         }
+#endif
     }
 }

@@ -64,6 +64,7 @@ namespace NXOpen.CAE
         #pragma warning restore 1591
         #endregion
 
+#if NXOPEN_REPEAT // repeat: AutomaticSweepBetweenSelection.MasterFaceSelection is built from its other declaration in this class
         /// <summary>
         /// Returns the manipulated value of attribute MasterFaceSelection.
         /// </summary>
@@ -95,7 +96,9 @@ namespace NXOpen.CAE
                 return (NXOpen.CAE.SelectCAEFaceList)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(masterFaceSelection), "NXOpen.CAE.SelectCAEFaceList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AutomaticSweepBetweenSelection.TargetFaceSelection is built from its other declaration in this class
         /// <summary>
         /// Returns the manipulated value of attribute TargetFaceSelection.
         /// </summary>
@@ -123,7 +126,9 @@ namespace NXOpen.CAE
                 return (NXOpen.CAE.SelectCAEFaceList)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(targetFaceSelection), "NXOpen.CAE.SelectCAEFaceList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AutomaticSweepBetweenSelection.WallFaceSelection is built from its other declaration in this class
         /// <summary>
         /// Returns the manipulated value of attribute WallFaceSelection.
         /// </summary>
@@ -150,6 +155,7 @@ namespace NXOpen.CAE
                 return (NXOpen.CAE.SelectCAEFaceList)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(wallFaceSelection), "NXOpen.CAE.SelectCAEFaceList");
             }
         }
+#endif
 
     }
 }

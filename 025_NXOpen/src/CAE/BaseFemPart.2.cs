@@ -102,6 +102,7 @@ namespace NXOpen.CAE
             sketchCurves.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.GetSolverAndAnalysisType is built from its other declaration in this class
         /// <summary>
         /// Returns the solver and analysis type information used in the setup part file.
         /// </summary>
@@ -129,6 +130,7 @@ namespace NXOpen.CAE
             solverTypeName = NXOpen.Utilities.JAM.ToStringFromLocale(solverTypeName_);
             analysisTypeName = NXOpen.Utilities.JAM.ToStringFromLocale(analysisTypeName_);
         }
+#endif
 
         /// <summary>
         /// Sets the solver and analysis type information used in the setup part file.
@@ -155,6 +157,7 @@ namespace NXOpen.CAE
 
         }
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.SetSolverAndAnalysisTypeAndAbstraction is built from its other declaration in this class
         /// <summary>
         /// Sets the solver, analysis type and simplified model abstraction type information used in setup part file.
         /// </summary>
@@ -178,7 +181,9 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.GetAbstractionType is built from its other declaration in this class
         /// <summary>
         /// Returns the abstraction type of the BaseFemPart model.
         /// </summary>
@@ -199,7 +204,9 @@ namespace NXOpen.CAE
 
             return abstractionType;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.GetEnableMeshMorph is built from its other declaration in this class
         /// <summary>
         /// Returns the logical value indicating the current state of the mesh morphing (on or off)
         /// </summary>
@@ -218,7 +225,9 @@ namespace NXOpen.CAE
 
             return isMorphingEnabled;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.SetEnableMeshMorph is built from its other declaration in this class
         /// <summary>
         /// Sets the logical indicating on or off morphing.
         /// </summary>
@@ -235,7 +244,9 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.SetUseCyclicSymmetryCsys is built from its other declaration in this class
         /// <summary>
         /// Enables the FEModel element coordinate for cyclic symmetry boundary conditions to use the cyclic symmetry coordinate system 
         /// instead of the model global coordinate system
@@ -253,7 +264,9 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.GetCyclicSymmetryCsys is built from its other declaration in this class
         /// <summary>
         /// Returns the cyclic symmetry coordinate system that is used for cyclic symmetric boundary conditions
         /// </summary>
@@ -274,7 +287,9 @@ namespace NXOpen.CAE
 
             return (NXOpen.CoordinateSystem) NXOpen.Utilities.NXObjectManager.Get(cyclicSymmetryCsys_);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.SetCyclicSymmetryCsys is built from its other declaration in this class
         /// <summary>
         /// Sets the cyclic symmetry coordinate system that will be used for cyclic symmetric boundary conditions
         /// </summary>
@@ -293,7 +308,9 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.BaseFEModel is built from its other declaration in this class
         /// <summary>
         /// Returns the base FEModel
         /// </summary>
@@ -317,7 +334,9 @@ namespace NXOpen.CAE
                 return (NXOpen.CAE.BaseFEModel) NXOpen.Utilities.NXObjectManager.Get(femodel);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.FullPathForAssociatedCadPart is built from its other declaration in this class
         /// <summary>
         /// Returns the physical CAD part file full path (including the file name) that is associated with the CAE part.
         /// </summary>
@@ -340,7 +359,9 @@ namespace NXOpen.CAE
                 return NXOpen.Utilities.JAM.ToStringFromLocale(fullPath);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseFemPart.UseCyclicSymmetryCsys is built from its other declaration in this class
         /// <summary>
         /// Returns logical value 1, indicating FEModel element coordinates for cyclic symmetry boundary conditions are using the cyclic symmetry coordinate system; 
         /// logical value 0, indicating element coordinates for cyclic symmetry boundary conditions are using the model global coordinate system.
@@ -365,6 +386,7 @@ namespace NXOpen.CAE
                 return useCyclicSymmetryCsys;
             }
         }
+#endif
 
     }
 }

@@ -119,7 +119,6 @@ namespace NXOpen.CAE
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: BaseFemPart.GetAbstractionType is built from its other declaration in this class
         /// <summary>
         /// Returns the axisymmetric abstraction that the native part currently holds; it is set
         /// only together with the solver and analysis type in
@@ -141,9 +140,7 @@ namespace NXOpen.CAE
             }
             return type;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BaseFemPart.GetCyclicSymmetryCsys is built from its other declaration in this class
         /// <summary>
         /// The native call yields a Tag, and NXObjectManager.Get turns it into the managed object;
         /// the cast throws InvalidCastException if that object is not a CoordinateSystem.
@@ -160,9 +157,7 @@ namespace NXOpen.CAE
             }
             return (NXOpen.CoordinateSystem) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BaseFemPart.GetEnableMeshMorph is built from its other declaration in this class
         /// <summary>
         /// Reads the flag that SetEnableMeshMorph writes.
         /// </summary>
@@ -178,9 +173,7 @@ namespace NXOpen.CAE
             }
             return isMorphingEnabled;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BaseFemPart.GetSolverAndAnalysisType is built from its other declaration in this class
         /// <summary>
         /// Both names come from one native call. If it fails, the exception leaves both out
         /// parameters unassigned for the caller.
@@ -201,7 +194,6 @@ namespace NXOpen.CAE
             solverTypeName = JAM.ToStringFromLocale(ptr);
             analysisTypeName = JAM.ToStringFromLocale(ptr2);
         }
-#endif
 
         /// <summary>
         /// Only a setter exists here; no matching getter for this state appears in this class.
@@ -217,7 +209,6 @@ namespace NXOpen.CAE
             }
         }
 
-#if NXOPEN_REPEAT // repeat: BaseFemPart.SetCyclicSymmetryCsys is built from its other declaration in this class
         public void SetCyclicSymmetryCsys(NXOpen.CoordinateSystem cyclicSymmetryCsys)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -230,9 +221,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(retValue);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BaseFemPart.SetEnableMeshMorph is built from its other declaration in this class
         public void SetEnableMeshMorph(bool isMorphingEnabled)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -243,9 +232,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(retValue);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BaseFemPart.SetSolverAndAnalysisTypeAndAbstraction is built from its other declaration in this class
         /// <summary>
         /// Solver type, analysis type and abstraction are written in one native call, so they
         /// change together.
@@ -268,9 +255,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(retValue);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BaseFemPart.SetUseCyclicSymmetryCsys is built from its other declaration in this class
         /// <summary>
         /// Pairs with the UseCyclicSymmetryCsys property, which reads the same flag back; the
         /// coordinate system itself is set separately with SetCyclicSymmetryCsys.
@@ -285,7 +270,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(retValue);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: BaseFemPart.Bodies is built from its other declaration in this class
         /// <summary>
@@ -300,7 +284,6 @@ namespace NXOpen.CAE
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: BaseFemPart.BaseFEModel is built from its other declaration in this class
         /// <summary>
         /// Fetched from the native side on every access rather than cached, so each read makes a
         /// new licensed call.
@@ -320,9 +303,7 @@ namespace NXOpen.CAE
                 return (NXOpen.CAE.BaseFEModel) NXObjectManager.Get(tag);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BaseFemPart.FullPathForAssociatedCadPart is built from its other declaration in this class
         /// <summary>
         /// Converted from the locale-encoded native string on each access; the property has no
         /// setter.
@@ -342,7 +323,6 @@ namespace NXOpen.CAE
                 return JAM.ToStringFromLocale(ptr);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: BaseFemPart.SketchCurves is built from its other declaration in this class
         /// <summary>
@@ -357,7 +337,6 @@ namespace NXOpen.CAE
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: BaseFemPart.UseCyclicSymmetryCsys is built from its other declaration in this class
         /// <summary>
         /// Read-only here; the value is written through SetUseCyclicSymmetryCsys.
         /// </summary>
@@ -376,7 +355,6 @@ namespace NXOpen.CAE
                 return useCyclicSymmetryCsys;
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: BaseFemPart.AxisymAbstractionType is built from its other declaration in this class
         /// <summary>

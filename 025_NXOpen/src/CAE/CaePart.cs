@@ -471,6 +471,7 @@ namespace NXOpen.CAE
             }
         }
 
+#if NXOPEN_REPEAT // repeat: CaePart.NewMaterialOptions is built from its other declaration in this class
         /// <summary>
         /// Allocate a new set of options for specifying Material Properties.
         /// </summary>
@@ -485,7 +486,9 @@ namespace NXOpen.CAE
             CAE.MaterialOptions return_value = new NXOpen.CAE.MaterialOptions(materialOptionsData);
             return return_value;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.CreateConvertToConvergentBodyBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates the Convert To Convergent Body Builder  <br />
         /// </summary>
@@ -500,7 +503,9 @@ namespace NXOpen.CAE
             NXOpen.CAE.ConvertToConvergentBodyBuilder return_value = (NXOpen.CAE.ConvertToConvergentBodyBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
             return return_value;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.ExportJt is built from its other declaration in this class
         /// <summary>
         /// Export the simulation part in JT format.
         /// </summary>
@@ -516,7 +521,9 @@ namespace NXOpen.CAE
             if (inErrorCode != 0) throw NXException.Create(inErrorCode);
             return;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.ExportSimulation is built from its other declaration in this class
         /// <summary>
         /// Export an existing simulation
         /// </summary>
@@ -531,7 +538,9 @@ namespace NXOpen.CAE
             if (inErrorCode != 0) throw NXException.Create(inErrorCode);
             return;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.NewBeamSectionOptions is built from its other declaration in this class
         /// <summary>
         /// Allocate a new set of options for specifying Beam Section properties.  Use
         /// this function and the set*() methods to allocate and populate a data structure
@@ -546,7 +555,9 @@ namespace NXOpen.CAE
             NXOpen.CAE.BeamSectionOptions return_value = new NXOpen.CAE.BeamSectionOptions(beamSectionOptions);
             return return_value;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.CreateModelDisplayBuilder is built from its other declaration in this class
         /// <summary>
         ///  Creates a FEM part model display builder using Model Display ThemeManager.   <br />
         /// </summary>
@@ -560,7 +571,9 @@ namespace NXOpen.CAE
             NXOpen.CAE.ModelDisplayBuilder return_value = (NXOpen.CAE.ModelDisplayBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
             return return_value;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.NewThermoOpticalPropMgr is built from its other declaration in this class
         /// <summary>
         /// Allocate a thermo-optical properties manager.
         /// </summary>
@@ -573,7 +586,9 @@ namespace NXOpen.CAE
             NXOpen.CAE.ThermoOpticalPropMgr return_value = (NXOpen.CAE.ThermoOpticalPropMgr)NXOpen.Utilities.NXObjectManager.Get(thermoOpticalPropMgr);
             return return_value;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.GetDescription is built from its other declaration in this class
         /// <summary>
         /// Return the description for this simulation.
         /// </summary>
@@ -592,7 +607,9 @@ namespace NXOpen.CAE
             description = NXOpen.Utilities.JAM.ToStringArrayFromLocale(descriptionLineCount, description__temp);
             return;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.SetDescription is built from its other declaration in this class
         /// <summary>
         /// Set the description for this simulation.
         /// </summary>
@@ -612,7 +629,9 @@ namespace NXOpen.CAE
             if (inErrorCode != 0) throw NXException.Create(inErrorCode);
             return;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.NewBeamSectionOrientationOptions is built from its other declaration in this class
         /// <summary>
         /// This function allocates a struct that contains data that is used to specify
         /// the orientation of a Beam Section.
@@ -640,7 +659,9 @@ namespace NXOpen.CAE
             NXOpen.CAE.BeamSectionOrientationOptions return_value = new NXOpen.CAE.BeamSectionOrientationOptions(beamSectionOptions);
             return return_value;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.NewBeamSectionOffsetOptions is built from its other declaration in this class
         /// <summary>
         /// This function allocates a struct that contains data that is used to construct
         /// the cross-section of the Beam Section.
@@ -659,7 +680,9 @@ namespace NXOpen.CAE
             NXOpen.CAE.BeamSectionOffsetOptions return_value = new NXOpen.CAE.BeamSectionOffsetOptions(beamSectionOptions);
             return return_value;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.ImportExistingSimulation is built from its other declaration in this class
         /// <summary>
         /// Import an existing simulation to the Master File.
         /// </summary>
@@ -674,7 +697,9 @@ namespace NXOpen.CAE
             if (inErrorCode != 0) throw NXException.Create(inErrorCode);
             return;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.CreateSolverAppendOption is built from its other declaration in this class
         /// <summary>
         /// Create a new SolverAppendOption.
         /// </summary>
@@ -689,7 +714,9 @@ namespace NXOpen.CAE
             NXOpen.CAE.SolverAppendOption return_value = (NXOpen.CAE.SolverAppendOption)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(appendOption));
             return return_value;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.DeleteSolverAppendOption is built from its other declaration in this class
         /// <summary>
         /// Delete an existing SolverAppendOption
         /// </summary>
@@ -702,7 +729,9 @@ namespace NXOpen.CAE
             if (inErrorCode != 0) throw NXException.Create(inErrorCode);
             return;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.GetCsysFlattenedLabel is built from its other declaration in this class
         /// <summary>
         /// Returns the label of the given coordinate system in the fem file.<br/>
         ///  If the target coordinate system is not in the fem file, the function returns 0.
@@ -721,7 +750,9 @@ namespace NXOpen.CAE
             int return_value = label;
             return return_value;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.GetApplication is built from its other declaration in this class
         /// <summary>
         /// Returns the field application of the given type
         /// </summary>
@@ -736,6 +767,7 @@ namespace NXOpen.CAE
             NXOpen.Fields.IApplication return_value = (NXOpen.Fields.IApplication)NXOpen.Utilities.NXObjectManager.Get(application);
             return return_value;
         }
+#endif
 
         /// <summary>
         /// Part Environment type

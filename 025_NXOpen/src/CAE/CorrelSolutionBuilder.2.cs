@@ -127,6 +127,7 @@ namespace NXOpen.CAE
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.GetSubcase is built from its other declaration in this class
         [System.Obsolete("Deprecated in NX1872.0.0.  This functionality is no longer supported.")]
         public string GetSubcase()
         {
@@ -143,7 +144,9 @@ namespace NXOpen.CAE
             // free it, so ownership stays with the native side.
             return NXOpen.Utilities.JAM.ToStringFromText(subcase);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.SetSubcase is built from its other declaration in this class
         [System.Obsolete("Deprecated in NX1872.0.0.  This functionality is no longer supported.")]
         public void SetSubcase(string subcase)
         {
@@ -158,7 +161,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(__json_result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.FrfDampingSource is built from its other declaration in this class
         /// <summary>
         /// Selects where damping for the frequency response comes from, either the work model or a
         /// value given separately.
@@ -192,7 +197,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.HighFrequencyCutoff is built from its other declaration in this class
         /// <summary>
         /// Upper frequency limit passed unchanged as a double. No range check or ordering against
         /// LowFrequencyCutoff is done here, so any rule between the two belongs to the native side.
@@ -220,7 +227,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.HighFrequencyFilteringMode is built from its other declaration in this class
         /// <summary>
         /// Switches high frequency filtering on or off. It is stored separately from the cutoff
         /// value, so setting the cutoff alone does not enable it.
@@ -248,7 +257,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.LowFrequencyCutoff is built from its other declaration in this class
         /// <summary>
         /// Lower frequency limit passed unchanged as a double, with no validation on the managed
         /// side.
@@ -276,7 +287,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.LowFrequencyFilteringMode is built from its other declaration in this class
         /// <summary>
         /// Switches low frequency filtering on or off independently of LowFrequencyCutoff.
         /// </summary>
@@ -303,7 +316,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.NodeMapSizeLimit is built from its other declaration in this class
         /// <summary>
         /// Integer limit passed unchanged, with no managed check for zero or negative values. It is
         /// paired with NodeMapSizeLimitActive, which is set through its own call.
@@ -331,7 +346,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.NodeMapSizeLimitActive is built from its other declaration in this class
         /// <summary>
         /// Turns use of NodeMapSizeLimit on or off. Changing the flag does not alter the stored
         /// limit.
@@ -359,7 +376,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.NodeMatchingDistance is built from its other declaration in this class
         /// <summary>
         /// Distance used for node matching, passed unchanged as a double with no managed
         /// validation.
@@ -387,7 +406,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.ReferenceSolution is built from its other declaration in this class
         public NXOpen.CAE.DramerelSolution ReferenceSolution
         {
             get
@@ -417,7 +438,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.Title is built from its other declaration in this class
         /// <summary>
         /// The getter converts a native text pointer without freeing it. The setter copies the
         /// value to native text and frees that copy after the call.
@@ -454,7 +477,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.WorkSolution is built from its other declaration in this class
         public NXOpen.CAE.DramerelSolution WorkSolution
         {
             get
@@ -482,6 +507,7 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
         #region Nested type: EnumDampingFrftype
 

@@ -445,7 +445,6 @@ namespace NXOpen.CAE
 #if NXOPEN_NONSERIALIZED
         /// <exclude/>
 #endif
-#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.GetSubcase is built from its other declaration in this class
         [System.Obsolete("Deprecated in NX1872.0.0.  This functionality is no longer supported.")]
         public  string GetSubcase()
         {
@@ -463,7 +462,6 @@ namespace NXOpen.CAE
         
             return returnValue;
         }
-#endif
     
         ///<summary> Sets the Subcase<para>Deprecated in NX1872.0.0.  This functionality is no longer supported. </para></summary>
         ///<param name="subcase">Subcase</param>
@@ -471,7 +469,6 @@ namespace NXOpen.CAE
 #if NXOPEN_NONSERIALIZED
         /// <exclude/>
 #endif
-#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.SetSubcase is built from its other declaration in this class
         [System.Obsolete("Deprecated in NX1872.0.0.  This functionality is no longer supported.")]
         public  void SetSubcase(string subcase)
         {
@@ -485,7 +482,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
     
         ///<summary> Creates a CorrelNodeMapMethodBuilder </summary>
         ///<return> CorrelNodeMapMethodBuilder </return>
@@ -560,7 +556,6 @@ namespace NXOpen.CAE
             }
         }
 
-#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.FrfDampingSource is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the <b> FRF Damping Source </b>field in the GUI. This property defines which source provides the damping values for FRF fitting.
         /// </summary>
@@ -591,9 +586,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.HighFrequencyCutoff is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the <b>High-frequency Cutoff</b> field in the GUI. The high frequency cutoff used with the correlation solution.
         /// </summary>
@@ -624,9 +617,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.HighFrequencyFilteringMode is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the value (<code>true</code> or <code>false</code>) of the <b>High-frequency Filtering</b> field in the GUI.
         /// </summary>
@@ -657,9 +648,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.LowFrequencyCutoff is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the <b>Low-frequency Cutoff</b> field in the GUI. The low frequency cutoff used with the correlation solution.
         /// </summary>
@@ -690,9 +679,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.LowFrequencyFilteringMode is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the value (<code>true</code> or <code>false</code>) of the <b>Low-frequency Filtering</b> field in the GUI.
         /// </summary>
@@ -723,7 +710,6 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
         /// <summary>
         /// Returns or sets the <b> Measurement Type </b> field in the GUI to one of the values of <code>NXOpen.CAE.CorrelSolutionBuilder.ModalMeasurement</code>.
@@ -815,7 +801,6 @@ namespace NXOpen.CAE
                 }
             }
         }
-#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.NodeMapSizeLimit is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the <b> Node Map Limit</b>. The valid value is
         /// an integer, which is the limit of the node map.
@@ -849,8 +834,6 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.NodeMapSizeLimitActive is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the <b> Node Map Limit Active </b>field in the GUI. This property specifies if the node map size limit is used.
         /// <para>Deprecated in NX1980.0.0.  Use Spatial Reduction Node Map Filter.</para>
@@ -883,8 +866,6 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.NodeMatchingDistance is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the value of the <b> Proximity </b> parameter. If the node mapping method is 'proximity', the node map will match nodes that are within this specified distance from each other.<para>Deprecated in NX1980.0.0.  Use Proximity Node Map Method.</para>
         /// </summary>
@@ -916,7 +897,6 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
         /// <summary>
         /// Returns or sets the <b>Preferred FRF excitation measure</b> field in the GUI.
@@ -1042,7 +1022,6 @@ namespace NXOpen.CAE
                 }
             }
         }
-#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.ReferenceSolution is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the <b> Reference Solution </b>in the GUI.
         /// </summary>
@@ -1075,8 +1054,6 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.Title is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the <b>Solution Name</b> of the CorrelSolutionBuilder property. This value holds the name of the correlation solution. 
         /// </summary>
@@ -1111,8 +1088,6 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CorrelSolutionBuilder.WorkSolution is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the Work Solution of the CorrelSolutionBuilder class.
         /// </summary>
@@ -1145,7 +1120,6 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
         /// <summary>
         /// Returns or sets the <b> Subcase </b>of the <b> Work solution </b>in the GUI.
         /// </summary>

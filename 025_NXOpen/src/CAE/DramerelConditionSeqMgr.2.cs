@@ -127,6 +127,7 @@ namespace NXOpen.CAE
             get { return conditionSequenceCollection; }
         }
 
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.IsReferenced is built from its other declaration in this class
         /// <summary>
         /// Returns whether a simulation condition is being referenced by a simulation condition sequence. NOTE: This method returns the new referencing status with respect to active condition sequences only. See the documentation for <see cref="NXOpen.CAE.DramerelConditionSeqMgr.ActiveConditionSequence" /> for more details on active condition sequences.
         /// <para>Added in NX5.0.0.
@@ -150,6 +151,8 @@ namespace NXOpen.CAE
             // The flag is marshalled as a single byte, to match the native boolean.
             return referenced;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.ImportFile is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated and may be removed in NX11.0 or later.
         /// <para>Deprecated: in NX8.0.0, This method is deprecated and may be removed in NX11.0 or later.
@@ -176,6 +179,8 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.ExportFile is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated and may be removed in NX11.0 or later.
         /// <para>Deprecated: in NX8.0.0, This method is deprecated and may be removed in NX11.0 or later.
@@ -199,6 +204,8 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.ExportFileWithError is built from its other declaration in this class
         /// <summary>
         /// Saves condition parameters and condition sequences in a Bidirectional Data file or structured XML file
         /// <para>Added in NX6.0.0.
@@ -229,6 +236,8 @@ namespace NXOpen.CAE
             // when no problems were reported.
             return NXOpen.Utilities.JAM.ToStringFromLocale(errmsg);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.WrapUp is built from its other declaration in this class
         /// <summary>
         /// Dispose condition parameters and condition sequences
         /// <para>Added in NX5.0.0.
@@ -249,6 +258,8 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.SetNameCollisionsBehavior is built from its other declaration in this class
         /// <summary>
         ///
         /// behavior in case of name collisions when importing external dramerel condition sequence manager sources into master part of NX session.
@@ -269,6 +280,8 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.SetMissingConditionsBehavior is built from its other declaration in this class
         /// <summary>
         ///
         /// behavior in case the manager with the imported stuff contains conditions with columns that do not map to the parameters in memory (part master).
@@ -289,6 +302,8 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.ActiveConditionSequence is built from its other declaration in this class
         /// <summary>
         /// The dramerel condition sequence that is currently active in this session.
         /// </summary>
@@ -319,5 +334,6 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
     }
 }

@@ -111,7 +111,6 @@ namespace NXOpen.CAE
         private static extern int JA_DRAMEREL_CONDITION_SEQ_MGR_IsReferenced(IntPtr mgr, IntPtr condition, [MarshalAs(UnmanagedType.U1)] out bool referenced);
 #endif
 
-#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.IsReferenced is built from its other declaration in this class
         /// <summary>
         /// The bool is marshalled as a single byte (U1) to match the native out parameter, and a
         /// null condition is sent as IntPtr.Zero; the result is returned only after a zero return
@@ -129,7 +128,6 @@ namespace NXOpen.CAE
             }
             return zzreferenced;
         }
-#endif
 #if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.JA_DRAMEREL_CONDITION_SEQ_MGR_ImportFile is built from its other declaration in this class
         /// <summary>
         /// All file entry points below take the manager pointer first and the format as its enum
@@ -179,7 +177,6 @@ namespace NXOpen.CAE
         private static extern int JA_DRAMEREL_CONDITION_SEQ_MGR_set_missing_conditions_behavior(IntPtr mgr, DramerelConditionSeqMgr.ImportMissingConditionsBehavior missingconditionsbehavior);
 #endif
 
-#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.ImportFile is built from its other declaration in this class
         /// <summary>
         /// Imports param collection, conditions, and sequences to mgr
         /// </summary>
@@ -198,7 +195,6 @@ namespace NXOpen.CAE
             }
             
         }
-#endif
         /// <summary>
         /// Imports just the condition sequences from file to manager.
         /// </summary>
@@ -235,7 +231,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(zzret);
             }
         }
-#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.ExportFile is built from its other declaration in this class
         /// <summary>
         /// Exports all condition sequences (from manager) and associated parameters and conditions to file.
         /// </summary>
@@ -254,7 +249,6 @@ namespace NXOpen.CAE
             }
             
         }
-#endif
         /// <summary>
         /// Exports the given condition sequences (from manager) and associated parameters and conditions to file.
         /// </summary>
@@ -297,7 +291,6 @@ namespace NXOpen.CAE
             // errmsg.
             return NXOpen.Utilities.JAM.ToStringFromLocale(zzerrmsg);
         }
-#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.ExportFileWithError is built from its other declaration in this class
         /// <summary>
         /// Similar to ExportFile, but also returns an error message.
         /// </summary>
@@ -317,8 +310,6 @@ namespace NXOpen.CAE
             // errmsg is touched.
             return NXOpen.Utilities.JAM.ToStringFromLocale(zzerrmsg);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.WrapUp is built from its other declaration in this class
         /// <summary>
         /// Sends only the manager pointer and takes no other input; its sole visible outcome is the
         /// usual exception on a nonzero return code.
@@ -334,8 +325,6 @@ namespace NXOpen.CAE
             }
             
         }
-#endif
-#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.SetNameCollisionsBehavior is built from its other declaration in this class
         /// <summary>
         /// The rule is stored on the manager rather than passed to an import method, so it must be
         /// set before the import it should govern.
@@ -351,9 +340,7 @@ namespace NXOpen.CAE
             }
             
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.SetMissingConditionsBehavior is built from its other declaration in this class
         /// <summary>
         /// Like the name collision rule, this is held on the manager and has to be set before the
         /// import it is meant to affect.
@@ -369,14 +356,12 @@ namespace NXOpen.CAE
             }
             
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.JA_DRAMEREL_CONDITION_SEQ_MGR_get_ActiveConditionSequence is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_CONDITION_SEQ_MGR_get_ActiveConditionSequence", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAMEREL_CONDITION_SEQ_MGR_get_ActiveConditionSequence(IntPtr mgr, out IntPtr sequence);
 #endif
-#if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.ActiveConditionSequence is built from its other declaration in this class
         /// <summary>
         /// The setter and getter use separate native entry points; the setter's declaration follows
         /// this property.
@@ -411,7 +396,6 @@ namespace NXOpen.CAE
                 return (DramerelConditionSequence)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(zzsequence));
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: DramerelConditionSeqMgr.JA_DRAMEREL_CONDITION_SEQ_MGR_set_ActiveConditionSequence is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_CONDITION_SEQ_MGR_set_ActiveConditionSequence", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]

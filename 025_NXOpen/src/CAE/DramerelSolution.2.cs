@@ -21,6 +21,7 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_rename", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_rename(NXOpen.Tag @object, System.IntPtr name, bool renameResults);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.Rename is built from its other declaration in this class
         public void Rename(string name, bool renameResults)
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -40,10 +41,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_add_step", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_add_step(NXOpen.Tag solution, NXOpen.Tag step);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.AddStep is built from its other declaration in this class
         public void AddStep(NXOpen.CAE.DramerelSolutionStep step)
         {
             // This is the only step call here that names a licence context. Rename, Find and the
@@ -57,10 +60,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "X4JA_DRAMEREL_SOLUTION_create_step", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_create_step(NXOpen.Tag solution, int stepType, System.IntPtr stepName, out NXOpen.Tag newStep);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateStep is built from its other declaration in this class
         public NXOpen.CAE.DramerelSolutionStep CreateStep(int stepType, string stepName)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -79,10 +84,12 @@ namespace NXOpen.CAE
 
             return (NXOpen.CAE.DramerelSolutionStep)NXOpen.Utilities.NXObjectManager.Get(newStep);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "X5JA_DRAMEREL_SOLUTION_create_step", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_create_step(NXOpen.Tag solution, int stepType, bool makeActive, System.IntPtr stepName, out NXOpen.Tag newStep);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateStep is built from its other declaration in this class
         public NXOpen.CAE.DramerelSolutionStep CreateStep(int stepType, bool makeActive, string stepName)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -99,11 +106,13 @@ namespace NXOpen.CAE
 
             return (NXOpen.CAE.DramerelSolutionStep)NXOpen.Utilities.NXObjectManager.Get(newStep);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "X6JA_DRAMEREL_SOLUTION_create_step", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_create_step(NXOpen.Tag solution, int stepType, bool makeActive, System.IntPtr stepName, NXOpen.CAE.DramerelSolution.StepPosition position, NXOpen.Tag relativeStep,
         out NXOpen.Tag newStep);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateStep is built from its other declaration in this class
         /// <summary>
         /// relativeStep is meaningful only when position is Before or After. A null relativeStep is
         /// sent as Tag.Null, and the native side decides whether that is accepted.
@@ -124,10 +133,12 @@ namespace NXOpen.CAE
 
             return (NXOpen.CAE.DramerelSolutionStep)NXOpen.Utilities.NXObjectManager.Get(newStep);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_move_step", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_move_step(NXOpen.Tag solution, NXOpen.Tag stepToMove, NXOpen.CAE.DramerelSolution.StepPosition position, NXOpen.Tag relativeStep);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.MoveStep is built from its other declaration in this class
         /// <summary>
         /// Like CreateStep, relativeStep anchors Before and After moves. Null is forwarded as
         /// Tag.Null rather than rejected here.
@@ -143,10 +154,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_delete_step", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_delete_step(NXOpen.Tag solution, NXOpen.Tag step);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.DeleteStep is built from its other declaration in this class
         public void DeleteStep(NXOpen.CAE.DramerelSolutionStep step)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -158,10 +171,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_step_by_index", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_step_by_index(NXOpen.Tag solution, int stepIndex, out NXOpen.Tag step);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetStepByIndex is built from its other declaration in this class
         /// <summary>
         /// The index range is checked only on the native side. Use StepCount to keep it in bounds,
         /// since an out-of-range index surfaces as an NXException.
@@ -179,10 +194,12 @@ namespace NXOpen.CAE
 
             return (NXOpen.CAE.DramerelSolutionStep)NXOpen.Utilities.NXObjectManager.Get(step);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_add_prerequisite", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_add_prerequisite(System.IntPtr solution, System.IntPtr prerequisite);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.AddPrerequisite is built from its other declaration in this class
         public void AddPrerequisite(NXOpen.CAE.DramerelSolution prerequisite)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -197,10 +214,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_remove_prerequisite", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_remove_prerequisite(System.IntPtr solution, System.IntPtr prerequisite);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.RemovePrerequisite is built from its other declaration in this class
         public void RemovePrerequisite(NXOpen.CAE.DramerelSolution prerequisite)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -214,10 +233,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_GetDisplayNameOfSolverType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_GetDisplayNameOfSolverType(NXOpen.Tag solution, out System.IntPtr solverTypeDisplayName);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetDisplayNameOfSolverType is built from its other declaration in this class
         public string GetDisplayNameOfSolverType()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -231,10 +252,12 @@ namespace NXOpen.CAE
 
             return NXOpen.Utilities.JAM.ToStringFromText(solverTypeDisplayName);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_GetDisplayNameOfSolutionType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_GetDisplayNameOfSolutionType(NXOpen.Tag solution, out System.IntPtr solutionTypeDisplayName);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetDisplayNameOfSolutionType is built from its other declaration in this class
         public string GetDisplayNameOfSolutionType()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -248,10 +271,12 @@ namespace NXOpen.CAE
 
             return NXOpen.Utilities.JAM.ToStringFromText(solutionTypeDisplayName);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_add_bc", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_add_bc(NXOpen.Tag solution, NXOpen.Tag bc);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.AddBc is built from its other declaration in this class
         public void AddBc(NXOpen.CAE.DramerelBC bc)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -263,10 +288,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_remove_bc", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_remove_bc(NXOpen.Tag solution, NXOpen.Tag bc);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.RemoveBc is built from its other declaration in this class
         public void RemoveBc(NXOpen.CAE.DramerelBC bc)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -278,10 +305,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_remove_all_constraints", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_remove_all_constraints(NXOpen.Tag solution);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.RemoveAllConstraints is built from its other declaration in this class
         public void RemoveAllConstraints()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -293,10 +322,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_remove_all_loads", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_remove_all_loads(NXOpen.Tag solution);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.RemoveAllLoads is built from its other declaration in this class
         public void RemoveAllLoads()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -308,10 +339,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_remove_all_simulation_objects", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_remove_all_simulation_objects(NXOpen.Tag solution);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.RemoveAllSimulationObjects is built from its other declaration in this class
         public void RemoveAllSimulationObjects()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -323,10 +356,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_add_folder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_add_folder(NXOpen.Tag solution, NXOpen.Tag folder);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.AddFolder is built from its other declaration in this class
         public void AddFolder(NXOpen.CAE.DramerelLbcFolder folder)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -338,10 +373,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_remove_folder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_remove_folder(NXOpen.Tag solution, NXOpen.Tag folder);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.RemoveFolder is built from its other declaration in this class
         public void RemoveFolder(NXOpen.CAE.DramerelLbcFolder folder)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -353,10 +390,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_bcs", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_bcs(NXOpen.Tag solution, out int numBcs, out System.IntPtr bcs);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetBcs is built from its other declaration in this class
         public NXOpen.CAE.DramerelBC[] GetBcs()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -373,10 +412,12 @@ namespace NXOpen.CAE
             // returns only those outside folders.
             return (NXOpen.CAE.DramerelBC[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAE.DramerelBC), numBcs, bcs);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_folders", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_folders(NXOpen.Tag solution, out int numFolders, out System.IntPtr folders);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetFolders is built from its other declaration in this class
         public NXOpen.CAE.DramerelLbcFolder[] GetFolders()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -391,10 +432,12 @@ namespace NXOpen.CAE
 
             return (NXOpen.CAE.DramerelLbcFolder[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAE.DramerelLbcFolder), numFolders, folders);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_unfoldered_bcs", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_unfoldered_bcs(NXOpen.Tag solution, out int numBcs, out System.IntPtr bcs);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetUnfolderedBcs is built from its other declaration in this class
         public NXOpen.CAE.DramerelBC[] GetUnfolderedBcs()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -409,6 +452,7 @@ namespace NXOpen.CAE
 
             return (NXOpen.CAE.DramerelBC[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAE.DramerelBC), numBcs, bcs);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_resolve_constraint_conflicts", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -429,6 +473,7 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_solve", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_solve(NXOpen.Tag solution, NXOpen.CAE.DramerelSolution.SolveOption solveOption, NXOpen.CAE.DramerelSolution.SetupCheckOption setupCheckOption);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.Solve is built from its other declaration in this class
         public void Solve(NXOpen.CAE.DramerelSolution.SolveOption solveOption, NXOpen.CAE.DramerelSolution.SetupCheckOption setupCheckOption)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -440,6 +485,7 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_create_alignment_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -486,6 +532,7 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_conflict_bc_pair_by_index", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_conflict_bc_pair_by_index(NXOpen.Tag tSol, int index, out NXOpen.Tag tBc1, out NXOpen.Tag tGroupContainer1, out NXOpen.Tag tBc2, out NXOpen.Tag tGroupContainer2, [MarshalAs(UnmanagedType.U1)] out bool ignored);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetConflictBcPairByIndex is built from its other declaration in this class
         /// <summary>
         /// This replaces GetConflictingBcPairByIndex and also reports the group container that owns
         /// each side of the pair. The index is expected to range over ConflictBcPairCount.
@@ -506,10 +553,12 @@ namespace NXOpen.CAE
             tBc2 = (NXOpen.CAE.DramerelBC)NXOpen.Utilities.NXObjectManager.Get(myTBc2);
             tGroupContainer2 = (NXOpen.CAE.DramerelGroupContainer)NXOpen.Utilities.NXObjectManager.Get(myTGroupContainer2);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_conflict_bc_override_by_index", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_conflict_bc_override_by_index(NXOpen.Tag tSol, int index, out NXOpen.Tag tBc, out NXOpen.Tag tGroupContainer, out NXOpen.Tag tOverride, [MarshalAs(UnmanagedType.U1)] out bool ignored);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetConflictBcOverrideByIndex is built from its other declaration in this class
         /// <summary>
         /// The index ranges over ConflictBcOverrideCount, which is a separate count from the pair
         /// count. Each entry pairs one condition and its container with an override.
@@ -529,10 +578,12 @@ namespace NXOpen.CAE
             tGroupContainer = (NXOpen.CAE.DramerelGroupContainer)NXOpen.Utilities.NXObjectManager.Get(myTGroupContainer);
             tOverride = (NXOpen.CAE.Override)NXOpen.Utilities.NXObjectManager.Get(myTOverride);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "X41JA_DRAMEREL_SOLUTION_create_conflict_resolution_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_create_conflict_resolution_builder(NXOpen.Tag tSol, NXOpen.Tag tStep, NXOpen.Tag tBc1, NXOpen.Tag tBc2, out NXOpen.Tag ptConflictResolutionBuilder);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateConflictResolutionBuilder is built from its other declaration in this class
         /// <summary>
         /// In this overload the two conflicting conditions share a single group container, tStep.
         /// Use the four-argument overload when they live in different containers.
@@ -550,10 +601,12 @@ namespace NXOpen.CAE
 
             return (NXOpen.CAE.ConflictResolutionBuilder)NXOpen.Utilities.NXObjectManager.Get(ptConflictResolutionBuilder);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "X42JA_DRAMEREL_SOLUTION_create_conflict_resolution_builder_two_group_containers", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_create_conflict_resolution_builder_two_group_containers(NXOpen.Tag tSol, NXOpen.Tag tBc1, NXOpen.Tag tStep1, NXOpen.Tag tBc2, NXOpen.Tag tStep2, out NXOpen.Tag ptConflictResolutionBuilder);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateConflictResolutionBuilder is built from its other declaration in this class
         /// <summary>
         /// Note the argument order: each condition comes before its own container. This differs
         /// from the three-argument overload, where the step comes first.
@@ -571,10 +624,12 @@ namespace NXOpen.CAE
 
             return (NXOpen.CAE.ConflictResolutionBuilder)NXOpen.Utilities.NXObjectManager.Get(ptConflictResolutionBuilder);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "X43JA_DRAMEREL_SOLUTION_create_conflict_resolution_builder_with_override", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_create_conflict_resolution_builder_with_override(NXOpen.Tag tSol, NXOpen.Tag tBc, NXOpen.Tag tStep, NXOpen.Tag tOverride, out NXOpen.Tag ptConflictResolutionBuilder);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateConflictResolutionBuilder is built from its other declaration in this class
         /// <summary>
         /// This overload resolves a conflict between a condition and an override rather than
         /// between two conditions.
@@ -592,10 +647,12 @@ namespace NXOpen.CAE
 
             return (NXOpen.CAE.ConflictResolutionBuilder)NXOpen.Utilities.NXObjectManager.Get(ptConflictResolutionBuilder);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_apply_solver_language_export_options", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_apply_solver_language_export_options(NXOpen.Tag tSol, System.IntPtr propertyList);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.ApplySolverLanguageExportOptions is built from its other declaration in this class
         public void ApplySolverLanguageExportOptions(NXOpen.CAE.CaeDataContainer propertyList)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -609,10 +666,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_set_fem_valid_in_post", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_set_fem_valid_in_post(NXOpen.Tag @object, bool valid);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SetFemValidInPost is built from its other declaration in this class
         public void SetFemValidInPost(bool valid)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -624,10 +683,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "X46JA_DRAMEREL_SOLUTION_set_time_props_from_condition_sequence", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_set_time_props_from_condition_sequence(NXOpen.Tag @object, NXOpen.Tag conditionSeqeunce);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SetTimePropsFromConditionSequence is built from its other declaration in this class
         /// <summary>
         /// The parameter is spelled conditionSeqeunce consistently in this group of overloads.
         /// Renaming it would break callers that use named arguments.
@@ -643,10 +704,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "X47JA_DRAMEREL_SOLUTION_set_time_props_from_condition_sequence_nsteps", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_set_time_props_from_condition_sequence_nsteps(NXOpen.Tag @object, NXOpen.Tag conditionSeqeunce, int numSteps);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SetTimePropsFromConditionSequence is built from its other declaration in this class
         /// <summary>
         /// This overload also fixes the step count, derived from the sequence.
         /// </summary>
@@ -661,10 +724,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "X48JA_DRAMEREL_SOLUTION_set_time_props_from_condition_sequence_step_size", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_set_time_props_from_condition_sequence_step_size(NXOpen.Tag @object, NXOpen.Tag conditionSeqeunce, double stepSize, NXOpen.Tag stepUnit);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SetTimePropsFromConditionSequence is built from its other declaration in this class
         /// <summary>
         /// This overload fixes the step size instead. A null stepUnit is sent as Tag.Null.
         /// </summary>
@@ -679,10 +744,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_create_result_probe_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_create_result_probe_builder(NXOpen.Tag solution, NXOpen.Tag resultProbe, out NXOpen.Tag resultProbeBuilder);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateResultProbeBuilder is built from its other declaration in this class
         public NXOpen.CAE.ResultProbeBuilder CreateResultProbeBuilder(NXOpen.CAE.ResultProbe resultProbe)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -696,10 +763,12 @@ namespace NXOpen.CAE
 
             return (NXOpen.CAE.ResultProbeBuilder)NXOpen.Utilities.NXObjectManager.Get(resultProbeBuilder);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_create_nodal_force_report_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_create_nodal_force_report_builder(NXOpen.Tag solution, NXOpen.Tag nodalForceReport, out NXOpen.Tag nodalForceReportBuilder);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateNodalForceReportBuilder is built from its other declaration in this class
         public NXOpen.CAE.NodalForceReportBuilder CreateNodalForceReportBuilder(NXOpen.CAE.NodalForceReport nodalForceReport)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -713,10 +782,12 @@ namespace NXOpen.CAE
 
             return (NXOpen.CAE.NodalForceReportBuilder)NXOpen.Utilities.NXObjectManager.Get(nodalForceReportBuilder);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_create_smt_diagrams_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_create_smt_diagrams_builder(NXOpen.Tag solution, out NXOpen.Tag smtDiagramsBuilder);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateSmtDiagramsBuilder is built from its other declaration in this class
         public NXOpen.CAE.SMTDiagramsBuilder CreateSmtDiagramsBuilder()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -730,10 +801,12 @@ namespace NXOpen.CAE
 
             return (NXOpen.CAE.SMTDiagramsBuilder)NXOpen.Utilities.NXObjectManager.Get(smtDiagramsBuilder);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_create_smt_output_builder", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_create_smt_output_builder(NXOpen.Tag solution, out NXOpen.Tag smtOutputBuilder);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateSmtOutputBuilder is built from its other declaration in this class
         public NXOpen.CAE.SMTOutputBuilder CreateSmtOutputBuilder()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -747,10 +820,12 @@ namespace NXOpen.CAE
 
             return (NXOpen.CAE.SMTOutputBuilder)NXOpen.Utilities.NXObjectManager.Get(smtOutputBuilder);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_result_reference_by_index", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_result_reference_by_index(NXOpen.Tag solution, int resultIndex, out NXOpen.Tag result);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetResultReferenceByIndex is built from its other declaration in this class
         /// <summary>
         /// The index is bounded by ResultReferenceCount. It is validated natively, and a bad index
         /// comes back as an error code.
@@ -768,6 +843,7 @@ namespace NXOpen.CAE
 
             return (NXOpen.CAE.DramerelResultReference)NXOpen.Utilities.NXObjectManager.Get(result);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_set_local_result_file", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -923,6 +999,7 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_update_from_load_recipe", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_update_from_load_recipe(NXOpen.Tag solution);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.UpdateFromLoadRecipe is built from its other declaration in this class
         public void UpdateFromLoadRecipe()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
@@ -934,10 +1011,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_detach_load_recipe", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_detach_load_recipe(NXOpen.Tag solution);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.DetachLoadRecipe is built from its other declaration in this class
         public void DetachLoadRecipe()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
@@ -949,10 +1028,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_Find", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_Find(NXOpen.Tag solution, System.IntPtr journalIdentifier, out NXOpen.Tag found);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.Find is built from its other declaration in this class
         public NXOpen.TaggedObject Find(string journalIdentifier)
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -975,10 +1056,12 @@ namespace NXOpen.CAE
             // identifier can name an object of any type.
             return NXOpen.Utilities.NXObjectManager.Get(found);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_all_result_probes", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern unsafe int JA_DRAMEREL_SOLUTION_get_all_result_probes(NXOpen.Tag solution, out int numResultProbes, out System.IntPtr resultProbes);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetAllResultProbes is built from its other declaration in this class
         public void GetAllResultProbes(out NXOpen.CAE.ResultProbe[] resultProbes)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -1009,10 +1092,12 @@ namespace NXOpen.CAE
             // partway through, this line is skipped.
             NXOpen.Utilities.JAM.SMFree(myResultProbes);
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_check_analysis_quality", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_check_analysis_quality(NXOpen.Tag solution);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CheckAnalysisQuality is built from its other declaration in this class
         public void CheckAnalysisQuality()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
@@ -1024,10 +1109,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_register_results", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_register_results(NXOpen.Tag solution, [MarshalAs(UnmanagedType.U1)] out bool status);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.RegisterResults is built from its other declaration in this class
         public bool RegisterResults()
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -1043,10 +1130,12 @@ namespace NXOpen.CAE
 
             return status;
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_verify_results", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_verify_results(NXOpen.Tag solution, out NXOpen.CAE.DramerelSolution.EnumVerifyResults status);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.VerifyResults is built from its other declaration in this class
         public NXOpen.CAE.DramerelSolution.EnumVerifyResults VerifyResults()
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -1062,10 +1151,12 @@ namespace NXOpen.CAE
 
             return status;
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_unregister_results", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_unregister_results(NXOpen.Tag solution);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.UnregisterResults is built from its other declaration in this class
         public void UnregisterResults()
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -1077,10 +1168,12 @@ namespace NXOpen.CAE
             }
 
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_application_object_manager_by_name", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_application_object_manager_by_name(NXOpen.Tag solution, System.IntPtr name, out System.IntPtr pMgr);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetApplicationObjectManagerByName is built from its other declaration in this class
         public NXOpen.CAE.IApplicationObjectManager GetApplicationObjectManagerByName(string name)
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -1099,10 +1192,12 @@ namespace NXOpen.CAE
             // before the object manager is asked for the wrapper.
             return (NXOpen.CAE.IApplicationObjectManager)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(pMgr));
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_abstraction_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_abstraction_type(NXOpen.Tag solution, out NXOpen.CAE.DramerelSimulation.AxisymAbstractionType abstractionType);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.AbstractionType is built from its other declaration in this class
         public NXOpen.CAE.DramerelSimulation.AxisymAbstractionType AbstractionType
         {
             get
@@ -1120,6 +1215,7 @@ namespace NXOpen.CAE
 
             }
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_active_step", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -1128,6 +1224,7 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_set_active_step", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_set_active_step(NXOpen.Tag solution, NXOpen.Tag activeStep);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.ActiveStep is built from its other declaration in this class
         public NXOpen.CAE.DramerelSolutionStep ActiveStep
         {
             get
@@ -1159,10 +1256,12 @@ namespace NXOpen.CAE
 
             }
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_allowed_step_type_count", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_allowed_step_type_count(NXOpen.Tag solution, out int stepTypeCount);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.AllowedStepTypeCount is built from its other declaration in this class
         public int AllowedStepTypeCount
         {
             get
@@ -1180,10 +1279,12 @@ namespace NXOpen.CAE
 
             }
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_analysis_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_analysis_type(NXOpen.Tag solution, out System.IntPtr analysisType);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.AnalysisType is built from its other declaration in this class
         public string AnalysisType
         {
             get
@@ -1200,10 +1301,12 @@ namespace NXOpen.CAE
                 return NXOpen.Utilities.JAM.ToStringFromLocale(analysisType);
             }
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_attached_load_recipe", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_attached_load_recipe(NXOpen.Tag solution, out NXOpen.Tag loadRecipe);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.AttachedLoadRecipe is built from its other declaration in this class
         public NXOpen.CAE.DramerelLoadRecipe AttachedLoadRecipe
         {
             get
@@ -1222,10 +1325,12 @@ namespace NXOpen.CAE
                 return (NXOpen.CAE.DramerelLoadRecipe)NXOpen.Utilities.NXObjectManager.Get(loadRecipe);
             }
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_conflict_bc_override_count", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_conflict_bc_override_count(NXOpen.Tag tSol, out int conflictBcCount);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.ConflictBcOverrideCount is built from its other declaration in this class
         public int ConflictBcOverrideCount
         {
             get
@@ -1242,10 +1347,12 @@ namespace NXOpen.CAE
                 return conflictBcCount;
             }
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_conflict_bc_pair_count", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_conflict_bc_pair_count(NXOpen.Tag tSol, out int conflictBcCount);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.ConflictBcPairCount is built from its other declaration in this class
         public int ConflictBcPairCount
         {
             get
@@ -1262,6 +1369,7 @@ namespace NXOpen.CAE
                 return conflictBcCount;
             }
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_conflicting_bc_count", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -1287,6 +1395,7 @@ namespace NXOpen.CAE
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_property_table", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_property_table(NXOpen.Tag solution, out NXOpen.Tag propertyTable);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.PropertyTable is built from its other declaration in this class
         public NXOpen.CAE.PropertyTable PropertyTable
         {
             get
@@ -1303,10 +1412,12 @@ namespace NXOpen.CAE
                 return (NXOpen.CAE.PropertyTable)NXOpen.Utilities.NXObjectManager.Get(propertyTable);
             }
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_result_reference_count", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_result_reference_count(NXOpen.Tag solution, out int resultCount);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.ResultReferenceCount is built from its other declaration in this class
         public int ResultReferenceCount
         {
             get
@@ -1323,10 +1434,12 @@ namespace NXOpen.CAE
                 return resultCount;
             }
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_solution_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_solution_type(NXOpen.Tag solution, out System.IntPtr solutionType);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SolutionType is built from its other declaration in this class
         public string SolutionType
         {
             get
@@ -1343,10 +1456,12 @@ namespace NXOpen.CAE
                 return NXOpen.Utilities.JAM.ToStringFromLocale(solutionType);
             }
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_solver_options_property_table", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_solver_options_property_table(NXOpen.Tag solution, out NXOpen.Tag propertyTable);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SolverOptionsPropertyTable is built from its other declaration in this class
         public NXOpen.CAE.PropertyTable SolverOptionsPropertyTable
         {
             get
@@ -1363,10 +1478,12 @@ namespace NXOpen.CAE
                 return (NXOpen.CAE.PropertyTable)NXOpen.Utilities.NXObjectManager.Get(propertyTable);
             }
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_solver_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_solver_type(NXOpen.Tag solution, out System.IntPtr solverType);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SolverType is built from its other declaration in this class
         public string SolverType
         {
             get
@@ -1383,10 +1500,12 @@ namespace NXOpen.CAE
                 return NXOpen.Utilities.JAM.ToStringFromLocale(solverType);
             }
         }
+#endif
 
         [DllImport("libfemgjac", EntryPoint = "XJA_DRAMEREL_SOLUTION_get_step_count", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_DRAMEREL_SOLUTION_get_step_count(NXOpen.Tag solution, out int stepCount);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.StepCount is built from its other declaration in this class
         public int StepCount
         {
             get
@@ -1403,10 +1522,12 @@ namespace NXOpen.CAE
                 return stepCount;
             }
         }
+#endif
 
         [DllImport("libnxreportfw", EntryPoint = "XJA_REPORT_IREPORT_COLLECTION_CreateReport", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_REPORT_IREPORT_COLLECTION_CreateReport(NXOpen.Tag reportCollection, System.IntPtr templateFile, System.IntPtr reportName, bool listError, out System.IntPtr pReport);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateReport is built from its other declaration in this class
         public NXOpen.Report.Report CreateReport(string templateFile, string reportName, bool listError)
         {
             NXOpen.Utilities.JAM.StartCall("nx_design_dramerel");
@@ -1429,10 +1550,12 @@ namespace NXOpen.CAE
             // manager wraps it.
             return (NXOpen.Report.Report)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(pReport));
         }
+#endif
 
         [DllImport("libnxreportfw", EntryPoint = "XJA_REPORT_IREPORT_COLLECTION_GetReports", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern unsafe int JA_REPORT_IREPORT_COLLECTION_GetReports(NXOpen.Tag reportCollection, out int reportsCount, out System.IntPtr pReports);
+#if NXOPEN_REPEAT // repeat: DramerelSolution.GetReports is built from its other declaration in this class
         public void GetReports(out NXOpen.Report.Report[] pReports)
         {
             NXOpen.Utilities.JAM.StartCall("nx_design_dramerel");
@@ -1459,6 +1582,7 @@ namespace NXOpen.CAE
             // the loop skips this free.
             NXOpen.Utilities.JAM.SMFree(myPReports);
         }
+#endif
 
 
         /// <summary>

@@ -476,7 +476,6 @@ namespace NXOpen.CAE
             return obj == null ? Tag.Null : obj.Tag;
         }
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.Rename is built from its other declaration in this class
         /// <summary>
         /// Converts the name to a locale-encoded native buffer and passes it with the renameResults
         /// flag. The buffer is freed before the status check, so it is released whether the rename
@@ -496,9 +495,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.AddStep is built from its other declaration in this class
         /// <summary>
         /// Attaches an existing step object to this solution by tag. A null step goes out as
         /// Tag.Null through TagOf, and any rejection comes back as a nonzero code that becomes
@@ -517,9 +514,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateStep is built from its other declaration in this class
         /// <summary>
         /// Creates a step of the given numeric type and name, then wraps the returned tag. stepType
         /// is passed through unchecked, so an unknown value is judged only by the native function.
@@ -542,9 +537,7 @@ namespace NXOpen.CAE
             // InvalidCastException.
             return (DramerelSolutionStep)NXOpen.Utilities.NXObjectManager.Get(newStep);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateStep is built from its other declaration in this class
         /// <summary>
         /// Same as the two-argument overload, but it also passes makeActive, so the new step can
         /// become the one ActiveStep returns without a separate assignment.
@@ -563,9 +556,7 @@ namespace NXOpen.CAE
             }
             return (DramerelSolutionStep)NXOpen.Utilities.NXObjectManager.Get(newStep);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateStep is built from its other declaration in this class
         /// <summary>
         /// Adds placement to creation: position and relativeStep go straight to the six-argument
         /// binding. relativeStep may be null, which TagOf sends as Tag.Null, and whether that suits
@@ -585,9 +576,7 @@ namespace NXOpen.CAE
             }
             return (DramerelSolutionStep)NXOpen.Utilities.NXObjectManager.Get(newStep);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.MoveStep is built from its other declaration in this class
         /// <summary>
         /// Reorders an existing step with the same position and relative step pair that CreateStep
         /// takes. Both step arguments are mapped through TagOf, so either may be null and is then
@@ -603,9 +592,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.DeleteStep is built from its other declaration in this class
         /// <summary>
         /// Removes the given step from this solution by tag. Afterwards StepCount, read again from
         /// the native side, reflects the change, and any managed reference to the step still points
@@ -621,9 +608,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.GetStepByIndex is built from its other declaration in this class
         /// <summary>
         /// Pairs with StepCount: read the count, then fetch steps by index. If the native side
         /// rejects an index, its nonzero code surfaces as NXException rather than as a null step.
@@ -640,9 +625,7 @@ namespace NXOpen.CAE
             }
             return (DramerelSolutionStep)NXOpen.Utilities.NXObjectManager.Get(step);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.AddPrerequisite is built from its other declaration in this class
         /// <summary>
         /// Both objects are converted to native pointers with JAM.Lookup, because this binding
         /// takes IntPtr values. A null prerequisite skips the lookup and is sent as IntPtr.Zero,
@@ -659,9 +642,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.RemovePrerequisite is built from its other declaration in this class
         /// <summary>
         /// Mirrors AddPrerequisite: the same pointer conversion, with null sent as IntPtr.Zero, but
         /// it calls the remove binding.
@@ -677,9 +658,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.GetDisplayNameOfSolverType is built from its other declaration in this class
         /// <summary>
         /// Returns a display string converted with ToStringFromText, whereas the SolverType
         /// property converts its own native string with ToStringFromLocale. The two come from
@@ -697,9 +676,7 @@ namespace NXOpen.CAE
             }
             return NXOpen.Utilities.JAM.ToStringFromText(displayName);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.GetDisplayNameOfSolutionType is built from its other declaration in this class
         /// <summary>
         /// Counterpart of GetDisplayNameOfSolverType for the solution type. It uses the same text
         /// conversion, unlike the SolutionType property, which uses the locale helper.
@@ -716,9 +693,7 @@ namespace NXOpen.CAE
             }
             return NXOpen.Utilities.JAM.ToStringFromText(displayName);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.AddBc is built from its other declaration in this class
         /// <summary>
         /// Adds one condition to this solution by tag. RemoveBc below does the reverse with the
         /// same null-to-Tag.Null mapping.
@@ -733,9 +708,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.RemoveBc is built from its other declaration in this class
         public void RemoveBc(DramerelBC bc)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -746,9 +719,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.RemoveAllConstraints is built from its other declaration in this class
         /// <summary>
         /// Each of the three remove-all methods is a separate native call that takes only the
         /// solution tag. Calling one does not call the others, so clearing loads leaves constraints
@@ -764,9 +735,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.RemoveAllLoads is built from its other declaration in this class
         public void RemoveAllLoads()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -777,9 +746,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.RemoveAllSimulationObjects is built from its other declaration in this class
         public void RemoveAllSimulationObjects()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -790,9 +757,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.AddFolder is built from its other declaration in this class
         /// <summary>
         /// Adds a folder of loads and constraints to this solution. GetFolders returns the folders
         /// the solution holds afterwards, and RemoveFolder detaches one with the same tag mapping.
@@ -807,9 +772,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.RemoveFolder is built from its other declaration in this class
         public void RemoveFolder(DramerelLbcFolder folder)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -820,9 +783,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.GetBcs is built from its other declaration in this class
         /// <summary>
         /// Builds a typed array from the native count and pointer through JAM.ToObjectArray. The
         /// element type passed in must match the array type in the cast, or the cast to DramerelBC[]
@@ -841,9 +802,7 @@ namespace NXOpen.CAE
             }
             return (DramerelBC[])NXOpen.Utilities.JAM.ToObjectArray(typeof(DramerelBC), count, items);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.GetFolders is built from its other declaration in this class
         /// <summary>
         /// Same list pattern as GetBcs, but the element type handed to ToObjectArray is
         /// DramerelLbcFolder, so the cast is to DramerelLbcFolder[].
@@ -861,9 +820,7 @@ namespace NXOpen.CAE
             }
             return (DramerelLbcFolder[])NXOpen.Utilities.JAM.ToObjectArray(typeof(DramerelLbcFolder), count, items);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.GetUnfolderedBcs is built from its other declaration in this class
         /// <summary>
         /// Uses a different native function from GetBcs but the same conversion. Together with
         /// GetFolders it lets a caller tell conditions held in folders from those held directly.
@@ -881,9 +838,7 @@ namespace NXOpen.CAE
             }
             return (DramerelBC[])NXOpen.Utilities.JAM.ToObjectArray(typeof(DramerelBC), count, items);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.Solve is built from its other declaration in this class
         /// <summary>
         /// Starts the solve with the chosen solve and setup-check options. Any failure the native
         /// call reports, whether from setup checking or from the solve request, arrives as
@@ -899,9 +854,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.GetConflictBcPairByIndex is built from its other declaration in this class
         /// <summary>
         /// Pairs with ConflictBcPairCount. The ignored flag is written by the native call itself,
         /// while the four objects are looked up only after a zero status, so a failed call throws
@@ -923,9 +876,7 @@ namespace NXOpen.CAE
             tBc2 = (DramerelBC)NXOpen.Utilities.NXObjectManager.Get(bc2Tag);
             tGroupContainer2 = (DramerelGroupContainer)NXOpen.Utilities.NXObjectManager.Get(container2Tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.GetConflictBcOverrideByIndex is built from its other declaration in this class
         /// <summary>
         /// Pairs with ConflictBcOverrideCount and follows the same pattern as the pair getter. It
         /// returns one condition, its container and the override it conflicts with, plus the
@@ -945,9 +896,7 @@ namespace NXOpen.CAE
             tGroupContainer = (DramerelGroupContainer)NXOpen.Utilities.NXObjectManager.Get(containerTag);
             tOverride = (Override)NXOpen.Utilities.NXObjectManager.Get(overrideTag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateConflictResolutionBuilder is built from its other declaration in this class
         /// <summary>
         /// Builds a resolver for two conditions in one container, passing tStep first and then both
         /// conditions in the order given. Calling with literal nulls needs casts, because the
@@ -965,9 +914,7 @@ namespace NXOpen.CAE
             }
             return (ConflictResolutionBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateConflictResolutionBuilder is built from its other declaration in this class
         /// <summary>
         /// Builds a resolver for two conditions from two containers, passed as condition and
         /// container pairs in the same order to the two-container binding.
@@ -984,9 +931,7 @@ namespace NXOpen.CAE
             }
             return (ConflictResolutionBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateConflictResolutionBuilder is built from its other declaration in this class
         /// <summary>
         /// Builds a resolver for a condition against an override. Its inputs match what
         /// GetConflictBcOverrideByIndex returns, so those out values can be passed straight in.
@@ -1003,9 +948,7 @@ namespace NXOpen.CAE
             }
             return (ConflictResolutionBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.ApplySolverLanguageExportOptions is built from its other declaration in this class
         /// <summary>
         /// Passes the container's native Handle rather than a tag. A null container is sent as
         /// IntPtr.Zero, and the native function decides what that means.
@@ -1021,9 +964,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.SetFemValidInPost is built from its other declaration in this class
         /// <summary>
         /// Sends the flag to the native side only. Nothing in this class reads it back, so there is
         /// no managed getter for this setting.
@@ -1038,9 +979,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.SetTimePropsFromConditionSequence is built from its other declaration in this class
         /// <summary>
         /// First of three overloads that set time properties from a condition sequence. This one
         /// passes only the sequence tag, and unlike most members, StartCall gets a single name.
@@ -1055,9 +994,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.SetTimePropsFromConditionSequence is built from its other declaration in this class
         /// <summary>
         /// Adds numSteps to the call, which goes to a separate binding. The count is passed
         /// unchecked, so zero or a negative value is judged only by the native function.
@@ -1072,9 +1009,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.SetTimePropsFromConditionSequence is built from its other declaration in this class
         /// <summary>
         /// Uses a step size with its unit instead of a step count. A null unit is sent as Tag.Null
         /// through TagOf, leaving it to the native function how stepSize is then read.
@@ -1089,9 +1024,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateResultProbeBuilder is built from its other declaration in this class
         /// <summary>
         /// Builds a result probe builder around an existing probe, or passes Tag.Null when
         /// resultProbe is null. The returned builder is wrapped through NXObjectManager like every
@@ -1109,9 +1042,7 @@ namespace NXOpen.CAE
             }
             return (ResultProbeBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateNodalForceReportBuilder is built from its other declaration in this class
         /// <summary>
         /// Same pattern as CreateResultProbeBuilder, for a nodal force report. A null report is
         /// passed as Tag.Null.
@@ -1128,7 +1059,6 @@ namespace NXOpen.CAE
             }
             return (NodalForceReportBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
-#endif
 
         /// <summary>
         /// Same pattern for a stress linearization object. StressLinearizations is the managed
@@ -1147,7 +1077,6 @@ namespace NXOpen.CAE
             return (StressLinearizationBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateSmtDiagramsBuilder is built from its other declaration in this class
         /// <summary>
         /// This builder and the output builder below take no input besides the solution tag and
         /// differ only in the native function they call.
@@ -1164,9 +1093,7 @@ namespace NXOpen.CAE
             }
             return (SMTDiagramsBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateSmtOutputBuilder is built from its other declaration in this class
         public SMTOutputBuilder CreateSmtOutputBuilder()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -1179,9 +1106,7 @@ namespace NXOpen.CAE
             }
             return (SMTOutputBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.GetResultReferenceByIndex is built from its other declaration in this class
         /// <summary>
         /// Pairs with ResultReferenceCount. If the native side rejects the index, its nonzero code
         /// surfaces as NXException.
@@ -1198,9 +1123,7 @@ namespace NXOpen.CAE
             }
             return (DramerelResultReference)NXOpen.Utilities.NXObjectManager.Get(result);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.UpdateFromLoadRecipe is built from its other declaration in this class
         /// <summary>
         /// Both load recipe calls pass StartCall a single name and take only the solution tag.
         /// AttachedLoadRecipe reads which recipe, if any, is currently attached.
@@ -1215,9 +1138,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.DetachLoadRecipe is built from its other declaration in this class
         public void DetachLoadRecipe()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
@@ -1228,9 +1149,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.Find is built from its other declaration in this class
         /// <summary>
         /// Looks up an object under this solution by its journal identifier and returns it untyped,
         /// so callers cast the result themselves. The identifier buffer is made with ToText and
@@ -1250,9 +1169,7 @@ namespace NXOpen.CAE
             }
             return NXOpen.Utilities.NXObjectManager.Get(found);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.GetAllResultProbes is built from its other declaration in this class
         /// <summary>
         /// Returns the probes through an out array instead of a return value. The native array
         /// holds pointers, not tags, so each entry goes through JAM.Lookup before NXObjectManager
@@ -1283,9 +1200,7 @@ namespace NXOpen.CAE
             // reads from items, so SMFree must stay after it.
             NXOpen.Utilities.JAM.SMFree(items);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.CheckAnalysisQuality is built from its other declaration in this class
         /// <summary>
         /// Runs the native quality check for this solution and reports problems only through a
         /// nonzero status, since nothing is returned.
@@ -1300,9 +1215,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.RegisterResults is built from its other declaration in this class
         /// <summary>
         /// Has two failure channels: a nonzero status code throws NXException, while a zero status
         /// with status false returns false normally. Callers must check the return value as well as
@@ -1320,9 +1233,7 @@ namespace NXOpen.CAE
             }
             return status;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.VerifyResults is built from its other declaration in this class
         /// <summary>
         /// A result other than VerificationSuccess is a normal return, not an exception. Only a
         /// nonzero status code throws, so ChecksumCalFailed or ResultsOutOfDate must be handled by
@@ -1340,9 +1251,7 @@ namespace NXOpen.CAE
             }
             return status;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.UnregisterResults is built from its other declaration in this class
         /// <summary>
         /// The counterpart of RegisterResults, but with no status flag: only a nonzero code signals
         /// failure.
@@ -1357,9 +1266,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.GetApplicationObjectManagerByName is built from its other declaration in this class
         /// <summary>
         /// Converts the name to a locale buffer and frees it before the status check. The returned
         /// pointer is turned into a tag with JAM.Lookup and then cast to the interface.
@@ -1378,7 +1285,6 @@ namespace NXOpen.CAE
             }
             return (IApplicationObjectManager)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(manager));
         }
-#endif
 
         /// <summary>
         /// Reads the reference set tag and wraps it. SetReferenceSet below sends a new one, with
@@ -1438,7 +1344,6 @@ namespace NXOpen.CAE
             return (ExportLatticeDiameterFieldBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.AbstractionType is built from its other declaration in this class
         /// <summary>
         /// Like every property below except StressLinearizations, each read makes a fresh native
         /// call with its own StartCall, and nothing is cached on the managed side.
@@ -1458,9 +1363,7 @@ namespace NXOpen.CAE
                 return abstractionType;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.ActiveStep is built from its other declaration in this class
         /// <summary>
         /// The getter wraps the native active step tag. The setter sends the new step through
         /// TagOf, so assigning null sends Tag.Null. CreateStep with makeActive set is another way
@@ -1491,9 +1394,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.AllowedStepTypeCount is built from its other declaration in this class
         /// <summary>
         /// Returns the native count directly. Each read repeats the native call.
         /// </summary>
@@ -1512,9 +1413,7 @@ namespace NXOpen.CAE
                 return count;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.AnalysisType is built from its other declaration in this class
         /// <summary>
         /// Converted with ToStringFromLocale, the same helper as SolutionType and SolverType but
         /// not the display-name methods.
@@ -1534,9 +1433,7 @@ namespace NXOpen.CAE
                 return NXOpen.Utilities.JAM.ToStringFromLocale(analysisType);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.AttachedLoadRecipe is built from its other declaration in this class
         /// <summary>
         /// Returns the attached recipe wrapped through NXObjectManager, with StartCall given no
         /// names. DetachLoadRecipe and UpdateFromLoadRecipe act on the same attachment.
@@ -1556,9 +1453,7 @@ namespace NXOpen.CAE
                 return (DramerelLoadRecipe)NXOpen.Utilities.NXObjectManager.Get(loadRecipe);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.ConflictBcOverrideCount is built from its other declaration in this class
         /// <summary>
         /// Use with GetConflictBcOverrideByIndex: read this count once, then request each index.
         /// For example, a count of 2 means two by-index calls, each returning one condition,
@@ -1579,9 +1474,7 @@ namespace NXOpen.CAE
                 return count;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.ConflictBcPairCount is built from its other declaration in this class
         /// <summary>
         /// Use with GetConflictBcPairByIndex in the same way as the override count. Each read is a
         /// separate native call.
@@ -1601,9 +1494,7 @@ namespace NXOpen.CAE
                 return count;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.PropertyTable is built from its other declaration in this class
         /// <summary>
         /// Returns the solution's main property table. SolverOptionsPropertyTable below reads a
         /// different table from a different native getter.
@@ -1623,9 +1514,7 @@ namespace NXOpen.CAE
                 return (PropertyTable)NXOpen.Utilities.NXObjectManager.Get(propertyTable);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.ResultReferenceCount is built from its other declaration in this class
         /// <summary>
         /// Pairs with GetResultReferenceByIndex, and as with every count here, it is read from the
         /// native side on each access.
@@ -1645,9 +1534,7 @@ namespace NXOpen.CAE
                 return count;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.SolutionType is built from its other declaration in this class
         /// <summary>
         /// Returns the internal type string converted with the locale helper.
         /// GetDisplayNameOfSolutionType returns a separate display string.
@@ -1667,9 +1554,7 @@ namespace NXOpen.CAE
                 return NXOpen.Utilities.JAM.ToStringFromLocale(solutionType);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.SolverOptionsPropertyTable is built from its other declaration in this class
         /// <summary>
         /// Separate from PropertyTable: it uses its own native getter and holds the solver options
         /// rather than the solution's main properties.
@@ -1689,9 +1574,7 @@ namespace NXOpen.CAE
                 return (PropertyTable)NXOpen.Utilities.NXObjectManager.Get(propertyTable);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.SolverType is built from its other declaration in this class
         /// <summary>
         /// The locale-converted solver type string. GetDisplayNameOfSolverType returns the display
         /// form through a different native function.
@@ -1711,9 +1594,7 @@ namespace NXOpen.CAE
                 return NXOpen.Utilities.JAM.ToStringFromLocale(solverType);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.StepCount is built from its other declaration in this class
         /// <summary>
         /// Each read crosses into native code, so a loop written as for (i = 0; i &lt; StepCount;
         /// i++) over 4 steps reads it 5 times. Keep it in a local when iterating with
@@ -1734,9 +1615,7 @@ namespace NXOpen.CAE
                 return count;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.CreateReport is built from its other declaration in this class
         /// <summary>
         /// Makes two ToText buffers, for the template file and the report name, and frees both
         /// before the status check so neither is kept on failure. The returned report pointer goes
@@ -1758,9 +1637,7 @@ namespace NXOpen.CAE
             }
             return (NXOpen.Report.Report)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(report));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.GetReports is built from its other declaration in this class
         /// <summary>
         /// Same pattern as GetAllResultProbes: size the array from count, read pointer-sized
         /// entries at i * IntPtr.Size, look up and wrap each one, then free the native array with
@@ -1785,7 +1662,6 @@ namespace NXOpen.CAE
             }
             NXOpen.Utilities.JAM.SMFree(items);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DramerelSolution.EnumVerifyResults is built from its other declaration in this class
         /// <summary>

@@ -21,6 +21,7 @@ namespace NXOpen.CAE
         {
         }
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.ClearSelectedGroups is built from its other declaration in this class
         public void ClearSelectedGroups()
         {
             // Mutating calls and some reads pass "sc_dur_specialist" to StartCall, while several
@@ -35,9 +36,11 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
         [DllImport("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_GetActiveAnalysisType", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_GetActiveAnalysisType(IntPtr builder, out IntPtr activeAnalysisType);
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.GetActiveAnalysisType is built from its other declaration in this class
         /// <summary>
         /// Returns the analysis type currently in effect, which may differ from AnalysisType when
         /// IsAnalysisTypeInherited is set; the returned object is resolved from the native handle.
@@ -55,6 +58,7 @@ namespace NXOpen.CAE
             // object manager returns a different type.
             return (DurSpecialistAnalysisType)NXObjectManager.Get(JAM.Lookup(ptr));
         }
+#endif
 
         [DllImport("libdurspecialist", EntryPoint="XJA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_clear_selected_groups", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_clear_selected_groups(IntPtr builder);
@@ -114,6 +118,7 @@ namespace NXOpen.CAE
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.GetDescription is built from its other declaration in this class
         /// <summary>
         /// Reads the multi-line description as one string per line.
         /// </summary>
@@ -133,7 +138,9 @@ namespace NXOpen.CAE
             // an empty array.
             return JAM.ToStringArrayFromText(nDescription, description);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SetDescription is built from its other declaration in this class
         /// <summary>
         /// Replaces the whole description with the given lines. A null array throws
         /// NullReferenceException at description.Length before anything reaches native code.
@@ -152,7 +159,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SetSelectedGroups is built from its other declaration in this class
         /// <summary>
         /// Replaces the selected groups with the given objects; the array length is passed as the
         /// count, so a null array throws before the native call.
@@ -166,7 +175,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SetSelectedSeamWeldSets is built from its other declaration in this class
         /// <summary>
         /// Same contract as SetSelectedGroups, applied to seam weld sets.
         /// </summary>
@@ -179,7 +190,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SetSelectedSpotWeldSets is built from its other declaration in this class
         /// <summary>
         /// Same contract as SetSelectedGroups, applied to spot weld sets.
         /// </summary>
@@ -192,7 +205,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.Reset is built from its other declaration in this class
         /// <summary>
         /// Hands the reset to the native builder; which settings it restores is decided there.
         /// </summary>
@@ -205,7 +220,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.AnalysisType is built from its other declaration in this class
         /// <summary>
         /// The stored analysis type of this definition; see GetActiveAnalysisType for the one in
         /// effect.
@@ -236,7 +253,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.IsAnalysisTypeInherited is built from its other declaration in this class
         /// <summary>
         /// When true, the analysis type is taken from the inherited setting instead of
         /// AnalysisType.
@@ -267,7 +286,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.IsMaterialInherited is built from its other declaration in this class
         /// <summary>
         /// When true, the material comes from the inherited setting instead of SelectedMaterial and
         /// MaterialSource.
@@ -296,6 +317,7 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
         /// <summary>
         /// Chooses which region kind the definition covers; the enum value is passed to native code
@@ -306,6 +328,7 @@ namespace NXOpen.CAE
             get
             {
                 JAM.StartCall();
+                JAM.SetLicenseContext();
                 LocationType type;
                 int num = JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_get_Location(JAM.Lookup(this.Tag), out type);
                 if (num != 0)
@@ -317,6 +340,7 @@ namespace NXOpen.CAE
             set
             {
                 JAM.StartCall("sc_dur_specialist");
+                JAM.SetLicenseContext();
                 LocationType type = value;
                 int num = JA_DUR_SPECIALIST_LOCAL_DEFINITION_BUILDER_set_Location(JAM.Lookup(this.Tag), type);
                 if (num != 0)
@@ -326,6 +350,7 @@ namespace NXOpen.CAE
             }
         }
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.MaterialSource is built from its other declaration in this class
         /// <summary>
         /// The material source enum is shared with DurSpecialistSolutionBuilder, so its values must
         /// stay in step with that type.
@@ -354,7 +379,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.Name is built from its other declaration in this class
         /// <summary>
         /// Display name of the definition; the collection's FindObject looks definitions up by a
         /// name string.
@@ -386,7 +413,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SelectElements is built from its other declaration in this class
         /// <summary>
         /// Read-only: returns the builder's element selection sub-builder, which callers change in
         /// place.
@@ -405,7 +434,9 @@ namespace NXOpen.CAE
                 return (SelectElementsBuilder)NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SelectedMaterial is built from its other declaration in this class
         /// <summary>
         /// The material chosen when it is not inherited.
         /// </summary>
@@ -436,7 +467,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SelectionType is built from its other declaration in this class
         /// <summary>
         /// A raw integer passed through unchanged; this class does no range checking and leaves any
         /// rejection to native code.
@@ -465,7 +498,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SimulationObjects is built from its other declaration in this class
         /// <summary>
         /// Read-only table of simulation objects held by the builder; callers edit it through the
         /// returned object.
@@ -484,6 +519,7 @@ namespace NXOpen.CAE
                 return (DurSpecialistSimulationObjectTable)NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
+#endif
 
         /// <summary>
         /// Order fixes the integer values sent to native code (Elements = 0 through None = 6);

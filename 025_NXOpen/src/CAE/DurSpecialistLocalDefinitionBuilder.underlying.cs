@@ -230,7 +230,6 @@ namespace NXOpen.CAE
 
         #endregion
 
-#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.GetDescription is built from its other declaration in this class
         /// <summary>
         /// Returns the description as an array of strings, one element per native text entry. A
         /// count of 0 would yield an empty array, provided JAM.ToStringArrayFromText maps zero
@@ -251,9 +250,7 @@ namespace NXOpen.CAE
             { throw NXException.Create(__retval); }
             return JAM.ToStringArrayFromText(count, array);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SetDescription is built from its other declaration in this class
         /// <summary>
         /// Sends the whole description as lines. There is no null check: a null array throws at the
         /// latest when description.Length is read.
@@ -272,9 +269,7 @@ namespace NXOpen.CAE
             if (__retval != 0)
             { throw NXException.Create(__retval); }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.ClearSelectedGroups is built from its other declaration in this class
         /// <summary>
         /// A single native call with no arguments beyond the builder handle; on failure it throws
         /// like every other member.
@@ -287,9 +282,7 @@ namespace NXOpen.CAE
             if (__retval != 0)
             { throw NXException.Create(__retval); }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SetSelectedGroups is built from its other declaration in this class
         /// <summary>
         /// The count comes from selectedGroups.Length, which is evaluated before JAM.ToTagArray, so
         /// a null array throws NullReferenceException. An empty array sends a count of 0, and three
@@ -303,7 +296,6 @@ namespace NXOpen.CAE
             if (__retval != 0)
             { throw NXException.Create(__retval); }
         }
-#endif
 
         /// <summary>
         /// Mirrors ClearSelectedGroups, but for selection recipes.
@@ -330,7 +322,6 @@ namespace NXOpen.CAE
             { throw NXException.Create(__retval); }
         }
 
-#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SetSelectedSeamWeldSets is built from its other declaration in this class
         /// <summary>
         /// Seam weld sets are passed as a count and a Tag array, exactly like groups.
         /// </summary>
@@ -342,9 +333,7 @@ namespace NXOpen.CAE
             if (__retval != 0)
             { throw NXException.Create(__retval); }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SetSelectedSpotWeldSets is built from its other declaration in this class
         /// <summary>
         /// Identical in shape to SetSelectedSeamWeldSets but calls the spot-weld export.
         /// </summary>
@@ -356,9 +345,7 @@ namespace NXOpen.CAE
             if (__retval != 0)
             { throw NXException.Create(__retval); }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.Reset is built from its other declaration in this class
         /// <summary>
         /// All reset work happens natively. Property values read after this call reflect whatever
         /// the native builder now holds.
@@ -371,9 +358,7 @@ namespace NXOpen.CAE
             if (__retval != 0)
             { throw NXException.Create(__retval); }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.GetActiveAnalysisType is built from its other declaration in this class
         /// <summary>
         /// Although this is a read, it passes "sc_dur_specialist" to JAM.StartCall like the
         /// mutators do. It calls its own native export, separate from the AnalysisType getter.
@@ -390,7 +375,6 @@ namespace NXOpen.CAE
             // throws InvalidCastException if that object is not a DurSpecialistAnalysisType.
             return (DurSpecialistAnalysisType)NXObjectManager.Get(JAM.Lookup(activeAnalysisType));
         }
-#endif
 
         /// <summary>
         /// Returns the integers the native call reports through its nMatErrors and matErrors
@@ -431,7 +415,6 @@ namespace NXOpen.CAE
             return JAM.ToIntArray(nMatErrors, matErrors);
         }
 
-#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.AnalysisType is built from its other declaration in this class
         /// <summary>
         /// The analysis type is held as a native object handle. The getter maps it back through
         /// JAM.Lookup and NXObjectManager.Get, and the cast throws if the object is of another
@@ -460,9 +443,7 @@ namespace NXOpen.CAE
                 { throw NXException.Create(__retval); }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.IsAnalysisTypeInherited is built from its other declaration in this class
         /// <summary>
         /// Reads and writes the analysis-type inheritance flag. Reads use JAM.StartCall with no
         /// argument, while writes pass "sc_dur_specialist".
@@ -488,9 +469,7 @@ namespace NXOpen.CAE
                 { throw NXException.Create(__retval); }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.IsMaterialInherited is built from its other declaration in this class
         /// <summary>
         /// Follows the same pattern as IsAnalysisTypeInherited but for the material flag, and the
         /// same bool marshalling applies to the getter and setter.
@@ -516,7 +495,6 @@ namespace NXOpen.CAE
                 { throw NXException.Create(__retval); }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.Location is built from its other declaration in this class
         /// <summary>
@@ -546,7 +524,6 @@ namespace NXOpen.CAE
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.MaterialSource is built from its other declaration in this class
         /// <summary>
         /// Reads and writes the material source as the shared DurSpecialistSolutionBuilder enum,
         /// with no managed check of the value.
@@ -572,9 +549,7 @@ namespace NXOpen.CAE
                 { throw NXException.Create(__retval); }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.Name is built from its other declaration in this class
         /// <summary>
         /// The getter converts the native text with JAM.ToStringFromText. The setter converts the
         /// value with JAM.ToText and frees that copy after the call, whether or not the call
@@ -605,9 +580,7 @@ namespace NXOpen.CAE
                 { throw NXException.Create(__retval); }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SelectElements is built from its other declaration in this class
         /// <summary>
         /// This property is read-only. It returns the element-selection sub-builder that the native
         /// builder owns, looked up fresh on every read.
@@ -625,9 +598,7 @@ namespace NXOpen.CAE
                 return (SelectElementsBuilder)NXObjectManager.Get(JAM.Lookup(selection));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SelectedMaterial is built from its other declaration in this class
         /// <summary>
         /// The material round-trips as a Tag. The getter passes that Tag straight to
         /// NXObjectManager.Get without a JAM.Lookup.
@@ -655,9 +626,7 @@ namespace NXOpen.CAE
                 { throw NXException.Create(__retval); }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SelectionType is built from its other declaration in this class
         /// <summary>
         /// Both the getter and the setter pass "sc_dur_specialist" to JAM.StartCall. The int is
         /// forwarded in each direction unchanged.
@@ -683,9 +652,7 @@ namespace NXOpen.CAE
                 { throw NXException.Create(__retval); }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DurSpecialistLocalDefinitionBuilder.SimulationObjects is built from its other declaration in this class
         /// <summary>
         /// This property is read-only. The table handle is mapped through JAM.Lookup and
         /// NXObjectManager.Get on every read, and the cast throws if the object is not a
@@ -704,6 +671,5 @@ namespace NXOpen.CAE
                 return (DurSpecialistSimulationObjectTable)NXObjectManager.Get(JAM.Lookup(table));
             }
         }
-#endif
     }
 }

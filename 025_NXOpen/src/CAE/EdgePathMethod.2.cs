@@ -55,6 +55,7 @@ namespace NXOpen.CAE
 			[System.Security.SuppressUnmanagedCodeSecurity]
 		private static extern int JA_EDGE_PATH_METHOD_add_seed_edge(System.IntPtr edgePathMethod, NXOpen.Tag seedStartVertex, NXOpen.Tag seedEdge, bool preferFreeEdges, bool allowGapJumping, double gapJumpingTolerance, NXOpen.CAE.PathType pathMethodType, double dTangentAngleTolerance);
 
+#if NXOPEN_REPEAT // repeat: EdgePathMethod.AddSeedEdge is built from its other declaration in this class
 		/// <summary>
 		/// Current overload, mapped to the X2 entry point, which also takes a path type and a
 		/// tangent angle tolerance.
@@ -66,12 +67,14 @@ namespace NXOpen.CAE
 			if (jaRet != 0)
 				throw NXException.Create(jaRet);
 		}
+#endif
 		
 		[System.Runtime.InteropServices.DllImport("libfemg", EntryPoint = "XJA_EDGE_PATH_METHOD_remove_seed_edge", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 			[System.Security.SuppressUnmanagedCodeSecurity]
 		private static extern int JA_EDGE_PATH_METHOD_remove_seed_edge(System.IntPtr edgePathMethod, NXOpen.Tag seedEdge);
 
 		
+#if NXOPEN_REPEAT // repeat: EdgePathMethod.RemoveSeedEdge is built from its other declaration in this class
 		public void RemoveSeedEdge(CAEEdge seedEdge)
 		{
 			NXOpen.Utilities.JAM.StartCall();
@@ -79,12 +82,14 @@ namespace NXOpen.CAE
 			if (jaRet != 0)
 				throw NXException.Create(jaRet);
 		}
+#endif
 		
 		[System.Runtime.InteropServices.DllImport("libfemg", EntryPoint = "XJA_EDGE_PATH_METHOD_flip_path", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 			[System.Security.SuppressUnmanagedCodeSecurity]
 		private static extern int JA_EDGE_PATH_METHOD_flip_path(System.IntPtr edgePathMethod);
 
 		
+#if NXOPEN_REPEAT // repeat: EdgePathMethod.FlipPath is built from its other declaration in this class
 		public void FlipPath()
 		{
 			NXOpen.Utilities.JAM.StartCall();
@@ -92,6 +97,7 @@ namespace NXOpen.CAE
 			if (jaRet != 0)
 				throw NXException.Create(jaRet);
 		}
+#endif
 		
 		[System.Runtime.InteropServices.DllImport("libfemg", EntryPoint = "XJA_EDGE_PATH_METHOD_get_seed_edges", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 			[System.Security.SuppressUnmanagedCodeSecurity]
@@ -122,6 +128,7 @@ namespace NXOpen.CAE
 		private static extern int JA_EDGE_PATH_METHOD_get_seeds(System.IntPtr edgePathMethod, out int numSeedEdges, out System.IntPtr seedStartVertices, out System.IntPtr seedEdges, out System.IntPtr preferFreeEdges, out System.IntPtr allowGapJumping, out System.IntPtr gapJumpingTolerance);
 
 		
+#if NXOPEN_REPEAT // repeat: EdgePathMethod.GetSeeds is built from its other declaration in this class
 		/// <summary>
 		/// All five output arrays share one native count and are parallel by index: seed i has
 		/// preferFreeEdges[i], allowGapJumping[i] and gapJumpingTolerance[i].
@@ -145,12 +152,14 @@ namespace NXOpen.CAE
 			allowGapJumping = NXOpen.Utilities.JAM.ToBoolArray(__lcl_numSeedEdges, __lcl_allowGapJumping);
 			gapJumpingTolerance = NXOpen.Utilities.JAM.ToDoubleArray(__lcl_numSeedEdges, __lcl_gapJumpingTolerance);
 		}
+#endif
 		
 		[System.Runtime.InteropServices.DllImport("libfemg", EntryPoint = "XJA_EDGE_PATH_METHOD_get_path_edges", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 			[System.Security.SuppressUnmanagedCodeSecurity]
 		private static extern int JA_EDGE_PATH_METHOD_get_path_edges(System.IntPtr edgePathMethod, out int numPathEdges, out System.IntPtr pathStartVertices, out System.IntPtr pathEdges);
 
 		
+#if NXOPEN_REPEAT // repeat: EdgePathMethod.GetPathEdges is built from its other declaration in this class
 		/// <summary>
 		/// Returns the computed path as parallel arrays of start vertices and edges, one pair per
 		/// path edge.
@@ -167,5 +176,6 @@ namespace NXOpen.CAE
 			pathStartVertices = (NXOpen.CAE.CAEVertex[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAE.CAEVertex), __lcl_numPathEdges, __lcl_pathStartVertices);
 			pathEdges = (NXOpen.CAE.CAEEdge[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAE.CAEEdge), __lcl_numPathEdges, __lcl_pathEdges);
 		}
+#endif
 	}
 }

@@ -112,7 +112,6 @@ namespace NXOpen.CAE
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: EdgePathMethod.AddSeedEdge is built from its other declaration in this class
         /// <summary>
         /// This method adds a seed edge which sets the path.
         /// </summary>
@@ -133,7 +132,6 @@ namespace NXOpen.CAE
             if (__jt_ret != 0) throw NXException.Create(__jt_ret);
 
         }
-#endif
 
         /// <summary>
         /// This method adds a close loop seed edge which sets the path.
@@ -148,7 +146,6 @@ namespace NXOpen.CAE
             flipEdge);
             if (__jt_ret != 0) throw NXException.Create(__jt_ret);
         }
-#if NXOPEN_REPEAT // repeat: EdgePathMethod.RemoveSeedEdge is built from its other declaration in this class
         /// <summary>
         /// Removes a seed edge.  If all the seeds are removed, all but the first surface selected will be unselected.
         /// </summary>
@@ -161,9 +158,7 @@ namespace NXOpen.CAE
             seedEdge == null ? Tag.Null : seedEdge.Tag);
             if (__jt_ret != 0) throw NXException.Create(__jt_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: EdgePathMethod.FlipPath is built from its other declaration in this class
         /// <summary>
         /// If a path has been made, we can flip which end we start from.
         /// </summary>
@@ -175,8 +170,6 @@ namespace NXOpen.CAE
             int __jt_ret = JA_EDGE_PATH_METHOD_flip_path(this.Handle);
             if (__jt_ret != 0) throw NXException.Create(__jt_ret);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: EdgePathMethod.GetSeeds is built from its other declaration in this class
         /// <summary>
         /// Gives access to the current seeds selected.  A single selection with the default values will be made,
         /// if none are present and the user is in multiple mode.  The seed lists are many to one from
@@ -212,8 +205,6 @@ namespace NXOpen.CAE
             allowGapJumping = JAM.ToBoolArray(__jt_num, allowGapJumping_unboxed);
             gapJumpingTolerance = JAM.ToDoubleArray(__jt_num, gapJumpingTolerance_unboxed);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: EdgePathMethod.GetPathEdges is built from its other declaration in this class
         /// <summary>
         /// Gives access to the current path edge list.
         /// </summary>
@@ -235,7 +226,6 @@ namespace NXOpen.CAE
             pathStartVertices = (CAEVertex[])JAM.ToObjectArray(typeof(CAEVertex), __jt_num, pathStartVertices_unboxed);
             pathEdges = (CAEEdge[])JAM.ToObjectArray(typeof(CAEEdge), __jt_num, pathEdges_unboxed);
         }
-#endif
         /// <summary>
         /// Gives access to the current seeds selected.  A single selection with the default values will be made,
         /// if none are present and the user is in multiple mode.  

@@ -37,6 +37,7 @@ namespace NXOpen.CAE {
             out /*SelectElementsBuilder*/ System.IntPtr element
         );
 
+#if NXOPEN_REPEAT // repeat: ElementDeleteBuilder.DeleteDangling is built from its other declaration in this class
         /// <summary>Returns the value of property <c>DeleteDangling</c> </summary>
         /// <summary>Sets the value of property <c>DeleteDangling</c> </summary>
         public bool DeleteDangling
@@ -64,7 +65,9 @@ namespace NXOpen.CAE {
                 
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ElementDeleteBuilder.Element is built from its other declaration in this class
         /// <summary>Returns the value of property <c>Element</c> </summary>
         public SelectElementsBuilder Element
         {
@@ -82,5 +85,6 @@ namespace NXOpen.CAE {
                 return cppResult;
             }
         }
+#endif
     }
 }

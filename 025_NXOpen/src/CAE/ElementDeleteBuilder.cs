@@ -19,7 +19,6 @@ namespace NXOpen.CAE
     /// </summary>
     public partial class ElementDeleteBuilder : Builder
     {
-#if NXOPEN_REPEAT // repeat: ElementDeleteBuilder.DeleteDangling is built from its other declaration in this class
         /// <summary>   
         /// Gets or sets the option that specifies whether to delete dangling elements such as
         ///  an elementhaving a connected node not attached to another element.<br /> 
@@ -50,8 +49,6 @@ namespace NXOpen.CAE
                 if (__temp_errorCode != 0) { throw NXException.Create(__temp_errorCode); }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ElementDeleteBuilder.Element is built from its other declaration in this class
         /// <summary>   
         /// Gets the select element  <br />
         ///
@@ -74,7 +71,6 @@ namespace NXOpen.CAE
                 return element;
             }
         }
-#endif
 
         /// <summary>
         /// The managed name drops the leading X of the exported symbol, and the out bool is

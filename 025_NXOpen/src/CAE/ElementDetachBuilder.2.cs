@@ -31,6 +31,7 @@ namespace NXOpen.CAE
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.DetachNodeOption is built from its other declaration in this class
         /// <summary>
         /// Whether the detach operation also detaches nodes. Each get or set is a separate native
         /// call and throws on a nonzero status.
@@ -60,7 +61,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.DetachmentNodes is built from its other declaration in this class
         /// <summary>
         /// Nodes used for the detachment, returned as a managed wrapper around the native selection
         /// list.
@@ -81,7 +84,9 @@ namespace NXOpen.CAE
                 return (SelectFENodeList) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(nodeSelection), "NXOpen.CAE.SelectFENodeList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.ElementSelection is built from its other declaration in this class
         /// <summary>
         /// Elements to detach. The builder is owned by this detach builder and fetched from native
         /// code on each access.
@@ -102,7 +107,9 @@ namespace NXOpen.CAE
                 return (SelectElementsBuilder) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(elementSelection));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.NewMeshOption is built from its other declaration in this class
         /// <summary>
         /// Whether the detached elements go into a new mesh. Same error rule as DetachNodeOption.
         /// </summary>
@@ -129,5 +136,6 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
     }
 }

@@ -19,7 +19,6 @@ namespace NXOpen.CAE
     /// </summary>
     public partial class ElementDetachBuilder : Builder
     {
-#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.DetachNodeOption is built from its other declaration in this class
         /// <summary>   
         /// Gets or sets the detach node option   <br />
         ///
@@ -50,8 +49,6 @@ namespace NXOpen.CAE
                 if (__temp_errorCode != 0) { throw NXException.Create(__temp_errorCode); }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.DetachmentNodes is built from its other declaration in this class
         /// <summary>   
         /// Gets the select detachment node list  <br />
         ///
@@ -74,8 +71,6 @@ namespace NXOpen.CAE
                 return nodeSelection;
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.ElementSelection is built from its other declaration in this class
         /// <summary>   
         /// Gets the element selection <br />
         ///
@@ -97,8 +92,6 @@ namespace NXOpen.CAE
                 return elementSelection;
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ElementDetachBuilder.NewMeshOption is built from its other declaration in this class
         /// <summary>   
         /// Gets or sets the new mesh option   <br />
         ///
@@ -129,7 +122,6 @@ namespace NXOpen.CAE
                 if (__temp_errorCode != 0) { throw NXException.Create(__temp_errorCode); }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ElementDetachBuilder.JA_ELEMENT_DETACH_BUILDER_get_detach_node_option is built from its other declaration in this class
         /// <summary>

@@ -20,6 +20,7 @@ namespace NXOpen.CAE
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: ElementExtractBuilder.ElemSel is built from its other declaration in this class
         /// <summary>
         /// Elements to extract, fetched from native code on each access; throws on a nonzero
         /// status.
@@ -40,5 +41,6 @@ namespace NXOpen.CAE
                 return (SelectElementsBuilder) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(elemSel));
             }
         }
+#endif
     }
 }

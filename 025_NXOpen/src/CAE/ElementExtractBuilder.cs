@@ -17,7 +17,6 @@ namespace NXOpen.CAE
     /// </summary>
     public partial class ElementExtractBuilder : Builder
     {
-#if NXOPEN_REPEAT // repeat: ElementExtractBuilder.ElemSel is built from its other declaration in this class
         /// <summary>   
         /// Gets the cae mesh element selection <br />
         ///
@@ -39,7 +38,6 @@ namespace NXOpen.CAE
                 return elemSel;
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ElementExtractBuilder.JA_ELEMENT_EXTRACT_BUILDER_get_elem_sel is built from its other declaration in this class
         [DllImport ("libfemgjac", EntryPoint = "XJA_ELEMENT_EXTRACT_BUILDER_get_elem_sel", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]

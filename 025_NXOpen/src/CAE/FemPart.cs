@@ -102,6 +102,7 @@ namespace NXOpen.CAE
         {
         }
 
+#if NXOPEN_REPEAT // repeat: FemPart.BodiesRecreateNew is built from its other declaration in this class
         public void BodiesRecreateNew(Body[] listOfBodies)
         {
             // StartCall comes before every native call in this class and names the license or
@@ -116,7 +117,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FemPart.BodiesRecreateUpdate is built from its other declaration in this class
         public void BodiesRecreateUpdate(Body[] listOfBodies)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
@@ -126,7 +129,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FemPart.BodyRecreateNew is built from its other declaration in this class
         public void BodyRecreateNew(Body body)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
@@ -138,7 +143,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FemPart.BodyRecreateUpdate is built from its other declaration in this class
         public void BodyRecreateUpdate(Body body)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
@@ -148,6 +155,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.CAE.FemPart.PolygonBodyDelete instead.")]
         public void BodyDelete(Body body)
@@ -160,6 +168,7 @@ namespace NXOpen.CAE
             }
         }
 
+#if NXOPEN_REPEAT // repeat: FemPart.CreatePolygonBody is built from its other declaration in this class
         public void CreatePolygonBody(Body body)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
@@ -169,7 +178,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FemPart.CreateEdgeSticherBuilder is built from its other declaration in this class
         public EdgeSticherBuilder CreateEdgeSticherBuilder()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
@@ -184,7 +195,9 @@ namespace NXOpen.CAE
             }
             return (EdgeSticherBuilder) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(handle));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FemPart.CreateUnStitchEdgeBuilder is built from its other declaration in this class
         public UnStitchEdgeBuilder CreateUnStitchEdgeBuilder()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
@@ -196,6 +209,7 @@ namespace NXOpen.CAE
             }
             return (UnStitchEdgeBuilder) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(handle));
         }
+#endif
 
         [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.CAE.FemPart.FinalizeCreation that takes CAE.FemCreationOptions as an input argument.")]
         public void FinalizeCreation(Part cadPart, string idealizedPartName, UseBodiesOption useBodiesOption, Body[] bodies, FemSynchronizeOptions geometrySyncOptions, string solverTypeName, string analysisTypeType, AxisymAbstractionType abstractionType, string[] description)
@@ -265,6 +279,7 @@ namespace NXOpen.CAE
             }
         }
 
+#if NXOPEN_REPEAT // repeat: FemPart.FinalizeCreation is built from its other declaration in this class
         public void FinalizeCreation(FemCreationOptions creationOptions)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -276,7 +291,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FemPart.GetGeometryData is built from its other declaration in this class
         public void GetGeometryData(out UseBodiesOption useBodiesOption, out Body[] listOfBodies, out FemSynchronizeOptions psyncData)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -294,7 +311,9 @@ namespace NXOpen.CAE
             // object over native-owned data.
             psyncData = new FemSynchronizeOptions(ptr2);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FemPart.GetMeshPreferences is built from its other declaration in this class
         public void GetMeshPreferences(out NXColor tinyEdgeColor, out double snapTolerance, out int projectNodesToCadOption, out double projectionTolerance, out int refineTessellation, out int maxNumOfElemOption, out int maxNumOfElem, out int minNumOfElemOption, out int minNumOfElem)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -309,6 +328,7 @@ namespace NXOpen.CAE
             // Handle, so the two calls use the same integer form.
             tinyEdgeColor = NXColor.Factory._Get(num3);
         }
+#endif
 
         internal void initialize()
         {
@@ -323,6 +343,7 @@ namespace NXOpen.CAE
             this.polygonGeometryMgr.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: FemPart.NewFemCreationOptions is built from its other declaration in this class
         public FemCreationOptions NewFemCreationOptions()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -335,7 +356,9 @@ namespace NXOpen.CAE
             // FinalizeCreation(FemCreationOptions).
             return new FemCreationOptions(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FemPart.NewFemSynchronizeOptions is built from its other declaration in this class
         public FemSynchronizeOptions NewFemSynchronizeOptions()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -346,7 +369,9 @@ namespace NXOpen.CAE
             }
             return new FemSynchronizeOptions(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FemPart.PolygonBodyDelete is built from its other declaration in this class
         /// <summary>
         /// Replaces BodyDelete for polygon bodies; the body is given as CAEBody, not Body.
         /// </summary>
@@ -359,7 +384,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FemPart.SetAssociatedCadAsWork is built from its other declaration in this class
         public void SetAssociatedCadAsWork(Part cadPart)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
@@ -369,7 +396,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FemPart.SetFemAsWork is built from its other declaration in this class
         public void SetFemAsWork()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
@@ -379,7 +408,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FemPart.SetGeometryData is built from its other declaration in this class
         public void SetGeometryData(UseBodiesOption useBodiesOption, Body[] listOfBodies, FemSynchronizeOptions psyncData)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -391,7 +422,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FemPart.SetMeshPreferences is built from its other declaration in this class
         public void SetMeshPreferences(NXColor tinyEdgeColor, double snapTolerance, int projectNodesToCadOption, double projectionTolerance, int refineTessellation, int maxNumOfElemOption, int maxNumOfElem, int minNumOfElemOption, int minNumOfElem)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
@@ -403,7 +436,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FemPart.AssociatedCadPart is built from its other declaration in this class
         public Part AssociatedCadPart
         {
             get
@@ -419,6 +454,7 @@ namespace NXOpen.CAE
                 return (Part) NXOpen.Utilities.NXObjectManager.Get(num2);
             }
         }
+#endif
 
         /// <summary>
         /// Returns the object created in initialize, with no native call.
@@ -431,6 +467,7 @@ namespace NXOpen.CAE
             }
         }
 
+#if NXOPEN_REPEAT // repeat: FemPart.IdealizedPart is built from its other declaration in this class
         public Part IdealizedPart
         {
             get
@@ -444,7 +481,9 @@ namespace NXOpen.CAE
                 return (Part) NXOpen.Utilities.NXObjectManager.Get(num2);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FemPart.MasterCadPart is built from its other declaration in this class
         public Part MasterCadPart
         {
             get
@@ -458,6 +497,7 @@ namespace NXOpen.CAE
                 return (Part) NXOpen.Utilities.NXObjectManager.Get(num2);
             }
         }
+#endif
 
         public MeshPointCollection MeshPoints
         {

@@ -331,6 +331,7 @@ namespace NXOpen.CAE
       base.initialize();
     }
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.SetCavityPoint is built from its other declaration in this class
     /// <summary>
     /// Sends a single cavity point through its own native entry, separate from the array form.
     /// </summary>
@@ -346,7 +347,9 @@ namespace NXOpen.CAE
       if (num != 0)
         throw NXException.Create(num);
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.SetCavityPoints is built from its other declaration in this class
     /// <summary>
     /// Sends all points in one native call. The native side reads exactly points.Length items.
     /// </summary>
@@ -360,7 +363,9 @@ namespace NXOpen.CAE
       if (num != 0)
         throw NXException.Create(num);
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.AutoSizeButton is built from its other declaration in this class
     /// <summary>
     /// This acts like pressing the auto-size button. It returns nothing, and its effect shows up in
     /// later reads such as ElementSize.
@@ -376,7 +381,9 @@ namespace NXOpen.CAE
       if (num != 0)
         throw NXException.Create(num);
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.CommitFluidDomain is built from its other declaration in this class
     /// <summary>
     /// Builds the fluid domain from the current settings and returns the resulting body. Set every
     /// option before calling this.
@@ -394,7 +401,9 @@ namespace NXOpen.CAE
       // CAEBody.
       return (CAEBody) NXObjectManager.Get(tag);
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.AttemptQuadOnly is built from its other declaration in this class
     public bool AttemptQuadOnly
     {
       get
@@ -419,7 +428,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num1);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.ColinearThreshold is built from its other declaration in this class
     public double ColinearThreshold
     {
       get
@@ -442,7 +453,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num2);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.CollectorName is built from its other declaration in this class
     public string CollectorName
     {
       get
@@ -469,7 +482,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.CoplanarThreshold is built from its other declaration in this class
     public double CoplanarThreshold
     {
       get
@@ -490,7 +505,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num2);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.CurvatureBasedElementSizeLevel is built from its other declaration in this class
     public double CurvatureBasedElementSizeLevel
     {
       get
@@ -512,7 +529,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num2);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.DetectFeatureEdges is built from its other declaration in this class
     public bool DetectFeatureEdges
     {
       get
@@ -533,7 +552,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num1);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.DoCoplanarDecimation is built from its other declaration in this class
     public bool DoCoplanarDecimation
     {
       get
@@ -554,7 +575,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num1);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.DoExportMeshToSolver is built from its other declaration in this class
     public bool DoExportMeshToSolver
     {
       get
@@ -575,7 +598,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num1);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.DoSharpFeatureEdge is built from its other declaration in this class
     public bool DoSharpFeatureEdge
     {
       get
@@ -596,7 +621,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num2);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.DoSharpFeaturePlaneIntersection is built from its other declaration in this class
     public bool DoSharpFeaturePlaneIntersection
     {
       get
@@ -617,7 +644,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num2);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.ElementSize is built from its other declaration in this class
     /// <summary>
     /// Read-only, because the size is held in an Expression object owned by the builder. Callers
     /// change the size by editing that expression, not by replacing it.
@@ -638,7 +667,9 @@ namespace NXOpen.CAE
         return (Expression) NXObjectManager.Get(JAM.Lookup(elemSize));
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.ElementType is built from its other declaration in this class
     /// <summary>
     /// Returns the nested builder that holds the element type. Settings are changed on that object.
     /// </summary>
@@ -654,7 +685,9 @@ namespace NXOpen.CAE
         return (ElementTypeBuilder) NXObjectManager.Get(JAM.Lookup(elementTypeBuilder));
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.FaceNormal is built from its other declaration in this class
     public Direction FaceNormal
     {
       get
@@ -680,7 +713,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.FaceSelection is built from its other declaration in this class
     public SelectCAEFace FaceSelection
     {
       get
@@ -695,7 +730,9 @@ namespace NXOpen.CAE
         return (SelectCAEFace) NXObjectManager.Get(JAM.Lookup(faceSelection), "NXOpen.CAE.SelectCAEFace");
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.FeatureAngle is built from its other declaration in this class
     /// <summary>
     /// The angle is held as an Expression. Edit that expression to change it.
     /// </summary>
@@ -711,7 +748,9 @@ namespace NXOpen.CAE
         return (Expression) NXObjectManager.Get(JAM.Lookup(featureAngle));
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.GeometrySelection is built from its other declaration in this class
     public SelectTaggedObjectList GeometrySelection
     {
       get
@@ -726,7 +765,9 @@ namespace NXOpen.CAE
         return (SelectTaggedObjectList) NXObjectManager.Get(JAM.Lookup(geometrySelection), "NXOpen.SelectTaggedObjectList");
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.InteriorExteriorType is built from its other declaration in this class
     public FluidDomainBuilder.IntExtType InteriorExteriorType
     {
       get
@@ -749,7 +790,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.InteriorPoint is built from its other declaration in this class
     public Point InteriorPoint
     {
       get
@@ -775,7 +818,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.MaxSubdivisionType is built from its other declaration in this class
     public FluidDomainBuilder.SubdivisionType MaxSubdivisionType
     {
       get
@@ -797,7 +842,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.OutputType is built from its other declaration in this class
     public FluidDomainBuilder.OutputOptionsType OutputType
     {
       get
@@ -819,7 +866,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.Resolution is built from its other declaration in this class
     /// <summary>
     /// Read-only Expression, built the same way as ElementSize and FeatureAngle.
     /// </summary>
@@ -835,7 +884,9 @@ namespace NXOpen.CAE
         return (Expression) NXObjectManager.Get(JAM.Lookup(resolution));
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.SmoothingLevel is built from its other declaration in this class
     public double SmoothingLevel
     {
       get
@@ -858,7 +909,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num2);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.SnapToSourceBoundaries is built from its other declaration in this class
     public bool SnapToSourceBoundaries
     {
       get
@@ -879,7 +932,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num2);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.SpecifyElementSize is built from its other declaration in this class
     public bool SpecifyElementSize
     {
       get
@@ -902,7 +957,9 @@ namespace NXOpen.CAE
           throw NXException.Create(num1);
       }
     }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.UseAutomaticRefinement is built from its other declaration in this class
     public bool UseAutomaticRefinement
     {
       get
@@ -923,6 +980,7 @@ namespace NXOpen.CAE
           throw NXException.Create(num2);
       }
     }
+#endif
 
     /// <summary>
     /// Sent to native code as an int, with One = 0 and Eight = 7. The names do not equal the

@@ -624,7 +624,6 @@ namespace NXOpen.CAE
 #endif
 #endregion
 #region Public Functions
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.SetCavityPoint is built from its other declaration in this class
         /// <summary>
         /// Sets the cavity  point <para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
         /// </summary>
@@ -647,9 +646,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.SetCavityPoints is built from its other declaration in this class
         /// <summary>
         /// Sets the cavity  points <para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
         /// </summary>
@@ -668,9 +665,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.AutoSizeButton is built from its other declaration in this class
         /// <summary>
         /// Auto size <para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
         /// </summary>
@@ -689,9 +684,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.CommitFluidDomain is built from its other declaration in this class
         /// <summary>
         /// Commit fluid domain <para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
         /// </summary>
@@ -715,7 +708,6 @@ namespace NXOpen.CAE
             // InvalidCastException.
             return (NXOpen.CAE.CAEBody)NXOpen.Utilities.NXObjectManager.Get(fluidDomainBodyTag);
         }
-#endif
 
 #endregion
 
@@ -760,7 +752,6 @@ namespace NXOpen.CAE
             }
         }
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.AttemptQuadOnly is built from its other declaration in this class
         ///<summary>
         /// The attempt quad only to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -797,7 +788,6 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
         ///<summary>
         /// The Closing Size to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
@@ -825,7 +815,6 @@ namespace NXOpen.CAE
             }
         }
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.ColinearThreshold is built from its other declaration in this class
         ///<summary>
         /// The colinear threshold value to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -861,9 +850,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.CollectorName is built from its other declaration in this class
         ///<summary>
         /// The collector name to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -904,9 +891,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.CoplanarThreshold is built from its other declaration in this class
         ///<summary>
         /// The coplanar threshold value to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -944,9 +929,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.CurvatureBasedElementSizeLevel is built from its other declaration in this class
         ///<summary>
         /// The curvature based element size level to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -983,9 +966,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.DetectFeatureEdges is built from its other declaration in this class
         ///<summary>
         /// The Detect Feature Edges on a body to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1022,9 +1003,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.DoCoplanarDecimation is built from its other declaration in this class
         ///<summary>
         /// The coplanar decimation flag to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1061,9 +1040,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.DoExportMeshToSolver is built from its other declaration in this class
         ///<summary>
         /// The Exporting Mesh to Solver flag to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1100,9 +1077,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.DoSharpFeatureEdge is built from its other declaration in this class
         ///<summary>
         /// The Do Sharp Feature Edge flag to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1139,9 +1114,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.DoSharpFeaturePlaneIntersection is built from its other declaration in this class
         ///<summary>
         /// The Do Sharp Feature Place Intersection flag to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1178,9 +1151,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.ElementSize is built from its other declaration in this class
         ///<summary>
         /// The element size to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1203,9 +1174,7 @@ namespace NXOpen.CAE
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(elemSize));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.ElementType is built from its other declaration in this class
         ///<summary>
         /// The element type to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1228,9 +1197,7 @@ namespace NXOpen.CAE
                 return (NXOpen.CAE.ElementTypeBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(elementTypeBuilder));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.FaceNormal is built from its other declaration in this class
         ///<summary>
         /// The <see cref="NXOpen.Direction" /> normal for <see cref="NXOpen.CAE.FluidDomainBuilder.FaceSelection" /> to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1270,9 +1237,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.FaceSelection is built from its other declaration in this class
         ///<summary>
         /// The face selection to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1296,9 +1261,7 @@ namespace NXOpen.CAE
                 return (NXOpen.CAE.SelectCAEFace)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(faceSelection), "NXOpen.CAE.SelectCAEFace");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.FeatureAngle is built from its other declaration in this class
         ///<summary>
         /// The Feature Angle for use when detecting feature edges on a body to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1321,9 +1284,7 @@ namespace NXOpen.CAE
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(featureAngle));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.GeometrySelection is built from its other declaration in this class
         ///<summary>
         /// The geometry selection to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1348,9 +1309,7 @@ namespace NXOpen.CAE
                 return (NXOpen.SelectTaggedObjectList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(geometrySelection), "NXOpen.SelectTaggedObjectList");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.InteriorExteriorType is built from its other declaration in this class
         ///<summary>
         /// The interior/exterior type to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1388,9 +1347,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.InteriorPoint is built from its other declaration in this class
         ///<summary>
         /// The interior point object <see cref="NXOpen.Point" /> for <see cref="NXOpen.CAE.FluidDomainBuilder.InteriorPoint" /> to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1428,9 +1385,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.MaxSubdivisionType is built from its other declaration in this class
         ///<summary>
         /// The maximum subdivision type to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1468,9 +1423,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.OutputType is built from its other declaration in this class
         ///<summary>
         /// The output options type to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1508,9 +1461,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.Resolution is built from its other declaration in this class
         ///<summary>
         /// The resolution to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1533,9 +1484,7 @@ namespace NXOpen.CAE
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(resolution));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.SmoothingLevel is built from its other declaration in this class
         ///<summary>
         /// The smoothing Level to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1572,9 +1521,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.SnapToSourceBoundaries is built from its other declaration in this class
         ///<summary>
         /// The snap to source boundaries enabled to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1611,9 +1558,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.SpecifyElementSize is built from its other declaration in this class
         ///<summary>
         /// The Specify Element Size enabled to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1650,9 +1595,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FluidDomainBuilder.UseAutomaticRefinement is built from its other declaration in this class
         ///<summary>
         /// Directs the builder to use Automatic Refinement to the <see cref="NXOpen.CAE.FluidDomainBuilder"/> builder
         ///<para>Licensing requirements: lam_view_model_in_nx ("NX_Pre_Processing") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling") OR nx_adv_fluid_mod ("Advanced_FEM_Fluid_Modeling")</para>
@@ -1689,6 +1632,5 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
     }
 }

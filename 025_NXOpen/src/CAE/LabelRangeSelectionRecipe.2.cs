@@ -20,6 +20,7 @@ namespace NXOpen.CAE {
     base.initialize();
         }
 		
+#if NXOPEN_REPEAT // repeat: LabelRangeSelectionRecipe.GetLabelRanges is built from its other declaration in this class
         /// <summary>
         /// Method for getting the lists of labels and label ranges composing the selection recipe. Note that each range (start_label, end_label, increment) extends from start_label
         /// to the greatest label less than or equal to end_label that can be reached by incrementing start_label by some multiple of increment. For example, the range (1, 10, 4)
@@ -55,7 +56,9 @@ namespace NXOpen.CAE {
             // increments
             increments = NXOpen.Utilities.JAM.ToIntArray(numLabelRanges, increments_native);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: LabelRangeSelectionRecipe.SetLabelRanges is built from its other declaration in this class
         /// <summary>
         /// Method for setting the lists of labels and label ranges composing the selection recipe.
         /// 
@@ -78,5 +81,6 @@ namespace NXOpen.CAE {
                     throw NXException.Create(__result);
                 }
         }
+#endif
     }
 }

@@ -61,7 +61,6 @@ namespace NXOpen.CAE
         
         #region Methods
 
-#if NXOPEN_REPEAT // repeat: LabelRangeSelectionRecipe.GetLabelRanges is built from its other declaration in this class
         /// <summary>
         /// Fills all four out arrays only after a successful native call; on failure the exception
         /// is thrown before any of them is assigned.
@@ -95,9 +94,7 @@ namespace NXOpen.CAE
             endLabels = JAM.ToIntArray(numLabelRanges, endLabels1);
             increments = JAM.ToIntArray(numLabelRanges, increments1);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LabelRangeSelectionRecipe.SetLabelRanges is built from its other declaration in this class
         /// <summary>
         /// Replaces both the single labels and the ranges in one call; passing null for any
         /// argument fails before or during marshalling.
@@ -120,7 +117,6 @@ namespace NXOpen.CAE
             if (__ret__ != 0)
                 throw NXException.Create(__ret__);
         }
-#endif
         #endregion
         
         #region Properties

@@ -113,6 +113,7 @@ namespace NXOpen.CAE
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.GetCornerData is built from its other declaration in this class
         /// <summary>
         /// Returns the corner vertices stored for the builder and reports the face they belong to
         /// through the out parameter.
@@ -138,7 +139,9 @@ namespace NXOpen.CAE
             // size entries, so a count of zero gives an empty array.
             return (NXObject[]) Utilities.JAM.ToObjectArray(typeof(NXObject), size, ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.SetCornerData is built from its other declaration in this class
         /// <summary>
         /// Replaces the corner definition of a face with an explicit vertex list.
         /// </summary>
@@ -154,7 +157,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.SetCornerDataWithEdges is built from its other declaration in this class
         /// <summary>
         /// Defines corners by edges instead of vertices. start and edge describe the same edges
         /// entry by entry.
@@ -171,7 +176,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.ChangeEdgeDensity is built from its other declaration in this class
         /// <summary>
         /// Sets the element count along one edge. A null edge is sent as Tag.Null.
         /// </summary>
@@ -186,7 +193,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.AutoSize is built from its other declaration in this class
         /// <summary>
         /// Asks the native side for a suggested element size and returns it. Nothing in this method
         /// assigns it to ElementSize.
@@ -204,7 +213,9 @@ namespace NXOpen.CAE
             }
             return num2;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.PreviewMesh is built from its other declaration in this class
         /// <summary>
         /// Builds a preview mesh from the current settings. Like AutoSize, it passes the Tag
         /// directly, matching its native signature.
@@ -218,7 +229,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.ChangeEdgeDensityObject is built from its other declaration in this class
         /// <summary>
         /// Applies the same numberElements to every edge in pEdgeTags in one native call. For
         /// example, three edges with numberElements 8 each get 8 elements.
@@ -233,7 +246,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.AttemptMultiblockDecompositionOption is built from its other declaration in this class
         /// <summary>
         /// Throughout the properties below, getters call StartCall() without arguments and setters
         /// call StartCall("nx_masterfem"). ElementSizeExpression and the ElementType getter also
@@ -263,7 +278,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.EccAuto is built from its other declaration in this class
         public bool EccAuto
         {
             get
@@ -288,7 +305,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.EccName is built from its other declaration in this class
         public string EccName
         {
             get
@@ -321,7 +340,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.EdgeMatchOption is built from its other declaration in this class
         public bool EdgeMatchOption
         {
             get
@@ -346,7 +367,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.EdgeMatchTolerance is built from its other declaration in this class
         public double EdgeMatchTolerance
         {
             get
@@ -371,7 +394,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.EdgeMergeAngle is built from its other declaration in this class
         public double EdgeMergeAngle
         {
             get
@@ -396,7 +421,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.ElementSize is built from its other declaration in this class
         public double ElementSize
         {
             get
@@ -421,7 +448,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.ElementSizeExpression is built from its other declaration in this class
         /// <summary>
         /// Read-only access to the expression object behind the element size. It is resolved from
         /// its tag and cast to Expression.
@@ -440,7 +469,9 @@ namespace NXOpen.CAE
                 return (Expression) Utilities.NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.ElementType is built from its other declaration in this class
         /// <summary>
         /// The element type is exchanged as a locale string, with the same ownership rules as
         /// EccName.
@@ -471,7 +502,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.FlipDiagonals is built from its other declaration in this class
         public bool FlipDiagonals
         {
             get
@@ -496,7 +529,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.FormatMesh is built from its other declaration in this class
         public bool FormatMesh
         {
             get
@@ -521,7 +556,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.Jacobian is built from its other declaration in this class
         public double Jacobian
         {
             get
@@ -546,7 +583,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.KeepFreeMeshes is built from its other declaration in this class
         public bool KeepFreeMeshes
         {
             get
@@ -571,7 +610,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.MergeEdges is built from its other declaration in this class
         public bool MergeEdges
         {
             get
@@ -596,7 +637,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.MidNodeOption is built from its other declaration in this class
         public MidNodeType MidNodeOption
         {
             get
@@ -621,7 +664,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.ProjectVertices is built from its other declaration in this class
         public bool ProjectVertices
         {
             get
@@ -646,7 +691,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.QuadOnlyMesh is built from its other declaration in this class
         public bool QuadOnlyMesh
         {
             get
@@ -671,7 +718,9 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.SelectionFace is built from its other declaration in this class
         /// <summary>
         /// The native side returns a pointer, not a tag. It is first mapped back to a tag through
         /// JAM.Lookup, then wrapped with the type name given as a string, so this cast depends on
@@ -691,6 +740,7 @@ namespace NXOpen.CAE
                 return (SelectDisplayableObjectList) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(ptr), "NXOpen.SelectDisplayableObjectList");
             }
         }
+#endif
 
         /// <summary>
         /// The members are passed to and from native code as their integer values (Mixed = 0,

@@ -20,7 +20,6 @@ namespace NXOpen.CAE
     public partial class MappedMeshBuilder
     {
         #region Methods
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.GetCornerData is built from its other declaration in this class
         /// <summary>
         /// Returns two results: the face through the out parameter and the corner vertices as the
         /// return value. When the status is nonzero, the throw happens before either conversion, so
@@ -43,9 +42,7 @@ namespace NXOpen.CAE
             // example, a count of 4 yields a four-element NXObject array.
             return (NXObject[])JAM.ToObjectArray(typeof(NXObject), numberOfVertices, vertexList);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.SetCornerData is built from its other declaration in this class
         /// <summary>
         /// A null face is sent as tag 0, but vertexList must not be null. Its Length is read before
         /// the native call and would throw NullReferenceException first. For four corners, native
@@ -65,9 +62,7 @@ namespace NXOpen.CAE
             int errorCode = JA_MAPPED_MESH_BUILDER_set_corner_data(this__ugtagdefined, face__ugtagdefined, numberOfVertices, vertexList__ugtagarray);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.SetCornerDataWithEdges is built from its other declaration in this class
         /// <summary>
         /// The count comes from start alone, while edge is converted separately, so callers pass
         /// both arrays with matching lengths, for example start of length 4 with four edges. A null
@@ -88,9 +83,7 @@ namespace NXOpen.CAE
             int errorCode = JA_MAPPED_MESH_BUILDER_set_corner_data_with_edges(this__ugtagdefined, face__ugtagdefined, numberOfEdges, start__array, edge__ugtagarray);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.ChangeEdgeDensity is built from its other declaration in this class
         /// <summary>
         /// Uses StartCall with no argument, unlike the corner methods. A null edge becomes tag 0,
         /// and neither edge nor numberElements is checked here.
@@ -102,9 +95,7 @@ namespace NXOpen.CAE
             int errorCode = JA_MAPPED_MESH_BUILDER_change_edge_density(JAM.Lookup(this.Tag), edge == null ? (Tag)0 : edge.Tag, numberElements);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.AutoSize is built from its other declaration in this class
         /// <summary>
         /// Passes this.Tag directly, matching the Tag-typed stub, and returns the size only after a
         /// zero status.
@@ -118,9 +109,7 @@ namespace NXOpen.CAE
             if (errorCode != 0) throw NXException.Create(errorCode);
             return size;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.PreviewMesh is built from its other declaration in this class
         /// <summary>
         /// Also passes this.Tag directly. A failure surfaces only as the NXException built from the
         /// returned status.
@@ -132,9 +121,7 @@ namespace NXOpen.CAE
             int errorCode = JA_MAPPED_MESH_BUILDER_preview_mesh(this.Tag);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.ChangeEdgeDensityObject is built from its other declaration in this class
         /// <summary>
         /// Sends one numberElements value for the whole set of edges. For example, three edges with
         /// 8 elements gives numEdges 3 and the value 8 once. A null pEdgeTags throws at Length
@@ -151,7 +138,6 @@ namespace NXOpen.CAE
             int errorCode = JA_MAPPED_MESH_BUILDER_change_edge_density_object(this__ugtagdefined, numEdges, pEdgeTags__ugtagarray, numberElements);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
-#endif
         #endregion
         #region Properties
         /// <summary>
@@ -179,7 +165,6 @@ namespace NXOpen.CAE
             }
         }
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.AttemptMultiblockDecompositionOption is built from its other declaration in this class
         /// <summary>
         /// A plain flag passed through unchanged in both directions.
         /// </summary>
@@ -203,7 +188,6 @@ namespace NXOpen.CAE
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
         /// <summary>
         /// A plain flag passed through unchanged in both directions.
@@ -229,7 +213,6 @@ namespace NXOpen.CAE
             }
         }
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.EccAuto is built from its other declaration in this class
         /// <summary>
         /// A plain flag passed through unchanged in both directions.
         /// </summary>
@@ -253,9 +236,7 @@ namespace NXOpen.CAE
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.EccName is built from its other declaration in this class
         /// <summary>
         /// Converts between managed strings and locale-encoded native buffers in both directions.
         /// </summary>
@@ -284,9 +265,7 @@ namespace NXOpen.CAE
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.EdgeMatchOption is built from its other declaration in this class
         /// <summary>
         /// A plain flag passed through unchanged in both directions.
         /// </summary>
@@ -310,9 +289,7 @@ namespace NXOpen.CAE
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.EdgeMatchTolerance is built from its other declaration in this class
         /// <summary>
         /// No range check happens here. Any rejection of a value comes back only as a nonzero
         /// status and therefore an NXException.
@@ -337,9 +314,7 @@ namespace NXOpen.CAE
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.EdgeMergeAngle is built from its other declaration in this class
         /// <summary>
         /// A double passed through unchanged. No unit conversion happens in either direction.
         /// </summary>
@@ -363,9 +338,7 @@ namespace NXOpen.CAE
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.ElementSize is built from its other declaration in this class
         /// <summary>
         /// The numeric size, which is separate from the expression object that
         /// ElementSizeExpression exposes.
@@ -390,9 +363,7 @@ namespace NXOpen.CAE
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.ElementSizeExpression is built from its other declaration in this class
         /// <summary>
         /// Read-only and, unlike most getters, calls StartCall with nx_masterfem. The object
         /// NXObjectManager returns is cast to Expression.
@@ -409,9 +380,7 @@ namespace NXOpen.CAE
                 return (Expression)NXObjectManager.Get(elementSizeExp);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.ElementType is built from its other declaration in this class
         /// <summary>
         /// Both the getter and the setter pass nx_masterfem to StartCall, and the value crosses as
         /// a locale string.
@@ -439,9 +408,7 @@ namespace NXOpen.CAE
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.FlipDiagonals is built from its other declaration in this class
         /// <summary>
         /// A plain flag passed through unchanged in both directions.
         /// </summary>
@@ -465,9 +432,7 @@ namespace NXOpen.CAE
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.FormatMesh is built from its other declaration in this class
         /// <summary>
         /// A plain flag passed through unchanged in both directions.
         /// </summary>
@@ -491,7 +456,6 @@ namespace NXOpen.CAE
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
         /// <summary>
         /// A double passed through unchanged, with no managed limits.
@@ -541,7 +505,6 @@ namespace NXOpen.CAE
             }
         }
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.Jacobian is built from its other declaration in this class
         /// <summary>
         /// A double passed through unchanged in both directions.
         /// </summary>
@@ -565,9 +528,7 @@ namespace NXOpen.CAE
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.KeepFreeMeshes is built from its other declaration in this class
         /// <summary>
         /// A plain flag passed through unchanged in both directions.
         /// </summary>
@@ -591,9 +552,7 @@ namespace NXOpen.CAE
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.MergeEdges is built from its other declaration in this class
         /// <summary>
         /// A plain flag passed through unchanged in both directions.
         /// </summary>
@@ -617,9 +576,7 @@ namespace NXOpen.CAE
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.MidNodeOption is built from its other declaration in this class
         /// <summary>
         /// Exchanges MidNodeType as its int value. An unnamed number read from native code is
         /// returned as is rather than rejected.
@@ -644,7 +601,6 @@ namespace NXOpen.CAE
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
         /// <summary>
         /// A double passed through unchanged, with no managed limits.
@@ -670,7 +626,6 @@ namespace NXOpen.CAE
             }
         }
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.ProjectVertices is built from its other declaration in this class
         /// <summary>
         /// A plain flag passed through unchanged in both directions.
         /// </summary>
@@ -694,9 +649,7 @@ namespace NXOpen.CAE
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.QuadOnlyMesh is built from its other declaration in this class
         /// <summary>
         /// A plain flag passed through unchanged in both directions.
         /// </summary>
@@ -720,9 +673,7 @@ namespace NXOpen.CAE
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MappedMeshBuilder.SelectionFace is built from its other declaration in this class
         /// <summary>
         /// Read-only. The native pointer goes through JAM.Lookup, and NXObjectManager.Get also
         /// receives the type name NXOpen.SelectDisplayableObjectList before the result is cast to
@@ -740,7 +691,6 @@ namespace NXOpen.CAE
                 return (SelectDisplayableObjectList)NXObjectManager.Get(JAM.Lookup(selectionFace), "NXOpen.SelectDisplayableObjectList");
             }
         }
-#endif
 
         /// <summary>
         /// A double passed through unchanged, with no managed limits.

@@ -801,6 +801,7 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
 
         #endregion
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMappedMeshBuilder is built from its other declaration in this class
             /// <summary>
             /// Creates a simple mapping mesh mapped to an existing solid
             ///  
@@ -815,7 +816,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
                 // in the wrapper method.
                 return _wrap_CreateMappedMeshBuilder(mappedMesh);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateDependentMeshBuilder is built from its other declaration in this class
             /// <summary>
             /// Initialize the dependent mesh builder
             ///  
@@ -825,7 +828,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateDependentMeshBuilder(dependentMesh);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh0dBuilder is built from its other declaration in this class
             /// <summary>
             /// Initialize the 0D mesh builder
             ///  
@@ -835,7 +840,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateMesh0dBuilder(mesh);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh1dBuilder is built from its other declaration in this class
             /// <summary>
             /// Initialize the 1D mesh builder
             ///  
@@ -845,7 +852,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateMesh1dBuilder(mesh);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh2dBuilder is built from its other declaration in this class
             /// <summary>
             /// Initialize the 2D mesh builder
             ///  
@@ -855,7 +864,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateMesh2dBuilder(mesh);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateShipMeshAutomationBuilder is built from its other declaration in this class
             /// <summary>
             /// Initialize the ship mesh automation builder
             ///  
@@ -865,7 +876,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateShipMeshAutomationBuilder(mesh);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh3dTetBuilder is built from its other declaration in this class
             /// <summary>
             /// Initialize the 3D tetrahedral mesh builder
             ///  
@@ -875,7 +888,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateMesh3dTetBuilder(mesh);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh3dHexBuilder is built from its other declaration in this class
             /// <summary>
             /// Initialize the 3D hex mesh builder
             ///  
@@ -885,7 +900,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateMesh3dHexBuilder(mesh);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh3dHybridBuilder is built from its other declaration in this class
             /// <summary>
             /// Initialize the hybrid mesh builder
             ///  
@@ -895,7 +912,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateMesh3dHybridBuilder(mesh);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateImmersedBoundaryMeshBuilder is built from its other declaration in this class
             /// <summary>
             /// Initialize the immersed boundary mesh builder
             ///  
@@ -905,7 +924,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateImmersedBoundaryMeshBuilder(mesh);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateShell2solidBuilder is built from its other declaration in this class
             /// <summary>
             /// Initialize the shell2solid builder
             ///  
@@ -915,7 +936,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateShell2solidBuilder(mesh);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateShellto3dhybridBuilder is built from its other declaration in this class
             /// <summary>
             /// Initialize the shell to 3D hybrid builder
             ///  
@@ -925,7 +948,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateShellto3dhybridBuilder(mesh);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateSurfaceCoatBuilder is built from its other declaration in this class
             /// <summary>
             /// Initializes the surface coat builder
             ///  
@@ -935,7 +960,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateSurfaceCoatBuilder(mesh);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateLocalRemeshBuilder is built from its other declaration in this class
             /// <summary>
             ///  
             /// <br> License requirements : nx_masterfem ("Gateway")</br>
@@ -944,7 +971,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateLocalRemeshBuilder();
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreatePrimitiveMeshBuilder is built from its other declaration in this class
             /// <summary>
             /// Initialize the primitive mesh builder
             ///  
@@ -954,7 +983,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreatePrimitiveMeshBuilder(mesh);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreatePrimitiveMeshBuilder is built from its other declaration in this class
             /// <summary>
             /// Initialize the primitive mesh builder
             ///  
@@ -964,7 +995,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreatePrimitiveMeshBuilder(meshType);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateCollectorBuilder is built from its other declaration in this class
             /// <summary>
             /// Initialize the collector builder
             ///  
@@ -976,7 +1009,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
                 // pass an ordinary managed string.
                 return _wrap_CreateCollectorBuilder(meshCollector,pElementCollectorContainerName);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateReassignElementsBuilder is built from its other declaration in this class
             /// <summary>
             /// Create re-asssign elements builder  
             /// <br> License requirements : nx_masterfem ("Gateway")</br>
@@ -985,7 +1020,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateReassignElementsBuilder();
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.SetMeshCollectorName is built from its other declaration in this class
             /// <summary>
             /// Sets the name of a mesh collector.
             ///  
@@ -995,7 +1032,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 _wrap_SetMeshCollectorName(meshCollector,collectorName);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.DragNDropMesh is built from its other declaration in this class
             /// <summary>
             /// Move a mesh from one collector to another
             ///  
@@ -1008,7 +1047,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
                 // rather than the newer move export.
                 _wrap_DragNDropMesh(mesh,sourceMeshCollector,targetMeshCollector);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.MoveMeshToNewCollector is built from its other declaration in this class
             /// <summary>
             /// Move a mesh from one collector to another
             ///  
@@ -1019,7 +1060,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
                 // keepMeshDisplaySettings is passed through unchanged to the native move call.
                 _wrap_MoveMeshToNewCollector(mesh,keepMeshDisplaySettings,sourceMeshCollector,targetMeshCollector);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateProjectNodesToCadGeometryBuilder is built from its other declaration in this class
             /// <summary>
             /// Initialize the projection of generated nodes builder
             ///  
@@ -1029,7 +1072,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateProjectNodesToCadGeometryBuilder();
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.MergeMeshes is built from its other declaration in this class
             /// <summary>
             /// Merges a list of meshes into one mesh
             ///  
@@ -1040,7 +1085,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
                 // The array passed in is read only for its length and its tags.
                 return _wrap_MergeMeshes(selectedMeshes);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateWeldBuilder is built from its other declaration in this class
             /// <summary>
             /// Create weld builder
             ///  
@@ -1050,6 +1097,8 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateWeldBuilder(mesh);
             }
+#endif
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateContactMeshBuilder is built from its other declaration in this class
             /// <summary>
             /// This delegates to the contact mesh wrapper, which checks the nx_masterfem licence
             /// before calling native code.
@@ -1058,7 +1107,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateContactMeshBuilder(contactMesh);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMeshRefinementBuilder is built from its other declaration in this class
             /// <summary>
             /// Initialize the mesh refinement builder
             ///  
@@ -1068,7 +1119,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateMeshRefinementBuilder();
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreatePrimitiveRecipeMeshBuilder is built from its other declaration in this class
             /// <summary>
             /// Create primitive recipe mesh mapped to an existing solid
             ///  
@@ -1078,7 +1131,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreatePrimitiveRecipeMeshBuilder(mesh);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreatePrimitiveRecipeMeshBuilder is built from its other declaration in this class
             /// <summary>
             /// Create primitive recipe mesh.
             ///  
@@ -1088,7 +1143,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreatePrimitiveRecipeMeshBuilder(primitiveType);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh2dFromFacetsBuilder is built from its other declaration in this class
             /// <summary>
             /// Initialize the 2D mesh from facets builder
             ///  
@@ -1098,7 +1155,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_CreateMesh2dFromFacetsBuilder(mesh);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.MeshCollectorClone is built from its other declaration in this class
             /// <summary>
             /// Deep clone the given collector. 
             ///  
@@ -1108,7 +1167,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_MeshCollectorClone(sourceColl);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.GetAutoElementSize is built from its other declaration in this class
             /// <summary>
             /// Returns the automatically calculated element size 
             ///  
@@ -1118,7 +1179,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_GetAutoElementSize(bodies);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.GetAutoElementSize is built from its other declaration in this class
             /// <summary>
             /// Returns the automatically calculated element size 
             ///  
@@ -1128,7 +1191,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
             {
                 return _wrap_GetAutoElementSize(faces);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.GetAutoElementSize is built from its other declaration in this class
             /// <summary>
             /// Returns the automatically calculated element size 
             ///  
@@ -1140,7 +1205,9 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
                 // array element type.
                 return _wrap_GetAutoElementSize(faces);
             }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MeshManager.GetAutoElementSize is built from its other declaration in this class
             /// <summary>
             /// Returns the automatically calculated element size 
             ///  
@@ -1152,5 +1219,6 @@ IntPtr collectorNameAsLocaleString = JAM.ToLocaleString(collectorName);
                 // faces export.
                 return _wrap_GetAutoElementSize(faces);
             }
+#endif
     }
 }

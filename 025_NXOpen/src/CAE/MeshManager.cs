@@ -308,7 +308,6 @@ namespace NXOpen.CAE
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateMappedMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a MappedMeshBuilder object.
         /// </summary>
@@ -330,9 +329,7 @@ namespace NXOpen.CAE
             // throws InvalidCastException if that object is not a MappedMeshBuilder.
             return (MappedMeshBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateDependentMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a DependentMeshBuilder object.
         /// </summary>
@@ -345,9 +342,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (DependentMeshBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh0dBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Mesh0dBuilder object.
         /// </summary>
@@ -360,9 +355,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (Mesh0dBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh1dBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Mesh1dBuilder object.
         /// </summary>
@@ -375,9 +368,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (Mesh1dBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh2dBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Mesh2dBuilder object.
         /// </summary>
@@ -392,9 +383,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (Mesh2dBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateShipMeshAutomationBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a ShipMeshAutomationBuilder object.
         /// </summary>
@@ -410,9 +399,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (ShipMeshAutomationBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh3dTetBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Mesh3dTetBuilder object.
         /// </summary>
@@ -425,9 +412,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (Mesh3dTetBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh3dHexBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Mesh3dHexBuilder object.
         /// </summary>
@@ -442,9 +427,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (Mesh3dHexBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh3dHybridBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Mesh3dHybridBuilder object.
         /// </summary>
@@ -459,9 +442,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (Mesh3dHybridBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateImmersedBoundaryMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a ImmersedBoundaryMeshBuilder object.
         /// </summary>
@@ -474,9 +455,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (ImmersedBoundaryMeshBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateShell2solidBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Shell2SolidBuilder object.
         /// </summary>
@@ -489,9 +468,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (Shell2SolidBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateShellto3dhybridBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a ShellTo3dHybridBuilder object.
         /// </summary>
@@ -504,9 +481,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (ShellTo3dHybridBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateSurfaceCoatBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a SurfaceCoatBuilder object.
         /// </summary>
@@ -519,9 +494,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (SurfaceCoatBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateLocalRemeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a LocalRemeshBuilder object.
         /// </summary>
@@ -536,9 +509,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (LocalRemeshBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreatePrimitiveMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a PrimitiveMeshBuilder object.
         /// </summary>
@@ -553,9 +524,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (PrimitiveMeshBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreatePrimitiveMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a PrimitiveMeshBuilder object.
         /// </summary>
@@ -574,9 +543,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (PrimitiveMeshBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateCollectorBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a MeshCollectorBuilder object.
         /// </summary>
@@ -595,9 +562,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (MeshCollectorBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateReassignElementsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a ReassignElementsBuilder object.
         /// </summary>
@@ -610,9 +575,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (ReassignElementsBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.SetMeshCollectorName is built from its other declaration in this class
         /// <summary>
         /// Renames a collector and returns nothing. Success shows only as the absence of an
         /// exception, since a nonzero status throws after the name buffer has been freed.
@@ -628,9 +591,7 @@ namespace NXOpen.CAE
             JAM.FreeLocaleString(tmpcollectorName);
             if (stat != 0) throw(NXException.Create(stat));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.DragNDropMesh is built from its other declaration in this class
         /// <summary>
         /// Drag and drop the provide mesh so that it is directly under the target collector in the mesh collector navigator
         /// .    <br/> 
@@ -647,9 +608,7 @@ namespace NXOpen.CAE
             int stat = JA_MESH_MANAGER_drag_n_drop_mesh(this.Tag, mesh == null ? NXOpen.Tag.Null : mesh.Tag, sourceMeshCollector == null ? NXOpen.Tag.Null : sourceMeshCollector.Tag, targetMeshCollector == null ? NXOpen.Tag.Null : targetMeshCollector.Tag);
             if (stat != 0) throw(NXException.Create(stat));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.MoveMeshToNewCollector is built from its other declaration in this class
         /// <summary>
         /// Uses the same three objects as DragNDropMesh, plus keepMeshDisplaySettings, which is
         /// passed unchanged as the second native argument.
@@ -663,9 +622,7 @@ namespace NXOpen.CAE
             int stat = JA_MESH_MANAGER_move_mesh_to_new_collector(this.Tag, mesh == null ? NXOpen.Tag.Null : mesh.Tag, keepMeshDisplaySettings, sourceMeshCollector == null ? NXOpen.Tag.Null : sourceMeshCollector.Tag, targetMeshCollector == null ? NXOpen.Tag.Null : targetMeshCollector.Tag);
             if (stat != 0) throw(NXException.Create(stat));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateProjectNodesToCadGeometryBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a ProjectNodesToCadGeometryBuilder object.
         /// </summary>
@@ -678,9 +635,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (ProjectNodesToCadGeometryBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.MergeMeshes is built from its other declaration in this class
         /// <summary>
         /// Merge the provided list of meshes and return the result.
         /// </summary>
@@ -700,9 +655,7 @@ namespace NXOpen.CAE
             // to be a Mesh.
             return (Mesh)NXObjectManager.Get(mergedMesh);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateWeldBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a WeldBuilder object.
         /// </summary>
@@ -717,9 +670,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (WeldBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateContactMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a ContactMeshBuilder object.
         /// </summary>
@@ -734,9 +685,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (ContactMeshBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateMeshRefinementBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a MeshRefinementBuilder object.
         /// </summary>
@@ -751,9 +700,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (MeshRefinementBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreatePrimitiveRecipeMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a PrimitiveRecipeMeshBuilder object.
         /// </summary>
@@ -768,9 +715,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (PrimitiveRecipeMeshBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreatePrimitiveRecipeMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Builds a recipe builder from a primitive type instead of an existing mesh. An enum
         /// cannot be null, so no Tag.Null conversion is needed. Any numeric value, including one
@@ -785,9 +730,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (PrimitiveRecipeMeshBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.CreateMesh2dFromFacetsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Mesh2dFromFacetsBuilder object.
         /// </summary>
@@ -802,9 +745,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return (Mesh2dFromFacetsBuilder)NXObjectManager.Get(builder);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.MeshCollectorClone is built from its other declaration in this class
         /// <summary>
         /// Creates the clone of the given MeshCollector object.
         /// </summary>
@@ -821,9 +762,7 @@ namespace NXOpen.CAE
             // IMeshCollector. The cast throws if the returned tag maps to another kind of object.
             return (MeshCollector)NXObjectManager.Get(newColl);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.GetAutoElementSize is built from its other declaration in this class
         /// <summary>
         /// Get suggested element size for a given CAEbody(s)
         /// </summary>
@@ -841,9 +780,7 @@ namespace NXOpen.CAE
             // value written on failure is never returned.
             return size;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.GetAutoElementSize is built from its other declaration in this class
         /// <summary>
         /// Get suggested element size for a given CAEFaces
         /// </summary>
@@ -858,9 +795,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return size;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.GetAutoElementSize is built from its other declaration in this class
         /// <summary>
         /// Get suggested element size for a given solid NXObject(s)
         /// </summary>
@@ -875,9 +810,7 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return size;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MeshManager.GetAutoElementSize is built from its other declaration in this class
         /// <summary>
         /// Get suggested element size for a given solid NXObject(s)
         /// </summary>
@@ -892,7 +825,6 @@ namespace NXOpen.CAE
             if (stat != 0) throw(NXException.Create(stat));
             return size;
         }
-#endif
 
         /// <summary>
         /// Creates a PreparedMesh1dBuilder object.

@@ -31,6 +31,7 @@ namespace NXOpen.CAE
         #region Arguments
 
         #region Direction
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.Direction is built from its other declaration in this class
         ///<summary>
         ///Gets or sets direction
         ///</summary>
@@ -68,9 +69,11 @@ namespace NXOpen.CAE
                 return;
             }
         }
+#endif
         #endregion
 
         #region Point
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.Point is built from its other declaration in this class
         ///<summary>
         ///Gets or sets point
         ///</summary>
@@ -98,9 +101,11 @@ namespace NXOpen.CAE
                 return;
             }
         }
+#endif
         #endregion
 
         #region Points
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.Points is built from its other declaration in this class
         ///<summary>
         ///Return select display object list on the the builder. This property only supports read-only.
         ///</summary>
@@ -123,6 +128,8 @@ namespace NXOpen.CAE
                 return (NXOpen.SelectDisplayableObjectList)NXObjectManager.Get(JAM.Lookup(returnValue), "NXOpen.SelectDisplayableObjectList");
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.PointsList is built from its other declaration in this class
         ///<summary>
         ///Return select tagged object list on the the builder. This property only supports read-only.
         ///</summary>
@@ -141,9 +148,11 @@ namespace NXOpen.CAE
                 return (NXOpen.SelectTaggedObjectList)NXObjectManager.Get(JAM.Lookup(returnValue), "NXOpen.SelectTaggedObjectList");
             }
         }
+#endif
         #endregion
 
         #region ProjectSearchDistanceOption
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.ProjectSearchDistanceOption is built from its other declaration in this class
         ///<summary>
         ///Gets or sets whether search distance toggle is enabled or not
         ///</summary>
@@ -173,9 +182,11 @@ namespace NXOpen.CAE
                 return;
             }
         }
+#endif
         #endregion
 
         #region ProjectToNearestGeometry
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.ProjectToNearestGeometry is built from its other declaration in this class
         ///<summary>
         ///Gets or sets whether or not to project to the nearest geometry
         ///</summary>
@@ -201,9 +212,11 @@ namespace NXOpen.CAE
                 return;
             }
         }
+#endif
         #endregion
 
         #region ProjectionOption
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.ProjectionOption is built from its other declaration in this class
         ///<summary>
         ///Gets or sets type of projection
         ///</summary>
@@ -234,9 +247,11 @@ namespace NXOpen.CAE
                 return;
             }
         }
+#endif
         #endregion
 
         #region ProjectionTolerance
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.ProjectionTolerance is built from its other declaration in this class
         ///<summary>
         ///Gets or sets projection tolerance value
         ///</summary>
@@ -264,9 +279,11 @@ namespace NXOpen.CAE
                 return;
             }
         }
+#endif
         #endregion
 
         #region SearchDistance
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.SearchDistance is built from its other declaration in this class
         ///<summary>
         ///Return expression which defines the search distance value. This property only supports read-only.
         ///</summary>
@@ -285,9 +302,11 @@ namespace NXOpen.CAE
                 return (NXOpen.Expression)NXObjectManager.Get(JAM.Lookup(returnValue));
             }
         }
+#endif
         #endregion
 
         #region Target
+#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.Target is built from its other declaration in this class
         ///<summary>
         ///Return select display object list on the the builder. This property only supports read-only.
         ///</summary>
@@ -306,6 +325,7 @@ namespace NXOpen.CAE
                 return (NXOpen.SelectDisplayableObjectList)NXObjectManager.Get(JAM.Lookup(returnValue), "NXOpen.SelectDisplayableObjectList");
             }
         }
+#endif
         #endregion
         #endregion
 

@@ -490,7 +490,6 @@ namespace NXOpen.CAE
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: CaePart.NewMaterialOptions is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_new_material_options 
         /// <para>       Creates a new MaterialOptions, a utility to query materials from cae materials script file.    </para>
@@ -533,7 +532,6 @@ namespace NXOpen.CAE
                 result = new MaterialOptions(materialOptionsData);
                 return result;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_new_material_options is built from its other declaration in this class
         /// <summary>
@@ -548,7 +546,6 @@ namespace NXOpen.CAE
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: CaePart.CreateConvertToConvergentBodyBuilder is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_create_convert_to_convergent_body_builder 
         /// <para>       Creates a simulation builder to create a convert to convergent geometry builder    </para>
@@ -577,7 +574,6 @@ namespace NXOpen.CAE
                 // the object is of another type.
                 return (NXOpen.CAE.ConvertToConvergentBodyBuilder) NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(builder));
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_create_convert_to_convergent_body_builder is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_create_convert_to_convergent_body_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -586,7 +582,6 @@ namespace NXOpen.CAE
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: CaePart.ExportJt is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_export_jt 
         /// <para>       Export simulation result meshes to a jt file.    </para>
@@ -612,7 +607,6 @@ namespace NXOpen.CAE
                     throw NXException.Create(err);
                 }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_export_jt is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_export_jt", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -621,7 +615,6 @@ namespace NXOpen.CAE
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: CaePart.ExportSimulation is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_export_simulation 
         /// <para>       Exports a simulation</para>
@@ -648,7 +641,6 @@ namespace NXOpen.CAE
                     throw NXException.Create(err);
                 }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_export_simulation is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_export_simulation", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -657,7 +649,6 @@ namespace NXOpen.CAE
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: CaePart.NewBeamSectionOptions is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_new_beam_section_options 
         /// <para>       Creates a new BeamSectionOptions, a utility to query beam section to hide or display    </para>
@@ -690,7 +681,6 @@ namespace NXOpen.CAE
                 result = new BeamSectionOptions(beamSectionOptions);
                 return result;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_new_beam_section_options is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_new_beam_section_options", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -699,7 +689,6 @@ namespace NXOpen.CAE
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: CaePart.CreateModelDisplayBuilder is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_create_model_display_builder 
         /// <para>       creates model displayBuilder    </para>
@@ -725,7 +714,6 @@ namespace NXOpen.CAE
                 // reference passes through the cast as null.
                 return (NXOpen.CAE.ModelDisplayBuilder) NXOpen.Utilities.NXObjectManager.Get(builder);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_create_model_display_builder is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_create_model_display_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -734,7 +722,6 @@ namespace NXOpen.CAE
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: CaePart.NewThermoOpticalPropMgr is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_new_thermo_optical_prop_mgr 
         /// <para>       Creates a new thermo optical property manager.    </para>
@@ -759,7 +746,6 @@ namespace NXOpen.CAE
                 }
                 return (NXOpen.CAE.ThermoOpticalPropMgr) NXOpen.Utilities.NXObjectManager.Get(thermoOpticalPropMgr);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_new_thermo_optical_prop_mgr is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_new_thermo_optical_prop_mgr", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -768,7 +754,6 @@ namespace NXOpen.CAE
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: CaePart.GetDescription is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_get_description 
         /// <para>       Gets textual description of part</para>
@@ -798,7 +783,6 @@ namespace NXOpen.CAE
                 // only has to be set on a normal return.
                 description = Utilities.JAM.ToStringArrayFromLocale(err2Description, temp2Description);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_get_description is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_get_description", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -807,7 +791,6 @@ namespace NXOpen.CAE
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: CaePart.SetDescription is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_set_description 
         /// <para>       Sets textual description of part</para>
@@ -835,7 +818,6 @@ namespace NXOpen.CAE
                     throw NXException.Create(err);
                 }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_set_description is built from its other declaration in this class
         /// <summary>
@@ -848,7 +830,6 @@ namespace NXOpen.CAE
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: CaePart.NewBeamSectionOrientationOptions is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_new_beam_section_orientation_options 
         /// <para>       Creates a new BeamSectionOrientationOptions, a utility to query beam section to set the orientation.    </para>
@@ -880,7 +861,6 @@ namespace NXOpen.CAE
                 result = new BeamSectionOrientationOptions(beamSectionOptions);
                 return result;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_new_beam_section_orientation_options is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_new_beam_section_orientation_options", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -889,7 +869,6 @@ namespace NXOpen.CAE
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: CaePart.NewBeamSectionOffsetOptions is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_new_beam_section_offset_options 
         /// <para>       Creates a new BeamSectionOffsetOptions, a utility to query beam section to set the offset.    </para>
@@ -920,7 +899,6 @@ namespace NXOpen.CAE
                 result = new BeamSectionOffsetOptions(beamSectionOptions);
                 return result;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_new_beam_section_offset_options is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_new_beam_section_offset_options", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -929,7 +907,6 @@ namespace NXOpen.CAE
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: CaePart.ImportExistingSimulation is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_import_existing_simulation 
         /// <para>       Imports a simulation</para>
@@ -955,7 +932,6 @@ namespace NXOpen.CAE
                     throw NXException.Create(err);
                 }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_import_existing_simulation is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_import_existing_simulation", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -964,7 +940,6 @@ namespace NXOpen.CAE
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: CaePart.CreateSolverAppendOption is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_create_solver_append_option 
         /// <para>       Creates a Solver Append Option</para>
@@ -990,7 +965,6 @@ namespace NXOpen.CAE
                 // SolverAppendOption.
                 return (NXOpen.CAE.SolverAppendOption) NXOpen.Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(appendOption));
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_create_solver_append_option is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_create_solver_append_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -999,7 +973,6 @@ namespace NXOpen.CAE
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: CaePart.DeleteSolverAppendOption is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_delete_solver_append_option 
         /// <para>       Deletes a Solver Append Option.</para>
@@ -1021,7 +994,6 @@ namespace NXOpen.CAE
                     throw NXException.Create(err);
                 }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_delete_solver_append_option is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_delete_solver_append_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1030,7 +1002,6 @@ namespace NXOpen.CAE
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: CaePart.GetCsysFlattenedLabel is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_get_csys_flattened_label 
         /// <para>       Returns the total label (slot) of the csys. Depends on the parental hierarchy of the csys. This method retuns a predictable return value (independent of occurrence sequence of the CSYS tree of the simulation part.)</para>
@@ -1055,7 +1026,6 @@ namespace NXOpen.CAE
                 }
                 return result;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_get_csys_flattened_label is built from its other declaration in this class
         [DllImport("libfemgjac", EntryPoint = "XJA_CAE_PART_get_csys_flattened_label", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1064,7 +1034,6 @@ namespace NXOpen.CAE
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: CaePart.GetApplication is built from its other declaration in this class
         /// <summary>
         /// Created by:    JA_CAE_PART_get_application 
         /// <para>       Returns the NXOpen Application from Simulation Part.</para>
@@ -1091,7 +1060,6 @@ namespace NXOpen.CAE
                 // throws InvalidCastException if that object does not implement IApplication.
                 return (NXOpen.Fields.IApplication) NXOpen.Utilities.NXObjectManager.Get(result);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CaePart.JA_CAE_PART_get_application is built from its other declaration in this class
         /// <summary>

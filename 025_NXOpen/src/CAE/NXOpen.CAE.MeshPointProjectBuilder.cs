@@ -144,7 +144,6 @@ namespace NXOpen.CAE
         }
 #endif
         
-#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.Direction is built from its other declaration in this class
         /// <summary>
         /// Specifies projection direction
         /// </summary>
@@ -189,9 +188,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.Point is built from its other declaration in this class
         /// <summary>
         /// The point to project
         /// </summary>
@@ -227,9 +224,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.Points is built from its other declaration in this class
         /// <summary>
         /// The points to create mesh points. These can either be another mesh point or any point geometry.
         /// </summary>
@@ -256,9 +251,7 @@ namespace NXOpen.CAE
                 return ((NXOpen.SelectDisplayableObjectList)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(points), "NXOpen.SelectDisplayableObjectList")));
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.PointsList is built from its other declaration in this class
         /// <summary>
         /// The points to create mesh points. These can either be another mesh point or any point geometry.
         /// </summary>
@@ -282,9 +275,7 @@ namespace NXOpen.CAE
                 return ((NXOpen.SelectTaggedObjectList)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(points), "NXOpen.SelectTaggedObjectList")));
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.ProjectSearchDistanceOption is built from its other declaration in this class
         /// <summary>
         /// Toggles specification of search within or search beyond array length.
         /// When ON, NXOpen.CAE.MeshPointProjectBuilder.Direction is allowed only if
@@ -321,9 +312,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.ProjectToNearestGeometry is built from its other declaration in this class
         /// <summary>
         /// Specifies project to nearest geometry in FE, if ON.
         /// Otherwise specifies project to target geometry.
@@ -358,9 +347,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.ProjectionOption is built from its other declaration in this class
         /// <summary>
         /// Specifies projection type
         /// </summary>
@@ -395,9 +382,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.ProjectionTolerance is built from its other declaration in this class
         /// <summary>
         /// Projection tolerance
         /// </summary>
@@ -431,9 +416,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.SearchDistance is built from its other declaration in this class
         /// <summary>
         /// Search distance
         /// </summary>
@@ -456,9 +439,7 @@ namespace NXOpen.CAE
                 return ((NXOpen.Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(searchDistance))));
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.Target is built from its other declaration in this class
         /// <summary>
         /// The targets to project mesh point onto
         /// </summary>
@@ -481,7 +462,6 @@ namespace NXOpen.CAE
                 return ((NXOpen.SelectDisplayableObjectList)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(target), "NXOpen.SelectDisplayableObjectList")));
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: MeshPointProjectBuilder.ProjectionMethod is built from its other declaration in this class
         /// <summary>

@@ -33,6 +33,7 @@ namespace NXOpen.CAE
             return new NXOpen.CAE.TangentFaceMethod(error);
         }
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateTangentFaceMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.TangentFaceMethod CreateTangentFaceMethod(NXOpen.CAE.CAEFace[] seeds,  bool doEntityVisibilityCheck, bool stopAtNonManifoldJunctions, double dTangentTolerance)
         {
@@ -45,6 +46,7 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.TangentFaceMethod(error);
         }
+#endif
 
         //------------------------------------------------------------------------------
         /// <summary> 
@@ -67,6 +69,7 @@ namespace NXOpen.CAE
             return new NXOpen.CAE.TangentContinuousEdgeMethod(error);
         }
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateTangentContinuousEdgeMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.TangentContinuousEdgeMethod CreateTangentContinuousEdgeMethod(NXOpen.CAE.CAEEdge[] seeds,  bool doEntityVisibilityCheck, double dFeatureAngle)
         {
@@ -76,7 +79,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.TangentContinuousEdgeMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateTangentContinuousEdgeMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.TangentContinuousEdgeMethod CreateTangentContinuousEdgeMethod(NXOpen.SelectionMethod inputMethod,  bool doEntityVisibilityCheck, double dFeatureAngle)
         {
@@ -88,7 +93,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.TangentContinuousEdgeMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateHoleElementEdgeMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.HoleElementEdgeMethod CreateHoleElementEdgeMethod(NXOpen.SelectionMethod inputMethod,  bool doEntityVisibilityCheck, double dMinElementEdgeHoleRadius, double dMaxElementEdgeHoleRadius, bool allowNonCircularHoles)
         {
@@ -101,7 +108,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.HoleElementEdgeMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateHoleElementEdgeMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.HoleElementEdgeMethod CreateHoleElementEdgeMethod(NXOpen.CAE.Mesh[] seeds,  bool doEntityVisibilityCheck, double dMinElementEdgeHoleRadius, double dMaxElementEdgeHoleRadius, bool allowNonCircularHoles)
         {
@@ -113,7 +122,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.HoleElementEdgeMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateHoleElementEdgeMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.HoleElementEdgeMethod CreateHoleElementEdgeMethod(NXOpen.CAE.FEElemEdge seedElemEdgeTag,  bool doEntityVisibilityCheck, double dMinElementEdgeHoleRadius, double dMaxElementEdgeHoleRadius, bool allowNonCircularHoles)
         {
@@ -125,7 +136,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.HoleElementEdgeMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateElemLabelMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.ElemLabelMethod CreateElemLabelMethod(bool doEntityVisibilityCheck, int startLabel, int endLabel, int labelIncrement)
         {
@@ -138,7 +151,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.ElemLabelMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateNodeLabelMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.NodeLabelMethod CreateNodeLabelMethod(bool doEntityVisibilityCheck, int startLabel, int endLabel, int labelIncrement)
         {
@@ -150,7 +165,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.NodeLabelMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterElemMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         /// <summary> 
         ///  Deprecated in NX1872.0.0.  Use overloaded 
@@ -170,7 +187,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.FilterElemMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterElemMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         /// <summary> 
         ///  Deprecated in NX1872.0.0.  Use overloaded 
@@ -189,7 +208,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.FilterElemMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterElemMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.FilterElemMethod CreateFilterElemMethod(NXOpen.CAE.FEElement[] seeds,  NXOpen.CAE.NamedPropertyTable physical, NXOpen.PhysicalMaterial material, NXOpen.CAE.ElementTypes.Dimension elemDimension, NXOpen.CAE.ElementTypes.NeutralType neutralType, NXOpen.CAE.Criteria thicknessCriteria, double minThickness, double maxThickness, double[] thicknesses)
         {
@@ -202,7 +223,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.FilterElemMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterElemMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.FilterElemMethod CreateFilterElemMethod(NXOpen.SelectionMethod inputMethod,  NXOpen.CAE.NamedPropertyTable physical, NXOpen.PhysicalMaterial material, NXOpen.CAE.ElementTypes.Dimension elemDimension, NXOpen.CAE.ElementTypes.NeutralType neutralType, NXOpen.CAE.Criteria thicknessCriteria, double minThickness, double maxThickness, double[] thicknesses)
         {
@@ -214,7 +237,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.FilterElemMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterBodyMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         /// <summary> 
         ///  Deprecated in NX1872.0.0.  Use overloaded 
@@ -232,7 +257,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.FilterBodyMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterBodyMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         /// <summary> 
         ///  Deprecated in NX1872.0.0.  Use overloaded 
@@ -250,7 +277,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.FilterBodyMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterFaceMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.FilterFaceMethod CreateFilterFaceMethod(NXOpen.CAE.CAEFace[] seeds, double minArea, double maxArea)
         {
@@ -262,7 +291,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.FilterFaceMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterFaceMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.FilterFaceMethod CreateFilterFaceMethod(NXOpen.SelectionMethod inputMethod, double minArea, double maxArea)
         {
@@ -274,7 +305,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.FilterFaceMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterEdgeMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.FilterEdgeMethod CreateFilterEdgeMethod(NXOpen.CAE.CAEEdge[] seeds, double minLength, double maxLength)
         {
@@ -286,7 +319,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.FilterEdgeMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterEdgeMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.FilterEdgeMethod CreateFilterEdgeMethod(NXOpen.SelectionMethod inputMethod, double minLength, double maxLength)
         {
@@ -297,7 +332,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.FilterEdgeMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterBodyMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.FilterBodyMethod CreateFilterBodyMethod(NXOpen.SelectionMethod inputMethod, NXOpen.PhysicalMaterial material,  bool filterbyVolume, double minVolume, double maxVolume, NXOpen.CAE.BodyType bodyType)
         {
@@ -309,7 +346,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.FilterBodyMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterBodyMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.FilterBodyMethod CreateFilterBodyMethod(NXOpen.CAE.CAEBody[] seeds, NXOpen.PhysicalMaterial material,  bool filterbyVolume, double minVolume, double maxVolume, NXOpen.CAE.BodyType bodyType)
         {
@@ -321,7 +360,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.FilterBodyMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemFaceMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.RelatedElemFaceMethod CreateRelatedElemFaceMethod(NXOpen.CAE.Mesh[] seeds,  bool doEntityVisibilityCheck, NXOpen.CAE.FacePref facePreference)
         {
@@ -333,7 +374,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.RelatedElemFaceMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemFaceMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.RelatedElemFaceMethod CreateRelatedElemFaceMethod(NXOpen.SelectionMethod inputMethod,  bool doEntityVisibilityCheck, NXOpen.CAE.FacePref facePreference)
         {
@@ -343,7 +386,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.RelatedElemFaceMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemFaceMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.RelatedElemFaceMethod CreateRelatedElemFaceMethod(NXOpen.CAE.CAEFace[] seeds,  bool doEntityVisibilityCheck, NXOpen.CAE.FacePref facePreference)
         {
@@ -353,7 +398,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.RelatedElemFaceMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemFaceMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.RelatedElemFaceMethod CreateRelatedElemFaceMethod(NXOpen.CAE.FEElement[] seedTags,  bool doEntityVisibilityCheck, NXOpen.CAE.FacePref facePreference)
         {
@@ -365,7 +412,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.RelatedElemFaceMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateSpiderCoreNodeMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.SpiderCoreNodeMethod CreateSpiderCoreNodeMethod(NXOpen.CAE.Mesh[] seeds, bool doEntityVisibilityCheck)
         {
@@ -377,7 +426,9 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.SpiderCoreNodeMethod(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateSpiderCoreNodeMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         public NXOpen.CAE.SpiderCoreNodeMethod CreateSpiderCoreNodeMethod(NXOpen.SelectionMethod inputMethod, bool doEntityVisibilityCheck)
         {
@@ -389,5 +440,6 @@ namespace NXOpen.CAE
             if (retValue != 0) { throw NXException.Create(retValue); }
             return new NXOpen.CAE.SpiderCoreNodeMethod(error);
         }
+#endif
     }
 }

@@ -129,7 +129,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#if NXOPEN_REPEAT // repeat: AMSupportObject.GetFacetBody is built from its other declaration in this class
         /// <summary>
         /// Returns the faceted body behind this support. The resolved object is cast to
         /// FacetedBody, so a Tag that resolves to another type raises InvalidCastException.
@@ -149,7 +148,6 @@ namespace NXOpen.CAE
             }
             return (NXOpen.Facet.FacetedBody)NXOpen.Utilities.NXObjectManager.Get( tempptSupportBody );
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: AMSupportObject.SupportType is built from its other declaration in this class
         /// <summary>
@@ -173,7 +171,6 @@ namespace NXOpen.CAE
             Combined
         }
 #endif
-#if NXOPEN_REPEAT // repeat: AMSupportObject.GetSupportType is built from its other declaration in this class
         /// <summary>
         /// The native value is read straight into the enum. C# does not check enum ranges, so a
         /// value outside 0 to 11 would still arrive, as an unnamed SupportType.
@@ -191,8 +188,6 @@ namespace NXOpen.CAE
             }
             return tempsupportType;
         }
-#endif
-#if NXOPEN_REPEAT // repeat: AMSupportObject.SetSupportType is built from its other declaration in this class
         /// <summary>
         /// The enum is passed by value with no range check here; for example, SupportType.Tree
         /// arrives as 6.
@@ -208,7 +203,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
         /// <summary>
         /// This and the two Compute methods below share one shape: the native side writes a single
         /// double into an out parameter. That value is returned unchanged, with no unit conversion
@@ -256,7 +250,6 @@ namespace NXOpen.CAE
             }
             return tempgluingDistanceToSpecimen;
         }
-#if NXOPEN_REPEAT // repeat: AMSupportObject.GetMeshName is built from its other declaration in this class
         /// <summary>
         /// Receives a native string pointer and decodes it with JAM.ToStringFromLocale.
         /// </summary>
@@ -273,8 +266,6 @@ namespace NXOpen.CAE
             }
             return NXOpen.Utilities.JAM.ToStringFromLocale( tempmeshName );
         }
-#endif
-#if NXOPEN_REPEAT // repeat: AMSupportObject.SetMeshName is built from its other declaration in this class
         public void SetMeshName(string meshName)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
@@ -293,8 +284,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: AMSupportObject.CreationInterface is built from its other declaration in this class
         /// <summary>
         /// Returns the selection list tied to this support object. The native IntPtr goes through
         /// JAM.Lookup and then NXObjectManager.Get with the type name given explicitly, and the
@@ -316,7 +305,6 @@ namespace NXOpen.CAE
                 return (NXOpen.SelectDisplayableObjectList)NXOpen.Utilities.NXObjectManager.Get( NXOpen.Utilities.JAM.Lookup( temppslCreationInterface ), "NXOpen.SelectDisplayableObjectList" );
             }
         }
-#endif
         /// <summary>
         /// Read-only: every read calls native code again and resolves the returned Tag through
         /// NXObjectManager.Get.

@@ -103,7 +103,6 @@ namespace NXOpen.CAE
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.GetPrintedBodyMeshes is built from its other declaration in this class
         /// <summary>
         /// If the native side reports a count of 3, ToObjectArray builds a Mesh array from the 3
         /// entries behind the pointer. On a nonzero status the method throws and the out array is
@@ -125,7 +124,6 @@ namespace NXOpen.CAE
             // Mesh[].
             pptPrintedBodyMeshes = (NXOpen.CAE.Mesh[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAE.Mesh), tempnumPrintedBodyMeshes, tempptPrintedBodyMeshes );
         }
-#endif
         /// <summary>
         /// Creates one support object from a faceted body, a SupportType and a mesh name. These are
         /// the same kinds of values AMSupportObject exposes through GetFacetBody, GetSupportType
@@ -150,7 +148,6 @@ namespace NXOpen.CAE
             // then work on it through this Tag.
             return (NXOpen.CAE.AMSupportObject)NXOpen.Utilities.NXObjectManager.Get( temppSupportObject );
         }
-#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.GetSupportObjects is built from its other declaration in this class
         /// <summary>
         /// Returns the support objects held by this builder as AMSupportObject instances, using the
         /// same count-and-pointer conversion as the mesh getters.
@@ -169,8 +166,6 @@ namespace NXOpen.CAE
             }
             pptSupportObjects = (NXOpen.CAE.AMSupportObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAE.AMSupportObject), tempnumSupportObjects, tempptSupportObjects );
         }
-#endif
-#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.GetSupportMeshes is built from its other declaration in this class
         /// <summary>
         /// Uses the same pattern as GetPrintedBodyMeshes but reads the support meshes.
         /// </summary>
@@ -188,8 +183,6 @@ namespace NXOpen.CAE
             }
             pptSupportMeshes = (NXOpen.CAE.Mesh[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAE.Mesh), tempnumSupportMeshes, tempptSupportMeshes );
         }
-#endif
-#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.GetPowderMeshes is built from its other declaration in this class
         /// <summary>
         /// Uses the same pattern again for the powder meshes. Each call queries the native side
         /// anew, so the result reflects the builder's state at the time of the call.
@@ -208,7 +201,6 @@ namespace NXOpen.CAE
             }
             pptPowderMeshes = (NXOpen.CAE.Mesh[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.CAE.Mesh), tempnumPowderMeshes, tempptPowderMeshes );
         }
-#endif
         /// <summary>
         /// Registers one printed body with an element size. elemSize is passed unchanged with no
         /// range check in managed code, so zero or negative values reach the native call as given.
@@ -225,7 +217,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.BuildVolumeBody is built from its other declaration in this class
         /// <summary>
         /// Returns the selection list for the build volume. The native pointer passes through
         /// JAM.Lookup and is resolved with the explicit type name NXOpen.CAE.SelectCAEBodyList.
@@ -246,8 +237,6 @@ namespace NXOpen.CAE
                 return (NXOpen.CAE.SelectCAEBodyList)NXOpen.Utilities.NXObjectManager.Get( NXOpen.Utilities.JAM.Lookup( tempbuildVolumeBody ), "NXOpen.CAE.SelectCAEBodyList" );
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.PrintedBodySelection is built from its other declaration in this class
         /// <summary>
         /// Resolves the printed-body selection the same way as BuildVolumeBody. Both properties
         /// return the same type, so the two lists are told apart only by which property was read.
@@ -268,8 +257,6 @@ namespace NXOpen.CAE
                 return (NXOpen.CAE.SelectCAEBodyList)NXOpen.Utilities.NXObjectManager.Get( NXOpen.Utilities.JAM.Lookup( tempprintedBodySelection ), "NXOpen.CAE.SelectCAEBodyList" );
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: AMSupportsMeshBuilder.PropertyTable is built from its other declaration in this class
         /// <summary>
         /// Returns the builder's property table as a Tag and resolves it the same way as
         /// AMSupportObject.PropertyTable, but through this builder's handle.
@@ -287,9 +274,8 @@ namespace NXOpen.CAE
                 {
                     throw NXException.Create(error);
                 }
-                return (NXOpen.PropertyTable)NXOpen.Utilities.NXObjectManager.Get( temppropertyTable );
+                return (NXOpen.CAE.PropertyTable)NXOpen.Utilities.NXObjectManager.Get( temppropertyTable );
             }
         }
-#endif
     }
 }

@@ -110,6 +110,7 @@ namespace NXOpen.CAE
                 return exciterSelectionControl;
             }
         }
+#if NXOPEN_REPEAT // repeat: PreTestSolution.SetActiveWorkMode is built from its other declaration in this class
         /// <summary>
         ///  Set the active flag for a specific work mode.<br> Only the modes marked as active are used in the error computation.<br> Throws an exception if the workmode number is invalid<br> 
         /// </summary>
@@ -129,6 +130,8 @@ namespace NXOpen.CAE
                 throw NXException.Create(__res);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolution.SetWorkModeWeight is built from its other declaration in this class
         /// <summary>
         ///  Set the weight for a specific work mode.<br> Throws an exception if the workmode number is invalid<br> 
         /// </summary>
@@ -144,6 +147,8 @@ namespace NXOpen.CAE
                 throw NXException.Create(__res);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolution.ExportShapeMetricsCsvFile is built from its other declaration in this class
         /// <summary>
         ///  Export the shape metrics of the given type to a CSV file.
         /// </summary>
@@ -165,6 +170,8 @@ namespace NXOpen.CAE
                 throw NXException.Create(__res);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolution.SolveSensorConfig is built from its other declaration in this class
         /// <summary>
         /// Solve the given sensor configuration
         /// </summary>
@@ -181,6 +188,8 @@ namespace NXOpen.CAE
                 throw NXException.Create(__res);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolution.UpdateResultsForSolution is built from its other declaration in this class
         /// <summary>
         ///  Update results for a pretest and solution<br> Ignore reload allows to only read in the new files. This is only useful for On-Demand reload, where we want to read in new files that weren't read in previously.<br> 
         /// </summary>
@@ -198,6 +207,8 @@ namespace NXOpen.CAE
                 throw NXException.Create(__res);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolution.CreateExportUnvBuilder is built from its other declaration in this class
         /// <summary>
         ///  Create a PreTestExportUnvBuilder 
         /// </summary>
@@ -215,6 +226,8 @@ namespace NXOpen.CAE
             }
             return (NXOpen.CAE.PreTestExportUnvBuilder)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(exportUnvBuilder));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolution.SolveExciterConfig is built from its other declaration in this class
         /// <summary>
         /// Solve the given exciter configuration
         /// </summary>
@@ -229,6 +242,8 @@ namespace NXOpen.CAE
                 throw NXException.Create(__res);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolution.Name is built from its other declaration in this class
         /// <summary>
         /// Get and set the name of the pretest.
         /// </summary>
@@ -265,6 +280,7 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
     }
 }

@@ -106,6 +106,7 @@ namespace NXOpen.CAE
             base.initialize();
         }
         #pragma warning restore 1591
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.HighFrequencyCutoff is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the high frequency cutoff
         /// </summary>
@@ -142,6 +143,8 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.HighFrequencyFilteringMode is built from its other declaration in this class
         /// <summary>
         /// Returns or sets whether high frequency filtering is used
         /// </summary>
@@ -173,6 +176,8 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.LowFrequencyCutoff is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the low frequency cutoff
         /// </summary>
@@ -204,6 +209,8 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.LowFrequencyFilteringMode is built from its other declaration in this class
         /// <summary>
         /// Returns or sets whether low frequency filtering is used
         /// </summary>
@@ -235,6 +242,8 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.Name is built from its other declaration in this class
         /// <summary>
         /// Name of the pretest
         /// </summary>
@@ -268,6 +277,8 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionBuilder.Solution is built from its other declaration in this class
         /// <summary>
         /// Associated solution.
         /// </summary>
@@ -301,6 +312,7 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
     }
 }

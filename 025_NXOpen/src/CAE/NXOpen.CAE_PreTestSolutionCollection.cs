@@ -149,6 +149,7 @@ namespace NXOpen.CAE
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.FindObject is built from its other declaration in this class
         /// <summary>
         ///  Find pretest object with a given name<br> Returns NULL_TAG if no object is found with that name<br> 
         /// </summary>
@@ -176,6 +177,8 @@ namespace NXOpen.CAE
             // exception.
             return (NXOpen.CAE.PreTestSolution)NXOpen.Utilities.NXObjectManager.Get(found);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.ClonePretest is built from its other declaration in this class
         /// <summary>
         ///  Clone the given pretest
         /// </summary>
@@ -195,6 +198,8 @@ namespace NXOpen.CAE
             }
             return (NXOpen.CAE.PreTestSolution)NXOpen.Utilities.NXObjectManager.Get(copy);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.DeletePretest is built from its other declaration in this class
         /// <summary>
         ///  Delete the given pretest object<br> 
         /// </summary>
@@ -211,6 +216,8 @@ namespace NXOpen.CAE
                 throw NXException.Create(__res);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.CreatePretestBuilder is built from its other declaration in this class
         /// <summary>
         ///  Create a PreTestSolutionBuilder 
         /// </summary>
@@ -229,6 +236,8 @@ namespace NXOpen.CAE
             }
             return (NXOpen.CAE.PreTestSolutionBuilder)NXOpen.Utilities.NXObjectManager.Get(pretestBuilder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.CreateSensorConfigBuilder is built from its other declaration in this class
         /// <summary>
         ///  Create a PreTestSensorConfigBuilder 
         /// </summary>
@@ -247,6 +256,8 @@ namespace NXOpen.CAE
             }
             return (NXOpen.CAE.PreTestSensorConfigBuilder)NXOpen.Utilities.NXObjectManager.Get(sensorConfigBuilder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.CreateExciterConfigBuilder is built from its other declaration in this class
         /// <summary>
         ///  Create a PreTestExciterConfigBuilder 
         /// </summary>
@@ -263,6 +274,8 @@ namespace NXOpen.CAE
             }
             return (NXOpen.CAE.PreTestExciterConfigBuilder)NXOpen.Utilities.NXObjectManager.Get(exciterConfigBuilder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.CreatePretestDofsetBuilder is built from its other declaration in this class
         /// <summary>
         ///  Create a PreTestDofSetBuilder 
         /// </summary>
@@ -279,6 +292,8 @@ namespace NXOpen.CAE
             }
             return (NXOpen.CAE.PreTestDofSetBuilder)NXOpen.Utilities.NXObjectManager.Get(dofsetBuilder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.CreateAutoMacViewerBuilder is built from its other declaration in this class
         /// <summary>
         ///  Creates an AutoMacViewerBuilder
         /// </summary>
@@ -298,6 +313,8 @@ namespace NXOpen.CAE
             }
             return (NXOpen.CAE.AutoMacViewerBuilder)NXOpen.Utilities.NXObjectManager.Get(autoMacViewerBuilder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PreTestSolutionCollection.ActivePretest is built from its other declaration in this class
         /// <summary>
         /// Returns and sets the tag of the active PreTestSolution, or null if there is not an active pretest.
         /// </summary>        
@@ -331,6 +348,7 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
 
     }
 }

@@ -260,6 +260,7 @@ namespace NXOpen.CAE
             }
         }
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodesOnCurveBuilder is built from its other declaration in this class
         /// <summary>
         /// Every Create method follows the same steps: start the call, invoke the native import
         /// with the owner's Tag, throw on a nonzero status, then cast the object looked up from the
@@ -273,7 +274,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (NodesOnCurveBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeRotateBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a node-rotate builder on the owning model.
         /// </summary>
@@ -285,7 +288,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (NodeRotateBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeTranslateBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a node-translate builder on the owning model.
         /// </summary>
@@ -297,7 +302,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (NodeTranslateBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeAlignBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a node-align builder on the owning model.
         /// </summary>
@@ -309,7 +316,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (NodeAlignBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeModifyLabelBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a builder for changing node labels.
         /// </summary>
@@ -321,7 +330,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (NodeModifyLabelBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementModifyLabelBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a builder for changing element labels.
         /// </summary>
@@ -333,7 +344,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ElementModifyLabelBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodesBetweenNodesBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a builder that places nodes between existing nodes.
         /// </summary>
@@ -345,7 +358,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (NodesBetweenNodesBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeDeleteBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a node-delete builder.
         /// </summary>
@@ -357,7 +372,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (NodeDeleteBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementCreateBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a builder for a single element creation.
         /// </summary>
@@ -369,7 +386,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ElementCreateBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMultipleElementCreateBuilder is built from its other declaration in this class
         /// <summary>
         /// estimatedNumberOfElements goes to the native side unchanged. Zero or negative values are
         /// not rejected here.
@@ -382,7 +401,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (MultipleElementCreateBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementExtrudeBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates an element-extrude builder.
         /// </summary>
@@ -394,7 +415,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ElementExtrudeBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementRevolveBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates an element-revolve builder.
         /// </summary>
@@ -406,7 +429,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ElementRevolveBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementSplitBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates an element-split builder. One-dimensional splitting has its own builder
         /// below.
@@ -419,7 +444,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ElementSplitBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateOneDimensionalElementSplitBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a split builder for one-dimensional elements.
         /// </summary>
@@ -431,7 +458,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (OneDimensionalElementSplitBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeCreateBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a builder for a single node creation.
         /// </summary>
@@ -443,7 +472,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (NodeCreateBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMultipleNodeCreateBuilder is built from its other declaration in this class
         /// <summary>
         /// estimatedNumberOfNodes goes to the native side unchanged. Zero or negative values are
         /// not rejected here.
@@ -456,7 +487,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (MultipleNodeCreateBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeModifyLocationBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a builder for changing node locations.
         /// </summary>
@@ -468,7 +501,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (NodeModifyLocationBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodesRepositionBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a nodes-reposition builder.
         /// </summary>
@@ -480,7 +515,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (NodesRepositionBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementProjectBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates an element-project builder.
         /// </summary>
@@ -492,7 +529,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ElementProjectBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateDeleteElementBuilder is built from its other declaration in this class
         /// <summary>
         /// The public name puts the words in a different order from the ElementDeleteBuilder type
         /// it returns.
@@ -505,7 +544,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ElementDeleteBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementTranslateBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates an element-translate builder.
         /// </summary>
@@ -517,7 +558,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ElementTranslateBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeReflectBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a node-reflect builder.
         /// </summary>
@@ -529,7 +572,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (NodeReflectBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementReflectBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates an element-reflect builder.
         /// </summary>
@@ -541,7 +586,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ElementReflectBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementConnectivityBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates an element-connectivity builder.
         /// </summary>
@@ -553,7 +600,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ElementConnectivityBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSpiderElementBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a spider-element builder.
         /// </summary>
@@ -565,7 +614,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (SpiderElementBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementTypeBuilder is built from its other declaration in this class
         /// <summary>
         /// The builder returned here can be passed to CreateDestinationCollectorBuilder.
         /// </summary>
@@ -577,7 +628,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ElementTypeBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateDestinationCollectorBuilder is built from its other declaration in this class
         /// <summary>
         /// A null elementTypeBuilder is sent as Tag 0 instead of throwing. isInEdit is passed
         /// through unchanged.
@@ -590,7 +643,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (DestinationCollectorBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateLumpedMassEadBuilder is built from its other declaration in this class
         /// <summary>
         /// This form passes no element. Use the overload below to start from an existing element.
         /// </summary>
@@ -602,7 +657,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (LumpedMassEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateLumpedMassEadBuilder is built from its other declaration in this class
         /// <summary>
         /// A null element is sent as Tag 0 and goes to the element-taking entry point, not the
         /// parameterless one.
@@ -615,7 +672,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (LumpedMassEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSpringEadBuilder is built from its other declaration in this class
         /// <summary>
         /// This form passes no element.
         /// </summary>
@@ -627,7 +686,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (SpringEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSpringEadBuilder is built from its other declaration in this class
         /// <summary>
         /// A null element is sent as Tag 0 to the element-taking entry point.
         /// </summary>
@@ -639,7 +700,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (SpringEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateBeamEadBuilder is built from its other declaration in this class
         /// <summary>
         /// This form passes no element.
         /// </summary>
@@ -651,7 +714,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (BeamEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateBeamEadBuilder is built from its other declaration in this class
         /// <summary>
         /// A null element is sent as Tag 0 to the element-taking entry point.
         /// </summary>
@@ -663,7 +728,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (BeamEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateShellEadBuilder is built from its other declaration in this class
         /// <summary>
         /// This form passes no element.
         /// </summary>
@@ -675,7 +742,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ShellEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateShellEadBuilder is built from its other declaration in this class
         /// <summary>
         /// A null element is sent as Tag 0 to the element-taking entry point.
         /// </summary>
@@ -687,7 +756,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ShellEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateBushingEadBuilder is built from its other declaration in this class
         /// <summary>
         /// This form passes no element.
         /// </summary>
@@ -699,7 +770,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (BushingEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateBushingEadBuilder is built from its other declaration in this class
         /// <summary>
         /// A null element is sent as Tag 0 to the element-taking entry point.
         /// </summary>
@@ -711,7 +784,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (BushingEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateGapEadBuilder is built from its other declaration in this class
         /// <summary>
         /// This form passes no element.
         /// </summary>
@@ -723,7 +798,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (GapEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateGapEadBuilder is built from its other declaration in this class
         /// <summary>
         /// A null element is sent as Tag 0 to the element-taking entry point.
         /// </summary>
@@ -735,7 +812,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (GapEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateInterpolationEadBuilder is built from its other declaration in this class
         /// <summary>
         /// This is the only interpolation form. A null element is sent as Tag 0.
         /// </summary>
@@ -747,7 +826,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (InterpolationEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateDamperEadBuilder is built from its other declaration in this class
         /// <summary>
         /// This form passes no element.
         /// </summary>
@@ -759,7 +840,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (DamperEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateDamperEadBuilder is built from its other declaration in this class
         /// <summary>
         /// A null element is sent as Tag 0 to the element-taking entry point.
         /// </summary>
@@ -771,7 +854,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (DamperEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateRigidEadBuilder is built from its other declaration in this class
         /// <summary>
         /// This form passes no element.
         /// </summary>
@@ -783,7 +868,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (RigidEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateRigidEadBuilder is built from its other declaration in this class
         /// <summary>
         /// A null element is sent as Tag 0 to the element-taking entry point.
         /// </summary>
@@ -795,7 +882,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (RigidEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSolidEadBuilder is built from its other declaration in this class
         /// <summary>
         /// This form passes no element.
         /// </summary>
@@ -807,7 +896,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (SolidEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSolidEadBuilder is built from its other declaration in this class
         /// <summary>
         /// A null element is sent as Tag 0 to the element-taking entry point.
         /// </summary>
@@ -819,7 +910,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (SolidEADBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementModifyOrderBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a builder for changing element order.
         /// </summary>
@@ -831,7 +924,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ElementModifyOrderBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSurfaceCoatBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a surface-coat builder.
         /// </summary>
@@ -843,7 +938,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (SurfaceCoatBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateCombineTrisBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a combine-tris builder.
         /// </summary>
@@ -855,7 +952,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (CombineTrisBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementExtractBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates an element-extract builder.
         /// </summary>
@@ -867,7 +966,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ElementExtractBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSweepBetweenMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a sweep-between-mesh builder.
         /// </summary>
@@ -879,7 +980,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (SweepBetweenMeshBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMeshFromBoundaryBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a builder that meshes from a boundary.
         /// </summary>
@@ -891,7 +994,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (MeshFromBoundaryBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementModifyTypeBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a builder for changing element type.
         /// </summary>
@@ -903,7 +1008,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ElementModifyTypeBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeProjectBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a node-project builder.
         /// </summary>
@@ -915,7 +1022,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (NodeProjectBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateAutomaticMorphBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates an automatic morph builder. The manual form follows.
         /// </summary>
@@ -927,7 +1036,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (AutomaticMorphBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateManualMorphBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a manual morph builder.
         /// </summary>
@@ -939,7 +1050,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ManualMorphBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeAssociationBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a node-association builder.
         /// </summary>
@@ -951,7 +1064,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (NodeAssociationBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeDissociationBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a node-dissociation builder.
         /// </summary>
@@ -963,7 +1078,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (NodeDissociationBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateManualNodeAssociationBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a manual node-association builder.
         /// </summary>
@@ -975,7 +1092,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ManualNodeAssociationBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMorphRevolvedMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a builder for morphing a revolved mesh.
         /// </summary>
@@ -987,7 +1106,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (MorphRevolvedMeshBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementDetachBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates an element-detach builder.
         /// </summary>
@@ -999,7 +1120,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ElementDetachBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateConvexMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// This starts the call with "sc_acou_meshing" instead of "nx_masterfem". A null recipe is
         /// sent as Tag 0.
@@ -1012,6 +1135,7 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ConvexMeshBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
         /// <summary>
         /// This form passes no recipe and uses the separate parameterless entry point.
@@ -1026,6 +1150,7 @@ namespace NXOpen.CAE
             return (ConvexMeshBuilder)NXObjectManager.Get(builderTag);
         }
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateThickenMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// This also starts with "sc_acou_meshing".
         /// </summary>
@@ -1037,7 +1162,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ThickenMeshBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateAttachElementsBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates an attach-elements builder under "nx_masterfem".
         /// </summary>
@@ -1049,7 +1176,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (AttachElementsBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateRemoveRibsBuilder is built from its other declaration in this class
         /// <summary>
         /// This starts with "sc_acou_meshing".
         /// </summary>
@@ -1061,7 +1190,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (RemoveRibsBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMoveNodeBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a move-node builder.
         /// </summary>
@@ -1073,7 +1204,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (MoveNodeBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSwapDiagonalBuilder is built from its other declaration in this class
         /// <summary>
         /// The returned object is cast to MoveNodeBuilder. The object behind the returned Tag must
         /// be of that type, or the cast throws.
@@ -1086,7 +1219,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (MoveNodeBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateRemesherBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a remesher builder.
         /// </summary>
@@ -1098,7 +1233,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (RemesherBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementRotateBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates an element-rotate builder.
         /// </summary>
@@ -1110,7 +1247,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (ElementRotateBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateOpenDuctMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// This starts with "sc_acou_meshing". A null recipe is sent as Tag 0.
         /// </summary>
@@ -1122,6 +1261,7 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (OpenDuctMeshBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
         /// <summary>
         /// Slices the owner's meshes at the given altitudes and returns the results as parallel
@@ -1163,6 +1303,7 @@ namespace NXOpen.CAE
             sliceBotFaces = (CaeGroup[])NXOpen.Utilities.JAM.ToObjectArray(typeof(CaeGroup), __countSlices, __sliceBotFaces);
         }
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateAcousticChamberMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// This starts with "sc_acou_meshing". A null recipe is sent as Tag 0.
         /// </summary>
@@ -1174,7 +1315,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (AcousticChamberMeshBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMeshFromPointCloudBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a builder that meshes from a point cloud.
         /// </summary>
@@ -1186,7 +1329,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (MeshFromPointCloudBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateAmSupportsMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates the builder named AMSupportsMeshBuilder.
         /// </summary>
@@ -1198,7 +1343,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (AMSupportsMeshBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateGlobalAeroCsysBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a global aero coordinate-system builder.
         /// </summary>
@@ -1210,7 +1357,9 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (GlobalAeroCsysBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateWireframeFromDofsetBuilder is built from its other declaration in this class
         /// <summary>
         /// This creates a builder for a wireframe from a DOF set.
         /// </summary>
@@ -1222,5 +1371,6 @@ namespace NXOpen.CAE
             if (__result != 0) { throw NXException.Create(__result); }
             return (WireframeFromDOFSetBuilder)NXObjectManager.Get(builderTag);
         }
+#endif
     }
 }

@@ -129,7 +129,6 @@ namespace NXOpen.CAE
 
         #region Create builder methods
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodesOnCurveBuilder is built from its other declaration in this class
         /// <summary>
         /// This is the template every Create method follows. Setup calls run first; if either
         /// throws, the native function is never reached. The native call then returns a result code
@@ -160,9 +159,7 @@ namespace NXOpen.CAE
             // type, and passes a null reference through unchanged.
             return (NodesOnCurveBuilder)NXObjectManager.Get(_ret);
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeRotateBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments beyond the owner's tag. Nothing is cached, so every call asks the
         /// native side for its own builder tag.
@@ -183,9 +180,7 @@ namespace NXOpen.CAE
 
             return (NodeRotateBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeTranslateBuilder is built from its other declaration in this class
         /// <summary>
         /// Same setup and error path as the rotate builder. Of the two, only the native function
         /// called and the cast type change.
@@ -206,9 +201,7 @@ namespace NXOpen.CAE
 
             return (NodeTranslateBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeAlignBuilder is built from its other declaration in this class
         /// <summary>
         /// Follows the common sequence with its own entry point and cast type.
         /// </summary>
@@ -226,9 +219,7 @@ namespace NXOpen.CAE
 
             return (NodeAlignBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeModifyLabelBuilder is built from its other declaration in this class
         /// <summary>
         /// The node and element label builders come from separate native functions, so each can
         /// fail with its own result code.
@@ -247,9 +238,7 @@ namespace NXOpen.CAE
 
             return (NodeModifyLabelBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementModifyLabelBuilder is built from its other declaration in this class
         /// <summary>
         /// Mirrors CreateNodeModifyLabelBuilder for elements, with the same setup order and
         /// null-free argument list.
@@ -268,9 +257,7 @@ namespace NXOpen.CAE
 
             return (ElementModifyLabelBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodesBetweenNodesBuilder is built from its other declaration in this class
         /// <summary>
         /// Receives only the manager's tag. Any input the builder needs must be set on the returned
         /// object, since this call has no parameters to carry it.
@@ -289,9 +276,7 @@ namespace NXOpen.CAE
 
             return (NodesBetweenNodesBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeDeleteBuilder is built from its other declaration in this class
         /// <summary>
         /// The element counterpart is CreateDeleteElementBuilder further down, whose name puts the
         /// words in another order but uses the same sequence.
@@ -310,9 +295,7 @@ namespace NXOpen.CAE
 
             return (NodeDeleteBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementCreateBuilder is built from its other declaration in this class
         /// <summary>
         /// Builds a builder for a single element; CreateMultipleElementCreateBuilder below is the
         /// variant that takes a size estimate.
@@ -331,9 +314,7 @@ namespace NXOpen.CAE
 
             return (ElementCreateBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMultipleElementCreateBuilder is built from its other declaration in this class
         /// <summary>
         /// The estimate reaches the native function unchanged. No range check exists in managed
         /// code, so zero or a negative value is passed as is, and any rejection shows up only as a
@@ -355,9 +336,7 @@ namespace NXOpen.CAE
 
             return (MultipleElementCreateBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementExtrudeBuilder is built from its other declaration in this class
         /// <summary>
         /// Same pattern as the other element builders; the extrude and revolve builders use
         /// separate native functions.
@@ -376,9 +355,7 @@ namespace NXOpen.CAE
 
             return (ElementExtrudeBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementRevolveBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns an ElementRevolveBuilder only when the native code reports success.
         /// </summary>
@@ -396,9 +373,7 @@ namespace NXOpen.CAE
 
             return (ElementRevolveBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementSplitBuilder is built from its other declaration in this class
         /// <summary>
         /// The general split builder. The one dimensional variant below has its own entry point and
         /// builder type.
@@ -417,9 +392,7 @@ namespace NXOpen.CAE
 
             return (ElementSplitBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateOneDimensionalElementSplitBuilder is built from its other declaration in this class
         /// <summary>
         /// Kept apart from CreateElementSplitBuilder: the two return different builder types, and a
         /// cast to the wrong one would throw.
@@ -438,9 +411,7 @@ namespace NXOpen.CAE
 
             return (OneDimensionalElementSplitBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeCreateBuilder is built from its other declaration in this class
         /// <summary>
         /// Single node builder; see CreateMultipleNodeCreateBuilder for the variant with a count
         /// estimate.
@@ -459,9 +430,7 @@ namespace NXOpen.CAE
 
             return (NodeCreateBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMultipleNodeCreateBuilder is built from its other declaration in this class
         /// <summary>
         /// As with the element version, the estimate is not checked here. For example, a value of 0
         /// goes straight to the native function, which alone decides whether that counts as
@@ -482,9 +451,7 @@ namespace NXOpen.CAE
 
             return (MultipleNodeCreateBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeModifyLocationBuilder is built from its other declaration in this class
         /// <summary>
         /// Another parameterless builder request, with the same license setup and result code
         /// check.
@@ -503,9 +470,7 @@ namespace NXOpen.CAE
 
             return (NodeModifyLocationBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodesRepositionBuilder is built from its other declaration in this class
         /// <summary>
         /// Uses the common sequence; the builder tag is looked up and cast only after a zero result
         /// code.
@@ -524,9 +489,7 @@ namespace NXOpen.CAE
 
             return (NodesRepositionBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementProjectBuilder is built from its other declaration in this class
         /// <summary>
         /// Follows the shared pattern with the element project entry point.
         /// </summary>
@@ -544,9 +507,7 @@ namespace NXOpen.CAE
 
             return (ElementProjectBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateDeleteElementBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates the element delete builder. Its native entry point name follows the method
         /// name's word order, not the builder type's.
@@ -565,9 +526,7 @@ namespace NXOpen.CAE
 
             return (ElementDeleteBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementTranslateBuilder is built from its other declaration in this class
         /// <summary>
         /// The element translate builder; the node translate builder earlier comes from a different
         /// native function.
@@ -586,9 +545,7 @@ namespace NXOpen.CAE
 
             return (ElementTranslateBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeReflectBuilder is built from its other declaration in this class
         /// <summary>
         /// Node and element reflect builders are fetched through two separate entry points.
         /// </summary>
@@ -606,9 +563,7 @@ namespace NXOpen.CAE
 
             return (NodeReflectBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementReflectBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns an ElementReflectBuilder without any recipe. The next method returns the same
         /// type but passes a recipe tag.
@@ -627,7 +582,6 @@ namespace NXOpen.CAE
 
             return (ElementReflectBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
         /// <summary>
         /// Passes a MeshManual recipe to a separate native function and casts the result to the
@@ -651,7 +605,6 @@ namespace NXOpen.CAE
             return (ElementReflectBuilder)NXObjectManager.Get(_ret);
         }
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementConnectivityBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless builder request using the common sequence.
         /// </summary>
@@ -669,9 +622,7 @@ namespace NXOpen.CAE
 
             return (ElementConnectivityBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSpiderElementBuilder is built from its other declaration in this class
         /// <summary>
         /// Same setup and error path as the neighbouring element builders.
         /// </summary>
@@ -689,9 +640,7 @@ namespace NXOpen.CAE
 
             return (SpiderElementBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementTypeBuilder is built from its other declaration in this class
         /// <summary>
         /// Its result can be passed to CreateDestinationCollectorBuilder below, which takes an
         /// ElementTypeBuilder argument.
@@ -710,9 +659,7 @@ namespace NXOpen.CAE
 
             return (ElementTypeBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateDestinationCollectorBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes a flag and an optional element type builder. A null builder becomes Tag.Null, so
         /// the native function decides what an absent type builder means; no managed check is made.
@@ -733,9 +680,7 @@ namespace NXOpen.CAE
 
             return (DestinationCollectorBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateLumpedMassEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless overload. It binds to a different native export than the element overload
         /// below, even though both C# externs share one name.
@@ -754,9 +699,7 @@ namespace NXOpen.CAE
 
             return (LumpedMassEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateLumpedMassEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Even with a null element this overload still calls the two-argument native function,
         /// passing Tag.Null. It never falls back to the parameterless form.
@@ -777,9 +720,7 @@ namespace NXOpen.CAE
 
             return (LumpedMassEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSpringEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless overload, paired with the element overload below through distinct export
         /// names.
@@ -798,9 +739,7 @@ namespace NXOpen.CAE
 
             return (SpringEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSpringEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Element overload. A null element is sent as Tag.Null to the two-argument export.
         /// </summary>
@@ -820,9 +759,7 @@ namespace NXOpen.CAE
 
             return (SpringEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateBeamEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Beam builder without an element, following the common sequence.
         /// </summary>
@@ -840,9 +777,7 @@ namespace NXOpen.CAE
 
             return (BeamEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateBeamEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Element version for beams; null handling is the same ternary used by the other element
         /// overloads.
@@ -861,9 +796,7 @@ namespace NXOpen.CAE
 
             return (BeamEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateShellEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Shell builder with no element argument.
         /// </summary>
@@ -881,9 +814,7 @@ namespace NXOpen.CAE
 
             return (ShellEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateShellEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Element overload for shells, calling the two-argument export.
         /// </summary>
@@ -901,9 +832,7 @@ namespace NXOpen.CAE
 
             return (ShellEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateBushingEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Bushing builder with no element argument.
         /// </summary>
@@ -921,9 +850,7 @@ namespace NXOpen.CAE
 
             return (BushingEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateBushingEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Element overload for bushings; null maps to Tag.Null before the native call.
         /// </summary>
@@ -941,9 +868,7 @@ namespace NXOpen.CAE
 
             return (BushingEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateGapEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Gap builder, parameterless form.
         /// </summary>
@@ -961,9 +886,7 @@ namespace NXOpen.CAE
 
             return (GapEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateGapEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Element overload for gaps, routed to a separate export from the parameterless one.
         /// </summary>
@@ -981,9 +904,7 @@ namespace NXOpen.CAE
 
             return (GapEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateInterpolationEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Unlike its neighbours, this builder has only an element form. A null element is still
         /// accepted and sent as Tag.Null.
@@ -1002,9 +923,7 @@ namespace NXOpen.CAE
 
             return (InterpolationEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateDamperEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Damper builder without an element argument.
         /// </summary>
@@ -1022,9 +941,7 @@ namespace NXOpen.CAE
 
             return (DamperEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateDamperEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Element overload for dampers, using the same ternary null mapping.
         /// </summary>
@@ -1042,9 +959,7 @@ namespace NXOpen.CAE
 
             return (DamperEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateRigidEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Rigid builder, parameterless form.
         /// </summary>
@@ -1062,9 +977,7 @@ namespace NXOpen.CAE
 
             return (RigidEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateRigidEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Element overload for rigid builders; a failure code from either form raises the same
         /// kind of exception.
@@ -1083,9 +996,7 @@ namespace NXOpen.CAE
 
             return (RigidEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSolidEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Solid builder without an element argument.
         /// </summary>
@@ -1103,9 +1014,7 @@ namespace NXOpen.CAE
 
             return (SolidEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSolidEadBuilder is built from its other declaration in this class
         /// <summary>
         /// Element overload for solids, the last of the paired associated data builders.
         /// </summary>
@@ -1123,9 +1032,7 @@ namespace NXOpen.CAE
 
             return (SolidEADBuilder)NXObjectManager.Get(_ret);
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementModifyOrderBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless builder request following the common sequence.
         /// </summary>
@@ -1143,9 +1050,7 @@ namespace NXOpen.CAE
 
             return (ElementModifyOrderBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSurfaceCoatBuilder is built from its other declaration in this class
         /// <summary>
         /// Same setup order and error handling as the other builders.
         /// </summary>
@@ -1163,9 +1068,7 @@ namespace NXOpen.CAE
 
             return (SurfaceCoatBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateCombineTrisBuilder is built from its other declaration in this class
         /// <summary>
         /// Each call returns whatever builder tag the native function writes; no instance is reused
         /// across calls.
@@ -1184,9 +1087,7 @@ namespace NXOpen.CAE
 
             return (CombineTrisBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementExtractBuilder is built from its other declaration in this class
         /// <summary>
         /// Follows the shared pattern with the element extract entry point.
         /// </summary>
@@ -1204,9 +1105,7 @@ namespace NXOpen.CAE
 
             return (ElementExtractBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSweepBetweenMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// The Obsolete attribute makes the compiler warn at each call site, but the body below
         /// behaves like every other builder method and still returns a working builder on success.
@@ -1226,9 +1125,7 @@ namespace NXOpen.CAE
 
             return (SweepBetweenMeshBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMeshFromBoundaryBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless builder request using the common sequence.
         /// </summary>
@@ -1246,9 +1143,7 @@ namespace NXOpen.CAE
 
             return (MeshFromBoundaryBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementModifyTypeBuilder is built from its other declaration in this class
         /// <summary>
         /// Same pattern, with the cast to ElementModifyTypeBuilder taking place only after a zero
         /// result code.
@@ -1267,9 +1162,7 @@ namespace NXOpen.CAE
 
             return (ElementModifyTypeBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeProjectBuilder is built from its other declaration in this class
         /// <summary>
         /// Node counterpart of CreateElementProjectBuilder, with its own entry point.
         /// </summary>
@@ -1287,9 +1180,7 @@ namespace NXOpen.CAE
 
             return (NodeProjectBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateAutomaticMorphBuilder is built from its other declaration in this class
         /// <summary>
         /// The automatic and manual morph builders come from separate native functions and have
         /// different return types.
@@ -1308,9 +1199,7 @@ namespace NXOpen.CAE
 
             return (AutomaticMorphBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateManualMorphBuilder is built from its other declaration in this class
         /// <summary>
         /// Same pattern as CreateAutomaticMorphBuilder, with a different export and cast.
         /// </summary>
@@ -1328,9 +1217,7 @@ namespace NXOpen.CAE
 
             return (ManualMorphBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeAssociationBuilder is built from its other declaration in this class
         /// <summary>
         /// Association and dissociation builders come from separate native functions.
         /// </summary>
@@ -1348,9 +1235,7 @@ namespace NXOpen.CAE
 
             return (NodeAssociationBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateNodeDissociationBuilder is built from its other declaration in this class
         /// <summary>
         /// Mirrors the association builder with its own entry point.
         /// </summary>
@@ -1368,9 +1253,7 @@ namespace NXOpen.CAE
 
             return (NodeDissociationBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateManualNodeAssociationBuilder is built from its other declaration in this class
         /// <summary>
         /// A third association builder, separate from the two above.
         /// </summary>
@@ -1388,9 +1271,7 @@ namespace NXOpen.CAE
 
             return (ManualNodeAssociationBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMorphRevolvedMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless builder request using the common sequence.
         /// </summary>
@@ -1408,9 +1289,7 @@ namespace NXOpen.CAE
 
             return (MorphRevolvedMeshBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementDetachBuilder is built from its other declaration in this class
         /// <summary>
         /// Same setup and error path as the other element builders.
         /// </summary>
@@ -1428,9 +1307,7 @@ namespace NXOpen.CAE
 
             return (ElementDetachBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateConvexMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// One of the builders that pass "sc_acou_meshing" to StartCall instead of "nx_masterfem";
         /// the license call and error handling are otherwise unchanged. A null recipe is sent as
@@ -1450,9 +1327,7 @@ namespace NXOpen.CAE
 
             return (ConvexMeshBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateThickenMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Also starts with "sc_acou_meshing", but takes no recipe argument.
         /// </summary>
@@ -1470,9 +1345,7 @@ namespace NXOpen.CAE
 
             return (ThickenMeshBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateAttachElementsBuilder is built from its other declaration in this class
         /// <summary>
         /// Back to the "nx_masterfem" string used by most methods here.
         /// </summary>
@@ -1490,9 +1363,7 @@ namespace NXOpen.CAE
 
             return (AttachElementsBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateRemoveRibsBuilder is built from its other declaration in this class
         /// <summary>
         /// Another "sc_acou_meshing" builder; it takes no recipe argument.
         /// </summary>
@@ -1510,9 +1381,7 @@ namespace NXOpen.CAE
 
             return (RemoveRibsBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMoveNodeBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless builder request following the common sequence.
         /// </summary>
@@ -1530,9 +1399,7 @@ namespace NXOpen.CAE
 
             return (MoveNodeBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSwapDiagonalBuilder is built from its other declaration in this class
         public MoveNodeBuilder CreateSwapDiagonalBuilder()
         {
             JAM.StartCall("nx_masterfem");
@@ -1547,9 +1414,7 @@ namespace NXOpen.CAE
 
             return (MoveNodeBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateRemesherBuilder is built from its other declaration in this class
         /// <summary>
         /// Same setup and result code check as the other builders.
         /// </summary>
@@ -1567,9 +1432,7 @@ namespace NXOpen.CAE
 
             return (RemesherBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateElementRotateBuilder is built from its other declaration in this class
         /// <summary>
         /// Element rotate builder, separate from CreateNodeRotateBuilder near the top.
         /// </summary>
@@ -1587,9 +1450,7 @@ namespace NXOpen.CAE
 
             return (ElementRotateBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateOpenDuctMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes a RecipeOpenDuctMesh and uses the "sc_acou_meshing" string. A null recipe reaches
         /// native code as Tag.Null.
@@ -1608,9 +1469,7 @@ namespace NXOpen.CAE
 
             return (OpenDuctMeshBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateAcousticChamberMeshBuilder is built from its other declaration in this class
 		/// <summary>
 		/// Same shape as CreateOpenDuctMeshBuilder, with an acoustic chamber recipe and its own
 		/// export.
@@ -1631,9 +1490,7 @@ namespace NXOpen.CAE
 
             return (AcousticChamberMeshBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateMeshFromPointCloudBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns the mesh from point cloud builder object.
         /// </summary>
@@ -1655,9 +1512,7 @@ namespace NXOpen.CAE
 
             return (MeshFromPointCloudBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateAmSupportsMeshBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless builder request using the common sequence.
         /// </summary>
@@ -1675,9 +1530,7 @@ namespace NXOpen.CAE
 
             return (AMSupportsMeshBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateGlobalAeroCsysBuilder is built from its other declaration in this class
         /// <summary>
         /// Same pattern; the returned object is whatever NXObjectManager holds for the written tag.
         /// </summary>
@@ -1695,9 +1548,7 @@ namespace NXOpen.CAE
 
             return (GlobalAeroCsysBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NodeElementManager.CreateWireframeFromDofsetBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns the wireframe from DOF set builder.
         /// </summary>
@@ -1716,7 +1567,6 @@ namespace NXOpen.CAE
 
             return (WireframeFromDOFSetBuilder)NXObjectManager.Get(_ret);
         }
-#endif
 
         /// <summary>
         /// Returns the mesh slicer builder.

@@ -60,6 +60,7 @@ namespace NXOpen.CAE
             get { return postProcessingSession; }
         }
 
+#if NXOPEN_REPEAT // repeat: Post.GetPostviewIds is built from its other declaration in this class
         /// <summary>
         /// This method returns the ids of postviews in result viewer
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -80,7 +81,9 @@ namespace NXOpen.CAE
             // Copies the native buffer into a managed array of exactly postview_size elements.
             return NXOpen.Utilities.JAM.ToIntArray(postview_size, postview);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.LoadImportedResult is built from its other declaration in this class
         /// <summary>
         /// This method loads imported result from file
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -108,7 +111,9 @@ namespace NXOpen.CAE
             if (_result != 0) throw NXException.Create(_result);
             return resultId;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.LoadSolutionResult is built from its other declaration in this class
         /// <summary>
         /// This method loads solution results
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -125,7 +130,9 @@ namespace NXOpen.CAE
             if (_result != 0) throw NXException.Create(_result);
             return resultId;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.LoadRaEventResult is built from its other declaration in this class
         /// <summary>
         /// This method loads a RaEvent result
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -140,7 +147,9 @@ namespace NXOpen.CAE
             if (_result != 0) throw NXException.Create(_result);
             return resultId;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.UnloadResultFile is built from its other declaration in this class
         /// <summary>
         /// This method unloads a result file 
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -157,7 +166,9 @@ namespace NXOpen.CAE
             NXOpen.Utilities.JAM.FreeLocaleString( p_fileName );
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.UnloadResult is built from its other declaration in this class
         /// <summary>
         /// This method unloads a result 
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -169,7 +180,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_UnloadResult(resultId);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.UpdateUserGroupsFromDramerelPart is built from its other declaration in this class
         /// <summary>
         /// This method updates lazy loading of user groups 
         /// <br>License requirements: nx_masterfem</br>
@@ -183,7 +196,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_UpdateUserGroupsFromDramerelPart((simpart == null ? 0 : simpart.Tag));
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.CreatePostview is built from its other declaration in this class
         /// <summary>
         /// This method creates a postview for selected viewport
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -203,6 +218,8 @@ namespace NXOpen.CAE
             if (_result != 0) throw NXException.Create(_result);
             return postviewId;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Post.CreateNewPostview is built from its other declaration in this class
         /// <summary>
         /// This method creates a new postview for selected viewport
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -222,7 +239,9 @@ namespace NXOpen.CAE
             if (_result != 0) throw NXException.Create(_result);
             return postviewId;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.CreatePostviewForResult is built from its other declaration in this class
         /// <summary>
         /// This method creates a postview for result for selected viewport.  It is
         /// required for those results that do not have unique keys, (solution results)
@@ -275,6 +294,8 @@ namespace NXOpen.CAE
             if (_result != 0) throw NXException.Create(_result);
             return postviewId;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Post.CreateNewPostviewForResult is built from its other declaration in this class
         /// <summary>
         /// This method creates a postview for result for selected viewport.  It is
         /// required for those results that do not have unique keys, (solution results)
@@ -320,7 +341,9 @@ namespace NXOpen.CAE
             if (_result != 0) throw NXException.Create(_result);
             return postviewId;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.CreateCrossSectionViewForResult is built from its other declaration in this class
         /// <summary>
         /// This method creates a postview for CrossSectionResult for selected viewport.
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -339,7 +362,9 @@ namespace NXOpen.CAE
             if (_result != 0) throw NXException.Create(_result);
             return postviewId;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.DeleteViewport is built from its other declaration in this class
         /// <summary>
         /// This method deletes the viewport
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -353,7 +378,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_DeleteViewport(viewIndex);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewRename is built from its other declaration in this class
         /// <summary>
         /// This method renames a postview
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -372,7 +399,9 @@ namespace NXOpen.CAE
             NXOpen.Utilities.JAM.FreeLocaleString( p_newName );
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewDelete is built from its other declaration in this class
         /// <summary>
         /// This method deletes a postview
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -384,7 +413,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewDelete(postviewId);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetCurrentInOverlay is built from its other declaration in this class
         /// <summary>
         /// This method sets the viewport current which belongs to overlayed postview
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -397,7 +428,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewSetCurrentInOverlay(postviewId);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewAnimationPlay is built from its other declaration in this class
         /// <summary>
         /// This method starts playing animation
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -414,7 +447,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewAnimationPlay(postviewId, ref animation);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewAnimationControl is built from its other declaration in this class
         /// <summary>
         /// This method controls animation
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -432,7 +467,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewAnimationControl(postviewId, control, frame, fullCycle, delay);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewAnimationControlStreamline is built from its other declaration in this class
         /// <summary>
         /// This method control animation streamline
         /// <br>License requirements: nx_masterfem</br>
@@ -447,7 +484,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewAnimationControlStreamline(postviewId, ref control);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewAnimationVectorDisplaySizeControl is built from its other declaration in this class
         /// <summary>
         /// This method Set vector display size vary with result or not
         /// <br>License requirements: nx_masterfem</br>
@@ -461,7 +500,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewAnimationVectorDisplaySizeControl(postviewId, vectorDisplaySizeControl);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewMarkerOnOff is built from its other declaration in this class
         /// <summary>
         /// This method show or hide markers
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -474,7 +515,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewMarkerOnOff(postviewId, showMarker);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyTemplate is built from its other declaration in this class
         /// <summary>
         /// This method applies the template to the given postview
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -487,7 +530,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplyTemplate(postviewId, templateId);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyTemplateFile is built from its other declaration in this class
         /// <summary>
         /// This method applies the template file to the given postview
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -504,7 +549,9 @@ namespace NXOpen.CAE
             NXOpen.Utilities.JAM.FreeLocaleString( p_xmlFileName );
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyShowAll is built from its other declaration in this class
         /// <summary>
         /// This method applies show all to the given postview
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -516,7 +563,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplyShowAll(postviewId);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupContainerVisibility is built from its other declaration in this class
         /// <summary>
         /// This method controls group container visibility
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -531,7 +580,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplyGroupContainerVisibility(postviewId, container, visibility);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplySEVisibility is built from its other declaration in this class
         /// <summary>
         /// This method controls super element visibility
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -547,7 +598,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplySEVisibility(postviewId, superelementId, visibility);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplySERepresentation is built from its other declaration in this class
         /// <summary>
         /// This method controls super element representation for the given postview
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -561,6 +614,8 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplySERepresentation(postviewId, superelementId, representation);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplySERepresentation is built from its other declaration in this class
         /// <summary>
         /// This method controls super elements representation for the given postview
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -576,7 +631,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplySERepresentation(postviewId, superelementIds, superelementIds.Length, representation);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyAllSEVis is built from its other declaration in this class
         /// <summary>
         /// This method controls visibility of all super elements
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -590,7 +647,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplyAllSEVis(pvid, visibility);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewAskSERepresentations is built from its other declaration in this class
         /// <summary>
         /// This method returns representation for the given super element
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -613,7 +672,9 @@ namespace NXOpen.CAE
             // entries.
             representation = (NXOpen.CAE.Result.SuperElementRep[])NXOpen.Utilities.JAM.ToEnumArray(typeof(NXOpen.CAE.Result.SuperElementRep), representation_size, representation_enum);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupContainerVisibility is built from its other declaration in this class
         /// <summary>
         /// This method controls group container visibility for a specific result
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -629,6 +690,8 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplyGroupContainerVisibility(postviewId, (result == null ? 0 : result.Tag), container, visibility);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupContainerVisibility is built from its other declaration in this class
         /// <summary>
         /// This method controls group container visibility in a postview
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -644,7 +707,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplyGroupContainerVisibility(postviewId, container, container.Length, visibility);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupContainerVisibility is built from its other declaration in this class
         /// <summary>
         /// This method controls group container visibility for a specific result
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -661,7 +726,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplyGroupContainerVisibility(postviewId, (result == null ? 0 : result.Tag), container, container.Length, visibility);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// This method controls group visibility of a group container/results group
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -677,7 +744,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplyGroupVisibility(postviewId, container, group, visibility);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// This method controls group visibility of a group container/results group for a specific result
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -694,6 +763,8 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplyGroupVisibility(postviewId, resultId, container, group, visibility);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// This method controls group visibility of group containers/results groups
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -710,7 +781,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplyGroupVisibility(postviewId, container, group, container.Length, visibility);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// This method controls group visibility of group containers/results groups for a specific result
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -728,7 +801,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplyGroupVisibility(postviewId, resultId, container, group, container.Length, visibility);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyCsysContainerVisibility is built from its other declaration in this class
         /// <summary>
         /// This method controls visibility of coordinate systems container
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -743,7 +818,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplyCsysContainerVisibility(postviewId, visibility);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyCsysVisibility is built from its other declaration in this class
         /// <summary>
         /// This method controls visibility of individual coordinate system
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -757,7 +834,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplyCsysVisibility(postviewId, id, visibility);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyUserGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// This method controls user group visibility for the given postview
         /// <br>License requirements: nx_masterfem</br>
@@ -772,7 +851,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplyUserGroupVisibility(postviewId, usergroupIds, usergroupIds.Length, visibility);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyUserGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// This method controls user group visibility for the given postview/result combination
         /// <br>License requirements: nx_masterfem</br>
@@ -788,7 +869,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplyUserGroupVisibility(postviewId, (result == null ? 0 : result.Tag), usergroupIds, usergroupIds.Length, visibility);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewApplyUserGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// This method controls user group visibility for the given list of postview/result combination.
         /// <br>License requirements: nx_masterfem</br>
@@ -805,7 +888,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewApplyUserGroupVisibility(postviewId, NXOpen.Utilities.JAM.ToTagArray(results), usergroupIds, results.Length, visibility);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewGetUserGroupGids is built from its other declaration in this class
         /// <summary>
         /// This method returns gids of the given list of user group names for the given postview
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -831,7 +916,9 @@ namespace NXOpen.CAE
             // usergroupsGids.
             usergroupsGids = NXOpen.Utilities.JAM.ToIntArray(usergroupsGids_size, usergroupsGids_array);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetStyle is built from its other declaration in this class
         /// <summary>
         /// This method set the display style in default postview
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -851,6 +938,8 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewSetStyle(postviewId, showStyle, style);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetStyle is built from its other declaration in this class
         /// <summary>
         /// This method set the display style in default postview
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -865,7 +954,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewSetStyle(postviewId, showStyle, style);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetColorbarStyle is built from its other declaration in this class
         /// <summary>
         /// This method set the colorbar style of postview.
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -880,6 +971,8 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewSetColorbarStyle(postviewId, colorbarStyle);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Post.PostViewSetColorScheme is built from its other declaration in this class
         /// <summary>
         /// This method set the postview's colorscheme
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -895,7 +988,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostViewSetColorScheme(postviewId, colorScheme);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetTarget is built from its other declaration in this class
         /// <summary>
         /// This method sets the target for the given postview.
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -909,7 +1004,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewSetTarget(postviewId, target);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetResult is built from its other declaration in this class
         /// <summary>
         /// This method sets the result parameters for the given postview.
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -951,7 +1048,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewSetResult(postviewId, ref p_result);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetBandStyle is built from its other declaration in this class
         /// <summary>
         /// This method sets the band style for the given postview.
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -965,7 +1064,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewSetBandStyle(postviewId, bandstyle);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.CrossSectionViewSetResult is built from its other declaration in this class
         /// <summary>
         /// This method sets the result for a cross-section view postview
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -979,7 +1080,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_CrossSectionViewSetResult(postviewId, (result == null ? 0 : result.Tag));
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetDeformation is built from its other declaration in this class
         /// <summary>
         /// This method sets the deformation parameter for the given postview.
         /// <br>License requirements: nx_masterfem OR nx_design_dramerel OR sc_results_viewer</br>
@@ -996,7 +1099,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewSetDeformation(postviewId, ref deformation);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetStreamlineVelocity is built from its other declaration in this class
         /// <summary>
         /// This method sets the streamline velocity for the given postview.
         /// <br>License requirements: nx_masterfem</br>
@@ -1013,7 +1118,9 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewSetStreamlineVelocity(postviewId, ref velocity);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetStreamlineSeedSet is built from its other declaration in this class
         /// <summary>
         /// This method sets the streamline seed set for the given postview.
         /// <br>License requirements: nx_masterfem</br>
@@ -1027,6 +1134,7 @@ namespace NXOpen.CAE
             int _result = JA_SPP_PostviewSetStreamlineSeedSet(postviewId, seedsetId);
             if (_result != 0) throw NXException.Create(_result);
         }
+#endif
 
         /// <summary>
         /// This method sets mark parameters for the given postview.

@@ -633,6 +633,7 @@ namespace NXOpen.CAE
             }
         }  
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetEdgeFace is built from its other declaration in this class
         /// <summary>
         /// Set the primary and undeformed edge and face values of a postview
         /// </summary>
@@ -660,7 +661,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(status);
             }
         }  
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetEdgeFace is built from its other declaration in this class
         /// <summary>
         /// Set the primary edge and face values of a postview
         /// </summary>
@@ -680,7 +683,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(status);
             }
         }  
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewCalculateDistanceBetweenEntities is built from its other declaration in this class
         /// <summary>
         /// This fun calculates distance between  2 SEs
         /// </summary>
@@ -699,7 +704,9 @@ namespace NXOpen.CAE
             // returning a value.
             return result;
         }  
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewGetLegend is built from its other declaration in this class
         /// <summary>
         /// Get legend settings of given postview
         /// </summary>
@@ -716,7 +723,9 @@ namespace NXOpen.CAE
             // applied through PostviewSetLegend.
             return new PostLegend(_legend);
         }  
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetLegend is built from its other declaration in this class
         /// <summary>
         /// Set legend settings of given postview
         /// </summary>
@@ -730,7 +739,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(status);
             }
         }  
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetMass is built from its other declaration in this class
         /// <summary>
         /// Set Retain Mass attributes to a Postview
         /// </summary>
@@ -745,7 +756,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(status);
             }
         }  
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewShowBeamContour is built from its other declaration in this class
         /// <summary>
         /// Turns the display of beam contours of a postview on or off.
         /// </summary>
@@ -758,7 +771,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(status);
             }
         }  
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetBeamContourScaleMethod is built from its other declaration in this class
         /// <summary>
         /// Sets scale options for Beam Contour .
         /// </summary>
@@ -771,7 +786,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(status);
             }
         }  
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetBeamContourScaleFactor is built from its other declaration in this class
         /// <summary>
         /// Sets Beam Contour Scale factor.
         /// </summary>
@@ -784,7 +801,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(status);
             }
         }  
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewAskHotspotRecipes is built from its other declaration in this class
         /// <summary>
         /// Get list of recipes defined on postview
         /// </summary>
@@ -802,7 +821,9 @@ namespace NXOpen.CAE
             // Callers cast each entry to the recipe type they expect.
             return (TaggedObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(TaggedObject), _listrecipe_count, _listrecipe);
         }  
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewAskHotspotsOfRecipe is built from its other declaration in this class
         /// <summary>
         /// Get list of hotspots defined for given recipe
         /// </summary>
@@ -828,7 +849,9 @@ namespace NXOpen.CAE
             // built from dangling reads.
             NXOpen.Utilities.JAM.SMFree(_listhotspot);
         }  
+#endif
 
+#if NXOPEN_REPEAT // repeat: Post.PostviewSetSpring is built from its other declaration in this class
         /// <summary>
         /// Turns the display of Springs on and off
         /// </summary>
@@ -843,6 +866,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(status);
             }
         }
+#endif
         /// <summary>
         /// Structure to store the  equally  divided colored levels parameters
         /// </summary>

@@ -18,7 +18,6 @@ namespace NXOpen.CAE
 
     public partial class Post : NXRemotableObject
     {
-#if NXOPEN_REPEAT // repeat: Post.PostviewSetEdgeFace is built from its other declaration in this class
         /// <summary>
         /// Copies both public structs field by field into the native _PrimaryEdgeFace and _EdgeFace
         /// layouts, replacing each NXColor with its Handle, so the native call receives plain
@@ -53,9 +52,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewSetEdgeFace is built from its other declaration in this class
         /// <summary>
         /// Overload that builds and sends only the primary styling and calls the two-argument
         /// native entry point, so no undeformed styling is passed at all.
@@ -76,9 +73,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewCalculateDistanceBetweenEntities is built from its other declaration in this class
         /// <summary>
         /// Returns the distance the native code computes between two selected entities. Each
         /// defstate flag travels next to its own entity, so swapping the order of the entities also
@@ -100,9 +95,7 @@ namespace NXOpen.CAE
             }
             return distance;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewGetLegend is built from its other declaration in this class
         /// <summary>
         /// Returns the legend for the view, or null when the native side hands back a zero handle,
         /// so callers must test for null before using the result.
@@ -130,9 +123,7 @@ namespace NXOpen.CAE
             }
             return legend2;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewSetLegend is built from its other declaration in this class
         /// <summary>
         /// Sends the legend's Handle. A null legend becomes IntPtr.Zero, and whether that is
         /// accepted is left to the native return code.
@@ -147,9 +138,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewSetMass is built from its other declaration in this class
         /// <summary>
         /// Mass is passed by ref to this method's own copy of the struct, so the caller's Mass
         /// value is never changed by the call.
@@ -164,9 +153,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewShowBeamContour is built from its other declaration in this class
         /// <summary>
         /// Obsolete, like the two beam-contour methods below. Calls still compile, but with a
         /// warning, and PostviewSetBeamDisplay is the route the attribute names.
@@ -182,9 +169,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewSetBeamContourScaleMethod is built from its other declaration in this class
         [Obsolete("Deprecated in NX1953.0.0.  Instead use NXOpen.CAE.Post.PostviewSetBeamDisplay with Style as LineAndDiagram.")]
         public void PostviewSetBeamContourScaleMethod(int posviewId, BeamContourScaleMethod method)
         {
@@ -196,9 +181,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewSetBeamContourScaleFactor is built from its other declaration in this class
         /// <summary>
         /// The factor is forwarded exactly as given. No range check runs in managed code, so zero
         /// or negative factors are judged only by the native return code.
@@ -214,9 +197,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewAskHotspotRecipes is built from its other declaration in this class
         /// <summary>
         /// Unlike most methods here, StartCall gets only two strings. The native side returns a
         /// count and a pointer, which JAM.ToObjectArray turns into a TaggedObject array of that
@@ -236,9 +217,7 @@ namespace NXOpen.CAE
             }
             return (TaggedObject[]) JAM.ToObjectArray(typeof(TaggedObject), listhotspotrecipe_size, listhotspotrecipe);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewAskHotspotsOfRecipe is built from its other declaration in this class
         /// <summary>
         /// Assigns listhotspot only after the native call succeeds. On a nonzero error the
         /// exception is thrown first, and the out parameter is never filled. A null recipe is sent
@@ -277,9 +256,7 @@ namespace NXOpen.CAE
             // freed memory.
             JAM.SMFree(local_listhotspot);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewSetSpring is built from its other declaration in this class
         /// <summary>
         /// Like PostviewSetMass, this passes a by-ref copy of the struct, so native writes are not
         /// reflected in the caller's Spring value.
@@ -294,7 +271,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
         /// <summary>
         /// The legend-box settings come as set/ask pairs, each reading or writing one value: draw,

@@ -481,6 +481,7 @@ namespace NXOpen.CAE
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.FreeResource is built from its other declaration in this class
         /// <summary>
         /// This runs when the wrapper releases its native object. It throws on a nonzero status
         /// like any other call.
@@ -493,9 +494,11 @@ namespace NXOpen.CAE
             int err = JA_CAE_POSTANNOTATION_dispose(Handle);
             if (err != 0) { throw NXException.Create(err); }
         }
+#endif
         #endregion
 
         #region Methods
+#if NXOPEN_REPEAT // repeat: PostAnnotation.Delete is built from its other declaration in this class
         /// <summary>
         /// Delete an annotation.
         /// </summary>
@@ -507,7 +510,9 @@ namespace NXOpen.CAE
             int err = JA_CAE_POSTANNOTATION_delete(Handle);
             if (err != 0) { throw NXException.Create(err); }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.Draw is built from its other declaration in this class
         /// <summary>
         /// Draws the annotation in the results viewer. Any nonzero native status is thrown.
         /// </summary>
@@ -517,7 +522,9 @@ namespace NXOpen.CAE
             int err = JA_CAE_POSTANNOTATION_draw(Handle);
             if (err != 0) { throw NXException.Create(err); }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.Show is built from its other declaration in this class
         /// <summary>
         /// true shows the annotation and false hides it; the flag is passed as one byte.
         /// </summary>
@@ -527,7 +534,9 @@ namespace NXOpen.CAE
             int err = JA_CAE_POSTANNOTATION_show(Handle, show);
             if (err != 0) { throw NXException.Create(err); }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.SetUserText is built from its other declaration in this class
         /// <summary>
         /// This interface sets the text for the box.
         /// </summary>
@@ -547,7 +556,9 @@ namespace NXOpen.CAE
             JAM.FreeTextArray(scalarArray1);
             if (err != 0) { throw NXException.Create(err); }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.GetUserText is built from its other declaration in this class
         /// <summary>
         /// This interface returns the text for the box.
         /// </summary>
@@ -569,7 +580,9 @@ namespace NXOpen.CAE
 
             usertext = JAM.ToStringArrayFromText(outNUsertext, outUsertext);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.BoxColor is built from its other declaration in this class
         /// <summary>
         /// Annotation box outline color.
         /// </summary>
@@ -594,7 +607,9 @@ namespace NXOpen.CAE
                 if (err != 0) { throw NXException.Create(err); }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.BoxFill is built from its other declaration in this class
         /// <summary>
         /// Flag denoting if the annotation box is filled.
         /// </summary>
@@ -616,7 +631,9 @@ namespace NXOpen.CAE
                 if (err != 0) { throw NXException.Create(err); }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.BoxTextAlignment is built from its other declaration in this class
         /// <summary>
         /// Text alignment for the annotation box.
         /// </summary>
@@ -640,7 +657,9 @@ namespace NXOpen.CAE
                 if (err != 0) { throw NXException.Create(err); }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.BoxTranluceny is built from its other declaration in this class
         /// <summary>
         /// Obsolete.  Use <see cref="NXOpen.CAE.PostAnnotation.BoxTranslucency">BoxTranslucency</see> instead. 
         /// </summary>
@@ -663,7 +682,9 @@ namespace NXOpen.CAE
                 if (err != 0) { throw NXException.Create(err); }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.BoxTranslucency is built from its other declaration in this class
         /// <summary>
         /// Translucency of the annotation box interior color.
         /// </summary>
@@ -685,7 +706,9 @@ namespace NXOpen.CAE
                 if (err != 0) { throw NXException.Create(err); }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.DisplayStyle is built from its other declaration in this class
         /// <summary>
         /// Indicates the type of leader line to draw for the 
         /// annotation.
@@ -710,7 +733,9 @@ namespace NXOpen.CAE
                 if (err != 0) { throw NXException.Create(err); }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.DisplayValueType is built from its other declaration in this class
         /// <summary>
         /// Describes the type of text to display in the graph box.
         /// </summary>
@@ -734,7 +759,9 @@ namespace NXOpen.CAE
                 if (err != 0) { throw NXException.Create(err); }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.DrawBox is built from its other declaration in this class
         /// <summary>
         /// Flag indicating if the annotation box is visible.
         /// </summary>
@@ -756,7 +783,9 @@ namespace NXOpen.CAE
                 if (err != 0) { throw NXException.Create(err); }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.Name is built from its other declaration in this class
         /// <summary>
         /// Annotation name.
         /// </summary>
@@ -784,7 +813,9 @@ namespace NXOpen.CAE
                 if (err != 0) { throw NXException.Create(err); }
              }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.TextColor is built from its other declaration in this class
         /// <summary>
         /// Annotation text color.
         /// </summary>
@@ -807,6 +838,7 @@ namespace NXOpen.CAE
                 if (err != 0) { throw NXException.Create(err); }
              }
         }
+#endif
         #endregion
     }
 }

@@ -67,7 +67,6 @@ namespace NXOpen.CAE
 
         public PostSmartSelectionManager SmartSelectionManager =>  this.smartSelectionManager;
 
-#if NXOPEN_REPEAT // repeat: Post.GetPostviewIds is built from its other declaration in this class
         /// <summary>
         /// Returns the ids of all postviews. The native side fills a count and a pointer, and
         /// JAM.ToIntArray turns them into a managed array of that length; neither is read unless
@@ -91,9 +90,7 @@ namespace NXOpen.CAE
             }
             return JAM.ToIntArray(len, arrayOfIds);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.LoadImportedResult is built from its other declaration in this class
         /// <summary>
         /// Loads a result from a file under the given name and returns the new result's id, which
         /// the view creation methods take as resultId. units is read for its Length, so a null
@@ -119,9 +116,7 @@ namespace NXOpen.CAE
             }
             return result;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.LoadSolutionResult is built from its other declaration in this class
         /// <summary>
         /// Loads the results of a DramerelSolution and returns a result id; a null solution is sent as
         /// tag 0.
@@ -139,9 +134,7 @@ namespace NXOpen.CAE
             }
             return result;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.LoadRaEventResult is built from its other declaration in this class
         /// <summary>
         /// Same flow as LoadSolutionResult, but for a response simulation event; a null event is
         /// sent as tag 0.
@@ -158,9 +151,7 @@ namespace NXOpen.CAE
             }
             return result;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.UnloadResultFile is built from its other declaration in this class
         /// <summary>
         /// Unloads a result identified by its file name rather than its id. The name buffer is
         /// freed before the error is checked.
@@ -177,9 +168,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.UnloadResult is built from its other declaration in this class
         /// <summary>
         /// Takes the id returned by LoadImportedResult, LoadSolutionResult or LoadRaEventResult.
         /// </summary>
@@ -193,9 +182,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.UpdateUserGroupsFromDramerelPart is built from its other declaration in this class
         /// <summary>
         /// Refreshes the user groups from a DramerelPart, sent as its Tag with null as 0.
         /// </summary>
@@ -209,9 +196,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.CreatePostview is built from its other declaration in this class
         /// <summary>
         /// Creates a postview in the viewport at viewIndex showing resultId, and returns the new
         /// postview's id; overlay is passed straight through.
@@ -229,9 +214,7 @@ namespace NXOpen.CAE
             }
             return result;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.CreateNewPostview is built from its other declaration in this class
         /// <summary>
         /// Same as CreatePostview, plus a DisplayColorSchemeType. The colour scheme is therefore
         /// set when the view is made, rather than by a later PostViewSetColorScheme call.
@@ -248,9 +231,7 @@ namespace NXOpen.CAE
             }
             return result;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.CreatePostviewForResult is built from its other declaration in this class
         /// <summary>
         /// Creates a postview for one specific result selection. The managed ResultParameters is
         /// not passed as is: each of its fields is copied into the interop struct
@@ -298,9 +279,7 @@ namespace NXOpen.CAE
             }
             return newPostviewIndex;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.CreateNewPostviewForResult is built from its other declaration in this class
         /// <summary>
         /// Uses the same field-by-field copy as CreatePostviewForResult and also passes the colour
         /// scheme. The copy in PostviewSetResult repeats these lines as well, so all three copies
@@ -340,9 +319,7 @@ namespace NXOpen.CAE
             }
             return newPostviewIndex;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.CreateCrossSectionViewForResult is built from its other declaration in this class
         /// <summary>
         /// Creates a cross-section view and returns the new view's id. The CrossSectionParameters
         /// object is not copied: it is passed as its Tag, with null sent as 0.
@@ -359,9 +336,7 @@ namespace NXOpen.CAE
             }
             return newPostviewIndex;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.DeleteViewport is built from its other declaration in this class
         /// <summary>
         /// Deletes by viewport index, the same index the Create methods take, not by postview id;
         /// PostviewDelete is the id-based removal.
@@ -376,9 +351,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewRename is built from its other declaration in this class
         /// <summary>
         /// Renames a postview. The new name's locale buffer is freed before the error check, so a
         /// failed rename does not keep it.
@@ -395,9 +368,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewDelete is built from its other declaration in this class
         /// <summary>
         /// Removes one postview by the id a Create method returned.
         /// </summary>
@@ -411,9 +382,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewSetCurrentInOverlay is built from its other declaration in this class
         public void PostviewSetCurrentInOverlay(int postviewId)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -424,9 +393,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewAnimationPlay is built from its other declaration in this class
         /// <summary>
         /// Starts animation for the postview using the settings held in animation, which is passed
         /// to the native call by ref.
@@ -442,9 +409,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewAnimationControl is built from its other declaration in this class
         /// <summary>
         /// Controls a postview's animation: control selects the action, and frame, fullCycle and
         /// delay are passed through unchanged.
@@ -459,9 +424,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewAnimationControlStreamline is built from its other declaration in this class
         /// <summary>
         /// Drives streamline animation from an AnimationStreamline value passed by ref.
         /// </summary>
@@ -475,9 +438,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewAnimationVectorDisplaySizeControl is built from its other declaration in this class
         /// <summary>
         /// Passes the vector display size flag for this postview's animation through as given.
         /// </summary>
@@ -491,9 +452,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewMarkerOnOff is built from its other declaration in this class
         public void PostviewMarkerOnOff(int postviewId, bool showMarker)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -504,9 +463,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplyTemplate is built from its other declaration in this class
         /// <summary>
         /// Applies a template by its id; PostviewApplyTemplateFile applies one named by an XML file
         /// instead.
@@ -521,9 +478,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplyTemplateFile is built from its other declaration in this class
         /// <summary>
         /// The file name buffer is freed before the error check, so a missing or unreadable file
         /// does not leave it allocated.
@@ -540,9 +495,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplyShowAll is built from its other declaration in this class
         public void PostviewApplyShowAll(int postviewId)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -553,9 +506,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupContainerVisibility is built from its other declaration in this class
         /// <summary>
         /// This method and its overloads set visibility for group containers. They differ in
         /// whether one container or an array is given, and whether the change is scoped to a
@@ -571,9 +522,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplySEVisibility is built from its other declaration in this class
         /// <summary>
         /// Sets one superelement's visibility; PostviewApplyAllSEVis applies a single flag to every
         /// superelement of the postview at once.
@@ -588,9 +537,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplySERepresentation is built from its other declaration in this class
         /// <summary>
         /// Sets the representation of one superelement; the overload below takes an array of ids
         /// and applies the same representation to each.
@@ -605,9 +552,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplySERepresentation is built from its other declaration in this class
         /// <summary>
         /// superelementIds.Length is read for the count, so a null array throws
         /// NullReferenceException before the native call, and an empty array sends a count of zero.
@@ -622,9 +567,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplyAllSEVis is built from its other declaration in this class
         public void PostviewApplyAllSEVis(int pvid, bool visibility)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -635,9 +578,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewAskSERepresentations is built from its other declaration in this class
         /// <summary>
         /// Reads back the representations of one superelement. The native call returns a count and
         /// a pointer, and JAM.ToEnumArray builds an array of that length typed by the typeof
@@ -658,9 +599,7 @@ namespace NXOpen.CAE
             }
             representation = (Result.SuperElementRep[]) JAM.ToEnumArray(typeof(Result.SuperElementRep), arrayLen, enumArray);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupContainerVisibility is built from its other declaration in this class
         /// <summary>
         /// Scopes the single-container change to one Result; a null result is sent as tag 0.
         /// </summary>
@@ -674,9 +613,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupContainerVisibility is built from its other declaration in this class
         /// <summary>
         /// container.Length is sent as the count, and every listed container gets the same
         /// visibility flag.
@@ -691,9 +628,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupContainerVisibility is built from its other declaration in this class
         public void PostviewApplyGroupContainerVisibility(int postviewId, Result result, Result.GroupContainer[] container, bool visibility)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -704,9 +639,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// Sets the visibility of one group inside a container. The overloads add a resultId, take
         /// parallel arrays, or both.
@@ -721,9 +654,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// Identifies the result by its integer id, unlike the container overloads, which take a
         /// Result object.
@@ -738,9 +669,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// container and group form pairs, but only container.Length is sent as the count; group's
         /// own length is not passed. For example, containers {A, B} with groups {3, 7} send a count
@@ -756,9 +685,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplyGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// Same pairing as the overload above, scoped to resultId; again only container.Length is
         /// sent as the count.
@@ -773,9 +700,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplyCsysContainerVisibility is built from its other declaration in this class
         /// <summary>
         /// Shows or hides the coordinate system container as a whole; PostviewApplyCsysVisibility
         /// handles a single coordinate system by its id.
@@ -790,9 +715,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplyCsysVisibility is built from its other declaration in this class
         public void PostviewApplyCsysVisibility(int postviewId, int id, bool visibility)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -803,9 +726,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplyUserGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// Applies one GroupVisibility value to every listed user group id. usergroupIds.Length is
         /// the count, so a null array throws before the native call.
@@ -820,9 +741,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplyUserGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// Scopes the change to one Result, sent as its Tag with null as 0.
         /// </summary>
@@ -836,9 +755,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewApplyUserGroupVisibility is built from its other declaration in this class
         /// <summary>
         /// The results become a tag array, but the count sent is results.Length, not
         /// usergroupIds.Length. For example, two results with three user group ids send a count of
@@ -854,9 +771,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewGetUserGroupGids is built from its other declaration in this class
         /// <summary>
         /// Looks up user group ids by name. The names become a native text array, which
         /// FreeTextArray releases before the error check. The returned count and pointer are turned
@@ -877,9 +792,7 @@ namespace NXOpen.CAE
             }
             usergroupsGids = JAM.ToIntArray(len, arrayOfIds);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewSetStyle is built from its other declaration in this class
         /// <summary>
         /// This overload takes the older Style enum, and the next one takes PlotStyle; in both,
         /// showStyle is an int passed through unchanged.
@@ -895,9 +808,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewSetStyle is built from its other declaration in this class
         public void PostviewSetStyle(int postviewId, int showStyle, PlotStyle style)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -908,9 +819,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewSetColorbarStyle is built from its other declaration in this class
         public void PostviewSetColorbarStyle(int postviewId, ColorbarStyle colorbarStyle)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -921,9 +830,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostViewSetColorScheme is built from its other declaration in this class
         /// <summary>
         /// Changes the colour scheme of an existing postview. This is the same setting that
         /// CreateNewPostview and CreateNewPostviewForResult take when a view is created.
@@ -938,9 +845,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewSetTarget is built from its other declaration in this class
         public void PostviewSetTarget(int postviewId, Target target)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -951,9 +856,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewSetResult is built from its other declaration in this class
         /// <summary>
         /// Replaces the result shown in an existing postview. It uses the same field-by-field copy
         /// into _ResultParameters as the Create methods, including Unit sent as its Tag with null
@@ -992,9 +895,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewSetBandStyle is built from its other declaration in this class
         public void PostviewSetBandStyle(int postviewId, BandStyle bandstyle)
         {
             JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
@@ -1005,9 +906,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.CrossSectionViewSetResult is built from its other declaration in this class
         /// <summary>
         /// Counterpart of CreateCrossSectionViewForResult for an existing view; the parameters
         /// object goes across as its Tag, with null as 0.
@@ -1022,9 +921,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewSetDeformation is built from its other declaration in this class
         /// <summary>
         /// Unlike ResultParameters, DeformationParameters is passed by ref directly, with no field
         /// copy.
@@ -1040,9 +937,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewSetStreamlineVelocity is built from its other declaration in this class
         /// <summary>
         /// Sets the streamline velocity from VelocityParameters, which is passed by ref directly
         /// with no field copy.
@@ -1058,9 +953,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Post.PostviewSetStreamlineSeedSet is built from its other declaration in this class
         /// <summary>
         /// Selects a streamline seed set by its integer id for the given postview.
         /// </summary>
@@ -1074,6 +967,5 @@ namespace NXOpen.CAE
                 throw NXException.Create(error);
             }
         }
-#endif
     }
 }

@@ -91,7 +91,6 @@ namespace NXOpen.CAE
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.FreeResource is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // JaDispose
         //------------------------------------------------------------------------------
@@ -107,7 +106,6 @@ namespace NXOpen.CAE
             // calls it sees the failure.
             if (result != 0) throw NXException.Create(result);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_dispose is built from its other declaration in this class
         /// <summary>
@@ -121,7 +119,6 @@ namespace NXOpen.CAE
         private static extern int JA_CAE_POSTANNOTATION_dispose(IntPtr annotation);
 #endif
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.Delete is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // DeleteAnnotation
         //------------------------------------------------------------------------------
@@ -139,7 +136,6 @@ namespace NXOpen.CAE
             // and nothing else in the wrapper changes.
             if (result != 0) throw NXException.Create(result);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_delete is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_delete", CharSet = CharSet.Ansi,
@@ -148,7 +144,6 @@ namespace NXOpen.CAE
         private static extern int JA_CAE_POSTANNOTATION_delete(IntPtr annotation);
 #endif
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.Draw is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Draw
         //------------------------------------------------------------------------------
@@ -170,7 +165,6 @@ namespace NXOpen.CAE
             // partial effect on the native side is not undone here.
             if (result != 0) throw NXException.Create(result);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_draw is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_draw", CharSet = CharSet.Ansi,
@@ -179,7 +173,6 @@ namespace NXOpen.CAE
         private static extern int JA_CAE_POSTANNOTATION_draw(IntPtr annotation);
 #endif
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.Show is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Show
         //------------------------------------------------------------------------------
@@ -199,7 +192,6 @@ namespace NXOpen.CAE
             int result = JA_CAE_POSTANNOTATION_show(this.Handle, bshow);
             if (result != 0) throw NXException.Create(result);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_show is built from its other declaration in this class
         /// <summary>
@@ -212,7 +204,6 @@ namespace NXOpen.CAE
         private static extern int JA_CAE_POSTANNOTATION_show(IntPtr annotation, bool show);
 #endif
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.SetUserText is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // SetUserText
         //------------------------------------------------------------------------------
@@ -240,7 +231,6 @@ namespace NXOpen.CAE
             // right after the call.
             if (result != 0) throw NXException.Create(result);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_set_user_text is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_set_user_text", CharSet = CharSet.Ansi,
@@ -251,7 +241,6 @@ namespace NXOpen.CAE
                                                                       IntPtr[] usertext);
 #endif
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.GetUserText is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // GetUserText
         //------------------------------------------------------------------------------
@@ -280,7 +269,6 @@ namespace NXOpen.CAE
             // 3 three strings are read from the returned block.
             usertext = JAM.ToStringArrayFromText(nUsertext, textHandle);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_user_text is built from its other declaration in this class
         /// <summary>
@@ -350,7 +338,6 @@ namespace NXOpen.CAE
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_set_reference_group(IntPtr annotation, IntPtr newRefgroupName);
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.BoxColor is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Box Color
         //------------------------------------------------------------------------------
@@ -384,7 +371,6 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_box_color is built from its other declaration in this class
         /// <summary>
@@ -406,7 +392,6 @@ namespace NXOpen.CAE
         private static extern int JA_CAE_POSTANNOTATION_set_box_color(IntPtr annotation, int boxColor);
 #endif
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.BoxFill is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Box Fill
         //------------------------------------------------------------------------------
@@ -438,7 +423,6 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_box_fill is built from its other declaration in this class
         /// <summary>
@@ -459,7 +443,6 @@ namespace NXOpen.CAE
         private static extern int JA_CAE_POSTANNOTATION_set_box_fill(IntPtr annotation, bool boxFill);
 #endif
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.BoxTextAlignment is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Box Text Alignment
         //------------------------------------------------------------------------------
@@ -490,7 +473,6 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_box_text_alignment is built from its other declaration in this class
         /// <summary>
@@ -510,7 +492,6 @@ namespace NXOpen.CAE
         private static extern int JA_CAE_POSTANNOTATION_set_box_text_alignment(IntPtr annotation, PostAnnotation.TextAlignment boxTextAlignment);
 #endif
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.BoxTranluceny is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Box Tranluceny
         //------------------------------------------------------------------------------
@@ -544,7 +525,6 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_box_tranluceny is built from its other declaration in this class
         /// <summary>
@@ -565,7 +545,6 @@ namespace NXOpen.CAE
         private static extern int JA_CAE_POSTANNOTATION_set_box_tranluceny(IntPtr annotation, bool boxTranluceny);
 #endif
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.BoxTranslucency is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Box Translucency
         //------------------------------------------------------------------------------
@@ -597,7 +576,6 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_box_translucency is built from its other declaration in this class
         /// <summary>
@@ -617,7 +595,6 @@ namespace NXOpen.CAE
         private static extern int JA_CAE_POSTANNOTATION_set_box_translucency(IntPtr annotation, bool boxTranslucency);
 #endif
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.DisplayStyle is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Display Style
         //------------------------------------------------------------------------------
@@ -648,7 +625,6 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_display_style is built from its other declaration in this class
         /// <summary>
@@ -713,7 +689,6 @@ namespace NXOpen.CAE
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_POSTANNOTATION_set_DisplayUnit(IntPtr annotation, bool displayUnit);
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.DisplayValueType is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // DisplayValueType
         //------------------------------------------------------------------------------
@@ -744,7 +719,6 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_display_value_type is built from its other declaration in this class
         /// <summary>
@@ -764,7 +738,6 @@ namespace NXOpen.CAE
         private static extern int JA_CAE_POSTANNOTATION_set_display_value_type(IntPtr annotation, PostAnnotation.ValueType valueType);
 #endif
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.DrawBox is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Draw Box
         //------------------------------------------------------------------------------
@@ -795,7 +768,6 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_draw_box is built from its other declaration in this class
         /// <summary>
@@ -815,7 +787,6 @@ namespace NXOpen.CAE
         private static extern int JA_CAE_POSTANNOTATION_set_draw_box(IntPtr annotation, bool drawBox);
 #endif
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.Name is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Name
         //------------------------------------------------------------------------------
@@ -851,7 +822,6 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_name is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_get_name", CharSet = CharSet.Ansi,
@@ -867,7 +837,6 @@ namespace NXOpen.CAE
         private static extern int JA_CAE_POSTANNOTATION_set_name(IntPtr annotation, IntPtr name);
 #endif
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.TextColor is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Text Color
         //------------------------------------------------------------------------------
@@ -898,7 +867,6 @@ namespace NXOpen.CAE
                 if (result != 0) throw NXException.Create(result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_get_text_color is built from its other declaration in this class
         [DllImport ("libcaepost", EntryPoint = "XJA_CAE_POSTANNOTATION_get_text_color", CharSet = CharSet.Ansi,

@@ -142,6 +142,7 @@ namespace NXOpen.CAE
             }
         }
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.NewPostScenarioParameters is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.NewPostScenarioParameters"/>
         /// </summary> 
@@ -157,7 +158,9 @@ namespace NXOpen.CAE
             // when done.
             return new NXOpen.CAE.PostScenarioParameters(scenarioParameters);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CheckValidDataSource is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.CheckValidDataSource"/>
         /// </summary>
@@ -172,6 +175,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(ex);
             return validDataSource;
         }
+#endif
 
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.CheckScenarioDataSourceCompatible"/>
@@ -189,6 +193,7 @@ namespace NXOpen.CAE
             return compatibleParams;
         }
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreatePostScenarioBuilderFromParameters is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.CreatePostScenarioBuilderFromParameters"/>
         /// </summary> 
@@ -205,7 +210,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(ex);
             return (NXOpen.CAE.PostScenarioBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreatePostScenarioBuilderFromViewport is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.CreatePostScenarioBuilderFromViewport"/>
         /// </summary>
@@ -221,7 +228,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(ex);
             return (NXOpen.CAE.PostScenarioBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreatePostScenarioBuilderFromScenario is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.CreatePostScenarioBuilderFromScenario"/>
         /// </summary>
@@ -236,7 +245,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(ex);
             return (NXOpen.CAE.PostScenarioBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.GetScenariosInViewport is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.GetScenariosInViewport"/>
         /// </summary>
@@ -268,7 +279,9 @@ namespace NXOpen.CAE
             NXOpen.Utilities.JAM.SMFree(scena);
             return scenarios;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreateViewportSynchronizationOptions is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.CreateViewportSynchronizationOptions"/>
         /// </summary>
@@ -283,7 +296,9 @@ namespace NXOpen.CAE
             // differs from the parameters, which stay a handle-wrapped transient object.
             return (NXOpen.CAE.ViewportSynchronizationOptions)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(options));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.SetViewportSynchronizationOptions is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.SetViewportSynchronizationOptions"/>
         /// </summary>
@@ -295,6 +310,7 @@ namespace NXOpen.CAE
             if (ex != 0)
                 throw NXException.Create(ex);
         }
+#endif
 
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.AlignAxesOfPlots"/>
@@ -310,6 +326,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(ex);
         }
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.RemoveScenario is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.RemoveScenario"/>
         /// </summary>
@@ -322,7 +339,9 @@ namespace NXOpen.CAE
             if (ex != 0)
                 throw NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreateDemoScenarioDescriptors is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.CreateDemoScenarioDescriptors"/>
         /// </summary>
@@ -335,7 +354,9 @@ namespace NXOpen.CAE
             if (ex != 0)
                 throw NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.GetVisualizationCustomizationCollection is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.GetVisualizationCustomizationCollection"/>
         /// </summary> 
@@ -351,5 +372,6 @@ namespace NXOpen.CAE
             // so it is not resolved as a tagged object.
             return new NXOpen.CAE.PostScenarioVisualizationCustomizationCollection(collection);
         }
+#endif
     }
 }

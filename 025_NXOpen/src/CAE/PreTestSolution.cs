@@ -50,7 +50,6 @@ namespace NXOpen.CAE
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolution.SetActiveWorkMode is built from its other declaration in this class
         /// <summary>
         /// Work modes are addressed by number. The number and flag go to native code unchecked, so
         /// a rejected value shows up only as an NXException.
@@ -65,7 +64,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PreTestSolution.JA_PRE_TEST_SOLUTION_set_work_mode_weight is built from its other declaration in this class
         [DllImport("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_set_work_mode_weight", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -78,7 +76,6 @@ namespace NXOpen.CAE
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolution.SetWorkModeWeight is built from its other declaration in this class
         /// <summary>
         /// The weight is passed through as given, with no range check in managed code, so a
         /// rejected mode number or weight comes back as an NXException.
@@ -93,7 +90,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PreTestSolution.JA_PRE_TEST_SOLUTION_export_shape_metrics_csv_file is built from its other declaration in this class
         [DllImport("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_export_shape_metrics_csv_file", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -106,7 +102,6 @@ namespace NXOpen.CAE
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolution.ExportShapeMetricsCsvFile is built from its other declaration in this class
         public void ExportShapeMetricsCsvFile( CorrelShapemetrictype  metricCode,  string  filename)
         {
             JAM.StartCall("nx_correl_base");
@@ -122,7 +117,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PreTestSolution.JA_PRE_TEST_SOLUTION_solve_sensor_config is built from its other declaration in this class
         [DllImport("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_solve_sensor_config", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -134,7 +128,6 @@ namespace NXOpen.CAE
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolution.SolveSensorConfig is built from its other declaration in this class
         public void SolveSensorConfig(PreTestSensorConfig tSensorConfig)
         {
             JAM.StartCall("nx_correl_base");
@@ -147,7 +140,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PreTestSolution.JA_PRE_TEST_SOLUTION_update_results_for_solution is built from its other declaration in this class
         [DllImport("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_update_results_for_solution", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -160,7 +152,6 @@ namespace NXOpen.CAE
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolution.UpdateResultsForSolution is built from its other declaration in this class
         public  void UpdateResultsForSolution( DramerelSolution  tSolution, bool ignoreReload)
         {
             JAM.StartCall("nx_correl_base");
@@ -172,7 +163,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PreTestSolution.JA_PRE_TEST_SOLUTION_create_export_unv_builder is built from its other declaration in this class
         [DllImport("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_create_export_unv_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -184,7 +174,6 @@ namespace NXOpen.CAE
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolution.CreateExportUnvBuilder is built from its other declaration in this class
         public PreTestExportUnvBuilder CreateExportUnvBuilder()
         {
             JAM.StartCall("nx_correl_base");
@@ -201,7 +190,6 @@ namespace NXOpen.CAE
             Tag exportUnvBuilderTag = JAM.Lookup(exportUnvBuilderNative);
             return (PreTestExportUnvBuilder)NXObjectManager.Get(exportUnvBuilderTag);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PreTestSolution.JA_PRE_TEST_SOLUTION_solve_exciter_config is built from its other declaration in this class
         [DllImport("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_solve_exciter_config", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -213,7 +201,6 @@ namespace NXOpen.CAE
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolution.SolveExciterConfig is built from its other declaration in this class
         public  void SolveExciterConfig(PreTestExciterConfig  tExciterConfig)
         {
             JAM.StartCall("nx_correl_base");
@@ -225,7 +212,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(result);
             }
         }
-#endif
 
         [DllImport("libcorrel", EntryPoint = "XJA_PRE_TEST_SOLUTION_sensor_configs_information", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -317,7 +303,6 @@ namespace NXOpen.CAE
         );
 #endif
 
-#if NXOPEN_REPEAT // repeat: PreTestSolution.Name is built from its other declaration in this class
         public string Name
         {
             get
@@ -350,7 +335,6 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PreTestSolution.sensorSelectionControl is built from its other declaration in this class
         /// <summary>

@@ -61,6 +61,7 @@ namespace NXOpen.CAE
             base.initialize();
             
         }
+#if NXOPEN_REPEAT // repeat: PrimitiveRecipeMeshBuilder.ElementType is built from its other declaration in this class
         /// <summary>
         ///    Represents the Primitive Recipe Meshing solver element type builder. This builder supplies the type of element produced by the Primitive Meshing solver. 
         /// </summary>
@@ -84,6 +85,8 @@ namespace NXOpen.CAE
                     (ElementTypeBuilder)NXObjectManager.Get(JAM.Lookup(elementTypeBuilderTmp));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PrimitiveRecipeMeshBuilder.MeshName is built from its other declaration in this class
         /// <summary>
         ///    Gets or sets the name of the mesh created by using the active recipe 
         /// </summary>
@@ -119,6 +122,8 @@ namespace NXOpen.CAE
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PrimitiveRecipeMeshBuilder.PropertyTable is built from its other declaration in this class
         /// <summary>
         ///    Gets the property table of the mesh 
         /// </summary>
@@ -140,6 +145,7 @@ namespace NXOpen.CAE
                     (PropertyTable)NXObjectManager.Get(propertyTableTmp);
             }
         }
+#endif
     }
 }
 #pragma warning restore 1591

@@ -140,7 +140,6 @@ namespace NXOpen.CAE
         #endregion
 
         #region Properties
-#if NXOPEN_REPEAT // repeat: PrimitiveRecipeMeshBuilder.ElementType is built from its other declaration in this class
         /// <summary>
         ///  Returns the nested element type builder object
         /// </summary> 
@@ -166,9 +165,7 @@ namespace NXOpen.CAE
                 return (ElementTypeBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PrimitiveRecipeMeshBuilder.MeshName is built from its other declaration in this class
         /// <summary>
         ///  Returns the name of the resulting Mesh
         /// </summary> 
@@ -205,9 +202,7 @@ namespace NXOpen.CAE
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PrimitiveRecipeMeshBuilder.PropertyTable is built from its other declaration in this class
         /// <summary>
         ///  Returns the resulting property table
         /// </summary> 
@@ -228,7 +223,6 @@ namespace NXOpen.CAE
                 return (PropertyTable)NXOpen.Utilities.NXObjectManager.Get(propertyTable);
             }
         }
-#endif
 
 
         #endregion

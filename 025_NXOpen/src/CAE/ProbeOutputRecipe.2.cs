@@ -44,6 +44,7 @@ namespace NXOpen.CAE
             
         }
 
+#if NXOPEN_REPEAT // repeat: ProbeOutputRecipe.GetOutputRecipeType is built from its other declaration in this class
         /// <summary>
         ///    Returns the type of Probe output recipe 
         /// </summary>
@@ -60,6 +61,7 @@ namespace NXOpen.CAE
             }
             return recipeType;
         }
+#endif
     }
 }
 #pragma warning restore 1591

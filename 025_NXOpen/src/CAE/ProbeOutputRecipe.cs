@@ -82,7 +82,6 @@ namespace NXOpen.CAE
 
         #region Methods
 
-#if NXOPEN_REPEAT // repeat: ProbeOutputRecipe.GetOutputRecipeType is built from its other declaration in this class
         /// <summary>
         ///  Returns the recipe type, graph, field or postview.
         /// </summary> 
@@ -104,7 +103,6 @@ namespace NXOpen.CAE
             // be returned as an undefined Type value, because enum values aren't range-checked.
             return outputRecipeType;
         }
-#endif
 
         #endregion
     }

@@ -283,6 +283,7 @@ namespace NXOpen.CAE
             m_owner = owner;
         }
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateDaoOptimizationSolutionResult is built from its other declaration in this class
         public SolutionResult CreateDaoOptimizationSolutionResult(CAE.Optimization.DAOSolution daoOptimizationSolution)
         {
             // The licence list is checked before any native work. This method accepts any of these
@@ -300,6 +301,7 @@ namespace NXOpen.CAE
             // type would raise InvalidCastException here.
             return (SolutionResult) NXObjectManager.Get(tag);
         }
+#endif
 
         /// <summary>
         /// Gets the tag of the object
@@ -315,6 +317,7 @@ namespace NXOpen.CAE
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: ResultManager.OpenImportedResult is built from its other declaration in this class
         public ImportedResult OpenImportedResult(string filename, string resultname, Result.ResultBasicUnit unitsystem)
         {
             // Opening an imported result needs only the results-viewer licence, a narrower list
@@ -343,7 +346,9 @@ namespace NXOpen.CAE
             }
             return (ImportedResult) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateImportedResult is built from its other declaration in this class
         public ImportedResult CreateImportedResult(string filename, Result.ResultBasicUnit unitsystem)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -368,7 +373,9 @@ namespace NXOpen.CAE
             }
             return (ImportedResult) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateImportedResult is built from its other declaration in this class
         public ImportedResult CreateImportedResult(string filename, string resultname, Result.ResultBasicUnit unitsystem)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -393,7 +400,9 @@ namespace NXOpen.CAE
             }
             return (ImportedResult) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateImportedResult is built from its other declaration in this class
         public ImportedResult CreateImportedResult(string filename, string resultname)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -411,7 +420,9 @@ namespace NXOpen.CAE
             }
             return (ImportedResult) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateSolutionResult is built from its other declaration in this class
         public SolutionResult CreateSolutionResult(DramerelSolution solution)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -424,7 +435,9 @@ namespace NXOpen.CAE
             }
             return (SolutionResult) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateReferenceResult is built from its other declaration in this class
         public SolutionResult CreateReferenceResult(DramerelResultReference solution)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -438,7 +451,9 @@ namespace NXOpen.CAE
             }
             return (SolutionResult) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateSeResult is built from its other declaration in this class
         public CAE.Result CreateSeResult(CAE.Result parentResult, int seid)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -452,7 +467,9 @@ namespace NXOpen.CAE
             }
             return (CAE.Result) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResponseSolutionResult is built from its other declaration in this class
         public SolutionResult CreateResponseSolutionResult(CAE.ResponseSimulation.Solution responseSolution)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -465,7 +482,9 @@ namespace NXOpen.CAE
             }
             return (SolutionResult) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResponseEventResult is built from its other declaration in this class
         public SolutionResult CreateResponseEventResult(CAE.ResponseSimulation.RSEvent responseSolution)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -479,7 +498,9 @@ namespace NXOpen.CAE
             }
             return (SolutionResult) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateTbsOptimizationSolutionResult is built from its other declaration in this class
         public SolutionResult CreateTbsOptimizationSolutionResult(CAE.Optimization.TBSOptimizationSolution tbsOptimizationSolution)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -492,7 +513,9 @@ namespace NXOpen.CAE
             }
             return (SolutionResult) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateLaminateDynamicEventResult is built from its other declaration in this class
         public SolutionResult CreateLaminateDynamicEventResult(LaminateDynamicEvent dynEvent)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -505,7 +528,9 @@ namespace NXOpen.CAE
             }
             return (SolutionResult) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateLaminateGraphicalReportResult is built from its other declaration in this class
         public SolutionResult CreateLaminateGraphicalReportResult(LaminateGraphicalReport lamGraphReport)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -518,7 +543,9 @@ namespace NXOpen.CAE
             }
             return (SolutionResult) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultParameters is built from its other declaration in this class
         public ResultParameters CreateResultParameters()
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -531,7 +558,9 @@ namespace NXOpen.CAE
             }
             return (ResultParameters) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateCrossSectionParameters is built from its other declaration in this class
         public CAE.CrossSectionParameters CreateCrossSectionParameters()
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -544,7 +573,9 @@ namespace NXOpen.CAE
             }
             return (CAE.CrossSectionParameters) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultParametersWithProbe is built from its other declaration in this class
         public ResultParametersWithProbe CreateResultParametersWithProbe(ResultProbe resultProbe)
         {
             // This call accepts only two licences. Results-viewer alone is not enough for
@@ -559,7 +590,9 @@ namespace NXOpen.CAE
             }
             return (ResultParametersWithProbe) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateTableFieldFromProbe is built from its other declaration in this class
         public NXOpen.Fields.Field CreateTableFieldFromProbe(string fieldName, NXOpen.Fields.FieldVariable[] indepVarArray, NXOpen.Fields.FieldVariable[] depVarArray, ResultProbe resultProbe, bool createTableOfFields)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel" });
@@ -576,7 +609,9 @@ namespace NXOpen.CAE
             }
             return (NXOpen.Fields.Field) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultAccess is built from its other declaration in this class
         public ResultAccess CreateResultAccess(CAE.Result result, ResultParameters parameters)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -590,7 +625,9 @@ namespace NXOpen.CAE
             }
             return (ResultAccess) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultAccess is built from its other declaration in this class
         public ResultAccess CreateResultAccess(int postViewID)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -603,7 +640,9 @@ namespace NXOpen.CAE
             }
             return (ResultAccess) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateCyclicSymmetricParameters is built from its other declaration in this class
         public CyclicSymmetricParameters CreateCyclicSymmetricParameters()
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -616,7 +655,9 @@ namespace NXOpen.CAE
             }
             return (CyclicSymmetricParameters) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateAxiSymmetricParameters is built from its other declaration in this class
         public AxiSymmetricParameters CreateAxiSymmetricParameters()
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -629,7 +670,9 @@ namespace NXOpen.CAE
             }
             return (AxiSymmetricParameters) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteResult is built from its other declaration in this class
         public void DeleteResult(CAE.Result result)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -640,7 +683,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteResultParameters is built from its other declaration in this class
         public void DeleteResultParameters(ResultParameters result)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -652,7 +697,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteResultParametersWithProbe is built from its other declaration in this class
         public void DeleteResultParametersWithProbe(ResultParametersWithProbe result)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -664,7 +711,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteResultParametersWithNodalForceReport is built from its other declaration in this class
         public void DeleteResultParametersWithNodalForceReport(ResultParametersWithNodalForceReport result)
         {
             // This delete needs one of the two modelling licences only, the same set as its
@@ -676,7 +725,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteResultAccess is built from its other declaration in this class
         public void DeleteResultAccess(ResultAccess result)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -687,7 +738,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteCrossSectionParameters is built from its other declaration in this class
         public void DeleteCrossSectionParameters(CAE.CrossSectionParameters crossSection)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -698,7 +751,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteCyclicSymmetricParameters is built from its other declaration in this class
         public void DeleteCyclicSymmetricParameters(CyclicSymmetricParameters cyclicSymmetricParameter)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -709,7 +764,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteAxiSymmetricParameters is built from its other declaration in this class
         public void DeleteAxiSymmetricParameters(AxiSymmetricParameters axiSymmetricParameter)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -720,7 +777,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.ConvertOdbFile is built from its other declaration in this class
         public void ConvertOdbFile(string inputFileName, string outputFileName)
         {
             // The empty licence list means this conversion requires none of the licences the other
@@ -737,7 +796,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateDeformationParameters is built from its other declaration in this class
         /// <summary>
         /// Create NXOpen.CAE.DeformationParameters object
         /// </summary>
@@ -756,7 +817,9 @@ namespace NXOpen.CAE
             }
             return (DeformationParameters) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteDeformationParameters is built from its other declaration in this class
         public void DeleteDeformationParameters(DeformationParameters result)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -767,7 +830,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateFreeBodyResultsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new NXOpen.CAE.FreeBodyResultsBuilder object with empty inputs and the default values.<br /> 
         /// To enable freebody output, or create a NXOpen.CAE.DramerelSolutionItem object with non-default values, use NXOpen.CAE.DramerelSolutionManager.CreateDramerelSolutionItem.
@@ -787,7 +852,9 @@ namespace NXOpen.CAE
             }
             return (FreeBodyResultsBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteFreeBodyResultsBuilder is built from its other declaration in this class
         public void DeleteFreeBodyResultsBuilder(FreeBodyResultsBuilder builder)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -798,7 +865,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultsCombinationBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new NXOpen.CAE.ResultsCombinationBuilder object with empty inputs.<br /> 
         /// Commit the created combination builder to create a solution item.<br /> 
@@ -820,7 +889,9 @@ namespace NXOpen.CAE
             }
             return (ResultsCombinationBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultsEnvelopeBuilder is built from its other declaration in this class
         /// <summary>
         /// Create NXOpen.CAE.ResultsEnvelopeBuilder object
         /// </summary>
@@ -839,7 +910,9 @@ namespace NXOpen.CAE
             }
             return (ResultsEnvelopeBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultsReductionBuilder is built from its other declaration in this class
         /// <summary>
         /// Create NXOpen.CAE.ResultsReductionBuilder object
         /// </summary>
@@ -858,7 +931,9 @@ namespace NXOpen.CAE
             }
             return (ResultsReductionBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateTransientResultsReductionBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new NXOpen.CAE.TransientResultsReductionBuilder object with empty inputs.<br /> 
         /// Commit the created reduction builder to create a solution item in NX Nastran.<br /> 
@@ -879,6 +954,7 @@ namespace NXOpen.CAE
             }
             return (TransientResultsReductionBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
         /// <summary>
         /// Create NXOpen.CAE.ResultsExtractionBuilder object
@@ -899,6 +975,7 @@ namespace NXOpen.CAE
             return (ResultsExtractionBuilder) NXObjectManager.Get(tag);
         }
 
+#if NXOPEN_REPEAT // repeat: ResultManager.FindObject is built from its other declaration in this class
         /// <summary>
         /// Finds an object given its journal identifier<br /> 
         /// Returns zero tag if not found<br /> 
@@ -926,7 +1003,9 @@ namespace NXOpen.CAE
             // than an exception.
             return NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateClippingParameters is built from its other declaration in this class
         public ClippingParameters CreateClippingParameters()
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -939,7 +1018,9 @@ namespace NXOpen.CAE
             }
             return (ClippingParameters) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteClippingParameters is built from its other declaration in this class
         public void DeleteClippingParameters(ClippingParameters result)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -950,7 +1031,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreatePostCoordinatesystem is built from its other declaration in this class
         public PostCoordinateSystem CreatePostCoordinatesystem(CAE.Result result, Result.CoordinateSystemSource source, int selectedcsysid)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -963,7 +1046,9 @@ namespace NXOpen.CAE
             }
             return (PostCoordinateSystem) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreatePostCoordinatesystem is built from its other declaration in this class
         public PostCoordinateSystem CreatePostCoordinatesystem(Matrix3x3 orientation, Point3d origin, PostCoordinateSystem.CoordinateSystemType csysType)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -977,7 +1062,9 @@ namespace NXOpen.CAE
             }
             return (PostCoordinateSystem) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreatePostCoordinatesystemFromGlobal is built from its other declaration in this class
         public PostCoordinateSystem CreatePostCoordinatesystemFromGlobal(PostCoordinateSystem.CoordinateSystemType csysType)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -990,7 +1077,9 @@ namespace NXOpen.CAE
             }
             return (PostCoordinateSystem) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.DeletePostCoordinatesystem is built from its other declaration in this class
         public void DeletePostCoordinatesystem(PostCoordinateSystem result)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1001,7 +1090,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateJtBuilder is built from its other declaration in this class
         public NXOpen.CAE.CreateJtBuilder CreateJtBuilder()
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1014,7 +1105,9 @@ namespace NXOpen.CAE
             }
             return (NXOpen.CAE.CreateJtBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreatePostJtBuilder is built from its other declaration in this class
         public PostJtExportBuilder CreatePostJtBuilder()
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1027,7 +1120,9 @@ namespace NXOpen.CAE
             }
             return (PostJtExportBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.DeletePostJtBuilder is built from its other declaration in this class
         public void DeletePostJtBuilder(PostJtExportBuilder builder)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1038,7 +1133,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultsModelExportBuilder is built from its other declaration in this class
         public ResultsModelExportBuilder CreateResultsModelExportBuilder()
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1051,7 +1148,9 @@ namespace NXOpen.CAE
             }
             return (ResultsModelExportBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         public PostGraphAcrossIterationsBuilder CreateGraphAcrossIterationsBuilder(int pvid)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1064,7 +1163,9 @@ namespace NXOpen.CAE
             }
             return (PostGraphAcrossIterationsBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         public PostGraphAcrossIterationsBuilder CreateGraphAcrossIterationsBuilder(int firstpvid, int secondpvid)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1077,7 +1178,9 @@ namespace NXOpen.CAE
             }
             return (PostGraphAcrossIterationsBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         public PostGraphAcrossIterationsBuilder CreateGraphAcrossIterationsBuilder(CAE.Result result, ResultParameters parameter)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1090,7 +1193,9 @@ namespace NXOpen.CAE
             }
             return (PostGraphAcrossIterationsBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         [Obsolete("Deprecated in NX11.0.0.  Use NXOpen.CAE.ResultManager.CreateGraphFromResultProbesBuilder instead.")]
         public PostGraphAcrossIterationsBuilder CreateGraphAcrossIterationsBuilder(ResultProbe parameter)
         {
@@ -1104,7 +1209,9 @@ namespace NXOpen.CAE
             }
             return (PostGraphAcrossIterationsBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphFromResultProbesBuilder is built from its other declaration in this class
         public GraphFromResultProbeBuilder CreateGraphFromResultProbesBuilder()
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1117,7 +1224,9 @@ namespace NXOpen.CAE
             }
             return (GraphFromResultProbeBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         public PostGraphAcrossIterationsBuilder CreateGraphAcrossIterationsBuilder(CAE.Result result, ResultParameters parameter1, ResultParameters parameter2)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1130,7 +1239,9 @@ namespace NXOpen.CAE
             }
             return (PostGraphAcrossIterationsBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         public PostGraphAcrossIterationsBuilder CreateGraphAcrossIterationsBuilder(CAE.Result result, ResultParameters[] parameters, string[] names, string formula)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1152,7 +1263,9 @@ namespace NXOpen.CAE
             }
             return (PostGraphAcrossIterationsBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAlongPathBuilder is built from its other declaration in this class
         public PostGraphAlongPathBuilder CreateGraphAlongPathBuilder(int pvid)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1165,7 +1278,9 @@ namespace NXOpen.CAE
             }
             return (PostGraphAlongPathBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAlongPathBuilder is built from its other declaration in this class
         public PostGraphAlongPathBuilder CreateGraphAlongPathBuilder(int firstpvid, int secondpvid)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1178,7 +1293,9 @@ namespace NXOpen.CAE
             }
             return (PostGraphAlongPathBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAlongPathBuilder is built from its other declaration in this class
         public PostGraphAlongPathBuilder CreateGraphAlongPathBuilder(CAE.Result result, ResultParameters parameter)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1191,7 +1308,9 @@ namespace NXOpen.CAE
             }
             return (PostGraphAlongPathBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAlongPathBuilder is built from its other declaration in this class
         [Obsolete("Deprecated in NX11.0.0.  Use NXOpen.CAE.ResultManager.CreateGraphFromResultProbesBuilder instead.")]
         public PostGraphAlongPathBuilder CreateGraphAlongPathBuilder(ResultProbe parameter)
         {
@@ -1205,7 +1324,9 @@ namespace NXOpen.CAE
             }
             return (PostGraphAlongPathBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAlongPathBuilder is built from its other declaration in this class
         public PostGraphAlongPathBuilder CreateGraphAlongPathBuilder(CAE.Result result, ResultParameters parameter1, ResultParameters parameter2)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1218,7 +1339,9 @@ namespace NXOpen.CAE
             }
             return (PostGraphAlongPathBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphOrbitBuilder is built from its other declaration in this class
         public PostGraphOrbitBuilder CreateGraphOrbitBuilder(int pvid)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1231,7 +1354,9 @@ namespace NXOpen.CAE
             }
             return (PostGraphOrbitBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphOrbitBuilder is built from its other declaration in this class
         public PostGraphOrbitBuilder CreateGraphOrbitBuilder(CAE.Result result, ResultParameters parameter)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1244,7 +1369,9 @@ namespace NXOpen.CAE
             }
             return (PostGraphOrbitBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultAccessReferenceField is built from its other declaration in this class
         public NXOpen.Fields.FieldReference CreateResultAccessReferenceField(NXOpen.Fields.FieldManager fieldManager, CAE.Result result, ResultParameters parameters, string depDomainName, string fieldName)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1262,7 +1389,9 @@ namespace NXOpen.CAE
             }
             return (NXOpen.Fields.FieldReference) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultAccessReferenceField is built from its other declaration in this class
         public NXOpen.Fields.FieldReference CreateResultAccessReferenceField(NXOpen.Fields.FieldManager fieldManager, CAE.Result result, ResultParameters parameters, string indepDomainName, string depDomainName, string fieldName)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1282,7 +1411,9 @@ namespace NXOpen.CAE
             }
             return (NXOpen.Fields.FieldReference) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateIdResultAccessReferenceField is built from its other declaration in this class
         public NXOpen.Fields.FieldReference CreateIdResultAccessReferenceField(NXOpen.Fields.FieldManager fieldManager, CAE.Result result, ResultParameters parameters, string depDomainName, string fieldName)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1300,7 +1431,9 @@ namespace NXOpen.CAE
             }
             return (NXOpen.Fields.FieldReference) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.Create4dResultAccessReferenceField is built from its other declaration in this class
         public NXOpen.Fields.FieldReference Create4dResultAccessReferenceField(NXOpen.Fields.FieldManager fieldManager, CAE.Result result, ResultParameters parameters, string indepDomainName, string depDomainName, string fieldName)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1320,7 +1453,9 @@ namespace NXOpen.CAE
             }
             return (NXOpen.Fields.FieldReference) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultvariable is built from its other declaration in this class
         public ResultVariable CreateResultvariable(DramerelSimulation dramerel, Result.Quantity quan, Result.Location loc, Result.Component comp, string restypename, string name)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1338,7 +1473,9 @@ namespace NXOpen.CAE
             }
             return (ResultVariable) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.Create3dGraphBuilder is built from its other declaration in this class
         [Obsolete("Deprecated in NX11.0.0.  Use NXOpen.CAE.ResultManager.CreateGraphFromResultProbesBuilder instead.")]
         public Post3DGraphBuilder Create3dGraphBuilder(ResultProbe parameter)
         {
@@ -1353,7 +1490,9 @@ namespace NXOpen.CAE
             }
             return (Post3DGraphBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.ExportUnvFromProbe is built from its other declaration in this class
         public void ExportUnvFromProbe(string fileName, ResultProbe[] probeArray)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel" });
@@ -1367,7 +1506,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateQueryCurvePost is built from its other declaration in this class
         /// <summary>
         /// Creates a query curve post processing action
         /// </summary>
@@ -1397,7 +1538,9 @@ namespace NXOpen.CAE
             }
             return (QueryCurvePost) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteQueryCurve is built from its other declaration in this class
         public void DeleteQueryCurve(QueryCurvePost queryCurvePost)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1408,7 +1551,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.ConstructSubmodelForResultAccessReferenceField is built from its other declaration in this class
         public void ConstructSubmodelForResultAccessReferenceField(NXOpen.Fields.FieldReference refField, NXOpen.Fields.FieldManager fieldManager, CAE.Result result, int[] elem, bool includeOrExculde)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1421,7 +1566,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateTableFieldForModel is built from its other declaration in this class
         public NXOpen.Fields.FieldTable CreateTableFieldForModel(string fieldName, int indepDomainType, int depDomainType, int nodevalshare, int pvid, bool isdeform, int[] elem, bool includeOrExculde)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1437,7 +1584,9 @@ namespace NXOpen.CAE
             }
             return (NXOpen.Fields.FieldTable) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateTableOfFieldsForModel is built from its other declaration in this class
         public NXOpen.Fields.FieldLinksTable CreateTableOfFieldsForModel(string fieldName, int indepDomainType, int depDomainType, int nodevalshare, int pvid, bool isdeform, int[] elem, int[] node, bool includeOrExculde, double[] primValues, int[] lcases, int[] iters, int[] subiters)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1454,7 +1603,9 @@ namespace NXOpen.CAE
             }
             return (NXOpen.Fields.FieldLinksTable) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.GetIterationsWithLimits is built from its other declaration in this class
         public void GetIterationsWithLimits(int resid, int lcase, int iteration, int superiter, int[] minLimit, int[] maxLimit, out double[] primValues, out int[] lcases, out int[] iters, out int[] subiters)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1482,7 +1633,9 @@ namespace NXOpen.CAE
             iters = JAM.ToIntArray(numIters, ptr3);
             subiters = JAM.ToIntArray(numIters, ptr4);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.Create4dResultAccessReferenceFieldWithLimits is built from its other declaration in this class
         public NXOpen.Fields.FieldReference Create4dResultAccessReferenceFieldWithLimits(NXOpen.Fields.FieldManager fieldManager, CAE.Result result, ResultParameters parameters, string indepDomainName, string depDomainName, string fieldName, int[] minLimit, int[] maxLimit)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1503,7 +1656,9 @@ namespace NXOpen.CAE
             }
             return (NXOpen.Fields.FieldReference) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateTableFieldFromNodalForceReport is built from its other declaration in this class
         public NXOpen.Fields.Field CreateTableFieldFromNodalForceReport(string fieldName, NXOpen.Fields.FieldVariable[] indepVarArray, NXOpen.Fields.FieldVariable[] depVarArray, NodalForceReport nodalForceReport)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel" });
@@ -1519,7 +1674,9 @@ namespace NXOpen.CAE
             }
             return (NXOpen.Fields.Field) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultParametersWithNodalForceReport is built from its other declaration in this class
         public ResultParametersWithNodalForceReport CreateResultParametersWithNodalForceReport(NodalForceReport nodalForceReport)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel" });
@@ -1532,7 +1689,9 @@ namespace NXOpen.CAE
             }
             return (ResultParametersWithNodalForceReport) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreatePostSelectionEntity is built from its other declaration in this class
         public PostSelectionEntity CreatePostSelectionEntity()
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1546,7 +1705,9 @@ namespace NXOpen.CAE
             // directly instead of being looked up through NXObjectManager.
             return new PostSelectionEntity(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultCacheRecipeBuilder is built from its other declaration in this class
         public CacheResultRecipeBuilder CreateResultCacheRecipeBuilder(CAE.Result iresult)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1559,7 +1720,9 @@ namespace NXOpen.CAE
             }
             return (CacheResultRecipeBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.ExportProbesToFieldFile is built from its other declaration in this class
         public void ExportProbesToFieldFile(ResultProbe[] probes, string filename)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1574,7 +1737,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateDurabilityEventResult is built from its other declaration in this class
         public SolutionResult CreateDurabilityEventResult(DurabilityEvent durablityEvent)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1587,7 +1752,9 @@ namespace NXOpen.CAE
             }
             return (SolutionResult) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateDurabilityMetaSolutionResult is built from its other declaration in this class
         public SolutionResult CreateDurabilityMetaSolutionResult(DurabilityMetaSolution durMetaSol)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
@@ -1600,7 +1767,9 @@ namespace NXOpen.CAE
             }
             return (SolutionResult) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateHotspotRecipeBuilder is built from its other declaration in this class
         public HotspotRecipeBuilder CreateHotspotRecipeBuilder(DramerelSimulation part, HotspotRecipe recipe)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel" });
@@ -1613,7 +1782,9 @@ namespace NXOpen.CAE
             }
             return (HotspotRecipeBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.CreateDbSettings is built from its other declaration in this class
         public SignalProcessingDBSettings CreateDbSettings()
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel" });
@@ -1626,7 +1797,9 @@ namespace NXOpen.CAE
             }
             return (SignalProcessingDBSettings) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultManager.DeleteDbSettings is built from its other declaration in this class
         public void DeleteDbSettings(SignalProcessingDBSettings dBSettings)
         {
             JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel" });
@@ -1637,5 +1810,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(num);
             }
         }
+#endif
     }
 }

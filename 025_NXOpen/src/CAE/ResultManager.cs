@@ -1444,7 +1444,6 @@ namespace NXOpen.CAE
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: ResultManager.OpenImportedResult is built from its other declaration in this class
         /// <summary>
         /// Opens an imported result (imported from a source file) in results viewer. 
         /// This method is equivalent to clicking the "New Result Access" icon and 
@@ -1501,8 +1500,6 @@ namespace NXOpen.CAE
             // ImportedResult, the cast throws InvalidCastException.
             return (ImportedResult)NXObjectManager.Get(_importedResult);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateImportedResult is built from its other declaration in this class
         /// <summary>
         /// Creates an imported result from a source file for use or access by NX.  This 
         /// method defines the methods and units in the imported result file for NX 
@@ -1545,8 +1542,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ImportedResult)NXObjectManager.Get(_importedResult);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateImportedResult is built from its other declaration in this class
         /// <summary>
         /// Creates an imported result from a source file for use or access by NX.  This 
         /// method defines the methods and units in the imported result file for NX 
@@ -1594,8 +1589,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ImportedResult)NXObjectManager.Get(_importedResult);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateImportedResult is built from its other declaration in this class
         /// <summary>
         /// Like the overloaded CreateImportedResult method, this method creates an 
         /// imported result from a source file, but the creation of the result uses the current global 
@@ -1628,7 +1621,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ImportedResult)NXObjectManager.Get(_importedResult);
         }
-#endif
         /// <summary>
         /// Creates an imported result from a source file for use or access by NX.  This 
         /// method defines the methods and units in the imported result file for NX 
@@ -1654,7 +1646,6 @@ namespace NXOpen.CAE
             // use the result the same way whichever entry created it.
             return (ImportedResult)NXObjectManager.Get(_importedResult);
         }
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateSolutionResult is built from its other declaration in this class
         /// <summary>
         /// Creates a "solution result" from a solution. This result can be used to 
         /// access the result of a solution.
@@ -1675,8 +1666,6 @@ namespace NXOpen.CAE
             // throws InvalidCastException here.
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateReferenceResult is built from its other declaration in this class
         /// <summary>
         /// Creates a "reference result" (result "reference") from a solution. The result 
         /// reference can be used to access the result of a solution.
@@ -1698,8 +1687,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateSeResult is built from its other declaration in this class
         /// <summary>
         /// Creates a result from a superelement result set.  The parent result set is defined as the
         /// result that the specified super element was created against.
@@ -1720,8 +1707,6 @@ namespace NXOpen.CAE
             // subtype returned by the native side is accepted.
             return (Result)NXObjectManager.Get(_result);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateResponseSolutionResult is built from its other declaration in this class
         /// <summary>
         /// Creates a "Solution result" from a response solution. This result can be
         /// used to  access the result of a solution.
@@ -1740,8 +1725,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateResponseEventResult is built from its other declaration in this class
         /// <summary>
         /// Creates a "Solution result" from an response event. This result can be
         /// used to  access the result of a solution.
@@ -1760,8 +1743,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateDurabilityEventResult is built from its other declaration in this class
         /// <summary>
         /// Creates a "Solution result" from a durability event. 
         /// This result can be used to  access the result of a solution.
@@ -1780,8 +1761,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateTbsOptimizationSolutionResult is built from its other declaration in this class
         /// <summary>
         /// Creates a "Solution result" from a TBS optimization solution. This result can be
         /// used to  access the result of a solution.
@@ -1800,8 +1779,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateDaoOptimizationSolutionResult is built from its other declaration in this class
         /// <summary>
         /// Creates a "Solution result" from a DAO optimization solution. This result can be
         /// used to  access the result of a solution.
@@ -1820,8 +1797,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateLaminateDynamicEventResult is built from its other declaration in this class
         /// <summary>
         /// <para> Created in NX7.0.0.</para>
         /// </summary>
@@ -1838,8 +1813,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateLaminateGraphicalReportResult is built from its other declaration in this class
         /// <summary>
         /// <para> Created in NX7.0.0.</para>
         /// </summary>
@@ -1856,8 +1829,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultParameters is built from its other declaration in this class
         /// <summary>
         /// Creates a result parameters with the no value.
         /// <para> Created in NX3.0.0.</para>
@@ -1875,8 +1846,6 @@ namespace NXOpen.CAE
             // field methods below take as their parameters argument.
             return (ResultParameters)NXObjectManager.Get(_resultParameter);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateCrossSectionParameters is built from its other declaration in this class
         /// <summary>
         /// Creates a  cross section parameters .
         /// <para> Created in NX7.0.0.</para>
@@ -1892,8 +1861,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (CrossSectionParameters)NXObjectManager.Get(_crossSectionParameter);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultParametersWithProbe is built from its other declaration in this class
         /// <summary>
         /// Creates a result parameters with ResultProbe taken from a probe.
         /// <para> Created in NX3.0.0.</para>
@@ -1909,8 +1876,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ResultParametersWithProbe)NXObjectManager.Get(_resultParameter);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateTableFieldFromProbe is built from its other declaration in this class
         /// <summary>
         /// Creates a table field from a result probe.
         /// <para> Created in NX3.0.0.</para>
@@ -1944,8 +1909,6 @@ namespace NXOpen.CAE
             // createTableOfFields.
             return (Field)NXObjectManager.Get(_field);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultAccess is built from its other declaration in this class
         /// <summary>
         /// This overloaded method simply takes the "result" and create 'raccess'
         /// internally, that is only passes in one pointer to "nx_post_result_access_t"
@@ -1971,8 +1934,6 @@ namespace NXOpen.CAE
             // The returned access is the object that DeleteResultAccess later takes back.
             return (ResultAccess)NXObjectManager.Get(_raccess);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultAccess is built from its other declaration in this class
         /// <summary>
         /// This overloaded method simply takes the Valray ID and create 'raccess'
         /// internally, that is only passes in one pointer to "nx_post_result_access_t"
@@ -1994,8 +1955,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ResultAccess)NXObjectManager.Get(_raccess);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateCyclicSymmetricParameters is built from its other declaration in this class
         /// <summary>
         /// Creates a cyclic symmetry parameters.
         /// <para> Created in NX3.0.0.</para>
@@ -2011,8 +1970,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (CyclicSymmetricParameters)NXObjectManager.Get(_cyclicSymmetricParameter);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateAxiSymmetricParameters is built from its other declaration in this class
         /// <summary>
         /// Creates a axi-symmetry parameters.
         /// <para> Created in NX3.0.0.</para>
@@ -2028,8 +1985,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (AxiSymmetricParameters)NXObjectManager.Get(_axiSymmetricParameter);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.DeleteResult is built from its other declaration in this class
         /// <summary>
         ///  Deletes the object in NX from the .dramerel file 
         /// <para> Created in NX3.0.0.</para>
@@ -2046,8 +2001,6 @@ namespace NXOpen.CAE
             // absence of an exception is the only confirmation.
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.DeleteResultAccess is built from its other declaration in this class
         /// <summary>
         /// Deletes the result access. 
         /// <para> Created in NX3.0.0.</para>
@@ -2062,8 +2015,6 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_result_access((result == null) ? Tag.Null : result.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.DeleteResultParameters is built from its other declaration in this class
         /// <summary>
         /// Deletes result parameters.
         /// <para> Created in NX3.0.0.</para>
@@ -2078,8 +2029,6 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_result_parameters((result == null) ? Tag.Null : result.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.DeleteCrossSectionParameters is built from its other declaration in this class
         /// <summary>
         /// Deletes a cross section.
         /// <para> Created in NX7.0.0.</para>
@@ -2096,8 +2045,6 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_cross_section_parameters((crossSection == null) ? Tag.Null : crossSection.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.DeleteResultParametersWithProbe is built from its other declaration in this class
         /// <summary>
         /// Deletes result parameters with probe.
         /// <para> Created in NX3.0.0.</para>
@@ -2111,8 +2058,6 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_result_parameters_with_probe((result == null) ? Tag.Null : result.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.DeleteCyclicSymmetricParameters is built from its other declaration in this class
         /// <summary>
         /// Deletes a cyclic symmetric parameters.
         /// <para> Created in NX3.0.0.</para>
@@ -2124,8 +2069,6 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_cyclic_symmetric_parameters((cyclicSymmetricParameter == null) ? Tag.Null : cyclicSymmetricParameter.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.DeleteAxiSymmetricParameters is built from its other declaration in this class
         /// <summary>
         /// Deletes a axi-symmetric parameters.
         /// <para> Created in NX3.0.0.</para>
@@ -2137,8 +2080,6 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_axi_symmetric_parameters((axiSymmetricParameter == null) ? Tag.Null : axiSymmetricParameter.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.ConvertOdbFile is built from its other declaration in this class
         /// <summary>
         /// Converts an input ODB format file into one with FIL format.
         /// <para> Created in NX3.0.0.</para>
@@ -2161,8 +2102,6 @@ namespace NXOpen.CAE
             JAM.FreeLocaleString(_outputFileName);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateDeformationParameters is built from its other declaration in this class
         /// <summary>
         /// Creates a deformation parameters.
         /// <para> Created in NX3.0.0.</para>
@@ -2176,8 +2115,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (DeformationParameters)NXObjectManager.Get(_resultParameter);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.DeleteDeformationParameters is built from its other declaration in this class
         /// <summary>
         /// Deletes a deformation parameters.
         /// <para> Created in NX3.0.0.</para>
@@ -2191,8 +2128,6 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_deformation_parameters((result == null) ? Tag.Null : result.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateFreeBodyResultsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a free body results builder.
         /// <para> Created in NX5.0.0.</para>
@@ -2207,8 +2142,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (FreeBodyResultsBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.DeleteFreeBodyResultsBuilder is built from its other declaration in this class
         /// <summary>
         /// Deletes a free body results builder.
         /// <para> Created in NX5.0.0.</para>
@@ -2223,8 +2156,6 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_free_body_results_builder((builder == null) ? Tag.Null : builder.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultsCombinationBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a solution results combination builder.
         /// <para> Created in NX6.0.0.</para>
@@ -2239,8 +2170,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ResultsCombinationBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultsEnvelopeBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a solution results envelope builder.
         /// <para> Created in NX6.0.0.</para>       
@@ -2258,8 +2187,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ResultsEnvelopeBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultsReductionBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a results reduction builder.
         /// <para> Created in NX8.0.0.</para>
@@ -2275,8 +2202,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ResultsReductionBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateTransientResultsReductionBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a transient results reduction builder.
         /// <para> Created in NX8.0.0.</para>
@@ -2290,7 +2215,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (TransientResultsReductionBuilder)NXObjectManager.Get(_builder);
         }
-#endif
         /// <summary>
         /// Creates a extracting results to csv builder .
         /// <para> Created in NX8.0.0.</para>
@@ -2319,7 +2243,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ExtractingResultsToScd5Builder)NXObjectManager.Get(_builder);
         }
-#if NXOPEN_REPEAT // repeat: ResultManager.FindObject is built from its other declaration in this class
         /// <summary>
         /// Returns the TaggedObject corresponding to the journalIdentifier.  Find results and result probes by 
         /// specific string.
@@ -2344,8 +2267,6 @@ namespace NXOpen.CAE
             // or another object. The caller casts to the type it expects.
             return NXObjectManager.Get(_found);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateClippingParameters is built from its other declaration in this class
         /// <summary>
         /// Creates a clipping parameters.
         /// <para> Created in NX8.0.0.</para>
@@ -2361,8 +2282,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ClippingParameters)NXObjectManager.Get(_clippingParameter);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.DeleteClippingParameters is built from its other declaration in this class
         /// <summary>
         /// Deletes a clipping parameters.
         /// <para> Created in NX8.0.0.</para>
@@ -2374,8 +2293,6 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_clipping_parameters((result == null) ? Tag.Null : result.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreatePostCoordinatesystem is built from its other declaration in this class
         /// <summary>
         /// Creates a PostCoordinateSystem from the source.
         /// <para> Created in NX4.0.0.</para>
@@ -2391,8 +2308,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostCoordinateSystem)NXObjectManager.Get(_postCsys);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreatePostCoordinatesystem is built from its other declaration in this class
         /// <summary>
         /// Creates a PostCoordinateSystem from the specified orientation, Origin,
         /// and co-ordinate system type.
@@ -2410,8 +2325,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostCoordinateSystem)NXObjectManager.Get(_postCsys);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreatePostCoordinatesystemFromGlobal is built from its other declaration in this class
         /// <summary>
         /// Creates a PostCoordinateSystem from the global, and csys type.
         /// <para> Created in NX4.0.0.</para>
@@ -2426,8 +2339,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostCoordinateSystem)NXObjectManager.Get(_postCsys);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.DeletePostCoordinatesystem is built from its other declaration in this class
         /// <summary>
         /// Deletes a PostCoordinateSystem.
         /// <para> Created in NX4.0.0.</para>
@@ -2441,8 +2352,6 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_post_coordinatesystem((result == null) ? Tag.Null : result.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateJtBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a CreateJtBuilder.
         /// <para> Created in NX7.0.0.</para>
@@ -2458,8 +2367,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (CreateJtBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreatePostJtBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Post Jt Builder.
         /// <para> Created in NX7.0.0.</para>
@@ -2475,8 +2382,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostJtExportBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.DeletePostJtBuilder is built from its other declaration in this class
         /// <summary>
         /// Deletes a Post Jt Builder.
         /// <para> Created in NX7.0.0.</para>
@@ -2490,8 +2395,6 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_post_jt_builder((builder == null) ? Tag.Null : builder.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultsModelExportBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a results model export builder.
         /// <para> Created in NX11.0.0.</para>
@@ -2506,8 +2409,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ResultsModelExportBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostGraphAcrossIterationsBuilder. 
         /// <para> Created in NX3.0.0.</para>
@@ -2527,8 +2428,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAcrossIterationsBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostGraphAcrossIterationsBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2549,8 +2448,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAcrossIterationsBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         /// <summary>
         /// Create PostGraphAcrossIterationsBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2568,8 +2465,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAcrossIterationsBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         /// <summary>
         /// Create PostGraphAcrossIterationsBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2587,8 +2482,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAcrossIterationsBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphFromResultProbesBuilder is built from its other declaration in this class
         /// <summary>
         /// The Obsolete messages on the probe-based graph methods point here. It takes no input,
         /// and the wrapper casts the new builder to GraphFromResultProbeBuilder.
@@ -2602,8 +2495,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (GraphFromResultProbeBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostGraphAcrossIterationsBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2622,8 +2513,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAcrossIterationsBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAcrossIterationsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostGraphAcrossIterationsBuilder, along with a set of ResultParameters and names and
         /// a formula that uses the parameter names which will create a single curve from the single
@@ -2667,8 +2556,6 @@ namespace NXOpen.CAE
             // been released.
             return (PostGraphAcrossIterationsBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAlongPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostGraphAlongPathBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2687,8 +2574,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAlongPathBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAlongPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostGraphAlongPathBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2708,8 +2593,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAlongPathBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAlongPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostGraphAlongPathBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2726,8 +2609,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAlongPathBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAlongPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostGraphAlongPathBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2745,8 +2626,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAlongPathBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphAlongPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Create PostGraphAlongPathBuilder.
         /// <para> Created in NX3.0.0.</para>
@@ -2763,8 +2642,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphAlongPathBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphOrbitBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostMultiCreateGraphBuilder for orbit graph.
         /// <para> Created in NX3.0.0.</para>
@@ -2783,8 +2660,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (PostGraphOrbitBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateGraphOrbitBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PostMultiCreateGraphBuilder for orbit graph.
         /// <para> Created in NX3.0.0.</para>
@@ -2802,8 +2677,6 @@ namespace NXOpen.CAE
             // PostGraphOrbitBuilder.
             return (PostGraphOrbitBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultAccessReferenceField is built from its other declaration in this class
         /// <summary>
         /// Creates a field reference based on result.
         /// <para> Created in NX3.0.0.</para>
@@ -2836,8 +2709,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (FieldReference)NXObjectManager.Get(_refField);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultAccessReferenceField is built from its other declaration in this class
         /// <summary>
         /// Creates a field reference based on result.
         /// <para> Created in NX3.0.0.</para>
@@ -2871,8 +2742,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (FieldReference)NXObjectManager.Get(_refField);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateIdResultAccessReferenceField is built from its other declaration in this class
         /// <summary>
         /// Creates a field reference based on result.
         /// <para> Created in NX4.0.0.</para>
@@ -2901,8 +2770,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (FieldReference)NXObjectManager.Get(_refField);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.Create4dResultAccessReferenceField is built from its other declaration in this class
         /// <summary>
         /// Creates a field reference based on result.
         /// <para> Created in NX4.0.0.</para>
@@ -2934,8 +2801,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (FieldReference)NXObjectManager.Get(_refField);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultvariable is built from its other declaration in this class
         /// <summary>
         /// Create an ResultVariable in specified solultion.
         /// <para> Created in NX7.0.0.</para>
@@ -2978,8 +2843,6 @@ namespace NXOpen.CAE
             // the native status.
             return (ResultVariable)NXObjectManager.Get(_resexp);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.Create3dGraphBuilder is built from its other declaration in this class
         /// <summary>
         /// Create a 3d graph builder.
         /// <para> Created in NX8.5.2.</para>
@@ -2997,8 +2860,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (Post3DGraphBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.ExportUnvFromProbe is built from its other declaration in this class
         /// <summary>
         /// Export .unv data from result probe array.
         /// <para> Created in NX8.5.2.</para>
@@ -3021,8 +2882,6 @@ namespace NXOpen.CAE
             JAM.FreeLocaleString(_fileName);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateQueryCurvePost is built from its other declaration in this class
         /// <summary>
         /// Create a query curve post.
         /// <para> Created in NX10.0.0.</para>
@@ -3047,8 +2906,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (QueryCurvePost)NXObjectManager.Get(_queryCurvePost);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.DeleteQueryCurve is built from its other declaration in this class
         /// <summary>
         /// Delete a query curve post.
         /// <para> Created in NX10.0.0.</para>
@@ -3061,8 +2918,6 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_query_curve((queryCurvePost == null) ? Tag.Null : queryCurvePost.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.ConstructSubmodelForResultAccessReferenceField is built from its other declaration in this class
         /// <summary>
         /// Construct a submodel at groups Range defined by group id or range.
         /// <para> Created in NX5.0.0.</para>
@@ -3084,8 +2939,6 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_construct_submodel_for_result_access_reference_field((refField == null) ? Tag.Null : refField.Tag, (fieldManager == null) ? Tag.Null : fieldManager.Tag, (result == null) ? Tag.Null : result.Tag, _elemNumlocal, elem, includeOrExculde);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateTableFieldForModel is built from its other declaration in this class
         /// <summary>
         /// Create an NXOpen.Fields.Field that has the 
         /// result field data for all the valid solution parameters.
@@ -3147,8 +3000,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (NXOpen.Fields.FieldTable)NXObjectManager.Get(_field);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateTableOfFieldsForModel is built from its other declaration in this class
         /// <summary>
         /// Create an NXOpen.Fields.FieldLinksTable that contains the 
         /// result field data for all the valid solution parameters.
@@ -3228,8 +3079,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (NXOpen.Fields.FieldLinksTable)NXObjectManager.Get(_field);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.GetIterationsWithLimits is built from its other declaration in this class
         /// <summary> 
         /// Get available result contents, such as time, frequency, load step , mode shape and 
         /// subiterations.  
@@ -3304,8 +3153,6 @@ namespace NXOpen.CAE
             iters = JAM.ToIntArray(_numIters, _iters);
             subiters = JAM.ToIntArray(_numIters, _subiters);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.Create4dResultAccessReferenceFieldWithLimits is built from its other declaration in this class
         /// <summary>
         /// Creates a field reference based on result with parametric limits.
         /// <para> Created in NX6.0.0.</para>
@@ -3349,8 +3196,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (FieldReference)NXObjectManager.Get(_refField);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateTableFieldFromNodalForceReport is built from its other declaration in this class
         /// <summary>
         /// Creates a table field from a nodal force report.
         /// <para> Created in NX6.0.0.</para>
@@ -3376,7 +3221,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (Field)NXObjectManager.Get(_field);
         }
-#endif
         /// <summary>
         /// Export field(s) containing forces and/or moments at nodes from the nodal force report to a binary .nfld file.
         /// <para> Created in NX6.0.0.</para>
@@ -3406,7 +3250,6 @@ namespace NXOpen.CAE
             JAM.FreeLocaleString(_fileName);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultParametersWithNodalForceReport is built from its other declaration in this class
         /// <summary>
         /// Creates result parameters with nodal force report.
         /// <para> Created in NX6.0.0.</para>
@@ -3424,7 +3267,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ResultParametersWithNodalForceReport)NXObjectManager.Get(_resultParameter);
         }
-#endif
         /// <summary>
         /// Creates result parameters with nodal force reports.
         /// <para> Created in NX1953.0.0.</para>
@@ -3443,7 +3285,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (ResultParametersWithNodalForceReport)NXObjectManager.Get(_resultParameter);
         }
-#if NXOPEN_REPEAT // repeat: ResultManager.DeleteResultParametersWithNodalForceReport is built from its other declaration in this class
         /// <summary>
         /// Deletes result parameters with nodal force report.
         /// <para> Created in NX6.0.0.</para>
@@ -3455,8 +3296,6 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_result_parameters_with_nodal_force_report((result == null) ? Tag.Null : result.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreatePostSelectionEntity is built from its other declaration in this class
         /// <summary>
         /// Create a post selection entity. The post query entity will be used by 
         /// <see cref="NXOpen.CAE.CreateQueryPostBuilder" />.
@@ -3481,8 +3320,6 @@ namespace NXOpen.CAE
             else _selentity = new PostSelectionEntity (_selentityUnmarshaled);
             return _selentity;
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateResultCacheRecipeBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a result cache recipe builder using the given result.  Once set up,
         /// this builder will preload sentinel data such as signal, nodal, and hotspot
@@ -3501,8 +3338,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (CacheResultRecipeBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.ExportProbesToFieldFile is built from its other declaration in this class
         /// <summary>
         /// Exports Result Probe(s) to field file.
         /// <para> Created in NX7.5.2..</para>
@@ -3522,8 +3357,6 @@ namespace NXOpen.CAE
             JAM.FreeLocaleString(_filename);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateDurabilityMetaSolutionResult is built from its other declaration in this class
         /// <summary>
         /// Creates a 'Solution Result'  from a durability meta event. This result can be
         /// used to  access the result of a solution.
@@ -3540,8 +3373,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SolutionResult)NXObjectManager.Get(_solutionResult);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateHotspotRecipeBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a hotspot recipe builder to preload data.
         /// <para> Created in NX10.0.0.</para>
@@ -3561,8 +3392,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (HotspotRecipeBuilder)NXObjectManager.Get(_builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.CreateDbSettings is built from its other declaration in this class
         /// <summary>
         /// Creates a non-visiting db settings, for signal/nodal/hotspot post processing.
         /// <para> Created in NX10.0.0.</para>
@@ -3577,8 +3406,6 @@ namespace NXOpen.CAE
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
             return (SignalProcessingDBSettings)NXObjectManager.Get(_dBSettings);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ResultManager.DeleteDbSettings is built from its other declaration in this class
         /// <summary>
         /// Delete db settings(in future, this will be deprecated because the manager object will do this internally. )
         /// <para> Created in NX10.0.0.</para>
@@ -3591,7 +3418,6 @@ namespace NXOpen.CAE
             int _nx_result = JA_RESULT_MANAGER_delete_db_settings((dBSettings == null) ? Tag.Null : dBSettings.Tag);
             if (_nx_result != 0) throw NXException.Create(_nx_result);      
         }
-#endif
         /// <summary>
         /// Creates a solution results msnipulation envelope builder.
         /// <para> Created in NX1980.0.0.</para>

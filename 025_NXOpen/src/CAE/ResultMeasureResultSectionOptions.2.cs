@@ -38,6 +38,7 @@ namespace NXOpen.CAE
             }
         }
 
+#if NXOPEN_REPEAT // repeat: ResultMeasureResultSectionOptions.SetBeamSection is built from its other declaration in this class
         /// <summary>
         /// The beam section is set through this class's own entry point, not the one used by the
         /// direction section options.
@@ -51,7 +52,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(ex);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ResultMeasureResultSectionOptions.SetShellSection is built from its other declaration in this class
         /// <summary>
         /// Shell section is independent of the beam section; set each one you need.
         /// </summary>
@@ -64,5 +67,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(ex);
             }
         }
+#endif
     }
 }

@@ -96,7 +96,6 @@ namespace NXOpen.CAE
         }
 #endif
 #endregion
-#if NXOPEN_REPEAT // repeat: ResultMeasureResultSectionOptions.SetBeamSection is built from its other declaration in this class
         /// <summary>
         /// Sets the beam section used to calculate the measured quantity results.
         /// </summary>
@@ -113,9 +112,7 @@ namespace NXOpen.CAE
             err = JA_RESULT_MEASURE_RESULT_SECTION_OPTIONS_set_beam_section((Handle), eBeamSect);
             if (err != 0 ) throw NXException.Create(err);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ResultMeasureResultSectionOptions.SetShellSection is built from its other declaration in this class
         /// <summary>
         /// Sets the shell section used to calculate the measured quantity results.
         /// </summary>
@@ -131,7 +128,6 @@ namespace NXOpen.CAE
             err = JA_RESULT_MEASURE_RESULT_SECTION_OPTIONS_set_shell_section((Handle), eShellSect);
             if (err != 0 ) throw NXException.Create(err);
         }
-#endif
 
         /// <summary>
         /// Sets the beam section used to calculate the measured quantity results.

@@ -124,6 +124,7 @@ namespace NXOpen.CAE
         #endregion
 
         
+#if NXOPEN_REPEAT // repeat: SetManager.CreateCaeSet is built from its other declaration in this class
         /// <summary> Creates a new empty collector for this Set Manager. 
         ///  </summary> 
         /// <remarks>
@@ -146,6 +147,7 @@ namespace NXOpen.CAE
             return new CAESet(obj);
             
         }
+#endif
         
         /// <summary> Obsolete. Adds an edge path set with the specified seeds as default values for all subsequent calls to NXOpen.CAE.SetManager.AddTargetSetEdgePath. 
         ///  </summary> 
@@ -199,6 +201,7 @@ namespace NXOpen.CAE
             if (__result != 0) throw NXException.Create(__result);
         }
         
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetEdgePath is built from its other declaration in this class
         /// <summary> Adds an edge path set with the specified seeds as default values for all subsequent calls to NXOpen.CAE.SetManager.AddTargetSetEdgePath. 
         ///  </summary> 
         /// <param name="setIndex">Index number of the collector to initialize</param> 
@@ -230,6 +233,7 @@ namespace NXOpen.CAE
             int __result = JA_SET_MANAGER_set_target_set_edge_path(Tag, setIndex, seedEdges.Length, JAM.ToTagArray(seedEdges), JAM.ToTagArray(seedVertices), JAM.ToByteArray(preferFreeEdges), JAM.ToByteArray(allowGapJumping), gapJumpingTolerance, pathMethodType, dTangentAngleTolerance);
             if (__result != 0) throw NXException.Create(__result);
         }
+#endif
         
         /// <summary> Obsolete. Defines the target set to be defined by a plane or point and vector using the working sets default settings. 
         /// </summary> 
@@ -273,6 +277,7 @@ namespace NXOpen.CAE
             if (__result != 0) throw NXException.Create(__result);
         }
         
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetPlaneWithOffset is built from its other declaration in this class
         /// <summary> Defines the target set to be defined by a plane or point and vector using the working sets default settings. 
         /// </summary> 
         /// <param name="setIndex">Index number of the collector to initialize</param> 
@@ -295,7 +300,9 @@ namespace NXOpen.CAE
             int __result = JA_SET_MANAGER_set_target_set_plane_with_offset(Tag, setIndex, ref planePosition, ref planeNormal, offsetValue == null ? System.IntPtr.Zero : JAM.Lookup(offsetValue.Tag));
             if (__result != 0) throw NXException.Create(__result);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetPlaneWithOffset is built from its other declaration in this class
         ///<summary> Returns the target set's plane point and normal. 
         /// </summary> 
         /// <param name="setIndex">Zero-based index number of the collector to initialize</param> 
@@ -321,7 +328,9 @@ namespace NXOpen.CAE
             // Expression wrapper is fetched.
             offsetValue = (Expression) NXObjectManager.Get(JAM.Lookup(ret_offsetValue));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetPointLocation is built from its other declaration in this class
         /// <summary> Defines the target set by a point/location. 
         /// </summary> 
         /// <param name="setIndex">Index number of the collector to initialize</param> 
@@ -338,7 +347,9 @@ namespace NXOpen.CAE
             int __result = JA_SET_MANAGER_set_target_set_point_location(Tag, setIndex, ref position);
             if (__result != 0) throw NXException.Create(__result);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetPointLocation is built from its other declaration in this class
         /// <summary> Returns the target set's point/location. 
         ///  </summary> 
         /// <returns> Position </returns>
@@ -357,7 +368,9 @@ namespace NXOpen.CAE
             return position;
             
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetDistributedPlanes is built from its other declaration in this class
         /// <summary> Defines the target set by a point and plane using the working sets default settings. 
         /// </summary> 
         /// <param name="setIndex">Index number of the collector to initialize</param> 
@@ -405,7 +418,9 @@ namespace NXOpen.CAE
             int __result = JA_SET_MANAGER_set_target_set_distributed_planes(Tag, setIndex, centerMethod, centerPoint == null ? 0 : centerPoint.Tag, radiusMethod, radiusFactor == null ? System.IntPtr.Zero : JAM.Lookup(radiusFactor.Tag), radiusValue == null ? System.IntPtr.Zero : JAM.Lookup(radiusValue.Tag), bboxOption, bboxElems.Length, JAM.ToPointerArray(bboxElems), spaceDefinition, sphereDirection, sphereDirectionVector == null ? 0 : sphereDirectionVector.Tag, sphereDirectionPoint1 == null ? 0 : sphereDirectionPoint1.Tag, sphereDirectionPoint2 == null ? 0 : sphereDirectionPoint2.Tag, sphereDirectionPoint3 == null ? 0 : sphereDirectionPoint3.Tag, flipNormal, refinementLevel);
             if (__result != 0) throw NXException.Create(__result);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetDistributedPlanes is built from its other declaration in this class
         /// <summary> Returns the parameters that define the target set by a plane and a point using the working set. 
         /// </summary> 
         /// <param name="setIndex">Index number of the collector to initialize</param> 
@@ -469,6 +484,7 @@ namespace NXOpen.CAE
             sphereDirectionPoint2 = (Point) NXObjectManager.Get(sphereDirectionPoint2_inner);
             sphereDirectionPoint3 = (Point) NXObjectManager.Get(sphereDirectionPoint3_inner);
         }
+#endif
         
         /// <summary> Obsolete. Adds element edge path set with the specified seeds as default values for all subsequent calls to NXOpen.CAE.SetManager.AddTargetSetElemEdgePath. 
         ///  </summary> 
@@ -529,6 +545,7 @@ namespace NXOpen.CAE
             if (__result != 0) throw NXException.Create(__result);
         }
         
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetElemEdgePath is built from its other declaration in this class
         /// <summary> Adds element edge path set with the specified seeds as default values for all subsequent calls to NXOpen.CAE.SetManager.AddTargetSetElemEdgePath. 
         ///  </summary> 
         /// <param name="setIndex">Index number of the collector to initialize</param> 
@@ -565,7 +582,9 @@ namespace NXOpen.CAE
             int __result = JA_SET_MANAGER_set_target_set_elem_edge_path(Tag, setIndex, seedEdges.Length, JAM.ToTagArray(seedEdges), JAM.ToTagArray(seedVertices), JAM.ToByteArray(preferFreeEdges), JAM.ToByteArray(preferGeometryAssociatedEdges), JAM.ToByteArray(preferFeatureElementEdges), featureAngleTolerance, JAM.ToByteArray(allowGapJumping), gapJumpingTolerance, pathMethodType, dTangentAngleTolerance);
             if (__result != 0) throw NXException.Create(__result);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetGroup is built from its other declaration in this class
         /// <summary> Sets the target set to be created from a group that is not a type that a set manager supports.</summary> 
         /// <param name="setIndex">Zero-based index number of the collector to initialize</param> 
         
@@ -585,7 +604,9 @@ namespace NXOpen.CAE
              int __result = JA_SET_MANAGER_set_target_set_group(Tag, setIndex, filterType, group == null ? 0 : group.Tag);
              if (__result != 0) throw NXException.Create(__result);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetGroup is built from its other declaration in this class
         /// <summary> Returns the target group for the specified target set.</summary> 
         /// <param name="setIndex">Index number of the collector to initialize</param> 
 
@@ -601,7 +622,9 @@ namespace NXOpen.CAE
             return (CaeGroup) NXObjectManager.Get(tGroup);
             
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetMembers is built from its other declaration in this class
         /// <summary> Sets the selected members of a CAE.CaeGroup/CAE.CaeSet to be the criteria for this Manager.</summary> 
         /// <param name="setIndex">Zero-based index number of the collector to initialize</param> 
         
@@ -630,7 +653,9 @@ namespace NXOpen.CAE
              int __result = JA_SET_MANAGER_set_target_set_members(Tag, setIndex, objects.Length, objectsCopy);
              if (__result != 0) throw NXException.Create(__result);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetMembers is built from its other declaration in this class
         /// <summary> Sets the selected members of a CAE.CaeGroup/CAE.CaeSet to be the criteria for this Manager.</summary> 
         /// <param name="setIndex">Index number of the collector to initialize</param> 
         
@@ -657,7 +682,9 @@ namespace NXOpen.CAE
              int __result = JA_SET_MANAGER_set_target_set_members(Tag, setIndex, selRecipeFilter, objects.Length, objectsCopy);
              if (__result != 0) throw NXException.Create(__result);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetExcludedMembers is built from its other declaration in this class
         /// <summary> Sets the objects that will be excluded from the CAE.CaeGroup/CAE.CaeSet.</summary> 
         /// <param name="setIndex">Zero-based index number of the collector to initialize</param> 
         
@@ -683,7 +710,9 @@ namespace NXOpen.CAE
              int __result = JA_SET_MANAGER_set_target_set_excluded_members(Tag, setIndex, excludedObjects.Length, excludedObjectsCopy);
              if (__result != 0) throw NXException.Create(__result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetExcludedMembers is built from its other declaration in this class
         /// <summary> Sets the objects that will be excluded from the CAE.CaeGroup/CAE.CaeSet.</summary> 
         /// <param name="setIndex">Index number of the collector to initialize</param> 
         
@@ -710,7 +739,9 @@ namespace NXOpen.CAE
              int __result = JA_SET_MANAGER_set_target_set_excluded_members(Tag, setIndex, selRecipeFilter, objects.Length, objectsCopy);
              if (__result != 0) throw NXException.Create(__result);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetMembers is built from its other declaration in this class
         /// <summary> Returns the selected members that will be used as the target for the FE set.</summary> 
         /// <param name="setIndex">Zero-based index number of the collector to initialize</param> 
         /// <param name="displayCoordinateSystem"></param>
@@ -750,7 +781,9 @@ namespace NXOpen.CAE
             JAM.SMFree(objects_alloc);
             
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetExcludedMembers is built from its other declaration in this class
         /// <summary> Returns the selected members that will be excluded from the target set.</summary> 
         /// <param name="setIndex">Index number of the collector to initialize</param> 
         /// <param name="objects">An array of selected members</param>
@@ -783,7 +816,9 @@ namespace NXOpen.CAE
              JAM.SMFree(objects_alloc);
             
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SetManager.CleanTargetSet is built from its other declaration in this class
         /// <summary> Frees the data related to the specified target set.</summary> 
         /// <param name="setIndex">Index number of the collector to initialize</param> 
 
@@ -796,7 +831,9 @@ namespace NXOpen.CAE
             int __result = JA_SET_MANAGER_clean_target_set(Tag, setIndex);
             if (__result != 0) throw NXException.Create(__result);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SetManager.TargetSetCount is built from its other declaration in this class
         //## Get operation: TargetSetCount 
         /// <summary> Returns the number of target sets. </summary>
 
@@ -812,5 +849,6 @@ namespace NXOpen.CAE
           return setCount;
           }
         }
+#endif
     }
 }

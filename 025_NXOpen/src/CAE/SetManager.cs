@@ -725,7 +725,6 @@ namespace NXOpen.CAE
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: SetManager.CreateCaeSet is built from its other declaration in this class
         /// <summary>
         /// Creates an empty CaeSet
         /// </summary> 
@@ -751,9 +750,7 @@ namespace NXOpen.CAE
             else caeSet = new CAESet(intPtr_caeSet);
             return caeSet;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetEdgePath is built from its other declaration in this class
         /// <summary>
         /// This function is deprecated in NX1980.0.0. Use
         /// NXOpen.CAE.SetManager.SetTargetSetEdgePathWithLimits 
@@ -792,7 +789,6 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
-#endif
      
         /// <summary>
         /// Sets an edge path in a target set with given start and end points
@@ -889,7 +885,6 @@ namespace NXOpen.CAE
             endPoint = (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(endPoint_tmp);
         }
      
-#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetPlaneWithOffset is built from its other declaration in this class
         /// <summary>
         /// Sets a plane in a target set
         /// &lt;br&gt; Created in NX10.0.0.  &lt;br&gt;  
@@ -915,9 +910,7 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetPlaneWithOffset is built from its other declaration in this class
         /// <summary>
         /// Gets the plane in a target set
         /// &lt;br&gt; Created in NX4.0.1.  &lt;br&gt;  
@@ -947,7 +940,6 @@ namespace NXOpen.CAE
             Tag offsetValue_mapped = NXOpen.Utilities.JAM.Lookup(offsetValue_tmp);
             offsetValue = (Expression)NXOpen.Utilities.NXObjectManager.Get(offsetValue_mapped);
         }
-#endif
      
         /// <summary>
         /// Sets a plane in a target set
@@ -990,7 +982,6 @@ namespace NXOpen.CAE
             return (NXOpen.Plane)NXOpen.Utilities.NXObjectManager.Get(plane);
         }
      
-#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetPointLocation is built from its other declaration in this class
         /// <summary>
         /// Sets the location of a point used for the display of a target set
         /// &lt;br&gt; Created in NX10.0.0.  &lt;br&gt;  
@@ -1011,9 +1002,7 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetPointLocation is built from its other declaration in this class
         /// <summary>
         /// Gets the location of a point used for the display of a target set
         /// &lt;br&gt; Created in NX10.0.0.  &lt;br&gt;  
@@ -1034,7 +1023,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(status);
             return position;
         }
-#endif
      
         /// <summary>
         /// Sets a point in a target set
@@ -1080,7 +1068,6 @@ namespace NXOpen.CAE
             return (NXOpen.Point)NXOpen.Utilities.NXObjectManager.Get(point);
         }
      
-#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetDistributedPlanes is built from its other declaration in this class
         /// <summary>
         /// Sets a set of distribution planes in a target set
         /// &lt;br&gt; Created in NX10.0.0.  &lt;br&gt;  
@@ -1132,9 +1119,7 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
-#endif
      
-#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetDistributedPlanes is built from its other declaration in this class
         /// <summary>
         /// Gets a set of distribution planes in a target set
         /// &lt;br&gt; Created in NX10.0.0.  &lt;br&gt;  
@@ -1222,9 +1207,7 @@ namespace NXOpen.CAE
             sphereDirectionPoint2 = (Point)NXOpen.Utilities.NXObjectManager.Get(sphereDirectionPoint2_tmp);
             sphereDirectionPoint3 = (Point)NXOpen.Utilities.NXObjectManager.Get(sphereDirectionPoint3_tmp);
         }
-#endif
      
-#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetElemEdgePath is built from its other declaration in this class
         /// <summary>
         /// Sets an element edge path in a target set
         /// </summary>
@@ -1263,9 +1246,7 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
-#endif
      
-#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetGroup is built from its other declaration in this class
         /// <summary>
         /// Sends filterType together with the group to the given set. A null group is sent as
         /// Tag.Null, and any non-zero status becomes an NXException.
@@ -1285,9 +1266,7 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetGroup is built from its other declaration in this class
         /// <summary>
         /// Reads back only the group. The filter type given to SetTargetSetGroup has no getter in
         /// this class.
@@ -1307,9 +1286,7 @@ namespace NXOpen.CAE
             // InvalidCastException.
             return (NXOpen.CAE.CaeGroup)NXOpen.Utilities.NXObjectManager.Get(tGroup);
         }
-#endif
      
-#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetMembers is built from its other declaration in this class
         /// <summary>
         /// Sets members in a target set.
         /// </summary>
@@ -1342,9 +1319,7 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
-#endif
      
-#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetMembers is built from its other declaration in this class
         /// <summary>
         /// Sets members in a target set with a given selection recipe.
         /// &lt;br&gt; Created in NX7.5.2.  &lt;br&gt;  
@@ -1376,9 +1351,7 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetExcludedMembers is built from its other declaration in this class
         /// <summary>
         /// Sets members to be excluded from a target set.
         /// </summary>
@@ -1408,9 +1381,7 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SetManager.SetTargetSetExcludedMembers is built from its other declaration in this class
         /// <summary>
         /// Sets members to be excluded from a target set with a given selection recipe.
         /// &lt;br&gt; Created in NX7.5.2.  &lt;br&gt;  
@@ -1442,9 +1413,7 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetMembers is built from its other declaration in this class
         /// <summary>
         /// Gets members in a target set.
         /// </summary>
@@ -1494,9 +1463,7 @@ namespace NXOpen.CAE
             // must not be read afterwards.
             NXOpen.Utilities.JAM.SMFree(objects_tmp);
         }
-#endif
      
-#if NXOPEN_REPEAT // repeat: SetManager.GetTargetSetExcludedMembers is built from its other declaration in this class
         /// <summary>
         /// Gets members being excluded from the target set.
         /// </summary>
@@ -1531,9 +1498,7 @@ namespace NXOpen.CAE
             // The buffer is freed only after the loop has copied every record.
             NXOpen.Utilities.JAM.SMFree(objects_tmp);
         }
-#endif
      
-#if NXOPEN_REPEAT // repeat: SetManager.CleanTargetSet is built from its other declaration in this class
         /// <summary>
         /// Removes all members in a target set.
         /// </summary>
@@ -1551,7 +1516,6 @@ namespace NXOpen.CAE
             if (status != 0)
                 throw NXException.Create(status);
         }
-#endif
      
         /// <summary>
         /// Sets a component in a target set.
@@ -1750,7 +1714,6 @@ namespace NXOpen.CAE
                 throw NXException.Create(status);
         }
 
-#if NXOPEN_REPEAT // repeat: SetManager.TargetSetCount is built from its other declaration in this class
         /// <summary>
         /// Gets the number of target sets
         /// </summary>
@@ -1774,6 +1737,5 @@ namespace NXOpen.CAE
                 return setCount;
             }
         }
-#endif
     }
 }

@@ -30,6 +30,7 @@ namespace NXOpen.CAE
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateAdjacentFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Builds an adjacent-face rule whose input is another selection rule instead of explicit
         /// seeds. doEntityVisibilityCheck is passed through unchanged.
@@ -55,7 +56,9 @@ namespace NXOpen.CAE
             // with no further check on the managed side.
             return new AdjacentFaceMethod(nullAdjacentFaceMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateAdjacentFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face-seeded overload. The count and the tag array must describe the same seeds, which
         /// holds because both are taken from the same array in one expression.
@@ -74,7 +77,9 @@ namespace NXOpen.CAE
             }
             return new AdjacentFaceMethod(nullAdjacentFaceMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateAdjacentFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Edge-seeded overload of the adjacent-face rule. It has the same null and empty-array
         /// behaviour as the face overload.
@@ -90,7 +95,9 @@ namespace NXOpen.CAE
             }
             return new AdjacentFaceMethod(nullAdjacentFaceMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateCircularEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// The radius bounds and onlyHoleEdges reach the kernel unchecked. A minimum above the
         /// maximum, or negative values, are not caught here and only fail if the native side
@@ -107,7 +114,9 @@ namespace NXOpen.CAE
             }
             return new CircularEdgeMethod(nullCircularEdgeMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateCircularEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Edge-seeded circular-edge rule. seeds must be non-null because its Length is read before
         /// the call.
@@ -123,7 +132,9 @@ namespace NXOpen.CAE
             }
             return new CircularEdgeMethod(nullCircularEdgeMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateCircularEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Face-seeded circular-edge rule. It takes the same radius and hole-edge arguments as the
         /// other overloads.
@@ -139,7 +150,9 @@ namespace NXOpen.CAE
             }
             return new CircularEdgeMethod(nullCircularEdgeMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateCircularEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Body-seeded circular-edge rule. A null array throws before the native call; an empty
         /// array is sent with a count of zero.
@@ -155,7 +168,9 @@ namespace NXOpen.CAE
             }
             return new CircularEdgeMethod(nullCircularEdgeMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateCylinderFaceMethod is built from its other declaration in this class
         /// <summary>
         /// The cylinder radius and angle bounds are passed in pairs, minimum then maximum, in this
         /// order: radius pair first, then angle pair. Swapping arguments compiles silently because
@@ -172,6 +187,7 @@ namespace NXOpen.CAE
             }
             return new CylinderFaceMethod(nullCylinderFaceMethod);
         }
+#endif
 
         [Obsolete("Deprecated in NX11.0.0.  Use overloaded NXOpen.CAE.SmartSelectionManager.CreateCylinderFaceMethod which takes as input an array of NXOpen.CAE.CAEBody objects and the argument doEntityVisibilityCheck.")]
         public CylinderFaceMethod CreateCylinderFaceMethod(CAEBody seed, double dMinCylinderRadius, double dMaxCylinderRadius, double dMinCylinderAngle, double dMaxCylinderAngle)
@@ -186,6 +202,7 @@ namespace NXOpen.CAE
             return new CylinderFaceMethod(nullCylinderFaceMethod);
         }
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateCylinderFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Body-array cylinder rule. Its argument order matches the method-based overload apart
         /// from the seed count and array.
@@ -201,7 +218,9 @@ namespace NXOpen.CAE
             }
             return new CylinderFaceMethod(nullCylinderFaceMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateCylinderFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face-array cylinder rule. As elsewhere, seeds.Length is read first, so a null array
         /// fails before any native call.
@@ -217,7 +236,9 @@ namespace NXOpen.CAE
             }
             return new CylinderFaceMethod(nullCylinderFaceMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreatePathEnclosedElemFaceMethod is built from its other declaration in this class
         /// <summary>
         /// The input must be an element-edge path rule, not any selection rule. A null path is
         /// still forwarded as IntPtr.Zero. flipLoopDirection and dFeatureAngle go to the kernel
@@ -234,7 +255,9 @@ namespace NXOpen.CAE
             }
             return new PathEnclosedElemFaceMethod(nullPathEnclosedElemFaceMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateEdgePathMethod is built from its other declaration in this class
         /// <summary>
         /// A null edge or start vertex is sent as Tag.Null, so either may be omitted as far as this
         /// wrapper is concerned. gapJumpingTolerance is passed even when allowGapJumping is false.
@@ -250,7 +273,9 @@ namespace NXOpen.CAE
             }
             return new EdgePathMethod(nullEdgePathMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateElemEdgePathMethod is built from its other declaration in this class
         /// <summary>
         /// This has ten parameters with two separate doubles for angles and one for gap distance:
         /// featureAngleTolerance, gapJumpingTolerance and dTangentAngleTolerance. Their order in
@@ -267,7 +292,9 @@ namespace NXOpen.CAE
             }
             return new ElemEdgePathMethod(nullElemEdgePathMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureEdgeNodeMethod is built from its other declaration in this class
         /// <summary>
         /// edgeType is the Type enum in this namespace, not System.Type. It is passed to the native
         /// call by value along with the feature angle.
@@ -283,6 +310,7 @@ namespace NXOpen.CAE
             }
             return new FeatureEdgeNodeMethod(nullFeatureEdgeNodeMethod);
         }
+#endif
 
         [Obsolete("Deprecated in NX10.0.0.  Use overloaded NXOpen.CAE.SmartSelectionManager.CreateFeatureEdgeNodeMethod which takes an array of NXOpen.CAE.FEElement and the argument doEntityVisibilityCheck.")]
         public FeatureEdgeNodeMethod CreateFeatureEdgeNodeMethod(FEElement seedElemTag, int seedElemEdgeId, double dFeatureAngle)
@@ -297,6 +325,7 @@ namespace NXOpen.CAE
             return new FeatureEdgeNodeMethod(nullFeatureEdgeNodeMethod);
         }
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureEdgeNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Element-edge seeded node rule. A null seedTags throws before the native call because
         /// Length is read first.
@@ -312,7 +341,9 @@ namespace NXOpen.CAE
             }
             return new FeatureEdgeNodeMethod(nullFeatureEdgeNodeMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureElemEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Feature element-edge rule built from another selection rule. It has the same flag order
         /// as the node variant above.
@@ -328,6 +359,7 @@ namespace NXOpen.CAE
             }
             return new FeatureElemEdgeMethod(nullFeatureElemEdgeMethod);
         }
+#endif
 
         [Obsolete("Deprecated in NX10.0.0.  Use overloaded NXOpen.CAE.SmartSelectionManager.CreateFeatureElemEdgeMethod which takes as input an array of NXOpen.CAE.FEElement objects and the argument doEntityVisibilityCheck.")]
         public FeatureElemEdgeMethod CreateFeatureElemEdgeMethod(FEElement seedElemTag, int seedElemEdgeId, double dFeatureAngle)
@@ -342,6 +374,7 @@ namespace NXOpen.CAE
             return new FeatureElemEdgeMethod(nullFeatureElemEdgeMethod);
         }
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureElemEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Seeded by element edges. The count and tags both come from seedTags.
         /// </summary>
@@ -356,7 +389,9 @@ namespace NXOpen.CAE
             }
             return new FeatureElemEdgeMethod(nullFeatureElemEdgeMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureElemEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Mesh-seeded overload. It is the only one here that takes Mesh objects, and it uses the
         /// same flags as the edge-seeded form.
@@ -372,7 +407,9 @@ namespace NXOpen.CAE
             }
             return new FeatureElemEdgeMethod(nullFeatureElemEdgeMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureElemFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face rule using computeFreeFacesOnVisibleModel rather than the edge variant's free-edge
         /// flag. There is no edgeType argument.
@@ -388,6 +425,7 @@ namespace NXOpen.CAE
             }
             return new FeatureElemFaceMethod(nullFeatureElemFaceMethod);
         }
+#endif
 
         [Obsolete("Deprecated in NX10.0.0.  Use overloaded NXOpen.CAE.SmartSelectionManager.CreateFeatureElemFaceMethod which takes as input an array of NXOpen.CAE.FEElement objects and the argument doEntityVisibilityCheck.")]
         public FeatureElemFaceMethod CreateFeatureElemFaceMethod(FEElement seedElemTag, int seedElemFaceId, double dFeatureAngle)
@@ -402,6 +440,7 @@ namespace NXOpen.CAE
             return new FeatureElemFaceMethod(nullFeatureElemFaceMethod);
         }
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureElemFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Element-face seeded overload. A null array throws before the native call.
         /// </summary>
@@ -416,7 +455,9 @@ namespace NXOpen.CAE
             }
             return new FeatureElemFaceMethod(nullFeatureElemFaceMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureElemMethod is built from its other declaration in this class
         /// <summary>
         /// Feature element rule built from another selection rule. It has the same flag set as the
         /// feature element-face rule.
@@ -432,6 +473,7 @@ namespace NXOpen.CAE
             }
             return new FeatureElemMethod(nullFeatureElemMethod);
         }
+#endif
 
         [Obsolete("Deprecated in NX10.0.0.  Use overloaded NXOpen.CAE.SmartSelectionManager.CreateFeatureElemMethod which takes as input an array of NXOpen.CAE.FEElement objects and the argument doEntityVisibilityCheck.")]
         public FeatureElemMethod CreateFeatureElemMethod(FEElement seedElemTag, int seedElemFaceId, double dFeatureAngle)
@@ -446,6 +488,7 @@ namespace NXOpen.CAE
             return new FeatureElemMethod(nullFeatureElemMethod);
         }
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element-face seeded feature element rule.
         /// </summary>
@@ -460,7 +503,9 @@ namespace NXOpen.CAE
             }
             return new FeatureElemMethod(nullFeatureElemMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureShellElemMethod is built from its other declaration in this class
         /// <summary>
         /// Shell-element variant with the same flag order as the other face-based feature rules.
         /// </summary>
@@ -475,6 +520,7 @@ namespace NXOpen.CAE
             }
             return new FeatureShellElemMethod(nullFeatureShellElemMethod);
         }
+#endif
 
         [Obsolete("Deprecated in NX11.0.0.  Use overloaded NXOpen.CAE.SmartSelectionManager.CreateFeatureShellElemMethod which takes as input an array of NXOpen.CAE.FEElement objects and the argument doEntityVisibilityCheck.")]
         public FeatureShellElemMethod CreateFeatureShellElemMethod(FEElement seedElemTag, double dFeatureAngle)
@@ -489,6 +535,7 @@ namespace NXOpen.CAE
             return new FeatureShellElemMethod(nullFeatureShellElemMethod);
         }
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureShellElemMethod is built from its other declaration in this class
         /// <summary>
         /// This overload is seeded by whole elements rather than element faces.
         /// </summary>
@@ -503,7 +550,9 @@ namespace NXOpen.CAE
             }
             return new FeatureShellElemMethod(nullFeatureShellElemMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Feature node rule built from another selection rule.
         /// </summary>
@@ -518,6 +567,7 @@ namespace NXOpen.CAE
             }
             return new FeatureNodeMethod(nullFeatureNodeMethod);
         }
+#endif
 
         [Obsolete("Deprecated in NX10.0.0.  Use overloaded NXOpen.CAE.SmartSelectionManager.CreateFeatureNodeMethod which takes as input an array of NXOpen.CAE.FEElement objects and the argument doEntityVisibilityCheck.")]
         public FeatureNodeMethod CreateFeatureNodeMethod(FEElement seedElemTag, int seedElemFaceId, double dFeatureAngle)
@@ -532,6 +582,7 @@ namespace NXOpen.CAE
             return new FeatureNodeMethod(nullFeatureNodeMethod);
         }
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Element-face seeded feature node rule. seedTags must be non-null.
         /// </summary>
@@ -546,7 +597,9 @@ namespace NXOpen.CAE
             }
             return new FeatureNodeMethod(nullFeatureNodeMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilletFaceMethod is built from its other declaration in this class
         /// <summary>
         /// radiusType precedes the four bounds: fillet radius minimum and maximum, then angle
         /// minimum and maximum. All are forwarded unchecked.
@@ -562,6 +615,7 @@ namespace NXOpen.CAE
             }
             return new FilletFaceMethod(nullFilletFaceMethod);
         }
+#endif
 
         [Obsolete("Deprecated in NX11.0.0.  Use overloaded NXOpen.CAE.SmartSelectionManager.CreateFilletFaceMethod which takes as input an array of NXOpen.CAE.CAEBody objects and the argument doEntityVisibilityCheck.")]
         public FilletFaceMethod CreateFilletFaceMethod(CAEBody seed, RadiusType radiusType, double dMinFilletRadius, double dMaxFilletRadius, double dMinFilletAngle, double dMaxFilletAngle)
@@ -576,6 +630,7 @@ namespace NXOpen.CAE
             return new FilletFaceMethod(nullFilletFaceMethod);
         }
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilletFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Body-array fillet rule.
         /// </summary>
@@ -590,7 +645,9 @@ namespace NXOpen.CAE
             }
             return new FilletFaceMethod(nullFilletFaceMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilletFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face-array fillet rule. It has the same argument order as the body-array form.
         /// </summary>
@@ -605,7 +662,9 @@ namespace NXOpen.CAE
             }
             return new FilletFaceMethod(nullFilletFaceMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateGroupMethod is built from its other declaration in this class
         /// <summary>
         /// Selects members of a CAE group. A null group is forwarded as Tag.Null instead of being
         /// rejected here.
@@ -621,7 +680,9 @@ namespace NXOpen.CAE
             }
             return new GroupMethod(nullGroupMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateGroupElemMethod is built from its other declaration in this class
         /// <summary>
         /// elemOption is the nested ElemOption enum and goes to the kernel unchanged.
         /// </summary>
@@ -636,7 +697,9 @@ namespace NXOpen.CAE
             }
             return new GroupElemMethod(nullGroupElemMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateGroupElemEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Group-based element-edge rule. It has the same null handling as the other group methods.
         /// </summary>
@@ -651,7 +714,9 @@ namespace NXOpen.CAE
             }
             return new GroupElemEdgeMethod(nullGroupElemEdgeMethod);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateGroupElemFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Group-based element-face rule. A nonzero status throws, so nothing is constructed for a
         /// failed call.
@@ -667,5 +732,6 @@ namespace NXOpen.CAE
             }
             return new GroupElemFaceMethod(nullGroupElemFaceMethod);
         }
+#endif
     }
 }

@@ -67,7 +67,6 @@ namespace NXOpen.CAE
             return result_out;
         }
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilletFaceMethod is built from its other declaration in this class
         /// <summary> Create a new fillet face method
         /// Use this method to analyze a solid model to quickly obtain
         /// a list of fillet faces subject to the input criteria.
@@ -117,9 +116,7 @@ namespace NXOpen.CAE
             }
             return result_out;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilletFaceMethod is built from its other declaration in this class
         /// <summary> Create a new fillet face method
         /// Use this method to analyze a solid body to quickly obtain
         /// a list of fillet faces subject to the input criteria.
@@ -164,9 +161,7 @@ namespace NXOpen.CAE
             }
             return result_out;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilletFaceMethod is built from its other declaration in this class
         /// <summary> Create a new fillet face method
         /// Use this method to analyze a solid model to quickly obtain
         /// a list of fillet faces subject to the input criteria.
@@ -208,9 +203,7 @@ namespace NXOpen.CAE
             }
             return result_out;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateGroupMethod is built from its other declaration in this class
         /// <summary> Creat a group method
         /// Use this method to obtain a <see cref="NXOpen.CAE.GroupMethod">NXOpen.CAE.GroupMethod</see>.
         /// This method loops through the group and returns representative CAE model entities.
@@ -247,9 +240,7 @@ namespace NXOpen.CAE
             }
             return result_out;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateGroupElemMethod is built from its other declaration in this class
         ///<summary> Creat a group elem method
         ///
         /// Use this method to obtain a <see cref="NXOpen.CAE.GroupElemMethod">NXOpen.CAE.GroupElemMethod</see>.
@@ -287,9 +278,7 @@ namespace NXOpen.CAE
             }
             return result_out;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateGroupElemEdgeMethod is built from its other declaration in this class
         /// <summary> Create a group elem edge method
         /// Use this method to obtain a <see cref="NXOpen.CAE.GroupElemEdgeMethod">NXOpen.CAE.GroupElemEdgeMethod</see>.
         /// This method loops through the group and returns FE Edges.</summary>
@@ -322,9 +311,7 @@ namespace NXOpen.CAE
             }
             return result_out;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateGroupElemFaceMethod is built from its other declaration in this class
         /// <summary> Crate a group elem face method
         /// Use this method to obtain a <see cref="NXOpen.CAE.GroupElemFaceMethod">NXOpen.CAE.GroupElemFaceMethod</see>.
         /// This method loops through the group and returns FE Faces.
@@ -357,7 +344,6 @@ namespace NXOpen.CAE
             }
             return result_out;
         }
-#endif
 
         /// <summary> Create a group edge method
         ///

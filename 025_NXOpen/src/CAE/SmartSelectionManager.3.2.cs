@@ -7,6 +7,7 @@ namespace NXOpen.CAE
     /// </summary>
     public  partial class SmartSelectionManager  : NXOpen.Utilities.NXRemotableObject
     {
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related element method to select related  elements
         /// </summary>
@@ -40,7 +41,9 @@ namespace NXOpen.CAE
             // even for the same seed.
             return new RelatedElemMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related element method to select related  elements
         /// </summary>
@@ -66,7 +69,9 @@ namespace NXOpen.CAE
 
             return new RelatedElemMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related element method to select related  elements
         /// </summary>
@@ -92,7 +97,9 @@ namespace NXOpen.CAE
 
             return new RelatedElemMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related element method to select related elements
         /// </summary>
@@ -115,7 +122,9 @@ namespace NXOpen.CAE
 
             return new RelatedElemMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related element method to select related  elements Note: In NX5.0 this API is for internal use only.  The method created may continue to work, but is was created for internal use,  and may be changed or revised.
         /// </summary>
@@ -142,7 +151,9 @@ namespace NXOpen.CAE
 
             return new RelatedElemMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related element method to select related  elements Note: In NX5.0 this API is for internal use only.  The method created may continue to work, but is was created for internal use,  and may be changed or revised.
         /// </summary>
@@ -167,7 +178,9 @@ namespace NXOpen.CAE
 
             return new RelatedElemMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related element method to select related  elements Note: In NX5.0 this API is for internal use only.  The method created may continue to work, but is was created for internal use,  and may be changed or revised.
         /// </summary>
@@ -192,7 +205,9 @@ namespace NXOpen.CAE
 
             return new RelatedElemMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related element method to select related  elements Note: In NX5.0 this API is for internal use only.  The method created may continue to work, but is was created for internal use,  and may be changed or revised.
         /// </summary>
@@ -217,7 +232,9 @@ namespace NXOpen.CAE
 
             return new RelatedElemMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related face method to select related faces
         /// </summary>
@@ -247,7 +264,9 @@ namespace NXOpen.CAE
 
             return new RelatedFaceMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related face method to select related  faces
         /// </summary>
@@ -278,7 +297,9 @@ namespace NXOpen.CAE
 
             return new RelatedFaceMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related face method to select related  faces
         /// </summary>
@@ -303,7 +324,9 @@ namespace NXOpen.CAE
 
             return new RelatedFaceMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related face method to select related  faces
         /// </summary>
@@ -328,7 +351,9 @@ namespace NXOpen.CAE
 
             return new RelatedFaceMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related face method to select related  faces
         /// </summary>
@@ -351,7 +376,9 @@ namespace NXOpen.CAE
 
             return new RelatedFaceMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related face method to select related  faces
         /// </summary>
@@ -374,7 +401,9 @@ namespace NXOpen.CAE
 
             return new RelatedFaceMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related face method to select related element face and its neighboor faces
         /// </summary>
@@ -400,7 +429,9 @@ namespace NXOpen.CAE
 
             return new RelatedFaceMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related face method to select related  faces
         /// </summary>
@@ -423,7 +454,9 @@ namespace NXOpen.CAE
 
             return new RelatedFaceMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related face method to select related  faces
         /// </summary>
@@ -446,7 +479,9 @@ namespace NXOpen.CAE
 
             return new RelatedFaceMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -470,7 +505,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related face method to select related  faces
         /// </summary>
@@ -495,7 +532,9 @@ namespace NXOpen.CAE
 
             return new RelatedFaceMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -518,7 +557,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -541,7 +582,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -564,7 +607,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -587,7 +632,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -610,7 +657,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -633,7 +682,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -656,7 +707,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes Note: In NX5.0 this API is for internal use only.  The method created may continue to work, but is was created for internal use,  and may be changed or revised.
         /// </summary>
@@ -683,7 +736,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes Note: In NX5.0 this API is for internal use only.  The method created may continue to work, but is was created for internal use,  and may be changed or revised.
         /// </summary>
@@ -708,7 +763,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes Note: In NX5.0 this API is for internal use only.  The method created may continue to work, but is was created for internal use,  and may be changed or revised.
         /// </summary>
@@ -733,7 +790,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes Note: In NX5.0 this API is for internal use only.  The method created may continue to work, but is was created for internal use,  and may be changed or revised.
         /// </summary>
@@ -758,7 +817,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes Note: In NX5.0 this API is for internal use only.  The method created may continue to work, but is was created for internal use,  and may be changed or revised.
         /// </summary>
@@ -783,7 +844,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -806,7 +869,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -829,7 +894,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -852,7 +919,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -875,7 +944,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -898,7 +969,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -921,7 +994,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -944,7 +1019,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -967,7 +1044,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes Note: In NX5.0 this API is for internal use only.  The method created may continue to work, but is was created for internal use,  and may be changed or revised.
         /// </summary>
@@ -993,7 +1072,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes Note: In NX5.0 this API is for internal use only.  The method created may continue to work, but is was created for internal use,  and may be changed or revised.
         /// </summary>
@@ -1017,7 +1098,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes Note: In NX5.0 this API is for internal use only.  The method created may continue to work, but is was created for internal use,  and may be changed or revised.
         /// </summary>
@@ -1041,7 +1124,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related nodes Note: In NX5.0 this API is for internal use only.  The method created may continue to work, but is was created for internal use,  and may be changed or revised.
         /// </summary>
@@ -1065,7 +1150,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes Note: In NX5.0 this API is for internal use only.  The method created may continue to work, but is was created for internal use,  and may be changed or revised.
         /// </summary>
@@ -1089,7 +1176,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -1112,7 +1201,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related node method to select related  nodes
         /// </summary>
@@ -1135,7 +1226,9 @@ namespace NXOpen.CAE
 
             return new RelatedNodeMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related vertex method to select related  vertices
         /// </summary>
@@ -1160,7 +1253,9 @@ namespace NXOpen.CAE
 
             return new RelatedVertexMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related vertex method to select related  vertices
         /// </summary>
@@ -1183,7 +1278,9 @@ namespace NXOpen.CAE
 
             return new RelatedVertexMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related vertex method to select related  vertices
         /// </summary>
@@ -1206,7 +1303,9 @@ namespace NXOpen.CAE
 
             return new RelatedVertexMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related vertex method to select related  vertices
         /// </summary>
@@ -1229,7 +1328,9 @@ namespace NXOpen.CAE
 
             return new RelatedVertexMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related vertex method to select related vertices
         /// </summary>
@@ -1254,7 +1355,9 @@ namespace NXOpen.CAE
 
             return new RelatedVertexMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a related vertex method to select related vertices
         /// </summary>
@@ -1279,7 +1382,9 @@ namespace NXOpen.CAE
 
             return new RelatedVertexMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateSliverFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a sliver face method to select sliver faces
         /// </summary>
@@ -1307,6 +1412,7 @@ namespace NXOpen.CAE
 
             return new SliverFaceMethod(handle);
         }
+#endif
 
         /// <summary>
         /// Returns a sliver face method to select sliver faces
@@ -1336,6 +1442,7 @@ namespace NXOpen.CAE
             return new SliverFaceMethod(handle);
         }
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateSliverFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a sliver face method to select sliver faces
         /// </summary>
@@ -1362,7 +1469,9 @@ namespace NXOpen.CAE
 
             return new SliverFaceMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateSliverFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a sliver face method to select sliver faces
         /// </summary>
@@ -1388,7 +1497,9 @@ namespace NXOpen.CAE
 
             return new SliverFaceMethod(handle);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateTangentFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a tangent face method to select tangent faces
         /// </summary>
@@ -1417,5 +1528,6 @@ namespace NXOpen.CAE
 
             return new TangentFaceMethod(handle);
         }
+#endif
     }
 }

@@ -587,7 +587,6 @@ namespace NXOpen.CAE
             return new RelatedElemMethod(ptr);
         }
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element method from a single CAEBody, using the body native entry.
         /// </summary>
@@ -607,9 +606,7 @@ namespace NXOpen.CAE
             }
             return new RelatedElemMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element method from one CAEFace seed. The only difference from the array version is that
         /// there is no count and null is tolerated.
@@ -630,9 +627,7 @@ namespace NXOpen.CAE
             }
             return new RelatedElemMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element method from a single CAEEdge, using the edge entry point.
         /// </summary>
@@ -652,9 +647,7 @@ namespace NXOpen.CAE
             }
             return new RelatedElemMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element method seeded by one FENode. A null node becomes tag 0, and the result is null
         /// if the native pointer comes back zero.
@@ -675,9 +668,7 @@ namespace NXOpen.CAE
             }
             return new RelatedElemMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element method from a single Line curve, using the line native entry.
         /// </summary>
@@ -697,9 +688,7 @@ namespace NXOpen.CAE
             }
             return new RelatedElemMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element method from a single Arc, mirroring the Line overload.
         /// </summary>
@@ -719,9 +708,7 @@ namespace NXOpen.CAE
             }
             return new RelatedElemMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element method seeded by one Conic curve, using the conic entry.
         /// </summary>
@@ -741,9 +728,7 @@ namespace NXOpen.CAE
             }
             return new RelatedElemMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element method from a single Spline. Although it shares a native entry name with the
         /// spline element-edge method above, it wraps the pointer as RelatedElemMethod.
@@ -764,9 +749,7 @@ namespace NXOpen.CAE
             }
             return new RelatedElemMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face method derived from another selection method's handle. It follows the same
         /// zero-handle-on-null rule as the element-method chaining overload.
@@ -787,9 +770,7 @@ namespace NXOpen.CAE
             }
             return new RelatedFaceMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face method seeded by a mesh array, with the same count-and-tags pairing used throughout
         /// this class.
@@ -812,9 +793,7 @@ namespace NXOpen.CAE
             }
             return new RelatedFaceMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face method seeded by an array of FENode objects, sent through the nodes entry point.
         /// </summary>
@@ -836,9 +815,7 @@ namespace NXOpen.CAE
             }
             return new RelatedFaceMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face method seeded by an FEElemFace array, passed to the native entry whose name ends in
         /// from_elems.
@@ -861,9 +838,7 @@ namespace NXOpen.CAE
             }
             return new RelatedFaceMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face method from a single mesh. A null seed becomes tag 0, and the outcome is an
         /// exception or null depending on the native result.
@@ -884,9 +859,7 @@ namespace NXOpen.CAE
             }
             return new RelatedFaceMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face method seeded by one FENode, using the node native entry.
         /// </summary>
@@ -906,9 +879,7 @@ namespace NXOpen.CAE
             }
             return new RelatedFaceMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// The only overload here with an extra integer. It pairs a single element-face seed with
         /// seedElemFaceId, and both reach the native side together.
@@ -934,6 +905,5 @@ namespace NXOpen.CAE
             // face-method overload in this class uses.
             return new RelatedFaceMethod(ptr);
         }
-#endif
     }
 }

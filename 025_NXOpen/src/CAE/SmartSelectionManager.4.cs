@@ -17,7 +17,6 @@ namespace NXOpen.CAE
 {
     public partial class SmartSelectionManager : NXOpen.Utilities.NXRemotableObject
     {
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Create Related Face Method  
         /// </summary> 
@@ -62,9 +61,7 @@ namespace NXOpen.CAE
             // repeated calls with the same seeds.
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Create Related Face Method  
         /// </summary> 
@@ -97,9 +94,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromMethod.  
         /// returns Create Related Node Method using given data  
@@ -134,9 +129,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Create Related Face Method  
         /// </summary> 
@@ -167,9 +160,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromMeshes.  
         /// returns create related node method  
@@ -201,9 +192,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromBodies.  
         /// returns create related node method  
@@ -235,9 +224,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromFaces.  
         /// returns create related node method  
@@ -268,9 +255,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromEdges.  
         /// returns create related node method  
@@ -301,9 +286,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromVertices.  
         /// returns create related node method  
@@ -334,9 +317,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromElems.  
         /// returns create related node method  
@@ -369,9 +350,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromMeshPoints.  
         /// returns create related node method  
@@ -402,9 +381,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromPoints.  
         /// returns create related node method  
@@ -435,9 +412,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromLines.  
         /// returns create related node method  
@@ -467,9 +442,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromArcs.  
         /// returns create related node method  
@@ -499,9 +472,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromConics.  
         /// returns create related node method  
@@ -532,9 +503,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromSplines.  
         /// returns create related node method  
@@ -564,9 +533,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromElemEdges.  
         /// returns create related node method  
@@ -597,9 +564,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromElemFaces.  
         /// returns create related node method  
@@ -630,9 +595,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromMesh.  
         /// returns create related node method  
@@ -663,9 +626,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromBody.  
         /// returns create related node method  
@@ -695,9 +656,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromFace.  
         /// returns create related node method  
@@ -727,9 +686,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromEdge.  
         /// returns create related node method  
@@ -759,9 +716,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromElem.  
         /// returns create related node method  
@@ -791,9 +746,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromMeshPoint.  
         /// returns create related node method  
@@ -823,9 +776,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromPoint.  
         /// returns create related node method  
@@ -855,9 +806,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromLine.  
         /// returns create related node method  
@@ -886,9 +835,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromArc.  
         /// returns create related node method  
@@ -917,9 +864,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromConic.  
         /// returns create related node method  
@@ -948,9 +893,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromSpline.  
         /// returns create related node method  
@@ -979,9 +922,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromElemEdge.  
         /// returns create related node method  
@@ -1012,9 +953,7 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Note:  Deprecated in NX2007.0.0.  Use NXOpen.CAE.SmartSelectionManager.CreateNewRelatedNodeMethodFromElemFace.  
         /// returns create related node method  
@@ -1043,7 +982,6 @@ namespace NXOpen.CAE
 
             return returnValue;
         }
-#endif
 
         /// <summary>
         /// Builds a related-node method from an existing selection method and adds the

@@ -712,7 +712,6 @@ namespace NXOpen.CAE
 			return returnValue;
 		}
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
 		/// <summary>
 		/// Create related vertex method.
 		/// </summary>
@@ -741,9 +740,7 @@ namespace NXOpen.CAE
 				returnValue = new RelatedVertexMethod(relatedVertexMethod);
 			return returnValue;
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
 		/// <summary>
 		/// Create related vertex method.
 		/// </summary>
@@ -770,9 +767,7 @@ namespace NXOpen.CAE
 				returnValue = new RelatedVertexMethod(relatedVertexMethod);
 			return returnValue;
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
 		/// <summary>
 		/// Create related vertex method.
 		/// </summary>
@@ -799,9 +794,7 @@ namespace NXOpen.CAE
 				returnValue = new RelatedVertexMethod(relatedVertexMethod);
 			return returnValue;
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
 		/// <summary>
 		/// Create related vertex method.
 		/// </summary>
@@ -827,9 +820,7 @@ namespace NXOpen.CAE
 				returnValue = new RelatedVertexMethod(relatedVertexMethod);
 			return returnValue;
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
 		/// <summary>
 		/// Create related vertex method.
 		/// </summary>
@@ -856,9 +847,7 @@ namespace NXOpen.CAE
 				returnValue = new RelatedVertexMethod(relatedVertexMethod);
 			return returnValue;
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedVertexMethod is built from its other declaration in this class
 		/// <summary>
 		/// Create related vertex method.
 		/// </summary>
@@ -885,7 +874,6 @@ namespace NXOpen.CAE
 				returnValue = new RelatedVertexMethod(relatedVertexMethod);
 			return returnValue;
 		}
-#endif
 
 		/// <summary>
 		/// Create a new short edges method.
@@ -1001,7 +989,6 @@ namespace NXOpen.CAE
 			return returnValue;
 		}
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateSliverFaceMethod is built from its other declaration in this class
 		/// <summary>
 		/// Create a new sliver face method.
 		/// </summary>
@@ -1030,9 +1017,7 @@ namespace NXOpen.CAE
 				returnValue = new SliverFaceMethod(sliverFaceMethod);
 			return returnValue;
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateSliverFaceMethod is built from its other declaration in this class
 		/// <summary>
 		/// Create sliver face method.
 		/// </summary>
@@ -1062,6 +1047,5 @@ namespace NXOpen.CAE
 			// passed.
 			return returnValue;
 		}
-#endif
 	}
 }

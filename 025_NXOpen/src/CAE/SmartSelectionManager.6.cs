@@ -16,7 +16,6 @@ namespace NXOpen.CAE
 {
     public partial class SmartSelectionManager
     {
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateSliverFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the sliver face method for the input core fill faces <br></br>
         /// </summary>
@@ -57,9 +56,7 @@ namespace NXOpen.CAE
             else { returnValue = new SliverFaceMethod(returnCObj); }
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateTangentFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Creates the TangentFaceMethod given an input method <br></br>
         ///  The list of methods that can be given as input method are as follows : 
@@ -96,9 +93,7 @@ namespace NXOpen.CAE
             else { returnValue = new TangentFaceMethod(returnCObj); }
             return returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateTangentFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the tangent face method for input inside faces of core <br></br>
         /// </summary>
@@ -135,9 +130,7 @@ namespace NXOpen.CAE
             else { returnValue = new TangentFaceMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateTangentContinuousEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the tangent continuous edge method for the input edges <br></br>
         /// </summary>
@@ -172,9 +165,7 @@ namespace NXOpen.CAE
             else { returnValue = new TangentContinuousEdgeMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateTangentContinuousEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a tangent continuous edge method for the input method <br></br>
         ///  The list of methods that can be given as input method are as follows : 
@@ -210,9 +201,7 @@ namespace NXOpen.CAE
             else { returnValue = new TangentContinuousEdgeMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateHoleElementEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a hole dge method for the input method <br></br>
         ///  The list of methods that can be given as input method are as follows : 
@@ -250,9 +239,7 @@ namespace NXOpen.CAE
             else { returnValue = new HoleElementEdgeMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateHoleElementEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the hole element edge method for the input meshes <br></br>
         /// </summary>
@@ -288,9 +275,7 @@ namespace NXOpen.CAE
             else { returnValue = new HoleElementEdgeMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateHoleElementEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the hole element edge method for the input element free edge <br></br>
         /// </summary>
@@ -319,9 +304,7 @@ namespace NXOpen.CAE
             else { returnValue = new HoleElementEdgeMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateElemLabelMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the element label method which corresponds to the input values <br></br>
         /// </summary>
@@ -349,9 +332,7 @@ namespace NXOpen.CAE
             else { returnValue = new ElemLabelMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateNodeLabelMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the node label method which corresponds to the input values <br></br>
         /// </summary>
@@ -377,9 +358,7 @@ namespace NXOpen.CAE
             else { returnValue = new NodeLabelMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterElemMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter element method corresponding to the properties <br></br>
         ///         specified in the argument list. Some of the properties are mandatory and<br></br>
@@ -429,9 +408,7 @@ namespace NXOpen.CAE
             else { returnValue = new FilterElemMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterElemMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter element method corresponding to the properties <br></br>
         ///         specified in the argument list. Some of the properties are mandatory and<br></br>
@@ -476,9 +453,7 @@ namespace NXOpen.CAE
             else { returnValue = new FilterElemMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterElemMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter element method corresponding to the properties <br></br>
         ///         specified in the argument list. Some of the properties are mandatory and<br></br>
@@ -522,9 +497,7 @@ namespace NXOpen.CAE
             else { returnValue = new FilterElemMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterElemMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter element method corresponding to the properties <br></br>
         ///         specified in the argument list. Some of the properties are mandatory and<br></br>
@@ -563,7 +536,6 @@ namespace NXOpen.CAE
             else { returnValue = new FilterElemMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
         /// <summary>
         /// Returns a filter element method for the entire model (or visible entities only) which fits the<br></br>
@@ -688,7 +660,6 @@ namespace NXOpen.CAE
             return returnValue;
         }
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterBodyMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter body method which corresponds to the input values <br></br>
         /// </summary>
@@ -722,9 +693,7 @@ namespace NXOpen.CAE
             else { returnValue = new FilterBodyMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterBodyMethod is built from its other declaration in this class
         /// <summary>
         /// Returns a filter body method for a given input method <br></br>
         /// </summary>
@@ -753,9 +722,7 @@ namespace NXOpen.CAE
             else { returnValue = new FilterBodyMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter face method which corresponds to the input values <br></br>
         /// </summary>
@@ -785,9 +752,7 @@ namespace NXOpen.CAE
             else { returnValue = new FilterFaceMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter face method for a given input method <br></br>
         ///  The list of methods that can be given as input method are as follows : 
@@ -820,9 +785,7 @@ namespace NXOpen.CAE
             else { returnValue = new FilterFaceMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter edge method which corresponds to the input values <br></br>
         /// </summary>
@@ -852,9 +815,7 @@ namespace NXOpen.CAE
             else { returnValue = new FilterEdgeMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter edge method for a given input method <br></br>
         ///  The list of methods that can be given as input method are as follows : 
@@ -886,9 +847,7 @@ namespace NXOpen.CAE
             else { returnValue = new FilterEdgeMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterBodyMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter body method which corresponds to the input values <br></br>
         /// </summary>
@@ -916,9 +875,7 @@ namespace NXOpen.CAE
             else { returnValue = new FilterBodyMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFilterBodyMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the filter body method which corresponds to the input values <br></br>
         /// </summary>
@@ -951,9 +908,7 @@ namespace NXOpen.CAE
             else { returnValue = new FilterBodyMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the related element face method which corresponds to the input values <br></br>
         /// </summary>
@@ -984,9 +939,7 @@ namespace NXOpen.CAE
             else { returnValue = new RelatedElemFaceMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the related element face method from the input selection method <br></br>
         ///  The list of methods that can be given as input method are as follows : 
@@ -1019,9 +972,7 @@ namespace NXOpen.CAE
             else { returnValue = new RelatedElemFaceMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the related element method which corresponds to the initial set of meshes input <br></br>
         /// </summary>
@@ -1052,9 +1003,7 @@ namespace NXOpen.CAE
             else { returnValue = new RelatedElemFaceMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateRelatedElemFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the related element method which corresponds to the initial set of elements input <br></br>
         /// </summary>
@@ -1087,9 +1036,7 @@ namespace NXOpen.CAE
             else { returnValue = new RelatedElemFaceMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateSpiderCoreNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the related element face method for spider core node method<br></br>
         /// </summary>
@@ -1117,9 +1064,7 @@ namespace NXOpen.CAE
             else { returnValue = new SpiderCoreNodeMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateSpiderCoreNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the related element face method for spider core node method for a given parent method<br></br>
         ///  The list of methods that can be given as input method are as follows : 
@@ -1149,7 +1094,6 @@ namespace NXOpen.CAE
             else { returnValue = new SpiderCoreNodeMethod(returnCObj); }
             return returnValue;
         }
-#endif
         
         /// <summary>
         /// Returns the attached element method corresponding to the input values<br></br>

@@ -39,7 +39,6 @@ namespace NXOpen.CAE
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateAdjacentFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Builds an adjacent-face rule from an existing selection method. A null inputMethod is
         /// not rejected here: it is sent as IntPtr.Zero, and if the native side refuses it the
@@ -69,9 +68,7 @@ namespace NXOpen.CAE
             // The wrapper is built from the raw pointer alone; no tag is passed to it.
             return new AdjacentFaceMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateAdjacentFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Edge-seeded overload. seeds must not be null: seeds.Length is read before the native
         /// call, so a null array raises NullReferenceException after the JAM calls have already
@@ -98,9 +95,7 @@ namespace NXOpen.CAE
             }
             return new AdjacentFaceMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateAdjacentFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face-seeded counterpart of the edge overload, with the same null-array and empty-array
         /// behaviour; only the native entry point differs.
@@ -122,9 +117,7 @@ namespace NXOpen.CAE
             }
             return new AdjacentFaceMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateCircularEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Circular-edge rule from an existing method. The radius bounds and onlyHoleEdges are
         /// forwarded as given, with no ordering or sign check in this wrapper. Any range validation
@@ -146,9 +139,7 @@ namespace NXOpen.CAE
             }
             return new CircularEdgeMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateCircularEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Edge seeds for the circular-edge rule. The argument order matches the method-based
         /// overload, with the seed count and tag array in place of the method handle.
@@ -170,9 +161,7 @@ namespace NXOpen.CAE
             }
             return new CircularEdgeMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateCircularEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Face seeds for the circular-edge rule. The array must be non-null for the same reason as
         /// the other array overloads.
@@ -194,9 +183,7 @@ namespace NXOpen.CAE
             }
             return new CircularEdgeMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateCircularEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Body seeds. All four CreateCircularEdgeMethod overloads share the trailing visibility,
         /// radius and hole-edge arguments, so a change to those parameters has to be made in every
@@ -219,9 +206,7 @@ namespace NXOpen.CAE
             }
             return new CircularEdgeMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateCylinderFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Cylinder-face rule from an existing method, with two ranges forwarded as min/max pairs:
         /// radius first, then angle. All four bounds are double, so swapping the pairs would still
@@ -243,9 +228,7 @@ namespace NXOpen.CAE
             }
             return new CylinderFaceMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateCylinderFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Body seeds for the cylinder rule. The count is read from the array, so a null array
         /// fails before the native call.
@@ -267,9 +250,7 @@ namespace NXOpen.CAE
             }
             return new CylinderFaceMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateCylinderFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Face seeds for the cylinder rule. The four bounds follow the visibility flag unchanged,
         /// in the same radius-then-angle order.
@@ -291,9 +272,7 @@ namespace NXOpen.CAE
             }
             return new CylinderFaceMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreatePathEnclosedElemFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Takes an ElemEdgePathMethod rather than a general SelectionMethod, such as one returned
         /// by CreateElemEdgePathMethod. Its handle, or IntPtr.Zero for null, is passed together
@@ -315,9 +294,7 @@ namespace NXOpen.CAE
             }
             return new PathEnclosedElemFaceMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateEdgePathMethod is built from its other declaration in this class
         /// <summary>
         /// Edge-path rule from one seed edge and an optional start vertex. Unlike the method inputs
         /// elsewhere, these single entities are passed by Tag, not by Handle, and a null edge or
@@ -342,7 +319,6 @@ namespace NXOpen.CAE
             }
             return new EdgePathMethod(ptr);
         }
-#endif
 
         /// <summary>
         /// Returns the same EdgePathMethod type as CreateEdgePathMethod but sends only the seed
@@ -365,7 +341,6 @@ namespace NXOpen.CAE
             return new EdgePathMethod(ptr);
         }
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateElemEdgePathMethod is built from its other declaration in this class
         /// <summary>
         /// Element-edge counterpart of CreateEdgePathMethod. A seed element edge and a start node
         /// are sent as tags, with Tag.Null for null, plus preference flags and tolerances. The
@@ -390,9 +365,7 @@ namespace NXOpen.CAE
             }
             return new ElemEdgePathMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureEdgeNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Marked obsolete. The replacement named in the attribute takes the method plus a
         /// FeatureEdgeNodeMethodOptions, built by NewFeatureEdgeNodeMethodOptions, instead of
@@ -415,9 +388,7 @@ namespace NXOpen.CAE
             }
             return new FeatureEdgeNodeMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureEdgeNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Obsolete element-edge-seeded version. It returns the same FeatureEdgeNodeMethod type as
         /// its replacement, so callers can switch without changing how they use the result.
@@ -440,7 +411,6 @@ namespace NXOpen.CAE
             }
             return new FeatureEdgeNodeMethod(ptr);
         }
-#endif
 
         /// <summary>
         /// Creates an options object from the manager's tag alone. Pass it to
@@ -507,7 +477,6 @@ namespace NXOpen.CAE
             return new FeatureEdgeNodeMethod(ptr);
         }
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureElemEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Feature element-edge rule from a method. It uses the same argument set as the obsolete
         /// feature edge-node overloads, and this class offers no options-object form of it.
@@ -528,9 +497,7 @@ namespace NXOpen.CAE
             }
             return new FeatureElemEdgeMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureElemEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Element-edge seeds for the feature element-edge rule; empty arrays go through with a
         /// count of 0.
@@ -552,9 +519,7 @@ namespace NXOpen.CAE
             }
             return new FeatureElemEdgeMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureElemEdgeMethod is built from its other declaration in this class
         /// <summary>
         /// Mesh seeds. The count and tags come from the Mesh array in the same way as from the
         /// entity arrays elsewhere.
@@ -576,9 +541,7 @@ namespace NXOpen.CAE
             }
             return new FeatureElemEdgeMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureElemFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Feature element-face rule. Its visibility flag is computeFreeFacesOnVisibleModel, for
         /// faces rather than edges, and no edgeType is taken.
@@ -599,9 +562,7 @@ namespace NXOpen.CAE
             }
             return new FeatureElemFaceMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureElemFaceMethod is built from its other declaration in this class
         /// <summary>
         /// Element-face seeds for the feature element-face rule.
         /// </summary>
@@ -622,9 +583,7 @@ namespace NXOpen.CAE
             }
             return new FeatureElemFaceMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureElemMethod is built from its other declaration in this class
         /// <summary>
         /// Feature element rule from a method. It shares the face-based parameter set with
         /// CreateFeatureElemFaceMethod but returns a FeatureElemMethod, so the two differ only in
@@ -646,9 +605,7 @@ namespace NXOpen.CAE
             }
             return new FeatureElemMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureElemMethod is built from its other declaration in this class
         /// <summary>
         /// Element-face seeds again, here producing a FeatureElemMethod.
         /// </summary>
@@ -669,9 +626,7 @@ namespace NXOpen.CAE
             }
             return new FeatureElemMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureShellElemMethod is built from its other declaration in this class
         /// <summary>
         /// Shell-element rule from a method, with the same flag set as the element-face creators.
         /// </summary>
@@ -691,9 +646,7 @@ namespace NXOpen.CAE
             }
             return new FeatureShellElemMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureShellElemMethod is built from its other declaration in this class
         /// <summary>
         /// Seeds are FEElement objects rather than element faces; this is the only overload in this
         /// class seeded by whole elements.
@@ -715,9 +668,7 @@ namespace NXOpen.CAE
             }
             return new FeatureShellElemMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Obsolete. The replacement named in the attribute takes a FeatureNodeMethodOptions from
         /// NewFeatureNodeMethodOptions in place of the separate flags.
@@ -739,9 +690,7 @@ namespace NXOpen.CAE
             }
             return new FeatureNodeMethod(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SmartSelectionManager.CreateFeatureNodeMethod is built from its other declaration in this class
         /// <summary>
         /// Obsolete element-face-seeded node rule, with the same null-array and empty-array
         /// handling as the other seed overloads.
@@ -764,7 +713,6 @@ namespace NXOpen.CAE
             }
             return new FeatureNodeMethod(ptr);
         }
-#endif
 
         /// <summary>
         /// Options factory for the node rule, the counterpart of NewFeatureEdgeNodeMethodOptions.

@@ -612,6 +612,7 @@ namespace NXOpen.CAM
             =
             1
         };
+#if NXOPEN_REPEAT // repeat: CAMSetup.Show2dWorkpiece is built from its other declaration in this class
         ///<summary>
         /// Shows the 2D workpiece of the given objects.
         /// </summary>
@@ -628,6 +629,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.Show2dWorkpieceIn is built from its other declaration in this class
         ///<summary>
         /// Shows the 2D in-workpiece of the given objects.
         /// </summary>
@@ -640,6 +643,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.Show2dWorkpieceOut is built from its other declaration in this class
         ///<summary>
         /// Shows the 2D out-workpiece of the given objects.
         /// </summary>
@@ -652,6 +657,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.Show3dWorkpiece is built from its other declaration in this class
         ///<summary>
         /// Shows the 3D workpiece of the given objects.
         /// </summary>
@@ -664,6 +671,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.ParallelCreate3d is built from its other declaration in this class
         ///<summary>
         /// Creates the 3D workpieces of the given objects in parallel.
         /// </summary>
@@ -676,6 +685,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.ShowSpinning3dWorkpiece is built from its other declaration in this class
         ///<summary>
         /// Shows the spinning 3D workpiece of the given objects.
         /// </summary>
@@ -688,6 +699,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.Delete3dWorkpieces is built from its other declaration in this class
         ///<summary>
         /// Deletes the 3D workpieces of the given objects.
         /// </summary>
@@ -700,6 +713,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.GenerateToolPath is built from its other declaration in this class
         ///<summary>
         /// Function to generate tool path for operations
         /// </summary>
@@ -712,6 +727,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.ReplayToolPath is built from its other declaration in this class
         ///<summary>
         /// Function to replay tool path for operations
         /// </summary>
@@ -724,6 +741,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.ListToolPath is built from its other declaration in this class
         ///<summary>
         /// Function to list the tool path events
         /// </summary>
@@ -736,6 +755,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteToolPath is built from its other declaration in this class
         ///<summary>
         /// Function to delete tool path for operations
         /// </summary>
@@ -748,6 +769,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.OutputClsf is built from its other declaration in this class
         ///<summary>
         /// Function to output a CLSF for operations
         /// </summary>
@@ -768,6 +791,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.Postprocess is built from its other declaration in this class
         ///<summary>
         /// Function to post process the selected operations
         /// </summary>
@@ -786,6 +811,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.PostprocessWithSetting is built from its other declaration in this class
         ///<summary>
         /// Function to post process the selected operations with output warning and review tool settings
         /// </summary>
@@ -802,6 +829,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.PostprocessWithPostModeSetting is built from its other declaration in this class
         ///<summary>
         /// Function to post process the selected operations with output warning, review tool and post mode settings
         /// </summary>
@@ -818,6 +847,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CutObjects is built from its other declaration in this class
         ///<summary>
         /// Function to cut CAM setup objects.
         /// </summary>
@@ -830,6 +861,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.MoveObjects is built from its other declaration in this class
         ///<summary>
         /// Function to move CAM setup objects.
         /// </summary>
@@ -844,6 +877,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.BufferObjects is built from its other declaration in this class
         ///<summary>
         /// Function to buffer CAM setup objects.
         /// </summary>
@@ -856,6 +891,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CopyObjects is built from its other declaration in this class
         ///<summary>
         /// Function to copy CAM setup objects.
         /// </summary>
@@ -875,6 +912,8 @@ namespace NXOpen.CAM
             // holds exactly newObjectCount entries, in native order.
             return (CAMObject[])JAM.ToObjectArray(typeof(NXOpen.CAM.CAMObject), newObjectCount, newObjects);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CopyObjectsWithReference is built from its other declaration in this class
         ///<summary>
         /// Function to copy CAM setup objects keeping references.
         /// </summary>
@@ -892,6 +931,8 @@ namespace NXOpen.CAM
             // that one keeps references.
             return (CAMObject[])JAM.ToObjectArray(typeof(NXOpen.CAM.CAMObject), newObjectCount, newObjects);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateToolPathDivideBuilder is built from its other declaration in this class
         ///<summary>
         /// This function creates a divide builder for the selected tool paths.
         /// </summary>
@@ -908,6 +949,8 @@ namespace NXOpen.CAM
             // builder type. A mismatched native object would fail at this cast.
             return (ToolPathDivideBuilder)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.DivideToolPaths is built from its other declaration in this class
         ///<summary>
         /// Function to divide the selected tool paths with the divide builder.
         /// </summary>
@@ -922,6 +965,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.LockToolPaths is built from its other declaration in this class
         ///<summary>
         /// Function to lock / unlock selected tool paths
         /// </summary>
@@ -934,6 +979,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.IsToolPathLocked is built from its other declaration in this class
         ///<summary>
         /// Function to check if a tool path is locked
         /// </summary>
@@ -948,6 +995,8 @@ namespace NXOpen.CAM
             }
             return @lock;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.ApproveObjects is built from its other declaration in this class
         ///<summary>
         /// Function to approve objects.
         /// </summary>
@@ -960,6 +1009,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.UnapproveObjects is built from its other declaration in this class
         ///<summary>
         /// Function to clear the approval status of objects.
         /// </summary>
@@ -972,6 +1023,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateOperationTransformBuilder is built from its other declaration in this class
         ///<summary>
         /// This function creates an operation transform builder.
         /// </summary>
@@ -986,6 +1039,8 @@ namespace NXOpen.CAM
             }
             return (OperationTransformBuilder)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreatePreprocessGeometryBuilder is built from its other declaration in this class
         ///<summary>
         /// Function to create a preprocess geometry builder.
         /// </summary>
@@ -1000,6 +1055,8 @@ namespace NXOpen.CAM
             }
             return (PreprocessGeometryBuilder)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateSurfaceRegions is built from its other declaration in this class
         ///<summary>
         /// Creates surface regions for a feature.
         /// </summary>
@@ -1014,6 +1071,8 @@ namespace NXOpen.CAM
             }
             return (NXOpen.CAM.SurfaceRegions)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateFeatureRecognitionBuilder is built from its other declaration in this class
         ///<summary>
         /// Function to create a feature recognition builder.
         /// </summary>
@@ -1028,6 +1087,8 @@ namespace NXOpen.CAM
             }
             return (FeatureRecognitionBuilder)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateFeatureTeaching is built from its other declaration in this class
         ///<summary>
         /// Function to create a feature teaching builder.
         /// </summary>
@@ -1042,6 +1103,8 @@ namespace NXOpen.CAM
             }
             return (FeatureTeaching)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateMapFeatureTeaching is built from its other declaration in this class
         ///<summary>
         /// Function to create a map feature teaching builder.
         /// </summary>
@@ -1056,6 +1119,8 @@ namespace NXOpen.CAM
             }
             return (MapFeatureTeaching)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateOperationTeaching is built from its other declaration in this class
         ///<summary>
         /// Function to create an operation teaching builder.
         /// </summary>
@@ -1070,6 +1135,8 @@ namespace NXOpen.CAM
             }
             return (OperationTeaching)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateOperationSetTeaching is built from its other declaration in this class
         ///<summary>
         /// Function to create an operation set teaching builder.
         /// </summary>
@@ -1084,6 +1151,8 @@ namespace NXOpen.CAM
             }
             return (OperationSetTeaching)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.Optimize is built from its other declaration in this class
         ///<summary>
         /// Function to optimize the selected operation and program objects
         /// </summary>
@@ -1098,6 +1167,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.SetTemplateStatus is built from its other declaration in this class
         ///<summary>
         /// This function sets the template status of objects.
         /// </summary>
@@ -1112,6 +1183,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.GougeCheck is built from its other declaration in this class
         ///<summary>
         /// This function checks the given objects for gouges.
         /// </summary>
@@ -1125,6 +1198,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.GougeCheck is built from its other declaration in this class
         ///<summary>
         /// This function checks the given objects for gouges.
         /// </summary>
@@ -1139,6 +1214,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CustomizationUpdateFromTemplate is built from its other declaration in this class
         ///<summary>
         /// This function updates the customization of objects from their templates.
         /// </summary>
@@ -1151,6 +1228,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CustomizationUpdateFromObject is built from its other declaration in this class
         ///<summary>
         /// This function updates the customization of an object from another object.
         /// </summary>
@@ -1165,6 +1244,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.SetMachiningData is built from its other declaration in this class
         ///<summary>
         /// Function to set machining data for given objects; returns the failures.
         /// </summary>
@@ -1206,6 +1287,8 @@ namespace NXOpen.CAM
             JAM.SMFree(failures_native);
             return failures;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.HasSuppressedGeom is built from its other declaration in this class
         ///<summary>
         /// This function checks whether an object has suppressed geometry.
         /// </summary>
@@ -1220,6 +1303,8 @@ namespace NXOpen.CAM
             }
             return hasSuppGeom;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.RemoveSuppressedGeom is built from its other declaration in this class
         ///<summary>
         /// This function removes the suppressed geometry of an object.
         /// </summary>
@@ -1232,6 +1317,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateToolPathSplitBuilder is built from its other declaration in this class
         ///<summary>
         /// This function creates a split builder for the selected tool paths.
         /// </summary>
@@ -1246,6 +1333,8 @@ namespace NXOpen.CAM
             }
             return (ToolPathSplitBuilder)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.SplitToolPaths is built from its other declaration in this class
         ///<summary>
         /// Function to split the selected tool paths with the split builder.
         /// </summary>
@@ -1258,6 +1347,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateFeedsBuilder is built from its other declaration in this class
         ///<summary>
         /// This function creates feeds builder for selected objects.
         /// </summary>
@@ -1272,6 +1363,8 @@ namespace NXOpen.CAM
             }
             return (ObjectsFeedsBuilder)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateObjectNotes is built from its other declaration in this class
         ///<summary>
         /// Function to create an object notes builder.
         /// </summary>
@@ -1288,6 +1381,8 @@ namespace NXOpen.CAM
             // to turn it into a tag before the object manager can resolve it.
             return (ObjectNotes)NXObjectManager.Get(JAM.Lookup(builder));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.IsOperation is built from its other declaration in this class
         ///<summary>
         /// This function checks whether the input object is Operation or not.
         /// </summary>
@@ -1306,6 +1401,8 @@ namespace NXOpen.CAM
             }
             return isOperation;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.IsGroup is built from its other declaration in this class
         ///<summary>
         /// This function checks whether the input object is a Group or not.
         /// </summary>
@@ -1320,6 +1417,8 @@ namespace NXOpen.CAM
             }
             return isGroup;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.GetRoot is built from its other declaration in this class
         ///<summary>
         /// This function returns the root group of the given view.
         /// </summary>
@@ -1336,6 +1435,8 @@ namespace NXOpen.CAM
             }
             return (NCGroup)NXObjectManager.Get(rootObject);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateNCAssistantBuilder is built from its other declaration in this class
         ///<summary>
         /// This function is to create NC Assistant builder.
         /// </summary>
@@ -1350,6 +1451,8 @@ namespace NXOpen.CAM
             }
             return (NCAssistantBuilder)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateFeedsOptimizeBuilder is built from its other declaration in this class
         ///<summary>
         /// This function creates feeds optimize builder for selected operation
         /// </summary>
@@ -1364,6 +1467,8 @@ namespace NXOpen.CAM
             }
             return (FeedsOptimizeBuilder)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateObjectsUdeSet is built from its other declaration in this class
         ///<summary>
         /// This function creates a UDE set builder for the selected objects
         /// </summary>
@@ -1379,6 +1484,8 @@ namespace NXOpen.CAM
             }
             return (ObjectsUdeSet)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateObjectsUdeSet is built from its other declaration in this class
         ///<summary>
         /// This function creates a UDE set builder for the selected objects and features
         /// </summary>
@@ -1395,6 +1502,8 @@ namespace NXOpen.CAM
             }
             return (ObjectsUdeSet)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.MinToolLen is built from its other declaration in this class
         ///<summary>
         /// This function computes the minimum tool length required for the given objects.
         /// </summary>
@@ -1407,6 +1516,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateFeatureProcessBuilder is built from its other declaration in this class
         ///<summary>
         /// Function to create a feature process builder.
         /// </summary>
@@ -1423,6 +1534,8 @@ namespace NXOpen.CAM
             }
             return (FeatureProcessBuilder)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.RetrieveTool is built from its other declaration in this class
         ///<summary>
         /// This function is to fetch tool from library for given libRef
         /// </summary>
@@ -1445,6 +1558,8 @@ namespace NXOpen.CAM
             // did not succeed, so callers should check success first.
             return (Tool)NXObjectManager.Get(libTool);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.RetrieveTool is built from its other declaration in this class
         ///<summary>
         /// This function is to fetch tool from library for given libRef and insert it after the target
         /// </summary>
@@ -1466,6 +1581,8 @@ namespace NXOpen.CAM
             nextTarget = (CAMObject)NXObjectManager.Get(nextTarget_native);
             return (Tool)NXObjectManager.Get(libTool);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateToolPathTiltBuilder is built from its other declaration in this class
         ///<summary>
         /// This function creates a tilt builder for the selected tool paths.
         /// </summary>
@@ -1480,6 +1597,8 @@ namespace NXOpen.CAM
             }
             return (ToolPathTiltBuilder)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.TiltToolPaths is built from its other declaration in this class
         ///<summary>
         /// Function to tilt the selected tool paths with the tilt builder.
         /// </summary>
@@ -1492,6 +1611,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateNcmctPartMountingBuilder is built from its other declaration in this class
         ///<summary>
         /// This function creates a part mounting builder
         /// </summary>
@@ -1508,6 +1629,8 @@ namespace NXOpen.CAM
             }
             return (NcmctPartMountingBuilder)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.RetrieveDevice is built from its other declaration in this class
         ///<summary>
         /// This function is to fetch device from library for given libRef
         /// </summary>
@@ -1525,6 +1648,8 @@ namespace NXOpen.CAM
             // The device is returned as an NCGroup cast from the native tag.
             return (NCGroup)NXObjectManager.Get(libDevice);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.ParallelGenerate is built from its other declaration in this class
         ///<summary>
         /// Generates the given objects in parallel.
         /// </summary>
@@ -1537,6 +1662,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.GetPartMaterial is built from its other declaration in this class
         ///<summary>
         /// This function returns the part material library reference of the CAM setup
         /// </summary>
@@ -1553,6 +1680,8 @@ namespace NXOpen.CAM
             // follows it in this method.
             return JAM.ToStringFromLocale(libRef);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.SetPartMaterial is built from its other declaration in this class
         ///<summary>
         /// This function sets the part material of the CAM setup
         /// </summary>
@@ -1567,6 +1696,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateCutDepthChecker is built from its other declaration in this class
         ///<summary>
         /// This function creates cut depth checker builder
         /// </summary>
@@ -1581,6 +1712,8 @@ namespace NXOpen.CAM
             }
             return (CutDepthChecker)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.RemoveMachine is built from its other declaration in this class
         ///<summary>
         /// This function removes the machine.
         /// </summary>
@@ -1593,6 +1726,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteVnckMachineData is built from its other declaration in this class
         ///<summary>
         /// This function deletes vnck machine data.
         /// </summary>
@@ -1605,6 +1740,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.GetCamExitObject is built from its other declaration in this class
         ///<summary>
         /// This function is to get cam exit object.
         /// </summary>
@@ -1619,6 +1756,8 @@ namespace NXOpen.CAM
             }
             return (CAMObject)NXObjectManager.Get(@object);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.GetPartMaterialData is built from its other declaration in this class
         ///<summary>
         /// This function is to fetch part material data for the CAM setup
         /// </summary>
@@ -1639,6 +1778,8 @@ namespace NXOpen.CAM
             code = JAM.ToStringFromLocale(code_native);
             hardness = JAM.ToStringFromLocale(hardness_native);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.GetMachineLibref is built from its other declaration in this class
         ///<summary>
         /// This function returns the machine library reference.
         /// </summary>
@@ -1653,6 +1794,8 @@ namespace NXOpen.CAM
             }
             return JAM.ToStringFromLocale(libRef);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.RestoreDependencies is built from its other declaration in this class
         ///<summary>
         /// This function restores the dependencies within selected objects.
         /// </summary>
@@ -1665,6 +1808,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.UpdateGeometryDependencies is built from its other declaration in this class
         ///<summary>
         /// This function updates the geometry dependencies within selected objects.
         /// </summary>
@@ -1677,6 +1822,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.RemoveDependencies is built from its other declaration in this class
         ///<summary>
         /// This function removes the dependencies within selected objects.
         /// </summary>
@@ -1689,6 +1836,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.SwitchLayerLayout is built from its other declaration in this class
         ///<summary>
         /// Switches the layer layout of an object
         /// </summary>
@@ -1701,6 +1850,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.TrimToolPath is built from its other declaration in this class
         ///<summary>
         /// This function trims the tool path of an operation builder.
         /// </summary>
@@ -1713,6 +1864,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateMirrorBuilder is built from its other declaration in this class
         ///<summary>
         /// Function to create a mirror builder
         /// </summary>
@@ -1727,6 +1880,8 @@ namespace NXOpen.CAM
             }
             return (MirrorBuilder)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateEditMirrorBuilder is built from its other declaration in this class
         ///<summary>
         /// Function to create a mirror builder for editing
         /// </summary>
@@ -1741,6 +1896,8 @@ namespace NXOpen.CAM
             }
             return (MirrorBuilder)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateObjectWorkInstructionBuilder is built from its other declaration in this class
         ///<summary>
         /// This function creates object work instruction builder.
         /// </summary>
@@ -1757,6 +1914,8 @@ namespace NXOpen.CAM
             // object is fetched.
             return (ObjectWorkInstructionBuilder)NXObjectManager.Get(JAM.Lookup(builder));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateWorkInstructionOutputBuilder is built from its other declaration in this class
         ///<summary>
         /// This function creates work instruction output builder.
         /// </summary>
@@ -1773,6 +1932,8 @@ namespace NXOpen.CAM
             // first.
             return (WorkInstructionOutputBuilder)NXObjectManager.Get(JAM.Lookup(builder));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteWorkInstructions is built from its other declaration in this class
         ///<summary>
         /// This function deletes the work instructions of the selected objects.
         /// </summary>
@@ -1785,6 +1946,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateWorkInstructionBuilder is built from its other declaration in this class
         ///<summary>
         /// This function creates work instruction builder.
         /// </summary>
@@ -1801,6 +1964,8 @@ namespace NXOpen.CAM
             // builders.
             return (WorkInstructionBuilder)NXObjectManager.Get(JAM.Lookup(builder));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.UpdateResourcesOnRule is built from its other declaration in this class
         ///<summary>
         /// Updates the resources on the rule; returns whether the rule has been modified.
         /// </summary>
@@ -1817,6 +1982,8 @@ namespace NXOpen.CAM
             }
             return isModified;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateGougeCheckBuilder is built from its other declaration in this class
         ///<summary>
         /// Function creates Gouge checking builder for CAM setup objects.
         /// </summary>
@@ -1831,6 +1998,8 @@ namespace NXOpen.CAM
             }
             return (GougeCheckBuilder)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CopyFromComponent is built from its other declaration in this class
         ///<summary>
         /// Copies the CAM setup from a component.
         /// </summary>
@@ -1843,6 +2012,7 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
         ///<summary>
         /// This function creates the transition path of an NC group.
         /// </summary>
@@ -1869,6 +2039,7 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteTransitionPath is built from its other declaration in this class
         ///<summary>
         /// This function deletes the transition path of an NC group.
         /// </summary>
@@ -1881,6 +2052,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteOperationTransitionPath is built from its other declaration in this class
         ///<summary>
         /// This function deletes the transition path of an operation.
         /// </summary>
@@ -1893,6 +2066,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.DisplayIpwWithPickOnPath is built from its other declaration in this class
         ///<summary>
         /// This function displays the IPW of the given objects with pick on path.
         /// </summary>
@@ -1905,6 +2080,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.Display2dIpwWithPickOnPath is built from its other declaration in this class
         ///<summary>
         /// This function toggles the display of the 2D IPW with pick on path.
         /// </summary>
@@ -1919,6 +2096,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteIpwWithPickOnPath is built from its other declaration in this class
         ///<summary>
         /// This function deletes the IPW with pick on path.
         /// </summary>
@@ -1931,6 +2110,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.ApplyRoboticRules is built from its other declaration in this class
         ///<summary>
         /// Apply Robotic Rules for Robotic Mill Operations; returns a result for each operation.
         /// </summary>
@@ -1950,6 +2131,8 @@ namespace NXOpen.CAM
             // result per operation.
             return (int[])JAM.ToIntArray(nResults, pResults);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.ValidateRoboticPaths is built from its other declaration in this class
         ///<summary>
         /// Validate the robotic paths.
         /// </summary>
@@ -1962,6 +2145,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CalculateMachiningTimes is built from its other declaration in this class
         ///<summary>
         /// Calculate machining times
         /// </summary>
@@ -1974,6 +2159,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CreateToolFromFeature is built from its other declaration in this class
         ///<summary>
         /// Function to create a builder to create tool from feature.
         /// </summary>
@@ -1988,6 +2175,8 @@ namespace NXOpen.CAM
             }
             return (CreateTool)NXObjectManager.Get(builder);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.PostprocessMultichannel is built from its other declaration in this class
         ///<summary>
         /// This function post processes the selected operations with a multichannel post processor
         /// </summary>
@@ -2004,6 +2193,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.CalculateProcessForces is built from its other declaration in this class
         ///<summary>
         /// This function calculates process forces for the given objects.
         /// </summary>
@@ -2016,6 +2207,8 @@ namespace NXOpen.CAM
                 throw NXException.Create(retVal);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.IsLibrarySetup is built from its other declaration in this class
         /// <summary>
         /// Whether this is a library setup
         /// </summary>
@@ -2033,6 +2226,8 @@ namespace NXOpen.CAM
                 return isLibrarySetup;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.LibraryReference is built from its other declaration in this class
         /// <summary>
         /// The library reference of this setup.
         /// </summary>
@@ -2063,6 +2258,8 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CAMSetup.OutputBallCenter is built from its other declaration in this class
         /// <summary>
         ///  output ball center
         /// </summary>
@@ -2092,6 +2289,7 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
         /// <summary>
         /// The base object is initialized before the two collections are built, because both
         /// collections are handed this setup as their owner.

@@ -227,7 +227,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_show_2d_workpiece(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.Show2dWorkpiece is built from its other declaration in this class
         /// <summary>
         /// Passes objects.Length and a tag array built from the same array, so the count given to
         /// native code always matches the array. A null array throws NullReferenceException at
@@ -256,7 +255,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_show_2d_workpiece_in is built from its other declaration in this class
         /// <summary>
@@ -269,7 +267,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_show_2d_workpiece_in(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.Show2dWorkpieceIn is built from its other declaration in this class
         /// <summary>
         /// Same shape as Show2dWorkpiece. The objects array is the only input and nothing is
         /// returned, so the effect is visible only on the native side.
@@ -284,7 +281,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_show_2d_workpiece_out is built from its other declaration in this class
         /// <summary>
@@ -297,7 +293,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_show_2d_workpiece_out(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.Show2dWorkpieceOut is built from its other declaration in this class
         public void Show2dWorkpieceOut(CAMObject[] objects)
         {
             JAM.StartCall("cam_base");
@@ -308,7 +303,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_show_3d_workpiece is built from its other declaration in this class
         /// <summary>
@@ -320,7 +314,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_show_3d_workpiece(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.Show3dWorkpiece is built from its other declaration in this class
         /// <summary>
         /// Sends the whole array in a single native call, so an error for any object surfaces as
         /// one exception for the call as a whole.
@@ -335,7 +328,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_parallel_create_3d is built from its other declaration in this class
         /// <summary>
@@ -347,7 +339,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_parallel_create_3d(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.ParallelCreate3d is built from its other declaration in this class
         /// <summary>
         /// Returns nothing. Whatever the native side creates has to be found afterwards through
         /// other members. The only feedback here is the status code.
@@ -362,7 +353,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_show_spinning_3d_workpiece is built from its other declaration in this class
         /// <summary>
@@ -373,7 +363,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_show_spinning_3d_workpiece(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.ShowSpinning3dWorkpiece is built from its other declaration in this class
         /// <summary>
         /// Same marshalling as Show3dWorkpiece. Only the EntryPoint string separates the two calls.
         /// </summary>
@@ -387,7 +376,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_delete_3d_workpieces is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_delete_3d_workpieces", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -395,7 +383,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_delete_3d_workpieces(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.Delete3dWorkpieces is built from its other declaration in this class
         /// <summary>
         /// Deletes through the native side for the given objects. Null handling and empty handling
         /// are the same as in the other array-taking members: a null array throws before the call,
@@ -411,7 +398,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_generate_tool_path is built from its other declaration in this class
         /// <summary>
@@ -423,7 +409,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_generate_tool_path(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.GenerateToolPath is built from its other declaration in this class
         /// <summary>
         /// P/Invoke calls are synchronous, so this method blocks until the native generation
         /// returns. ParallelGenerate further down takes the same arguments but binds to a separate
@@ -439,7 +424,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_replay_tool_path is built from its other declaration in this class
         /// <summary>
@@ -450,7 +434,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_replay_tool_path(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.ReplayToolPath is built from its other declaration in this class
         /// <summary>
         /// Like GenerateToolPath, produces no managed result and reports failure only through the
         /// status code.
@@ -465,7 +448,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_list_tool_path is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_list_tool_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -473,7 +455,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_list_tool_path(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.ListToolPath is built from its other declaration in this class
         /// <summary>
         /// Any listing output is produced natively. The managed method has no return value to
         /// collect it into.
@@ -488,7 +469,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_delete_tool_path is built from its other declaration in this class
         /// <summary>
@@ -501,7 +481,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_delete_tool_path(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteToolPath is built from its other declaration in this class
         /// <summary>
         /// Managed side is the same as in the other tool-path members. Only the export named in the
         /// attribute above differs.
@@ -516,7 +495,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_output_clsf is built from its other declaration in this class
         /// <summary>
@@ -528,7 +506,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_output_clsf(Tag setup, int count, Tag[] objects, IntPtr clsfFormat, IntPtr outfileName, OutputUnits outputUnits);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.OutputClsf is built from its other declaration in this class
         /// <summary>
         /// Converts both strings into native buffers before the call and frees both right after it,
         /// ahead of the status check. Because of that order, the throw below never skips their
@@ -554,7 +531,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_postprocess is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_postprocess", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -562,7 +538,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_postprocess(Tag setup, int count, Tag[] objects, IntPtr machineType, IntPtr outfileName, OutputUnits outputUnits);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.Postprocess is built from its other declaration in this class
         /// <summary>
         /// Same conversion and release pattern as OutputClsf, using machineType in place of the
         /// format string. The two strings are freed in the order they were created.
@@ -581,7 +556,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_postprocess_with_setting is built from its other declaration in this class
         /// <summary>
@@ -593,7 +567,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_postprocess_with_setting(Tag setup, int count, Tag[] objects, IntPtr machineType, IntPtr outfileName, OutputUnits outputUnits, PostprocessSettingsOutputWarning outputWarning, PostprocessSettingsReviewTool reviewTool);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.PostprocessWithSetting is built from its other declaration in this class
         /// <summary>
         /// Extends Postprocess with outputWarning and reviewTool, which are forwarded unchanged.
         /// Releasing the strings before the status check keeps the buffers from outliving a failed
@@ -613,7 +586,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
         /// <summary>
         /// Has three IntPtr string parameters, which is the most of any import in this class.
@@ -656,7 +628,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_postprocess_with_post_mode_setting(Tag setup, int count, Tag[] objects, IntPtr machineType, IntPtr outfileName, OutputUnits outputUnits, PostprocessSettingsOutputWarning outputWarning, PostprocessSettingsReviewTool reviewTool, PostprocessSettingsPostMode postMode);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.PostprocessWithPostModeSetting is built from its other declaration in this class
         /// <summary>
         /// Identical to PostprocessWithSetting apart from postMode. Because the default value of
         /// PostprocessSettingsPostMode is AdvancedAuto, callers wanting the ordinary mode must pass
@@ -677,7 +648,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_cut_objects is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_cut_objects", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -685,7 +655,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_cut_objects(Tag setup, View view, int count, Tag[] objectsToBeMoved);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CutObjects is built from its other declaration in this class
         /// <summary>
         /// Takes only a view and the objects, with no destination, so nothing tells the native side
         /// where the objects should go. MoveObjects and CopyObjects add the destination and the
@@ -701,7 +670,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_move_objects is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_move_objects", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -709,7 +677,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_move_objects(Tag setup, View view, int count, Tag[] objectsToBeMoved, Tag destinationObject, Paste pastePosition);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.MoveObjects is built from its other declaration in this class
         /// <summary>
         /// A null destinationObject is sent as tag zero instead of throwing, which leaves the
         /// decision to the native side. The object array, by contrast, must not be null, because
@@ -727,7 +694,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_buffer_objects is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_buffer_objects", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -735,7 +701,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_buffer_objects(Tag setup, View view, int count, Tag[] objectsToBeBuffered);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.BufferObjects is built from its other declaration in this class
         /// <summary>
         /// Same shape as CutObjects: a view and an array, no destination and no result.
         /// </summary>
@@ -749,7 +714,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_copy_objects is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_copy_objects", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -757,7 +721,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_copy_objects(Tag setup, View view, int count, Tag[] objectsToBeMoved, Tag destinationObject, Paste pastePosition, out int newObjectCount, out IntPtr newObjects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CopyObjects is built from its other declaration in this class
         /// <summary>
         /// Returns the objects the native side created. The result's length follows the count the
         /// native side reports, not the input length. For example, if two objects are sent and the
@@ -782,7 +745,6 @@ namespace NXOpen.CAM
             // element type.
             return (CAMObject[])JAM.ToObjectArray(typeof(CAMObject), _newObjectCount, _newObjects);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_copy_objects_with_reference is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_copy_objects_with_reference", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -790,7 +752,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_copy_objects_with_reference(Tag setup, View view, int count, Tag[] objectsToBeMoved, Tag destinationObject, Paste pastePosition, out int newObjectCount, out IntPtr newObjects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CopyObjectsWithReference is built from its other declaration in this class
         /// <summary>
         /// Marshalled exactly like CopyObjects. Only the export differs, so any change to one
         /// method's argument handling should be mirrored in the other.
@@ -808,7 +769,6 @@ namespace NXOpen.CAM
             }
             return (CAMObject[])JAM.ToObjectArray(typeof(CAMObject), _newObjectCount, _newObjects);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_tool_path_divide_builder is built from its other declaration in this class
         /// <summary>
@@ -820,7 +780,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_tool_path_divide_builder(Tag setup, int count, Tag[] tpObjectsToDivide, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateToolPathDivideBuilder is built from its other declaration in this class
         /// <summary>
         /// The returned builder is the one DivideToolPaths expects. Split and tilt use the same
         /// create-then-apply pairing further down.
@@ -840,7 +799,6 @@ namespace NXOpen.CAM
             // through the cast as null.
             return (ToolPathDivideBuilder)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_divide_tool_paths is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_divide_tool_paths", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -848,7 +806,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_divide_tool_paths(Tag setup, int count, Tag[] objects, Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.DivideToolPaths is built from its other declaration in this class
         /// <summary>
         /// Applies a divide builder to an object array. A null builder is sent as tag zero instead
         /// of causing an exception here.
@@ -865,7 +822,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_lock_tool_paths is built from its other declaration in this class
         /// <summary>
@@ -877,7 +833,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_lock_tool_paths(Tag setup, int count, Tag[] objects, bool @lock);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.LockToolPaths is built from its other declaration in this class
         /// <summary>
         /// Sets the same locked state on every object in the array. IsToolPathLocked reads the
         /// state back one object at a time.
@@ -892,7 +847,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_is_tool_path_locked is built from its other declaration in this class
         /// <summary>
@@ -903,7 +857,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_is_tool_path_locked(Tag setup, Tag @object, [MarshalAs(UnmanagedType.U1)] out bool @lock);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.IsToolPathLocked is built from its other declaration in this class
         /// <summary>
         /// Queries a single object. A null object becomes tag zero. The result is only returned
         /// when the native status is zero.
@@ -924,7 +877,6 @@ namespace NXOpen.CAM
             // call.
             return _final;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_approve_objects is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_approve_objects", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -932,7 +884,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_approve_objects(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.ApproveObjects is built from its other declaration in this class
         /// <summary>
         /// ApproveObjects and UnapproveObjects share a signature and differ only in their export.
         /// Neither returns the new state, so a caller that needs it must query it separately.
@@ -947,7 +898,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_unapprove_objects is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_unapprove_objects", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -955,7 +905,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_unapprove_objects(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.UnapproveObjects is built from its other declaration in this class
         /// <summary>
         /// Mirror of ApproveObjects that binds to the unapprove export. Array handling is
         /// identical.
@@ -970,7 +919,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_operation_transform_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_operation_transform_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -978,7 +926,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_operation_transform_builder(Tag setup, int count, Tag[] objectsToTransform, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateOperationTransformBuilder is built from its other declaration in this class
         /// <summary>
         /// Builds a transform builder for the given objects. The array is copied into tags before
         /// the call, so later changes to the managed array do not reach the native side.
@@ -995,7 +942,6 @@ namespace NXOpen.CAM
             }
             return (OperationTransformBuilder)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_preprocess_geometry_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_preprocess_geometry_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1003,7 +949,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_preprocess_geometry_builder(Tag setup, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreatePreprocessGeometryBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes no input apart from the setup itself. The native side alone decides what the
         /// builder starts with.
@@ -1020,7 +965,6 @@ namespace NXOpen.CAM
             }
             return (PreprocessGeometryBuilder)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_surface_regions is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_surface_regions", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1028,7 +972,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_surface_regions(Tag setup, Tag feature, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateSurfaceRegions is built from its other declaration in this class
         /// <summary>
         /// Accepts an NXOpen.Features.Feature, which is why that namespace is imported. A null
         /// feature is passed as tag zero.
@@ -1047,7 +990,6 @@ namespace NXOpen.CAM
             }
             return (SurfaceRegions)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_feature_recognition_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_feature_recognition_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1055,7 +997,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_feature_recognition_builder(Tag setup, Tag param, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateFeatureRecognitionBuilder is built from its other declaration in this class
         /// <summary>
         /// CreateFeatureRecognitionBuilder and the four teaching factories below use one pattern: a
         /// single optional CAMObject sent as a tag (zero when null), and a returned tag cast to the
@@ -1073,7 +1014,6 @@ namespace NXOpen.CAM
             }
             return (FeatureRecognitionBuilder)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_feature_teaching is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_feature_teaching", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1081,7 +1021,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_feature_teaching(Tag setup, Tag param, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateFeatureTeaching is built from its other declaration in this class
         /// <summary>
         /// Same shape as CreateFeatureRecognitionBuilder, returning a FeatureTeaching.
         /// </summary>
@@ -1097,7 +1036,6 @@ namespace NXOpen.CAM
             }
             return (FeatureTeaching)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_map_feature_teaching is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_map_feature_teaching", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1105,7 +1043,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_map_feature_teaching(Tag setup, Tag param, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateMapFeatureTeaching is built from its other declaration in this class
         /// <summary>
         /// Cast target is MapFeatureTeaching. A wrapper of any other type throws
         /// InvalidCastException at the return.
@@ -1122,7 +1059,6 @@ namespace NXOpen.CAM
             }
             return (MapFeatureTeaching)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_operation_teaching is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_operation_teaching", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1130,7 +1066,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_operation_teaching(Tag setup, Tag param, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateOperationTeaching is built from its other declaration in this class
         /// <summary>
         /// Same param handling as the other teaching factories. Null becomes tag zero.
         /// </summary>
@@ -1146,7 +1081,6 @@ namespace NXOpen.CAM
             }
             return (OperationTeaching)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_operation_set_teaching is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_operation_set_teaching", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1154,7 +1088,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_operation_set_teaching(Tag setup, Tag param, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateOperationSetTeaching is built from its other declaration in this class
         /// <summary>
         /// Last of the teaching factories. It differs from CreateOperationTeaching only in export
         /// and return type.
@@ -1171,7 +1104,6 @@ namespace NXOpen.CAM
             }
             return (OperationSetTeaching)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_optimize is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_optimize", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1179,7 +1111,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_optimize(Tag setup, int count, Tag[] objects, bool consolidateTools, bool minimizeToolChanges, bool createOptimizationGroup);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.Optimize is built from its other declaration in this class
         /// <summary>
         /// The three flags are independent and forwarded as given. The managed side never checks
         /// for combinations, so any combination reaches the native call.
@@ -1194,7 +1125,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_set_template_status is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_set_template_status", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1202,7 +1132,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_set_template_status(Tag setup, int count, Tag[] objects, bool useAsParent, bool createIfParentCreated);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.SetTemplateStatus is built from its other declaration in this class
         /// <summary>
         /// Sends both booleans for the whole array, so every object receives the same pair of
         /// settings in one call.
@@ -1217,7 +1146,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_gouge_check is built from its other declaration in this class
         /// <summary>
@@ -1229,7 +1157,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_gouge_check(Tag setup, int count, Tag[] objects, bool checkForHolderCollision);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.GougeCheck is built from its other declaration in this class
         /// <summary>
         /// Marked obsolete, so calls to this overload produce compiler warnings that point scripts
         /// to the five-argument overload. Apart from that it still calls its own export.
@@ -1245,7 +1172,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_gouge_check is built from its other declaration in this class
         /// <summary>
@@ -1257,7 +1183,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_gouge_check(Tag setup, int count, Tag[] objects, bool checkForHolderCollision, bool useParametric, bool useUserdefStock, double userdefStock);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.GougeCheck is built from its other declaration in this class
         /// <summary>
         /// userdefStock is forwarded unchanged as a double. The managed side does no range check,
         /// and the value is passed whether or not useUserdefStock is set.
@@ -1272,7 +1197,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_customization_update_from_template is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_customization_update_from_template", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1280,7 +1204,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_customization_update_from_template(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CustomizationUpdateFromTemplate is built from its other declaration in this class
         /// <summary>
         /// Works on an array, whereas CustomizationUpdateFromObject works on one destination and
         /// one source object.
@@ -1295,7 +1218,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_customization_update_from_object is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_customization_update_from_object", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1303,7 +1225,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_customization_update_from_object(Tag setup, Tag destinationObject, Tag sourceObject);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CustomizationUpdateFromObject is built from its other declaration in this class
         /// <summary>
         /// Both objects are optional on the managed side. Each null becomes tag zero on its own, so
         /// one may be null while the other is not.
@@ -1318,7 +1239,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_open_part_to_customize_from", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -1350,7 +1270,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_set_machining_data(Tag setup, int count, Tag[] objects, out int failureCount, out IntPtr failures);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.SetMachiningData is built from its other declaration in this class
         /// <summary>
         /// Returns one ErrorItem per failure the native side reports. An empty result means no
         /// failures were reported for the objects sent.
@@ -1398,7 +1317,6 @@ namespace NXOpen.CAM
             JAM.SMFree(_failuresArray);
             return (CAMObject.ErrorItem[])_failures;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_has_suppressed_geom is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_has_suppressed_geom", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1406,7 +1324,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_has_suppressed_geom(Tag setup, Tag param, [MarshalAs(UnmanagedType.U1)] out bool hasSuppGeom);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.HasSuppressedGeom is built from its other declaration in this class
         /// <summary>
         /// Queries one object. A null object becomes tag zero. The flag is one byte wide because of
         /// U1.
@@ -1423,7 +1340,6 @@ namespace NXOpen.CAM
             }            
             return _hasSuppGeom;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_remove_suppressed_geom is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_remove_suppressed_geom", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1431,7 +1347,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_remove_suppressed_geom(Tag setup, Tag param);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.RemoveSuppressedGeom is built from its other declaration in this class
         /// <summary>
         /// Acts on one object and returns nothing. Use HasSuppressedGeom to check the outcome.
         /// </summary>
@@ -1445,7 +1360,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_tool_path_split_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_tool_path_split_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1453,7 +1367,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_tool_path_split_builder(Tag setup, int count, Tag[] tpObjectsToDivide, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateToolPathSplitBuilder is built from its other declaration in this class
         /// <summary>
         /// The parameter is named tpObjectsToDivide, as in the divide factory, but the returned
         /// builder is a ToolPathSplitBuilder meant for SplitToolPaths.
@@ -1470,7 +1383,6 @@ namespace NXOpen.CAM
             }
             return (ToolPathSplitBuilder)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_split_tool_paths is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_split_tool_paths", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1478,7 +1390,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_split_tool_paths(Tag setup, int count, Tag[] objects, Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.SplitToolPaths is built from its other declaration in this class
         /// <summary>
         /// Counterpart of CreateToolPathSplitBuilder. Its marshalling matches DivideToolPaths, with
         /// a null builder sent as tag zero.
@@ -1493,7 +1404,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_feeds_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_feeds_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1501,7 +1411,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_feeds_builder(Tag setup, int count, Tag[] @params, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateFeedsBuilder is built from its other declaration in this class
         public ObjectsFeedsBuilder CreateFeedsBuilder(CAMObject[] @params)
         {
             JAM.StartCall("cam_base");
@@ -1514,7 +1423,6 @@ namespace NXOpen.CAM
             }
             return (ObjectsFeedsBuilder)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_object_notes is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_object_notes", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1522,7 +1430,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_object_notes(Tag setup, Tag opr, out IntPtr builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateObjectNotes is built from its other declaration in this class
         /// <summary>
         /// The native function returns a pointer and not a tag, so the result has to be converted
         /// before the wrapper can be looked up.
@@ -1541,7 +1448,6 @@ namespace NXOpen.CAM
             // the wrapper. The work instruction builders use the same two steps.
             return (ObjectNotes)NXObjectManager.Get(JAM.Lookup(_tRet));
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_is_operation is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_is_operation", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1549,7 +1455,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_is_operation(Tag setup, Tag camobject, [MarshalAs(UnmanagedType.U1)] out bool isOperation);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.IsOperation is built from its other declaration in this class
         /// <summary>
         /// Calls StartCall with no argument, unlike the cam_base members. A null object is sent as
         /// tag zero, and the result is read only after a zero status. IsGroup below has the same
@@ -1567,7 +1472,6 @@ namespace NXOpen.CAM
             }            
             return _isOperation;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_is_group is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_is_group", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1575,7 +1479,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_is_group(Tag setup, Tag camObject, [MarshalAs(UnmanagedType.U1)] out bool isGroup);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.IsGroup is built from its other declaration in this class
         public bool IsGroup(CAMObject camObject)
         {
             JAM.StartCall();
@@ -1588,7 +1491,6 @@ namespace NXOpen.CAM
             }            
             return _isGroup;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_get_root is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_get_root", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1596,7 +1498,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_get_root(Tag setup, View branch, out Tag rootObject);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.GetRoot is built from its other declaration in this class
         /// <summary>
         /// The View value picks which tree's root is returned. The result is cast to NCGroup, and a
         /// null wrapper passes through the cast as null.
@@ -1613,7 +1514,6 @@ namespace NXOpen.CAM
             }
             return (NCGroup)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_n_c_assistant_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_n_c_assistant_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1621,7 +1521,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_n_c_assistant_builder(Tag setup, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateNCAssistantBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes no input other than the setup and returns the builder looked up from the out tag.
         /// </summary>
@@ -1637,7 +1536,6 @@ namespace NXOpen.CAM
             }
             return (NCAssistantBuilder)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_feeds_optimize_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_feeds_optimize_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1645,7 +1543,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_feeds_optimize_builder(Tag setup, Tag param, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateFeedsOptimizeBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes one optional object. Null becomes tag zero, and the cast target is
         /// FeedsOptimizeBuilder.
@@ -1662,7 +1559,6 @@ namespace NXOpen.CAM
             }
             return (FeedsOptimizeBuilder)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_objects_ude_set is built from its other declaration in this class
         /// <summary>
@@ -1674,7 +1570,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_objects_ude_set(Tag setup, int count, Tag[] @params, Ude udeType, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateObjectsUdeSet is built from its other declaration in this class
         public ObjectsUdeSet CreateObjectsUdeSet(CAMObject[] @params, Ude udeType)
         {
             JAM.StartCall("cam_base");
@@ -1687,7 +1582,6 @@ namespace NXOpen.CAM
             }
             return (ObjectsUdeSet)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_objects_ude_set is built from its other declaration in this class
         /// <summary>
@@ -1698,7 +1592,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_objects_ude_set(Tag setup, int count, Tag[] @params, Ude udeType, int fCount, Tag[] features, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateObjectsUdeSet is built from its other declaration in this class
         /// <summary>
         /// Extends the two-argument overload with a CAMFeature array. A null features array throws
         /// NullReferenceException at features.Length before the native call.
@@ -1717,7 +1610,6 @@ namespace NXOpen.CAM
             }
             return (ObjectsUdeSet)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_min_tool_len is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_min_tool_len", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1725,7 +1617,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_min_tool_len(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.MinToolLen is built from its other declaration in this class
         /// <summary>
         /// Returns nothing. MinimumToolLength further down binds to another export and hands back
         /// per-object results.
@@ -1740,7 +1631,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_feature_process_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_feature_process_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1748,7 +1638,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_feature_process_builder(Tag setup, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateFeatureProcessBuilder is built from its other declaration in this class
         /// <summary>
         /// The only member that starts its call with "ug_holemaking" instead of "cam_base" or no
         /// argument. Keep that string if the method is changed.
@@ -1767,7 +1656,6 @@ namespace NXOpen.CAM
             }
             return (FeatureProcessBuilder)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_retrieve_tool is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "X58JA_CAM_SETUP_retrieve_tool", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1775,7 +1663,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_retrieve_tool(Tag setup, IntPtr libRef, out Tag libTool, [MarshalAs(UnmanagedType.U1)] out bool success);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.RetrieveTool is built from its other declaration in this class
         /// <summary>
         /// The success flag is written straight into the caller's out parameter by the marshaller.
         /// After an exception the caller cannot read it, so it is only meaningful on a normal
@@ -1797,7 +1684,6 @@ namespace NXOpen.CAM
             }
             return (Tool)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_retrieve_tool is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "X59JA_CAM_SETUP_retrieve_tool", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1805,7 +1691,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_retrieve_tool(Tag setup, IntPtr libRef, Tag target, out Tag nextTarget, out Tag libTool, [MarshalAs(UnmanagedType.U1)] out bool success);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.RetrieveTool is built from its other declaration in this class
         /// <summary>
         /// Overload that also takes a target object and returns nextTarget. Its import binds to a
         /// separate export, and C# picks between the two retrieve_tool imports by parameter list.
@@ -1830,7 +1715,6 @@ namespace NXOpen.CAM
             nextTarget = (CAMObject)NXObjectManager.Get(_nexttRet);
             return (Tool)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_tool_path_tilt_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_tool_path_tilt_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1838,7 +1722,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_tool_path_tilt_builder(Tag setup, int count, Tag[] tpObjectsToTilt, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateToolPathTiltBuilder is built from its other declaration in this class
         /// <summary>
         /// First half of the tilt pair. The builder it returns is the one TiltToolPaths expects.
         /// </summary>
@@ -1854,7 +1737,6 @@ namespace NXOpen.CAM
             }
             return (ToolPathTiltBuilder)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_tilt_tool_paths is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_tilt_tool_paths", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1862,7 +1744,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_tilt_tool_paths(Tag setup, int count, Tag[] objects, Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.TiltToolPaths is built from its other declaration in this class
         /// <summary>
         /// Applies a tilt builder in the same way DivideToolPaths applies a divide builder. A null
         /// builder is sent as tag zero.
@@ -1877,7 +1758,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_ncmct_part_mounting_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_ncmct_part_mounting_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1885,7 +1765,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_ncmct_part_mounting_builder(Tag setup, IntPtr libRef, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateNcmctPartMountingBuilder is built from its other declaration in this class
         /// <summary>
         /// A single library reference string is converted, used and freed before the status check.
         /// The builder comes back as a tag.
@@ -1904,7 +1783,6 @@ namespace NXOpen.CAM
             }
             return (NcmctPartMountingBuilder)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_retrieve_device is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_retrieve_device", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1912,7 +1790,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_retrieve_device(Tag setup, IntPtr libRef, out Tag libDevice);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.RetrieveDevice is built from its other declaration in this class
         /// <summary>
         /// Returns the device as an NCGroup. StartCall is used without an argument, as in the other
         /// retrieve calls.
@@ -1931,7 +1808,6 @@ namespace NXOpen.CAM
             }
             return (NCGroup)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_parallel_generate is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_parallel_generate", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1939,7 +1815,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_parallel_generate(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.ParallelGenerate is built from its other declaration in this class
         /// <summary>
         /// Same arguments as GenerateToolPath but bound to its own export. The managed call still
         /// blocks until the native function returns.
@@ -1954,7 +1829,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_get_part_material is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_get_part_material", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1962,7 +1836,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_get_part_material(Tag setup, out IntPtr libRef);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.GetPartMaterial is built from its other declaration in this class
         /// <summary>
         /// The string is converted from the native locale buffer only after a zero status.
         /// </summary>
@@ -1979,7 +1852,6 @@ namespace NXOpen.CAM
             // JAM.ToStringFromLocale builds the managed string from the returned buffer.
             return JAM.ToStringFromLocale(_libRef);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_set_part_material is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_set_part_material", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1987,7 +1859,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_set_part_material(Tag setup, IntPtr libRef);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.SetPartMaterial is built from its other declaration in this class
         /// <summary>
         /// Setter counterpart of GetPartMaterial. It uses "cam_base" where the getter passes no
         /// argument, and it frees its buffer before the status check.
@@ -2004,7 +1875,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_cut_depth_checker is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_cut_depth_checker", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2012,7 +1882,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_cut_depth_checker(Tag setup, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateCutDepthChecker is built from its other declaration in this class
         /// <summary>
         /// Takes no input other than the setup. The cast target is CutDepthChecker.
         /// </summary>
@@ -2028,7 +1897,6 @@ namespace NXOpen.CAM
             }
             return (CutDepthChecker)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_remove_machine is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_remove_machine", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2036,7 +1904,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_remove_machine(Tag setup);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.RemoveMachine is built from its other declaration in this class
         /// <summary>
         /// Acts on the whole setup, with no arguments beyond its tag.
         /// </summary>
@@ -2050,7 +1917,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_delete_vnck_machine_data is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_delete_vnck_machine_data", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2058,7 +1924,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_delete_vnck_machine_data(Tag setup);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteVnckMachineData is built from its other declaration in this class
         /// <summary>
         /// Marked obsolete with a pointer to ResetVirtualControllerData. Both methods still call
         /// separate exports, so switching between them may change behaviour.
@@ -2074,7 +1939,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_reset_virtual_controller_data", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -2100,7 +1964,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_get_cam_exit_object(Tag setup, out Tag @object);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.GetCamExitObject is built from its other declaration in this class
         /// <summary>
         /// Returns whatever wrapper the out tag maps to, cast to CAMObject.
         /// </summary>
@@ -2116,7 +1979,6 @@ namespace NXOpen.CAM
             }            
             return (CAMObject)NXObjectManager.Get(_object);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_get_part_material_data is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_get_part_material_data", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2124,7 +1986,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_get_part_material_data(Tag setup, out IntPtr libref, out IntPtr name, out IntPtr description, out IntPtr code, out IntPtr hardness);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.GetPartMaterialData is built from its other declaration in this class
         /// <summary>
         /// Fetches five strings in one native call. All five out parameters are assigned only after
         /// a zero status, so on an exception the caller sees none of them.
@@ -2147,7 +2008,6 @@ namespace NXOpen.CAM
             code = JAM.ToStringFromLocale(_code);
             hardness = JAM.ToStringFromLocale(_hardness);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_get_machine_libref is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_get_machine_libref", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2155,7 +2015,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_get_machine_libref(Tag setup, out IntPtr libRef);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.GetMachineLibref is built from its other declaration in this class
         /// <summary>
         /// Read-only query that starts with StartCall() and converts the returned buffer after the
         /// status check.
@@ -2172,7 +2031,6 @@ namespace NXOpen.CAM
             }
             return JAM.ToStringFromLocale(_libRef);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_restore_dependencies is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_restore_dependencies", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2180,7 +2038,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_restore_dependencies(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.RestoreDependencies is built from its other declaration in this class
         /// <summary>
         /// RestoreDependencies, UpdateGeometryDependencies and RemoveDependencies share one array
         /// signature and differ only in their export.
@@ -2195,7 +2052,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_update_geometry_dependencies is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_update_geometry_dependencies", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2203,7 +2059,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_update_geometry_dependencies(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.UpdateGeometryDependencies is built from its other declaration in this class
         /// <summary>
         /// Same marshalling as RestoreDependencies. The array is sent whole in one call.
         /// </summary>
@@ -2217,7 +2072,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_remove_dependencies is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_remove_dependencies", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2225,7 +2079,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_remove_dependencies(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.RemoveDependencies is built from its other declaration in this class
         /// <summary>
         /// Third of the dependency calls, with identical array handling.
         /// </summary>
@@ -2239,7 +2092,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_switch_layer_layout is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_switch_layer_layout", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2247,7 +2099,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_switch_layer_layout(Tag setup, Tag @object);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.SwitchLayerLayout is built from its other declaration in this class
         /// <summary>
         /// One optional object. Null becomes tag zero.
         /// </summary>
@@ -2261,7 +2112,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_trim_tool_path is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_trim_tool_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2269,7 +2119,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_trim_tool_path(Tag setup, Tag operationBuilder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.TrimToolPath is built from its other declaration in this class
         /// <summary>
         /// Takes an OperationBuilder instead of a CAMObject. Its tag is passed, or zero when it is
         /// null.
@@ -2284,7 +2133,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_mirror_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_mirror_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2292,7 +2140,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_mirror_builder(Tag setup, int count, Tag[] objectsToMirror, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateMirrorBuilder is built from its other declaration in this class
         /// <summary>
         /// CreateMirrorBuilder and CreateEditMirrorBuilder both return MirrorBuilder and take the
         /// same array, but they call different exports.
@@ -2309,7 +2156,6 @@ namespace NXOpen.CAM
             }
             return (MirrorBuilder)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_edit_mirror_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_edit_mirror_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2317,7 +2163,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_edit_mirror_builder(Tag setup, int count, Tag[] objectsToMirror, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateEditMirrorBuilder is built from its other declaration in this class
         /// <summary>
         /// Differs from CreateMirrorBuilder only in the export named in its attribute.
         /// </summary>
@@ -2333,7 +2178,6 @@ namespace NXOpen.CAM
             }
             return (MirrorBuilder)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_object_work_instruction_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_object_work_instruction_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2341,7 +2185,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_object_work_instruction_builder(Tag setup, Tag param, out IntPtr builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateObjectWorkInstructionBuilder is built from its other declaration in this class
         /// <summary>
         /// Like CreateObjectNotes, receives a pointer rather than a tag and resolves it through
         /// JAM.Lookup before casting.
@@ -2360,7 +2203,6 @@ namespace NXOpen.CAM
             // tags.
             return (ObjectWorkInstructionBuilder)NXObjectManager.Get(JAM.Lookup(_tRet));
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_work_instruction_output_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_work_instruction_output_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2368,7 +2210,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_work_instruction_output_builder(Tag setup, out IntPtr builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateWorkInstructionOutputBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes no input other than the setup. The result is pointer based and resolved through
         /// JAM.Lookup.
@@ -2385,7 +2226,6 @@ namespace NXOpen.CAM
             }
             return (WorkInstructionOutputBuilder)NXObjectManager.Get(JAM.Lookup(_tRet));
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_delete_work_instructions is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_delete_work_instructions", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2393,7 +2233,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_delete_work_instructions(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteWorkInstructions is built from its other declaration in this class
         /// <summary>
         /// Array-based deletion with the usual count and tag marshalling and no return value.
         /// </summary>
@@ -2407,7 +2246,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_work_instruction_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_work_instruction_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2415,7 +2253,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_work_instruction_builder(Tag setup, Tag param, out IntPtr builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateWorkInstructionBuilder is built from its other declaration in this class
         /// <summary>
         /// Third pointer-returning work instruction factory. The null param becomes tag zero.
         /// </summary>
@@ -2431,7 +2268,6 @@ namespace NXOpen.CAM
             }
             return (WorkInstructionBuilder)NXObjectManager.Get(JAM.Lookup(_tRet));
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_update_resources_on_rule is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_update_resources_on_rule", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2439,7 +2275,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_update_resources_on_rule(Tag setup, [MarshalAs(UnmanagedType.U1)] out bool isModified);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.UpdateResourcesOnRule is built from its other declaration in this class
         /// <summary>
         /// Returns the native isModified flag, read as one byte. The getter-style StartCall() is
         /// used even though the method may change data.
@@ -2456,7 +2291,6 @@ namespace NXOpen.CAM
             }            
             return _isModified;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_create_gouge_check_builder is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_gouge_check_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2464,7 +2298,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_gouge_check_builder(Tag setup, int count, Tag[] objects, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateGougeCheckBuilder is built from its other declaration in this class
         /// <summary>
         /// Builder-based alternative to the GougeCheck methods. It takes the same array but returns
         /// a builder instead of running the check.
@@ -2481,7 +2314,6 @@ namespace NXOpen.CAM
             }
             return (GougeCheckBuilder)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_copy_from_component is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_copy_from_component", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2489,7 +2321,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_copy_from_component(Tag setup);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CopyFromComponent is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments beyond the setup tag and returns nothing.
         /// </summary>
@@ -2503,7 +2334,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_transition_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -2550,7 +2380,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_delete_transition_path(Tag setup, Tag nctask);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteTransitionPath is built from its other declaration in this class
         /// <summary>
         /// Acts on one task only. Null becomes tag zero.
         /// </summary>
@@ -2564,7 +2393,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_delete_operation_transition_path is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_delete_operation_transition_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2572,7 +2400,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_delete_operation_transition_path(Tag setup, Tag param);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteOperationTransitionPath is built from its other declaration in this class
         /// <summary>
         /// Takes an Operation instead of an NCGroup. Otherwise it has the same single-tag shape as
         /// DeleteTransitionPath.
@@ -2587,7 +2414,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_display_ipw_with_pick_on_path is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_display_ipw_with_pick_on_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2595,7 +2421,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_display_ipw_with_pick_on_path(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.DisplayIpwWithPickOnPath is built from its other declaration in this class
         /// <summary>
         /// Array-based display call with no result.
         /// </summary>
@@ -2609,7 +2434,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_display_2d_ipw_with_pick_on_path is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_display_2d_ipw_with_pick_on_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2617,7 +2441,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_display_2d_ipw_with_pick_on_path(Tag setup, bool display);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.Display2dIpwWithPickOnPath is built from its other declaration in this class
         /// <summary>
         /// The single bool is forwarded with default bool marshalling. The setup tag is the only
         /// other argument.
@@ -2632,7 +2455,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_delete_ipw_with_pick_on_path is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_delete_ipw_with_pick_on_path", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2640,7 +2462,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_delete_ipw_with_pick_on_path(Tag setup);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.DeleteIpwWithPickOnPath is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments beyond the setup tag.
         /// </summary>
@@ -2654,7 +2475,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_apply_robotic_rules is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_apply_robotic_rules", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2662,7 +2482,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_apply_robotic_rules(Tag setup, int count, Tag[] pOperations, bool askForValidation, bool doNotShowSuccessMessages, out int nResults, out IntPtr pResults);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.ApplyRoboticRules is built from its other declaration in this class
         /// <summary>
         /// Returns one int per entry the native side reports. The array length follows the native
         /// count, not the number of operations sent.
@@ -2681,7 +2500,6 @@ namespace NXOpen.CAM
             // JAM.ToIntArray copies the count and pointer pair into a managed int array.
             return (int[])JAM.ToIntArray(_pResultsSize, _pResults);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_validate_robotic_paths is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_validate_robotic_paths", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2689,7 +2507,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_validate_robotic_paths(Tag setup, int count, Tag[] pOperations, bool checkForCollisions, bool displayFindings);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.ValidateRoboticPaths is built from its other declaration in this class
         /// <summary>
         /// Forwards both flags unchanged and returns nothing. Findings stay on the native side.
         /// </summary>
@@ -2703,7 +2520,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_calculate_machining_times is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_calculate_machining_times", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2711,7 +2527,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_calculate_machining_times(Tag setup);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CalculateMachiningTimes is built from its other declaration in this class
         /// <summary>
         /// Setup-wide call with no inputs or outputs beyond the status.
         /// </summary>
@@ -2725,7 +2540,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_delete_machine_code", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -2751,7 +2565,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_create_tool_from_feature(Tag setup, Tag param, out Tag builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CreateToolFromFeature is built from its other declaration in this class
         /// <summary>
         /// One optional object in and a CreateTool wrapper out.
         /// </summary>
@@ -2767,7 +2580,6 @@ namespace NXOpen.CAM
             }
             return (CreateTool)NXObjectManager.Get(_tRet);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_postprocess_multichannel is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_postprocess_multichannel", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2775,7 +2587,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_postprocess_multichannel(Tag setup, int count, Tag[] objects, IntPtr outfileName);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.PostprocessMultichannel is built from its other declaration in this class
         /// <summary>
         /// Unlike the other Postprocess members, takes only an output file name, with no units or
         /// machine type. The name is freed before the status check.
@@ -2792,7 +2603,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_calculate_process_forces is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_calculate_process_forces", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -2800,7 +2610,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_calculate_process_forces(Tag setup, int count, Tag[] objects);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.CalculateProcessForces is built from its other declaration in this class
         /// <summary>
         /// Array-based call returning nothing.
         /// </summary>
@@ -2814,7 +2623,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(__result);
             }
         }
-#endif
 
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_create_fixture_builder", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -2988,7 +2796,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_get_is_library_setup(Tag setup, [MarshalAs(UnmanagedType.U1)] out bool isLibrarySetup);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.IsLibrarySetup is built from its other declaration in this class
         /// <summary>
         /// Each read makes a native call with no caching, so repeated reads can differ if the setup
         /// changes in between.
@@ -3008,7 +2815,6 @@ namespace NXOpen.CAM
                 return _isLibrarySetup;
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_get_library_reference is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_get_library_reference", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -3022,7 +2828,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_set_library_reference(Tag setup, IntPtr libraryReference);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.LibraryReference is built from its other declaration in this class
         /// <summary>
         /// The getter starts with StartCall() and the setter with "cam_base". Neither side caches
         /// the value.
@@ -3056,7 +2861,6 @@ namespace NXOpen.CAM
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CAMSetup.JA_CAM_SETUP_get_output_ball_center is built from its other declaration in this class
         [DllImport("libcamsja", EntryPoint = "XJA_CAM_SETUP_get_output_ball_center", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -3070,7 +2874,6 @@ namespace NXOpen.CAM
         private static extern int JA_CAM_SETUP_set_output_ball_center(Tag setup, bool outputBallCenter);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CAMSetup.OutputBallCenter is built from its other declaration in this class
         /// <summary>
         /// Get and set each make their own native call. The getter reads the flag as one byte
         /// through U1.
@@ -3103,6 +2906,5 @@ namespace NXOpen.CAM
                 }
             }
         }
-#endif
     }
 }

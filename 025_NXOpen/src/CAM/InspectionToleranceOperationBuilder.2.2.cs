@@ -831,6 +831,7 @@ namespace NXOpen.CAM
             }
         }
         
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UnitBasisExtentLength is built from its other declaration in this class
         /// <summary>
         /// Length extent. It is independent of UnitBasisExtentType in this wrapper, so a length can
         /// be stored whatever extent type is selected.
@@ -861,7 +862,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UnitBasisExtentLengthSource is built from its other declaration in this class
         public NXOpen.CAM.InspectionToleranceOperationBuilder.ToleranceSource UnitBasisExtentLengthSource
         {
             get
@@ -886,7 +889,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UnitBasisExtentType is built from its other declaration in this class
         /// <summary>
         /// The extent type is stored apart from the Diameter, Length and Width values. Nothing here
         /// checks that the values set match the chosen type.
@@ -915,7 +920,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UnitBasisExtentTypeSource is built from its other declaration in this class
         public NXOpen.CAM.InspectionToleranceOperationBuilder.ToleranceSource UnitBasisExtentTypeSource
         {
             get
@@ -940,7 +947,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UnitBasisExtentWidth is built from its other declaration in this class
         /// <summary>
         /// Width extent. Like the other extents, it pairs with its own Source property.
         /// </summary>
@@ -970,7 +979,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UnitBasisExtentWidthSource is built from its other declaration in this class
         public NXOpen.CAM.InspectionToleranceOperationBuilder.ToleranceSource UnitBasisExtentWidthSource
         {
             get
@@ -995,7 +1006,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UnitBasisTolValue is built from its other declaration in this class
         /// <summary>
         /// Tolerance value for the unit basis, as a double rather than the string form used by the
         /// DMS properties.
@@ -1025,7 +1038,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UnitBasisTolValueSource is built from its other declaration in this class
         public NXOpen.CAM.InspectionToleranceOperationBuilder.ToleranceSource UnitBasisTolValueSource
         {
             get
@@ -1050,7 +1065,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UpperDMS is built from its other declaration in this class
         public string UpperDMS
         {
             get
@@ -1078,7 +1095,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UpperSource is built from its other declaration in this class
         /// <summary>
         /// Source for UpperDMS. Like LowerSource and NominalSource, it is independent of the value
         /// it pairs with.
@@ -1107,5 +1126,6 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
     }
 }

@@ -15,7 +15,6 @@ namespace NXOpen.CAM
 
     public partial class InspectionToleranceOperationBuilder : OperationBuilder
     {
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UnitBasisExtentLength is built from its other declaration in this class
         /// <summary>
         /// Extent length for the unit-basis tolerance. The number is passed and returned unchanged
         /// with no range check in this code, so any rejected value shows up only as a nonzero code
@@ -55,9 +54,7 @@ namespace NXOpen.CAM
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UnitBasisExtentLengthSource is built from its other declaration in this class
         /// <summary>
         /// Reports which ToleranceSource the extent length comes from. It is stored apart from the
         /// length, so assigning UnitBasisExtentLength does not touch this property in the managed
@@ -86,9 +83,7 @@ namespace NXOpen.CAM
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UnitBasisExtentType is built from its other declaration in this class
         /// <summary>
         /// Selects the kind of unit-basis extent through the UnitBasisExtent enum. Like the length
         /// and width, it has its own paired source property, UnitBasisExtentTypeSource.
@@ -116,9 +111,7 @@ namespace NXOpen.CAM
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UnitBasisExtentTypeSource is built from its other declaration in this class
         /// <summary>
         /// Source of the extent type. It is kept apart from the type in the same way each setting
         /// here pairs with a ToleranceSource property.
@@ -144,9 +137,7 @@ namespace NXOpen.CAM
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UnitBasisExtentWidth is built from its other declaration in this class
         /// <summary>
         /// Extent width, the second size alongside UnitBasisExtentLength. This code does not
         /// cross-check the two, so a width of 20.0 with a length of 5.0 is passed on exactly as
@@ -175,9 +166,7 @@ namespace NXOpen.CAM
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UnitBasisExtentWidthSource is built from its other declaration in this class
         /// <summary>
         /// Source of the width value. It uses the same get and set steps as the other
         /// ToleranceSource properties.
@@ -203,9 +192,7 @@ namespace NXOpen.CAM
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UnitBasisTolValue is built from its other declaration in this class
         /// <summary>
         /// Tolerance value that applies over the unit-basis extent. Like the extent sizes, it is a
         /// double passed through with no validation or unit conversion in the managed code.
@@ -233,9 +220,7 @@ namespace NXOpen.CAM
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UnitBasisTolValueSource is built from its other declaration in this class
         /// <summary>
         /// Source of the unit-basis tolerance value. It is set and read independently of
         /// UnitBasisTolValue.
@@ -261,9 +246,7 @@ namespace NXOpen.CAM
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UpperDMS is built from its other declaration in this class
         /// <summary>
         /// Upper limit held as text rather than a number. Strings cross the native boundary as
         /// locale-encoded buffers in both directions.
@@ -298,9 +281,7 @@ namespace NXOpen.CAM
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UpperSource is built from its other declaration in this class
         /// <summary>
         /// Source of the upper limit text held in UpperDMS. It is a separate setting from the text
         /// itself.
@@ -326,7 +307,6 @@ namespace NXOpen.CAM
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
 
         /// <summary>
         /// Holds an AngleFormat value, DecimalDegree (0) or DegMinSec (1), not a boolean. The

@@ -19,6 +19,7 @@ namespace NXOpen.CAM
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UpdateParameters is built from its other declaration in this class
         /// <summary>
         /// Asks the native operation to refresh its parameters. Values set through the properties
         /// below are passed to the native side one at a time, and this call is separate from those
@@ -40,7 +41,9 @@ namespace NXOpen.CAM
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.CompositeToleranceValueSource is built from its other declaration in this class
         /// <summary>
         /// Every getter and setter below follows the same shape: start the call, invoke the native
         /// function with the looked-up tag, throw on a non-zero error, then return the value.
@@ -74,7 +77,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.CoordinateTolerancePCSLabel is built from its other declaration in this class
         /// <summary>
         /// The label crosses the native boundary as a pointer to a locale-encoded string, not as a
         /// managed string.
@@ -110,7 +115,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DatumPlaneFittingModeBuilder is built from its other declaration in this class
         /// <summary>
         /// This is read-only. The child builder belongs to this operation and is fetched by tag, so
         /// scripts change its settings on the returned object instead of replacing it.
@@ -131,7 +138,9 @@ namespace NXOpen.CAM
                 return (InspectionDatumPlaneFittingModeBuilder)NXOpen.Utilities.NXObjectManager.Get(value);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DirVec is built from its other declaration in this class
         public Direction DirVec
         {
             get 
@@ -160,7 +169,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DofCsysMode is built from its other declaration in this class
         /// <summary>
         /// The enum type is nested in InspectionMethodBuilder, so the same mode values are shared
         /// with that builder.
@@ -189,7 +200,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleDirVecI is built from its other declaration in this class
         /// <summary>
         /// DoubleDirVecI, J and K are three separate native values, each written on its own call. A
         /// script setting a full vector makes three round trips, and each one can fail
@@ -221,7 +234,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleDirVecJ is built from its other declaration in this class
         public double DoubleDirVecJ
         {
             get 
@@ -246,7 +261,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleDirVecK is built from its other declaration in this class
         public double DoubleDirVecK
         {
             get 
@@ -271,7 +288,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleLower is built from its other declaration in this class
         /// <summary>
         /// DoubleLower, DoubleNominal and DoubleUpper are written independently. Nothing here
         /// checks that lower ≤ nominal ≤ upper, so any ordering rule is enforced only by native
@@ -301,7 +320,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleLowerParamOuterProfile is built from its other declaration in this class
         public double DoubleLowerParamOuterProfile
         {
             get 
@@ -326,7 +347,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleNominal is built from its other declaration in this class
         public double DoubleNominal
         {
             get 
@@ -351,7 +374,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleParamExtArea is built from its other declaration in this class
         public double DoubleParamExtArea
         {
             get 
@@ -376,7 +401,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleParamExtLength is built from its other declaration in this class
         public double DoubleParamExtLength
         {
             get 
@@ -401,7 +428,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleParamOuterProfile is built from its other declaration in this class
         public double DoubleParamOuterProfile
         {
             get 
@@ -426,7 +455,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleParamTolValue is built from its other declaration in this class
         public double DoubleParamTolValue
         {
             get 
@@ -451,7 +482,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleParamTolValue1 is built from its other declaration in this class
         /// <summary>
         /// DoubleParamTolValue1 is a separate native value from DoubleParamTolValue. Setting one
         /// does not change the other in this wrapper.
@@ -480,7 +513,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleUpper is built from its other declaration in this class
         public double DoubleUpper
         {
             get 
@@ -505,7 +540,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleViewVecI is built from its other declaration in this class
         /// <summary>
         /// The view vector components work the same way as the direction components: I, J and K are
         /// set one call at a time, with no normalisation done here.
@@ -534,7 +571,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleViewVecJ is built from its other declaration in this class
         public double DoubleViewVecJ
         {
             get 
@@ -559,7 +598,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleViewVecK is built from its other declaration in this class
         public double DoubleViewVecK
         {
             get 
@@ -584,7 +625,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumPCSABS is built from its other declaration in this class
         /// <summary>
         /// EnumPCSABS pairs with CoordinateTolerancePCSLabel but is stored separately, so changing
         /// one does not update the other from this side.
@@ -613,7 +656,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamPriMatModifier is built from its other declaration in this class
         public ParamPriDatumModifier EnumParamPriMatModifier
         {
             get
@@ -638,7 +683,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamPriMatModifier1 is built from its other declaration in this class
         /// <summary>
         /// The properties ending in 1 map to their own native functions and are independent of the
         /// unsuffixed property of the same enum type.
@@ -667,7 +714,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamSecMatModifier is built from its other declaration in this class
         public ParamSecDatumModifier EnumParamSecMatModifier
         {
             get
@@ -692,7 +741,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamSecMatModifier1 is built from its other declaration in this class
         public ParamSecDatumModifier EnumParamSecMatModifier1
         {
             get
@@ -717,7 +768,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamSubType is built from its other declaration in this class
         public ParamSubType EnumParamSubType
         {
             get
@@ -742,7 +795,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTerMatModifier is built from its other declaration in this class
         public ParamTerDatumModifier EnumParamTerMatModifier
         {
             get
@@ -767,7 +822,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTerMatModifier1 is built from its other declaration in this class
         public ParamTerDatumModifier EnumParamTerMatModifier1
         {
             get
@@ -792,7 +849,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTolDistbCalcMode is built from its other declaration in this class
         public ParamTolDistbCalcMode EnumParamTolDistbCalcMode
         {
             get
@@ -817,7 +876,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTolMatModifier is built from its other declaration in this class
         public ParamTolMatModifier EnumParamTolMatModifier
         {
             get
@@ -842,7 +903,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTolMatModifier1 is built from its other declaration in this class
         public ParamTolMatModifier EnumParamTolMatModifier1
         {
             get
@@ -867,7 +930,9 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTolMatModifierDup is built from its other declaration in this class
         /// <summary>
         /// This uses its own enum type, ParamTolMatModifierDup, not ParamTolMatModifier, so values
         /// from the two properties cannot be assigned to each other without a cast.
@@ -896,6 +961,7 @@ namespace NXOpen.CAM
                 }
             }
         }
+#endif
 
         public ParamTolWidthDirectionMode EnumParamTolWidthDirectionMode
         {

@@ -48,7 +48,6 @@ namespace NXOpen.CAM
 
 
         #region Public methods
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.UpdateParameters is built from its other declaration in this class
         /// <summary>
         /// Updates the user interface on this builder.<br> License requirements : cam_general
         /// ("CAM General") </br>
@@ -74,9 +73,7 @@ namespace NXOpen.CAM
                 throw NXException.Create(errorCode);
             }
         }
-#endif
         #endregion
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.CompositeToleranceValueSource is built from its other declaration in this class
         ///<summary>
         /// Returns the way the tolerance value is to be specified.
         /// <br /> Created in NX5.0.0. 
@@ -116,8 +113,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.CoordinateTolerancePCSLabel is built from its other declaration in this class
         ///<summary>
         /// Returns a string label of the PCS coordinate system.
         /// <br /> Created in NX5.0.0. 
@@ -162,8 +157,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DatumPlaneFittingModeBuilder is built from its other declaration in this class
         ///<summary>
         /// Returns the datum plane fitting mode builder.
         /// <br /> Created in NX5.0.0. 
@@ -191,8 +184,6 @@ namespace NXOpen.CAM
                     return (InspectionDatumPlaneFittingModeBuilder)NXObjectManager.Get(datumPlaneFittingModeBuilder);
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DirVec is built from its other declaration in this class
         ///<summary>
         /// Returns the direction vector.
         /// <br /> Created in NX5.0.0. 
@@ -234,8 +225,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DofCsysMode is built from its other declaration in this class
         ///<summary>
         /// Returns DOF CSYS mode of this inspection operation.
         /// <br /> Created in NX5.0.0. 
@@ -272,8 +261,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleDirVecI is built from its other declaration in this class
         ///<summary>
         /// Returns the x component of the direction vector.
         /// <br /> Created in NX5.0.0. 
@@ -308,8 +295,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleDirVecJ is built from its other declaration in this class
         ///<summary>
         /// Returns the y component of the direction vector.
         /// <br /> Created in NX5.0.0. 
@@ -344,8 +329,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleDirVecK is built from its other declaration in this class
         ///<summary>
         /// Returns the z component of the direction vector.
         /// <br /> Created in NX5.0.0. 
@@ -380,8 +363,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleLower is built from its other declaration in this class
         ///<summary>
         /// Returns the tolerance 1D lower limit or 2D lower bound for profile.
         /// <br /> Created in NX5.0.0. 
@@ -419,8 +400,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleLowerParamOuterProfile is built from its other declaration in this class
         ///<summary>
         /// Returns the lower value of the variable modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -457,8 +436,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleNominal is built from its other declaration in this class
         ///<summary>
         /// Returns the tolerance 1D or 2D nominal value.
         /// <br /> Created in NX5.0.0. 
@@ -495,8 +472,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleParamExtArea is built from its other declaration in this class
         ///<summary>
         /// Returns the extracted area.
         /// <br /> Created in NX5.0.0. 
@@ -532,8 +507,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleParamExtLength is built from its other declaration in this class
         ///<summary>
         /// Returns the extracted length.
         /// <br /> Created in NX5.0.0. 
@@ -570,8 +543,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleParamOuterProfile is built from its other declaration in this class
         ///<summary>
         /// Returns the variable modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -608,8 +579,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleParamTolValue is built from its other declaration in this class
         ///<summary>
         /// Returns the tolerance value.
         /// <br /> Created in NX5.0.0. 
@@ -646,8 +615,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleParamTolValue1 is built from its other declaration in this class
         ///<summary>
         /// Returns the value of the tolerance value.
         /// <br /> Created in NX5.0.0. 
@@ -683,8 +650,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleUpper is built from its other declaration in this class
         ///<summary>
         /// Returns the tolerance 1D upper limit or 2D upper bound for profile.
         /// <br /> Created in NX5.0.0. 
@@ -722,8 +687,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleViewVecI is built from its other declaration in this class
         ///<summary>
         /// Returns the x component of the view vector.
         /// <br /> Created in NX5.0.0. 
@@ -759,8 +722,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleViewVecJ is built from its other declaration in this class
         ///<summary>
         /// Returns the y component of the view vector.
         /// <br /> Created in NX5.0.0. 
@@ -796,8 +757,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.DoubleViewVecK is built from its other declaration in this class
         ///<summary>
         /// Returns the z component of the view vector.
         /// <br /> Created in NX5.0.0. 
@@ -831,8 +790,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumPCSABS is built from its other declaration in this class
         ///<summary>
         /// Returns the way the V-vector is specified.
         /// <br /> Created in NX5.0.0. 
@@ -869,8 +826,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamPriMatModifier is built from its other declaration in this class
         ///<summary>
         /// Gets a primary datum modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -907,8 +862,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamPriMatModifier1 is built from its other declaration in this class
         ///<summary>
         /// Gets a primary reference datum modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -944,8 +897,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamSecMatModifier is built from its other declaration in this class
         ///<summary>
         /// Gets a secondary datum modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -982,8 +933,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamSecMatModifier1 is built from its other declaration in this class
         ///<summary>
         /// Gets a secondary reference datum modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -1018,8 +967,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamSubType is built from its other declaration in this class
         ///<summary>
         /// Returns a secondary variable parameter subtype.
         /// <br /> Created in NX5.0.0. 
@@ -1056,8 +1003,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTerMatModifier is built from its other declaration in this class
         ///<summary>
         /// Gets a tertiary datum modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -1093,8 +1038,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTerMatModifier1 is built from its other declaration in this class
         ///<summary>
         /// Gets a tertiary reference datum modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -1129,8 +1072,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTolDistbCalcMode is built from its other declaration in this class
         ///<summary>
         /// Returns the  tolerance calculation mode.
         /// <br /> Created in NX5.0.0. 
@@ -1166,8 +1107,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTolMatModifier is built from its other declaration in this class
         ///<summary>
         /// Gets a tolerance  modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -1202,8 +1141,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTolMatModifier1 is built from its other declaration in this class
         ///<summary>
         /// Gets a  tolerance  modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -1239,8 +1176,6 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
-#if NXOPEN_REPEAT // repeat: InspectionToleranceOperationBuilder.EnumParamTolMatModifierDup is built from its other declaration in this class
         ///<summary>
         /// Gets a tolerance  modifier parameter.
         /// <br /> Created in NX5.0.0. 
@@ -1277,6 +1212,5 @@ namespace NXOpen.CAM
                     }
                 }
             }
-#endif
     }
 }

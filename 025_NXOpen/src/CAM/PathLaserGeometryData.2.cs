@@ -72,6 +72,7 @@ namespace NXOpen.CAM
          }
       }
 
+#if NXOPEN_REPEAT // repeat: PathLaserGeometryData.GetInProcessBodies is built from its other declaration in this class
       /// <summary>
       /// Returns the in process bodies
       /// </summary>
@@ -92,7 +93,9 @@ namespace NXOpen.CAM
          // count entries, so a count of zero yields an empty array.
          return (TaggedObject[])JAM.ToObjectArray(typeof(TaggedObject), count, inProcessBody);
       }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserGeometryData.GetAmFeatureBody is built from its other declaration in this class
       /// <summary>
       /// Returns the feature body
       /// </summary>
@@ -110,7 +113,9 @@ namespace NXOpen.CAM
          // NXObjectManager.
          return NXObjectManager.Get(amFeatureBody);
       }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserGeometryData.GetNumberOfInProcessBodies is built from its other declaration in this class
       /// <summary>
       /// Returns the number of the in process bodies
       /// </summary>
@@ -128,5 +133,6 @@ namespace NXOpen.CAM
          }
          return count;
       }
+#endif
    }
 }

@@ -114,7 +114,6 @@ namespace NXOpen.CAM
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: PathLaserGeometryData.GetInProcessBodies is built from its other declaration in this class
         /// <summary>
         /// Returns the body(ies) in NX model representing the in-process model. 
         /// </summary>
@@ -135,9 +134,7 @@ namespace NXOpen.CAM
             // Callers must test or cast each one to reach body members.
             return (NXOpen.TaggedObject[])JAM.ToObjectArray(typeof(NXOpen.TaggedObject), count, inProcessBody);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PathLaserGeometryData.GetNumberOfInProcessBodies is built from its other declaration in this class
         /// <summary>
         /// Returns number of in-process body(ies) in NX model 
         /// </summary>
@@ -155,9 +152,7 @@ namespace NXOpen.CAM
             if (stat != 0) throw NXException.Create(stat);    
             return count;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PathLaserGeometryData.GetAmFeatureBody is built from its other declaration in this class
         /// <summary>
         /// Returns the body in NX model representing the manufacturing feature. 
         /// </summary>
@@ -175,7 +170,6 @@ namespace NXOpen.CAM
             // TaggedObject with no cast, so no type check is made here.
             return NXObjectManager.Get(amFeatureBody);
         }
-#endif
 
         /// <summary>
         /// Returns the body(ies) in NX model representing the manufacturing feature. 

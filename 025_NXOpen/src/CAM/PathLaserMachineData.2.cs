@@ -56,6 +56,7 @@ namespace NXOpen.CAM
          }
       }
 
+#if NXOPEN_REPEAT // repeat: PathLaserMachineData.GetMaxLaserPower is built from its other declaration in this class
       /// <summary>
       /// Gets the maximum power available for a laser.
       ///  
@@ -75,5 +76,6 @@ namespace NXOpen.CAM
          }
          return power;
       }
+#endif
    }
 }

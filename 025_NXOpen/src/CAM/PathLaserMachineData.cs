@@ -88,7 +88,6 @@ namespace NXOpen.CAM
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: PathLaserMachineData.GetMaxLaserPower is built from its other declaration in this class
         /// <summary>
         /// Returns the maximum laser power.
         /// </summary>
@@ -106,7 +105,6 @@ namespace NXOpen.CAM
             if (stat != 0) throw NXException.Create(stat);    
             return power;
         }
-#endif
 
         /// <summary>
         /// Returns the minimum laser power.

@@ -95,6 +95,7 @@ namespace NXOpen.CAM
          }
       }
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetVersionNumber is built from its other declaration in this class
       /// <summary>
       /// Returns the version number
       /// </summary>
@@ -111,7 +112,9 @@ namespace NXOpen.CAM
          }
          return versionNumber;
       }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetIsValid is built from its other declaration in this class
       /// <summary>
       /// Returns the state flag for laser data
       /// </summary>
@@ -129,7 +132,9 @@ namespace NXOpen.CAM
          }
          return isValid;
       }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetLaserGeometryData is built from its other declaration in this class
       /// <summary>
       /// Returns the laser geometry data
       /// </summary>
@@ -149,7 +154,9 @@ namespace NXOpen.CAM
          // each owning its returned handle.
          return new PathLaserGeometryData(geomData);
       }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetLaserDepositionData is built from its other declaration in this class
       /// <summary>
       /// Returns the laser deposition data
       /// </summary>
@@ -166,7 +173,9 @@ namespace NXOpen.CAM
          // Same pattern as the geometry getter: one new owning wrapper per call.
          return new PathLaserDepositionData(depData);
       }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetLaserPowderData is built from its other declaration in this class
       /// <summary>
       /// Returns the laser powder data
       /// </summary>
@@ -183,7 +192,9 @@ namespace NXOpen.CAM
          // The powder wrapper takes ownership of the returned handle and disposes it itself.
          return new PathLaserPowderData(powderData);
       }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetLaserMachineData is built from its other declaration in this class
       /// <summary>
       /// Returns the laser machine data
       /// </summary>
@@ -200,7 +211,9 @@ namespace NXOpen.CAM
          // The machine wrapper takes ownership of the returned handle and disposes it itself.
          return new PathLaserMachineData(machineData);
       }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetLaserProcessorData is built from its other declaration in this class
       /// <summary>
       /// Returns the laser processor data
       /// </summary>
@@ -217,5 +230,6 @@ namespace NXOpen.CAM
          // The processor wrapper takes ownership of the returned handle and disposes it itself.
          return new PathLaserProcessorData(processorData);
       }
+#endif
    }
 }

@@ -131,7 +131,6 @@ namespace NXOpen.CAM
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetVersionNumber is built from its other declaration in this class
         /// <summary>
         /// Returns the version of this additive manufacturing(laser) optimization API.
         /// </summary>
@@ -149,9 +148,7 @@ namespace NXOpen.CAM
             if (stat != 0) throw NXException.Create(stat);    
             return versionNumber;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetIsValid is built from its other declaration in this class
         /// <summary>
         /// Tells if data fetch was successful 
         /// </summary>
@@ -169,9 +166,7 @@ namespace NXOpen.CAM
             if (stat != 0) throw NXException.Create(stat);    
             return isValid;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetLaserGeometryData is built from its other declaration in this class
         /// <summary>
         /// Returns the laser geometry data
         /// </summary>
@@ -202,9 +197,7 @@ namespace NXOpen.CAM
 
             return geomData__temp;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetLaserDepositionData is built from its other declaration in this class
         /// <summary>
         /// Returns the laser deposition data 
         /// </summary>
@@ -234,9 +227,7 @@ namespace NXOpen.CAM
 
             return depData__temp;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetLaserPowderData is built from its other declaration in this class
         /// <summary>
         /// Returns the laser powder deposition data 
         /// </summary>
@@ -264,9 +255,7 @@ namespace NXOpen.CAM
 
             return powderData__temp;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetLaserMachineData is built from its other declaration in this class
         /// <summary>
         /// Returns the laser machine data.
         /// </summary>
@@ -296,9 +285,7 @@ namespace NXOpen.CAM
 
             return machineData__temp;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PathLaserOptimizationData.GetLaserProcessorData is built from its other declaration in this class
         /// <summary>
         /// Returns the laser processor data.
         /// </summary>
@@ -328,6 +315,5 @@ namespace NXOpen.CAM
 
             return processorData__temp;
         }
-#endif
     }
 }

@@ -39,6 +39,7 @@ namespace NXOpen.CAM
          base.initialize();
       }
 
+#if NXOPEN_REPEAT // repeat: PathLaserPowderData.FreeResource is built from its other declaration in this class
       /// <summary>
       /// This method is unsupported and is not intended for general customer usage.
       /// </summary>
@@ -53,7 +54,9 @@ namespace NXOpen.CAM
             throw NXException.Create(result);
          }
       }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserPowderData.GetMaterial is built from its other declaration in this class
       /// <summary>
       /// Returns the powder material
       /// </summary>
@@ -72,5 +75,6 @@ namespace NXOpen.CAM
          // the text conversion.
          return JAM.ToStringFromLocale(material);
       }
+#endif
    }
 }

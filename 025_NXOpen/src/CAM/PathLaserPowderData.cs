@@ -47,7 +47,6 @@ namespace NXOpen.CAM
             base.initialize();
         }
 #endif
-#if NXOPEN_REPEAT // repeat: PathLaserPowderData.FreeResource is built from its other declaration in this class
         /// <summary>
         /// Internal.Do not use.
         /// </summary>
@@ -63,8 +62,6 @@ namespace NXOpen.CAM
                 throw NXException.Create(res);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PathLaserPowderData.GetMaterial is built from its other declaration in this class
         /// <summary>
         /// Gets the material name of the laser powder.
         /// </summary>
@@ -84,6 +81,5 @@ JAM.SetLicenseContext();
             // instead.
             return NXOpen.Utilities.JAM.ToStringFromLocale(material);
         }
-#endif
     }
 }

@@ -60,6 +60,7 @@ namespace NXOpen.CAM
          }
       }
 
+#if NXOPEN_REPEAT // repeat: PathLaserProcessorData.GetResolution is built from its other declaration in this class
       /// <summary>
       /// Returns the processor resolution
       /// </summary>
@@ -76,7 +77,9 @@ namespace NXOpen.CAM
          }
          return resolution;
       }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLaserProcessorData.GetPowerRoundingValue is built from its other declaration in this class
       /// <summary>
       /// Returns the power rounding value
       ///  
@@ -96,5 +99,6 @@ namespace NXOpen.CAM
          }
          return rndValue;
       }
+#endif
    }
 }

@@ -70,7 +70,6 @@ namespace NXOpen.CAM
             }
         }
 #endif
-#if NXOPEN_REPEAT // repeat: PathLaserProcessorData.GetResolution is built from its other declaration in this class
         /// <summary>
         /// Gets the resolution of the laser processor.
         /// </summary>
@@ -91,8 +90,6 @@ JAM.SetLicenseContext();
             }
             return resolution;
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PathLaserProcessorData.GetPowerRoundingValue is built from its other declaration in this class
         /// <summary>
         /// Gets the power rounding value of the laser processor.
         /// </summary>
@@ -111,6 +108,5 @@ JAM.SetLicenseContext();
             }
             return rndValue;
         }
-#endif
     }
 }

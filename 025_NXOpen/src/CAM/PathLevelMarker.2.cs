@@ -97,6 +97,7 @@ namespace NXOpen.CAM
          }
       }
 
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.LevelDepth is built from its other declaration in this class
       /// <summary>
       /// Gets and Sets the level depth. 
       /// 
@@ -131,7 +132,9 @@ namespace NXOpen.CAM
             }
          }
       }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.LevelNormal is built from its other declaration in this class
       /// <summary>
       /// Gets and Sets the level normal. 
       /// 
@@ -166,7 +169,9 @@ namespace NXOpen.CAM
             }
          }
       }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.LevelNumber is built from its other declaration in this class
       /// <summary>
       /// Gets and Sets the level number. 
       /// 
@@ -199,7 +204,9 @@ namespace NXOpen.CAM
             }
          }
       }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PathLevelMarker.OperationName is built from its other declaration in this class
       /// <summary>
       /// Gets and Sets the type of level marker operation name.(For more details refer
       /// : %NX-install- path%/w64/ugopenint_ug/ugfiles/autogen/XJA_CAMAssyInternalManager.hxx)
@@ -237,5 +244,6 @@ namespace NXOpen.CAM
             }
          }
       }
+#endif
    }
 }

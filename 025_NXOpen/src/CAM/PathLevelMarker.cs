@@ -109,7 +109,6 @@ namespace NXOpen.CAM
             }
         }
 #endif
-#if NXOPEN_REPEAT // repeat: PathLevelMarker.LevelDepth is built from its other declaration in this class
         /// <summary>
         ///* Level help property. This can be a non zero value.
         /// </summary>
@@ -145,8 +144,6 @@ JAM.SetLicenseContext();
                 return levelDepth;
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PathLevelMarker.LevelNormal is built from its other declaration in this class
         /// <summary>
         ///* Level help property. This should always be a non zero value.
         /// </summary>
@@ -159,7 +156,7 @@ JAM.SetLicenseContext();
 
                     // The struct is copied into a local before being passed by ref, so nothing the
                     // native call writes can reach the caller's Vector3d.
-                    NXOpen.CAM.Vector3d levelNormal = value;
+                    NXOpen.Vector3d levelNormal = value;
                 int res = JA_CAM_PATH_LEVEL_MARKER_set_level_normal(this.Handle, ref levelNormal);
                 if (res != 0)
                 {
@@ -171,7 +168,7 @@ JAM.SetLicenseContext();
                     JAM.StartCall();
 JAM.SetLicenseContext();
 
-                    NXOpen.CAM.Vector3d levelNormal;
+                    NXOpen.Vector3d levelNormal;
                 // A fresh struct is filled from native on every get. Changing the returned copy
                 // does not change the marker until it is assigned back through the setter.
                 int res = JA_CAM_PATH_LEVEL_MARKER_get_level_normal(this.Handle, out levelNormal);
@@ -182,8 +179,6 @@ JAM.SetLicenseContext();
                 return levelNormal;
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PathLevelMarker.LevelNumber is built from its other declaration in this class
         /// <summary>
         ///* Level help property. This should always be a non zero value.
         /// </summary>
@@ -217,8 +212,6 @@ JAM.SetLicenseContext();
                 return levelnumber;
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PathLevelMarker.OperationName is built from its other declaration in this class
         /// <summary>
         ///* Operation name.
         /// </summary>
@@ -256,6 +249,5 @@ JAM.SetLicenseContext();
                 return NXOpen.Utilities.JAM.ToStringFromText(operName);
             }
         }
-#endif
     }
 }

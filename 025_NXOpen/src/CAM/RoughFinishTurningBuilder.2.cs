@@ -235,6 +235,7 @@ namespace NXOpen.CAM
             /// </summary>            
             BeforeContainment
         }
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.AxialTrimPlane1 is built from its other declaration in this class
         /// <summary>
         /// Gets the first of two axial trim planes.
         /// </summary>
@@ -256,7 +257,9 @@ namespace NXOpen.CAM
                 return (TrimPlane)NXOpen.Utilities.NXObjectManager.Get(result__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.AxialTrimPlane2 is built from its other declaration in this class
         /// <summary>
         /// Gets the second of two axial trim planes.
         /// </summary>
@@ -274,7 +277,9 @@ namespace NXOpen.CAM
                 return (TrimPlane)NXOpen.Utilities.NXObjectManager.Get(result__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CustomMemberData is built from its other declaration in this class
         /// <summary>
         /// Represents the Display Custom Part Member option.
         /// </summary>
@@ -302,7 +307,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CustomMemberDataDistance is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box associated with Display Custom Part Member option.
         /// </summary>
@@ -328,7 +335,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CustomPartBoundary is built from its other declaration in this class
         /// <summary>
         /// Gets the Turning Custom Part Boundary object.
         /// </summary>
@@ -346,7 +355,9 @@ namespace NXOpen.CAM
                 return (Boundary)NXOpen.Utilities.NXObjectManager.Get(result__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CutParameters is built from its other declaration in this class
         /// <summary>
         /// Gets the cut parameter object.
         /// </summary>
@@ -363,7 +374,9 @@ namespace NXOpen.CAM
                 return (TurnCutParameters)NXOpen.Utilities.NXObjectManager.Get(cutParamsTag__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CutRegions is built from its other declaration in this class
         /// <summary>
         /// Represents the Cut Regions types.
         /// </summary>
@@ -389,7 +402,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.EndAngle is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box  associated with End Angle option.
         /// </summary>
@@ -414,7 +429,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.EndOffset is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box  associated with End Offset option.
         /// </summary>
@@ -440,7 +457,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.ExtendMode is built from its other declaration in this class
         /// <summary>
         /// Represents the Tangential Start/End Extension types.
         /// </summary>
@@ -470,7 +489,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.IgnoreMinimumBoringDiameter is built from its other declaration in this class
         /// <summary>
         /// Represents the check box  associated with Ignore Minimum Boring Diameter option.
         /// </summary>
@@ -495,7 +516,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.LevelAngleBuilder is built from its other declaration in this class
         /// <summary>
         /// Gets the Level Angle builder.
         /// </summary>
@@ -513,7 +536,9 @@ namespace NXOpen.CAM
                 return (CutAngle)NXOpen.Utilities.NXObjectManager.Get(levelAngle__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumAreaMode is built from its other declaration in this class
         /// <summary>
         /// Represents the Maximum Area types.
         /// </summary>
@@ -539,7 +564,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumAreaSize is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box  associated with Part or Unit Maximum option.
         /// </summary>
@@ -565,7 +592,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumAreaUnit is built from its other declaration in this class
         /// <summary>
         /// Represents the Maximum Area Unit types.
         /// </summary>
@@ -591,7 +620,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumSizeAxial is built from its other declaration in this class
         /// <summary>
         /// Gets the maximum axial size builder.
         /// </summary>
@@ -609,7 +640,9 @@ namespace NXOpen.CAM
                 return (NXOpen.CAM.InheritableToolDepBuilder)NXOpen.Utilities.NXObjectManager.Get(builder__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumSizeMode is built from its other declaration in this class
         /// <summary>
         /// Represents the Maximum Size types.
         /// </summary>
@@ -634,7 +667,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumSizeRadial is built from its other declaration in this class
         /// <summary>
         /// Gets the maximum radial size builder.
         /// </summary>
@@ -650,7 +685,9 @@ namespace NXOpen.CAM
                 return (NXOpen.CAM.InheritableToolDepBuilder)NXOpen.Utilities.NXObjectManager.Get(builder__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumArea is built from its other declaration in this class
         /// <summary>
         /// Represents the Minimum Area types.
         /// </summary>
@@ -678,7 +715,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumAreaSize is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box  associated with Specify option.
         /// </summary>
@@ -704,7 +743,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumAreaUnit is built from its other declaration in this class
         /// <summary>
         /// Represents the Minimum Area Unit types.
         /// </summary>
@@ -728,7 +769,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumSizeAxial is built from its other declaration in this class
         /// <summary>
         /// Gets the minimum axial size builder.
         /// </summary>
@@ -744,7 +787,9 @@ namespace NXOpen.CAM
                 return (NXOpen.CAM.InheritableToolDepBuilder)NXOpen.Utilities.NXObjectManager.Get(builder__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumSizeMode is built from its other declaration in this class
         /// <summary>
         /// Represents the Minimum Size types.
         /// </summary>
@@ -768,7 +813,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumSizeRadial is built from its other declaration in this class
         /// <summary>
         /// Gets the minimum radial size builder.
         /// </summary>
@@ -784,7 +831,9 @@ namespace NXOpen.CAM
                 return (NXOpen.CAM.InheritableToolDepBuilder)NXOpen.Utilities.NXObjectManager.Get(builder__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadDistance is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box associated with Lead Distance option.
         /// </summary>
@@ -810,7 +859,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadMode is built from its other declaration in this class
         /// <summary>
         /// Represents the list box associated with Lead Mode option.
         /// </summary>
@@ -836,7 +887,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadTime is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box associated with Lead Time option.
         /// </summary>
@@ -860,7 +913,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningMode is built from its other declaration in this class
         /// <summary>
         /// Represents the Mutli-Channel Turning Mode types.
         /// </summary>
@@ -885,6 +940,7 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
         /// <summary>
         /// Represents the Safe Distance after First Tool label.
@@ -911,6 +967,7 @@ namespace NXOpen.CAM
             }
         }
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningSecondTool is built from its other declaration in this class
         /// <summary>
         /// Represents the second tool in either of the two modes, Merged or Balanced.
         /// </summary>
@@ -939,6 +996,8 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.OmitReversals is built from its other declaration in this class
         /// <summary>
         /// Represents the check box  associated with Omit Reversals option.
         /// </summary>
@@ -964,7 +1023,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RadialTrimPlane1 is built from its other declaration in this class
         /// <summary>
         /// Represents the first of two radial trim planes.
         /// </summary>
@@ -982,7 +1043,9 @@ namespace NXOpen.CAM
                 return (TrimPlane)NXOpen.Utilities.NXObjectManager.Get(radialTrimPlanes1Tag__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RadialTrimPlane2 is built from its other declaration in this class
         /// <summary>
         /// Represents the second of two radial trim planes.
         /// </summary>
@@ -998,7 +1061,9 @@ namespace NXOpen.CAM
                 return (TrimPlane)NXOpen.Utilities.NXObjectManager.Get(radialTrimPlanes2Tag__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RegionMachining is built from its other declaration in this class
         /// <summary>
         /// Represents the Region Machining types.
         /// </summary>
@@ -1023,6 +1088,8 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RegionSelection is built from its other declaration in this class
         /// <summary>
         /// Represents the Region Selection modes.
         /// </summary>
@@ -1047,7 +1114,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RegionSelectionPoint is built from its other declaration in this class
         /// <summary>
         /// Represents the point associated with region selection option.
         /// </summary>
@@ -1077,6 +1146,8 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.StartAngle is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box  associated with Start Angle option.
         /// </summary>
@@ -1102,7 +1173,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.StartOffset is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box  associated with Start Offset option.
         /// </summary>
@@ -1127,7 +1200,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.StepAngleBuilder is built from its other declaration in this class
         /// <summary>
         /// Gets the Step Angle builder.
         /// </summary>
@@ -1145,7 +1220,9 @@ namespace NXOpen.CAM
                 return (CutAngle)NXOpen.Utilities.NXObjectManager.Get(stepAngle__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.ToleranceOffset is built from its other declaration in this class
         /// <summary>
         /// Represents the Tolerance Offset types.   
         /// </summary>
@@ -1170,6 +1247,8 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.TrimPoint1 is built from its other declaration in this class
         /// <summary>
         /// Represents the first of two trim points.
         /// </summary>
@@ -1187,6 +1266,8 @@ namespace NXOpen.CAM
                 return (TrimPoint)NXOpen.Utilities.NXObjectManager.Get(trimPointBuilde__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.TrimPoint2 is built from its other declaration in this class
         /// <summary>
         /// Represents the second of two trim points.
         /// </summary>
@@ -1202,6 +1283,7 @@ namespace NXOpen.CAM
                 return (TrimPoint)NXOpen.Utilities.NXObjectManager.Get(trimPointTag__);
             }
         }
+#endif
         /// <summary>
         /// This constructor is not public; instances come from the host and are bound to a native
         /// Tag.

@@ -803,7 +803,6 @@ namespace NXOpen.CAM
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.AxialTrimPlane1 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member AxialTrimPlane1 
         /// </summary>
@@ -834,9 +833,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.AxialTrimPlane2 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member AxialTrimPlane2 
         /// </summary>
@@ -857,7 +854,6 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
         /// <summary>
         /// Returns the value of member CircularFeedCompBuilder 
@@ -879,7 +875,6 @@ namespace NXOpen.CAM
             }
         }
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CustomMemberData is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member CustomMemberData 
         /// </summary>
@@ -916,9 +911,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CustomMemberDataDistance is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member CustomMemberDataDistance 
         /// </summary>
@@ -948,9 +941,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CustomPartBoundary is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member CustomPartBoundary 
         /// </summary>
@@ -970,9 +961,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CutParameters is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member CutParameters 
         /// </summary>
@@ -992,9 +981,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CutRegions is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member CutRegions 
         /// </summary>
@@ -1022,9 +1009,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.EndAngle is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member EndAngle 
         /// </summary>
@@ -1054,9 +1039,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.EndOffset is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member EndOffset 
         /// </summary>
@@ -1085,9 +1068,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.ExtendMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member ExtendMode 
         /// </summary>
@@ -1115,9 +1096,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.IgnoreMinimumBoringDiameter is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member IgnoreMinimumBoringDiameter 
         /// </summary>
@@ -1145,9 +1124,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.LevelAngleBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member LevelAngleBuilder 
         /// </summary>
@@ -1167,9 +1144,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumAreaMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MaximumAreaMode 
         /// </summary>
@@ -1198,9 +1173,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumAreaSize is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MaximumAreaSize 
         /// </summary>
@@ -1230,9 +1203,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumAreaUnit is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MaximumAreaUnit 
         /// </summary>
@@ -1261,9 +1232,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumSizeAxial is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member MaximumSizeAxial 
         /// </summary>
@@ -1283,9 +1252,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumSizeMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MaximumSizeMode 
         /// </summary>
@@ -1313,9 +1280,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumSizeRadial is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member MaximumSizeRadial 
         /// </summary>
@@ -1334,9 +1299,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumArea is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MinimumArea 
         /// </summary>
@@ -1365,9 +1328,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumAreaSize is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MinimumAreaSize 
         /// </summary>
@@ -1396,9 +1357,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumAreaUnit is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MinimumAreaUnit 
         /// </summary>
@@ -1427,9 +1386,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumSizeAxial is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member MinimumSizeAxial 
         /// </summary>
@@ -1448,9 +1405,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumSizeMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MinimumSizeMode 
         /// </summary>
@@ -1479,9 +1434,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumSizeRadial is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member MinimumSizeRadial 
         /// </summary>
@@ -1500,9 +1453,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadDistance is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningLeadDistance 
         /// </summary>
@@ -1531,9 +1482,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningLeadMode 
         /// </summary>
@@ -1562,7 +1511,6 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningLeadRevolutions 
@@ -1593,7 +1541,6 @@ namespace NXOpen.CAM
             }
         }
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadTime is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningLeadTime 
         /// </summary>
@@ -1621,9 +1568,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningMode 
         /// </summary>
@@ -1651,7 +1596,6 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningSafeDistanceToCenterline 
@@ -1681,7 +1625,6 @@ namespace NXOpen.CAM
             }
         }
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningSecondTool is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningSecondTool 
         /// </summary>
@@ -1713,9 +1656,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.OmitReversals is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member OmitReversals 
         /// </summary>
@@ -1743,9 +1684,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RadialTrimPlane1 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member RadialTrimPlane1 
         /// </summary>
@@ -1764,9 +1703,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RadialTrimPlane2 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member RadialTrimPlane2 
         /// </summary>
@@ -1785,9 +1722,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RegionMachining is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member RegionMachining 
         /// </summary>
@@ -1815,9 +1750,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RegionSelection is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member RegionSelection 
         /// </summary>
@@ -1846,9 +1779,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RegionSelectionPoint is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member RegionSelectionPoint 
         /// </summary>
@@ -1864,7 +1795,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
                     // Maps the point's tag to NXOpen.CAM.Point, and a null result passes through
                     // as null.
-                    return (NXOpen.CAM.Point) NXOpen.Utilities.NXObjectManager.Get(__temp);
+                    return (NXOpen.Point) NXOpen.Utilities.NXObjectManager.Get(__temp);
             }
             set 
             { 
@@ -1879,9 +1810,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.StartAngle is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member StartAngle 
         /// </summary>
@@ -1909,9 +1838,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.StartOffset is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member StartOffset 
         /// </summary>
@@ -1939,9 +1866,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.StepAngleBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member StepAngleBuilder 
         /// </summary>
@@ -1961,9 +1886,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.ToleranceOffset is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member ToleranceOffset 
         /// </summary>
@@ -1991,9 +1914,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.TrimPoint1 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member TrimPoint1 
         /// </summary>
@@ -2012,9 +1933,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.TrimPoint2 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member TrimPoint2 
         /// </summary>
@@ -2034,6 +1953,5 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
     }
 }

@@ -37,6 +37,7 @@ namespace NXOpen.DRAMEREL
         }
         #region Public Methods
 
+#if NXOPEN_REPEAT // repeat: NcProgram.AddBreakpoint is built from its other declaration in this class
         /// <summary>
         /// This returns nothing, so a caller needing the new breakpoint object must use
         /// InsertBreakpoint.
@@ -54,7 +55,9 @@ namespace NXOpen.DRAMEREL
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NcProgram.InsertBreakpoint is built from its other declaration in this class
         public NXOpen.DRAMEREL.Breakpoint InsertBreakpoint
         (
             int line
@@ -73,7 +76,9 @@ namespace NXOpen.DRAMEREL
             // InvalidCastException.
             return (NXOpen.DRAMEREL.Breakpoint)NXOpen.Utilities.NXObjectManager.Get(breakpoint);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NcProgram.Export is built from its other declaration in this class
         public void Export
         (
             string file
@@ -90,6 +95,7 @@ namespace NXOpen.DRAMEREL
                 throw NXException.Create(error);
             }
         }
+#endif
 
         #endregion
 

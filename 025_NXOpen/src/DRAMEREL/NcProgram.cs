@@ -29,7 +29,6 @@ namespace NXOpen.DRAMEREL
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: NcProgram.AddBreakpoint is built from its other declaration in this class
         [Obsolete("Deprecated in NX12.0.0.  Use DRAMEREL.NcProgram.InsertBreakpoint instead which returns the added Breakpoint.")]
         public void AddBreakpoint(int line)
         {
@@ -41,9 +40,7 @@ namespace NXOpen.DRAMEREL
                 throw NXException.Create(__ret);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NcProgram.InsertBreakpoint is built from its other declaration in this class
         public NXOpen.DRAMEREL.Breakpoint InsertBreakpoint(int line)
         {
             NXOpen.Utilities.JAM.StartCall("ug_isv_full");
@@ -59,9 +56,7 @@ namespace NXOpen.DRAMEREL
             }
             return (NXOpen.DRAMEREL.Breakpoint)NXOpen.Utilities.NXObjectManager.Get(breakpoint);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NcProgram.Export is built from its other declaration in this class
         public void Export(string file)
         {
             NXOpen.Utilities.JAM.StartCall("ug_isv_full");
@@ -76,7 +71,6 @@ namespace NXOpen.DRAMEREL
                 throw NXException.Create(__ret);
             }
         }
-#endif
 
         public string GetLine(int line)
         {

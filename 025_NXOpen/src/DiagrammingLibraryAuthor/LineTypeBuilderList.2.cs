@@ -131,6 +131,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
         {
             base.initialize();
         }
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Append is built from its other declaration in this class
         /// <summary>
         ///  Appends the NXOpen::DiagrammingLibraryAuthor::LineTypeBuilder[] to the end of the collection.
         /// </summary>
@@ -156,7 +157,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Append is built from its other declaration in this class
         /// <summary>
         ///  Appends the NXOpen::DiagrammingLibraryAuthor::LineTypeBuilder to the end of the collection.
         /// </summary>
@@ -181,7 +184,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.ClearIndex is built from its other declaration in this class
         /// <summary>
         ///  Deletes the data pointed to by this index.
         /// </summary>
@@ -206,7 +211,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.FindIndex is built from its other declaration in this class
         /// <summary>
         ///  Finds the <i>index</i> of <i>obj</i> in the collection.
         /// </summary>
@@ -234,7 +241,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
             }
             return __jarg1;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.FindItem is built from its other declaration in this class
         /// <summary>
         ///  Finds the NXOpen::DiagrammingLibraryAuthor::LineTypeBuilder at the index in the collection.
         /// </summary>
@@ -263,7 +272,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
             // resolve to a LineTypeBuilder, the cast throws InvalidCastException.
             return (NXOpen.DiagrammingLibraryAuthor.LineTypeBuilder)NXOpen.Utilities.NXObjectManager.Get(__jarg1);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         ///  Removes the item at the given index.
         /// </summary>
@@ -288,7 +299,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         ///  Removes the item at the given index.
         /// </summary>
@@ -324,7 +337,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         ///  Removes the given item from the list.
         /// </summary>
@@ -349,7 +364,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         ///  Removes the given item from the list.
         /// </summary>
@@ -385,7 +402,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Clear is built from its other declaration in this class
         /// <summary>
         ///  Erases all the objects from the list of DiagrammingLibraryAuthor::LineTypeBuilder objects
         /// </summary>
@@ -400,7 +419,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Clear is built from its other declaration in this class
         /// <summary>
         /// Clears the specified ObjectList by the given DeleteOption
         /// </summary>
@@ -415,7 +436,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.GetContents is built from its other declaration in this class
         /// <summary>
         ///  Gets a array contains the NXOpen::DiagrammingLibraryAuthor::LineTypeBuilder
         /// </summary>
@@ -437,7 +460,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
             // __jarg2. A count of 0 gives an empty array.
             return (NXOpen.DiagrammingLibraryAuthor.LineTypeBuilder[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.DiagrammingLibraryAuthor.LineTypeBuilder), __jarg1, __jarg2);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.SetContents is built from its other declaration in this class
         /// <summary>
         ///  Append the NXOpen::DiagrammingLibraryAuthor::LineTypeBuilder[] to the end of the collection.
         ///  Clears the existing contents if there are any.
@@ -456,7 +481,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Swap is built from its other declaration in this class
         /// <summary>
         ///  Swaps the given NXOpen::DiagrammingLibraryAuthor::LineTypeBuilder
         /// </summary>
@@ -473,7 +500,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Swap is built from its other declaration in this class
         /// <summary>
         ///  Swaps the given NXOpen::DiagrammingLibraryAuthor::LineTypeBuilder objects
         /// </summary>
@@ -492,7 +521,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Insert is built from its other declaration in this class
         /// <summary>
         ///  Inserts given NXOpen::DiagrammingLibraryAuthor::LineTypeBuilder at given location
         /// </summary>
@@ -511,7 +542,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.MoveToTop is built from its other declaration in this class
         /// <summary>
         ///  Moves specified item to the top
         /// </summary>
@@ -527,7 +560,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.MoveToBottom is built from its other declaration in this class
         /// <summary>
         ///  Moves specified item to the bottom
         /// </summary>
@@ -543,6 +578,8 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Length is built from its other declaration in this class
         /// <summary>
         /// The number of items in the collection
         /// </summary>
@@ -564,5 +601,6 @@ namespace NXOpen.DiagrammingLibraryAuthor
             }
         
         }
+#endif
     }
 }

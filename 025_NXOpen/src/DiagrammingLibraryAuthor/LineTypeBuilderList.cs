@@ -181,7 +181,6 @@ namespace NXOpen.DiagrammingLibraryAuthor
 #endif
         #endregion
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Append is built from its other declaration in this class
         /// <summary>
         /// objects.Length is sent as the count beside the converted tag array, so the two always
         /// agree; a null array raises NullReferenceException at objects.Length before any native
@@ -203,9 +202,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Append is built from its other declaration in this class
         public void Append(LineTypeBuilder @object)
         {
             JAM.StartCall();
@@ -220,9 +217,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.ClearIndex is built from its other declaration in this class
         /// <summary>
         /// Only the index crosses to the native side; there is no managed range check, so an
         /// out-of-range value reaches the native call and any failure surfaces as NXException.
@@ -238,9 +233,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.FindIndex is built from its other declaration in this class
         /// <summary>
         /// The position arrives through the out parameter and is returned only when the error code
         /// is zero; otherwise the exception replaces the result.
@@ -259,9 +252,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
             }
             return index;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.FindItem is built from its other declaration in this class
         public LineTypeBuilder FindItem(int index)
         {
             JAM.StartCall();
@@ -277,9 +268,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
             // of another type at that position would raise InvalidCastException.
             return (LineTypeBuilder) NXObjectManager.Get(obj);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// From here on every member passes JAM.Lookup(base.Tag) instead of the tag, matching the
         /// IntPtr declarations above.
@@ -295,9 +284,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// deleteOption is forwarded unchanged; the overload without it calls a separate entry
         /// point rather than filling in a default here.
@@ -313,9 +300,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// Erases by identity: the builder's tag, or Tag.Null for null, is sent instead of a
         /// position.
@@ -332,9 +317,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Erase is built from its other declaration in this class
         public void Erase(LineTypeBuilder obj, ObjectList.DeleteOption deleteOption)
         {
             JAM.StartCall();
@@ -347,9 +330,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Clear is built from its other declaration in this class
         /// <summary>
         /// Empties the whole list in one native call; Clear(deleteOption) makes the same kind of
         /// call with the option forwarded.
@@ -365,9 +346,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Clear is built from its other declaration in this class
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
             JAM.StartCall();
@@ -379,9 +358,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.GetContents is built from its other declaration in this class
         /// <summary>
         /// The count and native pointer are read only after the error check passes, then handed to
         /// JAM.ToObjectArray with typeof(LineTypeBuilder) and cast to LineTypeBuilder[].
@@ -400,9 +377,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
             }
             return (LineTypeBuilder[]) JAM.ToObjectArray(typeof(LineTypeBuilder), numObjects, objects);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.SetContents is built from its other declaration in this class
         /// <summary>
         /// Replaces the contents in a single call, using the same length and tag conversion as
         /// Append(LineTypeBuilder[]); a null array fails at objects.Length.
@@ -421,9 +396,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Swap is built from its other declaration in this class
         public void Swap(int index1, int index2)
         {
             JAM.StartCall();
@@ -435,9 +408,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Swap is built from its other declaration in this class
         /// <summary>
         /// Each builder is converted on its own, so either may be null and is then sent as
         /// Tag.Null.
@@ -455,9 +426,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Insert is built from its other declaration in this class
         /// <summary>
         /// location is passed as given, ahead of the builder's tag, with no range check on the
         /// managed side.
@@ -474,9 +443,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.MoveToTop is built from its other declaration in this class
         /// <summary>
         /// MoveToTop and MoveToBottom take only an index; a caller holding a builder can get its
         /// position first from FindIndex.
@@ -492,9 +459,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.MoveToBottom is built from its other declaration in this class
         public void MoveToBottom(int index)
         {
             JAM.StartCall();
@@ -506,9 +471,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LineTypeBuilderList.Length is built from its other declaration in this class
         /// <summary>
         /// Nothing is cached: each read makes a fresh get_length call, so a loop testing Length on
         /// every pass calls native code each time and always sees the current count.
@@ -529,6 +492,5 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 return length;
             }
         }
-#endif
     }
 }

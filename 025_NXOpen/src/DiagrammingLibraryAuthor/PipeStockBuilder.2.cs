@@ -52,6 +52,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
         {
             base.initialize();
         }
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.SelectFolder is built from its other declaration in this class
         /// <summary>
         ///  Sets the class folder or II class folder to get pipe stocks
         /// </summary>
@@ -76,7 +77,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.SelectPipeStock is built from its other declaration in this class
         /// <summary>
         ///  Selects a pipe stock instance to get and place
         /// </summary>
@@ -107,7 +110,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.GetPipeStockObjects is built from its other declaration in this class
         /// <summary>
         ///  Returns the objects created when the component is loaded in the work part
         /// </summary>
@@ -135,7 +140,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
             // object and other imported objects.
             pipeStockObjects = (NXOpen.DiagrammingLibraryAuthor.AttributeHolder[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.DiagrammingLibraryAuthor.AttributeHolder), __jarg1, __jarg2);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.CreatePipeStock is built from its other declaration in this class
         /// <summary>
         ///  Returns the root object and assigns it the arguments
         /// </summary>
@@ -169,7 +176,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
             // The new root tag is resolved to its managed wrapper and cast to AttributeHolder.
             return (NXOpen.DiagrammingLibraryAuthor.AttributeHolder)NXOpen.Utilities.NXObjectManager.Get(__jarg5);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.DeletePipeStock is built from its other declaration in this class
         /// <summary>
         ///  Deletes the given pipe stock object
         /// </summary>
@@ -187,7 +196,9 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(__jam_status__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PipeStockBuilder.Validate is built from its other declaration in this class
         /// <summary>
         ///  Verifies that this Builder contains any visible required information. <br />
         /// </summary>
@@ -207,5 +218,6 @@ namespace NXOpen.DiagrammingLibraryAuthor
             }
             return __jarg1;
         }
+#endif
     }
 }

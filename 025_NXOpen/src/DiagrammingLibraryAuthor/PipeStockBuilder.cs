@@ -87,7 +87,6 @@ namespace NXOpen.DiagrammingLibraryAuthor
 #endif
         #endregion
 
-#if NXOPEN_REPEAT // repeat: PipeStockBuilder.SelectFolder is built from its other declaration in this class
         public void SelectFolder(string classId)
         {
             JAM.StartCall();
@@ -101,9 +100,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PipeStockBuilder.SelectPipeStock is built from its other declaration in this class
         public void SelectPipeStock(string symbolId)
         {
             JAM.StartCall();
@@ -117,9 +114,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PipeStockBuilder.GetPipeStockObjects is built from its other declaration in this class
         /// <summary>
         /// Results come back through an out array rather than a return value; on a nonzero error
         /// the method throws before the array is built from the native pointer.
@@ -138,9 +133,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
             }
             pipeStockObjects = (AttributeHolder[]) JAM.ToObjectArray(typeof(AttributeHolder), numObjects, _pipeStockObjects);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PipeStockBuilder.CreatePipeStock is built from its other declaration in this class
         /// <summary>
         /// The four strings must stay in this order to match the native declaration, since all are
         /// plain text pointers and a swap would not be caught.
@@ -168,9 +161,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
             // same type GetPipeStockObjects returns and DeletePipeStock accepts.
             return (AttributeHolder) NXObjectManager.Get(pipeStockObject);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PipeStockBuilder.DeletePipeStock is built from its other declaration in this class
         public void DeletePipeStock(AttributeHolder pipeStockObject)
         {
             JAM.StartCall();
@@ -185,9 +176,7 @@ namespace NXOpen.DiagrammingLibraryAuthor
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PipeStockBuilder.Validate is built from its other declaration in this class
         /// <summary>
         /// Unlike the pipe-stock members, this passes base.Tag directly, and the result is returned
         /// only when the error code is zero.
@@ -205,6 +194,5 @@ namespace NXOpen.DiagrammingLibraryAuthor
             }
             return result;
         }
-#endif
     }
 }

@@ -142,6 +142,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_get_transparency_color(System.IntPtr builder, out int nTransparencyColor, out System.IntPtr transparencyColor);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.GetTransparencyColor is built from its other declaration in this class
     ///<summary>
     ///Returns transparency color
     ///</summary>
@@ -160,11 +161,13 @@ namespace NXOpen.Display
           if (__returnValue != 0) { throw NXException.Create(__returnValue);}
           return JAM.ToDoubleArray(nTransparencyColor, transparencyColor);
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_set_transparency_color", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_transparency_color(System.IntPtr builder, int nTransparencyColor, double[] transparencyColor);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.SetTransparencyColor is built from its other declaration in this class
     ///<summary>
     ///Sets transparency color
     ///</summary>
@@ -182,11 +185,13 @@ namespace NXOpen.Display
           int __returnValue = JA_DISPLAY_DECAL_BUILDER_set_transparency_color(JAM.Lookup(this.Tag), transparencyColor.Length, transparencyColor);
           if (__returnValue != 0) { throw NXException.Create(__returnValue);}
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_GetImagesInPart", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_GetImagesInPart(System.IntPtr builder, out int count, out System.IntPtr imageSimpleName);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.GetImagesInPart is built from its other declaration in this class
     ///<summary>
     ///Returns all registered images in the part set from images options
     ///</summary>
@@ -204,11 +209,13 @@ namespace NXOpen.Display
           // JAM.ToStringArrayFromText turns into a managed array of count strings.
           return JAM.ToStringArrayFromText(count, imageSimpleName);
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_SetImageFromPart", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_SetImageFromPart(System.IntPtr builder, System.IntPtr imageName);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.SetImageFromPart is built from its other declaration in this class
     ///<summary>
     ///Sets image from part, if exists, from images registered in the part from the options
     ///</summary>
@@ -230,6 +237,7 @@ namespace NXOpen.Display
           JAM.TextFree(imageName_);
           if (__returnValue != 0) { throw NXException.Create(__returnValue);}
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_anchor_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -239,6 +247,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_anchor_type(System.IntPtr builder, NXOpen.Display.DecalBuilder.Anchor anchorType);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.AnchorType is built from its other declaration in this class
     ///<summary>
     ///Returns decal anchor type
     ///Sets anchor type
@@ -272,6 +281,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_aspect_ratio", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -281,6 +291,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_aspect_ratio(System.IntPtr builder, double atormeRotio);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.AtormeRotio is built from its other declaration in this class
     ///<summary>
     ///Gets the value of aspect ratio
     ///Sets value of aspect ratio. 
@@ -314,6 +325,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_AxialRotation", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -323,6 +335,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_AxialRotation(System.IntPtr builder, double axialRotation);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.AxialRotation is built from its other declaration in this class
     ///<summary>
     ///Gets the value of axial rotation. Axial rotation is the angle of rotation in radians about the cylindrical axis.
     ///Sets value of Axial Rotation
@@ -353,6 +366,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_decal_name", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -362,6 +376,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_decal_name(System.IntPtr builder, System.IntPtr decalName);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.DecalName is built from its other declaration in this class
     ///<summary>
     ///Gets the decal name
     ///Sets name of decal. If specified decal name doesn't exist, user needs to set Name for this decal by calling SetDecalName
@@ -397,6 +412,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_decal_reflectivity", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -406,6 +422,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_decal_reflectivity(System.IntPtr builder, double decalReflectivity);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.DecalReflectivity is built from its other declaration in this class
     ///<summary>
     ///Gets the value of decal reflectivity
     ///Sets value of decal reflectivity
@@ -438,6 +455,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_enable_engraving", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -447,6 +465,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_enable_engraving(System.IntPtr builder, bool enableEngraving);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.EnableEngraving is built from its other declaration in this class
     ///<summary>
     ///Gets the flag to enable engraving on decal
     ///Sets the flag to enable engraving on decal
@@ -477,6 +496,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_engraving_amplitude", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -486,6 +506,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_engraving_amplitude(System.IntPtr builder, double engravingAmplitude);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.EngravingAmplitude is built from its other declaration in this class
     ///<summary>
     ///Gets the depth of engraving surface
     ///Sets the depth of engraving surface
@@ -515,6 +536,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_engraving_softness", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -524,6 +546,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_engraving_softness(System.IntPtr builder, double engravingSoftness);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.EngravingSoftness is built from its other declaration in this class
     ///<summary>
     ///Gets or sets the softness of engraving image at its boundary. The engraving image boundary should be clear to see if Softness is set to 0. 1.0 gives the softest boundary.
     ///</summary>
@@ -552,6 +575,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_height_scale", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -561,6 +585,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_height_scale(System.IntPtr builder, double heightScale);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.HeightScale is built from its other declaration in this class
     ///<summary>
     ///Gets the value of height scale
     ///Sets value of height scale
@@ -591,6 +616,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_illumination_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -600,6 +626,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_illumination_type(System.IntPtr builder, NXOpen.Display.DecalBuilder.DecalIllumination illuminationType);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.IlluminationType is built from its other declaration in this class
     ///<summary>
     ///Gets the decal illumination type for this decal
     ///Sets the decal illumination type for this decal
@@ -628,6 +655,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_image", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -637,6 +665,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_image(System.IntPtr builder, System.IntPtr imageBuilder);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.Image is built from its other declaration in this class
     ///<summary>
     ///Gets the Decal Image
     ///Sets the Decal Image
@@ -669,6 +698,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_image_filename", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -678,6 +708,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_image_filename(System.IntPtr builder, System.IntPtr imageFileName);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.ImageFilename is built from its other declaration in this class
     ///<summary>
     ///Gets image file name with full path set to image
     ///Sets image file to be registered in the image type from a file with a full path. Provided the image type is not already registered. It's must be an exact match. The file name can be a file separated by the pipe(|) character. In this case, each file should be the same image but at different pixel resolutions. The highest pixel count that is still within the bounds of the Decal face will be used.
@@ -712,6 +743,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_image_size_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -721,6 +753,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_image_size_type(System.IntPtr builder, NXOpen.Display.DecalBuilder.ImageSize imageSizeType);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.ImageSizeType is built from its other declaration in this class
     ///<summary>
     ///Gets image size type
     ///Sets image size type
@@ -751,6 +784,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_normal_vector", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -760,6 +794,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_normal_vector(System.IntPtr builder, NXOpen.Tag normalVector);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.NormalVector is built from its other declaration in this class
     ///<summary>
     ///Gets the Normal Vector. if parameter value is changed then normal is recalculated
     ///Sets the Normal Vector.  if parameter value is changed then normal is recalculated
@@ -793,6 +828,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_normal_vector_value", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -802,6 +838,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_normal_vector_value(System.IntPtr builder, ref NXOpen.Vector3d normalVectorValue);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.NormalVectorValue is built from its other declaration in this class
     ///<summary>
     ///Gets or sets the value of Normal Vector 
     ///</summary>
@@ -831,6 +868,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         /// <summary>
         /// This entry point's name carries an extra "16" after the X, unlike the others. It must be
@@ -840,6 +878,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_get_object(System.IntPtr builder, out System.IntPtr @object);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.Object is built from its other declaration in this class
     ///<summary>
     ///Returns the associated selection
     ///</summary>
@@ -862,6 +901,7 @@ namespace NXOpen.Display
               return (NXOpen.SelectNXObjectList) NXObjectManager.Get(JAM.Lookup(__returnValue), "NXOpen.SelectNXObjectList");
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_origin", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -871,6 +911,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_origin(System.IntPtr builder, NXOpen.Tag origin);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.Origin is built from its other declaration in this class
     ///<summary>
     ///Gets the Decal Origin
     ///Sets the Geometric origin of the Decal
@@ -900,6 +941,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_origin_position", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -909,6 +951,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_origin_position(System.IntPtr builder, ref NXOpen.Point3d originPosition);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.OriginPosition is built from its other declaration in this class
     ///<summary>
     ///Gets the position of the Decal Origin with or without the preview
     ///Sets the position of the Decal Origin
@@ -938,6 +981,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_overwrite_existing_file", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -947,6 +991,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_overwrite_existing_file(System.IntPtr builder, bool overwriteExistingFile);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.OverwriteExistingFile is built from its other declaration in this class
     ///<summary>
     ///Gets overwite existing file option setting
     ///Sets overwite existing file option
@@ -977,6 +1022,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_ProjectionType", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -986,6 +1032,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_ProjectionType(System.IntPtr builder, NXOpen.Display.DecalBuilder.Projection projectionType);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.ProjectionType is built from its other declaration in this class
     ///<summary>
     ///Gets the projectionType for this decal
     ///Sets the projectionType for this decal
@@ -1015,6 +1062,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_reflectivity_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -1024,6 +1072,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_reflectivity_type(System.IntPtr builder, NXOpen.Display.DecalBuilder.DecalReflectivities reflectivityType);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.ReflectivityType is built from its other declaration in this class
     ///<summary>
     ///Gets decal reflectivty type
     ///Sets decal reflectivty type
@@ -1052,6 +1101,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_rotation", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -1061,6 +1111,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_rotation(System.IntPtr builder, double rotation);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.Rotation is built from its other declaration in this class
     ///<summary>
     ///Gets or sets the rotation value for Decal
     ///</summary>
@@ -1089,6 +1140,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_RotationX", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -1098,6 +1150,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_RotationX(System.IntPtr builder, double rotationX);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.RotationX is built from its other declaration in this class
     ///<summary>
     ///Gets or sets the value of rotation on X axis
     ///</summary>
@@ -1126,6 +1179,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_RotationY", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -1135,6 +1189,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_RotationY(System.IntPtr builder, double rotationY);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.RotationY is built from its other declaration in this class
     ///<summary>
     ///Gets or sets the value of rotation on Y axis
     ///</summary>
@@ -1162,6 +1217,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_RotationZ", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -1171,6 +1227,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_RotationZ(System.IntPtr builder, double rotationZ);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.RotationZ is built from its other declaration in this class
     ///<summary>
     ///Gets or sets the value of rotation on Z axis
     ///</summary>
@@ -1198,6 +1255,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_scale", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -1207,6 +1265,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_scale(System.IntPtr builder, double scale);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.Scale is built from its other declaration in this class
     ///<summary>
     ///Gets or sets the Decal Scale 
     ///</summary>
@@ -1235,6 +1294,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_scaling_type", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -1244,6 +1304,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_scaling_type(System.IntPtr builder, NXOpen.Display.DecalBuilder.Scaling scalingType);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.ScalingType is built from its other declaration in this class
     ///<summary>
     ///Gets or sets the decal scaling type
     ///</summary>
@@ -1272,6 +1333,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_stencil_preview", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -1281,6 +1343,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_stencil_preview(System.IntPtr builder, bool stencilPreview);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.StencilPreview is built from its other declaration in this class
     ///<summary>
     ///Returns or sets whether show preview or not
     ///</summary>
@@ -1308,6 +1371,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_TranslationX", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -1317,6 +1381,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_TranslationX(System.IntPtr builder, double translationX);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.TranslationX is built from its other declaration in this class
     ///<summary>
     ///Gets or sets the value of Translation on X axis
     ///</summary>
@@ -1345,6 +1410,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_TranslationY", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -1354,6 +1420,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_TranslationY(System.IntPtr builder, double translationY);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.TranslationY is built from its other declaration in this class
     ///<summary>
     ///Gets or sets the value of Translation on Y axis
     ///</summary>
@@ -1381,6 +1448,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_TranslationZ", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -1390,6 +1458,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_TranslationZ(System.IntPtr builder, double translationZ);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.TranslationZ is built from its other declaration in this class
     ///<summary>
     ///Gets or sets the value of Translation on Z axis
     ///</summary>
@@ -1417,6 +1486,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_transparency_tolerance", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -1426,6 +1496,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_transparency_tolerance(System.IntPtr builder, int transparencyTolerance);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.TransparencyTolerance is built from its other declaration in this class
     ///<summary>
     ///Gets or sets the transparency color tolerance 
     ///</summary>
@@ -1454,6 +1525,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_up_vector", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -1463,6 +1535,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_up_vector(System.IntPtr builder, NXOpen.Tag upVector);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.UpVector is built from its other declaration in this class
     ///<summary>
     ///Gets or sets the Up Vector
     ///If it is changed noncached_use_aspect_x is recalculated
@@ -1495,6 +1568,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_up_vector_value", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -1504,6 +1578,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_up_vector_value(System.IntPtr builder, ref NXOpen.Vector3d upVectorValue);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.UpVectorValue is built from its other declaration in this class
     ///<summary>
     ///Gets or sets the Up Vector value
     ///</summary>
@@ -1533,6 +1608,7 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
 
         [DllImport ("liblwks", EntryPoint = "XJA_DISPLAY_DECAL_BUILDER_get_width_scale", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
@@ -1542,6 +1618,7 @@ namespace NXOpen.Display
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_DECAL_BUILDER_set_width_scale(System.IntPtr builder, double widthScale);
 
+#if NXOPEN_REPEAT // repeat: DecalBuilder.WidthScale is built from its other declaration in this class
     ///<summary>
     ///Gets or sets the value of width scale
     ///</summary>
@@ -1569,5 +1646,6 @@ namespace NXOpen.Display
               if (__returnValue != 0) { throw NXException.Create(__returnValue);}
             }
         }
+#endif
     }
 }

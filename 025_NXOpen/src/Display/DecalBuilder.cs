@@ -709,7 +709,6 @@ namespace NXOpen.Display
 #endif
 
 		#region Methods
-#if NXOPEN_REPEAT // repeat: DecalBuilder.GetTransparencyColor is built from its other declaration in this class
 		[System.Obsolete("Deprecated in NX1980.0.0.  Please use NXOpen.Display.DecalStickerBuilder instead.")]
 		public double[] GetTransparencyColor()
 		{
@@ -730,9 +729,7 @@ namespace NXOpen.Display
 			}
 			return JAM.ToDoubleArray(colorCount, colorValues);
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.SetTransparencyColor is built from its other declaration in this class
 		/// <summary>
 		/// Passes the array length as the count, so the native side is told exactly how many values
 		/// the caller supplied, and an empty array sends a count of 0. A null array throws
@@ -749,9 +746,7 @@ namespace NXOpen.Display
 				throw NXException.Create(errorCode);
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.GetImagesInPart is built from its other declaration in this class
 		/// <summary>
 		/// Returns the names listed by the native builder, converted by JAM.ToStringArrayFromText
 		/// into imageCount strings. It throws instead of returning when the code is nonzero.
@@ -770,9 +765,7 @@ namespace NXOpen.Display
 			}
 			return JAM.ToStringArrayFromText(imageCount, imageNames);
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.SetImageFromPart is built from its other declaration in this class
 		/// <summary>
 		/// Converts the name with JAM.ToText, calls the native entry, and then releases the text
 		/// with JAM.TextFree before the code is checked, so the buffer is freed on both the success
@@ -793,11 +786,9 @@ namespace NXOpen.Display
 				throw NXException.Create(errorCode);
 			}
 		}
-#endif
 		#endregion
 
 		#region Properties
-#if NXOPEN_REPEAT // repeat: DecalBuilder.AnchorType is built from its other declaration in this class
 		/// <summary>
 		/// The getter returns whatever int the native side writes. A value with no named member
 		/// therefore comes back as an unnamed Anchor rather than throwing.
@@ -828,9 +819,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.AtormeRotio is built from its other declaration in this class
 		/// <summary>
 		/// AtormeRotio is stored by its own native entry. Setting it does not recompute WidthScale
 		/// or HeightScale anywhere in this class.
@@ -861,9 +850,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.AxialRotation is built from its other declaration in this class
 		/// <summary>
 		/// Both accessors pass the double through unchanged, with no unit conversion and no
 		/// wrapping into a range. For example, 370 is sent as 370, not 10.
@@ -894,9 +881,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.DecalName is built from its other declaration in this class
 		/// <summary>
 		/// The getter converts native text with JAM.ToStringFromLocale. The setter converts with
 		/// JAM.ToLocaleString and releases the buffer with JAM.FreeLocaleString right after the
@@ -931,9 +916,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.DecalReflectivity is built from its other declaration in this class
 		/// <summary>
 		/// No bounds are checked on this side. A value the native call rejects comes back as a
 		/// nonzero code and is thrown as NXException, so the caller learns of it only through the
@@ -965,9 +948,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.EnableEngraving is built from its other declaration in this class
 		/// <summary>
 		/// Engraving is toggled here. EngravingAmplitude and EngravingSoftness can be read and
 		/// written whether this flag is on or off, because none of the three accessors checks the
@@ -999,9 +980,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.EngravingAmplitude is built from its other declaration in this class
 		/// <summary>
 		/// The amplitude is passed through unchanged. A zero or negative value is not filtered
 		/// before it reaches the native call.
@@ -1032,9 +1011,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.EngravingSoftness is built from its other declaration in this class
 		[System.Obsolete("Deprecated in NX1980.0.0.  Please use NXOpen.Display.DecalStickerBuilder instead.")]
 		public double EngravingSoftness
 		{
@@ -1061,9 +1038,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.HeightScale is built from its other declaration in this class
 		/// <summary>
 		/// HeightScale is a plain double stored as given. Its relation to WidthScale and
 		/// AtormeRotio is not enforced by this class.
@@ -1094,9 +1069,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.IlluminationType is built from its other declaration in this class
 		[System.Obsolete("Deprecated in NX1980.0.0.  Please use NXOpen.Display.DecalStickerBuilder instead.")]
 		public DecalIllumination IlluminationType
 		{
@@ -1123,9 +1096,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.Image is built from its other declaration in this class
 		/// <summary>
 		/// The getter receives a native pointer, maps it through JAM.Lookup, resolves it with
 		/// NXObjectManager.Get and casts the result to Image. If the resolved object were of
@@ -1160,9 +1131,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.ImageFilename is built from its other declaration in this class
 		/// <summary>
 		/// The file name is handled like DecalName: locale text comes out, locale text goes in, and
 		/// the buffer is freed before the error check. This setter does not read
@@ -1196,9 +1165,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.ImageSizeType is built from its other declaration in this class
 		/// <summary>
 		/// ImageSizeType is sent as one of the ImageSize codes whatever ScalingType currently is.
 		/// </summary>
@@ -1228,9 +1195,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.NormalVector is built from its other declaration in this class
 		/// <summary>
 		/// This is the object form of the normal. The getter resolves the returned Tag through
 		/// NXObjectManager.Get and casts it to Direction, and the setter sends Tag.Null for null.
@@ -1264,9 +1229,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.NormalVectorValue is built from its other declaration in this class
 		/// <summary>
 		/// The getter returns the struct the native side fills. The setter copies value into a
 		/// local and passes that by reference, so anything written through the reference stays in
@@ -1299,9 +1262,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.Object is built from its other declaration in this class
 		/// <summary>
 		/// The property is get-only. The native call hands back a pointer, which is mapped with
 		/// JAM.Lookup and passed to NXObjectManager.Get together with the explicit type name
@@ -1323,9 +1284,7 @@ namespace NXOpen.Display
 				return (SelectNXObjectList)NXObjectManager.Get(JAM.Lookup(selectedObjects), "NXOpen.SelectNXObjectList");
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.Origin is built from its other declaration in this class
 		/// <summary>
 		/// This is the Point object form of the origin, and assigning null sends Tag.Null.
 		/// OriginPosition carries coordinates through a different native entry.
@@ -1357,9 +1316,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.OriginPosition is built from its other declaration in this class
 		/// <summary>
 		/// The Point3d leaves the getter by value. The setter copies value into a local before
 		/// passing it by reference.
@@ -1391,9 +1348,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.OverwriteExistingFile is built from its other declaration in this class
 		/// <summary>
 		/// The flag is only stored in the native builder. No file is opened, checked or written by
 		/// this class.
@@ -1424,9 +1379,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.ProjectionType is built from its other declaration in this class
 		/// <summary>
 		/// Codes come back exactly as the native side writes them, so compare them with Projection
 		/// members rather than with raw numbers.
@@ -1457,9 +1410,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.ReflectivityType is built from its other declaration in this class
 		/// <summary>
 		/// The reflectivity preset is read and written by value. Setting it leaves
 		/// DecalReflectivity untouched on the managed side.
@@ -1490,9 +1441,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.Rotation is built from its other declaration in this class
 		/// <summary>
 		/// Rotation is one of five angle settings (Rotation, AxialRotation, RotationX, RotationY
 		/// and RotationZ), each with its own native entry. Setting one leaves the others as they
@@ -1524,9 +1473,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.RotationX is built from its other declaration in this class
 		/// <summary>
 		/// The per-axis angles are three independent doubles, so changing all three takes three
 		/// native calls, each of which can throw on its own.
@@ -1557,9 +1504,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.RotationY is built from its other declaration in this class
 		[System.Obsolete("Deprecated in NX1980.0.0.  Please use NXOpen.Display.DecalStickerBuilder instead.")]
 		public double RotationY
 		{
@@ -1586,9 +1531,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.RotationZ is built from its other declaration in this class
 		[System.Obsolete("Deprecated in NX1980.0.0.  Please use NXOpen.Display.DecalStickerBuilder instead.")]
 		public double RotationZ
 		{
@@ -1615,9 +1558,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.Scale is built from its other declaration in this class
 		/// <summary>
 		/// The factor is stored exactly as given. A value of 0 or a negative factor is not filtered
 		/// here.
@@ -1648,9 +1589,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.ScalingType is built from its other declaration in this class
 		/// <summary>
 		/// Setting ScalingType does not reset or recompute Scale, WidthScale or HeightScale on the
 		/// managed side.
@@ -1681,9 +1620,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.StencilPreview is built from its other declaration in this class
 		/// <summary>
 		/// The bool is read through a single-byte out parameter and written by value, like the
 		/// other flags.
@@ -1714,9 +1651,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.TranslationX is built from its other declaration in this class
 		/// <summary>
 		/// The X, Y and Z offsets go through three separate entries. Setting (1, 2, 3) therefore
 		/// takes three calls, and if the Y call throws, the X value has already been accepted.
@@ -1747,9 +1682,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.TranslationY is built from its other declaration in this class
 		[System.Obsolete("Deprecated in NX1980.0.0.  Please use NXOpen.Display.DecalStickerBuilder instead.")]
 		public double TranslationY
 		{
@@ -1776,9 +1709,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.TranslationZ is built from its other declaration in this class
 		[System.Obsolete("Deprecated in NX1980.0.0.  Please use NXOpen.Display.DecalStickerBuilder instead.")]
 		public double TranslationZ
 		{
@@ -1805,9 +1736,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.TransparencyTolerance is built from its other declaration in this class
 		/// <summary>
 		/// The tolerance is an integer, and in this code it is unrelated to the colour returned by
 		/// GetTransparencyColor, because each is stored by its own entry.
@@ -1838,9 +1767,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.UpVector is built from its other declaration in this class
 		/// <summary>
 		/// This is the Direction object for the up direction, resolved and sent the same way as
 		/// NormalVector. UpVectorValue holds a raw Vector3d through a separate entry.
@@ -1872,9 +1799,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.UpVectorValue is built from its other declaration in this class
 		/// <summary>
 		/// The getter returns the struct the native side fills. The setter passes a local copy by
 		/// reference, the same way as NormalVectorValue.
@@ -1906,9 +1831,7 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: DecalBuilder.WidthScale is built from its other declaration in this class
 		/// <summary>
 		/// WidthScale is a plain double passed straight through in both directions, paired with
 		/// HeightScale but stored independently of it.
@@ -1939,7 +1862,6 @@ namespace NXOpen.Display
 				}
 			}
 		}
-#endif
 		#endregion
 	}
 }

@@ -252,6 +252,7 @@ namespace NXOpen.Display
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DISPLAY_IMAGE_BASED_LIGHTING_set_use_lwrt_image_based_lighting(System.IntPtr builder, bool useLwrtIBL);
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.CommitAndDisplay is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='CommitAndDisplay']/apidoc/*" />
         public void CommitAndDisplay(NXOpen.View view, bool updateDisplay)
         {
@@ -268,7 +269,9 @@ namespace NXOpen.Display
             // this object as it was.
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.Accuracy is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='Accuracy']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='Accuracy']/apidoc/*" />
@@ -295,7 +298,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ColorSaturation is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ColorSaturation']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ColorSaturation']/apidoc/*" />
@@ -320,7 +325,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.Image is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='Image']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='Image']/apidoc/*" />
@@ -350,7 +357,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageBlur is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ImageBlur']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ImageBlur']/apidoc/*" />
@@ -375,7 +384,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageFilename is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ImageFilename']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ImageFilename']/apidoc/*" />
@@ -406,7 +417,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageRotation is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ImageRotation']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ImageRotation']/apidoc/*" />
@@ -431,7 +444,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageType is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ImageType']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ImageType']/apidoc/*" />
@@ -456,7 +471,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageUpVector is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ImageUpVector']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ImageUpVector']/apidoc/*" />
@@ -484,7 +501,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageUpVectorType is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ImageUpVectorType']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ImageUpVectorType']/apidoc/*" />
@@ -509,7 +528,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.Intensity is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='Intensity']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='Intensity']/apidoc/*" />
@@ -534,7 +555,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.LwrtAngle is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='LwrtAngle']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='LwrtAngle']/apidoc/*" />
@@ -558,7 +581,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.LwrtIntensity is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='LwrtIntensity']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='LwrtIntensity']/apidoc/*" />
@@ -582,7 +607,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.LwrtQuality is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='LwrtQuality']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='LwrtQuality']/apidoc/*" />
@@ -607,7 +634,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ShadowSoftness is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ShadowSoftness']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ShadowSoftness']/apidoc/*" />
@@ -632,7 +661,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ShadowType is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ShadowType']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='ShadowType']/apidoc/*" />
@@ -657,7 +688,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.UseImageBasedLighting is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='UseImageBasedLighting']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='UseImageBasedLighting']/apidoc/*" />
@@ -682,7 +715,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.UseLightsForShadowCatcherInHqi is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='UseLightsForShadowCatcherInHqi']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='UseLightsForShadowCatcherInHqi']/apidoc/*" />
@@ -707,7 +742,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.UseLightsForShadowCatcherInLwrt is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='UseLightsForShadowCatcherInLwrt']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='UseLightsForShadowCatcherInLwrt']/apidoc/*" />
@@ -732,7 +769,9 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ImageBasedLighting.UseLwrtImageBasedLighting is built from its other declaration in this class
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='UseLwrtImageBasedLighting']/pdoc/*" />
 
         /// <include file="NXOpen.Display.ImageBasedLighting.xml" path="//NXOpen.Display.ImageBasedLighting[@name='UseLwrtImageBasedLighting']/apidoc/*" />
@@ -757,6 +796,7 @@ namespace NXOpen.Display
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
+#endif
 
         #region Basic
 

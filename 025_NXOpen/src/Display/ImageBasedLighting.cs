@@ -238,7 +238,6 @@ namespace NXOpen.Display
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.CommitAndDisplay is built from its other declaration in this class
         /// <summary>
         /// Sends the current settings to the native side for the given view. It passes
         /// updateDisplay through unchanged. A null view is allowed and goes down as Tag.Null, so
@@ -263,9 +262,7 @@ namespace NXOpen.Display
                 throw NXException.Create(ex);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.Accuracy is built from its other declaration in this class
         /// <summary>
         /// Reads and writes the accuracy value through the native object with no managed
         /// validation. An out-of-range or NaN value reaches the native side as is, and only a
@@ -301,9 +298,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ColorSaturation is built from its other declaration in this class
         /// <summary>
         /// Color saturation follows the same double pattern as Accuracy: one native call per
         /// access, no range check here, and any nonzero status becomes an NXException.
@@ -334,9 +329,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.Image is built from its other declaration in this class
         /// <summary>
         /// Exposes the image object linked to this lighting setup. Reads map the native pointer
         /// back to a managed wrapper, and writes accept null to clear the link.
@@ -375,9 +368,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageBlur is built from its other declaration in this class
         /// <summary>
         /// The blur level travels as the enum's integer value, for example Medium as 2. A value
         /// read back that matches no member is still returned, because C# does not check enum
@@ -409,9 +400,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageFilename is built from its other declaration in this class
         /// <summary>
         /// The file name crosses the boundary as a locale-encoded string in both directions. Reads
         /// convert the native buffer, and writes allocate a temporary buffer.
@@ -450,9 +439,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageRotation is built from its other declaration in this class
         /// <summary>
         /// Rotation is a plain double, sent and read without conversion. The wrapper applies no
         /// unit or range rule, so any limits come from the native side.
@@ -483,9 +470,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageType is built from its other declaration in this class
         /// <summary>
         /// Selects the image type by integer value, for example Stage as 1 or LightingOnly as 3.
         /// The numbers in ImagesType must stay matched to what liblwks expects.
@@ -516,9 +501,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageUpVector is built from its other declaration in this class
         /// <summary>
         /// The up direction is a Direction object passed by Tag. Reads resolve the Tag straight
         /// through NXObjectManager.Get, and writes accept null.
@@ -554,9 +537,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageUpVectorType is built from its other declaration in this class
         /// <summary>
         /// Chooses how the up vector is set, by integer value: AlignWithFloorPlane is 0 and
         /// UserDefined is 1. The wrapper does not connect this choice to the ImageUpVector
@@ -588,9 +569,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.Intensity is built from its other declaration in this class
         /// <summary>
         /// Intensity is another unchecked double. Any value reaches the native object, and a
         /// rejection shows up only as a nonzero status turned into NXException.
@@ -621,9 +600,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.LwrtAngle is built from its other declaration in this class
         /// <summary>
         /// LwrtAngle, LwrtIntensity and LwrtQuality are three independent doubles. Each has its own
         /// pair of native entry points, and none of them is read or changed by the others in this
@@ -655,9 +632,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.LwrtIntensity is built from its other declaration in this class
         /// <summary>
         /// Kept separate from Intensity by its own native entry points. Setting one does not touch
         /// the other here.
@@ -688,9 +663,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.LwrtQuality is built from its other declaration in this class
         /// <summary>
         /// Sent as a double even though a quality setting might be expected to be whole-numbered. A
         /// fractional value is passed through without rounding.
@@ -721,9 +694,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ShadowSoftness is built from its other declaration in this class
         /// <summary>
         /// Shadow softness is a double passed straight through. No managed code ties it to
         /// ShadowType, so it can be set whatever shadow type is chosen.
@@ -754,9 +725,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.ShadowType is built from its other declaration in this class
         /// <summary>
         /// The shadow type goes by integer value, for example HardEdged as 2. ShadowsType.None is
         /// 0, the same number as ImageBlurType.None, but the two enums are separate types and
@@ -788,9 +757,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.UseImageBasedLighting is built from its other declaration in this class
         /// <summary>
         /// The main on/off flag. It is read through the one-byte out-bool form and written as a
         /// by-value bool. The wrapper does not stop the other properties from being set while it is
@@ -822,9 +789,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.UseLightsForShadowCatcherInHqi is built from its other declaration in this class
         /// <summary>
         /// The Hqi and Lwrt shadow-catcher flags are stored separately in the native object.
         /// Changing one leaves the other as it was.
@@ -855,9 +820,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.UseLightsForShadowCatcherInLwrt is built from its other declaration in this class
         /// <summary>
         /// Uses the same read and write pattern as the Hqi flag, but through its own pair of entry
         /// points.
@@ -888,9 +851,7 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImageBasedLighting.UseLwrtImageBasedLighting is built from its other declaration in this class
         /// <summary>
         /// Kept apart from UseImageBasedLighting by separate native entry points. The two flags can
         /// differ, and this wrapper never syncs them.
@@ -921,7 +882,6 @@ namespace NXOpen.Display
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ImageBasedLighting.ImageBlurType is built from its other declaration in this class
         /// <summary>

@@ -65,6 +65,7 @@ namespace NXOpen.Drawings
         }
         #endregion
 
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.SetFacetedRepresentation is built from its other declaration in this class
         /// <summary>
         /// Set faceted representation. It is recommended to use Drawings::GeneralViewStyle::ViewRepresentation instead.
         /// </summary>
@@ -77,21 +78,27 @@ namespace NXOpen.Drawings
             int err = JA_BASE_VIEW_STYLE_set_faceted_representation(this.Tag, isFacetedRepresentation);
             if (err != 0) throw NXException.Create(err);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.SetInheritClippingBoundary is built from its other declaration in this class
         public void SetInheritClippingBoundary(bool isInheritClippingBoundary)
         {
             NXOpen.Utilities.JAM.StartCall("drafting");
             int err = JA_BASE_VIEW_STYLE_set_inherit_clipping_boundary(this.Tag, isInheritClippingBoundary);
             if (err != 0) throw NXException.Create(err);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.SetTransferAnnotation is built from its other declaration in this class
         public void SetTransferAnnotation(bool isTransferAnnotation)
         {
             NXOpen.Utilities.JAM.StartCall("drafting");
             int err = JA_BASE_VIEW_STYLE_set_transfer_annotation(this.Tag, isTransferAnnotation);
             if (err != 0) throw NXException.Create(err);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.SetAssemblyArrangement is built from its other declaration in this class
         /// <summary>
         /// Set assembly arrangement
         /// </summary>
@@ -107,7 +114,9 @@ namespace NXOpen.Drawings
             NXOpen.Utilities.JAM.FreeLocaleString(config_aproc);
             if (err != 0) throw NXException.Create(err);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BaseViewStyle.LoadModelFromPart is built from its other declaration in this class
         /// <summary>
         /// Load model from part</summary>
         /// 
@@ -124,6 +133,7 @@ namespace NXOpen.Drawings
             NXOpen.Utilities.JAM.FreeLocaleString(loadPartName_aproc);
             if (err != 0) throw NXException.Create(err);
         }
+#endif
 
     }
 }

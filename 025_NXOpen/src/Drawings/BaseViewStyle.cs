@@ -74,7 +74,6 @@ namespace NXOpen.Drawings
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: BaseViewStyle.SetFacetedRepresentation is built from its other declaration in this class
         /// <summary>
         /// Marked obsolete, so callers get a compiler warning naming the replacement property.
         /// </summary>
@@ -91,9 +90,7 @@ namespace NXOpen.Drawings
                 throw NXException.Create(jAReturnValue);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BaseViewStyle.SetInheritClippingBoundary is built from its other declaration in this class
         public void SetInheritClippingBoundary(bool isInheritClippingBoundary)
         {
             JAM.StartCall("drafting");
@@ -104,9 +101,7 @@ namespace NXOpen.Drawings
                 throw NXException.Create(jAReturnValue);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BaseViewStyle.SetTransferAnnotation is built from its other declaration in this class
         public void SetTransferAnnotation(bool isTransferAnnotation)
         {
             JAM.StartCall("drafting");
@@ -117,9 +112,7 @@ namespace NXOpen.Drawings
                 throw NXException.Create(jAReturnValue);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BaseViewStyle.SetAssemblyArrangement is built from its other declaration in this class
         public void SetAssemblyArrangement(string config)
         {
             JAM.StartCall("drafting");
@@ -134,9 +127,7 @@ namespace NXOpen.Drawings
                 throw NXException.Create(jAReturnValue);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BaseViewStyle.LoadModelFromPart is built from its other declaration in this class
         /// <summary>
         /// The part name and the toggle go to the native function together in one call; this
         /// wrapper checks neither.
@@ -153,6 +144,5 @@ namespace NXOpen.Drawings
                 throw NXException.Create(jAReturnValue);
             }
         }
-#endif
     }
 }

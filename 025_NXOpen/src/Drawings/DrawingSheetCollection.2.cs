@@ -214,6 +214,7 @@ namespace NXOpen.Drawings
 
         #endregion
 
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.InsertSheet is built from its other declaration in this class
         /// <summary>
         /// Inserts a drawing sheet of the given width and height.
         /// </summary>
@@ -236,7 +237,9 @@ namespace NXOpen.Drawings
             // The returned tag is resolved to its managed wrapper only after a zero error code.
             return (DrawingSheet)NXObjectManager.Get(drawingSheet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.InsertSheet is built from its other declaration in this class
         /// <summary>
         /// Inserts a drawing sheet of a standard paper size.
         /// </summary>
@@ -254,7 +257,9 @@ namespace NXOpen.Drawings
             }
             return (DrawingSheet)NXObjectManager.Get(drawingSheet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Finds the drawing sheet with the given journal identifier.
         /// </summary>
@@ -275,7 +280,9 @@ namespace NXOpen.Drawings
             }
             return (DrawingSheet)NXObjectManager.Get(drawingSheet);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.DrawingSheetBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a builder for the given drawing sheet.
         /// </summary>
@@ -293,7 +300,9 @@ namespace NXOpen.Drawings
             }
             return (DrawingSheetBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.RefreshCurrentSheet is built from its other declaration in this class
         /// <summary>
         /// Refreshes the current drawing sheet.
         /// </summary>
@@ -306,7 +315,9 @@ namespace NXOpen.Drawings
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.PasteDrawingSheets is built from its other declaration in this class
         /// <summary>
         /// Pastes the given drawing sheets and returns the pasted copies.
         /// </summary>
@@ -326,7 +337,9 @@ namespace NXOpen.Drawings
             // variable is never set.
             newPastedDwgSheets = (DrawingSheet[])JAM.ToObjectArray(typeof(DrawingSheet), numPastedDrawingSheets, pastedSheets);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.CurrentDrawingSheet is built from its other declaration in this class
         /// <summary>
         /// Returns the current drawing sheet.
         /// </summary>
@@ -346,6 +359,7 @@ namespace NXOpen.Drawings
                 return (DrawingSheet)NXObjectManager.Get(drawingSheet);
             }
         }
+#endif
 
     }
 }

@@ -139,7 +139,6 @@ namespace NXOpen.Drawings
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAWING_SHEET_COLLECTION_insert_sheet(Tag part, IntPtr drawingName, DrawingSheet.Unit drawingUnits, double width, double height, double numerator, double denominator, DrawingSheet.ProjectionAngleType projectionAngle, out Tag drawingSheet);
 
-#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.InsertSheet is built from its other declaration in this class
         /// <summary>
         ///  Inserts a new sheet into the collection
         /// </summary>
@@ -187,7 +186,6 @@ namespace NXOpen.Drawings
             // if that wrapper is not a DrawingSheet.
             return (DrawingSheet)NXOpen.Utilities.NXObjectManager.Get(drawingSheet);
         }
-#endif
 
         /// <summary>
         /// Takes a StandardSheetSize value in place of units, width and height; the other arguments
@@ -197,7 +195,6 @@ namespace NXOpen.Drawings
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAWING_SHEET_COLLECTION_insert_sheet_by_paper_size(Tag part, IntPtr drawingName, DrawingSheet.StandardSheetSize sheetSize, double numerator, double denominator, DrawingSheet.ProjectionAngleType projectionAngle, out Tag drawingSheet);
 
-#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.InsertSheet is built from its other declaration in this class
         /// <summary>
         ///  Inserts a new sheet into the collection based on standard sheet sizes. This will default to landscape orientation.
         /// </summary>
@@ -231,7 +228,6 @@ namespace NXOpen.Drawings
             if (ex != 0) { throw NXException.Create(ex); }
             return (DrawingSheet)NXOpen.Utilities.NXObjectManager.Get(drawingSheet);
         }
-#endif
 
         /// <summary>
         /// The found object's tag comes back through the out parameter named sketch, and the
@@ -241,7 +237,6 @@ namespace NXOpen.Drawings
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAWING_SHEET_COLLECTION_find_object(Tag owningPart, IntPtr journalIdentifier, out Tag sketch);
 
-#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.FindObject is built from its other declaration in this class
         /// <summary>
         ///  Looks for objects owned by the collection by the journal identifier.
         /// </summary>
@@ -265,13 +260,11 @@ namespace NXOpen.Drawings
             // InvalidCastException.
             return (DrawingSheet)NXOpen.Utilities.NXObjectManager.Get(sketch);
         }
-#endif
 
         [DllImport("libdraw", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_DRAWING_SHEET_COLLECTION_drawing_sheet_builder")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAWING_SHEET_COLLECTION_drawing_sheet_builder(Tag owningPart, Tag sheet, out Tag builder);
 
-#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.DrawingSheetBuilder is built from its other declaration in this class
         /// <summary>
         ///  Create drawing sheet builder.
         /// </summary>
@@ -293,13 +286,11 @@ namespace NXOpen.Drawings
             // none were converted.
             return (DrawingSheetBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
-#endif
 
         [DllImport("libdraw", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_DRAWING_SHEET_COLLECTION_refresh_current_sheet")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAWING_SHEET_COLLECTION_refresh_current_sheet(Tag owningPart);
 
-#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.RefreshCurrentSheet is built from its other declaration in this class
         /// <summary>
         ///  EXPERT USE ONLY: Immediately updates all draft objects contained on the current sheet according to the current
         ///  view dependencies and view references settings. This function is generally only
@@ -318,13 +309,11 @@ namespace NXOpen.Drawings
             int ex = JA_DRAWING_SHEET_COLLECTION_refresh_current_sheet(Tag);
             if (ex != 0) { throw NXException.Create(ex); }
         }
-#endif
 
         [DllImport("libdraw", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_DRAWING_SHEET_COLLECTION_paste_drawing_sheets")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAWING_SHEET_COLLECTION_paste_drawing_sheets(Tag part, int numDwgSheets, Tag[] dwgSheets, out int numPastedDrawingSheets, out IntPtr newPastedDwgSheets);
 
-#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.PasteDrawingSheets is built from its other declaration in this class
         /// <summary>
         ///  Pastes dragged sheets into the working part associated with this collection.
         /// </summary>
@@ -349,13 +338,11 @@ namespace NXOpen.Drawings
             // reported back give a 2-element array.
             newPastedDwgSheets = (DrawingSheet[])NXOpen.Utilities.JAM.ToObjectArray(typeof(DrawingSheet), numPastedDrawingSheets, newPastedDwgSheets_temp);
         }
-#endif
 
         [DllImport("libdraw", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_DRAWING_SHEET_COLLECTION_get_current_drawing_sheet")]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_DRAWING_SHEET_COLLECTION_get_current_drawing_sheet(Tag part, out Tag drawingSheet);
 
-#if NXOPEN_REPEAT // repeat: DrawingSheetCollection.CurrentDrawingSheet is built from its other declaration in this class
         /// <summary>
         ///  Returns a handle to the current drawing sheet when the input part
         ///  is open in the user interface as a work part. If the input part
@@ -381,6 +368,5 @@ namespace NXOpen.Drawings
                 return (DrawingSheet)NXOpen.Utilities.NXObjectManager.Get(drawingSheet);
             }
         }
-#endif
     }
 }

@@ -109,6 +109,7 @@ namespace NXOpen.Drawings
         {
             base.initialize();
         }
+#if NXOPEN_REPEAT // repeat: ViewAlignmentCollection.CreateViewAlignmentBuilder is built from its other declaration in this class
         ///<summary>
         ///Creates a builder that will create a <see cref="NXOpen.Drawings.ViewAlignment">Nxopen.Drawings.ViewAlignment</see> 
         ///</summary>
@@ -127,6 +128,8 @@ namespace NXOpen.Drawings
             // skipping Lookup would pass a pointer where a tag is expected.
             return (ViewAlignmentBuilder)NXOpen.Utilities.NXObjectManager.Get((NXOpen.Utilities.JAM.Lookup(lock_temp)));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ViewAlignmentCollection.FindObject is built from its other declaration in this class
         ///<summary>
         ///Finds the <see cref="NXOpen.Drawings.ViewAlignment">Nxopen.Drawings.ViewAlignment</see> corresponding to the Journal Identifier
         ///</summary>
@@ -149,5 +152,6 @@ namespace NXOpen.Drawings
             // null return.
             return (ViewAlignment)NXOpen.Utilities.NXObjectManager.Get((found));
         }
+#endif
     }
 }

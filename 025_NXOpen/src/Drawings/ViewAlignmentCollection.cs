@@ -106,7 +106,6 @@ namespace NXOpen.Drawings
         private static extern int JA_VIEW_ALIGNMENT_COLLECTION_create_view_alignment_builder(Tag part, out IntPtr builder);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ViewAlignmentCollection.CreateViewAlignmentBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns the ViewAlignmentBuilder object
         /// </summary>
@@ -122,7 +121,6 @@ namespace NXOpen.Drawings
             if (__result != 0) throw NXException.Create(__result);
             return (ViewAlignmentBuilder)NXObjectManager.Get(Utilities.JAM.Lookup(__result0));
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ViewAlignmentCollection.JA_VIEW_ALIGNMENT_COLLECTION_find_object is built from its other declaration in this class
         [DllImport ("libdraw", EntryPoint = "XJA_VIEW_ALIGNMENT_COLLECTION_find_object", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
@@ -130,7 +128,6 @@ namespace NXOpen.Drawings
         private static extern int JA_VIEW_ALIGNMENT_COLLECTION_find_object(Tag @object, IntPtr journalIdentifier, out Tag found);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ViewAlignmentCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Returns the tagged object for the given persistent identifier. journalIdentifier The user-specified, journal record, or persistent identifier of the object.
         /// The user-specified, journal record, or persistent identifier of the object.
@@ -150,6 +147,5 @@ namespace NXOpen.Drawings
             if (__result != 0) throw NXException.Create(__result);
             return (ViewAlignment)NXObjectManager.Get(__result0);
         }
-#endif
     }
 }

@@ -103,6 +103,7 @@ namespace NXOpen.Drawings
         [DllImport ("libpart", EntryPoint = "XJA_ICOMPONENT_BUILDER_validate", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ICOMPONENT_BUILDER_validate(Tag iComponentBuilder, [MarshalAs(UnmanagedType.I1)] out bool result);
         #endregion
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.BoundaryPoint1 is built from its other declaration in this class
         ///<summary>
         /// <para>The first point for the view boundary.</para> 
         /// <para>For bounding section view:</para>
@@ -140,7 +141,9 @@ namespace NXOpen.Drawings
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.BoundaryPoint2 is built from its other declaration in this class
         ///<summary>
         /// <para>The second point for the view boundary.</para> 
         /// <para>For bounding section view:</para>
@@ -175,7 +178,9 @@ namespace NXOpen.Drawings
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.BoundaryType is built from its other declaration in this class
         ///<summary>
         /// <para>The view boundary type</para> 
         ///<para>Created in NX4.0.0.</para>
@@ -206,6 +211,8 @@ namespace NXOpen.Drawings
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.Validate is built from its other declaration in this class
         /// <summary>
         /// Returns whether the builder's current settings are acceptable; a native error throws
         /// rather than returning false.
@@ -221,6 +228,7 @@ namespace NXOpen.Drawings
             }
             return (bool)(result_tmp);
         }
+#endif
         #endregion
         #region Constructor(s)
         ///<summary>Do not call this method directly it is only meant to be used

@@ -78,7 +78,6 @@ namespace NXOpen.Drawings
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.BoundaryPoint1 is built from its other declaration in this class
         /// <summary>
         /// First corner point; the setter sends Tag.Null for null, and the getter's cast throws
         /// InvalidCastException if the tag is not a Point.
@@ -104,9 +103,7 @@ namespace NXOpen.Drawings
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.BoundaryPoint2 is built from its other declaration in this class
         /// <summary>
         /// Second corner point, with the same null handling and casting as BoundaryPoint1.
         /// </summary>
@@ -130,9 +127,7 @@ namespace NXOpen.Drawings
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.BoundaryType is built from its other declaration in this class
         /// <summary>
         /// There is no range check on the managed side: any int cast to Type, such as 7, is passed
         /// through and only the native status decides whether it is accepted.
@@ -157,7 +152,6 @@ namespace NXOpen.Drawings
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
-#endif
 
 
 
@@ -171,7 +165,6 @@ namespace NXOpen.Drawings
         private static extern int JA_ICOMPONENT_BUILDER_validate(Tag iComponentBuilder, [MarshalAs (UnmanagedType.I1)] out bool result);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ViewBoundaryBuilder.Validate is built from its other declaration in this class
         /// <summary>
         /// Applies side effects and validates the contents. The result indicates whether 
         /// validation succeeded.
@@ -189,6 +182,5 @@ namespace NXOpen.Drawings
             if (__result != 0) throw NXException.Create(__result);
             return __result0;
         }
-#endif
     }
 }

@@ -34,6 +34,7 @@ namespace NXOpen.Drawings
         {
             base.initialize();
         }
+#if NXOPEN_REPEAT // repeat: ViewBreak.GetViewBreakDisplayableObjectsAndOffsets is built from its other declaration in this class
         /// <summary>
         /// Gets view break source displayable objects and break line offsets
         /// </summary>
@@ -74,5 +75,6 @@ namespace NXOpen.Drawings
             NXOpen.Utilities.JAM.SMFree(offsetPosition_tmp_temp);
             return (Vector3d[])offsetPosition_tmp;
         }
+#endif
     }
 }

@@ -29,7 +29,6 @@ namespace NXOpen.Drawings
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: ViewBreak.GetViewBreakDisplayableObjectsAndOffsets is built from its other declaration in this class
         /// <summary>
         /// Returns the offsets and hands back the objects through the out parameter; both arrays
         /// have nDisplayObjects entries.
@@ -62,6 +61,5 @@ namespace NXOpen.Drawings
             Utilities.JAM.SMFree(__result2);
             return __result1;
         }
-#endif
     }
 }

@@ -73,6 +73,7 @@ namespace NXOpen.Facet
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.GetPaintBrushColor is built from its other declaration in this class
         /// <summary>
         /// Returns the color(RGB) of the color wheel.
         ///
@@ -98,7 +99,9 @@ namespace NXOpen.Facet
             // may hold nothing usable.
             return NXOpen.Utilities.JAM.ToDoubleArray(tmp1, tmp2);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.SetPaintBrushColor is built from its other declaration in this class
         /// <summary>
         /// Sets the color(RGB) of the paint brush. 
         ///
@@ -115,7 +118,9 @@ namespace NXOpen.Facet
                 throw NXException.Create(__lret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.SetFacetBeingPainted is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated since NX11(Enter replacement function) and will be removed in a
         /// future release.
@@ -135,7 +140,9 @@ namespace NXOpen.Facet
                 throw NXException.Create(__lret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.SetBodyBeingPainted is built from its other declaration in this class
         /// <summary>
         /// Sets the body being painted so that stencil selection will be limited to the appropriate
         /// geometry type.
@@ -152,7 +159,9 @@ namespace NXOpen.Facet
                 throw NXException.Create(__lret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.PaintVertexColor is built from its other declaration in this class
         /// <summary>
         /// Paints the vertex color at the specified position within the specified facet.
         ///
@@ -169,7 +178,9 @@ namespace NXOpen.Facet
                 throw NXException.Create(__lret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.ClearThePaintPath is built from its other declaration in this class
         /// <summary>
         /// Erases the paint brush path.
         ///
@@ -183,7 +194,9 @@ namespace NXOpen.Facet
                 throw NXException.Create(__lret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.SetupPaintFacetBody is built from its other declaration in this class
         /// <summary>
         /// Setup to build a facet body to paint
         ///
@@ -197,7 +210,9 @@ namespace NXOpen.Facet
                 throw NXException.Create(__lret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.SetTemporaryFacetDisplay is built from its other declaration in this class
         /// <summary>
         /// Specifies whether to cache the facets.
         ///
@@ -214,5 +229,6 @@ namespace NXOpen.Facet
                 throw NXException.Create(__lret);
             }
         }
+#endif
     }
 }

@@ -72,7 +72,6 @@ namespace NXOpen.Facet
             base.initialize();
         }
 #endif
-#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.GetPaintBrushColor is built from its other declaration in this class
         public double[] GetPaintBrushColor()
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -88,8 +87,6 @@ namespace NXOpen.Facet
             }
             return NXOpen.Utilities.JAM.ToDoubleArray(nPaintBrushColor, paintBrushColor);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.SetPaintBrushColor is built from its other declaration in this class
         /// <summary>
         /// The count is taken from paintBrushColor.Length, so a three-element array is sent as 3
         /// followed by its three doubles. A null array throws NullReferenceException when Length is
@@ -105,10 +102,8 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
-#endif
         #region Marked for deletion
 
-#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.SetFacetBeingPainted is built from its other declaration in this class
         /// <summary>
         /// Marked Obsolete, and it accepts only a FacetedBody, whereas SetBodyBeingPainted takes
         /// any DisplayableObject. It calls its own export, and a null argument is sent as Tag.Null
@@ -125,10 +120,8 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
-#endif
 
         #endregion
-#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.SetBodyBeingPainted is built from its other declaration in this class
         /// <summary>   <para> Use this method to set the body to be painted so that the brush know the back ground color when painting </para>    </summary>
         public void SetBodyBeingPainted(NXOpen.DisplayableObject body)
         {
@@ -142,10 +135,8 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
-#endif
         #region Marked for deletion
 
-#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.PaintVertexColor is built from its other declaration in this class
         /// <summary>
         /// Marked Obsolete with no replacement. The parameter is a copy of the caller's struct, so
         /// passing it by ref to the native call leaves the caller's Point3d unchanged.
@@ -161,9 +152,7 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
-#endif
         #endregion
-#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.ClearThePaintPath is built from its other declaration in this class
         /// <summary>   <para> Use this method to clear the visual brush size indicator that intermittently poped up on screen while you are using the brush to paint on the body. </para>    </summary>
         public void ClearThePaintPath()
         {
@@ -177,9 +166,7 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.SetupPaintFacetBody is built from its other declaration in this class
         /// <summary>   <para> Use this method to notify the PaintBrushBuilder that the facet purpose is changed by application programm rather than the PaintBrush Tool Panel. </para>    </summary>
         public void SetupPaintFacetBody()
         {
@@ -193,9 +180,7 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PaintBrushBuilder.SetTemporaryFacetDisplay is built from its other declaration in this class
         /// <summary>
         /// The flag is forwarded as given. No managed copy is kept, and this class has no getter to
         /// read it back.
@@ -210,6 +195,5 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
-#endif
     }
 }

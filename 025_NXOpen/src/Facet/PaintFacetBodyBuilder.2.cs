@@ -84,6 +84,7 @@ namespace NXOpen.Facet
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.GetPaintBrushColor is built from its other declaration in this class
         /// <summary>
         /// Returns the color(RGB) of the color wheel.
         ///
@@ -103,7 +104,9 @@ namespace NXOpen.Facet
             }
             return NXOpen.Utilities.JAM.ToDoubleArray(tmp1, tmp2);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.SetPaintBrushColor is built from its other declaration in this class
         /// <summary>
         /// Sets the color(RGB) of the paint brush.
         ///
@@ -120,7 +123,9 @@ namespace NXOpen.Facet
                 throw NXException.Create(__lret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.SetupBodyColorData is built from its other declaration in this class
         /// <summary>
         /// Set up all the bodies that might need to be facet painted
         ///
@@ -137,7 +142,9 @@ namespace NXOpen.Facet
                 throw NXException.Create(__lret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.SetupColorData is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated since NX11(Enter replacement function) and will be removed in a
         /// future release.
@@ -157,7 +164,9 @@ namespace NXOpen.Facet
                 throw NXException.Create(__lret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.PaintBodiesBackgroundColor is built from its other declaration in this class
         /// <summary>
         /// Paints bodies with the background color.
         ///
@@ -174,7 +183,9 @@ namespace NXOpen.Facet
                 throw NXException.Create(__lret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.PaintFacetsBackGroundColor is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated since NX11(Enter replacement function) and will be removed in a
         /// future release.
@@ -194,7 +205,9 @@ namespace NXOpen.Facet
                 throw NXException.Create(__lret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.PaintSelectedFacets is built from its other declaration in this class
         /// <summary>
         /// Paints the selected facets.
         ///
@@ -210,7 +223,9 @@ namespace NXOpen.Facet
                 throw NXException.Create(__lret);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.FacetCollector is built from its other declaration in this class
         /// <summary>
         /// Returns the facet collector.
         ///
@@ -233,7 +248,9 @@ namespace NXOpen.Facet
                 return (NXOpen.FacetCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp1));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.InheritBodyColorPick is built from its other declaration in this class
         /// <summary>
         /// Returns the select displayable object
         ///
@@ -254,7 +271,9 @@ namespace NXOpen.Facet
                 return (NXOpen.SelectDisplayableObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp1), "NXOpen.SelectDisplayableObject");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.InheritColorPick is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated since NX11(Enter replacement function) and will be removed in a
         /// future release.
@@ -279,7 +298,9 @@ namespace NXOpen.Facet
                 return (NXOpen.Facet.SelectFacetedBody)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp1), "NXOpen.Facet.SelectFacetedBody");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.PaintBrush is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated since NX12(Enter replacement function) and will be removed in a
         /// future release.
@@ -306,7 +327,9 @@ namespace NXOpen.Facet
                 return (NXOpen.Facet.PaintBrushBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp1));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.PaintBrushSize is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated since NX12(Enter replacement function) and will be removed in a
         /// future release.
@@ -333,5 +356,6 @@ namespace NXOpen.Facet
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tmp1));
             }
         }
+#endif
     }
 }

@@ -95,7 +95,6 @@ namespace NXOpen.Facet
             base.initialize();
         }
 #endif
-#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.GetPaintBrushColor is built from its other declaration in this class
         /// <summary>
         /// If the native call fails, the exception is thrown before any conversion, so a partly
         /// written count or pointer is never turned into an array.
@@ -113,8 +112,6 @@ namespace NXOpen.Facet
             }
             return NXOpen.Utilities.JAM.ToDoubleArray(nPaintBrushColor, paintBrushColor);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.SetPaintBrushColor is built from its other declaration in this class
         /// <summary>
         /// The count comes from Length: a four-element array is sent as 4, and an empty array is
         /// sent as 0, in which case only the native return code decides whether that is accepted. A
@@ -130,8 +127,6 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.SetupBodyColorData is built from its other declaration in this class
         /// <summary>
         /// Converts the bodies with JAM.ToTagArray and sends bodies.Length as the count, so two
         /// bodies go across as 2 plus a two-element tag array. Arguments are evaluated left to
@@ -148,9 +143,7 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
-#endif
         #region Marked for deletion
-#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.SetupColorData is built from its other declaration in this class
         /// <summary>
         /// Marked Obsolete in favour of SetupBodyColorData. It has the same count-and-tags shape
         /// but accepts only FacetedBody objects and calls its own native export.
@@ -166,9 +159,7 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
-#endif
         #endregion
-#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.PaintBodiesBackgroundColor is built from its other declaration in this class
         /// <summary>   <para>
         /// Use this method to set the paint back ground color to all specified bodies. </para>
         /// <para>If the setting is the color pick options, it will copy color of the body picked by the color pick option </para>
@@ -186,9 +177,7 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
-#endif
         #region Marked for deletion
-#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.PaintFacetsBackGroundColor is built from its other declaration in this class
         /// <summary>
         /// Obsolete counterpart of PaintBodiesBackgroundColor for FacetedBody arrays, marshalled
         /// the same way but sent to its own export.
@@ -204,9 +193,7 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
-#endif
         #endregion
-#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.PaintSelectedFacets is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments, so the facets that get painted are whatever the native builder
         /// already holds; nothing is passed from the managed side.
@@ -221,8 +208,6 @@ namespace NXOpen.Facet
                 throw NXOpen.NXException.Create(nErr);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.FacetCollector is built from its other declaration in this class
         /// <summary>   <para>
         /// Returns the underlying ui collector used for the facet face selection step for each of the operations supported. </para>    </summary>
         public FacetCollector FacetCollector
@@ -244,8 +229,6 @@ namespace NXOpen.Facet
                 return (FacetCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(collector));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.InheritBodyColorPick is built from its other declaration in this class
         /// <summary>   <para> Returns inherit body color pick object </para>    </summary>
         public SelectDisplayableObject InheritBodyColorPick
         {
@@ -264,9 +247,7 @@ namespace NXOpen.Facet
                 return (SelectDisplayableObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(inheritColorPick), "NXOpen.SelectDisplayableObject");
             }
         }
-#endif
         #region Marked for deletion
-#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.InheritColorPick is built from its other declaration in this class
         /// <summary>
         /// Obsolete. It returns the narrower SelectFacetedBody from its own export, passing a type
         /// name to Get in the same way as InheritBodyColorPick.
@@ -287,9 +268,7 @@ namespace NXOpen.Facet
                 return (SelectFacetedBody)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(inheritColorPick), "NXOpen.Facet.SelectFacetedBody");
             }
         }
-#endif
         #endregion
-#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.PaintBrush is built from its other declaration in this class
         /// <summary>
         /// Obsolete. It returns the PaintBrushBuilder handed back by the native builder, using the
         /// same handle lookup as the other getters, so that builder's colour and body methods can
@@ -311,8 +290,6 @@ namespace NXOpen.Facet
                 return (PaintBrushBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(paintBrush));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PaintFacetBodyBuilder.PaintBrushSize is built from its other declaration in this class
         /// <summary>
         /// Obsolete. The brush size is returned as an Expression object, not as a number, so its
         /// value is read and changed through that Expression.
@@ -333,6 +310,5 @@ namespace NXOpen.Facet
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(paintBrushSize));
             }
         }
-#endif
     }
 }

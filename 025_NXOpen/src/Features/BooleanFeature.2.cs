@@ -20,6 +20,7 @@ namespace NXOpen.Features
     {
         #region GetterSetters
 
+#if NXOPEN_REPEAT // repeat: BooleanFeature.Target is built from its other declaration in this class
         /// <summary>
         /// Gets the target of the feature.
         /// </summary>
@@ -46,9 +47,11 @@ namespace NXOpen.Features
                 return returnValue_;
             }
         }
+#endif
         [DllImport ("libjacombinebodies", EntryPoint = "XJA_UNITE_get_target", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_UNITE_get_target(Tag unite,out Tag targetBody);
+#if NXOPEN_REPEAT // repeat: BooleanFeature.Tool is built from its other declaration in this class
         /// <summary>
         /// Gets the tool of the feature.
         /// </summary>
@@ -72,6 +75,7 @@ namespace NXOpen.Features
                 return returnValue_;
             }
         }
+#endif
         [DllImport ("libjacombinebodies", EntryPoint = "XJA_UNITE_get_tool", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_UNITE_get_tool(Tag unite,out Tag toolBody);

@@ -41,7 +41,6 @@ namespace NXOpen.Features
             base.initialize();
         }
 #endif
-#if NXOPEN_REPEAT // repeat: BooleanFeature.Target is built from its other declaration in this class
         [Obsolete ("Deprecated in NX4.0.0.  Use NXOpen.Features.BooleanFeature instead.")]
         public Body Target
         {
@@ -60,8 +59,6 @@ namespace NXOpen.Features
                 return (Body)NXObjectManager.Get(targetBody);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: BooleanFeature.Tool is built from its other declaration in this class
         [Obsolete ("Deprecated in NX4.0.0.  Use NXOpen.Features.BooleanFeature instead.")]
         public Body Tool
         {
@@ -78,7 +75,6 @@ namespace NXOpen.Features
                 return (Body)NXObjectManager.Get(toolBody);
             }
         }
-#endif
     }
 
 }

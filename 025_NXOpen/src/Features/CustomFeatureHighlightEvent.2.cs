@@ -64,6 +64,7 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.ObjectsToHighlightUnhighlight is built from its other declaration in this class
         /// <summary>
         ///  Sets the objects to highlight for the custom feature.
         /// </summary>
@@ -121,6 +122,8 @@ namespace NXOpen.Features
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.GetHighlightFlag is built from its other declaration in this class
         /// <summary>
         ///  Returns the highlight flag of the custom feature.
         /// </summary>
@@ -152,6 +155,8 @@ namespace NXOpen.Features
             // throws before this line.
             return highlightFlag;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.GetHighlightOnlySuppliedObjectsOption is built from its other declaration in this class
         /// <summary>
         ///  Returns the state of "NX: Highlight joined features only" option for highlighting.
         /// </summary>
@@ -182,6 +187,8 @@ namespace NXOpen.Features
             }
             return highlightOption;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.SetHighlightOnlySuppliedObjectsOption is built from its other declaration in this class
         /// <summary>
         ///  Sets the state of "NX: Highlight joined features only" option for highlighting.
         /// </summary>
@@ -211,5 +218,6 @@ namespace NXOpen.Features
                 throw NXException.Create(ex);
             }
         }
+#endif
     }
 }

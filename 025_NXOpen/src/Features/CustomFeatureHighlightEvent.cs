@@ -69,7 +69,6 @@ namespace NXOpen.Features
             bool highlightOption);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.ObjectsToHighlightUnhighlight is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Sets the objects to highlight in the highlight event.
@@ -92,9 +91,7 @@ namespace NXOpen.Features
                 throw NXException.Create(____returnCode__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.GetHighlightFlag is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Gets the highlight Flag in the highlight event.
@@ -118,9 +115,7 @@ namespace NXOpen.Features
             }
             return _returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.GetHighlightOnlySuppliedObjectsOption is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Gets the highlight only supplied object option in the highlight event.
@@ -143,9 +138,7 @@ namespace NXOpen.Features
             }
             return _returnValue;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.SetHighlightOnlySuppliedObjectsOption is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Sets the highlight supplied only option in the highlight event.
@@ -165,7 +158,6 @@ namespace NXOpen.Features
                 throw NXException.Create(____returnCode__);
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: CustomFeatureHighlightEvent.initialize is built from its other declaration in this class
         /// <summary>
         /// Only defers to the base initialization.

@@ -43,6 +43,7 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#if NXOPEN_REPEAT // repeat: CustomFeatureInformationEvent.SetInformation is built from its other declaration in this class
         /// <summary>
         ///  Sets a String to be exported with the custom object's neutral import/export 
         /// </summary>
@@ -74,5 +75,6 @@ namespace NXOpen.Features
                 throw NXException.Create(ex);
             }
         }
+#endif
     }
 }

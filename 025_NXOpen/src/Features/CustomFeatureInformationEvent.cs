@@ -28,7 +28,6 @@ namespace NXOpen.Features
             IntPtr information);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CustomFeatureInformationEvent.SetInformation is built from its other declaration in this class
         /// <summary>
         /// <para> 
         ///  This method allows you to pass back information that you wish to have displayed in the Information window. 
@@ -54,7 +53,6 @@ namespace NXOpen.Features
                 throw NXException.Create(____returnCode__);
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: CustomFeatureInformationEvent.initialize is built from its other declaration in this class
         internal void initialize()
         {

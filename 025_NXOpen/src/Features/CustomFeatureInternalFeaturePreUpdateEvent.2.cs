@@ -36,6 +36,7 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#if NXOPEN_REPEAT // repeat: CustomFeatureInternalFeaturePreUpdateEvent.GetFeature is built from its other declaration in this class
         /// <summary>
         ///  Event which is given to CFAs whenever any feature of an mfeature is modified (so, only for NX Shape, not for NX Features).
         /// </summary>
@@ -63,5 +64,6 @@ namespace NXOpen.Features
             // not a Feature the cast throws InvalidCastException.
             return (Feature) NXObjectManager.Get(frec);
         }
+#endif
     }
 }

@@ -27,7 +27,6 @@ namespace NXOpen.Features
             out Tag frec);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CustomFeatureInternalFeaturePreUpdateEvent.GetFeature is built from its other declaration in this class
         /// <summary>
         /// <para> 
         ///  Extracts the internal feature as a feature object. 
@@ -51,7 +50,6 @@ namespace NXOpen.Features
             // tag is not a Feature.
             return ((NXOpen.Features.Feature)(NXOpen.Utilities.NXObjectManager.Get(____returnValue__)));
         }
-#endif
 #if NXOPEN_REPEAT // repeat: CustomFeatureInternalFeaturePreUpdateEvent.initialize is built from its other declaration in this class
         internal void initialize()
         {

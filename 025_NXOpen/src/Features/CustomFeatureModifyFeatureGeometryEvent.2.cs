@@ -63,6 +63,7 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.Getbodies is built from its other declaration in this class
         /// <summary>   
         /// Event which is given to CFAs for managing the custom feature's geometry.
         /// </summary>
@@ -90,6 +91,8 @@ namespace NXOpen.Features
             // result should be an empty array.
             return (ParasolidId[]) JAM.ToEnumArray(typeof(ParasolidId), numBodies, bodies);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.GetCreatedBodies is built from its other declaration in this class
         /// <summary>
         ///  Custom feature event requesting modifications/creation of the feature geometry by the CFA
         /// </summary>
@@ -123,6 +126,8 @@ namespace NXOpen.Features
             // pointer.
             return (ParasolidId[]) JAM.ToEnumArray(typeof(ParasolidId), numBodies, bodies);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.CreateTrackingDataForNXObject is built from its other declaration in this class
         /// <summary>
         ///  Create the tracking data to track specified NX Object.
         /// </summary>
@@ -156,6 +161,8 @@ namespace NXOpen.Features
             // one wrapper.
             return new TrackingData(trackingData);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.AppendOutputTrackingData is built from its other declaration in this class
         /// <summary>
         ///  Append the tracking data to list of tracking data provided with CFA in its
         /// output feature data.
@@ -190,5 +197,6 @@ namespace NXOpen.Features
                 throw NXException.Create(ex);
             }
         }
+#endif
     }
 }

@@ -70,7 +70,6 @@ namespace NXOpen.Features
             IntPtr[] trackingData);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.Getbodies is built from its other declaration in this class
         [Obsolete("Deprecated in NX12.0.1.  Please use CustomFeatureModifyFeatureGeometryEvent.GetCreatedBodies instead, this api will not return any bodies.")]
         public NXOpen.Features.CustomFeatureEvent.ParasolidId[] Getbodies()
         {
@@ -87,9 +86,7 @@ namespace NXOpen.Features
             // cast exposes it as ParasolidId[].
             return ((CustomFeatureEvent.ParasolidId[])(NXOpen.Utilities.JAM.ToEnumArray(typeof(CustomFeatureEvent.ParasolidId), _numBodies, _bodies)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.GetCreatedBodies is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Gets the bodies created by the custom feature.
@@ -116,9 +113,7 @@ namespace NXOpen.Features
             // object, which can then go to CreateTrackingDataForNXObject.
             return ((CustomFeatureEvent.ParasolidId[])(NXOpen.Utilities.JAM.ToEnumArray(typeof(CustomFeatureEvent.ParasolidId), _numBodies, _bodies)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.CreateTrackingDataForNXObject is built from its other declaration in this class
         /// <summary>
         /// <para> 
         /// Creates tracking data for the passed object.
@@ -138,7 +133,7 @@ namespace NXOpen.Features
             IntPtr _trackingData;
             // A null object is sent as NXObject.None, so the native side reports any rejection
             // through the status code.
-            int ____returnCode__ = JA_CUSTOM_FEATURE_MODIFY_FEATURE_GEOMETRY_EVENT_CreateTrackingDataForNXObject(this.Tag, nxObject == null ? NXObject.None : nxObject.Tag, out _trackingData);
+            int ____returnCode__ = JA_CUSTOM_FEATURE_MODIFY_FEATURE_GEOMETRY_EVENT_CreateTrackingDataForNXObject(this.Tag, nxObject == null ? Tag.Null : nxObject.Tag, out _trackingData);
             if (____returnCode__ != 0)
             {
                 throw NXException.Create(____returnCode__);
@@ -156,9 +151,7 @@ namespace NXOpen.Features
             }
             return ____returnValue__;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.AppendOutputTrackingData is built from its other declaration in this class
         /// <summary>
         /// <para> 
         /// Appends output tracking data to the event.
@@ -181,7 +174,6 @@ namespace NXOpen.Features
                 throw NXException.Create(____returnCode__);
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: CustomFeatureModifyFeatureGeometryEvent.initialize is built from its other declaration in this class
         /// <summary>
         /// Only defers to the base initialization.

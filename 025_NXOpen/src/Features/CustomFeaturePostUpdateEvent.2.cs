@@ -217,6 +217,7 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#if NXOPEN_REPEAT // repeat: CustomFeaturePostUpdateEvent.SetOutputFeatures is built from its other declaration in this class
         /// <summary>
         ///  Assign CFA written output features to the custom feature node.
         /// </summary>
@@ -252,6 +253,8 @@ namespace NXOpen.Features
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeaturePostUpdateEvent.CreateOutputFeatureData is built from its other declaration in this class
         /// <summary>
         ///  Create output feature data with specified feature linked to it.
         /// </summary>
@@ -288,5 +291,6 @@ namespace NXOpen.Features
             // yields a wrapper.
             return new OutputFeatureData(outputFeatureData);
         }
+#endif
     }
 }

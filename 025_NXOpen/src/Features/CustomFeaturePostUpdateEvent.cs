@@ -43,7 +43,6 @@ namespace NXOpen.Features
             out IntPtr outputFeatureData);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CustomFeaturePostUpdateEvent.SetOutputFeatures is built from its other declaration in this class
         /// <summary>
         /// <para> 
         ///  This method should be called in the post-update event to set back the intended result/output features. 
@@ -66,9 +65,7 @@ namespace NXOpen.Features
                 throw NXException.Create(____returnCode__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CustomFeaturePostUpdateEvent.CreateOutputFeatureData is built from its other declaration in this class
         /// <summary>
         /// <para> 
         ///  This method should be called in the post-update event to create the object (suitable to pass back to 
@@ -87,7 +84,7 @@ namespace NXOpen.Features
             IntPtr _outputFeatureData;
             // A null feature is sent as NXObject.None instead of failing on the managed side, so
             // any rejection arrives as a nonzero status and an NXException.
-            int ____returnCode__ = JA_CUSTOM_FEATURE_POST_UPDATE_EVENT_CreateOutputFeatureData(this.Tag, feature == null ? NXObject.None : feature.Tag, out _outputFeatureData);
+            int ____returnCode__ = JA_CUSTOM_FEATURE_POST_UPDATE_EVENT_CreateOutputFeatureData(this.Tag, feature == null ? Tag.Null : feature.Tag, out _outputFeatureData);
             if (____returnCode__ != 0)
             {
                 throw NXException.Create(____returnCode__);
@@ -105,7 +102,6 @@ namespace NXOpen.Features
             }
             return ____returnValue__;
         }
-#endif
 #if NXOPEN_REPEAT // repeat: CustomFeaturePostUpdateEvent.initialize is built from its other declaration in this class
         /// <summary>
         /// Only defers to the base initialization.

@@ -51,6 +51,7 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#if NXOPEN_REPEAT // repeat: CustomFeaturePreUpdateEvent.SetConstructionFeatures is built from its other declaration in this class
         /// <summary>
         ///  Assign CFA written constructed features to the custom feature node.
         /// </summary>
@@ -84,6 +85,8 @@ namespace NXOpen.Features
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomFeaturePreUpdateEvent.CreateConstructionFeatureData is built from its other declaration in this class
         /// <summary>
         ///  Create construction data with specified feature linked to it.
         /// </summary>
@@ -121,5 +124,6 @@ namespace NXOpen.Features
             // A new wrapper is built around the returned pointer and handed to the caller.
             return new ConstructionFeatureData(constructionFeatureData);
         }
+#endif
     }
 }

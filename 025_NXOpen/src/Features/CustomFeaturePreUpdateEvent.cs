@@ -45,7 +45,6 @@ namespace NXOpen.Features
             out IntPtr constructionFeatureData);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CustomFeaturePreUpdateEvent.SetConstructionFeatures is built from its other declaration in this class
         /// <summary>
         /// <para> 
         ///  Sets the construction features of the event. 
@@ -68,9 +67,7 @@ namespace NXOpen.Features
                 throw NXException.Create(____returnCode__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CustomFeaturePreUpdateEvent.CreateConstructionFeatureData is built from its other declaration in this class
         /// <summary>
         /// <para> 
         ///  This method should be called in the pre-update event to create the object (suitable to pass back to 
@@ -89,7 +86,7 @@ namespace NXOpen.Features
             IntPtr _constructionFeatureData;
             // A null feature is sent as NXObject.None, leaving the native side to reject it
             // through the status code.
-            int ____returnCode__ = JA_CUSTOM_FEATURE_PRE_UPDATE_EVENT_CreateConstructionFeatureData(this.Tag, feature == null ? NXObject.None : feature.Tag, out _constructionFeatureData);
+            int ____returnCode__ = JA_CUSTOM_FEATURE_PRE_UPDATE_EVENT_CreateConstructionFeatureData(this.Tag, feature == null ? Tag.Null : feature.Tag, out _constructionFeatureData);
             if (____returnCode__ != 0)
             {
                 throw NXException.Create(____returnCode__);
@@ -107,7 +104,6 @@ namespace NXOpen.Features
             }
             return ____returnValue__;
         }
-#endif
 #if NXOPEN_REPEAT // repeat: CustomFeaturePreUpdateEvent.initialize is built from its other declaration in this class
         /// <summary>
         /// Only defers to the base initialization.

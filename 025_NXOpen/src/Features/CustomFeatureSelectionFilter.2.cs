@@ -72,6 +72,7 @@ namespace NXOpen.Features
             }
         }
 
+#if NXOPEN_REPEAT // repeat: CustomFeatureSelectionFilter.Filter is built from its other declaration in this class
         /// <summary>
         ///  
         /// <para>
@@ -99,5 +100,6 @@ namespace NXOpen.Features
             // so this must not be treated as a bool.
             return isValidObject;
         }
+#endif
     }
 }

@@ -53,7 +53,6 @@ namespace NXOpen.Features
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: CustomFeatureSelectionFilter.Filter is built from its other declaration in this class
         /// <summary>
         /// Returns the native integer unchanged rather than as a bool, so callers interpret the
         /// value themselves.
@@ -65,14 +64,13 @@ namespace NXOpen.Features
             int _isValidObject;
             // A null object is sent as NXObject.None, so the native filter decides the outcome for
             // it.
-            int ____returnCode__ = JA_CUSTOM_FEATURE_SELECTION_FILTER_Filter(base.Handle, objectToFilter == null ? NXObject.None : objectToFilter.Tag, out _isValidObject);
+            int ____returnCode__ = JA_CUSTOM_FEATURE_SELECTION_FILTER_Filter(base.Handle, objectToFilter == null ? Tag.Null : objectToFilter.Tag, out _isValidObject);
             if (____returnCode__ != 0)
             {
                 throw NXException.Create(____returnCode__);
             }
             return _isValidObject;
         }
-#endif
 #if NXOPEN_REPEAT // repeat: CustomFeatureSelectionFilter.initialize is built from its other declaration in this class
         /// <summary>
         /// Only defers to the base initialization.

@@ -53,6 +53,7 @@ namespace NXOpen.Features
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: CustomIntegerArrayAttribute.SetValues is built from its other declaration in this class
         /// <summary>
         ///  Sets the list of integers for the attribute.
         /// </summary>
@@ -80,6 +81,8 @@ namespace NXOpen.Features
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomIntegerArrayAttribute.GetValues is built from its other declaration in this class
         /// <summary>
         ///  Returns the current values of the list of integers in the attribute.
         /// </summary>
@@ -107,5 +110,6 @@ namespace NXOpen.Features
             // Copies numValues integers from the native buffer into a new managed array.
             return JAM.ToIntArray(numValues, intValues);
         }
+#endif
     }
 }

@@ -46,7 +46,6 @@ namespace NXOpen.Features
             out IntPtr intValues);
 #endif
 
-#if NXOPEN_REPEAT // repeat: CustomIntegerArrayAttribute.SetValues is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Sets the integer values this attribute stores.
@@ -67,9 +66,7 @@ namespace NXOpen.Features
                 throw NXException.Create(____returnCode__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CustomIntegerArrayAttribute.GetValues is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Gets the integer values this attribute stores.
@@ -96,7 +93,6 @@ namespace NXOpen.Features
             // JAM.ToIntArray converts the count and the native pointer into the returned array.
             return NXOpen.Utilities.JAM.ToIntArray(_numValues, _intValues);
         }
-#endif
 #if NXOPEN_REPEAT // repeat: CustomIntegerArrayAttribute.initialize is built from its other declaration in this class
         /// <summary>
         /// Only defers to the base initialization.

@@ -54,6 +54,7 @@ namespace NXOpen.Features
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: CustomIntegerAttribute.Value is built from its other declaration in this class
         /// <summary>
         ///  Returns the current value of this integer attribute.
         /// </summary>
@@ -90,5 +91,6 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
     }
 }

@@ -52,6 +52,7 @@ namespace NXOpen.Features
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: CustomLogicalArrayAttribute.SetValues is built from its other declaration in this class
         /// <summary>
         ///  Sets the list of logicals for the attribute.
         /// </summary>
@@ -73,6 +74,8 @@ namespace NXOpen.Features
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomLogicalArrayAttribute.GetValues is built from its other declaration in this class
         /// <summary>
         ///  Returns the current values of the list of logicals in the attribute.
         /// </summary>
@@ -96,5 +99,6 @@ namespace NXOpen.Features
             // Converts numValues entries from the native buffer into a new managed bool array.
             return JAM.ToBoolArray(numValues, logicalValues);
         }
+#endif
     }
 }

@@ -54,6 +54,7 @@ namespace NXOpen.Features
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: CustomLogicalAttribute.Value is built from its other declaration in this class
         /// <summary>
         ///  Returns the current value of this logical attribute.
         /// </summary>
@@ -89,5 +90,6 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
     }
 }

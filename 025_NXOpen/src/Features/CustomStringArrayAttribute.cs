@@ -53,6 +53,7 @@ namespace NXOpen.Features
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: CustomStringArrayAttribute.SetValues is built from its other declaration in this class
         /// <summary>
         ///  Sets the list of strings for the attribute.
         /// </summary>
@@ -80,6 +81,8 @@ namespace NXOpen.Features
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CustomStringArrayAttribute.GetValues is built from its other declaration in this class
         /// <summary>
         ///  Returns the current values of the list of strings in the attribute.
         /// </summary>
@@ -103,5 +106,6 @@ namespace NXOpen.Features
             // Decodes numValues locale strings into a new managed array.
             return JAM.ToStringArrayFromLocale(numValues, stringValues);
         }
+#endif
     }
 }

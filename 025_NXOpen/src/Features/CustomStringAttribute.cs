@@ -55,6 +55,7 @@ namespace NXOpen.Features
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: CustomStringAttribute.Value is built from its other declaration in this class
         /// <summary>
         ///  Returns the current value of this string attribute.
         /// </summary>
@@ -94,5 +95,6 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
     }
 }

@@ -70,6 +70,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_face_chain_direction_sense", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_face_chain_direction_sense([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, Tag face, [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool faceNormal);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.GetFaceChainDirectionSense is built from its other declaration in this class
         /// <summary>
         /// Returns the direction sense the native builder reports for the given face in the face
         /// chain. A null face is sent as Tag.Null instead of failing in managed code.
@@ -90,10 +91,12 @@ namespace NXOpen.Features
             }
             return faceNormal;
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_flip_face_chain_direction_sense", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_flip_face_chain_direction_sense([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, Tag face);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FlipFaceChainDirectionSense is built from its other declaration in this class
         /// <summary>
         /// Flip direction sense to the faces in the <see cref="NXOpen.Features.ExtractFaceBuilder.FaceChain"/> where <paramref name="face"/> is the last face used to define the direction sense.
         /// </summary>
@@ -113,6 +116,7 @@ namespace NXOpen.Features
                 throw NXException.Create(__marshal_ret__);
             }
         }
+#endif
 
         /// <summary>
         /// Unlike the other imports, this one takes the builder's Tag directly rather than a
@@ -125,6 +129,7 @@ namespace NXOpen.Features
             out Tag feature
         );
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.CommitCreateOnTheFly is built from its other declaration in this class
         /// <summary>
         /// Commits the builder and returns the created feature, wrapped through the object manager.
         /// </summary>
@@ -142,6 +147,7 @@ namespace NXOpen.Features
             // subclass of it.
             return (Feature)Utilities.NXObjectManager.Get(feature);
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_wave_link_information", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_wave_link_information
@@ -154,6 +160,7 @@ namespace NXOpen.Features
             out double xformScale
         );
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.GetWaveLinkInformation is built from its other declaration in this class
         /// <summary>
         /// Get wave link information
         /// </summary>
@@ -186,10 +193,12 @@ namespace NXOpen.Features
             // failure never reaches this conversion.
             info = Utilities.JAM.ToStringFromText(info_ptr);
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_recreate_vector_of_help_dir_vector", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_recreate_vector_of_help_dir_vector([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.RecreateVectorOfHelpDirVector is built from its other declaration in this class
         /// <summary>
         /// Runs a native rebuild step on the builder with no managed inputs or outputs; only the
         /// return code is checked.
@@ -203,6 +212,7 @@ namespace NXOpen.Features
                 throw NXException.Create(__marshal_ret__);
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_product_interface_objects", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_product_interface_objects
@@ -212,6 +222,7 @@ namespace NXOpen.Features
             out global::System.IntPtr selectedObjects
         );
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.GetProductInterfaceObjects is built from its other declaration in this class
         /// <summary>
         /// Returns the interface objects currently held by the builder; the array length is the
         /// count the native side reports.
@@ -235,6 +246,7 @@ namespace NXOpen.Features
             // zero yields an empty array.
             selectedObjects = (NXOpen.Assemblies.ProductInterface.InterfaceObject[])((NXOpen.Assemblies.ProductInterface.InterfaceObject[])Utilities.JAM.ToObjectArray(typeof(NXOpen.Assemblies.ProductInterface.InterfaceObject), nSelectedObjects, selectedObjects_ptr));
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_product_interface_objects", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_product_interface_objects
@@ -244,6 +256,7 @@ namespace NXOpen.Features
             Tag[] selectedObjects
         );
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SetProductInterfaceObjects is built from its other declaration in this class
         /// <summary>
         /// Replaces the builder's interface objects with the given array. The count is taken from
         /// the array length, so a null array throws before any native call, and an empty array
@@ -263,6 +276,7 @@ namespace NXOpen.Features
                 throw NXException.Create(__marshal_ret__);
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_GetSourcePartOccurrences", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_GetSourcePartOccurrences
@@ -272,6 +286,7 @@ namespace NXOpen.Features
             out global::System.IntPtr sourcePartOccurrences
         );
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.GetSourcePartOccurrences is built from its other declaration in this class
         /// <summary>
         /// Same count-plus-pointer pattern as GetProductInterfaceObjects, with elements typed as
         /// TaggedObject.
@@ -291,6 +306,7 @@ namespace NXOpen.Features
             }
             sourcePartOccurrences = (NXOpen.TaggedObject[])((NXOpen.TaggedObject[])Utilities.JAM.ToObjectArray(typeof(NXOpen.TaggedObject), nSourcePartOccurrences, sourcePartOccurrences_ptr));
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_SetSourcePartOccurrences", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_SetSourcePartOccurrences
@@ -300,6 +316,7 @@ namespace NXOpen.Features
             Tag[] sourcePartOccurrences
         );
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SetSourcePartOccurrences is built from its other declaration in this class
         /// <summary>
         /// The count comes from the array length, so a null array throws in managed code and an
         /// empty array sends a count of zero.
@@ -316,6 +333,7 @@ namespace NXOpen.Features
                 throw NXException.Create(__marshal_ret__);
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_angle_tolerance", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_angle_tolerance([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, out double angleTolerance);
@@ -323,6 +341,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_angle_tolerance", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_angle_tolerance([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, double angleTolerance);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.AngleTolerance is built from its other declaration in this class
         /// <summary>
         /// Angle tolerance for extracted faces created by the extract face command
         /// </summary>
@@ -353,6 +372,7 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_associative", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_associative([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool associative);
@@ -360,6 +380,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_associative", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_associative([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, bool associative);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.Associative is built from its other declaration in this class
         /// <summary>
         /// Specifies if the resulting extracted object from the extract face command should be associative to the original one
         /// </summary>
@@ -389,6 +410,7 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_body_reverse_direction", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_body_reverse_direction([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool bodyNormal);
@@ -396,6 +418,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_body_reverse_direction", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_body_reverse_direction([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, bool bodyNormal);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.BodyReverseDirection is built from its other declaration in this class
         /// <summary>
         /// Specifies if resulting extracted body's reverse direction
         /// </summary>
@@ -423,23 +446,28 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_body_to_extract", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_body_to_extract([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, out global::System.IntPtr bodies);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.BodyToExtract is built from its other declaration in this class
         /// <summary>
         /// Selection list of bodies to extract for the extract face command
         /// </summary>
         [global::System.Obsolete(@"Deprecated in NX9.0.0.  Use NXOpen.Features.ExtractFaceBuilder.ExtractBodyCollector instead.")]
         public NXOpen.SelectObjectList BodyToExtract { get { Utilities.JAM.StartCall(); global::System.IntPtr bodies; int __marshal_ret__ = JA_EXTRACT_FACE_BUILDER_get_body_to_extract(Utilities.JAM.Lookup(Tag), out bodies); if (__marshal_ret__ != 0) { throw NXException.Create(__marshal_ret__); } return  (NXOpen.SelectObjectList)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(bodies)); } }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_boundary_faces", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_boundary_faces([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, out global::System.IntPtr boundaryFaces);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.BoundaryFaces is built from its other declaration in this class
         /// <summary>
         /// Reference faces at which to trim or extend for the extract face command
         /// </summary>
         public NXOpen.SelectFaceList BoundaryFaces { get { Utilities.JAM.StartCall(); global::System.IntPtr boundaryFaces; int __marshal_ret__ = JA_EXTRACT_FACE_BUILDER_get_boundary_faces(Utilities.JAM.Lookup(Tag), out boundaryFaces); if (__marshal_ret__ != 0) { throw NXException.Create(__marshal_ret__); } return  (NXOpen.SelectFaceList)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(boundaryFaces), "NXOpen.SelectFaceList"); } }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_copy_threads", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_copy_threads([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool copyThreads);
@@ -447,6 +475,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_copy_threads", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_copy_threads([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, bool copyThreads);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.CopyThreads is built from its other declaration in this class
         /// <summary>
         /// Specifies if threads should be copied for the extract face command
         /// </summary>
@@ -474,6 +503,7 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_delete_holes", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_delete_holes([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool deleteHoles);
@@ -481,6 +511,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_delete_holes", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_delete_holes([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, bool deleteHoles);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.DeleteHoles is built from its other declaration in this class
         /// <summary>
         /// Specifies if delete holes for the extract face command
         /// </summary>
@@ -508,22 +539,27 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_extract_body_collector", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_extract_body_collector([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, out global::System.IntPtr extractBodyCollector);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.ExtractBodyCollector is built from its other declaration in this class
         /// <summary>
         /// Extract body collector
         /// </summary>
         public NXOpen.ScCollector ExtractBodyCollector { get { Utilities.JAM.StartCall(); global::System.IntPtr extractBodyCollector; int __marshal_ret__ = JA_EXTRACT_FACE_BUILDER_get_extract_body_collector(Utilities.JAM.Lookup(Tag), out extractBodyCollector); if (__marshal_ret__ != 0) { throw NXException.Create(__marshal_ret__); } return  (NXOpen.ScCollector)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(extractBodyCollector)); } }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_face_chain", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_face_chain([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, out global::System.IntPtr faces);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FaceChain is built from its other declaration in this class
         /// <summary>
         /// Face chain for the extract face command
         /// </summary>
         public NXOpen.ScCollector FaceChain { get { Utilities.JAM.StartCall(); global::System.IntPtr faces; int __marshal_ret__ = JA_EXTRACT_FACE_BUILDER_get_face_chain(Utilities.JAM.Lookup(Tag), out faces); if (__marshal_ret__ != 0) { throw NXException.Create(__marshal_ret__); } return  (NXOpen.ScCollector)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(faces)); } }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_face_option", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_face_option([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, out FaceOptionType faceOptionType);
@@ -531,6 +567,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_face_option", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_face_option([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, FaceOptionType faceOptionType);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FaceOption is built from its other declaration in this class
         /// <summary>
         /// Face option to the the extract face commands
         /// </summary>
@@ -561,6 +598,7 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_face_reverse_direction", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_face_reverse_direction([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool faceNormal);
@@ -568,6 +606,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_face_reverse_direction", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_face_reverse_direction([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, bool faceNormal);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FaceReverseDirection is built from its other declaration in this class
         /// <summary>
         /// Specifies if resulting extracted face's reverse direction
         /// </summary>
@@ -595,15 +634,18 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_faces_to_extract", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_faces_to_extract([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, out global::System.IntPtr faces);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FacesToExtract is built from its other declaration in this class
         /// <summary>
         /// Selection list of faces to extract for the extract face commands
         /// </summary>
         [global::System.Obsolete(@"Deprecated in NX7.5.0.  Use NXOpen.Features.ExtractFaceBuilder.ObjectToExtract instead.")]
         public NXOpen.SelectFaceList FacesToExtract { get { Utilities.JAM.StartCall(); global::System.IntPtr faces; int __marshal_ret__ = JA_EXTRACT_FACE_BUILDER_get_faces_to_extract(Utilities.JAM.Lookup(Tag), out faces); if (__marshal_ret__ != 0) { throw NXException.Create(__marshal_ret__); } return  (NXOpen.SelectFaceList)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(faces), "NXOpen.SelectFaceList"); } }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_feature_option", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_feature_option([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, out FeatureOptionType featureOptionType);
@@ -611,6 +653,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_feature_option", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_feature_option([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, FeatureOptionType featureOptionType);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FeatureOption is built from its other declaration in this class
         /// <summary>
         /// Specifies whether all bodies should be extracted into one feature or separate features for each body for the extract face command
         /// </summary>
@@ -640,6 +683,7 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_fix_at_current_timestamp", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_fix_at_current_timestamp([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool fixAtTimestamp);
@@ -647,6 +691,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_fix_at_current_timestamp", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_fix_at_current_timestamp([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, bool fixAtTimestamp);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FixAtCurrentTimestamp is built from its other declaration in this class
         /// <summary>
         /// Specifies if the extracted feature should be fixed at current time stamp for the extract face command
         /// </summary>
@@ -674,6 +719,7 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_frec_at_time_stamp", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_frec_at_time_stamp([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, out Tag terminalFrec);
@@ -681,6 +727,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_frec_at_time_stamp", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_frec_at_time_stamp([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, Tag terminalFrec);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FrecAtTimeStamp is built from its other declaration in this class
         /// <summary>
         /// Feature to fix the extracted feature at when the FixAtCurrentTimeStamp flag is true for the extract face command
         /// </summary>
@@ -710,6 +757,7 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_hide_original", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_hide_original([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool hideOriginal);
@@ -717,6 +765,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_hide_original", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_hide_original([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, bool hideOriginal);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.HideOriginal is built from its other declaration in this class
         /// <summary>
         /// Specifies if original feature showing the extracted object should be hidden for the extract face commands
         /// </summary>
@@ -744,6 +793,7 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_inherit_display_properties", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_inherit_display_properties([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool inheritDisplayProperties);
@@ -751,6 +801,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_inherit_display_properties", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_inherit_display_properties([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, bool inheritDisplayProperties);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.InheritDisplayProperties is built from its other declaration in this class
         /// <summary>
         /// Specifies if display properties of the body from which the face is extracted should be inherited to the extracted face
         /// </summary>
@@ -778,6 +829,7 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_is_psm_output_body", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_is_psm_output_body([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool psmBodyOutput);
@@ -785,6 +837,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_is_psm_output_body", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_is_psm_output_body([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, bool psmBodyOutput);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.IsPsmOutputBody is built from its other declaration in this class
         /// <summary>
         /// Specifies if psm output body should be created for the extract face command
         /// </summary>
@@ -814,6 +867,7 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_make_position_independent", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_make_position_independent([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool makePositionIndependent);
@@ -821,6 +875,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_make_position_independent", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_make_position_independent([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, bool makePositionIndependent);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.MakePositionIndependent is built from its other declaration in this class
         /// <summary>
         /// Specifies whether the extracted body should be persisted as position independent
         /// </summary>
@@ -848,14 +903,17 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_object_to_extract", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_object_to_extract([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, out global::System.IntPtr faces);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.ObjectToExtract is built from its other declaration in this class
         /// <summary>
         /// Selection list of objects to extract for the extract face commands
         /// </summary>
         public NXOpen.SelectDisplayableObjectList ObjectToExtract { get { Utilities.JAM.StartCall(); global::System.IntPtr faces; int __marshal_ret__ = JA_EXTRACT_FACE_BUILDER_get_object_to_extract(Utilities.JAM.Lookup(Tag), out faces); if (__marshal_ret__ != 0) { throw NXException.Create(__marshal_ret__); } return  (NXOpen.SelectDisplayableObjectList)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(faces), "NXOpen.SelectDisplayableObjectList"); } }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_parent_part", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_parent_part([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, out ParentPartType parentPart);
@@ -863,6 +921,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_parent_part", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_parent_part([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, ParentPartType parentPart);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.ParentPart is built from its other declaration in this class
         /// <summary>
         /// Specifies the parent part for the extract face command
         /// </summary>
@@ -890,22 +949,27 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_replacement_assistant", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_replacement_assistant([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, out global::System.IntPtr replacementAssistantBuilder);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.ReplacementAssistant is built from its other declaration in this class
         /// <summary>
         /// Replacement assistant associated to the builder.
         /// </summary>
         public NXOpen.GeometricUtilities.ReplAsstBuilder ReplacementAssistant { get { Utilities.JAM.StartCall(new[] { "solid_modeling", "cam_base", "geometric_tol", "insp_programming" }); global::System.IntPtr replacementAssistantBuilder; int __marshal_ret__ = JA_EXTRACT_FACE_BUILDER_get_replacement_assistant(Utilities.JAM.Lookup(Tag), out replacementAssistantBuilder); if (__marshal_ret__ != 0) { throw NXException.Create(__marshal_ret__); } return  (NXOpen.GeometricUtilities.ReplAsstBuilder)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(replacementAssistantBuilder)); } }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_seed_face", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_seed_face([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, out global::System.IntPtr seedFace);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SeedFace is built from its other declaration in this class
         /// <summary>
         /// Selection of the seed face for the extract face command
         /// </summary>
         public NXOpen.SelectFace SeedFace { get { Utilities.JAM.StartCall(); global::System.IntPtr seedFace; int __marshal_ret__ = JA_EXTRACT_FACE_BUILDER_get_seed_face(Utilities.JAM.Lookup(Tag), out seedFace); if (__marshal_ret__ != 0) { throw NXException.Create(__marshal_ret__); } return  (NXOpen.SelectFace)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(seedFace), "NXOpen.SelectFace"); } }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_seed_reverse_direction", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_seed_reverse_direction([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool seedNormal);
@@ -913,6 +977,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_seed_reverse_direction", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_seed_reverse_direction([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, bool seedNormal);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SeedReverseDirection is built from its other declaration in this class
         /// <summary>
         /// Specifies if resulting extracted body's seed reverse direction for the extract face commands
         /// </summary>
@@ -940,6 +1005,7 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_SourcePartOccurrence", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_SourcePartOccurrence([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, out Tag sourcePartOcc);
@@ -947,10 +1013,12 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_SourcePartOccurrence", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_SourcePartOccurrence([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, Tag sourcePartOcc);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SourcePartOccurrence is built from its other declaration in this class
         /// <summary>
         /// Source part to extract for the extract face command.
         /// </summary>
         public NXOpen.TaggedObject SourcePartOccurrence { get { Utilities.JAM.StartCall(); Tag sourcePartOcc; int __marshal_ret__ = JA_EXTRACT_FACE_BUILDER_get_SourcePartOccurrence(Utilities.JAM.Lookup(Tag), out sourcePartOcc); if (__marshal_ret__ != 0) { throw NXException.Create(__marshal_ret__); } return  (NXOpen.TaggedObject)Utilities.NXObjectManager.Get(sourcePartOcc); } set { Utilities.JAM.StartCall(); NXOpen.TaggedObject sourcePartOcc = value; int __marshal_ret__ = JA_EXTRACT_FACE_BUILDER_set_SourcePartOccurrence(Utilities.JAM.Lookup(Tag), (sourcePartOcc == null) ? Tag.Null : sourcePartOcc.Tag); if (__marshal_ret__ != 0) { throw NXException.Create(__marshal_ret__); } } }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_surface_type", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_surface_type([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, out FaceSurfaceType surfaceType);
@@ -958,6 +1026,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_surface_type", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_surface_type([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, FaceSurfaceType surfaceType);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SurfaceType is built from its other declaration in this class
         /// <summary>
         /// Surface type to the the extract face commands
         /// </summary>
@@ -985,6 +1054,7 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_traverse_interior_edges", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_traverse_interior_edges([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool traverseInteriorEdges);
@@ -992,6 +1062,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_traverse_interior_edges", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_traverse_interior_edges([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, bool traverseInteriorEdges);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.TraverseInteriorEdges is built from its other declaration in this class
         /// <summary>
         /// Specifies if traverse for interior edges should be done or not for extract face command
         /// </summary>
@@ -1019,6 +1090,7 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_type", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_type([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, out ExtractType type);
@@ -1026,6 +1098,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_type", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_type([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, ExtractType type);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.Type is built from its other declaration in this class
         /// <summary>
         /// Specifies the extract face types to the the extract face commands
         /// </summary>
@@ -1053,6 +1126,7 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_get_use_tangent_edge_angles", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_get_use_tangent_edge_angles([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool useTangentAngles);
@@ -1060,6 +1134,7 @@ namespace NXOpen.Features
         [global::System.Runtime.InteropServices.DllImport("libpartmodl", EntryPoint = "XJA_EXTRACT_FACE_BUILDER_set_use_tangent_edge_angles", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl), global::System.Security.SuppressUnmanagedCodeSecurity]
         static extern int JA_EXTRACT_FACE_BUILDER_set_use_tangent_edge_angles([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SysUInt)] global::System.IntPtr builder, bool useTangentAngles);
 
+#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.UseTangentEdgeAngles is built from its other declaration in this class
         /// <summary>
         /// Specifies if the tangent edge angular properties should be used for the extract face command
         /// </summary>
@@ -1087,5 +1162,6 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
     }
 }

@@ -560,7 +560,6 @@ namespace NXOpen.Features
             base.initialize();
         }
 #endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.GetFaceChainDirectionSense is built from its other declaration in this class
         /// <summary>
         /// Returns TRUE if the selected face chain direction sense is the same as that of the selected base face,
         /// otherwise returns FALSE.
@@ -575,8 +574,6 @@ namespace NXOpen.Features
                 throw NXException.Create(returnValue);
             return faceNormal;
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FlipFaceChainDirectionSense is built from its other declaration in this class
         /// <summary>
         /// Reverses the direction sense of the selected face chain.
         /// </summary>
@@ -588,9 +585,7 @@ namespace NXOpen.Features
             if (returnValue != 0)
                 throw NXException.Create(returnValue);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.CommitCreateOnTheFly is built from its other declaration in this class
         /// <summary>
         /// Creates the feature on the fly and returns it.
         /// </summary>
@@ -604,9 +599,7 @@ namespace NXOpen.Features
                 throw NXException.Create(returnValue);
             return ((Features.Feature)NXObjectManager.Get(feature));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.GetWaveLinkInformation is built from its other declaration in this class
         /// <summary>
         /// Returns current parent feature wavelink information.
         /// </summary>
@@ -620,9 +613,7 @@ namespace NXOpen.Features
                 throw NXException.Create(returnValue);
             info = JAM.ToStringFromText(intPtr_info);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.RecreateVectorOfHelpDirVector is built from its other declaration in this class
         /// <summary>
         /// Recreate VectorOfStructure of HelpDirVector and then it updated HelpPlaneDirLineGroup data
         /// </summary>
@@ -634,9 +625,7 @@ namespace NXOpen.Features
             if (returnValue != 0)
                 throw NXException.Create(returnValue);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.GetProductInterfaceObjects is built from its other declaration in this class
         /// <summary>
         /// Returns the product interface objects selected.
         /// </summary>
@@ -652,9 +641,7 @@ namespace NXOpen.Features
                 throw NXException.Create(returnValue);
             selectedObjects = (NXOpen.Assemblies.ProductInterface.InterfaceObject[])JAM.ToObjectArray(typeof(NXOpen.Assemblies.ProductInterface.InterfaceObject), NSelectedObjects, SelectedObjects);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SetProductInterfaceObjects is built from its other declaration in this class
         /// <summary>
         /// Sets the product interface objects selected.
         /// </summary>
@@ -666,9 +653,7 @@ namespace NXOpen.Features
             if (returnValue != 0)
                 throw NXException.Create(returnValue);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.GetSourcePartOccurrences is built from its other declaration in this class
         /// <summary>
         /// Returns source part occurrences.
         /// </summary>
@@ -684,9 +669,7 @@ namespace NXOpen.Features
                 throw NXException.Create(returnValue);
             sourcePartOccurrences = (NXOpen.TaggedObject[])JAM.ToObjectArray(typeof(NXOpen.TaggedObject), nSourcePartOccurrences, SourcePartOccurrences);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SetSourcePartOccurrences is built from its other declaration in this class
         /// <summary>
         /// Sets the source part occurrences.
         /// </summary>
@@ -698,7 +681,6 @@ namespace NXOpen.Features
             if (returnValue != 0)
                 throw NXException.Create(returnValue);
         }
-#endif
 
         public void SetSelectedBody(NXOpen.TaggedObject body)
         {
@@ -720,7 +702,6 @@ namespace NXOpen.Features
             return (NXOpen.GeometricUtilities.ReplaceManualMatchBuilder)NXObjectManager.Get(JAM.Lookup(replMatchBuilder));
         }
 
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.AngleTolerance is built from its other declaration in this class
         /// <summary>
         /// <para>    Returns the tolerance used to decide whether one edge is considered tangent to another or not.   </para> 
         /// </summary>
@@ -746,9 +727,7 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.Associative is built from its other declaration in this class
         /// <summary>
         /// <para>    Returns TRUE if the extracted face should be associative. Only certain conditions allow associative extracting.</para> 
         /// </summary>
@@ -774,8 +753,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.BodyReverseDirection is built from its other declaration in this class
         /// <summary>
         /// <para>   Direction of body, inward or outward?   </para> 
         /// </summary>
@@ -801,8 +778,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.BodyToExtract is built from its other declaration in this class
         /// <summary>
         /// <para>    Specifies the source body to be extracted.  </para> 
         /// <para>    Deprecated in NX9.0.0.  Use <see cref="NXOpen.Features.ExtractFaceBuilder.ExtractBodyCollector"/> instead.&gt;</para>
@@ -821,8 +796,6 @@ namespace NXOpen.Features
                 return ((NXOpen.SelectObjectList)NXObjectManager.Get(JAM.Lookup(bodies)));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.BoundaryFaces is built from its other declaration in this class
         /// <summary>
         /// <para>    Specifies the boundary faces used in a region extraction. These faces must be faces of the extraction seed (base) face that are located at the boundary of the extraction set.   </para> 
         /// </summary>
@@ -839,7 +812,6 @@ namespace NXOpen.Features
                 return ((NXOpen.SelectFaceList)NXObjectManager.Get(JAM.Lookup(boundaryFaces), "NXOpen.SelectFaceList")); 
             }
         }
-#endif
         /// <summary>
         /// <para>    Determines if the feature should copy the groups of the extracted body.   </para> 
         /// </summary>
@@ -865,7 +837,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.CopyThreads is built from its other declaration in this class
         /// <summary>
         /// <para>   Should holes have threads or just pins?   </para> 
         /// </summary>
@@ -891,8 +862,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.DeleteHoles is built from its other declaration in this class
         /// <summary>
         /// <para>    Determines whether the feature should delete holes.   </para> 
         /// </summary>
@@ -918,8 +887,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.ExtractBodyCollector is built from its other declaration in this class
         /// <summary>
         /// <para>    Specifies the body to be extracted.  </para> 
         /// </summary>
@@ -936,8 +903,6 @@ namespace NXOpen.Features
                 return ((NXOpen.ScCollector)NXObjectManager.Get(JAM.Lookup(extractBodyCollector)));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FaceChain is built from its other declaration in this class
         /// <summary>
         /// <para>   Specifies the faces to extract.   </para> 
         /// </summary>
@@ -954,8 +919,6 @@ namespace NXOpen.Features
                 return ((NXOpen.ScCollector)NXObjectManager.Get(JAM.Lookup(faces)));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FaceOption is built from its other declaration in this class
         /// <summary>
         /// <para>    Defines the method used to select faces to extract     </para> 
         /// </summary>
@@ -981,8 +944,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FaceReverseDirection is built from its other declaration in this class
         /// <summary>
         /// <para>    Should the seed face direction be swapped?  </para> 
         /// </summary>
@@ -1008,8 +969,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FacesToExtract is built from its other declaration in this class
         /// <summary>
         /// <para>    Specifies the faces to extract for region extraction.  </para> 
         /// <para>    Deprecated in NX7.5.0.  Use <see cref="NXOpen.Features.ExtractFaceBuilder.ObjectToExtract"/> instead.&gt;</para>
@@ -1028,8 +987,6 @@ namespace NXOpen.Features
                 return ((NXOpen.SelectFaceList)NXObjectManager.Get(JAM.Lookup(faces), "NXOpen.SelectFaceList")); 
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FeatureOption is built from its other declaration in this class
         /// <summary>
         /// <para>    Defines if individual ExtractFace features are created for each body in a multibody extraction, or a single feature for all bodies.   </para> 
         /// </summary>
@@ -1055,8 +1012,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FixAtCurrentTimestamp is built from its other declaration in this class
         /// <summary>
         /// <para>    Fix the extraction at the current timestamp?  </para> 
         /// </summary>
@@ -1082,8 +1037,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.FrecAtTimeStamp is built from its other declaration in this class
         /// <summary>
         /// <para>   Record in history where geometry was extracted.   </para> 
         /// </summary>
@@ -1109,8 +1062,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.HideOriginal is built from its other declaration in this class
         /// <summary>
         /// <para>   Hide the original source selections?  </para> 
         /// </summary>
@@ -1136,8 +1087,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.InheritDisplayProperties is built from its other declaration in this class
         /// <summary>
         /// <para>   Support inherit display properties of the extracted features?   </para> 
         /// </summary>
@@ -1163,8 +1112,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.IsPsmOutputBody is built from its other declaration in this class
         /// <summary>
         /// <para>    Return a position-independent body rather than a native body (SYNC only).   </para> 
         /// </summary>
@@ -1190,8 +1137,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.MakePositionIndependent is built from its other declaration in this class
         /// <summary>
         /// <para>    Determines whether the extracted face is to be made position independent, and have the full power of associativity disconnected from its seed face.   </para> 
         /// </summary>
@@ -1217,8 +1162,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.ObjectToExtract is built from its other declaration in this class
         /// <summary>
         /// <para>    Select the objects to be extracted from.  Objects can be faces, bodies, or datum planes and datum csys in direct modeling.   </para> 
         /// </summary>
@@ -1235,8 +1178,6 @@ namespace NXOpen.Features
                 return ((NXOpen.SelectDisplayableObjectList)NXObjectManager.Get(JAM.Lookup(faces), "NXOpen.SelectDisplayableObjectList"));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.ParentPart is built from its other declaration in this class
         /// <summary>
         /// <para>    Determines what part will contain any created attached expressions.   </para> 
         /// </summary>
@@ -1262,8 +1203,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.ReplacementAssistant is built from its other declaration in this class
         /// <summary>
         /// <para>    Returns the replacement assistant instance. The replacement assistant is 
         /// <para>     only available if the Surface Type is PolynomialCubic.             </para></para> 
@@ -1281,8 +1220,6 @@ namespace NXOpen.Features
                 return ((NXOpen.GeometricUtilities.ReplAsstBuilder)NXObjectManager.Get(JAM.Lookup(replacementAssistantBuilder)));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SeedFace is built from its other declaration in this class
         /// <summary>
         /// <para>     Specifies the faces to extract.  </para> 
         /// </summary>
@@ -1299,8 +1236,6 @@ namespace NXOpen.Features
                 return ((NXOpen.SelectFace)NXObjectManager.Get(JAM.Lookup(seedFace), "NXOpen.SelectFace")); 
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SeedReverseDirection is built from its other declaration in this class
         /// <summary>
         /// <para>    Determines the direction sense of the faces extracted from a region belonging to multi-faced body.   </para> 
         /// </summary>
@@ -1326,8 +1261,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SourcePartOccurrence is built from its other declaration in this class
         public NXOpen.TaggedObject SourcePartOccurrence
         {
             get
@@ -1350,8 +1283,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.SurfaceType is built from its other declaration in this class
         /// <summary>
         /// <para>    Defines the surface type of extracted faces.  </para> 
         /// </summary>
@@ -1377,8 +1308,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.TraverseInteriorEdges is built from its other declaration in this class
         /// <summary>
         /// <para>   Extract surfaces on the interior (4-sided isolated holes) of the extraction set?   </para> 
         /// </summary>
@@ -1404,9 +1333,7 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.Type is built from its other declaration in this class
         /// <summary>
         /// <para>    Gets the form of extraction.  </para> 
         /// </summary>
@@ -1432,8 +1359,6 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ExtractFaceBuilder.UseTangentEdgeAngles is built from its other declaration in this class
         /// <summary>
         /// <para> If TRUE, then the tolerance used to decide whether one edge is considered tangent to another is decided based 
         /// <para> on the tangent edge angle.  </para></para> 
@@ -1460,6 +1385,5 @@ namespace NXOpen.Features
                     throw NXException.Create(returnValue);
             }
         }
-#endif
     }
 }

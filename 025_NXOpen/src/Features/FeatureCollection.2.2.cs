@@ -351,6 +351,7 @@ namespace NXOpen.Features
             }
         }
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMeshSurfaceBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.MeshSurfaceBuilder">MeshSurfaceBuilder</see>
         /// Use Null as above to create a new instance of the object
@@ -371,7 +372,9 @@ namespace NXOpen.Features
             // not of the expected builder type.
             return ((MeshSurfaceBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateBlockFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.BlockFeatureBuilder">BlockFeatureBuilder</see>
         /// Use Null as above to create a new instance of the object
@@ -393,7 +396,9 @@ namespace NXOpen.Features
             }
             return ((BlockFeatureBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateCopyPasteBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.CopyPasteBuilder">CopyPasteBuilder</see>
         /// </summary>
@@ -411,7 +416,9 @@ namespace NXOpen.Features
             }
             return ((CopyPasteBuilder)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue))));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateReferenceMapperBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.ReferenceMapperBuilder">ReferenceMapperBuilder</see>.
         /// </summary>
@@ -427,7 +434,9 @@ namespace NXOpen.Features
             }
             return ((ReferenceMapperBuilder)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue))));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateExtrudeBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.ExtrudeBuilder">ExtrudeBuilder</see>.
         /// </summary>
@@ -444,7 +453,9 @@ namespace NXOpen.Features
             }
             return ((ExtrudeBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateUserDefinedObjectFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.UserDefinedObjectFeatureBuilder">UserDefinedObjectFeatureBuilder</see>
         /// </summary>
@@ -460,7 +471,9 @@ namespace NXOpen.Features
             }
             return ((UserDefinedObjectFeatureBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateRevolveBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.RevolveBuilder">RevolveBuilder</see>
         /// </summary>
@@ -475,7 +488,9 @@ namespace NXOpen.Features
             }
             return ((RevolveBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateEmbossBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.EmbossBuilder">EmbossBuilder</see>.
         /// If you pass Null for emboss, you will create some new data.  
@@ -492,7 +507,9 @@ namespace NXOpen.Features
             }
             return ((EmbossBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateOffsetEmbossBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.OffsetEmbossBuilder">OffsetEmbossBuilder</see>
         /// Use Null as above to create a new instance of the object
@@ -509,7 +526,9 @@ namespace NXOpen.Features
             }
             return ((OffsetEmbossBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateDividefaceBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.DividefaceBuilder">DividefaceBuilder</see>.
         /// </summary>
@@ -527,7 +546,9 @@ namespace NXOpen.Features
             }
             return ((DividefaceBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateOvercrownFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.OvercrownBuilder">OvercrownBuilder</see>.
         /// </summary>
@@ -542,7 +563,9 @@ namespace NXOpen.Features
             }
             return ((OvercrownBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateCurvelengthBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.CurveLengthBuilder">CurveLengthBuilder</see>.
         /// </summary>
@@ -557,7 +580,9 @@ namespace NXOpen.Features
             }
             return ((CurveLengthBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateDatumAxisBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.DatumAxisBuilder">DatumAxisBuilder</see>.
         /// </summary>
@@ -576,7 +601,9 @@ namespace NXOpen.Features
             }
             return ((DatumAxisBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateDatumPlaneBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.DatumPlaneBuilder">DatumPlaneBuilder</see>
         /// Use Null as above to create a new instance of the object
@@ -596,7 +623,9 @@ namespace NXOpen.Features
             }
             return ((DatumPlaneBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateResizePlaneBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.ResizePlaneBuilder">ResizePlaneBuilder</see>
         /// Use Null as above to create a new instance of the object
@@ -612,7 +641,9 @@ namespace NXOpen.Features
             }
             return ((ResizePlaneBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateHoleFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.HoleFeatureBuilder">HoleFeatureBuilder</see>.
         /// If you pass Null for hole, you will create some new data.  
@@ -629,7 +660,9 @@ namespace NXOpen.Features
             }
             return ((HoleFeatureBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateRpoBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.RPOBuilder">RPOBuilder</see>
         /// Use Null as above to create a new instance of the object
@@ -645,7 +678,9 @@ namespace NXOpen.Features
             }
             return ((RPOBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateChamferBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.ChamferBuilder">ChamferBuilder</see>.
         /// </summary>
@@ -661,7 +696,9 @@ namespace NXOpen.Features
             }
             return ((ChamferBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateEdgeBlendBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.EdgeBlendBuilder">EdgeBlendBuilder</see>
         /// The output per se is a set of one or more <see cref="NXOpen.Features.Blend">Blend</see> features.
@@ -679,7 +716,9 @@ namespace NXOpen.Features
             }
             return ((EdgeBlendBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateUniteFeature is built from its other declaration in this class
         /// <summary>
         /// Creates unites.
         /// </summary>
@@ -699,7 +738,9 @@ namespace NXOpen.Features
             // managed BooleanFeature wrappers, and a count of zero gives an empty array.
             return ((BooleanFeature[])(NXOpen.Utilities.JAM.ToObjectArray(typeof(BooleanFeature), featuresCount, features_native)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSubtractFeature is built from its other declaration in this class
         /// <summary>
         /// Create subtracts.
         /// </summary>
@@ -717,7 +758,9 @@ namespace NXOpen.Features
             }
             return ((BooleanFeature[])(NXOpen.Utilities.JAM.ToObjectArray(typeof(BooleanFeature), featuresCount, features_native)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateIntersectFeature is built from its other declaration in this class
         /// <summary>
         /// Create intersects.
         /// </summary>
@@ -735,7 +778,9 @@ namespace NXOpen.Features
             }
             return ((BooleanFeature[])(NXOpen.Utilities.JAM.ToObjectArray(typeof(BooleanFeature), featuresCount, features_native)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateVarsweepBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.VarsweepBuilder">VarsweepBuilder</see>.
         /// </summary>
@@ -750,7 +795,9 @@ namespace NXOpen.Features
             }
             return ((VarsweepBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateFaceBlendBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.FaceBlendBuilder">FaceBlendBuilder</see>
         /// Use Null as above to create a new instance of the object
@@ -767,7 +814,9 @@ namespace NXOpen.Features
             }
             return ((FaceBlendBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.GetFeatures is built from its other declaration in this class
         /// <summary>
         /// Gets the features.
         /// </summary>
@@ -787,7 +836,9 @@ namespace NXOpen.Features
             }
             return ((NXOpen.Features.Feature[])(NXOpen.Utilities.JAM.ToObjectArray(typeof(Feature), featuresCount, features_native)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Locate NXObject from generic id <br> </br>
         /// </summary>
@@ -810,7 +861,9 @@ namespace NXOpen.Features
             }
             return ((Feature)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.SuppressFeatures is built from its other declaration in this class
         /// <summary>
         /// Suppress features.
         /// </summary>
@@ -825,7 +878,9 @@ namespace NXOpen.Features
                 throw NXException.Create(returnCode);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.UnsuppressFeatures is built from its other declaration in this class
         /// <summary>
         /// Unsuppress features.
         /// </summary>
@@ -843,7 +898,9 @@ namespace NXOpen.Features
             }
             return ((NXOpen.Features.Feature[])(NXOpen.Utilities.JAM.ToObjectArray(typeof(Features.Feature), modifiedFeaturesCount, modifiedFeatures_native)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSnapshotsOfFeatures is built from its other declaration in this class
         /// <summary>
         /// Create snapshots of features.
         /// </summary>
@@ -861,7 +918,9 @@ namespace NXOpen.Features
             }
             return new ErrorList(errorList_native);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.DeleteSnapshot is built from its other declaration in this class
         /// <summary>
         /// Delete snapshot.
         /// </summary>
@@ -876,7 +935,9 @@ namespace NXOpen.Features
                 throw NXException.Create(returnCode);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.GetAssociatedFeature is built from its other declaration in this class
         /// <summary>
         /// Get associated feature.
         /// </summary>
@@ -892,7 +953,9 @@ namespace NXOpen.Features
             }
             return ((Feature)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateHumanBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.HumanBuilder">HumanBuilder</see>.
         /// Use Null as above to create a new instance of the object
@@ -911,7 +974,9 @@ namespace NXOpen.Features
             }
             return ((HumanBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateHumanPosturePredictionBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.HumanPosturePredictionBuilder">HumanPosturePredictionBuilder</see>. 
         /// </summary>
@@ -930,7 +995,9 @@ namespace NXOpen.Features
             }
             return ((HumanPosturePredictionBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateOffsetSurfaceBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.OffsetSurfaceBuilder">OffsetSurfaceBuilder</see>.
         /// </summary>
@@ -945,7 +1012,9 @@ namespace NXOpen.Features
             }
             return ((OffsetSurfaceBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateRibbonBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.RibbonBuilder">RibbonBuilder</see>
         /// Use Null as above to create a new instance of the object
@@ -961,7 +1030,9 @@ namespace NXOpen.Features
             }
             return ((RibbonBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePatchBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.PatchBuilder">PatchBuilder</see>.
         /// </summary>
@@ -976,7 +1047,9 @@ namespace NXOpen.Features
             }
             return ((PatchBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateBooleanBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.BooleanBuilder">BooleanBuilder</see>.
         /// </summary>
@@ -992,7 +1065,9 @@ namespace NXOpen.Features
             }
             return ((BooleanBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateBooleanBuilderUsingCollector is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.BooleanBuilder">BooleanBuilder</see>.
         /// </summary>
@@ -1010,7 +1085,9 @@ namespace NXOpen.Features
             }
             return ((BooleanBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateTrimBodyBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.TrimBodyBuilder">TrimBodyBuilder</see>
         /// Use Null as above to create a new instance of the object
@@ -1027,6 +1104,7 @@ namespace NXOpen.Features
             }
             return ((TrimBodyBuilder)(NXOpen.Utilities.NXObjectManager.Get(returnValue)));
         }
+#endif
         
         /// <summary>
         /// Creates a <see cref="NXOpen.Features.ShellBuilder">ShellBuilder</see>.

@@ -372,7 +372,6 @@ public partial class FeatureCollection : TaggedObjectCollection
         get { return aVDACollection; }
     }
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMeshSurfaceBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates the mesh surface builder for the collector.
     /// 
@@ -401,10 +400,8 @@ public partial class FeatureCollection : TaggedObjectCollection
         // InvalidCastException if that object is not a MeshSurfaceBuilder.
         return (MeshSurfaceBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
    
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateBlockFeatureBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates the block feature builder for the collector.
     /// 
@@ -427,9 +424,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (BlockFeatureBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateCopyPasteBuilder is built from its other declaration in this class
     /// <summary>
     /// Create builder for Copy/Paste/Transform functions
     /// </summary>
@@ -452,9 +447,7 @@ public partial class FeatureCollection : TaggedObjectCollection
         // NXObjectManager.Get maps it to the managed builder.
         return (CopyPasteBuilder)NXObjectManager.Get(JAM.Lookup(result)); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateReferenceMapperBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a reference mapper builder for the given feature builder. The signature accepts any
     /// FeatureBuilder, and a null one is sent as tag 0. As in CreateCopyPasteBuilder, both the
@@ -474,10 +467,8 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (ReferenceMapperBuilder)NXObjectManager.Get(JAM.Lookup(result)); 
     }
-#endif
     
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateExtrudeBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates the extrude builder.
     /// 
@@ -500,9 +491,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (ExtrudeBuilder)NXObjectManager.Get(result); 
     }
-#endif
         
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateUserDefinedObjectFeatureBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates the user-defined object feature builder.
     /// </summary>
@@ -523,9 +512,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (UserDefinedObjectFeatureBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateRevolveBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a revolve builder from the given feature, sending tag 0 when revolve is null. A
     /// nonzero kernel return code is thrown as NXException, and the returned tag is cast to
@@ -545,9 +532,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (RevolveBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateEmbossBuilder is built from its other declaration in this class
     /// <summary>
     /// Registers features_modeling and solid_modeling in two StartCall calls, then creates an
     /// emboss builder from the given feature, or from tag 0 when it is null.
@@ -567,9 +552,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (EmbossBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateOffsetEmbossBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a builder for the specified feature object.
     /// </summary>
@@ -590,9 +573,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (OffsetEmbossBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateDividefaceBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a divide-face builder. Its StartCall list is the block builder's list without
     /// features_modeling.
@@ -611,9 +592,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (DividefaceBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateOvercrownFeatureBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates an overcrown builder
     /// 
@@ -635,10 +614,8 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (OvercrownBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateCurvelengthBuilder is built from its other declaration in this class
     /// <summary>
     /// Returns a builder based on the given feature. The feature must 
     /// be of type curvelength
@@ -660,10 +637,8 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (CurveLengthBuilder)NXObjectManager.Get(result); 
     }
-#endif
 
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateDatumAxisBuilder is built from its other declaration in this class
     /// <summary>
     /// Returns a builder based on the given feature. The feature must be of 
     /// type datumAxis
@@ -683,9 +658,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (DatumAxisBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateDatumPlaneBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a builder for the specified feature object.
     /// </summary>
@@ -705,9 +678,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (DatumPlaneBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateResizePlaneBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a builder for the specified feature object.
     /// </summary>
@@ -727,9 +698,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (ResizePlaneBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateHoleFeatureBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a builder for the given feature object.  The feature must be of
     /// the type "Hole" or "multiple hole".
@@ -751,9 +720,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (HoleFeatureBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateRpoBuilder is built from its other declaration in this class
     /// <summary>
     /// Returns a builder based on the given feature. The feature must be of 
     /// type RPO
@@ -773,9 +740,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (RPOBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateChamferBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a builder for the given feature object.  The feature must be of
     /// the type "traditional chamfer"
@@ -796,9 +761,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (ChamferBuilder)NXObjectManager.Get(result); 
     }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateEdgeBlendBuilder is built from its other declaration in this class
     /// <summary>
     /// Converts a standard edge blend feature to one based on the class EdgeBlendBuilder.
     /// 
@@ -821,9 +784,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (EdgeBlendBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateUniteFeature is built from its other declaration in this class
     /// <summary>
     /// Unites the tool bodies into the target body in one kernel call and returns the resulting
     /// boolean features. The retain flags and allowNonAssociativeBoolean are passed through
@@ -849,9 +810,7 @@ public partial class FeatureCollection : TaggedObjectCollection
         // kernel returned.
         return (NXOpen.Features.BooleanFeature[])JAM.ToObjectArray(typeof(NXOpen.Features.BooleanFeature), __jamResult__, __jamResult__1); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSubtractFeature is built from its other declaration in this class
     /// <summary>
     /// Takes the same parameters and uses the same marshaling as CreateUniteFeature, but calls the
     /// subtract entry point. A null toolBodies array also throws at toolBodies.Length.
@@ -871,9 +830,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (NXOpen.Features.BooleanFeature[])JAM.ToObjectArray(typeof(NXOpen.Features.BooleanFeature), __jamResult__, __jamResult__1); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateIntersectFeature is built from its other declaration in this class
     /// <summary>
     /// Takes the same parameters and uses the same marshaling as CreateUniteFeature and
     /// CreateSubtractFeature, but calls the intersect entry point and returns its boolean features.
@@ -893,9 +850,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (NXOpen.Features.BooleanFeature[])JAM.ToObjectArray(typeof(NXOpen.Features.BooleanFeature), __jamResult__, __jamResult__1); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateVarsweepBuilder is built from its other declaration in this class
     /// <summary>
     /// Makes an existing varsweep feature editable.
     /// </summary>
@@ -914,9 +869,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (VarsweepBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateFaceBlendBuilder is built from its other declaration in this class
     /// <summary>
     /// Converts a standard face blend feature to one based on the class FaceBlendBuilder.
     /// 
@@ -939,9 +892,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (FaceBlendBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.GetFeatures is built from its other declaration in this class
     /// <summary>
     /// Gets the feature objects in this collection.
     /// </summary>
@@ -963,9 +914,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (NXOpen.Features.Feature[])JAM.ToObjectArray(typeof(NXOpen.Features.Feature), __jamResult__, __jamResult__1); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.FindObject is built from its other declaration in this class
     /// <summary>
     /// Finds a particular feature in the collection by its journal identifier. 
     /// The journal identifiers of undo marks cannot be found by this method. The
@@ -996,9 +945,7 @@ public partial class FeatureCollection : TaggedObjectCollection
         // is not a Feature.
         return (Feature)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.SuppressFeatures is built from its other declaration in this class
     /// <summary>
     /// Suppresses the specified set of features.
     /// </summary>
@@ -1015,9 +962,7 @@ public partial class FeatureCollection : TaggedObjectCollection
            throw NXException.Create(__jamReturn);
         }
     }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.UnsuppressFeatures is built from its other declaration in this class
     /// <summary>
     /// Unsuppresses features when in a part opened in PMI mode. An array of the features that
     /// are actually unsuppressed is returned. This array may contain features that were not part
@@ -1041,9 +986,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (Feature[])JAM.ToObjectArray(typeof(Feature), __jamResult__, __jamResult__1); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSnapshotsOfFeatures is built from its other declaration in this class
     /// <summary>
     /// Takes snapshots of existing features.&lt;br&gt;&lt;br&gt;Snapshots are used for resolving &lt;br&gt;
     /// dependencies, during a save operation, that are broken because of previously &lt;br&gt;
@@ -1072,9 +1015,7 @@ public partial class FeatureCollection : TaggedObjectCollection
         // reading errors. Any other handle is wrapped in a new ErrorList.
         return errlisthandle == IntPtr.Zero ? null : new ErrorList(errlisthandle); 
     }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.DeleteSnapshot is built from its other declaration in this class
     /// <summary>
     /// Removes snapshots taken for resolving dependencies, saved
     /// for boolean operations between solid bodies and sheet bodies, using 
@@ -1093,10 +1034,8 @@ public partial class FeatureCollection : TaggedObjectCollection
            throw NXException.Create(__jamReturn);
         }
     }
-#endif
 
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.GetAssociatedFeature is built from its other declaration in this class
     /// <summary>
     /// Returns the feature associated with object in this collection.
     /// </summary>
@@ -1116,9 +1055,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (Feature)NXObjectManager.Get(result); 
     }
-#endif
         
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateHumanBuilder is built from its other declaration in this class
     /// <summary>
     /// Registers solid_modeling and ug_human in two StartCall calls, then creates a human builder
     /// from the given feature, or from tag 0 when it is null.
@@ -1138,9 +1075,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (HumanBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateHumanPosturePredictionBuilder is built from its other declaration in this class
     public HumanPosturePredictionBuilder CreateHumanPosturePredictionBuilder(HumanPosturePrediction posturePrediction)
     {
         JAM.StartCall("solid_modeling");
@@ -1158,9 +1093,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (HumanPosturePredictionBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateOffsetSurfaceBuilder is built from its other declaration in this class
     /// <summary>
     /// Returns a builder based on the given feature. The feature must be of 
     /// type offsetSurface
@@ -1180,9 +1113,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (OffsetSurfaceBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateRibbonBuilder is built from its other declaration in this class
     /// <summary>
     /// Returns a builder based on the given feature. The feature must be of 
     /// type ribbon
@@ -1203,9 +1134,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (RibbonBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePatchBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a patch builder with only the solid_modeling license name. A null patch is sent as
     /// tag 0, and the returned tag is cast to PatchBuilder.
@@ -1224,10 +1153,8 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (PatchBuilder)NXObjectManager.Get(result); 
     }
-#endif
 
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateBooleanBuilder is built from its other declaration in this class
     /// <summary>
     /// Returns a builder based on the given feature.  The given feature
     /// must be of one of the following types:  subtract, unite or
@@ -1250,9 +1177,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (BooleanBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateBooleanBuilderUsingCollector is built from its other declaration in this class
     /// <summary>
     /// Returns a builder based on the given feature.  The given feature
     /// must be of one of the following types:  subtract, unite or
@@ -1275,9 +1200,7 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (BooleanBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateTrimBodyBuilder is built from its other declaration in this class
     /// <summary>
     /// Creates a builder for the trim body feature object.
     /// </summary>
@@ -1298,7 +1221,6 @@ public partial class FeatureCollection : TaggedObjectCollection
 
         return (TrimBodyBuilder)NXObjectManager.Get(result); 
     }
-#endif
     
 }
 

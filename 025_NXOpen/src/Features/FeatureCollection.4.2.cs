@@ -647,6 +647,7 @@ namespace NXOpen.Features
             }
         }
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateWindshieldDatumBuilder is built from its other declaration in this class
         [System.ObsoleteAttribute("Deprecated in NX9.0.0.  Use NXOpen.Features.VehicleDesignCollection.CreateWindshieldDatumBuilder  instead.")]
         public FeatureBuilder CreateWindshieldDatumBuilder(Feature windshieldDatum)
         {
@@ -662,7 +663,9 @@ namespace NXOpen.Features
                 return (FeatureBuilder)NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateVisionPlaneBuilder is built from its other declaration in this class
         [System.ObsoleteAttribute("Deprecated in NX9.0.0.  Use NXOpen.Features.VehicleDesignCollection.CreateVisionPlaneBuilder instead.")]
         public FeatureBuilder CreateVisionPlaneBuilder(Feature visionPlane)
         {
@@ -678,7 +681,9 @@ namespace NXOpen.Features
                 return (FeatureBuilder)NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateHoodVisibilityBuilder is built from its other declaration in this class
         [System.ObsoleteAttribute("Deprecated in NX9.0.0.  Use NXOpen.Features.VehicleDesignCollection.CreateHoodVisibilityBuilder instead.")]
         public FeatureBuilder CreateHoodVisibilityBuilder(Feature hoodVisibility)
         {
@@ -694,7 +699,9 @@ namespace NXOpen.Features
                 return (FeatureBuilder)NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePedestrianProtectionBuilder is built from its other declaration in this class
         [System.ObsoleteAttribute("Deprecated in NX9.0.0.  Use NXOpen.Features.VehicleDesignCollection.CreatePedestrianProtectionBuilder  instead.")]
         public FeatureBuilder CreatePedestrianProtectionBuilder(Feature pedestrianProtection)
         {
@@ -710,7 +717,9 @@ namespace NXOpen.Features
                 return (FeatureBuilder)NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.SuspendModelDelayBeforeReorder is built from its other declaration in this class
         /// <summary>
         /// Reorder calls check both solid_modeling and geometric_tol. This call is meant to be made
         /// before ReorderFeature, and RestoreModelDelayAfterReorder afterwards; nothing here
@@ -725,7 +734,9 @@ namespace NXOpen.Features
                 throw NXException.Create(returnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.ReorderFeature is built from its other declaration in this class
         /// <summary>
         /// Moves the given features next to target, either before or after it as beforeOrAfter
         /// says; a null target is sent as Tag.Null.
@@ -741,7 +752,9 @@ namespace NXOpen.Features
                 throw NXException.Create(returnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.RestoreModelDelayAfterReorder is built from its other declaration in this class
         /// <summary>
         /// Counterpart to SuspendModelDelayBeforeReorder; if ReorderFeature throws, the caller must
         /// still call this to restore the delay.
@@ -755,7 +768,9 @@ namespace NXOpen.Features
                 throw NXException.Create(returnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMirrorCurveBuilder is built from its other declaration in this class
         public MirrorCurveBuilder CreateMirrorCurveBuilder(Feature mirrorCurve)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -770,7 +785,9 @@ namespace NXOpen.Features
                 return (MirrorCurveBuilder)NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePromotionBuilder is built from its other declaration in this class
         public PromotionBuilder CreatePromotionBuilder(Promotion promotion)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -785,7 +802,9 @@ namespace NXOpen.Features
                 return (PromotionBuilder)NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateRefitFaceBuilder is built from its other declaration in this class
         public RefitFaceBuilder CreateRefitFaceBuilder(RefitFace refitFace)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -800,7 +819,9 @@ namespace NXOpen.Features
                 return (RefitFaceBuilder)NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateEditDimensionBuilder is built from its other declaration in this class
         public EditDimensionBuilder CreateEditDimensionBuilder()
         {
             // Edit dimension needs the drafting licence set along with solid_modeling.
@@ -816,7 +837,9 @@ namespace NXOpen.Features
                 return (EditDimensionBuilder)NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateAdaptiveShellBuilder is built from its other declaration in this class
         public AdaptiveShellBuilder CreateAdaptiveShellBuilder(AdaptiveShell shellFace)
         {
             NXOpen.Utilities.JAM.StartCall(new string[3] { "features_modeling", "cam_base", "insp_programming" });
@@ -834,7 +857,9 @@ namespace NXOpen.Features
                 return (AdaptiveShellBuilder)NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateShellFaceBuilder is built from its other declaration in this class
         public ShellFaceBuilder CreateShellFaceBuilder(ShellFace shellFace)
         {
             NXOpen.Utilities.JAM.StartCall(new string[3] { "features_modeling", "cam_base", "insp_programming" });
@@ -850,7 +875,9 @@ namespace NXOpen.Features
                 return (ShellFaceBuilder)NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateChangeShellThicknessBuilder is built from its other declaration in this class
         public ChangeShellThicknessBuilder CreateChangeShellThicknessBuilder(ChangeShellThickness shellFace)
         {
             NXOpen.Utilities.JAM.StartCall(new string[3] { "features_modeling", "cam_base", "insp_programming" });
@@ -866,7 +893,9 @@ namespace NXOpen.Features
                 return (ChangeShellThicknessBuilder)NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateLinkedFacetBuilder is built from its other declaration in this class
         public LinkedFacetBuilder CreateLinkedFacetBuilder(LinkedFacet linkedFacet)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -881,7 +910,9 @@ namespace NXOpen.Features
                 return (LinkedFacetBuilder)NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSilhouetteFlangeBuilder is built from its other declaration in this class
         public SilhouetteFlangeBuilder CreateSilhouetteFlangeBuilder(SilhouetteFlange silhouetteFlange)
         {
             // Both solid_modeling and studio_free_form are checked in one call.
@@ -897,7 +928,9 @@ namespace NXOpen.Features
                 return (SilhouetteFlangeBuilder)NXObjectManager.Get(tag);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateReplaceFeatureBuilder is built from its other declaration in this class
         public ReplaceFeatureBuilder CreateReplaceFeatureBuilder()
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -916,5 +949,6 @@ namespace NXOpen.Features
                 return (ReplaceFeatureBuilder)NXObjectManager.Get(JAM.Lookup(session));
             }
         }
+#endif
     }
 }

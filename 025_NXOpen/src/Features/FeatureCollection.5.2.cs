@@ -10,6 +10,7 @@ namespace NXOpen.Features
     {
 
         #region CreatePaintParametersBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePaintParametersBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Paint Parameters Operation Builder<br /> 
         /// <para>  
@@ -37,9 +38,11 @@ namespace NXOpen.Features
             // PaintParametersBuilder.
             return (NXOpen.Features.PaintParametersBuilder)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(paintParametersBuilderPointer));
         }
+#endif
         #endregion
 
         #region CreateSmoothSplineBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSmoothSplineBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates an Smooth Spline Operation Builder<br /> 
         /// <para>  
@@ -64,9 +67,11 @@ namespace NXOpen.Features
             // InvalidCastException if the type differs.
             return (NXOpen.Features.SmoothSplineBuilder)Utilities.NXObjectManager.Get(smoothSplineBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateSymmetricBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSymmetricBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Symmetric Operation Builder<br /> 
         /// <para>  
@@ -89,9 +94,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.SymmetricBuilder)Utilities.NXObjectManager.Get(symmetricBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateFeatureReplayBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateFeatureReplayBuilder is built from its other declaration in this class
         /// <summary>
         /// Create a Feature Replay Builder<br /> 
         /// <para>  
@@ -113,9 +120,11 @@ namespace NXOpen.Features
             // object to be a FeatureReplayBuilder.
             return (NXOpen.Features.FeatureReplayBuilder)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(hasTargetFeatureBuilderPointer));
         }
+#endif
         #endregion
 
         #region CreateSplitBodyBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSplitBodyBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Split Body Operation Builder<br /> 
         /// <para>  
@@ -137,9 +146,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.SplitBodyBuilder)Utilities.NXObjectManager.Get(splitBodyBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateSplitBodyBuilderUsingCollector
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSplitBodyBuilderUsingCollector is built from its other declaration in this class
         /// <summary>
         /// Creates a Split Body Operation Builder using collector.
         /// <para>  
@@ -164,9 +175,11 @@ namespace NXOpen.Features
             // The cast to SplitBodyBuilder must hold for both creation paths.
             return (NXOpen.Features.SplitBodyBuilder)Utilities.NXObjectManager.Get(splitBodyBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateTrimBody2Builder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateTrimBody2Builder is built from its other declaration in this class
         /// <summary>
         /// Creates a Trim Body 2 Operation Builder<br /> 
         /// <para>  
@@ -186,9 +199,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.TrimBody2Builder)Utilities.NXObjectManager.Get(trimBody2BuilderTag);
         }
+#endif
         #endregion
 
         #region CreateAngularDimensionBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateAngularDimensionBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates an Angular Dimension Builder<br /> 
         /// <para>  
@@ -211,9 +226,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.AngularDimBuilder)Utilities.NXObjectManager.Get(angularDimensionBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateSectionEditBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSectionEditBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Section Edit Operation Builder<br /> 
         /// <para>  
@@ -233,9 +250,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.SectionEditBuilder)Utilities.NXObjectManager.Get(sectionEditBuilderTag);
         }
+#endif
         #endregion
 
         #region CreatePullFaceBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePullFaceBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Pull Face Operation Builder<br /> 
         /// <para>  
@@ -258,9 +277,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.PullFaceBuilder)Utilities.NXObjectManager.Get(pullFaceBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateMidSurfaceByFacePairsBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMidSurfaceByFacePairsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a mid surface by face pairs operation builder
         /// <para>  
@@ -282,9 +303,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.MidSurfaceByFacePairsBuilder)Utilities.NXObjectManager.Get(midSurfaceByFacePairsBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateMidSurfaceUserDefinedBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMidSurfaceUserDefinedBuilder is built from its other declaration in this class
         /// <summary>
         /// Method for creating user defined mid surface builder<br /> 
         /// <para>  
@@ -304,9 +327,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.MidSurfaceUserDefinedBuilder)Utilities.NXObjectManager.Get(midSurfaceUserDefinedBuilderTag);
         }
+#endif
         #endregion
 
         #region CreatePatternFeatureBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePatternFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Method to create a pattern feature builder<br /> 
         /// <para>  
@@ -328,9 +353,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.PatternFeatureBuilder)Utilities.NXObjectManager.Get(patternFeatureBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateInstanceFeatureBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateInstanceFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates an Instance Feature Operation Builder for an array of features<br /> 
         /// <para>  
@@ -353,8 +380,10 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.InstanceFeatureBuilder)Utilities.NXObjectManager.Get(instanceFeatureBuilderTag);
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateInstanceFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates an Instance Feature Operation Builder for an array of instance features
         /// </summary>
@@ -380,9 +409,11 @@ namespace NXOpen.Features
             // other from a single feature or Tag.Null.
             return (NXOpen.Features.InstanceFeatureBuilder)Utilities.NXObjectManager.Get(instanceFeatureBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateVehicleCoordinateSystemBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateVehicleCoordinateSystemBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Vehicle Coordinate System Builder<br /> 
         /// <para>  
@@ -407,9 +438,11 @@ namespace NXOpen.Features
             // side returns.
             return (NXOpen.Features.FeatureBuilder)Utilities.NXObjectManager.Get(vehicleCoordinateSystemBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateAestheticFaceBlendBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateAestheticFaceBlendBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Styled Face Blend Operation Builder<br /> 
         /// <para>  
@@ -429,9 +462,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.AestheticFaceBlendBuilder)Utilities.NXObjectManager.Get(aestheticFaceBlendBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateEdgeSymmetryBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateEdgeSymmetryBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates an Edge Symmetry Builder<br /> 
         /// <para>  
@@ -452,9 +487,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.EdgeSymmetryBuilder)Utilities.NXObjectManager.Get(edgeSymmetryBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateReplaceBlendBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateReplaceBlendBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Replace Blend Operation Builder<br /> 
         /// <para>  
@@ -475,9 +512,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.ReplaceBlendBuilder)Utilities.NXObjectManager.Get(replaceBlendBuilderTag);
         }
+#endif
         #endregion
 
         #region ReplaceWithIndependentSketch
+#if NXOPEN_REPEAT // repeat: FeatureCollection.ReplaceWithIndependentSketch is built from its other declaration in this class
         /// <summary>
         /// Replaces features with an Independent Sketch feature<br /> 
         /// <para>  
@@ -506,9 +545,11 @@ namespace NXOpen.Features
             // the error code was 0, so it never wraps an unset pointer.
             return new NXOpen.Features.SketchConversionReport(reportObjPointer);
         }
+#endif
         #endregion
 
         #region CreateMakeOffsetBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMakeOffsetBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Make Offset Operation Builder<br /> 
         /// <para>  
@@ -529,9 +570,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.MakeOffsetBuilder)Utilities.NXObjectManager.Get(makeOffsetBuilderTag);
         }
+#endif
         #endregion
 
         #region Create Optimize Face Feature Builder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateOptimizeFaceBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates an Optimize Face Builder <br/>
         /// </summary>
@@ -549,9 +592,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.OptimizeFaceBuilder)Utilities.NXObjectManager.Get(optimizeFaceBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateShowRelatedFacesBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateShowRelatedFacesBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates an Show Related Faces Operation Builder<br /> 
         /// <para>  
@@ -571,9 +616,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.ShowRelatedFacesBuilder)Utilities.NXObjectManager.Get(srfBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateFixedBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateFixedBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Fixed Operation Builder<br /> 
         /// <para>  
@@ -594,9 +641,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.FixedBuilder)Utilities.NXObjectManager.Get(fixedBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateLabelChamferBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateLabelChamferBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Labeled Chamfer Builder<br /> 
         /// <para>  
@@ -617,9 +666,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.LabelChamferBuilder)Utilities.NXObjectManager.Get(labelChamferBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateResizeChamferBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateResizeChamferBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Resize Chamfer Builder<br /> 
         /// <para>  
@@ -640,9 +691,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.ResizeChamferBuilder)Utilities.NXObjectManager.Get(resizeChamferBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateMapleBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMapleBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Maple Operation Builder
         /// <para>  
@@ -665,9 +718,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.MapleBuilder)Utilities.NXObjectManager.Get(mapleBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateMathIntegrationBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMathIntegrationBuilder is built from its other declaration in this class
         /// <summary>
         /// Method to Create a math integration operation builder.<br /> 
         /// </summary>
@@ -684,9 +739,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.MathIntegrationBuilder)Utilities.NXObjectManager.Get(mathIntegrationBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateConcaveFacesBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateConcaveFacesBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Concave Faces Operations Builder<br /> 
         /// <para>  
@@ -706,9 +763,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.ConcaveFacesBuilder)Utilities.NXObjectManager.Get(concaveFacesBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateVirtualCurveBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateVirtualCurveBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Virtual Curve Operation Builder<br /> 
         /// <para>  
@@ -728,9 +787,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.VirtualCurveBuilder)Utilities.NXObjectManager.Get(virtualCurveBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateVirtualBlendEdgeBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateVirtualBlendEdgeBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Virtual Blend Edge Operation Builder<br /> 
         /// <para>  
@@ -750,9 +811,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.VirtualBlendEdgeBuilder)Utilities.NXObjectManager.Get(virtualBlendEdgeBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateIformBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateIformBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates the iForm Operation Builder<br /> 
         /// <para>  
@@ -772,9 +835,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.IFormBuilder)Utilities.NXObjectManager.Get(iformBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateLawCurveBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateLawCurveBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a law curve Operation Builder<br /> 
         /// <para>  
@@ -794,9 +859,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.LawCurveBuilder)Utilities.NXObjectManager.Get(lawCurveBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateTextBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateTextBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Text Operation Builder<br /> 
         /// <para>  
@@ -816,9 +883,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.TextBuilder)Utilities.NXObjectManager.Get(textBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateDeleteEdgeBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateDeleteEdgeBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates an Delete Edge Operation Builder<br /> 
         /// <para>  
@@ -838,9 +907,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.DeleteEdgeBuilder)Utilities.NXObjectManager.Get(deleteEdgeBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateCopyPasteBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateCopyPasteBuilder2 is built from its other declaration in this class
         /// <summary>
         /// Creates a Copy Feature Builder<br /> 
         /// <para>  
@@ -866,9 +937,11 @@ namespace NXOpen.Features
             // can find the wrapper. Passing the raw pointer to Get would skip that mapping.
             return (NXOpen.Features.CopyPasteBuilder)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(copypasteBuilderPointer));
         }
+#endif
         #endregion
 
         #region CreateReorderBlendsBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateReorderBlendsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Reorder Blends Builder<br /> 
         /// <para>  
@@ -889,9 +962,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.ReorderBlendsBuilder)Utilities.NXObjectManager.Get(reorderBlendsBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateIsoparametricCurvesBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateIsoparametricCurvesBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Isoparametric Curves Operation Builder<br /> 
         /// <para>  
@@ -911,9 +986,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.IsoparametricCurvesBuilder)Utilities.NXObjectManager.Get(isoparametricCurvesBuilderTag);
         }
+#endif
         #endregion
 
         #region ConvertToNewFeatureGroups
+#if NXOPEN_REPEAT // repeat: FeatureCollection.ConvertToNewFeatureGroups is built from its other declaration in this class
         /// <summary>
         /// Convert all existing feature groups to the Generation 2 feature group (Floating group) type.<br /> 
         /// </summary>
@@ -929,9 +1006,11 @@ namespace NXOpen.Features
                 throw NXException.Create(errorCode);
             }
         }
+#endif
         #endregion
 
         #region ConvertToFloatingFeatureGroups
+#if NXOPEN_REPEAT // repeat: FeatureCollection.ConvertToFloatingFeatureGroups is built from its other declaration in this class
         /// <summary>
         /// Convert all existing sequential feature groups to the Floating feature group type.<br /> 
         /// </summary>
@@ -946,9 +1025,11 @@ namespace NXOpen.Features
                 throw NXException.Create(errorCode);
             }
         }
+#endif
         #endregion
 
         #region ConvertToSequentialFeatureGroups
+#if NXOPEN_REPEAT // repeat: FeatureCollection.ConvertToSequentialFeatureGroups is built from its other declaration in this class
         /// <summary>
         /// Convert all existing floating feature groups to the sequential feature group type.<br /> 
         /// </summary>
@@ -963,9 +1044,11 @@ namespace NXOpen.Features
                 throw NXException.Create(errorCode);
             }
         }
+#endif
         #endregion
 
         #region CreateVariableOffsetBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateVariableOffsetBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates an Variable Offset Operation Builder<br /> 
         /// <para>  
@@ -985,9 +1068,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.VariableOffsetBuilder)Utilities.NXObjectManager.Get(variableOffsetBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateExtendBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateExtensionBuilder is built from its other declaration in this class
         /// <summary>
         /// Create an extension Operation Builder.<br /> 
         /// </summary>
@@ -1004,9 +1089,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.ExtensionBuilder)Utilities.NXObjectManager.Get(extensionBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateStudioSplineBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateStudioSplineBuilderEx is built from its other declaration in this class
         /// <summary>
         /// Method for creating an NXOpen.Features.StudioSpline builder<br /> 
         /// </summary>
@@ -1026,9 +1113,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.StudioSplineBuilderEx)Utilities.NXObjectManager.Get(splineBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateSketchSplineBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSketchSplineBuilder is built from its other declaration in this class
         /// <summary>
         /// Method to add a NXOpen.Features.SketchSplineBuilder to the feature collection<br /> 
         /// <para>  
@@ -1051,9 +1140,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.SketchSplineBuilder)Utilities.NXObjectManager.Get(splineBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateDraftingSplineBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateDraftingSplineBuilder is built from its other declaration in this class
         /// <summary>
         /// Method to add a NXOpen.Features.DraftingSpline builder to the feature collection<br /> 
         /// <para>  
@@ -1076,9 +1167,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.DraftingSplineBuilder)Utilities.NXObjectManager.Get(splineBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateBridgeSurfaceBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateBridgeSurfaceBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Bridge Surface Operation Builder<br /> 
         /// <para>  
@@ -1098,9 +1191,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.BridgeSurfaceBuilder)Utilities.NXObjectManager.Get(bridgeSurfaceBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateEditCrossSectionBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateEditCrossSectionBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Edit Cross Section Operation Builder<br /> 
         /// <para>  
@@ -1121,9 +1216,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.EditCrossSectionBuilder)Utilities.NXObjectManager.Get(editCrossSectionBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateLabelNotchBlendBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateLabelNotchBlendBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Labeled Notch Blend Builder<br /> 
         /// <para>  
@@ -1144,9 +1241,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.LabelNotchBlendBuilder)Utilities.NXObjectManager.Get(labelNotchBlendBuilderTag);
         }
+#endif
         #endregion
 
         #region SetEditWithRollbackFeature
+#if NXOPEN_REPEAT // repeat: FeatureCollection.SetEditWithRollbackFeature is built from its other declaration in this class
         /// <summary>
         /// Method to set nx's edit with rollback feature<br />  
         /// </summary>
@@ -1163,9 +1262,11 @@ namespace NXOpen.Features
                 throw NXException.Create(errorCode);
             }
         }
+#endif
         #endregion
 
         #region SetCanResetMcf
+#if NXOPEN_REPEAT // repeat: FeatureCollection.SetCanResetMcf is built from its other declaration in this class
         /// <summary>
         /// Method to set the flag can_reset_mcf_ to disable resetting mcf's during drag ops<br /> 
         /// </summary>
@@ -1182,9 +1283,11 @@ namespace NXOpen.Features
                 throw NXException.Create(errorCode);
             }
         }
+#endif
         #endregion
 
         #region CreatePartModuleBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePartModuleBuilder is built from its other declaration in this class
         /// <summary>
         /// Method to create a part module builder from feature collection.<br /> 
         /// <para>  
@@ -1206,9 +1309,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.PartModuleBuilder)Utilities.NXObjectManager.Get(partModuleBuilderTag);
         }
+#endif
         #endregion
 
         #region CreatePartModuleRelationshipBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePartModuleRelationshipBuilder is built from its other declaration in this class
         /// <summary>
         /// Method for creating a part module relationship builder<br /> 
         /// <para>  
@@ -1232,9 +1337,11 @@ namespace NXOpen.Features
             // The result is cast to the GeometricUtilities builder type, not a Features type.
             return (NXOpen.GeometricUtilities.PartModuleRelationshipBuilder)Utilities.NXObjectManager.Get(partModuleRelationshipBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateDeleteBodyBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateDeleteBodyBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a NXOpen.Features.DeleteBody operation builder.<br /> 
         /// </summary>
@@ -1252,9 +1359,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.DeleteBodyBuilder)Utilities.NXObjectManager.Get(deleteBodyBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateIsolateFeatureBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateIsolateFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Method to create an NXOpen.Features.IsolateFeature operation builder.<br /> 
         /// </summary>
@@ -1271,9 +1380,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.IsolateFeatureBuilder)Utilities.NXObjectManager.Get(isolateFeatureBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateHelixBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateHelixBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Helix operation builder.<br /> 
         /// </summary>
@@ -1290,9 +1401,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.HelixBuilder)Utilities.NXObjectManager.Get(helixBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateColorFeatureBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateColorFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Method for creating a color feature operation builder. It is suggested to use NXOpen.Part.Colors to set colors for faces, bodies, or components.<br /> 
         /// </summary>
@@ -1308,9 +1421,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.ColorFeatureBuilder)Utilities.NXObjectManager.Get(colorFeatureBuilderTag);
         }
+#endif
         #endregion
 
         #region CreateColorFeatureGroupBuilder
+#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateColorFeatureGroupBuilder is built from its other declaration in this class
         /// <summary>
         /// Method for creating color feature group creation builder<br /> 
         /// </summary>
@@ -1327,6 +1442,7 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.ColorFeatureGroupBuilder)Utilities.NXObjectManager.Get(colorFeatureGroupBuilderTag);
         }
+#endif
         #endregion
     }
 }

@@ -15,7 +15,6 @@ namespace NXOpen.Features
 
     public partial class FeatureCollection : TaggedObjectCollection
     {
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateWindshieldDatumBuilder is built from its other declaration in this class
         /// <summary>
         /// The Obsolete attribute only makes the compiler warn callers; at run time the method
         /// still runs the full native sequence. The result is typed as the general FeatureBuilder,
@@ -32,7 +31,7 @@ namespace NXOpen.Features
             Tag tag;
             // A null windshieldDatum is sent as Tag.Null instead of raising NullReferenceException
             // here, so the native call alone decides what a missing feature means.
-            int num = JA_FEATURE_create_windshield_datum_builder(base.Tag, (windshieldDatum != null) ? windshieldDatum.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_windshield_datum_builder(this.Tag, (windshieldDatum != null) ? windshieldDatum.Tag : Tag.Null, out tag);
             // Any nonzero status aborts at this point. The out tag is never read, so no wrapper
             // lookup happens for a failed creation.
             if (num != 0)
@@ -44,9 +43,7 @@ namespace NXOpen.Features
             // is not a FeatureBuilder at all.
             return (FeatureBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateVisionPlaneBuilder is built from its other declaration in this class
         /// <summary>
         /// Same sequence and license as CreateWindshieldDatumBuilder; only the native entry point
         /// and the argument differ.
@@ -59,16 +56,14 @@ namespace NXOpen.Features
             Tag tag;
             // A null visionPlane becomes Tag.Null. The collection's own tag always goes first, so
             // the native side knows which collection the call is made on.
-            int num = JA_FEATURE_create_vision_plane_builder(base.Tag, (visionPlane != null) ? visionPlane.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_vision_plane_builder(this.Tag, (visionPlane != null) ? visionPlane.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (FeatureBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateHoodVisibilityBuilder is built from its other declaration in this class
         /// <summary>
         /// Identical pattern to the two methods above: one license name, a nullable feature sent as
         /// a tag, and a FeatureBuilder result.
@@ -81,16 +76,14 @@ namespace NXOpen.Features
             Tag tag;
             // A null hoodVisibility is passed as Tag.Null rather than rejected, so this method
             // never throws for a null argument itself.
-            int num = JA_FEATURE_create_hood_visibility_builder(base.Tag, (hoodVisibility != null) ? hoodVisibility.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_hood_visibility_builder(this.Tag, (hoodVisibility != null) ? hoodVisibility.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (FeatureBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePedestrianProtectionBuilder is built from its other declaration in this class
         /// <summary>
         /// The last of the four single-license vehicle builders. It differs from them only in the
         /// native call it makes.
@@ -103,16 +96,14 @@ namespace NXOpen.Features
             Tag tag;
             // If the native call fails, NXException.Create builds the exception from the status
             // code. No partial builder reaches the caller.
-            int num = JA_FEATURE_create_pedestrian_protection_builder(base.Tag, (pedestrianProtection != null) ? pedestrianProtection.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_pedestrian_protection_builder(this.Tag, (pedestrianProtection != null) ? pedestrianProtection.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (FeatureBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.SuspendModelDelayBeforeReorder is built from its other declaration in this class
         /// <summary>
         /// Takes only the collection's tag and returns nothing; success shows only as the absence
         /// of an exception. It uses the same license names, solid_modeling and geometric_tol, as
@@ -123,15 +114,13 @@ namespace NXOpen.Features
         {
             JAM.StartCall("solid_modeling", "geometric_tol");
             JAM.SetLicenseContext();
-            int num = JA_FEATURE_suspend_model_delay_before_reorder(base.Tag);
+            int num = JA_FEATURE_suspend_model_delay_before_reorder(this.Tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.ReorderFeature is built from its other declaration in this class
         /// <summary>
         /// Moves the given features relative to target, and passes beforeOrAfter through unchanged.
         /// The features array must not be null: its Length is read while the native arguments are
@@ -141,7 +130,7 @@ namespace NXOpen.Features
         {
             JAM.StartCall("solid_modeling", "geometric_tol");
             JAM.SetLicenseContext();
-            Tag tag = base.Tag;
+            Tag tag = this.Tag;
             // This is array covariance: the assignment reuses the caller's array as TaggedObject[]
             // without copying it. JAM.ToTagArray therefore reads the caller's elements directly.
             TaggedObject[] objectArray = features;
@@ -154,9 +143,7 @@ namespace NXOpen.Features
                 throw NXException.Create(num);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.RestoreModelDelayAfterReorder is built from its other declaration in this class
         /// <summary>
         /// Counterpart of SuspendModelDelayBeforeReorder, with the same license names and no
         /// argument beyond the collection's tag. This method does not check that a suspend came
@@ -166,15 +153,13 @@ namespace NXOpen.Features
         {
             JAM.StartCall("solid_modeling", "geometric_tol");
             JAM.SetLicenseContext();
-            int num = JA_FEATURE_restore_model_delay_after_reorder(base.Tag);
+            int num = JA_FEATURE_restore_model_delay_after_reorder(this.Tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMirrorCurveBuilder is built from its other declaration in this class
         /// <summary>
         /// Typed builder factory. If the object under the returned tag is of another type, the
         /// final cast throws InvalidCastException even though the native call has already
@@ -185,16 +170,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_mirror_curve_builder(base.Tag, (mirrorCurve != null) ? mirrorCurve.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_mirror_curve_builder(this.Tag, (mirrorCurve != null) ? mirrorCurve.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (MirrorCurveBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePromotionBuilder is built from its other declaration in this class
         /// <summary>
         /// The parameter is typed Promotion rather than Feature, so the compiler limits what
         /// callers can pass. A null value still crosses as Tag.Null.
@@ -204,16 +187,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_promotion_builder(base.Tag, (promotion != null) ? promotion.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_promotion_builder(this.Tag, (promotion != null) ? promotion.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (PromotionBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateRefitFaceBuilder is built from its other declaration in this class
         /// <summary>
         /// Single solid_modeling license. A null refitFace becomes Tag.Null, and the result is cast
         /// to RefitFaceBuilder.
@@ -223,16 +204,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_refit_face_builder(base.Tag, (refitFace != null) ? refitFace.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_refit_face_builder(this.Tag, (refitFace != null) ? refitFace.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (RefitFaceBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateEditDimensionBuilder is built from its other declaration in this class
         /// <summary>
         /// Unlike most factories here, this one takes no feature, so the native call receives only
         /// the collection's tag. It requests solid_modeling together with drafting.
@@ -242,16 +221,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling", "drafting");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_edit_dimension_builder(base.Tag, out tag);
+            int num = JA_FEATURE_create_edit_dimension_builder(this.Tag, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (EditDimensionBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateAdaptiveShellBuilder is built from its other declaration in this class
         /// <summary>
         /// StartCall runs twice, first with features_modeling and then with solid_modeling, each
         /// paired with cam_base and insp_programming. The license context is set once, after both
@@ -263,16 +240,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_adaptive_shell_builder(base.Tag, (shellFace != null) ? shellFace.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_adaptive_shell_builder(this.Tag, (shellFace != null) ? shellFace.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (AdaptiveShellBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateShellFaceBuilder is built from its other declaration in this class
         /// <summary>
         /// Same two-list license sequence as CreateAdaptiveShellBuilder, here taking a ShellFace
         /// and returning a ShellFaceBuilder.
@@ -283,16 +258,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_shell_face_builder(base.Tag, (shellFace != null) ? shellFace.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_shell_face_builder(this.Tag, (shellFace != null) ? shellFace.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (ShellFaceBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateChangeShellThicknessBuilder is built from its other declaration in this class
         /// <summary>
         /// Reuses the shellFace parameter name from the two previous methods, but takes a
         /// ChangeShellThickness and calls the change-shell-thickness native entry point.
@@ -303,16 +276,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_change_shell_thickness_builder(base.Tag, (shellFace != null) ? shellFace.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_change_shell_thickness_builder(this.Tag, (shellFace != null) ? shellFace.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (ChangeShellThicknessBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateLinkedFacetBuilder is built from its other declaration in this class
         /// <summary>
         /// Single solid_modeling license. A null linkedFacet becomes Tag.Null, and the returned tag
         /// is cast to LinkedFacetBuilder.
@@ -322,16 +293,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_linked_facet_builder(base.Tag, (linkedFacet != null) ? linkedFacet.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_linked_facet_builder(this.Tag, (linkedFacet != null) ? linkedFacet.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (LinkedFacetBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSilhouetteFlangeBuilder is built from its other declaration in this class
         /// <summary>
         /// Requests solid_modeling together with studio_free_form, the same pair
         /// CreateEdgeSymmetryBuilder uses.
@@ -341,16 +310,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling", "studio_free_form");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_silhouette_flange_builder(base.Tag, (silhouetteFlange != null) ? silhouetteFlange.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_silhouette_flange_builder(this.Tag, (silhouetteFlange != null) ? silhouetteFlange.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (SilhouetteFlangeBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateReplaceFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Uses the pointer-based convention. JAM.Lookup turns the collection's tag into a native
         /// pointer for the call, and the pointer returned in ptr is later turned back into a tag.
@@ -360,7 +327,7 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             IntPtr ptr;
-            int num = JA_FEATURE_create_replace_feature_builder(JAM.Lookup(base.Tag), out ptr);
+            int num = JA_FEATURE_create_replace_feature_builder(JAM.Lookup(this.Tag), out ptr);
             if (num != 0)
             {
                 throw NXException.Create(num);
@@ -369,9 +336,7 @@ namespace NXOpen.Features
             // object. The cast to ReplaceFeatureBuilder comes last.
             return (ReplaceFeatureBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePaintParametersBuilder is built from its other declaration in this class
         /// <summary>
         /// Same pointer-in, pointer-out convention as CreateReplaceFeatureBuilder, with no feature
         /// argument.
@@ -381,7 +346,7 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             IntPtr ptr;
-            int num = JA_FEATURE_create_paint_parameters_builder(JAM.Lookup(base.Tag), out ptr);
+            int num = JA_FEATURE_create_paint_parameters_builder(JAM.Lookup(this.Tag), out ptr);
             if (num != 0)
             {
                 throw NXException.Create(num);
@@ -390,9 +355,7 @@ namespace NXOpen.Features
             // as in CreateReplaceFeatureBuilder.
             return (PaintParametersBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSmoothSplineBuilder is built from its other declaration in this class
         /// <summary>
         /// Requests solid_modeling and drafting, the same pair as CreateEditDimensionBuilder.
         /// </summary>
@@ -401,16 +364,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling", "drafting");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_smooth_spline_builder(base.Tag, (smoothSpline != null) ? smoothSpline.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_smooth_spline_builder(this.Tag, (smoothSpline != null) ? smoothSpline.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (SmoothSplineBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSymmetricBuilder is built from its other declaration in this class
         /// <summary>
         /// Follows the two-StartCall license sequence. A null symmetric is sent as Tag.Null.
         /// </summary>
@@ -420,16 +381,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_symmetric_builder(base.Tag, (symmetric != null) ? symmetric.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_symmetric_builder(this.Tag, (symmetric != null) ? symmetric.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (SymmetricBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateFeatureReplayBuilder is built from its other declaration in this class
         /// <summary>
         /// Uses a mixed convention. The collection's tag is passed directly, as in the tag-based
         /// factories, but the result comes back as a pointer that JAM.Lookup turns into a tag.
@@ -439,16 +398,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             IntPtr ptr;
-            int num = JA_FEATURE_create_feature_replay_builder(base.Tag, out ptr);
+            int num = JA_FEATURE_create_feature_replay_builder(this.Tag, out ptr);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (FeatureReplayBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSplitBodyBuilder is built from its other declaration in this class
         /// <summary>
         /// Two split-body factories take the same SplitBody argument and return the same builder
         /// type. They differ only in the native entry point.
@@ -458,16 +415,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_split_body_builder(base.Tag, (splitBody != null) ? splitBody.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_split_body_builder(this.Tag, (splitBody != null) ? splitBody.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (SplitBodyBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSplitBodyBuilderUsingCollector is built from its other declaration in this class
         public SplitBodyBuilder CreateSplitBodyBuilderUsingCollector(SplitBody splitBody)
         {
             JAM.StartCall("solid_modeling");
@@ -475,16 +430,14 @@ namespace NXOpen.Features
             Tag tag;
             // This variant calls the collector-based native entry point. Because its result type
             // is also SplitBodyBuilder, callers cannot tell the two variants apart by type.
-            int num = JA_FEATURE_create_split_body_builder_using_collector(base.Tag, (splitBody != null) ? splitBody.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_split_body_builder_using_collector(this.Tag, (splitBody != null) ? splitBody.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (SplitBodyBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateTrimBody2Builder is built from its other declaration in this class
         /// <summary>
         /// Single-license, tag-based factory. A null trimBody2 becomes Tag.Null, and the result is
         /// cast to TrimBody2Builder.
@@ -494,16 +447,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_trim_body2_builder(base.Tag, (trimBody2 != null) ? trimBody2.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_trim_body2_builder(this.Tag, (trimBody2 != null) ? trimBody2.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (TrimBody2Builder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateAngularDimensionBuilder is built from its other declaration in this class
         /// <summary>
         /// Uses the two-StartCall license sequence. A null angularDimension is sent as Tag.Null,
         /// and the result is cast to AngularDimBuilder.
@@ -514,16 +465,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_angular_dimension_builder(base.Tag, (angularDimension != null) ? angularDimension.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_angular_dimension_builder(this.Tag, (angularDimension != null) ? angularDimension.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (AngularDimBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSectionEditBuilder is built from its other declaration in this class
         /// <summary>
         /// Single solid_modeling license. Nonzero status throws before the cast to
         /// SectionEditBuilder is attempted.
@@ -533,16 +482,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_section_edit_builder(base.Tag, (sectionEdit != null) ? sectionEdit.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_section_edit_builder(this.Tag, (sectionEdit != null) ? sectionEdit.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (SectionEditBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePullFaceBuilder is built from its other declaration in this class
         /// <summary>
         /// Uses the same two license lists as the shell factories, then a single native call for
         /// the pull-face builder.
@@ -553,16 +500,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_pull_face_builder(base.Tag, (pullFace != null) ? pullFace.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_pull_face_builder(this.Tag, (pullFace != null) ? pullFace.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (PullFaceBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMidSurfaceByFacePairsBuilder is built from its other declaration in this class
         /// <summary>
         /// Accepts the general Feature type, and this method does no type check of its own; the
         /// feature's tag is passed as it is.
@@ -572,16 +517,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_mid_surface_by_face_pairs_builder(base.Tag, (midSurfaceByFacePairs != null) ? midSurfaceByFacePairs.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_mid_surface_by_face_pairs_builder(this.Tag, (midSurfaceByFacePairs != null) ? midSurfaceByFacePairs.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (MidSurfaceByFacePairsBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMidSurfaceUserDefinedBuilder is built from its other declaration in this class
         /// <summary>
         /// Single solid_modeling license. A null midsurfaceUserDefined becomes Tag.Null.
         /// </summary>
@@ -590,16 +533,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_mid_surface_user_defined_builder(base.Tag, (midsurfaceUserDefined != null) ? midsurfaceUserDefined.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_mid_surface_user_defined_builder(this.Tag, (midsurfaceUserDefined != null) ? midsurfaceUserDefined.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (MidSurfaceUserDefinedBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePatternFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Also accepts a plain Feature. Only the result is narrowed, by the cast to
         /// PatternFeatureBuilder.
@@ -609,16 +550,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_pattern_feature_builder(base.Tag, (patternFeature != null) ? patternFeature.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_pattern_feature_builder(this.Tag, (patternFeature != null) ? patternFeature.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (PatternFeatureBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateInstanceFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Single-feature overload. It passes one tag, or Tag.Null when instanceFeature is null.
         /// </summary>
@@ -627,16 +566,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_instance_feature_builder(base.Tag, (instanceFeature != null) ? instanceFeature.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_instance_feature_builder(this.Tag, (instanceFeature != null) ? instanceFeature.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (InstanceFeatureBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateInstanceFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Array overload. It sends the count first and the tag array second, the reverse of
         /// ReorderFeature's order, followed by forClocking unchanged. Both overloads call the
@@ -646,7 +583,7 @@ namespace NXOpen.Features
         {
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
-            Tag tag2 = base.Tag;
+            Tag tag2 = this.Tag;
             // Length is read before the array is converted, so a null instanceFeatures throws
             // NullReferenceException here, after the license calls have already been made.
             int length = instanceFeatures.Length;
@@ -661,9 +598,7 @@ namespace NXOpen.Features
             }
             return (InstanceFeatureBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateVehicleCoordinateSystemBuilder is built from its other declaration in this class
         /// <summary>
         /// One StartCall requests three license names here: nx_general_packaging, ug_body_design
         /// and nx_posture. The other deprecated vehicle builders request only the first.
@@ -674,16 +609,14 @@ namespace NXOpen.Features
             JAM.StartCall("nx_general_packaging", "ug_body_design", "nx_posture");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_vehicle_coordinate_system_builder(base.Tag, (vehicleCoordinateSystem != null) ? vehicleCoordinateSystem.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_vehicle_coordinate_system_builder(this.Tag, (vehicleCoordinateSystem != null) ? vehicleCoordinateSystem.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (FeatureBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateAestheticFaceBlendBuilder is built from its other declaration in this class
         /// <summary>
         /// Requests only studio_free_form without solid_modeling, as CreateIformBuilder also does.
         /// </summary>
@@ -692,16 +625,14 @@ namespace NXOpen.Features
             JAM.StartCall("studio_free_form");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_aesthetic_face_blend_builder(base.Tag, (aestheticFaceBlend != null) ? aestheticFaceBlend.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_aesthetic_face_blend_builder(this.Tag, (aestheticFaceBlend != null) ? aestheticFaceBlend.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (AestheticFaceBlendBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateEdgeSymmetryBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes a general Feature but returns the specific EdgeSymmetryBuilder. The cast throws
         /// InvalidCastException if the returned tag maps to another type.
@@ -711,16 +642,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling", "studio_free_form");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_edge_symmetry_builder(base.Tag, (edgeSymmetry != null) ? edgeSymmetry.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_edge_symmetry_builder(this.Tag, (edgeSymmetry != null) ? edgeSymmetry.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (EdgeSymmetryBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateReplaceBlendBuilder is built from its other declaration in this class
         /// <summary>
         /// Two-list license sequence. A null replaceBlend becomes Tag.Null before the native call.
         /// </summary>
@@ -730,16 +659,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_replace_blend_builder(base.Tag, (replaceBlend != null) ? replaceBlend.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_replace_blend_builder(this.Tag, (replaceBlend != null) ? replaceBlend.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (ReplaceBlendBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.ReplaceWithIndependentSketch is built from its other declaration in this class
         /// <summary>
         /// Converts the given features to independent sketches and returns a conversion report, or
         /// null. StartCall is given no license names here, and the features cross as native
@@ -749,7 +676,7 @@ namespace NXOpen.Features
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            Tag tag = base.Tag;
+            Tag tag = this.Tag;
             // features.Length is read first, so a null array throws NullReferenceException before
             // the native call runs.
             int length = features.Length;
@@ -770,9 +697,7 @@ namespace NXOpen.Features
             }
             return report;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMakeOffsetBuilder is built from its other declaration in this class
         /// <summary>
         /// Same two-list license sequence as the other face-editing factories. A null makeOffset
         /// becomes Tag.Null.
@@ -783,16 +708,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_make_offset_builder(base.Tag, (makeOffset != null) ? makeOffset.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_make_offset_builder(this.Tag, (makeOffset != null) ? makeOffset.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (MakeOffsetBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateOptimizeFaceBuilder is built from its other declaration in this class
         /// <summary>
         /// No feature argument; the builder comes from the collection's tag alone, after both
         /// license lists have been started.
@@ -803,16 +726,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_optimize_face_builder(base.Tag, out tag);
+            int num = JA_FEATURE_create_optimize_face_builder(this.Tag, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (OptimizeFaceBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateShowRelatedFacesBuilder is built from its other declaration in this class
         /// <summary>
         /// Like CreateOptimizeFaceBuilder, it takes no argument and returns a builder cast from the
         /// returned tag.
@@ -823,16 +744,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_show_related_faces_builder(base.Tag, out tag);
+            int num = JA_FEATURE_create_show_related_faces_builder(this.Tag, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (ShowRelatedFacesBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateFixedBuilder is built from its other declaration in this class
         /// <summary>
         /// A null makeFix becomes Tag.Null, and the result is cast to FixedBuilder.
         /// </summary>
@@ -842,16 +761,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_fixed_builder(base.Tag, (makeFix != null) ? makeFix.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_fixed_builder(this.Tag, (makeFix != null) ? makeFix.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (FixedBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateLabelChamferBuilder is built from its other declaration in this class
         /// <summary>
         /// This chamfer factory and CreateResizeChamferBuilder below share the two-list license
         /// sequence and differ only in feature type and native entry point.
@@ -862,16 +779,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_label_chamfer_builder(base.Tag, (labelChamfer != null) ? labelChamfer.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_label_chamfer_builder(this.Tag, (labelChamfer != null) ? labelChamfer.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (LabelChamferBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateResizeChamferBuilder is built from its other declaration in this class
         /// <summary>
         /// A null resizeChamfer is sent as Tag.Null, and a nonzero status throws before the cast.
         /// </summary>
@@ -881,16 +796,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_resize_chamfer_builder(base.Tag, (resizeChamfer != null) ? resizeChamfer.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_resize_chamfer_builder(this.Tag, (resizeChamfer != null) ? resizeChamfer.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (ResizeChamferBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMapleBuilder is built from its other declaration in this class
         /// <summary>
         /// Marked obsolete in favor of CreateMathIntegrationBuilder in this class, which runs the
         /// identical sequence with MathIntegration types. Callers get a compile-time warning, but
@@ -902,16 +815,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_maple_builder(base.Tag, (maple != null) ? maple.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_maple_builder(this.Tag, (maple != null) ? maple.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (MapleBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateMathIntegrationBuilder is built from its other declaration in this class
         /// <summary>
         /// Single solid_modeling license, with the same steps as CreateMapleBuilder and a different
         /// native entry point.
@@ -921,16 +832,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_math_integration_builder(base.Tag, (mathIntegration != null) ? mathIntegration.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_math_integration_builder(this.Tag, (mathIntegration != null) ? mathIntegration.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (MathIntegrationBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateConcaveFacesBuilder is built from its other declaration in this class
         /// <summary>
         /// Tag-based factory. A null concaveFaces becomes Tag.Null.
         /// </summary>
@@ -939,16 +848,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_concave_faces_builder(base.Tag, (concaveFaces != null) ? concaveFaces.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_concave_faces_builder(this.Tag, (concaveFaces != null) ? concaveFaces.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (ConcaveFacesBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateVirtualCurveBuilder is built from its other declaration in this class
         /// <summary>
         /// Single solid_modeling license. The returned tag is cast to VirtualCurveBuilder.
         /// </summary>
@@ -957,16 +864,14 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_virtual_curve_builder(base.Tag, (virtualCurve != null) ? virtualCurve.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_virtual_curve_builder(this.Tag, (virtualCurve != null) ? virtualCurve.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (VirtualCurveBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateVirtualBlendEdgeBuilder is built from its other declaration in this class
         /// <summary>
         /// As in ReplaceWithIndependentSketch, StartCall is given no license names. It takes no
         /// feature and builds from the collection's tag alone.
@@ -976,16 +881,14 @@ namespace NXOpen.Features
             JAM.StartCall();
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_virtual_blend_edge_builder(base.Tag, out tag);
+            int num = JA_FEATURE_create_virtual_blend_edge_builder(this.Tag, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (VirtualBlendEdgeBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateIformBuilder is built from its other declaration in this class
         /// <summary>
         /// Requests studio_free_form only. A null iform becomes Tag.Null, and the result is cast to
         /// IFormBuilder.
@@ -995,16 +898,14 @@ namespace NXOpen.Features
             JAM.StartCall("studio_free_form");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_iform_builder(base.Tag, (iform != null) ? iform.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_iform_builder(this.Tag, (iform != null) ? iform.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (IFormBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateLawCurveBuilder is built from its other declaration in this class
         /// <summary>
         /// Same tag-based pattern with a single solid_modeling license: a null lawCurve becomes
         /// Tag.Null, a nonzero status throws, and the returned tag maps to a LawCurveBuilder.
@@ -1014,13 +915,12 @@ namespace NXOpen.Features
             JAM.StartCall("solid_modeling");
             JAM.SetLicenseContext();
             Tag tag;
-            int num = JA_FEATURE_create_law_curve_builder(base.Tag, (lawCurve != null) ? lawCurve.Tag : Tag.Null, out tag);
+            int num = JA_FEATURE_create_law_curve_builder(this.Tag, (lawCurve != null) ? lawCurve.Tag : Tag.Null, out tag);
             if (num != 0)
             {
                 throw NXException.Create(num);
             }
             return (LawCurveBuilder) NXObjectManager.Get(tag);
         }
-#endif
     }
 }

@@ -16,7 +16,6 @@ namespace NXOpen.Features
 
     public partial class FeatureCollection : TaggedObjectCollection
     {
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateTextBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a builder for the given Text. It is the first of many single-tag creators with
         /// the same body, so the notes on null handling, error codes and the final cast here also
@@ -44,9 +43,7 @@ namespace NXOpen.Features
             // not a TextBuilder. A null result passes through the cast as null.
             return (TextBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateDeleteEdgeBuilder is built from its other declaration in this class
         public DeleteEdgeBuilder CreateDeleteEdgeBuilder(DeleteEdge deleteEdge)
         {
             // Two StartCall calls run back to back, each with a three-name list, and the second
@@ -63,9 +60,7 @@ namespace NXOpen.Features
             }
             return (DeleteEdgeBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateCopyPasteBuilder2 is built from its other declaration in this class
         /// <summary>
         /// Unlike the single-object creators, this takes an array of objects and works with raw
         /// IntPtr handles instead of Tag values on both sides of the native call.
@@ -95,9 +90,7 @@ namespace NXOpen.Features
             // other creators.
             return (CopyPasteBuilder)NXObjectManager.Get(JAM.Lookup(builderPtr));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateReorderBlendsBuilder is built from its other declaration in this class
         /// <summary>
         /// Uses the same paired StartCall lists as CreateDeleteEdgeBuilder and differs only in its
         /// native function and result type.
@@ -115,9 +108,7 @@ namespace NXOpen.Features
             }
             return (ReorderBlendsBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateIsoparametricCurvesBuilder is built from its other declaration in this class
         /// <summary>
         /// Passes a single StartCall name and otherwise has the same shape as CreateTextBuilder.
         /// </summary>
@@ -133,9 +124,7 @@ namespace NXOpen.Features
             }
             return (IsoparametricCurvesBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.ConvertToNewFeatureGroups is built from its other declaration in this class
         /// <summary>
         /// The Obsolete attribute makes callers get a build-time warning that points them to the
         /// sequential or floating conversion methods, but calls still run their own native
@@ -153,9 +142,7 @@ namespace NXOpen.Features
                 throw NXException.Create(ex);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.ConvertToFloatingFeatureGroups is built from its other declaration in this class
         /// <summary>
         /// Acts on the whole collection: the only input sent to the native side is this.Tag.
         /// </summary>
@@ -169,9 +156,7 @@ namespace NXOpen.Features
                 throw NXException.Create(ex);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.ConvertToSequentialFeatureGroups is built from its other declaration in this class
         /// <summary>
         /// Has the same shape as ConvertToFloatingFeatureGroups but calls a different native entry
         /// point. Which conversion happens depends solely on which of the two methods the caller
@@ -187,9 +172,7 @@ namespace NXOpen.Features
                 throw NXException.Create(ex);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateVariableOffsetBuilder is built from its other declaration in this class
         /// <summary>
         /// This is the only creator whose single StartCall name is "studio_free_form".
         /// CreateFitSurfaceBuilder passes that name alongside "solid_modeling".
@@ -206,9 +189,7 @@ namespace NXOpen.Features
             }
             return (VariableOffsetBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateExtensionBuilder is built from its other declaration in this class
         /// <summary>
         /// Single-name creator. A null extension is sent as Tag.Null, and the builder is cast as in
         /// CreateTextBuilder.
@@ -225,9 +206,7 @@ namespace NXOpen.Features
             }
             return (ExtensionBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateStudioSplineBuilderEx is built from its other declaration in this class
         /// <summary>
         /// Accepts any NXObject rather than a spline type, so the managed side does no type check
         /// on spline. Only its Tag, or Tag.Null, reaches the native call.
@@ -244,9 +223,7 @@ namespace NXOpen.Features
             }
             return (StudioSplineBuilderEx)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateSketchSplineBuilder is built from its other declaration in this class
         /// <summary>
         /// Passes StartCall a two-name list whose second name is "geometric_tol". The Spline
         /// argument is sent only by its Tag.
@@ -263,9 +240,7 @@ namespace NXOpen.Features
             }
             return (SketchSplineBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateDraftingSplineBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes the same Spline parameter type as CreateSketchSplineBuilder but calls a different
         /// native function with a single StartCall name. The builder type returned therefore
@@ -283,9 +258,7 @@ namespace NXOpen.Features
             }
             return (DraftingSplineBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateBridgeSurfaceBuilder is built from its other declaration in this class
         /// <summary>
         /// Single-name creator with the standard null-to-Tag.Null mapping and cast.
         /// </summary>
@@ -301,9 +274,7 @@ namespace NXOpen.Features
             }
             return (BridgeSurfaceBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateEditCrossSectionBuilder is built from its other declaration in this class
         /// <summary>
         /// Uses the paired three-name StartCall lists shared with CreateDeleteEdgeBuilder.
         /// </summary>
@@ -320,9 +291,7 @@ namespace NXOpen.Features
             }
             return (EditCrossSectionBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateLabelNotchBlendBuilder is built from its other declaration in this class
         /// <summary>
         /// Also uses the paired three-name StartCall lists. The labelNotchBlend argument is sent by
         /// Tag.
@@ -340,9 +309,7 @@ namespace NXOpen.Features
             }
             return (LabelNotchBlendBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.SetEditWithRollbackFeature is built from its other declaration in this class
         /// <summary>
         /// StartCall gets an empty list here, as in the other setters, the color creators and the
         /// alert methods. The feature, or Tag.Null when it is null, is handed over and nothing is
@@ -358,9 +325,7 @@ namespace NXOpen.Features
                 throw NXException.Create(ex);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.SetCanResetMcf is built from its other declaration in this class
         /// <summary>
         /// The bool goes straight to the native setter, and no managed copy of it is kept in this
         /// class.
@@ -375,9 +340,7 @@ namespace NXOpen.Features
                 throw NXException.Create(ex);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePartModuleBuilder is built from its other declaration in this class
         /// <summary>
         /// Passes the name "usr_defined_features", which the reorganize method and the
         /// group-conversion creators also use.
@@ -394,9 +357,7 @@ namespace NXOpen.Features
             }
             return (PartModuleBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreatePartModuleRelationshipBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes the same PartModule type as CreatePartModuleBuilder, but passes "wave" to
         /// StartCall and returns a builder from the GeometricUtilities namespace.
@@ -413,9 +374,7 @@ namespace NXOpen.Features
             }
             return (NXOpen.GeometricUtilities.PartModuleRelationshipBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateDeleteBodyBuilder is built from its other declaration in this class
         /// <summary>
         /// Makes two single-name StartCall calls, "features_modeling" then "solid_modeling". The
         /// spherical-corner and flow-blend creators use the same two-call pattern.
@@ -433,9 +392,7 @@ namespace NXOpen.Features
             }
             return (DeleteBodyBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateIsolateFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Single-name creator. A null isolateFeature is sent as Tag.Null.
         /// </summary>
@@ -451,9 +408,7 @@ namespace NXOpen.Features
             }
             return (IsolateFeatureBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateHelixBuilder is built from its other declaration in this class
         /// <summary>
         /// Single-name creator with the standard null mapping and cast.
         /// </summary>
@@ -469,9 +424,7 @@ namespace NXOpen.Features
             }
             return (HelixBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateColorFeatureBuilder is built from its other declaration in this class
         /// <summary>
         /// Takes no object argument: the native call receives only the collection Tag and fills in
         /// the builder tag, and StartCall gets an empty list.
@@ -488,9 +441,7 @@ namespace NXOpen.Features
             }
             return (ColorFeatureBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureCollection.CreateColorFeatureGroupBuilder is built from its other declaration in this class
         /// <summary>
         /// Mirrors CreateColorFeatureBuilder, calling the group variant of the native function.
         /// </summary>
@@ -506,7 +457,6 @@ namespace NXOpen.Features
             }
             return (ColorFeatureGroupBuilder)NXObjectManager.Get(tag);
         }
-#endif
 
         /// <summary>
         /// Passes StartCall the list "solid_modeling" and "nx_freeform_1".

@@ -29,6 +29,7 @@ namespace NXOpen.Features
 
         #region MappedProperties
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.FilterByAngle is built from its other declaration in this class
         /// <summary>
         /// Gets or sets whether to filter lattice rods by angle.
         /// </summary>
@@ -68,7 +69,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.FilterByLength is built from its other declaration in this class
         /// <summary>
         /// Gets or sets whether to filter lattice rods by length.
         /// </summary>
@@ -105,7 +108,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.FilterDanglingRods is built from its other declaration in this class
         /// <summary>
         /// Gets or sets whether to filter lattice rods with no connection on one or both ends
         /// </summary>
@@ -144,7 +149,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.LatticeBodies is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the body to filter its lattice
         /// </summary>
@@ -185,7 +192,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.MaximumRodLength is built from its other declaration in this class
         /// <summary>
         /// Gets the expression that defines the maximum rod length.
         /// </summary>
@@ -210,7 +219,9 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(maximumRodLength));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.MinimumAngle is built from its other declaration in this class
         /// <summary>
         /// Gets the expression used to define the minimum angle.
         /// </summary>
@@ -234,7 +245,9 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(minimumAngle));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.PrintPlaneNormal is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the vector normal to the print plane.
         /// </summary>
@@ -274,6 +287,7 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
         /// <summary>
         /// Defines the options for filtering dangling lattice rods, those that are not

@@ -36,7 +36,6 @@ namespace NXOpen.Features
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.FilterByAngle is built from its other declaration in this class
         /// <summary>
         /// The Obsolete attribute sits on each member as well as the class, so every access to this
         /// property raises its own obsolete warning. This is the angle filter switch, and its reads
@@ -71,9 +70,7 @@ namespace NXOpen.Features
                     throw NXException.Create(a);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.FilterByLength is built from its other declaration in this class
         /// <summary>
         /// Length filter switch, following the same sequence as FilterByAngle.
         /// </summary>
@@ -100,9 +97,7 @@ namespace NXOpen.Features
                     throw NXException.Create(a);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.FilterDanglingRods is built from its other declaration in this class
         /// <summary>
         /// Dangling-rod removal mode, marshaled as the enum's int value in both directions.
         /// </summary>
@@ -129,9 +124,7 @@ namespace NXOpen.Features
                     throw NXException.Create(a);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.LatticeBodies is built from its other declaration in this class
         /// <summary>
         /// Collector of lattice bodies. Unlike FilterLattice2Builder, where it is read-only, this
         /// builder also lets the collector be replaced.
@@ -166,9 +159,7 @@ namespace NXOpen.Features
                     throw NXException.Create(a);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.MaximumRodLength is built from its other declaration in this class
         /// <summary>
         /// Rod-length limit, read-only. It is returned as the managed Expression that corresponds
         /// to the native handle.
@@ -187,9 +178,7 @@ namespace NXOpen.Features
                 return (Expression) NXObjectManager.Get(JAM.Lookup(maximumRodLength));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.MinimumAngle is built from its other declaration in this class
         /// <summary>
         /// Angle limit, read-only, fetched the same way as MaximumRodLength.
         /// </summary>
@@ -207,9 +196,7 @@ namespace NXOpen.Features
                 return (Expression) NXObjectManager.Get(JAM.Lookup(minimumAngle));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.PrintPlaneNormal is built from its other declaration in this class
         /// <summary>
         /// Print-plane direction. It is exchanged with native code as a Tag, so a read needs only
         /// NXObjectManager.Get.
@@ -239,7 +226,6 @@ namespace NXOpen.Features
                     throw NXException.Create(a);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FilterLatticeBuilder.FilterLatticeBuilder is built from its other declaration in this class
         /// <summary>

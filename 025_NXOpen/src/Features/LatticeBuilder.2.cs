@@ -425,6 +425,7 @@ namespace NXOpen.Features
         #endregion
 
 #region Properties
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.AngularThreshold is built from its other declaration in this class
         /// <summary>
         /// Plain double read and written by value. Its units and range are not checked on the
         /// managed side, so any out-of-range value is reported only through the native status.
@@ -456,7 +457,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.AverageFacetSize is built from its other declaration in this class
         /// <summary> This expression specifies the target edge length used for remeshing (mesh modeling) as the average edge length of the facets </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public Expression AverageFacetSize
@@ -475,7 +478,9 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(__return_value__));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.BaseFace is built from its other declaration in this class
         /// <summary> This option is used as the base boundary or face for unit cells to be placed on the selected body(ies) </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public SelectDisplayableObjectList BaseFace
@@ -491,7 +496,9 @@ namespace NXOpen.Features
                 return (SelectDisplayableObjectList)NXObjectManager.Get(JAM.Lookup(__return_value__), "NXOpen.SelectDisplayableObjectList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.BoundaryBody is built from its other declaration in this class
         /// <summary> This option is used to select boundary body </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public SelectBodyList BoundaryBody
@@ -506,7 +513,9 @@ namespace NXOpen.Features
                 return (SelectBodyList)NXObjectManager.Get(JAM.Lookup(__return_value__), "NXOpen.SelectBodyList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.CellTypeName is built from its other declaration in this class
         /// <summary>
         /// This option is used to select the cell type used to generate the lattice
         /// </summary>
@@ -538,7 +547,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.ChordalTolerance is built from its other declaration in this class
         /// <summary>
         /// Same pattern as AverageFacetSize: the handle is resolved through Lookup and wrapped as
         /// an Expression that is edited in place.
@@ -555,7 +566,9 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(__return_value__));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.ContourPoint1 is built from its other declaration in this class
         /// <summary> This point is used to select the first point for a custom contour for remeshing </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public Point ContourPoint1
@@ -582,7 +595,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.ContourPoint2 is built from its other declaration in this class
         /// <summary> This point is used to select the second point for a custom contour for remeshing </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public Point ContourPoint2
@@ -605,7 +620,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.ContourPoint3 is built from its other declaration in this class
         /// <summary> This point is used to select the third point for a custom contour for remeshing </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public Point ContourPoint3
@@ -628,7 +645,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.ContourPoint4 is built from its other declaration in this class
         /// <summary> This point is used to select the fourth point for a custom contour for remeshing </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public Point ContourPoint4
@@ -651,7 +670,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.EdgeLength is built from its other declaration in this class
         /// <summary> This expression represents the edge length of the unit cells </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public Expression EdgeLength
@@ -667,7 +688,9 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(__return_value__));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.FilterToolFace is built from its other declaration in this class
         /// <summary>
         /// This option is used to select a face on which to filter the lattice structure generated on the selected body.
         /// </summary>
@@ -685,7 +708,9 @@ namespace NXOpen.Features
                 return (SelectFaceList)NXObjectManager.Get(JAM.Lookup(__return_value__), "NXOpen.SelectFaceList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.IsRandom is built from its other declaration in this class
         /// <summary> This toggle enables the user to specify whether to randomize the lattice structure </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public bool IsRandom
@@ -709,7 +734,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.IsUniformCube is built from its other declaration in this class
         /// <summary> This toggle enables the user to specify whether to generate a lattice structure with uniform cube dimensions </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public bool IsUniformCube
@@ -731,7 +758,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.LatticeType is built from its other declaration in this class
         /// <summary> This option is used to select the lattice type for unit cell generation </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public LatticeBuilder.LatticeTypes LatticeType
@@ -756,7 +785,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.LatticeVersion is built from its other declaration in this class
         /// <summary> This option is used to set the type of lattice, either version 1 or version 2 </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public LatticeBuilder.Version LatticeVersion
@@ -779,7 +810,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.Layers is built from its other declaration in this class
         /// <summary> This option is used to indicate the number of layers </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public int Layers
@@ -804,7 +837,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.MaxDeviation is built from its other declaration in this class
         /// <summary> This expression specifies the target deviation used for remeshing (mesh modeling) </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public Expression MaxDeviation
@@ -819,7 +854,9 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(__return_value__));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.MaxEdgeLength is built from its other declaration in this class
         /// <summary> This expression specifies the maximum allowable edge length used for mesh remeshing </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public Expression MaxEdgeLength
@@ -834,7 +871,9 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(__return_value__));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.MinimumRodNumber is built from its other declaration in this class
         /// <summary> This option is used to specify the minimum number of rods </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public int MinimumRodNumber
@@ -857,7 +896,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.Offset is built from its other declaration in this class
         /// <summary> This expression is used to specify the offset distance </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public Expression Offset
@@ -872,7 +913,9 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(__return_value__));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.Orientation is built from its other declaration in this class
         /// <summary> This option is used to set the orientation matrix for the built lattice </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public Matrix3x3 Orientation
@@ -897,7 +940,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.OrientationPoint1 is built from its other declaration in this class
         /// <summary> This option is used to define the first orientation point for the lattice </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public Point OrientationPoint1
@@ -921,7 +966,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.OrientationPoint2 is built from its other declaration in this class
         /// <summary> This option is used to define the second orientation point for the lattice </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public Point OrientationPoint2
@@ -944,7 +991,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.Origin is built from its other declaration in this class
         /// <summary> This point is used as the starting point or origin for the lattice structure </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public Point3d Origin
@@ -967,7 +1016,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.Parameterization is built from its other declaration in this class
         /// <summary> This option is used to apply the parameterization type for remeshing (mesh modeling) </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public LatticeBuilder.ParameterizationType Parameterization
@@ -990,7 +1041,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.RemeshMode is built from its other declaration in this class
         /// <summary> This option is used to set the remesh mode </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public LatticeBuilder.FacetSizeType RemeshMode
@@ -1012,7 +1065,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.RemoveDanglingRods is built from its other declaration in this class
         /// <summary> This toggle enables the user to remove dangling rods from the generated lattice structure </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public bool RemoveDanglingRods
@@ -1035,7 +1090,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.RemoveDisconnectedRods is built from its other declaration in this class
         /// <summary> This toggle enables the user to remove any unconnected or floating rods from the generated lattice structure </summary>
         [Obsolete("Deprecated in NX1847.0.0.  This is for pre NX1847 usage, do not use this method.  Instead use NXOpen.Features.LatticeBuilder.RemoveDisconnectedRods2 instead.", false)]
         public bool RemoveDisconnectedRods
@@ -1058,7 +1115,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.RemoveDisconnectedRods2 is built from its other declaration in this class
         /// <summary> This toggle enables the user to remove any unconnected or floating rods from the generated lattice structure </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public bool RemoveDisconnectedRods2
@@ -1081,7 +1140,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.ReverseFaceDirection is built from its other declaration in this class
         /// <summary> This toggle enables the user to reverse facet normal direction for unit cell placement </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public bool ReverseFaceDirection
@@ -1104,7 +1165,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.RodDiameter is built from its other declaration in this class
         /// <summary>
         /// Read-only: the rod diameter is stored in the returned Expression, edited in place like
         /// the other sizing values.
@@ -1121,7 +1184,9 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(__return_value__));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.SharpEdgesLockOption is built from its other declaration in this class
         /// <summary> This option is used to select whether to lock the sharp edges when remeshing the selected body(ies) </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public LatticeBuilder.SharpEdgesLockType SharpEdgesLockOption
@@ -1144,7 +1209,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.SizeX is built from its other declaration in this class
         /// <summary> This expression is used to indicate the size of unit cells in the X direction </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public Expression SizeX
@@ -1160,7 +1227,9 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(__return_value__));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.SizeY is built from its other declaration in this class
         /// <summary> This expression is used to indicate the size of unit cells in the Y direction </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public Expression SizeY
@@ -1174,7 +1243,9 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(__return_value__));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.SizeZ is built from its other declaration in this class
         /// <summary> This expression is used to indicate the size of unit cells in the Z direction </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public Expression SizeZ
@@ -1188,7 +1259,9 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(__return_value__));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.Source is built from its other declaration in this class
         /// <summary> This option is used to choose the method for base mesh creation </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public LatticeBuilder.BaseMeshType Source
@@ -1211,7 +1284,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.SplitCurve is built from its other declaration in this class
         /// <summary> This option is used to select the custom contour for remeshing </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public Section SplitCurve
@@ -1227,7 +1302,9 @@ namespace NXOpen.Features
                 return (Section)NXObjectManager.Get(JAM.Lookup(__return_value__));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.TessellationFactor is built from its other declaration in this class
         /// <summary>
         /// Plain double passed by value with no managed range check. Zero or a negative value is
         /// left to the native status.
@@ -1251,7 +1328,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.ThicknessType is built from its other declaration in this class
         /// <summary> This option is used to indicate whether the lattice thickness is applied as rod diameter or as density </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public LatticeBuilder.ThicknessTypes ThicknessType
@@ -1273,7 +1352,9 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: LatticeBuilder.UnitCell is built from its other declaration in this class
         /// <summary> Builder used to collect data for building the unit cell </summary>
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.Features.Lattice2Builder instead..", false)]
         public NXOpen.GeometricUtilities.UnitCellBuilder UnitCell
@@ -1301,6 +1382,7 @@ namespace NXOpen.Features
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
         #endregion
    }
     #endregion

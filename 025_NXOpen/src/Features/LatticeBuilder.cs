@@ -201,7 +201,6 @@ namespace NXOpen.Features
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.AngularThreshold is built from its other declaration in this class
         /// <summary>
         /// Every public property below carries this same Obsolete attribute, so each use compiles
         /// with a warning but still runs unchanged. AngularThreshold is a double passed by value in
@@ -252,9 +251,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.AverageFacetSize is built from its other declaration in this class
         /// <summary>
         /// AverageFacetSize has only a getter. The size lives in an Expression object that the
         /// native builder hands out, so callers change it by editing that Expression's value or
@@ -281,9 +278,7 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.BaseFace is built from its other declaration in this class
         /// <summary>
         /// BaseFace is read-only. It returns the selection list the native builder holds, and faces
         /// are added or removed through that list's own methods, never by replacing the property.
@@ -309,9 +304,7 @@ namespace NXOpen.Features
                 return (SelectDisplayableObjectList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue), "NXOpen.SelectDisplayableObjectList");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.BoundaryBody is built from its other declaration in this class
         /// <summary>
         /// BoundaryBody follows the same read-only list pattern with a SelectBodyList. The list is
         /// empty or filled through its own methods, and this property only exposes it.
@@ -334,9 +327,7 @@ namespace NXOpen.Features
                 return (SelectBodyList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue), "NXOpen.SelectBodyList");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.CellTypeName is built from its other declaration in this class
         /// <summary>
         /// CellTypeName is the only string property. Its text crosses the boundary as
         /// locale-encoded native memory handled by JAM helpers, not as a string marshaled by the
@@ -383,9 +374,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.ChordalTolerance is built from its other declaration in this class
         /// <summary>
         /// ChordalTolerance is another getter-only Expression. The object stays the same, and its
         /// value or formula is what callers change.
@@ -408,9 +397,7 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.ContourPoint1 is built from its other declaration in this class
         /// <summary>
         /// ContourPoint1 through ContourPoint4 share one pattern: each holds a reference to a Point
         /// object, and both directions exchange the Point's Tag rather than a native handle.
@@ -449,9 +436,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.ContourPoint2 is built from its other declaration in this class
         /// <summary>
         /// Second contour point, bound to its own pair of native entries. Nothing here checks that
         /// the four contour points differ or that all of them are set.
@@ -487,9 +472,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.ContourPoint3 is built from its other declaration in this class
         /// <summary>
         /// Third contour point. The getter returns whatever Tag the native builder stores, resolved
         /// by the object manager without a handle lookup.
@@ -523,9 +506,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.ContourPoint4 is built from its other declaration in this class
         /// <summary>
         /// Fourth contour point, with the same mechanics as the first three. A change to how one
         /// slot passes its Tag or names its entry has to be repeated in all four to keep them
@@ -560,9 +541,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.EdgeLength is built from its other declaration in this class
         /// <summary>
         /// EdgeLength is a getter-only Expression. The length is edited through the returned
         /// object, and the wrapper keeps no copy of it.
@@ -585,9 +564,7 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.FilterToolFace is built from its other declaration in this class
         /// <summary>
         /// FilterToolFace exposes a SelectFaceList held by the native builder. It is read-only, and
         /// faces are managed through the list's own methods.
@@ -610,9 +587,7 @@ namespace NXOpen.Features
                 return (SelectFaceList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue), "NXOpen.SelectFaceList");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.IsRandom is built from its other declaration in this class
         /// <summary>
         /// IsRandom is a flag stored only on the native side. Each read goes back to the kernel.
         /// </summary>
@@ -647,9 +622,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.IsUniformCube is built from its other declaration in this class
         /// <summary>
         /// IsUniformCube is another native flag read and written with the same one-call pattern as
         /// IsRandom.
@@ -684,9 +657,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.LatticeType is built from its other declaration in this class
         /// <summary>
         /// LatticeType selects one of the four LatticeTypes members. The enum crosses the boundary
         /// as its underlying int in declaration order: UnitGraph 0, SurfaceGraph 1,
@@ -725,9 +696,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.LatticeVersion is built from its other declaration in this class
         /// <summary>
         /// LatticeVersion maps V1 to 0 and V2 to 1 by declaration order, the same positional rule
         /// that governs every enum in this class.
@@ -763,9 +732,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.Layers is built from its other declaration in this class
         /// <summary>
         /// Layers is a plain int passed by value. Zero and negative numbers are not filtered here,
         /// so how they are treated depends on the native builder and its status code.
@@ -801,9 +768,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.MaxDeviation is built from its other declaration in this class
         /// <summary>
         /// MaxDeviation is a getter-only Expression. Callers tune the deviation by changing the
         /// returned Expression.
@@ -826,9 +791,7 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.MaxEdgeLength is built from its other declaration in this class
         /// <summary>
         /// MaxEdgeLength follows the same read-only Expression pattern. It is a separate Expression
         /// from EdgeLength, and the wrapper does not relate the two.
@@ -851,9 +814,7 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.MinimumRodNumber is built from its other declaration in this class
         /// <summary>
         /// MinimumRodNumber is an int setting. As with Layers, the wrapper forwards zero or
         /// negative values unchanged and relies on the native status to report a problem.
@@ -887,9 +848,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.Offset is built from its other declaration in this class
         /// <summary>
         /// Offset is a getter-only Expression, edited through the returned object.
         /// </summary>
@@ -911,9 +870,7 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.Orientation is built from its other declaration in this class
         /// <summary>
         /// Orientation is a Matrix3x3 value type. It is copied out on every read, so changing a
         /// field of the returned matrix affects only the caller's copy until the whole matrix is
@@ -952,9 +909,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.OrientationPoint1 is built from its other declaration in this class
         /// <summary>
         /// OrientationPoint1 and OrientationPoint2 use the same Tag-based Point pattern as the
         /// contour points, with a separate pair of native entries for each.
@@ -990,9 +945,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.OrientationPoint2 is built from its other declaration in this class
         /// <summary>
         /// Second orientation point. It is independent of the first, and nothing here checks that
         /// the two points differ.
@@ -1025,9 +978,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.Origin is built from its other declaration in this class
         /// <summary>
         /// Origin is a Point3d coordinate, a value rather than a Point object, so no Tag or object
         /// lookup is involved and the three doubles are simply copied across.
@@ -1063,9 +1014,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.Parameterization is built from its other declaration in this class
         /// <summary>
         /// Parameterization picks one of four ParameterizationType members, sent as ints by
         /// declaration order: Automatic 0, Planar 1, Contour 2, Cylindrical 3.
@@ -1101,9 +1050,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.RemeshMode is built from its other declaration in this class
         /// <summary>
         /// RemeshMode is typed as FacetSizeType rather than a type named after the property, so
         /// Constant is 0 and Variable is 1 when sent to the native builder.
@@ -1138,9 +1085,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.RemoveDanglingRods is built from its other declaration in this class
         /// <summary>
         /// RemoveDanglingRods is a clean-up flag kept natively, with the usual one-call getter and
         /// setter.
@@ -1175,9 +1120,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.RemoveDisconnectedRods is built from its other declaration in this class
         /// <summary>
         /// RemoveDisconnectedRods and RemoveDisconnectedRods2 use different native entries, each
         /// with its own getter and setter. This wrapper never routes one through the other, and the
@@ -1215,9 +1158,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.RemoveDisconnectedRods2 is built from its other declaration in this class
         /// <summary>
         /// RemoveDisconnectedRods2 is the entry the older property's Obsolete message names. Its
         /// mechanics are the same single boolean call.
@@ -1252,9 +1193,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.ReverseFaceDirection is built from its other declaration in this class
         /// <summary>
         /// ReverseFaceDirection is a flag stored natively, read and written with the same one-call
         /// boolean pattern.
@@ -1290,9 +1229,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.RodDiameter is built from its other declaration in this class
         /// <summary>
         /// RodDiameter is a getter-only Expression. The diameter is changed through the returned
         /// object, and its name is shared with the ThicknessTypes.RodDiameter enum member, which is
@@ -1316,9 +1253,7 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.SharpEdgesLockOption is built from its other declaration in this class
         /// <summary>
         /// SharpEdgesLockOption maps by declaration order: NoLock 0, SoftLock 1, HardLock 2.
         /// Inserting a member in the middle would shift the values the native side receives.
@@ -1353,9 +1288,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.SizeX is built from its other declaration in this class
         /// <summary>
         /// SizeX is the first of three getter-only Expressions for cell size along each axis. Each
         /// is fetched separately, and the wrapper enforces no relation among them.
@@ -1378,9 +1311,7 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.SizeY is built from its other declaration in this class
         /// <summary>
         /// SizeY works exactly like SizeX with its own native entry. Editing SizeX's Expression
         /// does not change this one through any code here.
@@ -1402,9 +1333,7 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.SizeZ is built from its other declaration in this class
         /// <summary>
         /// SizeZ completes the three axis sizes, again with its own native getter and no managed
         /// link to the other two.
@@ -1426,9 +1355,7 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.Source is built from its other declaration in this class
         /// <summary>
         /// Source is typed as BaseMeshType: UseExisting is sent as 0 and RemeshTriangular as 1, in
         /// declaration order.
@@ -1463,9 +1390,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.SplitCurve is built from its other declaration in this class
         /// <summary>
         /// SplitCurve is a getter-only Section. Its curves are changed through the Section object,
         /// not by replacing the property.
@@ -1488,9 +1413,7 @@ namespace NXOpen.Features
                 return (Section)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(returnValue));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.TessellationFactor is built from its other declaration in this class
         /// <summary>
         /// TessellationFactor is a double passed by value, with no managed range check, so any
         /// factor, including zero or a negative number, reaches the native builder.
@@ -1525,9 +1448,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.ThicknessType is built from its other declaration in this class
         /// <summary>
         /// ThicknessType maps RodDiameter to 0 and Density to 1. The enum member RodDiameter is
         /// separate from the RodDiameter Expression property.
@@ -1563,9 +1484,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: LatticeBuilder.UnitCell is built from its other declaration in this class
         /// <summary>
         /// UnitCell is the only property that stores a builder object. Both directions use an
         /// IntPtr handle mapped through JAM.Lookup, unlike the Point properties, which pass Tags.
@@ -1606,7 +1525,6 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LatticeBuilder.JA_LATTICE_BUILDER_get_AngularThreshold is built from its other declaration in this class
         /// <summary>

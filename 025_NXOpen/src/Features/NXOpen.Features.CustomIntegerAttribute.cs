@@ -34,7 +34,6 @@ namespace NXOpen.Features
         }        
 #endif
 
-#if NXOPEN_REPEAT // repeat: CustomIntegerAttribute.Value is built from its other declaration in this class
         public int Value
         {
             get
@@ -66,6 +65,5 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
     }
 }

@@ -35,7 +35,6 @@ namespace NXOpen.Features
         }        
 #endif
       
-#if NXOPEN_REPEAT // repeat: CustomLogicalArrayAttribute.SetValues is built from its other declaration in this class
         public void SetValues(bool[] logicalValues)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -49,9 +48,7 @@ namespace NXOpen.Features
                 throw NXException.Create(num);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CustomLogicalArrayAttribute.GetValues is built from its other declaration in this class
         public bool[] GetValues()
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -67,6 +64,5 @@ namespace NXOpen.Features
             // example, a count of 3 yields a three-element bool array.
             return NXOpen.Utilities.JAM.ToBoolArray(numValues, logicalValues);
         }
-#endif
     }
 }

@@ -37,7 +37,6 @@ namespace NXOpen.Features
         }        
 #endif
 
-#if NXOPEN_REPEAT // repeat: CustomLogicalAttribute.Value is built from its other declaration in this class
         public bool Value
         {
             get
@@ -66,6 +65,5 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
     }
 }

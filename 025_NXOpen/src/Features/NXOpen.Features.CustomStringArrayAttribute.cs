@@ -35,7 +35,6 @@ namespace NXOpen.Features
         }        
 #endif
 
-#if NXOPEN_REPEAT // repeat: CustomStringArrayAttribute.SetValues is built from its other declaration in this class
         public void SetValues(string[] stringValues)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -50,9 +49,7 @@ namespace NXOpen.Features
                 throw NXException.Create(num);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CustomStringArrayAttribute.GetValues is built from its other declaration in this class
         public string[] GetValues()
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -68,6 +65,5 @@ namespace NXOpen.Features
             // for example, yields a two-element string array.
             return NXOpen.Utilities.JAM.ToStringArrayFromLocale(numValues, stringValues);
         }
-#endif
     }
 }

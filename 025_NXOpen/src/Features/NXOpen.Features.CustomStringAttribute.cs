@@ -34,7 +34,6 @@ namespace NXOpen.Features
         }        
 #endif
 
-#if NXOPEN_REPEAT // repeat: CustomStringAttribute.Value is built from its other declaration in this class
         public string Value
         {
             get
@@ -67,6 +66,5 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
     }
 }

@@ -116,6 +116,7 @@ namespace NXOpen.Features
         {
             base.initialize();
         }
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.SetReferencesToReuse is built from its other declaration in this class
         /// <summary>
         /// Passes the input feature's tag, or a null tag when inputFeature is null, together with
         /// the count and tags of the references to keep. referencesFromInputFeatures must not be
@@ -145,6 +146,8 @@ namespace NXOpen.Features
                 throw NXException.Create(__result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.ClearReferencesToReuse is built from its other declaration in this class
         /// <summary>
         /// Clears the references recorded by SetReferencesToReuse. It takes no arguments beyond the
         /// builder handle.
@@ -163,7 +166,9 @@ namespace NXOpen.Features
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.RemoveAllClocking is built from its other declaration in this class
         /// <summary>
         /// Asks the native builder to drop all clocking on the pattern. It fails the same way as
         /// the other calls, by throwing on a nonzero status.
@@ -182,6 +187,8 @@ namespace NXOpen.Features
                 throw NXException.Create(__result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.CreateReferencePattern is built from its other declaration in this class
         //----------------------------------------------------------------------
         //Controls whether a reference pattern is created automatically after a solid pattern has been built.
         //----------------------------------------------------------------------
@@ -227,8 +234,10 @@ namespace NXOpen.Features
             }
 
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.ExpressionOption is built from its other declaration in this class
         //----------------------------------------------------------------------
         //Specifies whether expressions in the input features are transferred to expressions in the patterned features.
         //----------------------------------------------------------------------
@@ -271,8 +280,10 @@ namespace NXOpen.Features
             }
 
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.FeatureList is built from its other declaration in this class
         //----------------------------------------------------------------------
         //Specifies the features to be patterned.
         //----------------------------------------------------------------------
@@ -300,8 +311,10 @@ namespace NXOpen.Features
             }
 
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.OutputOption is built from its other declaration in this class
         //----------------------------------------------------------------------
         //Specifies the output option.
         //----------------------------------------------------------------------
@@ -344,6 +357,8 @@ namespace NXOpen.Features
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.PatternMethod is built from its other declaration in this class
         //------------------------------------------------------------------------------
         //Specifies the pattern method.
         //------------------------------------------------------------------------------
@@ -386,6 +401,8 @@ namespace NXOpen.Features
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.PatternService is built from its other declaration in this class
         /// <summary>
         /// Exposes the pattern definition object that this builder owns. Each read asks the native
         /// side again and wraps the result through NXObjectManager.
@@ -412,7 +429,9 @@ namespace NXOpen.Features
             }
 
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.ReferencePoint is built from its other declaration in this class
         //----------------------------------------------------------------------
         //The reference point for the pattern feature.
         //Deprecated in NX9.0.0.  Use GeometricUtilities.PatternReferencePointServiceBuilder.Point instead.
@@ -459,6 +478,8 @@ namespace NXOpen.Features
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.ReferencePointService is built from its other declaration in this class
         /// <summary>
         /// Returns the reference point service object that replaces the obsolete ReferencePoint and
         /// UseInferredReferencePoint members.
@@ -483,8 +504,10 @@ namespace NXOpen.Features
             }
 
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.UseInferredReferencePoint is built from its other declaration in this class
         //----------------------------------------------------------------------
         //Specifies whether to use the reference point inferred from preselection.
         //Deprecated in NX9.0.0.  Use GeometricUtilities.PatternReferencePointServiceBuilder.IsReferencePointInferred instead.
@@ -529,5 +552,6 @@ namespace NXOpen.Features
             }
 
         }
+#endif
     }
 }

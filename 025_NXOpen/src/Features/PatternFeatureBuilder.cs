@@ -138,7 +138,6 @@ namespace NXOpen.Features
 
         #region Methods
 
-#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.SetReferencesToReuse is built from its other declaration in this class
         /// <summary>
         /// Records which references from inputFeature are to be reused. A null inputFeature is sent
         /// as Tag.Null rather than rejected. A null referencesFromInputFeatures throws
@@ -165,9 +164,7 @@ namespace NXOpen.Features
             }
             
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.ClearReferencesToReuse is built from its other declaration in this class
         public void ClearReferencesToReuse()
         {
             JAM.StartCall("solid_modeling");
@@ -183,9 +180,7 @@ namespace NXOpen.Features
             }
             
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.RemoveAllClocking is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments beyond the builder and returns nothing. Its effect shows only through
         /// the native builder, not through any member of this class.
@@ -205,7 +200,6 @@ namespace NXOpen.Features
             }
             
         }
-#endif
 
         #endregion
 
@@ -277,7 +271,6 @@ namespace NXOpen.Features
 
         #region Properties
 
-#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.CreateReferencePattern is built from its other declaration in this class
         /// <summary>
         /// Gets or sets create reference pattern
         /// </summary>
@@ -323,8 +316,6 @@ namespace NXOpen.Features
                 
             } 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.ExpressionOption is built from its other declaration in this class
         /// <summary>
         /// Gets or sets expression option
         /// </summary>
@@ -365,8 +356,6 @@ namespace NXOpen.Features
                 
             } 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.FeatureList is built from its other declaration in this class
         /// <summary>
         /// Gets the value of FeatureList.
         /// </summary>
@@ -396,8 +385,6 @@ namespace NXOpen.Features
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.OutputOption is built from its other declaration in this class
         /// <summary>
         /// Gets or sets output option
         /// </summary>
@@ -438,8 +425,6 @@ namespace NXOpen.Features
                 
             } 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.PatternMethod is built from its other declaration in this class
         /// <summary>
         /// Gets or sets pattern method
         /// </summary>
@@ -480,8 +465,6 @@ namespace NXOpen.Features
                 
             } 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.PatternService is built from its other declaration in this class
         /// <summary>
         /// Gets the value of PatternService.
         /// </summary>
@@ -509,8 +492,6 @@ namespace NXOpen.Features
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.ReferencePoint is built from its other declaration in this class
         /// <summary>
         /// Gets or sets reference point
         /// </summary>
@@ -555,8 +536,6 @@ namespace NXOpen.Features
                 
             } 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.ReferencePointService is built from its other declaration in this class
         /// <summary>
         /// Gets the value of ReferencePointService.
         /// </summary>
@@ -584,8 +563,6 @@ namespace NXOpen.Features
             }
 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.UseInferredReferencePoint is built from its other declaration in this class
         /// <summary>
         /// Gets or sets use inferred reference point
         /// </summary>
@@ -627,7 +604,6 @@ namespace NXOpen.Features
                 
             } 
         }
-#endif
         #endregion
     }
 }

@@ -287,6 +287,7 @@ namespace NXOpen.Features
 
         #region Properties
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.AngleToProjectionVector is built from its other declaration in this class
         /// <summary>
         /// <para>Returns the angle to projection vector expression.</para>
         /// </summary>
@@ -309,7 +310,9 @@ namespace NXOpen.Features
                 return (Expression)NXObjectManager.Get(JAM.Lookup(angleToVector));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.BridgedGapSize is built from its other declaration in this class
         /// <summary>
         /// <para>Gets or sets the bridged gap size for projecting target curves.</para>
         /// </summary>
@@ -335,7 +338,9 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.CurveFitData is built from its other declaration in this class
         /// <summary>
         /// <para>Returns the CurveFitData from underlying object.</para>
         /// </summary>
@@ -353,7 +358,9 @@ namespace NXOpen.Features
                 return (CurveFitData)NXObjectManager.Get(JAM.Lookup(fitCurveData));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.CurveFitJoinData is built from its other declaration in this class
         /// <summary>
         /// <para>Note "NXOpen.Features.ProjectCurveBuilder.CurveFitJoinData" is replaced by "NXOpen.Features.ProjectCurveBuilder.CurveFitData" since NX8.0.0 </para>
         /// <para>Returns the CurveFitJoin from underlying object.</para>
@@ -373,7 +380,9 @@ namespace NXOpen.Features
                 return (CurveFitJoin)NXObjectManager.Get(JAM.Lookup(curveFitMethod));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.EqualArcLengthMethod is built from its other declaration in this class
         /// <summary>
         /// <para>Gets or sets the equal arc length method.</para>
         /// </summary>
@@ -397,7 +406,9 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.FaceToProjectTo is built from its other declaration in this class
         /// <summary>
         /// <para>Returns the projected Face.</para>
         /// </summary>
@@ -415,7 +426,9 @@ namespace NXOpen.Features
                 return (SelectObjectList)NXObjectManager.Get(JAM.Lookup(projectedFace));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.GapOption is built from its other declaration in this class
         /// <summary>
         /// <para>Specifies the gap option if true is set</para>
         /// </summary>
@@ -439,7 +452,9 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.InputCurvesOption is built from its other declaration in this class
         /// <summary>
         /// <para>Returns the curve options.</para>
         /// </summary>
@@ -455,7 +470,9 @@ namespace NXOpen.Features
                 return (CurveOptions)NXObjectManager.Get(JAM.Lookup(inputCurvesOption));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.LineToProjectToward is built from its other declaration in this class
         /// <summary>
         /// <para>Returns the projected line.</para>
         /// </summary>
@@ -473,6 +490,8 @@ namespace NXOpen.Features
                 return (SelectDisplayableObject)NXObjectManager.Get(JAM.Lookup(towardLine),"NXOpen.SelectDisplayableObject");
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.NearestPointOption is built from its other declaration in this class
         /// <summary>
         /// <para>Nearest point option. This options returns the closest point as projected data if set to true.</para>
         /// </summary>
@@ -496,7 +515,9 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.PlaneToProjectTo is built from its other declaration in this class
         /// <summary>
         /// <para>Gets or sets the projected plane.</para>
         /// </summary>
@@ -524,7 +545,9 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.PointToProjectToward is built from its other declaration in this class
         /// <summary>
         /// <para>Gets or sets the projected point.</para>
         /// </summary>
@@ -550,7 +573,9 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.ProjectionDirectionMethod is built from its other declaration in this class
         /// <summary>
         /// <para>Gets or sets the projected direction.</para>
         /// </summary>
@@ -576,7 +601,9 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.ProjectionOption is built from its other declaration in this class
         /// <summary>
         /// <para>Gets or sets the projection option indicating whether there should be a single projection or both side projection or Equal Arc Length.</para>
         /// </summary>
@@ -602,7 +629,9 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.ProjectionVector is built from its other declaration in this class
         /// <summary>
         /// <para>Gets or sets the projected vector.</para>
         /// </summary>
@@ -627,7 +656,9 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.ReferencePointForEqualArcLength is built from its other declaration in this class
         /// <summary>
         /// <para>Gets or sets the reference point specified during a Equal Arc Length operation.</para>
         /// </summary>
@@ -652,7 +683,9 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.SectionToProject is built from its other declaration in this class
         /// <summary>
         /// <para>Returns the projected Section.</para>
         /// </summary>
@@ -670,7 +703,9 @@ namespace NXOpen.Features
                 return (Section)NXObjectManager.Get(JAM.Lookup(sectionToProject));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.Tolerance is built from its other declaration in this class
         /// <summary>
         /// <para>Gets or sets the projection tolerance.</para>
         /// </summary>
@@ -696,7 +731,9 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.XVectorForEqualArcLength is built from its other declaration in this class
         /// <summary>
         /// <para>Gets or sets the x vector specified during a Equal Arc Length operation.</para>
         /// </summary>
@@ -722,6 +759,7 @@ namespace NXOpen.Features
                     throw NXException.Create(__return_value);
             }
         }
+#endif
         #endregion
     }
 }

@@ -138,7 +138,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_get_angle_to_projection_vector(IntPtr builder, out IntPtr angleToVector);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.AngleToProjectionVector is built from its other declaration in this class
         /// <summary>
         /// Returns the projection angle.
         ///</summary>
@@ -166,7 +165,6 @@ namespace NXOpen.Features
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(returnValue));
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_bridged_gap_size is built from its other declaration in this class
         /// <summary>
@@ -184,7 +182,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_set_bridged_gap_size(IntPtr builder, double bridgedGapSize);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.BridgedGapSize is built from its other declaration in this class
         /// <summary>
         /// Returns the size of the gap.
         ///</summary>
@@ -219,7 +216,6 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_curve_fit_data is built from its other declaration in this class
         /// <summary>
@@ -231,7 +227,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_get_curve_fit_data(IntPtr builder, out IntPtr fitCurveData);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.CurveFitData is built from its other declaration in this class
         /// <summary>
         /// Returns the curve fit data
         ///</summary>
@@ -251,7 +246,6 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.CurveFitData)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(returnValue));
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_curve_fit_join_data is built from its other declaration in this class
         /// <summary>
@@ -263,7 +257,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_get_curve_fit_join_data(IntPtr builder, out IntPtr curveFitMethod);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.CurveFitJoinData is built from its other declaration in this class
         /// <summary>
         /// Returns the fit join data<br /> 
         /// <br /> 
@@ -285,7 +278,6 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.CurveFitJoin)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(returnValue));
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_equal_arc_length_method is built from its other declaration in this class
         /// <summary>
@@ -303,7 +295,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_set_equal_arc_length_method(IntPtr builder, ArcLengthType arcLengthMethod);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.EqualArcLengthMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the equal arc length method.
         ///</summary>
@@ -330,7 +321,6 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_face_to_project_to is built from its other declaration in this class
         /// <summary>
@@ -342,7 +332,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_get_face_to_project_to(IntPtr builder, out IntPtr projectedFace);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.FaceToProjectTo is built from its other declaration in this class
         /// <summary>
         /// Returns the face to project to
         ///</summary>
@@ -359,7 +348,6 @@ namespace NXOpen.Features
                 return (SelectObjectList)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(returnValue));
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_gap_option is built from its other declaration in this class
         /// <summary>
@@ -377,7 +365,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_set_gap_option(IntPtr builder, bool gapOption);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.GapOption is built from its other declaration in this class
         /// <summary>
         /// Returns the gap option.
         ///</summary>
@@ -404,7 +391,6 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_input_curves_option is built from its other declaration in this class
         /// <summary>
@@ -416,7 +402,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_get_input_curves_option(IntPtr builder, out IntPtr inputCurvesOption);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.InputCurvesOption is built from its other declaration in this class
         /// <summary>
         /// Returns the input curves option to project multiple curves
         ///</summary>
@@ -433,7 +418,6 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.CurveOptions)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(returnValue));
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_line_to_project_toward is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_line_to_project_toward", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
@@ -441,7 +425,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_get_line_to_project_toward(IntPtr builder, out IntPtr towardLine);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.LineToProjectToward is built from its other declaration in this class
         /// <summary>
         /// Gets the line for project toward algorithm
         ///</summary>
@@ -461,7 +444,6 @@ namespace NXOpen.Features
                 return (SelectDisplayableObject)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(returnValue), "NXOpen.SelectDisplayableObject");
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_nearest_point_option is built from its other declaration in this class
         /// <summary>
@@ -479,7 +461,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_set_nearest_point_option(IntPtr builder, bool nearestPointOption);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.NearestPointOption is built from its other declaration in this class
         /// <summary>
         /// Returns the nearest point option
         ///</summary>
@@ -504,7 +485,6 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_plane_to_project_to is built from its other declaration in this class
         /// <summary>
@@ -522,7 +502,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_set_plane_to_project_to(IntPtr builder, Tag projectedPlane);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.PlaneToProjectTo is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the plane for project to plane projection
         ///</summary>
@@ -552,7 +531,6 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_point_to_project_toward is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_point_to_project_toward", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
@@ -566,7 +544,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_set_point_to_project_toward(IntPtr builder, Tag towardPoint);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.PointToProjectToward is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the point for project toward point algorithm
         ///</summary>
@@ -595,7 +572,6 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_projection_direction_method is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_projection_direction_method", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
@@ -609,7 +585,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_set_projection_direction_method(IntPtr builder, DirectionType directionMethod);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.ProjectionDirectionMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the projection direction method.
         ///</summary>
@@ -639,7 +614,6 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_projection_option is built from its other declaration in this class
         [DllImport ("libmodl", EntryPoint = "XJA_PROJECT_CURVE_BUILDER_get_projection_option", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl) ]
@@ -653,7 +627,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_set_projection_option(IntPtr builder, ProjectionOptionType projectionOption);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.ProjectionOption is built from its other declaration in this class
         /// <summary>
         /// Returns the projection option
         ///</summary>
@@ -683,7 +656,6 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_projection_vector is built from its other declaration in this class
         /// <summary>
@@ -701,7 +673,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_set_projection_vector(IntPtr builder, Tag alongVector);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.ProjectionVector is built from its other declaration in this class
         /// <summary>
         /// Returns the along vector for project along vector algorithm
         ///</summary>
@@ -728,7 +699,6 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_reference_point_for_equal_arc_length is built from its other declaration in this class
         /// <summary>
@@ -746,7 +716,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_set_reference_point_for_equal_arc_length(IntPtr builder, Tag referencePoint);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.ReferencePointForEqualArcLength is built from its other declaration in this class
         /// <summary>
         /// Returns the reference point for determining the direction
         /// for equal arc length projection.
@@ -776,7 +745,6 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_section_to_project is built from its other declaration in this class
         /// <summary>
@@ -788,7 +756,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_get_section_to_project(IntPtr builder, out IntPtr sectionToProject);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.SectionToProject is built from its other declaration in this class
         /// <summary>
         /// Gets the section to project.
         ///</summary>
@@ -807,7 +774,6 @@ namespace NXOpen.Features
                 return (Section)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(returnValue));
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_tolerance is built from its other declaration in this class
         /// <summary>
@@ -825,7 +791,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_set_tolerance(IntPtr builder, double tolerance);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.Tolerance is built from its other declaration in this class
         /// <summary>
         /// Returns the tolerance
         ///</summary>
@@ -852,7 +817,6 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.JA_PROJECT_CURVE_BUILDER_get_x_vector_for_equal_arc_length is built from its other declaration in this class
         /// <summary>
@@ -870,7 +834,6 @@ namespace NXOpen.Features
         extern static int JA_PROJECT_CURVE_BUILDER_set_x_vector_for_equal_arc_length(IntPtr builder, Tag xVector);
 #endif
 
-#if NXOPEN_REPEAT // repeat: ProjectCurveBuilder.XVectorForEqualArcLength is built from its other declaration in this class
         /// <summary>
         /// Returns the X Vector that decides the first axis of
         /// equal arc length projection.
@@ -899,6 +862,5 @@ namespace NXOpen.Features
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
     }
 }

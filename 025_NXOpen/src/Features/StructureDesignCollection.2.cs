@@ -127,6 +127,7 @@ namespace NXOpen.Features
             base.initialize();
         } 
         
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignMemberBuilder is built from its other declaration in this class
         /// <summary>
         /// creates an instance of NXOpen.Features.StructureDesign.MemberBuilder
         /// </summary>
@@ -152,6 +153,7 @@ namespace NXOpen.Features
             // object is of another type.
             return (NXOpen.Features.StructureDesign.MemberBuilder) NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
         
         /// <summary>
         /// creates an instance of NXOpen.Features.StructureDesign.CreateFrameBuilder
@@ -172,6 +174,7 @@ namespace NXOpen.Features
             return (NXOpen.Features.StructureDesign.CreateFrameBuilder) NXOpen.Utilities.NXObjectManager.Get(builder);
         }
         
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignEditCornerBuilder is built from its other declaration in this class
         /// <summary>
         /// creates an instance of NXOpen.Features.StructureDesign.EditCornerBuilder
         /// </summary>
@@ -190,7 +193,9 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.StructureDesign.EditCornerBuilder) NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignEditStockBuilder is built from its other declaration in this class
         /// <summary>
         /// creates an instance of NXOpen.Features.StructureDesign.EditStockBuilder
         /// </summary>
@@ -208,7 +213,9 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.StructureDesign.EditStockBuilder) NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignRuleBuilder is built from its other declaration in this class
         /// <summary>
         /// creates an instance of NXOpen.Features.StructureDesign.RuleBuilder
         /// </summary>
@@ -225,7 +232,9 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.StructureDesign.RuleBuilder) NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignSuperFrameBuilder is built from its other declaration in this class
         /// <summary>
         /// creates an instance of NXOpen.Features.StructureDesign.SuperFrameBuilder
         /// </summary>
@@ -244,7 +253,9 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.StructureDesign.SuperFrameBuilder) NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignContainerBuilder is built from its other declaration in this class
         /// <summary>
         /// creates an instance of NXOpen.Features.StructureDesign.ContainerBuilder
         /// </summary>
@@ -262,5 +273,6 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.StructureDesign.ContainerBuilder) NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
     }
 }

@@ -145,7 +145,6 @@ namespace NXOpen.Features
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignMemberBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a structure detail feature or edits an existing structure detail feature
         /// <para>created in NX 3.0</para>
@@ -175,7 +174,6 @@ namespace NXOpen.Features
             // null.
             return (NXOpen.Features.StructureDesign.MemberBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: StructureDesignCollection.JA_FEATURE_create_structure_design_member_builder is built from its other declaration in this class
         /// <summary>
@@ -212,7 +210,6 @@ namespace NXOpen.Features
         /// </summary>
         [DllImport("libstructuredesignja", EntryPoint="XJA_FEATURE_create_structure_design_create_structure_builder", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_create_structure_design_create_structure_builder(System.IntPtr part, out NXOpen.Tag builder);
-#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignEditCornerBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a structure design edit corner builder
         /// <para>created in NX 3.0</para>
@@ -231,7 +228,6 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.StructureDesign.EditCornerBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: StructureDesignCollection.JA_FEATURE_create_structure_design_edit_corner_builder is built from its other declaration in this class
         [DllImport("libstructuredesignja", EntryPoint="XJA_FEATURE_create_structure_design_edit_corner_builder", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
@@ -266,7 +262,6 @@ namespace NXOpen.Features
         /// </summary>
         [DllImport("libstructuredesignja", EntryPoint="XJA_FEATURE_create_structure_design_edit_corner_builder_with_parent", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_create_structure_design_edit_corner_builder_with_parent(NXOpen.Tag part, NXOpen.Tag corner, bool bOnlyUpdateSize, NXOpen.Tag parentBuilder, out NXOpen.Tag builder);
-#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignEditStockBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a structure design edit stock builder
         /// <para>created in NX 3.0</para>
@@ -286,13 +281,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.StructureDesign.EditStockBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: StructureDesignCollection.JA_FEATURE_create_structure_design_edit_stock_builder is built from its other declaration in this class
         [DllImport("libstructuredesignja", EntryPoint="XJA_FEATURE_create_structure_design_edit_stock_builder", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_create_structure_design_edit_stock_builder(NXOpen.Tag part, out NXOpen.Tag builder);
 #endif
-#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignRuleBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a structure design rule builder
         /// <para>created in NX 3.0</para>
@@ -311,13 +304,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.StructureDesign.RuleBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: StructureDesignCollection.JA_FEATURE_create_structure_design_rule_builder is built from its other declaration in this class
         [DllImport("libstructuredesignja", EntryPoint="XJA_FEATURE_create_structure_design_rule_builder", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_create_structure_design_rule_builder(NXOpen.Tag part, out NXOpen.Tag builder);
 #endif
-#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignSuperFrameBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a structure design super frame design builder
         /// <para>created in NX 3.0</para>
@@ -336,13 +327,11 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.StructureDesign.SuperFrameBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: StructureDesignCollection.JA_FEATURE_create_structure_design_super_frame_builder is built from its other declaration in this class
         [DllImport("libstructuredesignja", EntryPoint="XJA_FEATURE_create_structure_design_super_frame_builder", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_FEATURE_create_structure_design_super_frame_builder(NXOpen.Tag part, NXOpen.Tag superFrame, out NXOpen.Tag builder);
 #endif
-#if NXOPEN_REPEAT // repeat: StructureDesignCollection.CreateStructureDesignContainerBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a structure design create container builder
         /// <para>created in NX 3.0</para>
@@ -362,7 +351,6 @@ namespace NXOpen.Features
             }
             return (NXOpen.Features.StructureDesign.ContainerBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: StructureDesignCollection.JA_FEATURE_create_structure_design_container_builder is built from its other declaration in this class
         /// <summary>

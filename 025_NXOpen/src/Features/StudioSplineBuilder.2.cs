@@ -174,6 +174,7 @@ namespace NXOpen.Features
         [DllImport ("libpartmodl", EntryPoint="XJA_STUDIO_SPLINE_BUILDER_set_spline_method", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi), System.Security.SuppressUnmanagedCodeSecurityAttribute()]
         private static extern int JA_STUDIO_SPLINE_BUILDER_set_spline_method(IntPtr featureBuilder, NXOpen.Features.StudioSplineBuilder.Method method);
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.GetKnots is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated.  Use NXOpen.Features.StudioSplineBuilderEx.GetKnots(). Returns the knots in the NXOpen::StudioSpline feature.
         /// This method is provided for compatibility only and does not exhibit its full behavior.
@@ -193,7 +194,9 @@ namespace NXOpen.Features
             // The native count decides the array length; a count of 0 gives an empty array.
             return NXOpen.Utilities.JAM.ToDoubleArray(numberOfKnots, knots);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.SetKnots is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated.  Use NXOpen.Features.StudioSplineBuilderEx.SetKnots(). Sets the knots in the NXOpen::StudioSpline feature.
         /// This method is provided for compatibility only and does not exhibit its full behavior.
@@ -208,7 +211,9 @@ namespace NXOpen.Features
             if (result != 0)
                 throw NXException.Create(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.GetParameters is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated.  Use NXOpen.Features.StudioSplineBuilderEx.GetParameters(). Returns the parameters in the NXOpen::StudioSpline feature.
         /// This method is provided for compatibility only and does not exhibit its full behavior.
@@ -224,7 +229,9 @@ namespace NXOpen.Features
                 throw NXException.Create(result);
             return NXOpen.Utilities.JAM.ToDoubleArray(numberOfParameters, parameters);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.SetParameters is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated.  Use NXOpen.Features.StudioSplineBuilderEx.SetParameters(). Sets the parameters in the NXOpen::StudioSpline feature.
         /// This method is provided for compatibility only and does not exhibit its full behavior.
@@ -239,7 +246,9 @@ namespace NXOpen.Features
             if (result != 0)
                 throw NXException.Create(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.SetNonParametricSpline is built from its other declaration in this class
         /// <summary>
         /// This function is deprecated.  Use NXOpen.Features.StudioSplineBuilderEx.SetNonParametricSpline().
         /// This method is provided for compatibility only and does not exhibit its full behavior. 
@@ -258,7 +267,9 @@ namespace NXOpen.Features
             if (result != 0)
                 throw NXException.Create(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.Associative is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated.  Use NXOpen.Features.StudioSplineBuilderEx.Associative property instead.
         /// Gets and Sets the associativity
@@ -286,7 +297,9 @@ namespace NXOpen.Features
                     throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.ConstraintManager is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated.  Use NXOpen.Features.StudioSplineBuilderEx.ConstraintManager property instead.
         /// Gets the GeometricConstraintDataManager
@@ -306,7 +319,9 @@ namespace NXOpen.Features
                 return (NXOpen.Features.GeometricConstraintDataManager)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(constraintManager));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.Curve is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated.  Use NXOpen.Features.StudioSplineBuilderEx.Curve property instead.
         /// Gets the output Curve
@@ -326,7 +341,9 @@ namespace NXOpen.Features
                 return (NXOpen.Spline)NXOpen.Utilities.NXObjectManager.Get(curve);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.Degree is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated.  Use NXOpen.Features.StudioSplineBuilderEx.Degree property instead.
         /// Gets and Sets the degree
@@ -356,7 +373,9 @@ namespace NXOpen.Features
                     throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.InputCurveOption is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated.  Use NXOpen.Features.StudioSplineBuilderEx.InputCurveOption property instead.
         /// Gets and Sets the Curve option
@@ -384,7 +403,9 @@ namespace NXOpen.Features
                     throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.IsPeriodic is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated.  Use NXOpen.Features.StudioSplineBuilderEx.IsPeriodic property instead.
         /// Gets and Sets the periodicity
@@ -411,7 +432,9 @@ namespace NXOpen.Features
                     throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.MatchKnots is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated.  Use NXOpen.Features.StudioSplineBuilderEx.MatchKnots property instead.
         /// Gets and Sets the MatchKnotsType
@@ -439,7 +462,9 @@ namespace NXOpen.Features
                     throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.SplineMethod is built from its other declaration in this class
         /// <summary>
         /// This method is deprecated.  Use NXOpen.Features.StudioSplineBuilderEx.SplineMethod property instead. 
         /// Gets and Sets the StudioSplineBuilder method. Returns NXOpen.Features.StudioSplineBuilder::Method enum.
@@ -466,5 +491,6 @@ namespace NXOpen.Features
                     throw NXException.Create(result);
             }
         }
+#endif
     }
 }

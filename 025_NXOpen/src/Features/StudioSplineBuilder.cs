@@ -233,7 +233,6 @@ namespace NXOpen.Features
 #endif
 #endregion
 
-#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.GetKnots is built from its other declaration in this class
         /// <summary>
         /// Gets the knot vector for the spline if type is Blank.
         /// Units are part units.
@@ -258,9 +257,7 @@ namespace NXOpen.Features
             }
             return Utilities.JAM.ToDoubleArray(numberOfKnots, knots);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.SetKnots is built from its other declaration in this class
         /// <summary>
         /// Sets the knot vector for the spline if type is Blank.  This is just
         /// the knot vector.  It does not include the duplication of the first
@@ -282,9 +279,7 @@ namespace NXOpen.Features
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.GetParameters is built from its other declaration in this class
         /// <summary>
         /// Gets the parameterization of the spline. This may only be called 
         /// for Blank splines.
@@ -306,9 +301,7 @@ namespace NXOpen.Features
             // The length of the returned array equals the count the native side reported.
             return Utilities.JAM.ToDoubleArray(numberOfParameters, parameters);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.SetParameters is built from its other declaration in this class
         /// <summary>
         /// Sets the parameterization of the spline.  This may only be 
         /// called for Blank splines (see
@@ -332,9 +325,7 @@ namespace NXOpen.Features
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.SetNonParametricSpline is built from its other declaration in this class
         /// <summary>
         /// Sets the curve and the method to use when creating a non-parametric 
         /// spline with the studio spline feature.  If the spline is passed in as 
@@ -354,9 +345,7 @@ namespace NXOpen.Features
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.Associative is built from its other declaration in this class
         /// <summary>
         /// Returns the creation associativity flag
         /// </summary>
@@ -395,9 +384,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.ConstraintManager is built from its other declaration in this class
         /// <summary>
         /// Returns geometric constraint manager
         /// </summary>
@@ -418,12 +405,10 @@ namespace NXOpen.Features
                 // Lookup converts the pointer to a Tag, and NXObjectManager.Get maps that Tag to a
                 // managed object. The hard cast throws InvalidCastException if that object is not
                 // a GeometricConstraintDataManager.
-                return (NXOpen.GeometricConstraintDataManager)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(constraintManager));
+                return (NXOpen.Features.GeometricConstraintDataManager)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(constraintManager));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.Curve is built from its other declaration in this class
         /// <summary>
         /// Returns the curve (actually the B-spline data feature as you may then
         /// edit the curve)
@@ -448,9 +433,7 @@ namespace NXOpen.Features
                 return (NXOpen.Spline)Utilities.NXObjectManager.Get(curve);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.Degree is built from its other declaration in this class
         /// <summary>
         /// Returns the degree
         /// </summary>
@@ -487,9 +470,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.InputCurveOption is built from its other declaration in this class
         /// <summary>
         /// Gets the side history options
         /// </summary>
@@ -524,9 +505,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.IsPeriodic is built from its other declaration in this class
         /// <summary>
         /// Gets whether the curve should be periodic
         /// </summary>
@@ -562,9 +541,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.MatchKnots is built from its other declaration in this class
         /// <summary>
         /// This option matches the knot vectors and basis functions of multiple 
         /// input curves which results in the creation of new curves. This matching 
@@ -603,9 +580,7 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioSplineBuilder.SplineMethod is built from its other declaration in this class
         /// <summary>
         /// Gets the method used to create the spline
         /// </summary>
@@ -643,7 +618,6 @@ namespace NXOpen.Features
                 }
             }
         }
-#endif
 #endregion
     }
 }

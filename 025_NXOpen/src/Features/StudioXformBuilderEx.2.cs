@@ -304,6 +304,7 @@ namespace NXOpen.Features
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalReset is built from its other declaration in this class
         /// <summary>
         /// Kept for existing callers; it calls a separate native reset from FallOffReset, so the
         /// two are not interchangeable aliases in this wrapper.
@@ -325,7 +326,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.FallOffReset is built from its other declaration in this class
         /// <summary>
         /// Resets the falloff settings on the native side. It takes no object argument, so it
         /// applies to the builder as a whole rather than to one selected object.
@@ -339,7 +342,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.InsertKnots is built from its other declaration in this class
         /// <summary>
         /// Plural form that acts on the builder as a whole. InsertKnot below takes one object and
         /// uses the looked-up handle instead of the Tag.
@@ -353,7 +358,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RestoreParentFace is built from its other declaration in this class
         /// <summary>
         /// Takes only the builder Tag. Which face is restored is decided natively from the
         /// builder's current state.
@@ -367,7 +374,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ConvertParameters is built from its other declaration in this class
         /// <summary>
         /// A null object is sent as Tag.Null rather than rejected here. Whether that is accepted or
         /// reported as an error code is up to the native side.
@@ -383,7 +392,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ChangeDegree is built from its other declaration in this class
         /// <summary>
         /// Kept for existing callers. It carries no degree or patch counts, unlike
         /// ChangeDegreeWithParameters.
@@ -398,7 +409,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ChangeDegreeWithParameters is built from its other declaration in this class
         /// <summary>
         /// Degrees and patch counts pass through unchecked. Zero, negative or oversized values
         /// reach the native side as given, and any rejection comes back as an exception.
@@ -414,7 +427,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.InsertKnot is built from its other declaration in this class
         /// <summary>
         /// Inserts a single knot on the given object. The direction and position come from
         /// InsertKnotDirection and InsertKnotParameter, so set those before calling.
@@ -428,7 +443,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ChangeFlexibility is built from its other declaration in this class
         /// <summary>
         /// Applies the flexibility values held on the builder, such as the lock region start and
         /// end flexibilities, to the given object. Set those properties first.
@@ -442,7 +459,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.UpdateLockRegionGeometry is built from its other declaration in this class
         /// <summary>
         /// Rebuilds the lock region for the given object. A null object goes down as Tag.Null.
         /// </summary>
@@ -455,7 +474,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.InsertPole is built from its other declaration in this class
         /// <summary>
         /// The pole index is not range-checked here. An index outside the object's pole grid in the
         /// given direction comes back only as a native error.
@@ -471,7 +492,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RemovePole is built from its other declaration in this class
         /// <summary>
         /// As with InsertPole, the index and direction are unchecked and any out-of-range request
         /// surfaces as an exception.
@@ -485,7 +508,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.SetPoleEditType is built from its other declaration in this class
         /// <summary>
         /// The index addresses one pole. PoleEditType is sent as its ordinal: None 0, Constrained
         /// 1, Free 2.
@@ -499,7 +524,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RebaseOriginalGeometry is built from its other declaration in this class
         /// <summary>
         /// Makes the object's current geometry the new baseline on the native side. Later relative
         /// edits then measure from it.
@@ -513,7 +540,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockRegionNextObject is built from its other declaration in this class
         /// <summary>
         /// Takes the builder Tag like the reset calls. Pair it with EndLockRegion, which closes the
         /// lock region for a given object.
@@ -527,7 +556,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.EndLockRegion is built from its other declaration in this class
         /// <summary>
         /// Closes the lock region started through LockRegionNextObject for the given object.
         /// </summary>
@@ -540,7 +571,9 @@ namespace NXOpen.Features
                 throw NXException.Create(errCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.AdvancedMethod is built from its other declaration in this class
         /// <summary>
         /// The old enum's ordinals do not line up with AdvancedMethodOptionType. LockRegion is 3
         /// here but 1 there, and InsertKnot is 4 here but 2 there, so never cast one enum to the
@@ -573,7 +606,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.AdvancedMethodOption is built from its other declaration in this class
         /// <summary>
         /// Replacement for AdvancedMethod, with its own native getter and setter. Values run
         /// Proportional 0 through AdvancedOff 3.
@@ -602,7 +637,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.CanUseFaceFinder is built from its other declaration in this class
         /// <summary>
         /// Whether face recognition may be used. The builder returned by FaceFinder is separate and
         /// is fetched independently.
@@ -631,7 +668,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ContinuityUMax is built from its other declaration in this class
         /// <summary>
         /// Returns the managed wrapper for a child object owned by this builder. The same native
         /// child is looked up on each read.
@@ -653,7 +692,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.Continuity) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ContinuityUMin is built from its other declaration in this class
         public NXOpen.GeometricUtilities.Continuity ContinuityUMin
         {
             get
@@ -668,7 +709,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.Continuity) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ContinuityVMax is built from its other declaration in this class
         public NXOpen.GeometricUtilities.Continuity ContinuityVMax
         {
             get
@@ -683,7 +726,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.Continuity) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ContinuityVMin is built from its other declaration in this class
         public NXOpen.GeometricUtilities.Continuity ContinuityVMin
         {
             get
@@ -698,7 +743,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.Continuity) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ControlPoleManager is built from its other declaration in this class
         /// <summary>
         /// The control pole manager is a child builder; edits made through it act on this builder's
         /// native state.
@@ -717,7 +764,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.ControlPoleManagerData) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.CurveRange is built from its other declaration in this class
         /// <summary>
         /// Curve range applies to curve inputs and SurfaceRange to surface inputs. Both are child
         /// builders fetched the same way.
@@ -736,7 +785,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.CurveRangeBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.DegreesAndSegmentsOrPatches is built from its other declaration in this class
         /// <summary>
         /// Child builder holding degree and segment or patch counts. ChangeDegreeWithParameters
         /// takes its counts as arguments instead of reading them from here.
@@ -755,7 +806,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.DegreesAndSegmentsOrPatchesBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ExtractMethod is built from its other declaration in this class
         /// <summary>
         /// Sent as an ordinal: Original 0, MinimumBounded 1, FittoBoundary 2.
         /// </summary>
@@ -783,7 +836,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ExtractTolerance is built from its other declaration in this class
         /// <summary>
         /// Passed through unvalidated. Zero or negative tolerances are left to the native side to
         /// accept or reject.
@@ -812,7 +867,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.FaceFinder is built from its other declaration in this class
         /// <summary>
         /// Child face recognition builder. It is fetched regardless of CanUseFaceFinder.
         /// </summary>
@@ -830,7 +887,9 @@ namespace NXOpen.Features
                 return (FaceRecognitionBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.FallOffScale is built from its other declaration in this class
         /// <summary>
         /// The current falloff scale, reset by FallOffReset. No range is enforced in this wrapper.
         /// </summary>
@@ -858,7 +917,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.FeatureSaveMethod is built from its other declaration in this class
         /// <summary>
         /// Relative 0, Absolute 1.
         /// </summary>
@@ -886,7 +947,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.InsertKnotDirection is built from its other declaration in this class
         public InsertKnotDirectionType InsertKnotDirection
         {
             get
@@ -911,7 +974,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.InsertKnotParameter is built from its other declaration in this class
         /// <summary>
         /// An integer position, not a parameter value in the curve's own range. It is stored as
         /// sent with no clamping here.
@@ -940,7 +1005,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.IsSingleSelection is built from its other declaration in this class
         /// <summary>
         /// Flag held natively for the selection mode. Setting it does not alter XformObjects from
         /// this side.
@@ -969,7 +1036,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.KeepAllContinuity is built from its other declaration in this class
         /// <summary>
         /// The out value is read as a single byte, as with every boolean getter in this class.
         /// </summary>
@@ -997,7 +1066,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockPoles is built from its other declaration in this class
         public bool LockPoles
         {
             get
@@ -1022,7 +1093,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockRegionUEndFlexibility is built from its other declaration in this class
         /// <summary>
         /// The four lock region flexibilities are independent integers for the u and v start and
         /// end. None of them is checked against the others or against the pole count here.
@@ -1051,7 +1124,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockRegionUStartFlexibility is built from its other declaration in this class
         public int LockRegionUStartFlexibility
         {
             get
@@ -1076,7 +1151,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockRegionVEndFlexibility is built from its other declaration in this class
         public int LockRegionVEndFlexibility
         {
             get
@@ -1101,7 +1178,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockRegionVStartFlexibility is built from its other declaration in this class
         public int LockRegionVStartFlexibility
         {
             get
@@ -1126,7 +1205,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.MovementArbitraryPlane is built from its other declaration in this class
         /// <summary>
         /// Null is sent as Tag.Null, which is how a caller clears the plane. Reading back an unset
         /// plane passes the returned tag straight to NXObjectManager.Get.
@@ -1157,7 +1238,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.MovementArbitraryVector is built from its other declaration in this class
         /// <summary>
         /// Direction used when MovementMethod is Vector. Null is sent as Tag.Null.
         /// </summary>
@@ -1185,7 +1268,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.MovementMethod is built from its other declaration in this class
         /// <summary>
         /// Ordinals run WCS 0 to Polygon 5. Vector and Plane take their geometry from
         /// MovementArbitraryVector and MovementArbitraryPlane.
@@ -1214,7 +1299,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PlanarizeArbitraryPlane is built from its other declaration in this class
         /// <summary>
         /// Plane used when PlanarizeProjectionPlane is Plane. Null clears it through Tag.Null.
         /// </summary>
@@ -1242,7 +1329,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PlanarizeDirection is built from its other declaration in this class
         /// <summary>
         /// U 0, V 1, the same values as SurfaceDirectionType but a distinct type.
         /// </summary>
@@ -1270,7 +1359,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PlanarizeMethod is built from its other declaration in this class
         /// <summary>
         /// AtPlaneLocation 0, AtPoleLocation 1, OnaBestFitPlane 2.
         /// </summary>
@@ -1298,7 +1389,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PlanarizeProjectionPlane is built from its other declaration in this class
         /// <summary>
         /// YZ 0, XZ 1, XY 2, Plane 3. Plane pairs with PlanarizeArbitraryPlane.
         /// </summary>
@@ -1326,7 +1419,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PrincipalMovementDirection is built from its other declaration in this class
         /// <summary>
         /// Seven values from X 0 to XYZ 6. The scaling counterpart stops at XY 5, so the two enums
         /// are not interchangeable.
@@ -1355,7 +1450,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PrincipalRotatingAxis is built from its other declaration in this class
         /// <summary>
         /// X 0, Y 1, Z 2.
         /// </summary>
@@ -1383,7 +1480,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PrincipalScalingDirection is built from its other declaration in this class
         public PrincipalScalingDirectionType PrincipalScalingDirection
         {
             get
@@ -1408,7 +1507,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalAllU is built from its other declaration in this class
         /// <summary>
         /// The u and v flags are separate. Setting one does not change the other.
         /// </summary>
@@ -1436,7 +1537,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalAllV is built from its other declaration in this class
         public bool ProportionalAllV
         {
             get
@@ -1461,7 +1564,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalFallOffScale is built from its other declaration in this class
         /// <summary>
         /// Kept for existing callers. It reads and writes its own native value, distinct from
         /// FallOffScale.
@@ -1491,7 +1596,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalMoveAfterU is built from its other declaration in this class
         /// <summary>
         /// The before and after counts for u and v are four separate integers, sent unchecked.
         /// Negative values are passed as they stand.
@@ -1520,7 +1627,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalMoveAfterV is built from its other declaration in this class
         public int ProportionalMoveAfterV
         {
             get
@@ -1545,7 +1654,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalMoveBeforeU is built from its other declaration in this class
         public int ProportionalMoveBeforeU
         {
             get
@@ -1570,7 +1681,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalMoveBeforeV is built from its other declaration in this class
         public int ProportionalMoveBeforeV
         {
             get
@@ -1595,7 +1708,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalPoleControlOption is built from its other declaration in this class
         /// <summary>
         /// All 0, Selected 1, ByUV 2. ByUV pairs with the ProportionalMove counts.
         /// </summary>
@@ -1623,7 +1738,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RotatingArbitraryPlane is built from its other declaration in this class
         /// <summary>
         /// Used when RotatingAxis is Plane. Null is sent as Tag.Null.
         /// </summary>
@@ -1651,7 +1768,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RotatingArbitraryVector is built from its other declaration in this class
         /// <summary>
         /// Used when RotatingAxis is Vector.
         /// </summary>
@@ -1679,7 +1798,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RotatingAxis is built from its other declaration in this class
         /// <summary>
         /// WCS 0, View 1, Vector 2, Plane 3, the same leading order as MovementMethodType but a
         /// separate type.
@@ -1708,7 +1829,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RotatingPivot is built from its other declaration in this class
         /// <summary>
         /// Rotateaboutpoint, ordinal 2, pairs with RotatingPivotPoint.
         /// </summary>
@@ -1736,7 +1859,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RotatingPivotPoint is built from its other declaration in this class
         /// <summary>
         /// Null is sent as Tag.Null. The getter casts the returned object to Point without a check.
         /// </summary>
@@ -1764,7 +1889,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ScalingArbitraryPlane is built from its other declaration in this class
         public Plane ScalingArbitraryPlane
         {
             get
@@ -1789,7 +1916,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ScalingArbitraryVector is built from its other declaration in this class
         public Direction ScalingArbitraryVector
         {
             get
@@ -1814,7 +1943,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ScalingCenter is built from its other declaration in this class
         /// <summary>
         /// Scaleaboutpoint, ordinal 2, pairs with ScalingCenterPoint.
         /// </summary>
@@ -1842,7 +1973,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ScalingCenterPoint is built from its other declaration in this class
         public Point ScalingCenterPoint
         {
             get
@@ -1867,7 +2000,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ScalingDirection is built from its other declaration in this class
         /// <summary>
         /// Five values. PlaneofCurve, ordinal 4, has no counterpart in RotatingAxisType.
         /// </summary>
@@ -1895,7 +2030,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.SurfaceRange is built from its other declaration in this class
         public NXOpen.GeometricUtilities.SurfaceRangeBuilder SurfaceRange
         {
             get
@@ -1910,7 +2047,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.SurfaceRangeBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.Type is built from its other declaration in this class
         /// <summary>
         /// Selects which of the movement, rotating, scaling or planarize settings apply. Translate
         /// 0, Rotate 1, Scale 2, Planarize 3.
@@ -1939,7 +2078,9 @@ namespace NXOpen.Features
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.XformOX is built from its other declaration in this class
         /// <summary>
         /// Child builder resolved through JAM.Lookup like the other IntPtr getters.
         /// </summary>
@@ -1957,7 +2098,9 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.OrientXpressBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.XformObjects is built from its other declaration in this class
         public SelectNXObjectList XformObjects
         {
             get
@@ -1974,6 +2117,7 @@ namespace NXOpen.Features
                 return (SelectNXObjectList) NXObjectManager.Get(JAM.Lookup(ptr), "NXOpen.SelectNXObjectList");
             }
         }
+#endif
 
         /// <summary>
         /// Members are marshalled by ordinal, starting at 0, so their order must match the native

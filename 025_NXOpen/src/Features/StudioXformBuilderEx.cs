@@ -949,7 +949,6 @@ namespace NXOpen.Features
 #endif
         #endregion
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalReset is built from its other declaration in this class
         /// <summary>Obsolete and will be removed in a future release
 
         ///</summary>
@@ -973,9 +972,7 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.FallOffReset is built from its other declaration in this class
         /// <summary>Resets the fall off slider to zero and insures that the proportional movement method is used
 
         ///</summary>
@@ -993,9 +990,7 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.InsertKnots is built from its other declaration in this class
         /// <summary>Inserts the knots designated in the NXOpen.Features::StudioXformBuilderEx::InsertKnotParameter property into the given object (surface or curve) in the given direction(s)
 
         ///</summary>
@@ -1013,9 +1008,7 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RestoreParentFace is built from its other declaration in this class
         /// <summary>Restores the parent face of the selected face
 
         ///</summary>
@@ -1032,9 +1025,7 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ConvertParameters is built from its other declaration in this class
         /// <summary>Sets the number of poles needed on a body side to describe the selected surface</summary>
         /// <param name="xformObject">xform object</param>
         public void ConvertParameters( NXOpen.NXObject xformObject)
@@ -1051,8 +1042,6 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ChangeDegree is built from its other declaration in this class
         /// <summary>Obsolete and will be removed in a future release
 
         /// Changes the degrees of the selected surface to be the degrees in the builder.</summary>
@@ -1073,9 +1062,7 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ChangeDegreeWithParameters is built from its other declaration in this class
         /// <summary>Changes the degrees of the selected surface to be the given degrees
 
         /// Changes the degrees of the selected surface to be the given degrees</summary>
@@ -1098,9 +1085,7 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.InsertKnot is built from its other declaration in this class
         /// <summary>Inserts knot into given xform box
 
         /// Inserts knot into given xform box</summary>
@@ -1118,9 +1103,7 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ChangeFlexibility is built from its other declaration in this class
         /// <summary>Changes flexibility of lock region start and/or end based on the current setting of LockRegionVStartFlexibility, LockRegionVEndFlexibility, 
         /// LockRegionUStartFlexibility and LockRegionUEndFlexibility</summary>
         /// <param name="xformObject">xform object</param>
@@ -1138,9 +1121,7 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.UpdateLockRegionGeometry is built from its other declaration in this class
         /// <summary>Updates the locked region geometry</summary>
         /// <param name="xformObject">xform object</param>
         public void UpdateLockRegionGeometry( NXOpen.NXObject xformObject)
@@ -1157,9 +1138,7 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.InsertPole is built from its other declaration in this class
         /// <summary>Add a pole to a xform object</summary>
         /// <param name="xformObject">xform object</param>
         /// <param name="poleIndex">pole index</param>
@@ -1180,9 +1159,7 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RemovePole is built from its other declaration in this class
         /// <summary>Removes pole from xform object</summary>
         /// <param name="xformObject">xformObject</param>
         /// <param name="poleIndex">poleIndex</param>
@@ -1200,9 +1177,7 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.SetPoleEditType is built from its other declaration in this class
         /// <summary>Sets the pole edit type for a pole at given UV index on a surface</summary>
         /// <param name="xformObject">xformObject</param>
         /// <param name="index">index</param>
@@ -1220,9 +1195,7 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RebaseOriginalGeometry is built from its other declaration in this class
         /// <summary>Rebases the original geometry of the selected object
 
         /// Rebases the original geometry of the selected object</summary>
@@ -1240,9 +1213,7 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockRegionNextObject is built from its other declaration in this class
         /// <summary>Starts Lock Region with next object
 
         /// Starts Lock Region with next object</summary>
@@ -1259,9 +1230,7 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.EndLockRegion is built from its other declaration in this class
         /// <summary>Finishes or closes lock region
 
         /// Finishes or closes lock region</summary>
@@ -1279,7 +1248,6 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
-#endif
 
         /// <summary>Updates the symmetry plane and if in view movement method to update the movement based on the move plane updates the move plane to move perpendicularly to the current view</summary>
         public void UpdateSymmetryEditPlane()
@@ -1311,7 +1279,6 @@ namespace NXOpen.Features
                 throw NXException.Create(err);
              }
         }
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.AdvancedMethod is built from its other declaration in this class
         /// <summary>Obsolete and will be removed in a future release
         /// Sets the advanced method</summary>
         ///<deprecated>Deprecated in NX8.5.0.  Use NXOpen.Features.StudioXformBuilderEx.AdvancedMethodOption instead.
@@ -1354,9 +1321,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.AdvancedMethodOption is built from its other declaration in this class
         /// <summary>Advanced Method Option</summary>
         public NXOpen.Features.StudioXformBuilderEx.AdvancedMethodOptionType AdvancedMethodOption
         {
@@ -1390,9 +1355,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.CanUseFaceFinder is built from its other declaration in this class
         /// <summary>Flag indicating wether face select can be used
 
         ///</summary>
@@ -1426,9 +1389,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ContinuityUMax is built from its other declaration in this class
         /// <summary>Continuity user for maximum u</summary>
         public NXOpen.GeometricUtilities.Continuity ContinuityUMax
         {
@@ -1451,9 +1412,7 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.Continuity)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(continuity));
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ContinuityUMin is built from its other declaration in this class
         /// <summary>Continuity user for minimum u</summary>
         public NXOpen.GeometricUtilities.Continuity ContinuityUMin
         {
@@ -1472,9 +1431,7 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.Continuity)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(continuity));
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ContinuityVMax is built from its other declaration in this class
         /// <summary>Continuity user for maximum v</summary>
         public NXOpen.GeometricUtilities.Continuity ContinuityVMax
         {
@@ -1491,9 +1448,7 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.Continuity)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(continuity));
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ContinuityVMin is built from its other declaration in this class
         /// <summary>Continuity user for minimum v</summary>
         public NXOpen.GeometricUtilities.Continuity ContinuityVMin
         {
@@ -1510,9 +1465,7 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.Continuity)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(continuity));
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ControlPoleManager is built from its other declaration in this class
         /// <summary>Control Pole Manager data
 
         ///</summary>
@@ -1534,9 +1487,7 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.ControlPoleManagerData)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(controlPoleManager));
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.CurveRange is built from its other declaration in this class
         /// <summary>Curve Trim builder object
 
         ///</summary>
@@ -1558,9 +1509,7 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.CurveRangeBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(curveRange));
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.DegreesAndSegmentsOrPatches is built from its other declaration in this class
         /// <summary>Degrees And Segments Or Patches data Builder
 
         ///</summary>
@@ -1581,7 +1530,6 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.DegreesAndSegmentsOrPatchesBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(degreesAndSegmentsOrPatches));
              }
         }
-#endif
 
         /// <summary>Edit Symmetrically user option for symmetric operations</summary>
         public bool EditSymmetrically
@@ -1615,7 +1563,6 @@ namespace NXOpen.Features
              }
         }
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ExtractMethod is built from its other declaration in this class
         /// <summary>Extraction method</summary>
         public NXOpen.Features.StudioXformBuilderEx.ExtrationMethodType ExtractMethod
         {
@@ -1647,9 +1594,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ExtractTolerance is built from its other declaration in this class
         /// <summary>Extract Tolerance</summary>
         public double ExtractTolerance
         {
@@ -1680,9 +1625,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.FaceFinder is built from its other declaration in this class
         /// <summary>Builder object for face finder
 
         ///</summary>
@@ -1704,9 +1647,7 @@ namespace NXOpen.Features
                 return (FaceRecognitionBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(faceFinder));
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.FallOffScale is built from its other declaration in this class
         /// <summary>Fall off scale value for proportional movement method
 
         ///</summary>
@@ -1741,9 +1682,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.FeatureSaveMethod is built from its other declaration in this class
         /// <summary>Method of saving features
 
         ///</summary>
@@ -1777,9 +1716,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.InsertKnotDirection is built from its other declaration in this class
         /// <summary>Insert Knot Direction</summary>
         public NXOpen.Features.StudioXformBuilderEx.InsertKnotDirectionType InsertKnotDirection
         {
@@ -1810,9 +1747,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.InsertKnotParameter is built from its other declaration in this class
         /// <summary>Value of parameter where Knot is to be inserted</summary>
         public int InsertKnotParameter
         {
@@ -1844,9 +1779,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.IsSingleSelection is built from its other declaration in this class
         /// <summary>
         /// A flag with no summary. The getter reads a one-byte bool from get_is_single_selection,
         /// and the setter writes it with set_is_single_selection. Nothing else in this class reads
@@ -1879,9 +1812,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.KeepAllContinuity is built from its other declaration in this class
         /// <summary>Keep All Continuity</summary>
         public bool KeepAllContinuity
         {
@@ -1912,9 +1843,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockPoles is built from its other declaration in this class
         /// <summary>Lock poles user flag for advanced options</summary>
         public bool LockPoles
         {
@@ -1946,9 +1875,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockRegionUEndFlexibility is built from its other declaration in this class
         /// <summary>Lock Region end flexibility</summary>
         public int LockRegionUEndFlexibility
         {
@@ -1980,9 +1907,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockRegionUStartFlexibility is built from its other declaration in this class
         /// <summary>Lock Region start flexibility</summary>
         public int LockRegionUStartFlexibility
         {
@@ -2013,9 +1938,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockRegionVEndFlexibility is built from its other declaration in this class
         /// <summary>Lock Region end flexibility for v</summary>
         public int LockRegionVEndFlexibility
         {
@@ -2047,9 +1970,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.LockRegionVStartFlexibility is built from its other declaration in this class
         /// <summary>Lock Region start flexibility for v</summary>
         public int LockRegionVStartFlexibility
         {
@@ -2078,9 +1999,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.MovementArbitraryPlane is built from its other declaration in this class
         /// <summary>Abritrary Plane
 
         ///</summary>
@@ -2116,9 +2035,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.MovementArbitraryVector is built from its other declaration in this class
         /// <summary>Abritrary Vector
 
         ///</summary>
@@ -2152,9 +2069,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.MovementMethod is built from its other declaration in this class
         /// <summary>Method for movement
 
 
@@ -2194,9 +2109,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PlanarizeArbitraryPlane is built from its other declaration in this class
         /// <summary>Arbitrary Plane
 
         ///</summary>
@@ -2230,9 +2143,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PlanarizeDirection is built from its other declaration in this class
         /// <summary>Planarize direction
 
         ///</summary>
@@ -2266,9 +2177,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PlanarizeMethod is built from its other declaration in this class
         /// <summary>Planarize method
 
         ///</summary>
@@ -2301,9 +2210,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PlanarizeProjectionPlane is built from its other declaration in this class
         /// <summary>Planarize projection plane
 
         ///</summary>
@@ -2336,9 +2243,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PrincipalMovementDirection is built from its other declaration in this class
         /// <summary>Principal movement direction
 
         ///</summary>
@@ -2372,9 +2277,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PrincipalRotatingAxis is built from its other declaration in this class
         /// <summary>Principal rotating axis
 
         ///</summary>
@@ -2407,9 +2310,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.PrincipalScalingDirection is built from its other declaration in this class
         /// <summary>Principal scaling direction
 
         ///</summary>
@@ -2440,9 +2341,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalAllU is built from its other declaration in this class
         /// <summary>Proportional all u user flag for advanced options</summary>
         public bool ProportionalAllU
         {
@@ -2473,9 +2372,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalAllV is built from its other declaration in this class
         /// <summary>Proportional all v user flag for advanced options</summary>
         public bool ProportionalAllV
         {
@@ -2504,9 +2401,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalFallOffScale is built from its other declaration in this class
         /// <summary>Obsolete and will be removed in a future release
 
         /// Fall off scale value for proportional movement method</summary>
@@ -2543,9 +2438,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalMoveAfterU is built from its other declaration in this class
         /// <summary>Proportional Move After U user value</summary>
         public int ProportionalMoveAfterU
         {
@@ -2576,9 +2469,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalMoveAfterV is built from its other declaration in this class
         /// <summary>Proportional Move After V user value</summary>
         public int ProportionalMoveAfterV
         {
@@ -2607,9 +2498,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalMoveBeforeU is built from its other declaration in this class
         /// <summary>Proportional Move Before U user value</summary>
         public int ProportionalMoveBeforeU
         {
@@ -2638,9 +2527,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalMoveBeforeV is built from its other declaration in this class
         /// <summary>Proportional Move Before V user value</summary>
         public int ProportionalMoveBeforeV
         {
@@ -2669,9 +2556,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ProportionalPoleControlOption is built from its other declaration in this class
         /// <summary>Proportional pole control option
 
         ///</summary>
@@ -2705,9 +2590,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RotatingArbitraryPlane is built from its other declaration in this class
         /// <summary>Rotating Arbitrary Plane
 
         ///</summary>
@@ -2740,9 +2623,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RotatingArbitraryVector is built from its other declaration in this class
         /// <summary>Rotating Arbitrary Vector
 
         ///</summary>
@@ -2773,9 +2654,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RotatingAxis is built from its other declaration in this class
         /// <summary>Rotating Axis
 
         ///</summary>
@@ -2810,9 +2689,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RotatingPivot is built from its other declaration in this class
         /// <summary>Rotating Pivot
 
         ///</summary>
@@ -2846,9 +2723,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.RotatingPivotPoint is built from its other declaration in this class
         /// <summary>Rotating Pivot Point
 
         ///</summary>
@@ -2881,9 +2756,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ScalingArbitraryPlane is built from its other declaration in this class
         /// <summary>Scaling Arbitrary Plane
 
         ///</summary>
@@ -2914,9 +2787,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ScalingArbitraryVector is built from its other declaration in this class
         /// <summary>Scaling Arbitrary Vector
 
         ///</summary>
@@ -2947,9 +2818,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ScalingCenter is built from its other declaration in this class
         /// <summary>Scaling Center
 
         ///</summary>
@@ -2983,9 +2852,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ScalingCenterPoint is built from its other declaration in this class
         /// <summary>Scaling Center Point
 
         ///</summary>
@@ -3016,9 +2883,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.ScalingDirection is built from its other declaration in this class
         /// <summary>Scaling Direction
 
         ///</summary>
@@ -3051,9 +2916,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.SurfaceRange is built from its other declaration in this class
         /// <summary>Surface Trim builder object
 
         ///</summary>
@@ -3074,7 +2937,6 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.SurfaceRangeBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(surfaceRange));
              }
         }
-#endif
 
         /// <summary>Symmetry Plane
 
@@ -3110,7 +2972,6 @@ namespace NXOpen.Features
              }
         }
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.Type is built from its other declaration in this class
         /// <summary>Type of movement
 
 
@@ -3151,9 +3012,7 @@ namespace NXOpen.Features
                  }
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.XformOX is built from its other declaration in this class
         /// <summary>Reference orientation for all curve feature directions
 
         ///</summary>
@@ -3174,9 +3033,7 @@ namespace NXOpen.Features
                 return (NXOpen.GeometricUtilities.OrientXpressBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(xformOX));
              }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.XformObjects is built from its other declaration in this class
         /// <summary>Collector of selected NXObjects
 
         ///</summary>
@@ -3199,7 +3056,6 @@ namespace NXOpen.Features
                 return (NXOpen.SelectNXObjectList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(@object), "NXOpen.SelectNXObjectList");
              }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: StudioXformBuilderEx.AdvancedMethodOptionType is built from its other declaration in this class
         /// <summary>Specifies the AdvancedMethodOptionType property of a StudioXformBuilderEx.</summary>

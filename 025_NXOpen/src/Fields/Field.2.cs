@@ -98,6 +98,7 @@ namespace NXOpen.Fields
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: Field.GetFieldEvaluator is built from its other declaration in this class
         /// <summary>
         /// Returns the evaluator object associated with this field
         /// </summary>
@@ -122,6 +123,7 @@ namespace NXOpen.Fields
             // object manager returns its wrapper.
             return (FieldEvaluator) NXObjectManager.Get(JAM.Lookup(ptr));
         }
+#endif
 
         /// <summary>
         /// Returns a field draw helper object associated with this field
@@ -145,6 +147,7 @@ namespace NXOpen.Fields
 
 
 
+#if NXOPEN_REPEAT // repeat: Field.SetPartContext is built from its other declaration in this class
         /// <summary>
         /// Set the part context of the field from the field's display part.
         /// </summary>
@@ -157,6 +160,7 @@ namespace NXOpen.Fields
                 throw NXException.Create(num);
             }
         }
+#endif
 
         /// <summary>
         /// Creates a field draw helper for this field.
@@ -178,6 +182,7 @@ namespace NXOpen.Fields
             return (FieldDrawHelper) NXObjectManager.Get(JAM.Lookup(ptr));
         }
 
+#if NXOPEN_REPEAT // repeat: Field.CreateCopyInPart is built from its other declaration in this class
         /// <summary>
         /// Creates a copy of a field in the target part.
         /// </summary>
@@ -198,7 +203,9 @@ namespace NXOpen.Fields
             }
             return (Field) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.CreateTableInPart is built from its other declaration in this class
         /// <summary>
         /// Returns a field table created from this field in the target part.
         /// </summary>
@@ -219,7 +226,9 @@ namespace NXOpen.Fields
             }
             return (FieldTable) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.Rename is built from its other declaration in this class
         /// <summary>
         /// Renames the field
         /// </summary>
@@ -238,9 +247,11 @@ namespace NXOpen.Fields
                 throw NXException.Create(num);
             }
         }
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Field.SetSpatialMap is built from its other declaration in this class
         /// <summary>
         /// Sets the spatial map used to override the spatial map of a result
         /// </summary>
@@ -254,7 +265,9 @@ namespace NXOpen.Fields
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.GetSpatialMap is built from its other declaration in this class
         /// <summary>
         /// Obtains the spatial map used to override the spatial map of a result
         /// </summary>
@@ -269,7 +282,9 @@ namespace NXOpen.Fields
             }
             return (SpatialMap) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.Delete is built from its other declaration in this class
         /// <summary>
         /// Deletes the field.
         /// </summary>
@@ -284,7 +299,9 @@ namespace NXOpen.Fields
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.XYGraph is built from its other declaration in this class
         /// <summary>
         /// Builds an XY graph from a variable of the field.
         /// </summary>
@@ -313,7 +330,9 @@ namespace NXOpen.Fields
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.XYGraph is built from its other declaration in this class
         /// <summary>
         /// Builds an XY graph from a variable of the field.
         /// </summary>
@@ -342,7 +361,9 @@ namespace NXOpen.Fields
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.XYGraph is built from its other declaration in this class
         /// <summary>
         /// Builds an XY graph from a variable of the field.
         /// </summary>
@@ -373,7 +394,9 @@ namespace NXOpen.Fields
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.XYGraph is built from its other declaration in this class
         /// <summary>
         /// Builds an XY graph from a variable of the field.
         /// </summary>
@@ -425,7 +448,9 @@ namespace NXOpen.Fields
             // array stay valid after the release.
             JAM.SMFree(zero);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.XYGraph is built from its other declaration in this class
         /// <summary>
         /// Builds an XY graph from a variable of the field.
         /// </summary>
@@ -472,7 +497,9 @@ namespace NXOpen.Fields
             // The native plot array is released after the managed array is filled.
             JAM.SMFree(zero);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.XYGraphArgand is built from its other declaration in this class
         /// <summary>
         /// Builds an Argand XY graph from a field variable.
         /// </summary>
@@ -515,7 +542,9 @@ namespace NXOpen.Fields
             // The native plot array is released only after every plot has been wrapped.
             JAM.SMFree(zero);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.SetDescription is built from its other declaration in this class
         /// <summary>
         /// Sets description lines for this field
         /// </summary>
@@ -534,7 +563,9 @@ namespace NXOpen.Fields
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.GetDescription is built from its other declaration in this class
         /// <summary>
         /// Obtains description lines for this field
         /// </summary>
@@ -552,7 +583,9 @@ namespace NXOpen.Fields
             // that builds the managed string array.
             return JAM.ToStringArrayFromText(num2, zero);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.SetIdLabel is built from its other declaration in this class
         /// <summary>
         /// Sets identifying number for this field
         /// </summary>
@@ -565,7 +598,9 @@ namespace NXOpen.Fields
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.GetIdLabel is built from its other declaration in this class
         /// <summary>
         /// Obtains identifying number for this field
         /// </summary>
@@ -580,9 +615,11 @@ namespace NXOpen.Fields
             }
             return num2;
         }
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: Field.GetDependentVariables is built from its other declaration in this class
         /// <summary>
         /// Obtains the dependent variables of the field
         /// </summary>
@@ -613,7 +650,9 @@ namespace NXOpen.Fields
             JAM.SMFree(ptr);
             return variableArray;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.GetIndependentVariables is built from its other declaration in this class
         /// <summary>
         /// Obtains the independent variables of the field
         /// </summary>
@@ -643,11 +682,13 @@ namespace NXOpen.Fields
             JAM.SMFree(ptr);
             return variableArray;
         }
+#endif
 
 
 
 
 
+#if NXOPEN_REPEAT // repeat: Field.XYGraph3D is built from its other declaration in this class
         /// <summary>
         /// Builds a 3D XY graph from a variable of the field.
         /// </summary>
@@ -702,7 +743,9 @@ namespace NXOpen.Fields
             // managed wrapper is looked up.
             return (NXOpen.CAE.Xyplot.Plot) NXObjectManager.Get(JAM.Lookup(ptr));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.GetApplicationData is built from its other declaration in this class
         /// <summary>
         /// Returns the attached data object for a specified application.
         /// </summary>
@@ -726,7 +769,9 @@ namespace NXOpen.Fields
             }
             return (IApplicationData) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.AddApplicationData is built from its other declaration in this class
         /// <summary>
         /// Adds application data to the field.
         /// </summary>
@@ -742,7 +787,9 @@ namespace NXOpen.Fields
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.Reload is built from its other declaration in this class
         /// <summary>
         /// Reloads the field.
         /// </summary>
@@ -756,7 +803,9 @@ namespace NXOpen.Fields
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.IsLocked is built from its other declaration in this class
         /// <summary>
         /// Returns whether the field is locked
         /// </summary>
@@ -774,7 +823,9 @@ namespace NXOpen.Fields
                 return flag;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Field.IsUserField is built from its other declaration in this class
         /// <summary>
         /// Returns whether or not the field is a user field
         /// </summary>
@@ -792,5 +843,6 @@ namespace NXOpen.Fields
                 return flag;
             }
         }
+#endif
     }
 }

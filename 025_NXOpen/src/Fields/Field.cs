@@ -55,7 +55,6 @@ public partial class Field : DisplayableObject {
     private static extern int JA_FIELD_get_field_evaluator( Tag fieldAbstractimpl, out IntPtr evaluator);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.GetFieldEvaluator is built from its other declaration in this class
     /// <summary>
     /// Creates a new field evaluator object using the field's data and unit definitions.
     /// </summary>
@@ -86,7 +85,6 @@ public partial class Field : DisplayableObject {
         // FieldEvaluator, and lets a null reference through unchanged.
         return (FieldEvaluator )NXObjectManager.Get(JAM.Lookup(evaluator));
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_set_part_context is built from its other declaration in this class
     /// <summary>
@@ -97,7 +95,6 @@ public partial class Field : DisplayableObject {
     private static extern int JA_FIELD_set_part_context(Tag fieldAbstractimpl);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.SetPartContext is built from its other declaration in this class
     /// <summary>
     /// <para>
     /// Sets the part in which a field object is meant to reside.
@@ -116,7 +113,6 @@ public partial class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_create_copy_in_part is built from its other declaration in this class
     /// <summary>
@@ -128,7 +124,6 @@ public partial class Field : DisplayableObject {
     private static extern int JA_FIELD_create_copy_in_part( Tag fieldAbstractimpl,  Tag targetPart, out Tag newField);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.CreateCopyInPart is built from its other declaration in this class
     /// <summary>
     /// <para>
     /// Copies the field
@@ -153,7 +148,6 @@ public partial class Field : DisplayableObject {
         // separate managed object from this one, since it is looked up by the new tag.
         return (Field )NXObjectManager.Get(newField);
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_create_table_in_part is built from its other declaration in this class
     /// <summary>
@@ -164,7 +158,6 @@ public partial class Field : DisplayableObject {
     private static extern int JA_FIELD_create_table_in_part( Tag fieldAbstractimpl,  Tag targetPart, out Tag newTable);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.CreateTableInPart is built from its other declaration in this class
     /// <summary>
     /// <para>
     /// Converts the field to a field table
@@ -187,7 +180,6 @@ public partial class Field : DisplayableObject {
         }
         return (FieldTable )NXObjectManager.Get(newTable);
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_rename is built from its other declaration in this class
     /// <summary>
@@ -199,7 +191,6 @@ public partial class Field : DisplayableObject {
     private static extern int JA_FIELD_rename( Tag fieldAbstractimpl, IntPtr newName);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.Rename is built from its other declaration in this class
     /// <summary>
     /// Rename an existing field.
     /// </summary>
@@ -221,7 +212,6 @@ public partial class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_set_spatial_map is built from its other declaration in this class
     /// <summary>
@@ -233,7 +223,6 @@ public partial class Field : DisplayableObject {
     private static extern int JA_FIELD_set_spatial_map( Tag fieldAbstractimpl,  Tag overrideMap);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.SetSpatialMap is built from its other declaration in this class
     /// <summary>
     /// Sets spatial map
     /// </summary>
@@ -250,7 +239,6 @@ public partial class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_get_spatial_map is built from its other declaration in this class
     /// <summary>
@@ -262,7 +250,6 @@ public partial class Field : DisplayableObject {
     private static extern int JA_FIELD_get_spatial_map( Tag fieldAbstractimpl, out Tag overrideMap);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.GetSpatialMap is built from its other declaration in this class
     /// <summary>
     /// Gets spatial map
     /// </summary>
@@ -281,7 +268,6 @@ public partial class Field : DisplayableObject {
         // yields null for the returned tag, the caller receives null rather than an exception.
         return (SpatialMap )NXObjectManager.Get(overrideMap);
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_delete is built from its other declaration in this class
     /// <summary>
@@ -292,7 +278,6 @@ public partial class Field : DisplayableObject {
     private static extern int JA_FIELD_delete( Tag fieldAbstractimpl);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.Delete is built from its other declaration in this class
     /// <summary>
     /// <para>
     /// Deletes the field.
@@ -312,7 +297,6 @@ public partial class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_XYGraph is built from its other declaration in this class
     /// <summary>
@@ -326,7 +310,6 @@ public partial class Field : DisplayableObject {
     private static extern int JA_FIELD_XYGraph( IntPtr field,  IntPtr indepVar, double abscissaMinimum, double abscissaMaximum, int abscissaPointCount, int constantIndepVarCount,  IntPtr[] constantIndepVarArray,  double[] constantIndepVarValueArray);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.XYGraph is built from its other declaration in this class
     /// <summary>
     /// Plots the field on an XY graph.Plots the field on an XY graph.
     /// This should only be called when the field is associated  with a vector or scalar independent variable type.When the field
@@ -369,7 +352,6 @@ public partial class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
-#endif
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_XYGraph is built from its other declaration in this class
     /// <summary>
     /// Adds viewIndex and overlay to the first form. overlay uses default P/Invoke bool marshaling,
@@ -380,7 +362,6 @@ public partial class Field : DisplayableObject {
     private static extern int JA_FIELD_XYGraph( IntPtr field,  IntPtr indepVar, double abscissaMinimum, double abscissaMaximum, int abscissaPointCount, int constantIndepVarCount,  IntPtr[] constantIndepVarArray,  double[] constantIndepVarValueArray, int viewIndex,  bool overlay);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.XYGraph is built from its other declaration in this class
     /// <summary>
     /// <para>Plots the field on an XY graph. This should only be called when the field is associated with a vector or scalar independent variable type. When the field is a function of multiple independent variables, user can use SetSampleSize to change/set sample pointsother than the default value of 50 that are used to evaluate the fieldand then call this method to plot the field. </para>
     /// </summary>
@@ -418,7 +399,6 @@ public partial class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
-#endif
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_XYGraph is built from its other declaration in this class
     /// <summary>
     /// Adds windowDevice ahead of viewIndex. Both are ints, so the compiler cannot detect if the
@@ -430,7 +410,6 @@ public partial class Field : DisplayableObject {
     private static extern int JA_FIELD_XYGraph( IntPtr field,  IntPtr indepVar, double abscissaMinimum, double abscissaMaximum, int abscissaPointCount, int constantIndepVarCount,  IntPtr[] constantIndepVarArray,  double[] constantIndepVarValueArray, int windowDevice, int viewIndex,  bool overlay);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.XYGraph is built from its other declaration in this class
     /// <summary>
     /// <para>Plots the field on an XY graph. This should only be called when the field is associated with a vector or scalar independent variable type. When the field is a function of multiple independent variables, user can use SetSampleSize to change/set sample pointsother than the default value of 50 that are used to evaluate the fieldand then call this method to plot the field. </para>
     /// </summary>
@@ -475,7 +454,6 @@ public partial class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
-#endif
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_XYGraph is built from its other declaration in this class
     /// <summary>
     /// Adds two out parameters. numPlots receives a count, and plots receives the address of a
@@ -487,7 +465,6 @@ public partial class Field : DisplayableObject {
     private static extern int JA_FIELD_XYGraph( IntPtr field,  IntPtr indepVar, double abscissaMinimum, double abscissaMaximum, int abscissaPointCount, int constantIndepVarCount,  IntPtr[] constantIndepVarArray,  double[] constantIndepVarValueArray, int windowDevice, int viewIndex,  bool overlay, out int numPlots, out IntPtr plots);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.XYGraph is built from its other declaration in this class
     /// <summary>
     /// <para>Plots the field on an XY graph. This should only be called when the field is associated with a vector or scalar independent variable type. When the field is a function of multiple independent variables, user can use SetSampleSize to change/set sample pointsother than the default value of 50 that are used to evaluate the fieldand then call this method to plot the field. </para>
     /// </summary>
@@ -549,7 +526,6 @@ public partial class Field : DisplayableObject {
         // call above the loop would make Marshal.ReadIntPtr read freed memory.
         JAM.SMFree(plotsTemp);
     }
-#endif
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_XYGraph is built from its other declaration in this class
     /// <summary>
     /// Adds a scaleFactor double between overlay and the out parameters. Otherwise it matches the
@@ -560,7 +536,6 @@ public partial class Field : DisplayableObject {
     private static extern int JA_FIELD_XYGraph( IntPtr field,  IntPtr indepVar, double abscissaMinimum, double abscissaMaximum, int abscissaPointCount, int constantIndepVarCount,  IntPtr[] constantIndepVarArray,  double[] constantIndepVarValueArray, int windowDevice, int viewIndex,  bool overlay, double scaleFactor, out int numPlots, out IntPtr plots);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.XYGraph is built from its other declaration in this class
     /// <summary>
     /// <para>Plots the field on an XY graph. This should only be called when the field is associated with a vector or scalar independent variable type. When the field is a function of multiple independent variables, user can use SetSampleSize to change/set sample pointsother than the default value of 50 that are used to evaluate the fieldand then call this method to plot the field. </para>
     /// </summary>
@@ -619,7 +594,6 @@ public partial class Field : DisplayableObject {
         // Freed after the loop, for the same read-before-free reason as the earlier overload.
         JAM.SMFree(plotsTemp);
     }
-#endif
 
     /// <summary>
     /// <para>Plot types </para>
@@ -773,7 +747,6 @@ public partial class Field : DisplayableObject {
     private static extern int JA_FIELD_XYGraphArgand( IntPtr field,  IntPtr indepVar, double abscissaMinimum, double abscissaMaximum, int abscissaPointCount, int constantIndepVarCount,  IntPtr[] constantIndepVarArray,  double[] constantIndepVarValueArray, int windowDevice, int viewIndex, out int numPlots, out IntPtr plots);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.XYGraphArgand is built from its other declaration in this class
     /// <summary>
     /// <para>Plots the complex variable field on an Argand plot. This should only be called when the field is associated with a complex variable independent variable type. When the field is a function of multiple independent variables, use SetSampleSize to change/set sample pointsother than the default value of 50 that are used to evaluate the fieldand then call this method to plot the field.</para>
     /// </summary>
@@ -830,7 +803,6 @@ public partial class Field : DisplayableObject {
         // The native array is freed only after the loop has copied every entry out of it.
         JAM.SMFree(plotsTemp);
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_set_description is built from its other declaration in this class
      /// <summary>
@@ -842,7 +814,6 @@ public partial class Field : DisplayableObject {
      private static extern int JA_FIELD_set_description( Tag fieldAbstractimpl,  int lineCount,  IntPtr[] lines);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.SetDescription is built from its other declaration in this class
     /// <summary>
     /// <para>Set description of the field. A max of string line allowed is 256 lines and a max of 128 characters per line. The default is the same as the field name. </para>
     /// </summary>
@@ -867,7 +838,6 @@ public partial class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_get_description is built from its other declaration in this class
      [DllImport("libfields", EntryPoint="XJA_FIELD_get_description", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
@@ -875,7 +845,6 @@ public partial class Field : DisplayableObject {
      private static extern int JA_FIELD_get_description( Tag fieldAbstractimpl, out int lineCount, out IntPtr lines);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.GetDescription is built from its other declaration in this class
     /// <summary>
     /// <para>Get the description of the field </para>
     /// </summary>
@@ -899,7 +868,6 @@ public partial class Field : DisplayableObject {
         // no separate JAM.SMFree call.
         return JAM.ToStringArrayFromText(lineCount, linesTemp);
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_set_id_label is built from its other declaration in this class
      [DllImport("libfields", EntryPoint="XJA_FIELD_set_id_label", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
@@ -907,7 +875,6 @@ public partial class Field : DisplayableObject {
      private static extern int JA_FIELD_set_id_label( Tag fieldAbstractimpl,  int idLabel);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.SetIdLabel is built from its other declaration in this class
     /// <summary>
     /// <para>Set idLabel of the  field </para>
     /// </summary>
@@ -925,7 +892,6 @@ public partial class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_get_id_label is built from its other declaration in this class
      [DllImport("libfields", EntryPoint="XJA_FIELD_get_id_label", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
@@ -933,7 +899,6 @@ public partial class Field : DisplayableObject {
      private static extern int JA_FIELD_get_id_label( Tag fieldAbstractimpl, out  int idLabel);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.GetIdLabel is built from its other declaration in this class
     /// <summary>
     /// <para>Get idLabel of the field </para>
     /// </summary>
@@ -953,7 +918,6 @@ public partial class Field : DisplayableObject {
         }
         return idLabel;
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_get_dependent_variables is built from its other declaration in this class
      [DllImport("libfields", EntryPoint="XJA_FIELD_get_dependent_variables", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
@@ -961,7 +925,6 @@ public partial class Field : DisplayableObject {
      private static extern int JA_FIELD_get_dependent_variables( Tag fieldAbstractimpl, out int depVarCount, out IntPtr dependentVariables);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.GetDependentVariables is built from its other declaration in this class
     /// <summary>
     /// <para>Get the dependent variable or variables that are computed when the field is evaluated.</para>
     /// </summary>
@@ -998,7 +961,6 @@ public partial class Field : DisplayableObject {
         JAM.SMFree(dependentVariablesTemp);
         return dependentVariables;
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_get_independent_variables is built from its other declaration in this class
      [DllImport("libfields", EntryPoint="XJA_FIELD_get_independent_variables", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
@@ -1006,7 +968,6 @@ public partial class Field : DisplayableObject {
      private static extern int JA_FIELD_get_independent_variables( Tag fieldAbstractimpl, out int indepVarCount, out IntPtr independentVariables);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.GetIndependentVariables is built from its other declaration in this class
     /// <summary>
     /// <para>Get the independentVariables, This is for GUI to get the independentVariable type</para>
     /// </summary>
@@ -1037,7 +998,6 @@ public partial class Field : DisplayableObject {
         JAM.SMFree(independentVariablesTemp);
         return independentVariables;
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_XYGraph3D is built from its other declaration in this class
     /// <summary>
@@ -1051,7 +1011,6 @@ public partial class Field : DisplayableObject {
     private static extern int JA_FIELD_XYGraph3D( IntPtr field,  IntPtr xAxisIndepVar, double xAxisBndsMinimum, double xAxisBndsMaximum, int xAxisBndsSampleSize,  IntPtr zAxisIndepVar, double zAxisBndsMinimum, double zAxisBndsMaximum, int zAxisBndsSampleSize,  IntPtr yAxisDepVar, int constantIndepVarCount,  IntPtr[] constantIndepVarArray,  double[] constantIndepVarValueArray,  bool interpolateTableData, int windowDevice, int viewIndex,  bool overlay, double scaleFactor, out IntPtr plot);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.XYGraph3D is built from its other declaration in this class
     /// <summary>
     /// <para>Generates a 3-dimensional plot. </para>
     /// </summary>
@@ -1120,7 +1079,6 @@ public partial class Field : DisplayableObject {
         // Plot throws InvalidCastException for another type and lets null through.
         return (NXOpen.CAE.Xyplot.Plot) NXObjectManager.Get(JAM.Lookup(plot));
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_add_application_data is built from its other declaration in this class
      /// <summary>
@@ -1132,7 +1090,6 @@ public partial class Field : DisplayableObject {
      private static extern int JA_FIELD_add_application_data( IntPtr field,  Tag appData);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.AddApplicationData is built from its other declaration in this class
     /// <summary>
     /// <para>Adds application data (a.k.a. user data) to the field. It takes data objects that inherit from the IApplicationData interface so the data can be versioned. The user application must keep its data in Fields::ApplicationData object in order to add the data to the part file. The data inside the object can be changed using object's methods, but system operations like SaveAs() or CreateCopyInPart() do not automatically update those objects in memory. These operations write/read application data into the part file directly from "layout" stream without updating Fields::ApplicationData object. Therefore, user applications must call Reload() on data object after saving part file, executing undo or creating part copies in order to get up to date data.<tt></tt></para>
     /// </summary>
@@ -1152,7 +1109,6 @@ public partial class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_get_application_data is built from its other declaration in this class
      /// <summary>
@@ -1164,7 +1120,6 @@ public partial class Field : DisplayableObject {
      private static extern int JA_FIELD_get_application_data( IntPtr field,  IntPtr applicationName, out  Tag appData);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.GetApplicationData is built from its other declaration in this class
     /// <summary>
     /// <para>Returns application data (a.k.a. user data) object for the given application. It is user application's responsibility to create the Fields::Field::IApplicationData object with the given name and add it to the field. See Fields::Field::AddApplicationData() for discussion about objects change in memory.</para>
     /// </summary>
@@ -1190,7 +1145,6 @@ public partial class Field : DisplayableObject {
         // not implement the interface throws InvalidCastException.
         return (IApplicationData) NXObjectManager.Get(appData);
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_reload is built from its other declaration in this class
      [DllImport("libfields", EntryPoint="XJA_FIELD_reload", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
@@ -1198,7 +1152,6 @@ public partial class Field : DisplayableObject {
      private static extern int JA_FIELD_reload( IntPtr field);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.Reload is built from its other declaration in this class
     /// <summary>
     /// <para>Reassigns field's web name to every attached IApplicationData object. Applications call this after file was saved  (so the stored names must be updated) or operation (undo or make copy) could change them. Present implementation updates every attached data object, not only those which were attached by calling application. Therefore calling this method could degrade performance in assemblies, where many objects are attached. It is recommended that applications attach all objects together and call Reload once per field on part save and open and on undo.</para>
     /// </summary>
@@ -1215,7 +1168,6 @@ public partial class Field : DisplayableObject {
             throw NXException.Create(errCode);
         }
     }
-#endif
 
      /// <summary>
      /// locked uses default P/Invoke bool marshaling, which sends a four-byte Win32 BOOL.
@@ -1277,7 +1229,6 @@ public partial class Field : DisplayableObject {
      private static extern int JA_FIELD_get_is_locked( Tag fieldAbstractimpl, [MarshalAs(UnmanagedType.U1)] out  bool locked);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.IsLocked is built from its other declaration in this class
     /// <summary>
     /// <para>Returns if the Field Object is locked or not</para>
     /// </summary>
@@ -1301,7 +1252,6 @@ public partial class Field : DisplayableObject {
             return locked;
         }
     }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Field.JA_FIELD_get_is_user_field is built from its other declaration in this class
      /// <summary>
@@ -1312,7 +1262,6 @@ public partial class Field : DisplayableObject {
      private static extern int JA_FIELD_get_is_user_field( Tag fieldAbstractimpl, [MarshalAs(UnmanagedType.U1)] out  bool userField);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Field.IsUserField is built from its other declaration in this class
     /// <summary>
     /// <para>Determines if the field was created via an NXOpen program or not</para>
     /// </summary>
@@ -1335,6 +1284,5 @@ public partial class Field : DisplayableObject {
             return userField;
         }
     }
-#endif
 }
 }

@@ -58,6 +58,7 @@ namespace NXOpen.Fields
             }
         }
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldExpression is built from its other declaration in this class
         /// <summary>
         /// Method for creating a FieldExpression object.
         /// </summary>
@@ -86,7 +87,9 @@ namespace NXOpen.Fields
             // type.
             return (FieldExpression) NXObjectManager.Get(fieldExpression);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateSubFieldExpression is built from its other declaration in this class
         /// <summary>
         /// Creates a sub field expression for the given variable.
         /// </summary>
@@ -100,7 +103,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (FieldExpression) NXObjectManager.Get(fieldExpression);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldFormula is built from its other declaration in this class
         /// <summary>
         /// Method for creating a field formula from independent variables and dependent expressions.
         /// </summary>
@@ -121,7 +126,9 @@ namespace NXOpen.Fields
             // The formula is returned through its tag, just as the expression is.
             return (FieldFormula) NXObjectManager.Get(fieldFormula);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldTable is built from its other declaration in this class
         /// <summary>
         /// Method for creating a field table from independent variables, dependent variables and data points.
         /// </summary>
@@ -142,7 +149,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (FieldTable) NXObjectManager.Get(fieldTable);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldTable is built from its other declaration in this class
         /// <summary>
         /// Method for creating a field table from independent variables, dependent variables and data points.
         /// </summary>
@@ -163,7 +172,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (FieldTable) NXObjectManager.Get(fieldTable);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldTable is built from its other declaration in this class
         /// <summary>
         /// Method for creating a field table from independent variables, dependent variables and data points.
         /// </summary>
@@ -188,7 +199,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (FieldTable) NXObjectManager.Get(fieldTable);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldTableFromData is built from its other declaration in this class
         /// <summary>
         /// Method for creating a field table from a data array.
         /// </summary>
@@ -209,7 +222,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (FieldTable) NXObjectManager.Get(fieldTable);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldLink is built from its other declaration in this class
         /// <summary>
         /// Method for creating a link to an existing field.
         /// </summary>
@@ -226,7 +241,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (FieldLink) NXObjectManager.Get(fieldLink);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.DeleteField is built from its other declaration in this class
         /// <summary>
         /// Method for deleting a specified field object.
         /// </summary>
@@ -242,7 +259,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (Field) NXObjectManager.Get(fieldSurviving);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateIndependentVariable is built from its other declaration in this class
         /// <summary>
         /// Method for create an independent variable.<br/>
         /// <br/>
@@ -272,7 +291,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (FieldVariable) NXObjectManager.Get(indepVar);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateIndependentVariable is built from its other declaration in this class
         /// <summary>
         /// Method for create an independent variable.<br/>
         /// <br/>
@@ -302,7 +323,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (FieldVariable) NXObjectManager.Get(indepVar);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.EditIndependentVariable is built from its other declaration in this class
         /// <summary>
         /// Edit an existing independent variable
         /// </summary>
@@ -330,7 +353,9 @@ namespace NXOpen.Fields
             if (__native != 0)
             throw NXException.Create(__native);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.EditIndependentVariable is built from its other declaration in this class
         /// <summary>
         /// Edit an existing independent variable's unit
         /// </summary>
@@ -345,7 +370,9 @@ namespace NXOpen.Fields
             if (__native != 0)
             throw NXException.Create(__native);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateDependentVariable is built from its other declaration in this class
         /// <summary>
         /// Create a dependent variable
         /// </summary>
@@ -362,7 +389,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (FieldVariable) NXObjectManager.Get(depVar);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateDependentVariable is built from its other declaration in this class
         /// <summary>
         /// Create a dependent variable
         /// </summary>
@@ -378,7 +407,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (FieldVariable) NXObjectManager.Get(depVar);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.EditDependentVariable is built from its other declaration in this class
         /// <summary>
         /// Edit an existing dependent variable
         /// </summary>
@@ -395,7 +426,9 @@ namespace NXOpen.Fields
             if (__native != 0)
             throw NXException.Create(__native);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.EditDependentVariable is built from its other declaration in this class
         /// <summary>
         /// Edit an existing dependent variable's unit
         /// </summary>
@@ -408,7 +441,9 @@ namespace NXOpen.Fields
             if (__native != 0)
             throw NXException.Create(__native);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldWrapper is built from its other declaration in this class
         /// <summary>
         /// Create a FieldWrapper object.
         /// </summary>
@@ -422,7 +457,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (FieldWrapper) NXObjectManager.Get(fieldWrapper);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateScalarFieldWrapperWithExpression is built from its other declaration in this class
         /// <summary>
         /// Creates a scalar field wrapper from an expression.
         /// </summary>
@@ -435,7 +472,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (ScalarFieldWrapper) NXObjectManager.Get(scalarFieldWrapper);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateScalarFieldWrapperWithField is built from its other declaration in this class
         /// <summary>
         /// Creates a scalar field wrapper from a field.
         /// </summary>
@@ -451,7 +490,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (ScalarFieldWrapper) NXObjectManager.Get(scalarFieldWrapper);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateVectorFieldWrapperWithExpressions is built from its other declaration in this class
         /// <summary>
         /// Creates a vector field wrapper from expressions.
         /// </summary>
@@ -466,7 +507,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (VectorFieldWrapper) NXObjectManager.Get(vectorFieldWrapper);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateVectorFieldWrapperWithField is built from its other declaration in this class
         /// <summary>
         /// Creates a vector field wrapper from a field.
         /// </summary>
@@ -482,7 +525,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (VectorFieldWrapper) NXObjectManager.Get(vectorFieldWrapper);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateComplexScalarFieldWrapperWithExpressions is built from its other declaration in this class
         /// <summary>
         /// Creates a complex scalar field wrapper from expressions.
         /// </summary>
@@ -497,7 +542,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (ComplexScalarFieldWrapper) NXObjectManager.Get(complexScalarFieldWrapper);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateComplexScalarFieldWrapperWithField is built from its other declaration in this class
         /// <summary>
         /// Creates a complex scalar field wrapper from a field.
         /// </summary>
@@ -510,7 +557,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (ComplexScalarFieldWrapper) NXObjectManager.Get(complexScalarFieldWrapper);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateDisplayPropertiesBuilder is built from its other declaration in this class
         /// <summary>
         /// Method to create a display properties builder for the given fields <i>fieldArray</i>.
         /// </summary>
@@ -528,7 +577,9 @@ namespace NXOpen.Fields
             // to its wrapper.
             return (DisplayPropertiesBuilder) NXObjectManager.Get(JAM.Lookup(__builder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateSpatialMapBuilder is built from its other declaration in this class
         /// <summary>
         /// Method for creating a builder to edit a spatial map.
         /// </summary>
@@ -544,7 +595,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (SpatialMapBuilder) NXObjectManager.Get(JAM.Lookup(__builder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateExportData is built from its other declaration in this class
         /// <summary>
         /// Method for create ExportData
         /// </summary>
@@ -560,7 +613,9 @@ namespace NXOpen.Fields
             // call yields a new managed wrapper.
             return new ExportData(__exportData);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.ExportFields is built from its other declaration in this class
         /// <summary>
         /// Method for export fields
         /// </summary>
@@ -573,7 +628,9 @@ namespace NXOpen.Fields
             if (__native != 0)
             throw NXException.Create(__native);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateImportData is built from its other declaration in this class
         /// <summary>
         /// Method for create ImportData
         /// </summary>
@@ -587,7 +644,9 @@ namespace NXOpen.Fields
             // Like the export data, wrapped directly around the returned handle.
             return new ImportData(__importData);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateImportBuilder is built from its other declaration in this class
         /// <summary>
         /// Method for creating the import builder
         /// </summary>
@@ -601,7 +660,9 @@ namespace NXOpen.Fields
             // Unlike the import data, the import builder is a tagged object found through Lookup.
             return (ImportBuilder) NXObjectManager.Get(JAM.Lookup(__pBuilder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.ImportFields is built from its other declaration in this class
         /// <summary>
         /// Method for import fields
         /// </summary>
@@ -614,7 +675,9 @@ namespace NXOpen.Fields
             if (__native != 0)
             throw NXException.Create(__native);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreatePathObjects is built from its other declaration in this class
         /// <summary>
         /// Method for create PathObjects
         /// </summary>
@@ -628,7 +691,9 @@ namespace NXOpen.Fields
             // Path objects are returned as a pointer and mapped through Lookup, like the builders.
             return (PathObjects) NXObjectManager.Get(JAM.Lookup(__pathObjects));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.GetNameVariable is built from its other declaration in this class
         /// <summary>
         /// Method for retrieving a name variable associated with a specific measure
         /// </summary>
@@ -649,7 +714,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (NameVariable) NXObjectManager.Get(nameVariable);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.GetValidFieldId is built from its other declaration in this class
         /// <summary>
         /// Method for retrieving a valid field id to be associated with a newly created field
         /// </summary>
@@ -663,7 +730,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return __validId;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldLinksTable is built from its other declaration in this class
         /// <summary>
         /// Method for creating a FieldLinksTable.
         /// </summary>
@@ -684,7 +753,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (FieldLinksTable) NXObjectManager.Get(fieldLinkstable);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldLinksTable is built from its other declaration in this class
         /// <summary>
         /// Method for creating a FieldLinksTable.
         /// </summary>
@@ -706,7 +777,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (FieldLinksTable) NXObjectManager.Get(fieldLinkstable);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateMeshSizeFieldData is built from its other declaration in this class
         /// <summary>
         /// Creates a mesh size field from mesh objects
         /// </summary>
@@ -722,7 +795,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (Field) NXObjectManager.Get(fieldMeshsize);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.ConvertToLinksTable is built from its other declaration in this class
         /// <summary>
         /// Converts an existing FieldTable to a FieldLinksTable object
         /// </summary>
@@ -737,7 +812,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (FieldLinksTable) NXObjectManager.Get(linksTable);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateComplexScalarFieldWrapperWithFieldWithScaleFactor is built from its other declaration in this class
         /// <summary>
         /// Creates a complex scalar field wrapper from a field with a scale factor.
         /// </summary>
@@ -753,7 +830,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (ComplexScalarFieldWrapper) NXObjectManager.Get(complexScalarFieldWrapper);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateComplexVectorFieldWrapperWithExpressions is built from its other declaration in this class
         /// <summary>
         /// Creates a complex vector field wrapper from expressions.
         /// </summary>
@@ -766,7 +845,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (ComplexVectorFieldWrapper) NXObjectManager.Get(complexVectorFieldWrapper);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateComplexVectorFieldWrapperWithField is built from its other declaration in this class
         /// <summary>
         /// Creates a complex vector field wrapper from a field.
         /// </summary>
@@ -782,6 +863,7 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (ComplexVectorFieldWrapper) NXObjectManager.Get(complexVectorFieldWrapper);
         }
+#endif
 
         /// <summary>
         /// Method for creating a profile field based on a sketch
@@ -890,6 +972,7 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
         }
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateImportTableDataBuilder is built from its other declaration in this class
         /// <summary>
         /// Method for creating a table data builder for import
         /// </summary>
@@ -910,7 +993,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (ImportTableDataBuilder) NXObjectManager.Get(JAM.Lookup(__builder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateImportTableDataBuilderFromTable is built from its other declaration in this class
         /// <summary>
         /// Method for creating a table data builder for import from an existing table
         /// </summary>
@@ -925,7 +1010,9 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (ImportTableDataBuilder) NXObjectManager.Get(JAM.Lookup(__builder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.SetUndefinedVariableValue is built from its other declaration in this class
         /// <summary>
         /// Method used to set the undefined variable value
         /// </summary>
@@ -939,7 +1026,9 @@ namespace NXOpen.Fields
             if (__native != 0)
             throw NXException.Create(__native);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldTableWithPoints is built from its other declaration in this class
         /// <summary>
         /// Method for creating a field table and attaching rows of it to point objects.
         /// </summary>
@@ -962,6 +1051,7 @@ namespace NXOpen.Fields
             throw NXException.Create(__native);
             return (FieldTable) NXObjectManager.Get(fieldTable);
         }
+#endif
 
         /// <summary>
         /// Every import uses Cdecl and SuppressUnmanagedCodeSecurity, which skips the per-call

@@ -934,7 +934,6 @@ namespace NXOpen.Fields
                 return fieldFolders;
             }
         }
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldExpression is built from its other declaration in this class
         /// <summary>
         /// Creates a field expression from the specified expression string using the specified unit.
         /// <br> <br>
@@ -961,8 +960,6 @@ namespace NXOpen.Fields
             // InvalidCastException if the object found is not a FieldExpression.
             return (NXOpen.Fields.FieldExpression)NXObjectManager.Get(fieldExpressionTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateSubFieldExpression is built from its other declaration in this class
         /// <summary>
         /// Creates a sub field expression from the dependent variable.
         /// This expression stores the value of the dependent variable at the
@@ -983,8 +980,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldExpression)NXObjectManager.Get(fieldExpressionTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldFormula is built from its other declaration in this class
         /// <summary>
         /// Creates a field formula object with the specified name, independent variables and dependent expressions.
         /// <br> <br>
@@ -1011,8 +1006,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldFormula)NXObjectManager.Get(fieldFormulaTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldTable is built from its other declaration in this class
         /// <summary>
         /// Creates a field table object with the specified name, independent variables, dependent variables and data points(row major).
         /// @param[in] name Field name
@@ -1044,8 +1037,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldTable)NXObjectManager.Get(fieldTableTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldTable is built from its other declaration in this class
         /// <summary>
         /// Creates a field table object with the specified name, independent variables, dependent variables and data points(row major).
         /// @param[in] name Field name
@@ -1075,8 +1066,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldTable)NXObjectManager.Get(fieldTableTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldTable is built from its other declaration in this class
         /// <summary>
         /// Creates a field table object with the specified name, independent variables, dependent variables and data points(row major).
         /// @param[in] name Field name
@@ -1115,8 +1104,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldTable)NXObjectManager.Get(fieldTableTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldTableFromData is built from its other declaration in this class
         /// <summary>
         /// Creates a field table object with the specified name, independent variables, dependent variables and data points(row major).
         /// @param[in] fieldNamePrefix Field name prefix
@@ -1147,8 +1134,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldTable)NXObjectManager.Get(fieldTableTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldLink is built from its other declaration in this class
         /// <summary>
         /// Creates a field link object with the specified name for the specified source field
         /// <br> <br>
@@ -1168,8 +1153,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldLink)NXObjectManager.Get(fieldLinkTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.DeleteField is built from its other declaration in this class
         /// <summary>
         /// Deletes the specified field.
         /// @param[in] field Field to delete
@@ -1191,7 +1174,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.Field)NXObjectManager.Get(fieldSurvivingTag);
         }
-#endif
         /// <summary>
         /// Deletes the specified fields.
         /// @param[in] field Fields to delete
@@ -1219,7 +1201,6 @@ namespace NXOpen.Fields
             // throw above runs first, so the pointer is never read after a failure.
             return NXOpen.Utilities.JAM.ToBoolArray(fields.Length, deletionStatus);
         }
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateIndependentVariable is built from its other declaration in this class
         /// <summary>
         /// Creates an independent variable object with the specified name, name variable and unitType
         /// @param[in] name Variable name
@@ -1254,8 +1235,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldVariable)NXObjectManager.Get(indepVarTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateIndependentVariable is built from its other declaration in this class
         /// <summary>
         /// Creates an independent variable object with the specified name, name variable, unitType and variation
         /// @param[in] name Variable name
@@ -1279,8 +1258,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldVariable)NXObjectManager.Get(indepVarTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.EditIndependentVariable is built from its other declaration in this class
         /// <summary>
         /// Edits the properties of the specified independent variable.
         /// @param[in] indepVar FieldIndependent variable
@@ -1315,8 +1292,6 @@ namespace NXOpen.Fields
             NXOpen.Utilities.JAM.FreeLocaleString(varNameAsPointer);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.EditIndependentVariable is built from its other declaration in this class
         /// <summary>
         /// Edits the unit of the specified independent variable.
         /// @param[in] indepVar FieldIndependent variable
@@ -1334,8 +1309,6 @@ namespace NXOpen.Fields
             errorCode = JA_FIELD_MANAGER_edit_independent_variable(Tag, indepVar == null ? Tag.Null : indepVar.Tag, unitType == null ? Tag.Null : unitType.Tag);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateDependentVariable is built from its other declaration in this class
         /// <summary>
         /// Creates a dependent variable object with the specified name, name variable and unitType
         /// @param[in] name Variable name
@@ -1356,8 +1329,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldVariable)NXObjectManager.Get(depVarTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateDependentVariable is built from its other declaration in this class
         /// <summary>
         /// Creates a dependent variable object with the specified name, name variable, unitType and variation
         /// @param[in] name Variable name
@@ -1379,8 +1350,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldVariable)NXObjectManager.Get(depVarTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.EditDependentVariable is built from its other declaration in this class
         /// <summary>
         /// Edits the properties of the specified dependent variable.
         /// @param[in] depVar Field dependent variable
@@ -1402,8 +1371,6 @@ namespace NXOpen.Fields
             NXOpen.Utilities.JAM.FreeLocaleString(varNameAsPointer);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.EditDependentVariable is built from its other declaration in this class
         /// <summary>
         /// Edits the unit of the specified dependent variable.
         /// @param[in] depVar Field dependent variable
@@ -1420,8 +1387,6 @@ namespace NXOpen.Fields
             errorCode = JA_FIELD_MANAGER_edit_dependent_variable(Tag, depVar == null ? Tag.Null : depVar.Tag, unitType == null ? Tag.Null : unitType.Tag);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldWrapper is built from its other declaration in this class
         /// <summary>
         /// Creates a generic field wrapper containing the given field.
         /// <br> <br>
@@ -1441,8 +1406,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldWrapper)NXObjectManager.Get(fieldWrapperTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateScalarFieldWrapperWithExpression is built from its other declaration in this class
         /// <summary>
         /// This is a scalar field type that represents a parametric maps of scalars from 
         /// domain dimension to range dimension of one.                                   
@@ -1461,8 +1424,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ScalarFieldWrapper)NXObjectManager.Get(scalarFieldWrapperTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateScalarFieldWrapperWithField is built from its other declaration in this class
         /// <summary>
         /// This creates a scalar field wrapper whose range expression is a dependent
         /// variable in the given field.                                             
@@ -1481,8 +1442,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ScalarFieldWrapper)NXObjectManager.Get(scalarFieldWrapperTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateVectorFieldWrapperWithExpressions is built from its other declaration in this class
         /// <summary>
         /// This is a vector field type that represents a parametric maps of vectors from 
         /// domain dimension to range dimension of arbitrary(>=1) size.                   
@@ -1501,8 +1460,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.VectorFieldWrapper)NXObjectManager.Get(vectorFieldWrapperTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateVectorFieldWrapperWithField is built from its other declaration in this class
         /// <summary>
         /// This creates a vector field wrapper by binding dependent variable scalars 
         /// in the given field as the vector components.                              
@@ -1521,8 +1478,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.VectorFieldWrapper)NXObjectManager.Get(vectorFieldWrapperTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateComplexScalarFieldWrapperWithExpressions is built from its other declaration in this class
         /// <summary>
         /// This is a complex scalar field type that represents a parametric maps of complex 
         /// scalars from domain dimension to range dimension of two.                        
@@ -1541,8 +1496,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ComplexScalarFieldWrapper)NXObjectManager.Get(complexScalarFieldWrapperTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateComplexScalarFieldWrapperWithField is built from its other declaration in this class
         /// <summary>
         /// This creates a complex scalar field wrapper by binding dependent variable 
         /// scalars in the given field as the real and imaginary part.               
@@ -1562,8 +1515,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ComplexScalarFieldWrapper)NXObjectManager.Get(complexScalarFieldWrapperTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateDisplayPropertiesBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a display properties builder.
         /// <br> <br>
@@ -1582,7 +1533,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.DisplayPropertiesBuilder)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
-#endif
         /// <summary>
         /// Creates global spatial map.
         /// <br> <br>
@@ -1600,7 +1550,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.SpatialMap)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(spatialmap));
         }
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateSpatialMapBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a spatial map builder.
         /// <br> <br>
@@ -1621,8 +1570,6 @@ namespace NXOpen.Fields
             // builders.
             return (NXOpen.Fields.SpatialMapBuilder)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateExportData is built from its other declaration in this class
         /// <summary>
         /// Creates an export data which has no fields
         /// You must release that export data yourself
@@ -1655,8 +1602,6 @@ namespace NXOpen.Fields
     
             return exportDataObject;
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.ExportFields is built from its other declaration in this class
         /// <summary>
         /// Exports the specified fields.
         /// All fields will be exported if @p exportData has no field.
@@ -1673,8 +1618,6 @@ namespace NXOpen.Fields
             errorCode = JA_FIELD_MANAGER_export_fields(Tag, exportData == null ? IntPtr.Zero : exportData.Handle);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateImportData is built from its other declaration in this class
         /// <summary>
         /// Creates an import data which has no fields
         /// <br> <br>
@@ -1707,8 +1650,6 @@ namespace NXOpen.Fields
     
             return importDataObject;
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateImportBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates an import builder.
         /// <br> <br>
@@ -1727,8 +1668,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ImportBuilder)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(importData));
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.ImportFields is built from its other declaration in this class
         /// <summary>
         /// Imports the specified fields.
         /// All fields will be imported if @p importData has no field.
@@ -1747,8 +1686,6 @@ namespace NXOpen.Fields
             errorCode = JA_FIELD_MANAGER_import_fields(Tag, importData == null ? IntPtr.Zero : importData.Handle);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreatePathObjects is built from its other declaration in this class
         /// <summary>
         /// Creates path objects.
         /// <br> <br>
@@ -1765,8 +1702,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.PathObjects)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(pathObjects));
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.GetNameVariable is built from its other declaration in this class
         /// <summary>
         /// Gets the name variable with the specified propertiesl.
         /// <br> <br>
@@ -1790,8 +1725,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.NameVariable)NXObjectManager.Get(nameVariableTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.GetValidFieldId is built from its other declaration in this class
         /// <summary>
         /// Returns the valid ID for a field which can be set for the field ID attribute.
         /// <br> <br>
@@ -1809,8 +1742,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return validId;
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldLinksTable is built from its other declaration in this class
         /// <summary>
         /// Creates a field links table with the specified name, independent variables, dependent variables, and data points(row major).
         /// @param[in] name field name
@@ -1834,8 +1765,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldLinksTable)NXObjectManager.Get(fieldLinkstableTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldLinksTable is built from its other declaration in this class
         /// <summary>
         /// Creates a field links table with the specified name, independent variables, dependent variables, and data points(row major).
         /// @param[in] name field name
@@ -1868,7 +1797,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldLinksTable)NXObjectManager.Get(fieldLinkstableTag);
         }
-#endif
         /// <summary>
         /// Creates a field links table with the specified name, independent variables, dependent variables, and data points(row major).
         /// @param[in] name field name
@@ -1902,7 +1830,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldLinksTable)NXObjectManager.Get(fieldLinkstableTag);
         }
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateMeshSizeFieldData is built from its other declaration in this class
         /// <summary>
         /// Creates a mesh size field data from the specified meshes. This field is created by
         /// associating existing mesh data to geometric model entities. If the associated meshes are edited,
@@ -1925,8 +1852,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.Field)NXObjectManager.Get(fieldMeshsizeTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.ConvertToLinksTable is built from its other declaration in this class
         /// <summary>
         /// Returns the field data in a links-table, given a main link field and a data field.
         /// <br> <br>
@@ -1944,8 +1869,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldLinksTable)NXObjectManager.Get(linksTableTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateComplexScalarFieldWrapperWithFieldWithScaleFactor is built from its other declaration in this class
         /// <summary>
         /// This creates a complex scalar field wrapper by binding dependent variable scalars in
         /// the given field as the real and imaginary part, with an option to specify a scale factor
@@ -1965,8 +1888,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ComplexScalarFieldWrapper)NXObjectManager.Get(complexScalarFieldWrapperTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateComplexVectorFieldWrapperWithExpressions is built from its other declaration in this class
         /// <summary>
         /// This is a vector field type that represents a parametric maps of vectors from
         /// domain dimension to range dimension of arbitrary(>=3) size.
@@ -1985,8 +1906,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ComplexVectorFieldWrapper)NXObjectManager.Get(complexVectorFieldWrapperTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateComplexVectorFieldWrapperWithField is built from its other declaration in this class
         /// <summary>
         /// This creates a complex vector field wrapper by binding dependent variable scalars in
         /// the given field as the real and imaginary part of each vector component, with an option
@@ -2006,8 +1925,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ComplexVectorFieldWrapper)NXObjectManager.Get(complexVectorFieldWrapperTag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateImportTableDataBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates the import table data builder from the given table.
         /// <br> <br>
@@ -2028,8 +1945,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ImportTableDataBuilder)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.SetUndefinedVariableValue is built from its other declaration in this class
         /// <summary>
         /// Specifies the value to interpret as "undefined" in any file being imported on which this builder is later used.
         /// <br> <br>
@@ -2045,8 +1960,6 @@ namespace NXOpen.Fields
             errorCode = JA_FIELD_MANAGER_set_undefined_variable_value(Tag, undefinedValue);
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateImportTableDataBuilderFromTable is built from its other declaration in this class
         /// <summary>
         /// Creates the import table data builder from the given table.
         /// <br> <br>
@@ -2064,8 +1977,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.ImportTableDataBuilder)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
-#endif
-#if NXOPEN_REPEAT // repeat: FieldManager.CreateFieldTableWithPoints is built from its other declaration in this class
         /// <summary>
         /// Creates a field table object with the specified name, independent variables, dependent variables,
         /// data points and point object ids for the points in the array of data (row major).
@@ -2103,7 +2014,6 @@ namespace NXOpen.Fields
             if (errorCode != 0) throw NXException.Create(errorCode);
             return (NXOpen.Fields.FieldTable)NXObjectManager.Get(fieldTableTag);
         }
-#endif
         /// <summary>
         /// Creates a field table object with the specified name, independent variables, dependent variables,
         /// and expression strings to the corresponding cells(with row id and depVar id) in the underlying table.

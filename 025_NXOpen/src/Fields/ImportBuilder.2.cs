@@ -128,6 +128,7 @@ namespace NXOpen.Fields
             FilterbyIndependentVariableName
         }
 
+#if NXOPEN_REPEAT // repeat: ImportBuilder.SetImportAction is built from its other declaration in this class
         ///<summary>
         ///Sets the import action for the specified imported field.<br />
         ///The action is one of @link NXOpen.Fields.ImportBuilder.ActionType @endlink  </summary>
@@ -140,10 +141,12 @@ namespace NXOpen.Fields
                 throw NXException.Create(__jap_return_code);
             }
         }
+#endif
         [DllImport("libpart", EntryPoint = "XJA_IMPORT_BUILDER_SetImportAction", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_IMPORT_BUILDER_SetImportAction(IntPtr builder, int nthField, int action);
 
+#if NXOPEN_REPEAT // repeat: ImportBuilder.GetImportAction is built from its other declaration in this class
         ///<summary>
         ///Returns the import action for the specified imported field  </summary>
         public int GetImportAction(int nthField)
@@ -157,9 +160,11 @@ namespace NXOpen.Fields
             }
             return action;
         }
+#endif
         [DllImport("libpart", EntryPoint = "XJA_IMPORT_BUILDER_GetImportAction", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_IMPORT_BUILDER_GetImportAction(IntPtr builder, int nthField, out int action);
+#if NXOPEN_REPEAT // repeat: ImportBuilder.ConflictResolutionStrategy is built from its other declaration in this class
         ///<summary>
         ///Setter or getter for automatic renaming strategy property  </summary>
         public ImportBuilder.ImportConflictStrategy ConflictResolutionStrategy
@@ -188,12 +193,14 @@ namespace NXOpen.Fields
                 }
             }
         }
+#endif
         [DllImport("libpart", EntryPoint = "XJA_IMPORT_BUILDER_get_ConflictResolutionStrategy", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_IMPORT_BUILDER_get_ConflictResolutionStrategy(IntPtr builder, out ImportBuilder.ImportConflictStrategy conflictResolutionStrategy);
         [DllImport("libpart", EntryPoint = "XJA_IMPORT_BUILDER_set_ConflictResolutionStrategy", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_IMPORT_BUILDER_set_ConflictResolutionStrategy(IntPtr builder, ImportBuilder.ImportConflictStrategy conflictResolutionStrategy);
+#if NXOPEN_REPEAT // repeat: ImportBuilder.FilterOptions is built from its other declaration in this class
         ///<summary>
         ///Setter or getter for the import filter options property  </summary>
         public ImportBuilder.ImportFilter FilterOptions
@@ -221,12 +228,14 @@ namespace NXOpen.Fields
                 }
             }
         }
+#endif
         [DllImport("libpart", EntryPoint = "XJA_IMPORT_BUILDER_get_FilterOptions", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_IMPORT_BUILDER_get_FilterOptions(IntPtr builder, out ImportBuilder.ImportFilter filterOptions);
         [DllImport("libpart", EntryPoint = "XJA_IMPORT_BUILDER_set_FilterOptions", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_IMPORT_BUILDER_set_FilterOptions(IntPtr builder, ImportBuilder.ImportFilter filterOptions);
+#if NXOPEN_REPEAT // repeat: ImportBuilder.FilterString is built from its other declaration in this class
         ///<summary>
         ///Setter or getter for the import filter string property.<br />
         ///Used when the filter options property is set to one of the filter-by options  </summary>
@@ -260,6 +269,7 @@ namespace NXOpen.Fields
                 }
             }
         }
+#endif
         [DllImport("libpart", EntryPoint = "XJA_IMPORT_BUILDER_get_FilterString", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_IMPORT_BUILDER_get_FilterString(IntPtr builder, out IntPtr filterString);
@@ -267,6 +277,7 @@ namespace NXOpen.Fields
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_IMPORT_BUILDER_set_FilterString(IntPtr builder, IntPtr filterString);
 
+#if NXOPEN_REPEAT // repeat: ImportBuilder.ImportField is built from its other declaration in this class
         ///<summary>
         ///Setter or getter for the import field property  </summary>
         public Field ImportField
@@ -295,12 +306,14 @@ namespace NXOpen.Fields
                 }
             }
         }
+#endif
         [DllImport("libpart", EntryPoint = "XJA_IMPORT_BUILDER_get_ImportField", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_IMPORT_BUILDER_get_ImportField(IntPtr builder, out Tag importField);
         [DllImport("libpart", EntryPoint = "XJA_IMPORT_BUILDER_set_ImportField", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_IMPORT_BUILDER_set_ImportField(IntPtr builder, Tag importField);
+#if NXOPEN_REPEAT // repeat: ImportBuilder.ImportFile is built from its other declaration in this class
         ///<summary>
         ///Setter or getter for the import file property  </summary>
         public string ImportFile
@@ -331,12 +344,14 @@ namespace NXOpen.Fields
                 }
             }
         }
+#endif
         [DllImport("libpart", EntryPoint = "XJA_IMPORT_BUILDER_get_ImportFile", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_IMPORT_BUILDER_get_ImportFile(IntPtr builder, out IntPtr filename);
         [DllImport("libpart", EntryPoint = "XJA_IMPORT_BUILDER_set_ImportFile", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_IMPORT_BUILDER_set_ImportFile(IntPtr builder, IntPtr filename);
+#if NXOPEN_REPEAT // repeat: ImportBuilder.PrependString is built from its other declaration in this class
         ///<summary>
         ///Get or set the prepend string. This string is used when the<br />
         ///<c> conflictResolutionStrategy</c> is set to <c> PrependStringtoImportedFieldName</c>  </summary>
@@ -367,6 +382,7 @@ namespace NXOpen.Fields
                 }
             }
         }
+#endif
         [DllImport("libpart", EntryPoint = "XJA_IMPORT_BUILDER_get_PrependString", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_IMPORT_BUILDER_get_PrependString(IntPtr builder, out IntPtr prependString);

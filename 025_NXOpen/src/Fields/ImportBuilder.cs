@@ -198,7 +198,6 @@ namespace NXOpen.Fields
 #endif
         #endregion
 
-#if NXOPEN_REPEAT // repeat: ImportBuilder.SetImportAction is built from its other declaration in this class
         /// <summary>
         /// Sets the individual action for an imported field. The given field number corresponds
         /// to the field names returned by method GetNthFieldName.
@@ -225,9 +224,7 @@ namespace NXOpen.Fields
                 throw NXOpen.NXException.Create(__jaRetVal);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImportBuilder.GetImportAction is built from its other declaration in this class
         /// <summary>
         /// Gets the individual action for an imported field. The given field number corresponds
         /// to the field names returned by method GetNthFieldName.
@@ -253,7 +250,6 @@ namespace NXOpen.Fields
             }
             return action;
         }
-#endif
 
         /// <summary>
         /// Obtains the number of fields that are present in the input data for
@@ -375,7 +371,6 @@ namespace NXOpen.Fields
             return conflict;
         }
 
-#if NXOPEN_REPEAT // repeat: ImportBuilder.ConflictResolutionStrategy is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets how conflicts are resolved.
         /// </summary>
@@ -414,9 +409,7 @@ namespace NXOpen.Fields
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImportBuilder.FilterOptions is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets how field is to be imported.
         /// </summary>
@@ -453,9 +446,7 @@ namespace NXOpen.Fields
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImportBuilder.FilterString is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets what the filter is to be based on. Must be Filter By Name or Filter
         /// By Domain NXOpen.Fields.ImportBuilder::FilterOptions
@@ -499,9 +490,7 @@ namespace NXOpen.Fields
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImportBuilder.ImportField is built from its other declaration in this class
         /// <summary>
         /// State variable controls details and operation of the import. This single state variable
         /// controls how fields are imported and what to do when there is a name conflict with
@@ -543,9 +532,7 @@ namespace NXOpen.Fields
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImportBuilder.ImportFile is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the name of import file. This is the file to import.
         /// </summary>
@@ -584,7 +571,6 @@ namespace NXOpen.Fields
                 }
             }
         }
-#endif
 
         /// <summary>
         /// Returns/Sets if the folders information stored in the file is to be imported or
@@ -625,7 +611,6 @@ namespace NXOpen.Fields
             }
         }
 
-#if NXOPEN_REPEAT // repeat: ImportBuilder.PrependString is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the prepend string for the imported fields
         /// </summary>
@@ -664,7 +649,6 @@ namespace NXOpen.Fields
                 }
             }
         }
-#endif
 
 
 #if NXOPEN_REPEAT // repeat: ImportBuilder.ActionType is built from its other declaration in this class

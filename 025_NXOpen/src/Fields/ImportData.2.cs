@@ -22,6 +22,7 @@ namespace NXOpen.Fields
         [DllImport("libpart", EntryPoint = "XJA_FIELD_IMPORT_DATA_get_fields", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_FIELD_IMPORT_DATA_get_fields(IntPtr importData, out int numFields, out IntPtr fields);
+#if NXOPEN_REPEAT // repeat: ImportData.GetFields is built from its other declaration in this class
         ///<summary>
         ///Returns an array of the imported fields, @link NXOpen.Fields.Field @endlink   <br /> </summary>
         public void GetFields(out Field[] fields)
@@ -41,6 +42,8 @@ namespace NXOpen.Fields
             // throws before fields is set.
             fields = (Field[])JAM.ToObjectArray(typeof(Field), numFields, tFields);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ImportData.GetMessages is built from its other declaration in this class
         ///<summary>
         ///Returns an array of import errors, status, or warning messages  </summary>
         public void GetMessages(out string[] messages)
@@ -57,10 +60,12 @@ namespace NXOpen.Fields
             // encoding.
             messages = JAM.ToStringArrayFromLocale(numMessages, tMessages);
         }
+#endif
         [DllImport("libpart", EntryPoint = "XJA_FIELD_IMPORT_DATA_get_messages", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_FIELD_IMPORT_DATA_get_messages(IntPtr importData, out int numMessages, out IntPtr messages);
 
+#if NXOPEN_REPEAT // repeat: ImportData.SetFileName is built from its other declaration in this class
         ///<summary>
         ///Sets the file name of the file used to create this import data  </summary>
         public void SetFileName(string fileName)
@@ -75,6 +80,8 @@ namespace NXOpen.Fields
                 throw NXException.Create(__jap_return_code);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ImportData.GetFileName is built from its other declaration in this class
         ///<summary>
         ///Returns the file name of the file used to create this import data  </summary>
         public string GetFileName()
@@ -88,6 +95,7 @@ namespace NXOpen.Fields
             }
             return JAM.ToStringFromLocale(tFileName);
         }
+#endif
         [DllImport("libpart", EntryPoint = "XJA_FIELD_IMPORT_DATA_dispose", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [SuppressUnmanagedCodeSecurity]
         static extern int JA_FIELD_IMPORT_DATA_dispose(IntPtr importData);

@@ -81,7 +81,6 @@ namespace NXOpen.Fields
 #endif
         #endregion
         #endregion
-#if NXOPEN_REPEAT // repeat: ImportData.SetFileName is built from its other declaration in this class
         ///<summary>Sets the file name from which import will be attempted</summary>
 ///<exception cref="NXOpen.NXException">See <see cref="NXOpen.NXException"/> for specific error codes</exception>
 ///<para>Use this method after creation to set the file which will be read to create the import            </para>
@@ -100,8 +99,6 @@ namespace NXOpen.Fields
             if (error != 0)
                 throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ImportData.GetFileName is built from its other declaration in this class
         ///<summary>Gets the file name from which import will be attempted</summary>
 ///<returns> the filename</returns>
 ///<exception cref="NXOpen.NXException">See <see cref="NXOpen.NXException"/> for specific error codes</exception>
@@ -119,8 +116,6 @@ namespace NXOpen.Fields
                 throw NXException.Create(error);
             return JAM.ToStringFromLocale(tmp_fileName);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ImportData.GetFields is built from its other declaration in this class
         ///<summary>Gets the list of fields</summary>
 ///<returns> array of <see cref="NXOpen.Fields.Field"/> </returns>
 ///<exception cref="NXOpen.NXException">See <see cref="NXOpen.NXException"/> for specific error codes</exception>
@@ -141,7 +136,6 @@ namespace NXOpen.Fields
             // result is cast to Field[] before it is handed back through the out parameter.
             fields = (Field[])JAM.ToObjectArray(typeof(Field), tmp_fields_num, tmp_fields);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ImportData.FreeResource is built from its other declaration in this class
         ///<summary>Free the private resources associated with this object.
@@ -163,7 +157,6 @@ namespace NXOpen.Fields
                 throw NXException.Create(error);
         }
 #endif
-#if NXOPEN_REPEAT // repeat: ImportData.GetMessages is built from its other declaration in this class
         ///<summary>Gets any diagnostic messages</summary>
 ///<returns> the array of messages</returns>
 ///<exception cref="NXOpen.NXException">See <see cref="NXOpen.NXException"/> for specific error codes</exception>
@@ -182,6 +175,5 @@ namespace NXOpen.Fields
             // conversion that is used when the file name is read back.
             messages = JAM.ToStringArrayFromLocale(tmp_messages_num, tmp_messages);
         }
-#endif
     }
 }

@@ -2,6 +2,7 @@ namespace NXOpen.Fields {
     using NXOpen;
     using NXOpen.Utilities;
     
+#if NXOPEN_REPEAT // repeat: NXOpen.Fields.NameVariable is built from its other declaration in this class
     /// <summary>
     /// Read-only view of a field variable's name and measure. Unlike the builder and path wrappers,
     /// this class passes its Tag directly to native code without a JAM.Lookup.
@@ -60,4 +61,5 @@ namespace NXOpen.Fields {
             }
         }
     }
+#endif
 }

@@ -17,7 +17,6 @@ namespace NXOpen.Fields
 {
 #region NameVariable wrapper class
 
-#if NXOPEN_REPEAT // repeat: NXOpen.Fields.NameVariable is built from its other declaration in this class
     /// <summary>
     /// Unlike ManualInputProfileBuilder, the imports here take the Tag directly rather than an
     /// IntPtr from JAM.Lookup.
@@ -91,7 +90,6 @@ namespace NXOpen.Fields
         #endregion
 
     }
-#endif
 
 #endregion
 

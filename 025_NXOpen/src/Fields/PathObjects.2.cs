@@ -2,6 +2,7 @@ namespace NXOpen.Fields {
     using NXOpen;
     using NXOpen.Utilities;
     
+#if NXOPEN_REPEAT // repeat: NXOpen.Fields.PathObjects is built from its other declaration in this class
     /// <summary>
     /// A selection list of path objects whose native calls flip the direction of the selected
     /// paths. Each call resolves this.Tag to a native pointer first.
@@ -66,4 +67,5 @@ namespace NXOpen.Fields {
             }
         }
     }
+#endif
 }

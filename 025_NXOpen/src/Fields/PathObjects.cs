@@ -17,7 +17,6 @@ namespace NXOpen.Fields
 {
 #region PathObjects wrapper class
 
-#if NXOPEN_REPEAT // repeat: NXOpen.Fields.PathObjects is built from its other declaration in this class
     ///<summary>
 	/// Represents the path objects for field driver.
     ///</summary>
@@ -97,7 +96,6 @@ namespace NXOpen.Fields
         #endregion
 
     }
-#endif
 
 #endregion
 

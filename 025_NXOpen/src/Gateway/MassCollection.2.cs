@@ -79,6 +79,7 @@ namespace NXOpen.Gateway
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: MassCollection.CreateCalculationBuilder is built from its other declaration in this class
         ///<summary>Creates a mass calculation builder</summary>
         public MassCalculationBuilder CreateCalculationBuilder(NXObject[] componentTags)
         {
@@ -101,7 +102,9 @@ namespace NXOpen.Gateway
             // type, so a tag of any other type makes the cast throw InvalidCastException.
             return (MassCalculationBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MassCollection.CreateAssignmentBuilder is built from its other declaration in this class
         ///<summary>Creates a mass assignment builder</summary>
         public MassAssignmentBuilder CreateAssignmentBuilder(NXObject componentTag)
         {
@@ -117,7 +120,9 @@ namespace NXOpen.Gateway
             }
             return (MassAssignmentBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MassCollection.CreateLimitationBuilder is built from its other declaration in this class
         ///<summary>Creates a mass limitation builder</summary>
         public MassLimitationBuilder CreateLimitationBuilder(NXObject componentTag)
         {
@@ -132,6 +137,7 @@ namespace NXOpen.Gateway
             }
             return (MassLimitationBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
         ///<summary>Creates a mass export builder</summary>
         public MassExportBuilder CreateExportBuilder(NXObject componentTag)
@@ -163,6 +169,7 @@ namespace NXOpen.Gateway
             return (MassImportBuilder)NXObjectManager.Get(builder);
         }
 
+#if NXOPEN_REPEAT // repeat: MassCollection.CreateValueBuilder is built from its other declaration in this class
         ///<summary>Creates a mass value builder</summary>
         public MassValueBuilder CreateValueBuilder(NXObject componentTag)
         {
@@ -177,7 +184,9 @@ namespace NXOpen.Gateway
             }
             return (MassValueBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MassCollection.CreatePropertyOptionsBuilder is built from its other declaration in this class
         ///<summary>Creates a builder for mass property calculation options</summary>
         public MassPropertyOptionsBuilder CreatePropertyOptionsBuilder()
         {
@@ -192,6 +201,7 @@ namespace NXOpen.Gateway
             }
             return (MassPropertyOptionsBuilder)NXObjectManager.Get(builder);
         }
+#endif
 
     }
 }

@@ -106,7 +106,6 @@ namespace NXOpen.Gateway
 #region Public Methods
 
 
-#if NXOPEN_REPEAT // repeat: MassCollection.CreateCalculationBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates <see cref="NXOpen.Gateway.MassCalculationBuilder"/> with a default value set
 /// </summary>
@@ -138,8 +137,6 @@ namespace NXOpen.Gateway
             // type, the cast throws InvalidCastException.
             return (NXOpen.Gateway.MassCalculationBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MassCollection.CreateAssignmentBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates <see cref="NXOpen.Gateway.MassAssignmentBuilder"/> with a default value set
 /// </summary>
@@ -158,8 +155,6 @@ namespace NXOpen.Gateway
             }
             return (NXOpen.Gateway.MassAssignmentBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MassCollection.CreateLimitationBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates <see cref="NXOpen.Gateway.MassLimitationBuilder"/> with a default value set
 /// </summary>
@@ -178,8 +173,6 @@ namespace NXOpen.Gateway
             }
             return (NXOpen.Gateway.MassLimitationBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MassCollection.CreateValueBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates <see cref="NXOpen.Gateway.MassValueBuilder"/> with a default value set
 /// </summary>
@@ -198,8 +191,6 @@ namespace NXOpen.Gateway
             }
             return (NXOpen.Gateway.MassValueBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MassCollection.CreatePropertyOptionsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates <see cref="NXOpen.Gateway.MassPropertyOptionsBuilder"/> with a default value set
 /// </summary>
@@ -218,7 +209,6 @@ namespace NXOpen.Gateway
             }
             return (NXOpen.Gateway.MassPropertyOptionsBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
-#endif
         /// <summary>
         /// Creates <see cref="NXOpen.Gateway.MassPartSpecificOptionsBuilder"/> with a default value set
 /// </summary>

@@ -553,6 +553,7 @@ namespace NXOpen.GeometricAnalysis
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.CreateRadiusAnalysisBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a #NXOpen::GeometricAnalysis::RadiusAnalysisBuilder object
         /// </summary>
@@ -574,7 +575,9 @@ namespace NXOpen.GeometricAnalysis
             // Throws InvalidCastException if the tag resolves to some other type.
             return (RadiusAnalysisBuilder)NXObjectManager.Get(radiusBuilder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.CreateSlopeAnalysisBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a #NXOpen::GeometricAnalysis::SlopeAnalysisBuilder object
         /// </summary>
@@ -593,7 +596,9 @@ namespace NXOpen.GeometricAnalysis
 
             return (SlopeAnalysisBuilder)NXObjectManager.Get(slopeBuilder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.CreateDistanceAnalysisBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a #NXOpen::GeometricAnalysis::DistanceAnalysisBuilder object
         /// </summary>
@@ -612,7 +617,9 @@ namespace NXOpen.GeometricAnalysis
 
             return (DistanceAnalysisBuilder)NXObjectManager.Get(distanceBuilder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.CreateReflectionAnalysisBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a #NXOpen::GeometricAnalysis::ReflectionAnalysisBuilder object
         /// </summary>
@@ -631,5 +638,6 @@ namespace NXOpen.GeometricAnalysis
 
             return (ReflectionAnalysisBuilder)NXObjectManager.Get(reflectionBuilder);
         }
+#endif
     }
 }

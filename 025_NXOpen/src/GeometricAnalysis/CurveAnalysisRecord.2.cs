@@ -217,6 +217,7 @@ namespace NXOpen.GeometricAnalysis
         #endregion
 
         #region Properties 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.CombDensity is built from its other declaration in this class
         /// <summary>
         ///  Gets or sets the density of the curve in comb. 
         /// </summary>
@@ -258,7 +259,9 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.CombInterneedleDensity is built from its other declaration in this class
         /// <summary>
         ///  Gets or sets the density of internal rays of the comb. 
         /// </summary>
@@ -292,7 +295,9 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.CombMaxLength is built from its other declaration in this class
         /// <summary>
         ///  Gets or sets the curve comb maximum length. 
         /// </summary>
@@ -327,7 +332,9 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.CombScaleFactor is built from its other declaration in this class
         /// <summary>
         ///  Gets or sets the curve comb scale factor. 
         /// </summary>
@@ -361,7 +368,9 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.Direction is built from its other declaration in this class
         /// <summary>
         ///  Gets or sets the CurveAnalysisRecord direction. 
         /// </summary>
@@ -397,7 +406,9 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.DirectionOption is built from its other declaration in this class
         /// <summary>
         ///  Gets or sets the CurveAnalysisRecord direction_option. 
         /// </summary>
@@ -433,7 +444,9 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.End is built from its other declaration in this class
         /// <summary>
         ///  Gets or sets the end parameter as a double used for flag plots. 
         ///  Maximum value 180 degrees, minimum value is greater than or 
@@ -472,7 +485,9 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.ShowComb is built from its other declaration in this class
         /// <summary>
         ///  Gets or sets if the comb is shown 
         /// </summary>
@@ -507,7 +522,9 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.ShowInflection is built from its other declaration in this class
         /// <summary>
         ///  Gets or sets if the inflection mark is shown 
         /// </summary>
@@ -541,7 +558,9 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.ShowKnot is built from its other declaration in this class
         /// <summary>
         ///  Gets or sets if the knot mark is shown 
         /// </summary>
@@ -575,7 +594,9 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.ShowPeak is built from its other declaration in this class
         /// <summary>
         ///  Gets or sets if the peak mark is shown 
         /// </summary>
@@ -608,7 +629,9 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.ShowPole is built from its other declaration in this class
         /// <summary>
         ///  Gets or sets if the pole mark is shown 
         /// </summary>
@@ -641,7 +664,9 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.Start is built from its other declaration in this class
         /// <summary>
         ///  Gets or sets the start parameter as a double used for flag plots. 
         ///  Minimum value is 0 degrees, maximum value is less than or 
@@ -679,7 +704,9 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.UseMaxLength is built from its other declaration in this class
         /// <summary>
         ///  Gets or sets if comb uses max length 
         /// </summary>
@@ -713,6 +740,7 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
         #endregion
     }
 }

@@ -342,7 +342,6 @@ namespace NXOpen.GeometricAnalysis
         #endregion
 
         #region Attributes
-#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.CombDensity is built from its other declaration in this class
         /// <summary>
         /// Reads and writes the comb density as an int. Its get and set bodies are the template
         /// every other property in this class repeats with a different export and value type.
@@ -384,8 +383,6 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.CombInterneedleDensity is built from its other declaration in this class
         /// <summary>
         /// Follows the CombDensity pattern with its own pair of exports. The interneedle count is
         /// an int forwarded with no managed validation, so the native side alone decides which
@@ -413,8 +410,6 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.CombMaxLength is built from its other declaration in this class
         /// <summary>
         /// A double passed by value in both directions. UseMaxLength is read and written through
         /// separate exports, so setting this length does not change that flag, and reading it does
@@ -442,8 +437,6 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.CombScaleFactor is built from its other declaration in this class
         /// <summary>
         /// The scale factor is forwarded unchanged. For example, assigning 2.5 sends exactly 2.5 to
         /// the native setter, and a later read returns whatever value the native side stored.
@@ -470,8 +463,6 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.Direction is built from its other declaration in this class
         /// <summary>
         /// Returned by value, so changing X, Y or Z on the returned vector does not alter the
         /// record. To change the direction, assign a whole vector back to Direction.
@@ -502,8 +493,6 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.DirectionOption is built from its other declaration in this class
         /// <summary>
         /// Crosses as the enum's integer, so for example assigning SpecifyVector sends 2 to the
         /// native setter. A read does no range check, so an integer outside 0 to 3 from native code
@@ -533,8 +522,6 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.End is built from its other declaration in this class
         /// <summary>
         /// The upper end of the analysed parameter range, paired with Start. See Start for how
         /// changing the two together behaves.
@@ -561,8 +548,6 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.ShowComb is built from its other declaration in this class
         /// <summary>
         /// Toggles comb display. The getter reads a one-byte flag through the U1 marshalling set on
         /// its import.
@@ -590,8 +575,6 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.ShowInflection is built from its other declaration in this class
         /// <summary>
         /// Uses the ShowComb flag pattern, bound to the inflection get and set exports. Nothing in
         /// managed code links this flag to the other display flags.
@@ -618,8 +601,6 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.ShowKnot is built from its other declaration in this class
         /// <summary>
         /// Uses the ShowComb flag pattern, bound to the knot exports. It is read and written
         /// independently of the other flags here.
@@ -646,8 +627,6 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.ShowPeak is built from its other declaration in this class
         /// <summary>
         /// Uses the ShowComb flag pattern, bound to the peak exports. Each assignment is a single
         /// native call with its own status check.
@@ -674,8 +653,6 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.ShowPole is built from its other declaration in this class
         /// <summary>
         /// Uses the ShowComb flag pattern, bound to the pole exports. A failed write throws, and
         /// the previous flag value is not restored in managed code.
@@ -702,8 +679,6 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.Start is built from its other declaration in this class
         /// <summary>
         /// The lower end of the parameter range. Start and End are separate native calls, and
         /// managed code never checks that Start is below End, so changing a range takes two
@@ -734,8 +709,6 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CurveAnalysisRecord.UseMaxLength is built from its other declaration in this class
         /// <summary>
         /// The flag for whether CombMaxLength applies. It is written through its own export, so it
         /// can be switched without touching the stored length.
@@ -766,7 +739,6 @@ namespace NXOpen.GeometricAnalysis
                 if ( __funcstatus__ != 0) throw NXException.Create(__funcstatus__);
             }
         }
-#endif
         #endregion
     }
 }

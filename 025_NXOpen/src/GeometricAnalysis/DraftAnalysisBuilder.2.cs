@@ -271,6 +271,7 @@ namespace NXOpen.GeometricAnalysis
 #region Summary
 /// <summary>Reverses all normals.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.ReverseAllNormals is built from its other declaration in this class
         public void ReverseAllNormals()
         {
             // Calls that change builder state pass "studio_analyze" to JAM.StartCall, while the
@@ -288,12 +289,14 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 #endregion
 
 #region Method GetColorOutsidePositive
 #region Summary
 /// <summary>Gets the Color Outside Positive.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.GetColorOutsidePositive is built from its other declaration in this class
         public double[] GetColorOutsidePositive()
         {
             JAM.StartCall();
@@ -311,11 +314,13 @@ namespace NXOpen.GeometricAnalysis
             // a count of zero the caller gets an empty array.
             return JAM.ToDoubleArray(count, data);
         }
+#endif
 #endregion
 #region Method SetColorOutsidePositive
 #region Summary
 /// <summary>Sets the Color Outside Positive.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.SetColorOutsidePositive is built from its other declaration in this class
         public void SetColorOutsidePositive(double[] colorOutsidePos)
         {
             JAM.StartCall("studio_analyze");
@@ -330,12 +335,14 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 #endregion
 
 #region Method GetColorInsidePositive
 #region Summary
 /// <summary>Gets the Color Inside Positive.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.GetColorInsidePositive is built from its other declaration in this class
         public double[] GetColorInsidePositive()
         {
             JAM.StartCall();
@@ -348,11 +355,13 @@ namespace NXOpen.GeometricAnalysis
             }
             return JAM.ToDoubleArray(count, data);
         }
+#endif
 #endregion
 #region Method SetColorInsidePositive
 #region Summary
 /// <summary>Sets the Color Inside Positive.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.SetColorInsidePositive is built from its other declaration in this class
         public void SetColorInsidePositive(double[] colorInsidePos)
         {
             JAM.StartCall("studio_analyze");
@@ -364,12 +373,14 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 #endregion
 
 #region Method GetColorOutsideNegative
 #region Summary
 /// <summary>Gets the Color Outside Negative.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.GetColorOutsideNegative is built from its other declaration in this class
         public double[] GetColorOutsideNegative()
         {
             JAM.StartCall();
@@ -382,11 +393,13 @@ namespace NXOpen.GeometricAnalysis
             }
             return JAM.ToDoubleArray(count, data);
         }
+#endif
 #endregion
 #region Method SetColorOutsideNegative
 #region Summary
 /// <summary>Sets the Color Outside Negative.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.SetColorOutsideNegative is built from its other declaration in this class
         public void SetColorOutsideNegative(double[] colorOutsideNeg)
         {
             JAM.StartCall("studio_analyze");
@@ -398,12 +411,14 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 #endregion
 
 #region Method GetColorInsideNegative
 #region Summary
 /// <summary>Gets the Color Inside Negative.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.GetColorInsideNegative is built from its other declaration in this class
         public double[] GetColorInsideNegative()
         {
             JAM.StartCall();
@@ -416,11 +431,13 @@ namespace NXOpen.GeometricAnalysis
             }
             return JAM.ToDoubleArray(count, data);
         }
+#endif
 #endregion
 #region Method SetColorInsideNegative
 #region Summary
 /// <summary>Sets the Color Inside Negative.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.SetColorInsideNegative is built from its other declaration in this class
         public void SetColorInsideNegative(double[] colorInsideNeg)
         {
             JAM.StartCall("studio_analyze");
@@ -432,12 +449,14 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 #endregion
 
 #region Method AddDynamicPoints
 #region Summary
 /// <summary>Add Dynamic Points</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.AddDynamicPoints is built from its other declaration in this class
         public void AddDynamicPoints()
         {
             JAM.StartCall("studio_analyze");
@@ -448,12 +467,14 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 #endregion
 
 #region Method SetTotalDynamicNormals
 #region Summary
 /// <summary>Specify total number of dynamic normals.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.SetTotalDynamicNormals is built from its other declaration in this class
         public void SetTotalDynamicNormals(int total)
         {
             JAM.StartCall("studio_analyze");
@@ -465,12 +486,14 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 #endregion
 
 #region Method SetDynamicNormal
 #region Summary
 /// <summary>Set dynamic normal direction.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.SetDynamicNormal is built from its other declaration in this class
         public void SetDynamicNormal(int index, Vector3d normal)
         {
             JAM.StartCall("studio_analyze");
@@ -483,12 +506,14 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 #endregion
 
 #region Method SetDynamicParent
 #region Summary
 /// <summary>Set dynamic normal parent.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.SetDynamicParent is built from its other declaration in this class
         public void SetDynamicParent(int index, DisplayableObject parent)
         {
             JAM.StartCall("studio_analyze");
@@ -500,12 +525,14 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 #endregion
 
 #region Method ReverseNormal
 #region Summary
 /// <summary>Reverses normals.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.ReverseNormal is built from its other declaration in this class
         public void ReverseNormal(DisplayableObject face)
         {
             JAM.StartCall("studio_analyze");
@@ -517,12 +544,14 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 #endregion
 
 #region Method DeselectFaces
 #region Summary
 /// <summary>Deselect faces.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.DeselectFaces is built from its other declaration in this class
         public void DeselectFaces(DisplayableObject[] faces)
         {
             JAM.StartCall("studio_analyze");
@@ -534,12 +563,14 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 #endregion
 
 #region Method UpdateReverseMap
 #region Summary
 /// <summary>Update reverse map.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.UpdateReverseMap is built from its other declaration in this class
         public void UpdateReverseMap()
         {
             JAM.StartCall("studio_analyze");
@@ -550,12 +581,14 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 #endregion
 
 #region Method RemoveLabelParents
 #region Summary
 /// <summary>Remove label parents</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.RemoveLabelParents is built from its other declaration in this class
         public void RemoveLabelParents(DisplayableObject[] parents)
         {
             JAM.StartCall("studio_analyze");
@@ -567,12 +600,14 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 #endregion
 
 #region Method DeleteDynamicLabels
 #region Summary
 /// <summary>Delete dynamic labels.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.DeleteDynamicLabels is built from its other declaration in this class
         public void DeleteDynamicLabels(bool[] deletedLabels)
         {
             JAM.StartCall("studio_analyze");
@@ -585,6 +620,7 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 #endregion
 #endregion
 #endregion
@@ -596,6 +632,7 @@ namespace NXOpen.GeometricAnalysis
 #region Summary
 /// <summary>Gets or sets the Couple Limit.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.CoupleLimit is built from its other declaration in this class
         public bool CoupleLimit
         {
             get
@@ -619,12 +656,14 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 #endregion
             
 #region Property CreateCSYS
 #region Summary
 /// <summary>Gets or sets the Create CSYS.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.CreateCSYS is built from its other declaration in this class
         public bool CreateCSYS
         {
             get
@@ -648,12 +687,14 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 #endregion
             
 #region Property DrawOption
 #region Summary
 /// <summary>Gets or sets the Draw Option.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.DrawOption is built from its other declaration in this class
         public DrawDirection DrawOption
         {
             get
@@ -677,12 +718,14 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 #endregion
             
 #region Property DrawOrientation
 #region Summary
 /// <summary>Gets or sets the Draw Orientation.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.DrawOrientation is built from its other declaration in this class
         public Matrix3x3 DrawOrientation
         {
             get
@@ -709,12 +752,14 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 #endregion
             
 #region Property DrawOrigin
 #region Summary
 /// <summary>Gets or sets the Draw Origin.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.DrawOrigin is built from its other declaration in this class
         public Point3d DrawOrigin
         {
             get
@@ -741,12 +786,14 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 #endregion
             
 #region Property DrawVector
 #region Summary
 /// <summary>Gets or sets the Draw Vector.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.DrawVector is built from its other declaration in this class
         public Direction DrawVector
         {
             get
@@ -774,12 +821,14 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 #endregion
             
 #region Property DynamicLabel
 #region Summary
 /// <summary>Gets the Dynamic Label.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.DynamicLabel is built from its other declaration in this class
         public NXOpen.Features.GeometricConstraintDataManager DynamicLabel
         {
             get
@@ -796,12 +845,14 @@ namespace NXOpen.GeometricAnalysis
                 return (NXOpen.Features.GeometricConstraintDataManager)NXObjectManager.Get(JAM.Lookup(pointer));
             }
         }
+#endif
 #endregion
             
 #region Property JoinIsocline
 #region Summary
 /// <summary>Gets or sets the Join Isocline.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.JoinIsocline is built from its other declaration in this class
         public bool JoinIsocline
         {
             get
@@ -825,12 +876,14 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 #endregion
             
 #region Property LimitAngleNegative
 #region Summary
 /// <summary>Gets or sets the Limit Angle Negative.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.LimitAngleNegative is built from its other declaration in this class
         public double LimitAngleNegative
         {
             get
@@ -856,12 +909,14 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 #endregion
             
 #region Property LimitAnglePositive
 #region Summary
 /// <summary>Gets or sets the Limit Angle Positive.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.LimitAnglePositive is built from its other declaration in this class
         public double LimitAnglePositive
         {
             get
@@ -887,12 +942,14 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 #endregion
             
 #region Property OutputOption
 #region Summary
 /// <summary>Gets or sets the Output Option.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.OutputOption is built from its other declaration in this class
         public SelectOutput OutputOption
         {
             get
@@ -916,12 +973,14 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 #endregion
             
 #region Property Resolution
 #region Summary
 /// <summary>Gets the Resolution.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.Resolution is built from its other declaration in this class
         public NXOpen.GeometricUtilities.DisplayResolutionBuilder Resolution
         {
             get
@@ -938,12 +997,14 @@ namespace NXOpen.GeometricAnalysis
                 return (NXOpen.GeometricUtilities.DisplayResolutionBuilder)NXObjectManager.Get(JAM.Lookup(pointer));
             }
         }
+#endif
 #endregion
             
 #region Property ReverseIndividual
 #region Summary
 /// <summary>Gets the Reverse Individual.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.ReverseIndividual is built from its other declaration in this class
         public SelectDisplayableObject ReverseIndividual
         {
             get
@@ -960,12 +1021,14 @@ namespace NXOpen.GeometricAnalysis
                 return (SelectDisplayableObject)NXObjectManager.Get(JAM.Lookup(pointer), "NXOpen.SelectDisplayableObject");
             }
         }
+#endif
 #endregion
             
 #region Property SelectObject
 #region Summary
 /// <summary>Gets the Select Object.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.SelectObject is built from its other declaration in this class
         public SelectDisplayableObjectList SelectObject
         {
             get
@@ -982,12 +1045,14 @@ namespace NXOpen.GeometricAnalysis
                 return (SelectDisplayableObjectList)NXObjectManager.Get(JAM.Lookup(pointer), "NXOpen.SelectDisplayableObjectList");
             }
         }
+#endif
 #endregion
             
 #region Property ShowIsoclineNegative
 #region Summary
 /// <summary>Gets or sets the Show Isocline Negative.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.ShowIsoclineNegative is built from its other declaration in this class
         public bool ShowIsoclineNegative
         {
             get
@@ -1011,12 +1076,14 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 #endregion
             
 #region Property ShowIsoclinePositive
 #region Summary
 /// <summary>Gets or sets the Show Isocline Positive.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.ShowIsoclinePositive is built from its other declaration in this class
         public bool ShowIsoclinePositive
         {
             get
@@ -1040,12 +1107,14 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 #endregion
             
 #region Property ShowPartingLine
 #region Summary
 /// <summary>Gets or sets the Show Parting Line.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.ShowPartingLine is built from its other declaration in this class
         public bool ShowPartingLine
         {
             get
@@ -1069,12 +1138,14 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 #endregion
             
 #region Property TranslucencyInsideNegative
 #region Summary
 /// <summary>Gets or sets the Translucency Inside Negative.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.TranslucencyInsideNegative is built from its other declaration in this class
         public int TranslucencyInsideNegative
         {
             get
@@ -1099,12 +1170,14 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 #endregion
             
 #region Property TranslucencyInsidePositive
 #region Summary
 /// <summary>Gets or sets the Translucency Inside Positive.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.TranslucencyInsidePositive is built from its other declaration in this class
         public int TranslucencyInsidePositive
         {
             get
@@ -1129,12 +1202,14 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 #endregion
             
 #region Property TranslucencyOutsideNegative
 #region Summary
 /// <summary>Gets or sets the Translucency Outside Negative.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.TranslucencyOutsideNegative is built from its other declaration in this class
         public int TranslucencyOutsideNegative
         {
             get
@@ -1159,12 +1234,14 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 #endregion
             
 #region Property TranslucencyOutsidePositive
 #region Summary
 /// <summary>Gets or sets the Translucency Outside Positive.</summary>
 #endregion
+#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.TranslucencyOutsidePositive is built from its other declaration in this class
         public int TranslucencyOutsidePositive
         {
             get
@@ -1189,6 +1266,7 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
+#endif
 #endregion
 #endregion
 #endregion

@@ -15,7 +15,6 @@ namespace NXOpen.GeometricAnalysis
 {
     public partial class DraftAnalysisBuilder : Builder
     {
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.ReverseAllNormals is built from its other declaration in this class
         /// <summary> Reverses all the normals of trimmed or untrimmed faces without affecting the surrounding faces</summary>
         public void ReverseAllNormals()
         {
@@ -35,9 +34,7 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(__dispatchRetVal__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.GetColorOutsidePositive is built from its other declaration in this class
         /// <summary>Gets original Math-RGB value for color of area outside when reflection line direction is positive.<para>Added in NX3.0.0.</para></summary>
         /// <returns>The original Math-RGB value for color of area outside when reflection line direction is positive.</returns>
         public double[] GetColorOutsidePositive()
@@ -60,9 +57,7 @@ namespace NXOpen.GeometricAnalysis
             // in this method fixes or checks its size.
             return NXOpen.Utilities.JAM.ToDoubleArray(colorOutsidePos__len__, colorOutsidePos__ptr__);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.SetColorOutsidePositive is built from its other declaration in this class
         /// <summary>Sets original Math-RGB value for color of area outside when reflection line direction is positive.<para>Added in NX3.0.0.</para></summary>
         /// <param name="colorOutsidePos">The original Math-RGB value for color of area outside when reflection line direction is positive.</param>
         public void SetColorOutsidePositive(double[] colorOutsidePos)
@@ -81,9 +76,7 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(__dispatchRetVal__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.GetColorInsidePositive is built from its other declaration in this class
         /// <summary>Gets original Math-RGB value for color of area inside when reflection line direction is positive.<para>Added in NX3.0.0.</para></summary>
         /// <returns>The original Math-RGB value for color of area inside when reflection line direction is positive.</returns>
         public double[] GetColorInsidePositive()
@@ -104,9 +97,7 @@ namespace NXOpen.GeometricAnalysis
             }
             return NXOpen.Utilities.JAM.ToDoubleArray(colorInsidePos__len__, colorInsidePos__ptr__);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.SetColorInsidePositive is built from its other declaration in this class
         /// <summary>Sets original Math-RGB value for color of area inside when reflection line direction is positive.<para>Added in NX3.0.0.</para></summary>
         /// <param name="colorInsidePos">The original Math-RGB value for color of area inside when reflection line direction is positive.</param>
         public void SetColorInsidePositive(double[] colorInsidePos)
@@ -122,9 +113,7 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(__dispatchRetVal__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.GetColorOutsideNegative is built from its other declaration in this class
         /// <summary>Gets original Math-RGB value for color of area outside when reflection line direction is negative.<para>Added in NX3.0.0.</para></summary>
         /// <returns>The original Math-RGB value for color of area outside when reflection line direction is negative.</returns>
         public double[] GetColorOutsideNegative()
@@ -146,9 +135,7 @@ namespace NXOpen.GeometricAnalysis
             // not reach the builder until it is passed back through SetColorOutsideNegative.
             return NXOpen.Utilities.JAM.ToDoubleArray(colorOutsideNeg__len__, colorOutsideNeg__ptr__);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.SetColorOutsideNegative is built from its other declaration in this class
         /// <summary>Sets original Math-RGB value for color of area outside when reflection line direction is negative.<para>Added in NX3.0.0.</para></summary>
         /// <param name="colorOutsideNeg">The original Math-RGB value for color of area outside when reflection line direction is negative.</param>
         public void SetColorOutsideNegative(double[] colorOutsideNeg)
@@ -165,9 +152,7 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(__dispatchRetVal__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.GetColorInsideNegative is built from its other declaration in this class
         /// <summary>Gets original Math-RGB value for color of area inside when reflection line direction is negative.<para>Added in NX3.0.0.</para></summary>
         /// <returns>The original Math-RGB value for color of area inside when reflection line direction is negative.</returns>
         public double[] GetColorInsideNegative()
@@ -187,9 +172,7 @@ namespace NXOpen.GeometricAnalysis
             // passed earlier to SetColorInsideNegative only if the library changes it.
             return NXOpen.Utilities.JAM.ToDoubleArray(colorInsideNeg__len__, colorInsideNeg__ptr__);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.SetColorInsideNegative is built from its other declaration in this class
         /// <summary>Sets original Math-RGB value for color of area inside when reflection line direction is negative.<para>Added in NX3.0.0.</para></summary>
         /// <param name="colorInsideNeg">The original Math-RGB value for color of area inside when reflection line direction is negative.</param>
         public void SetColorInsideNegative(double[] colorInsideNeg)
@@ -205,9 +188,7 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(__dispatchRetVal__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.AddDynamicPoints is built from its other declaration in this class
         /// <summary>Add dynamic extreme points. Added in NXopen 3</summary>
         public void AddDynamicPoints()
         {
@@ -223,9 +204,7 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(__dispatchRetVal__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.SetTotalDynamicNormals is built from its other declaration in this class
         /// <summary>Set total number of dynamic normals. Added in NXopen 3</summary>
         /// <param name="total">Total number of normals</param>
         public void SetTotalDynamicNormals(int total)
@@ -243,9 +222,7 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(__dispatchRetVal__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.SetDynamicNormal is built from its other declaration in this class
         /// <summary>Set dynamic normal value. Added in NXopen 3</summary>
         /// <param name="index">value of normal to change</param>
         /// <param name="normal">value direction of normal</param>
@@ -264,9 +241,7 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(__dispatchRetVal__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.SetDynamicParent is built from its other declaration in this class
         /// <summary>Sets the dynamic parent.<para>Added in NX3.0.0.</para></summary>
         /// <param name="index">Index.</param>
         /// <param name="parent">Parent.</param>
@@ -283,9 +258,7 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(__dispatchRetVal__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.ReverseNormal is built from its other declaration in this class
         /// <summary>Reverses the normal of a face.<para>Added in NX2.0.0.</para></summary>
         /// <param name="face">The face.</param>
         public void ReverseNormal(NXOpen.DisplayableObject face)
@@ -302,9 +275,7 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(__dispatchRetVal__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.DeselectFaces is built from its other declaration in this class
         /// <summary>Deselects faces.<para>Added in NX2.0.0.</para></summary>
         /// <param name="faces">The faces.</param>
         public void DeselectFaces(NXOpen.DisplayableObject[] faces)
@@ -321,9 +292,7 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(__dispatchRetVal__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.UpdateReverseMap is built from its other declaration in this class
         /// <summary>Updates the reverse map.<para>Added in NX2.0.0.</para></summary>
         public void UpdateReverseMap()
         {
@@ -338,9 +307,7 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(__dispatchRetVal__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.RemoveLabelParents is built from its other declaration in this class
         /// <summary>Removes label parents.<para>Added in NX3.0.0.</para></summary>
         /// <param name="parents">The parents.</param>
         public void RemoveLabelParents(NXOpen.DisplayableObject[] parents)
@@ -357,9 +324,7 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(__dispatchRetVal__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.DeleteDynamicLabels is built from its other declaration in this class
         /// <summary>Deletes dynamic labels.<para>Added in NX3.0.0.</para></summary>
         /// <param name="deletedLabels">The deleted labels.</param>
         public void DeleteDynamicLabels(bool[] deletedLabels)
@@ -375,9 +340,7 @@ namespace NXOpen.GeometricAnalysis
                 throw NXException.Create(__dispatchRetVal__);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.CoupleLimit is built from its other declaration in this class
         /// <summary>Returns the Couple Limit switch<para>Added in NX5.0.0.</para></summary>
         public bool CoupleLimit
         {
@@ -412,9 +375,7 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.CreateCSYS is built from its other declaration in this class
         /// <summary>Returns the Create CSYS<para>Added in NX5.0.0.</para></summary>
         public bool CreateCSYS
         {
@@ -448,9 +409,7 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.DrawOption is built from its other declaration in this class
         /// <summary>Returns the Draw Direction option. The draw direction is used if and only if the direction is needed, for example, when calculates the "+/-" partting line and error faces.<para>Added in NX5.0.0.</para></summary>
         public NXOpen.GeometricAnalysis.DraftAnalysisBuilder.DrawDirection DrawOption
         {
@@ -485,9 +444,7 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.DrawOrientation is built from its other declaration in this class
         /// <summary>Returns the Draw Orientation.<para>Added in NX5.0.0.</para></summary>
         public Matrix3x3 DrawOrientation
         {
@@ -522,9 +479,7 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.DrawOrigin is built from its other declaration in this class
         /// <summary>Returns the Draw origin.<para>Added in NX5.0.0.</para></summary>
         public Point3d DrawOrigin
         {
@@ -558,9 +513,7 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.DrawVector is built from its other declaration in this class
         /// <summary>Returns the Draw Vector.<para>Added in NX5.0.0.</para></summary>
         public NXOpen.Direction DrawVector
         {
@@ -597,9 +550,7 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.DynamicLabel is built from its other declaration in this class
         /// <summary>Returns the dynamic label<para>Added in NX5.0.0.</para></summary>
         public NXOpen.Features.GeometricConstraintDataManager DynamicLabel
         {
@@ -621,9 +572,7 @@ namespace NXOpen.GeometricAnalysis
                 return ((NXOpen.Features.GeometricConstraintDataManager) (NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(dynamicLabel__))));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.JoinIsocline is built from its other declaration in this class
         /// <summary>Returns the join isocline switch<para>Added in NX5.0.0.</para></summary>
         public bool JoinIsocline
         {
@@ -655,9 +604,7 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.LimitAngleNegative is built from its other declaration in this class
         /// <summary>Returns the Draft Angle Negative Limit<para>Added in NX5.0.0.</para></summary>
         public double LimitAngleNegative
         {
@@ -692,9 +639,7 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.LimitAnglePositive is built from its other declaration in this class
         /// <summary>Returns the Draft Angle Positive Limit<para>Added in NX5.0.0.</para></summary>
         public double LimitAnglePositive
         {
@@ -727,9 +672,7 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.OutputOption is built from its other declaration in this class
         /// <summary>Returns the Output option. The output option is used to control the output results while calculating error faces.<para>Added in NX5.0.0.</para></summary>
         public NXOpen.GeometricAnalysis.DraftAnalysisBuilder.SelectOutput OutputOption
         {
@@ -762,9 +705,7 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.Resolution is built from its other declaration in this class
         /// <summary>Returns the Display Resolution.<para>Added in NX5.0.0.</para></summary>
         public NXOpen.GeometricUtilities.DisplayResolutionBuilder Resolution
         {
@@ -785,9 +726,7 @@ namespace NXOpen.GeometricAnalysis
                 return ((NXOpen.GeometricUtilities.DisplayResolutionBuilder) (NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(resolution__))));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.ReverseIndividual is built from its other declaration in this class
         /// <summary>Returns the Revert Normal Face Input<para>Added in NX5.0.0.</para></summary>
         public NXOpen.SelectDisplayableObject ReverseIndividual
         {
@@ -808,9 +747,7 @@ namespace NXOpen.GeometricAnalysis
                 return ((NXOpen.SelectDisplayableObject) (NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(reverseIndividual__), "NXOpen.SelectDisplayableObject")));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.SelectObject is built from its other declaration in this class
         /// <summary>Returns the input face<para>Added in NX5.0.0.</para></summary>
         public NXOpen.SelectDisplayableObjectList SelectObject
         {
@@ -830,9 +767,7 @@ namespace NXOpen.GeometricAnalysis
                 return ((NXOpen.SelectDisplayableObjectList) (NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(selectObject__), "NXOpen.SelectDisplayableObjectList")));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.ShowIsoclineNegative is built from its other declaration in this class
         /// <summary>Returns the Show Negative Isoclines switch<para>Added in NX5.0.0.</para></summary>
         public bool ShowIsoclineNegative
         {
@@ -865,9 +800,7 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.ShowIsoclinePositive is built from its other declaration in this class
         /// <summary>Returns the Show Positive Isoclines switch<para>Added in NX5.0.0.</para></summary>
         public bool ShowIsoclinePositive
         {
@@ -899,9 +832,7 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.ShowPartingLine is built from its other declaration in this class
         /// <summary>Returns the Show parting line switch<para>Added in NX5.0.0.</para></summary>
         public bool ShowPartingLine
         {
@@ -933,7 +864,6 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
-#endif
 
         /// <summary>Returns the Switch Case Display switch<para>Added in NX5.0.0.</para></summary>
         public bool SwitchDisplayMode
@@ -967,7 +897,6 @@ namespace NXOpen.GeometricAnalysis
             }
         }
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.TranslucencyInsideNegative is built from its other declaration in this class
         /// <summary>Returns the Translucency of face for area inside when reflection line direction is negative.<para>Added in NX5.0.0.</para></summary>
         /// <returns>The Translucency value chosen for the face inside when the reflection line direction is negative.</returns>
         public int TranslucencyInsideNegative
@@ -1002,9 +931,7 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.TranslucencyInsidePositive is built from its other declaration in this class
         /// <summary>Returns the Translucency of face for area inside when reflection line direction is positive.<para>Added in NX5.0.0.</para></summary>
         /// <returns>The Translucency value chosen for the face inside when the reflection line direction is positive.</returns>
         public int TranslucencyInsidePositive
@@ -1037,9 +964,7 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.TranslucencyOutsideNegative is built from its other declaration in this class
         /// <summary>Returns the Translucency of face for area outside when reflection line direction is negative.<para>Added in NX5.0.0.</para></summary>
         /// <returns>The Translucency value chosen for the face outside when the reflection line direction is negative.</returns>
         public int TranslucencyOutsideNegative
@@ -1072,9 +997,7 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.TranslucencyOutsidePositive is built from its other declaration in this class
         /// <summary>Returns the Translucency of face for area outside when reflection line direction is positive.<para>Added in NX5.0.0.</para></summary>
         /// <returns>The Translucency value chosen for the face outside when the reflection line direction is positive.</returns>
         public int TranslucencyOutsidePositive
@@ -1108,7 +1031,6 @@ namespace NXOpen.GeometricAnalysis
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DraftAnalysisBuilder.DrawDirection is built from its other declaration in this class
         /// <summary>Represents the options for the functions which require a option for drawing directions. The draw direction is used if and only if the direction is needed, for example, when calculates the "+/-" partting line and error faces.</summary>

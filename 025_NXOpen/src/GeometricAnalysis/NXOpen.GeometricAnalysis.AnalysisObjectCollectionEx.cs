@@ -47,7 +47,6 @@ namespace NXOpen.GeometricAnalysis
         );
 #endif
         
-#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.CreateRadiusAnalysisBuilder is built from its other declaration in this class
     /// <summary> 
 	/// Creates a Radius Analysis builder.
 	/// <para>
@@ -80,7 +79,6 @@ namespace NXOpen.GeometricAnalysis
             // RadiusAnalysisBuilder.
             return (NXOpen.GeometricAnalysis.RadiusAnalysisBuilder)NXObjectManager.Get(radiusBuilder);
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.JA_ANALYSIS_OBJECT_COLLECTION_create_slope_analysis_builder is built from its other declaration in this class
         /// <summary>
@@ -97,7 +95,6 @@ namespace NXOpen.GeometricAnalysis
         );
 #endif
         
-#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.CreateSlopeAnalysisBuilder is built from its other declaration in this class
     /// <summary> 
 	/// Creates a Slope Analysis builder.
 	/// <para>
@@ -126,7 +123,6 @@ namespace NXOpen.GeometricAnalysis
             // As with every factory, the type is checked only by this cast.
             return (NXOpen.GeometricAnalysis.SlopeAnalysisBuilder)NXObjectManager.Get(slopeBuilder);
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.JA_ANALYSIS_OBJECT_COLLECTION_create_distance_analysis_builder is built from its other declaration in this class
         /// <summary>
@@ -143,7 +139,6 @@ namespace NXOpen.GeometricAnalysis
         );
 #endif
         
-#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.CreateDistanceAnalysisBuilder is built from its other declaration in this class
     /// <summary> 
 	/// Creates a Distance Analysis builder.
 	/// <para>
@@ -171,7 +166,6 @@ namespace NXOpen.GeometricAnalysis
             if (returnCode != 0) throw NXException.Create(returnCode);
             return (NXOpen.GeometricAnalysis.DistanceAnalysisBuilder)NXObjectManager.Get(distanceBuilder);
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.JA_ANALYSIS_OBJECT_COLLECTION_create_reflection_analysis_builder is built from its other declaration in this class
         /// <summary>
@@ -188,7 +182,6 @@ namespace NXOpen.GeometricAnalysis
         );
 #endif
         
-#if NXOPEN_REPEAT // repeat: AnalysisObjectCollectionEx.CreateReflectionAnalysisBuilder is built from its other declaration in this class
     /// <summary> 
 	/// Creates a Reflection Analysis builder.
 	/// <para>
@@ -214,7 +207,6 @@ namespace NXOpen.GeometricAnalysis
             if (returnCode != 0) throw NXException.Create(returnCode);
             return (NXOpen.GeometricAnalysis.ReflectionAnalysisBuilder)NXObjectManager.Get(reflectionBuilder);
         }
-#endif
         
         /// <summary>
         /// Same three-parameter import; the source parameter has a longer name but the same role.

@@ -129,6 +129,7 @@ namespace NXOpen.GeometricUtilities
         {
             base.initialize();
         }
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetFirstOffset is built from its other declaration in this class
         /// <summary>
         /// The attribute points callers to FirstOffset and Expression.RightHandSide. Editing the
         /// returned expression is the supported way to change the value; this method only forwards
@@ -153,6 +154,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetSecondOffset is built from its other declaration in this class
         [System.Obsolete("Deprecated in NX9.0.0.  To set the value of the expression modify the expression directly using NXOpen.GeometricUtilities.ConicCrossSection.SecondOffset and NXOpen.Expression.RightHandSide.")]
         public void SetSecondOffset(string offset)
         {
@@ -164,6 +167,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetRho is built from its other declaration in this class
         [System.Obsolete("Deprecated in NX9.0.0.  To set the value of the expression modify the expression directly using NXOpen.GeometricUtilities.ConicCrossSection.Rho and NXOpen.Expression.RightHandSide.")]
         public void SetRho(string rho)
         {
@@ -175,6 +180,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlConstantFirstOffset is built from its other declaration in this class
         /// <summary>
         /// The parameter is named radius in every law control setter, even for rho, depth and shape
         /// skew. The string is passed to the native side as it stands, with no parsing or range
@@ -195,6 +202,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlFirstOffsetStartRadius is built from its other declaration in this class
         /// <summary>
         /// This sets the value at the start of a first offset law. It pairs with
         /// SetLawControlFirstOffsetEndRadius to give the two ends of the law.
@@ -209,6 +218,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlFirstOffsetEndRadius is built from its other declaration in this class
         public void SetLawControlFirstOffsetEndRadius(string radius)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -219,6 +230,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlConstantSecondOffset is built from its other declaration in this class
         public void SetLawControlConstantSecondOffset(string radius)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -229,6 +242,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlSecondOffsetStartRadius is built from its other declaration in this class
         public void SetLawControlSecondOffsetStartRadius(string radius)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -239,6 +254,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlSecondOffsetEndRadius is built from its other declaration in this class
         public void SetLawControlSecondOffsetEndRadius(string radius)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -249,6 +266,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlConstantRho is built from its other declaration in this class
         public void SetLawControlConstantRho(string radius)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -259,6 +278,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlRhoStartRadius is built from its other declaration in this class
         /// <summary>
         /// This sets the start value for rho when it varies along the edge. The end value is set
         /// separately by SetLawControlRhoEndRadius.
@@ -273,6 +294,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlRhoEndRadius is built from its other declaration in this class
         public void SetLawControlRhoEndRadius(string radius)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -283,6 +306,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlConstantDepth is built from its other declaration in this class
         public void SetLawControlConstantDepth(string radius)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -293,6 +318,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlDepthStartRadius is built from its other declaration in this class
         public void SetLawControlDepthStartRadius(string radius)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -303,6 +330,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlDepthEndRadius is built from its other declaration in this class
         public void SetLawControlDepthEndRadius(string radius)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -313,6 +342,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlConstantShapeSkew is built from its other declaration in this class
         public void SetLawControlConstantShapeSkew(string radius)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -323,6 +354,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlShapeSkewStartRadius is built from its other declaration in this class
         public void SetLawControlShapeSkewStartRadius(string radius)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -333,6 +366,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlShapeSkewEndRadius is built from its other declaration in this class
         public void SetLawControlShapeSkewEndRadius(string radius)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -343,6 +378,8 @@ namespace NXOpen.GeometricUtilities
             if (ex__ != 0)
                  throw NXException.Create(ex__);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.ConicMethod is built from its other declaration in this class
         /// <summary>
         /// Reads go through StartCall with no argument; writes use "solid_modeling". A rejected
         /// method value comes back as a nonzero code and is thrown as an NXException.
@@ -367,6 +404,8 @@ namespace NXOpen.GeometricUtilities
                      throw NXException.Create(ex__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.Depth is built from its other declaration in this class
         /// <summary>
         /// This returns the expression object that holds the depth, not a copy of its number.
         /// Changing its right hand side changes the section.
@@ -383,6 +422,8 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(depth);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.DepthLawControl is built from its other declaration in this class
         /// <summary>
         /// The native getter returns a pointer rather than a tag. JAM.Lookup turns it into a tag
         /// before the object manager resolves the LawBuilder, and the other law control getters
@@ -402,6 +443,8 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.GeometricUtilities.LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(lawControl));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.DepthOption is built from its other declaration in this class
         /// <summary>
         /// Depth is read through the Depth expression when this is Constant, and through
         /// DepthLawControl when it is Law.
@@ -426,6 +469,8 @@ namespace NXOpen.GeometricUtilities
                      throw NXException.Create(ex__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.FirstConstraintCurveCollector is built from its other declaration in this class
         /// <summary>
         /// The collector holds the first bounding constraint curves and is resolved from its tag
         /// through the object manager.
@@ -452,6 +497,8 @@ namespace NXOpen.GeometricUtilities
                      throw NXException.Create(ex__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.FirstLawControl is built from its other declaration in this class
         /// <summary>
         /// This uses the same pointer-to-tag lookup as DepthLawControl. It returns the law builder
         /// for the first offset.
@@ -468,6 +515,8 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.GeometricUtilities.LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(lawControl));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.FirstOffset is built from its other declaration in this class
         /// <summary>
         /// The live expression for the first offset. Setting its right hand side replaces the
         /// obsolete SetFirstOffset.
@@ -484,6 +533,8 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(offset);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.FirstOffsetOption is built from its other declaration in this class
         /// <summary>
         /// Selects whether the first offset comes from the FirstOffset expression or from
         /// FirstLawControl.
@@ -508,6 +559,8 @@ namespace NXOpen.GeometricUtilities
                      throw NXException.Create(ex__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.OffsetSkewRatio is built from its other declaration in this class
         /// <summary>
         /// This property is read-only; the ratio is changed by editing the returned expression.
         /// </summary>
@@ -523,6 +576,8 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(offsetSkewRatio);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.Rho is built from its other declaration in this class
         /// <summary>
         /// The live expression for rho. Editing it replaces the obsolete SetRho.
         /// </summary>
@@ -538,6 +593,8 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(rho);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.RhoLawControl is built from its other declaration in this class
         public NXOpen.GeometricUtilities.LawBuilder RhoLawControl
         {
             get
@@ -550,6 +607,8 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.GeometricUtilities.LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(lawControl));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.RhoOption is built from its other declaration in this class
         /// <summary>
         /// AutoEllipse is the only option beyond Constant and Law, and it exists only for rho.
         /// </summary>
@@ -573,6 +632,8 @@ namespace NXOpen.GeometricUtilities
                      throw NXException.Create(ex__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SecondConstraintCurveCollector is built from its other declaration in this class
         /// <summary>
         /// The collector for the second bounding constraint curves, resolved from its tag in the
         /// same way as the first.
@@ -599,6 +660,8 @@ namespace NXOpen.GeometricUtilities
                      throw NXException.Create(ex__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SecondLawControl is built from its other declaration in this class
         /// <summary>
         /// Returns the law builder for the second offset through the same pointer-to-tag lookup.
         /// </summary>
@@ -614,6 +677,8 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.GeometricUtilities.LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(lawControl));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SecondOffset is built from its other declaration in this class
         /// <summary>
         /// The live expression for the second offset. Editing it replaces the obsolete
         /// SetSecondOffset.
@@ -630,6 +695,8 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(offset);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.SecondOffsetOption is built from its other declaration in this class
         /// <summary>
         /// Selects whether the second offset comes from the SecondOffset expression or from
         /// SecondLawControl.
@@ -654,6 +721,8 @@ namespace NXOpen.GeometricUtilities
                      throw NXException.Create(ex__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.ShapeSkew is built from its other declaration in this class
         /// <summary>
         /// The live expression for shape skew, used when ShapeSkewOption is Constant.
         /// </summary>
@@ -669,6 +738,8 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(skew);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.ShapeSkewLawControl is built from its other declaration in this class
         /// <summary>
         /// Returns the law builder for shape skew through the same lookup as the other law
         /// controls.
@@ -685,6 +756,8 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.GeometricUtilities.LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(lawControl));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.ShapeSkewOption is built from its other declaration in this class
         public NXOpen.GeometricUtilities.ConicCrossSection.ShapeSkewMethod ShapeSkewOption
         {
             get
@@ -705,6 +778,8 @@ namespace NXOpen.GeometricUtilities
                      throw NXException.Create(ex__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.TransitionLinkFlag is built from its other declaration in this class
         /// <summary>
         /// Controls whether transitions are linked. The value is held only on the native side.
         /// </summary>
@@ -731,6 +806,8 @@ namespace NXOpen.GeometricUtilities
                      throw NXException.Create(ex__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConicCrossSection.Validate is built from its other declaration in this class
         /// <summary>
         /// This goes through the shared IComponentBuilder validate export in libpart, not libblend.
         /// A false result means the settings did not pass validation. A nonzero code means the call
@@ -745,6 +822,7 @@ namespace NXOpen.GeometricUtilities
                  throw NXException.Create(ex__);
             return result;
         }
+#endif
 
         /// <summary>
         /// The native side receives these members as plain integers, so BoundaryPlusCenter is 0,

@@ -23,7 +23,6 @@ namespace NXOpen.GeometricUtilities
     public partial class ConicCrossSection : TaggedObject, IComponentBuilder
     {
         #region Limited Public API
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetFirstOffset is built from its other declaration in this class
         /// <summary>
         /// Because the Obsolete flag is false, callers still compile and get only a warning. The
         /// string goes to the native object as the new first offset value, and the same offset is
@@ -57,9 +56,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetSecondOffset is built from its other declaration in this class
         /// <summary>
         /// Works like SetFirstOffset, step for step, but sends the text to the second offset entry
         /// point. The same value can also be reached through SecondOffset as an Expression.
@@ -80,9 +77,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetRho is built from its other declaration in this class
         /// <summary>
         /// Sends the text as the rho value with the same locale-string conversion, free and error
         /// check as the two offset setters above. Rho can also be read as an Expression through the
@@ -104,9 +99,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlConstantFirstOffset is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the constant law control that's used 
         /// as the first offset value
@@ -134,9 +127,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
     
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlFirstOffsetStartRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the start point of the constant law control 
         /// that's used as the first offset value
@@ -157,9 +148,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
     
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlFirstOffsetEndRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the end point of the constant law control 
         /// that's used as the first offset value
@@ -179,9 +168,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlConstantSecondOffset is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the constant law control that's used 
         /// as the second offset value
@@ -202,9 +189,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
     
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlSecondOffsetStartRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the start point of the constant law control 
         /// that's used as the second offset value
@@ -224,9 +209,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
     
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlSecondOffsetEndRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the end point of the constant law control 
         /// that's used as the second offset value
@@ -246,9 +229,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlConstantRho is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the constant law control that's used 
         /// as the rho value
@@ -268,9 +249,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
     
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlRhoStartRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the start point of the constant law control 
         /// that's used as the rho value
@@ -290,9 +269,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
     
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlRhoEndRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the end point of the constant law control 
         /// that's used as the rho value
@@ -311,9 +288,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlConstantDepth is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the constant law control that's used 
         /// as the depth value
@@ -333,9 +308,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
     
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlDepthStartRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the start point of the constant law control 
         /// that's used as the depth value
@@ -354,9 +327,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
     
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlDepthEndRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the end point of the constant law control 
         /// that's used as the depth value
@@ -375,9 +346,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlConstantShapeSkew is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the constant law control that's used 
         /// as the shapeSkew value
@@ -397,9 +366,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
     
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlShapeSkewStartRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the start point of the constant law control 
         /// that's used as the shapeSkew value
@@ -419,9 +386,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
     
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SetLawControlShapeSkewEndRadius is built from its other declaration in this class
         /// <summary>
         /// Change the radius value of the end point of the constant law control 
         /// that's used as the shapeSkew value
@@ -441,9 +406,7 @@ namespace NXOpen.GeometricUtilities
             if (err != 0)
                 throw  NXException.Create(err);
         }
-#endif
       
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.ConicMethod is built from its other declaration in this class
         /// <summary>
         /// Returns conic define method. 
         /// </summary>
@@ -481,8 +444,6 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.Depth is built from its other declaration in this class
         /// <summary>
         /// Returns depth expression.
         /// </summary>
@@ -506,8 +467,6 @@ namespace NXOpen.GeometricUtilities
                 return ((Expression)NXOpen.Utilities.NXObjectManager.Get(depthTaggedAttribute));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.DepthLawControl is built from its other declaration in this class
         /// <summary>
         /// Returns depth law control value, if exists.
         /// </summary>
@@ -529,9 +488,7 @@ namespace NXOpen.GeometricUtilities
                 return ((LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(depthLawControlTaggedAttribute)));
             }
         }
-#endif
               
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.DepthOption is built from its other declaration in this class
         /// <summary>
         /// Returns specified depth option value. 
         /// </summary>
@@ -564,8 +521,6 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.FirstConstraintCurveCollector is built from its other declaration in this class
         /// <summary>
         /// Returns first constraint curve collector. 
         /// </summary>
@@ -599,8 +554,6 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.FirstLawControl is built from its other declaration in this class
         /// <summary>
         /// Returns first law control value, if it exists. 
         /// </summary>
@@ -620,8 +573,6 @@ namespace NXOpen.GeometricUtilities
                 return ((LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(taggedAttribute)));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.FirstOffset is built from its other declaration in this class
         /// <summary>
         /// Returns first offset expression. 
         /// </summary>
@@ -641,9 +592,7 @@ namespace NXOpen.GeometricUtilities
                 return ((Expression)NXOpen.Utilities.NXObjectManager.Get(offsetTaggedAttribute));
             }
         }
-#endif
               
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.FirstOffsetOption is built from its other declaration in this class
         /// <summary>
         /// Returns specified first offset option value. 
         /// </summary>
@@ -676,8 +625,6 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.OffsetSkewRatio is built from its other declaration in this class
         /// <summary>
         /// Returns offset skew ratio expression. 
         /// </summary>
@@ -697,8 +644,6 @@ namespace NXOpen.GeometricUtilities
                 return ((Expression)NXOpen.Utilities.NXObjectManager.Get(offsetSkewRatioTaggedAttribute));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.Rho is built from its other declaration in this class
         /// <summary>
         /// Returns rho expression. 
         /// </summary>
@@ -717,8 +662,6 @@ namespace NXOpen.GeometricUtilities
                 return ((Expression)NXOpen.Utilities.NXObjectManager.Get(rhoTaggedAttribute));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.RhoLawControl is built from its other declaration in this class
         /// <summary>
         /// Returns rho law control value, if it exists. 
         /// </summary>
@@ -738,9 +681,7 @@ namespace NXOpen.GeometricUtilities
                 return ((LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(rhoLawControlTaggedAttribute)));
             }
         }
-#endif
               
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.RhoOption is built from its other declaration in this class
         /// <summary>
         /// Returns specified rho option value. 
         /// </summary>
@@ -773,8 +714,6 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SecondConstraintCurveCollector is built from its other declaration in this class
         /// <summary>
         /// Returns second constraint curve collector. 
         /// </summary>
@@ -806,8 +745,6 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SecondLawControl is built from its other declaration in this class
         /// <summary>
         /// Returns second law control value, if it exists. 
         /// </summary>
@@ -827,8 +764,6 @@ namespace NXOpen.GeometricUtilities
                 return ((LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(taggedAttribute)));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SecondOffset is built from its other declaration in this class
         /// <summary>
         /// Returns second offset expression. 
         /// </summary>
@@ -847,9 +782,7 @@ namespace NXOpen.GeometricUtilities
                 return ((Expression)NXOpen.Utilities.NXObjectManager.Get(offsetTaggedAttribute));
             }
         }
-#endif
               
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.SecondOffsetOption is built from its other declaration in this class
         /// <summary>
         /// Returns specified second offset option value. 
         /// </summary>
@@ -881,8 +814,6 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.ShapeSkew is built from its other declaration in this class
         /// <summary>
         /// Returns shape skew expression. 
         /// </summary>
@@ -902,8 +833,6 @@ namespace NXOpen.GeometricUtilities
                 return ((Expression)NXOpen.Utilities.NXObjectManager.Get(skewTaggedAttribute));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.ShapeSkewLawControl is built from its other declaration in this class
         /// <summary>
         /// Returns shape skew law control value, if exists. 
         /// </summary>
@@ -923,9 +852,7 @@ namespace NXOpen.GeometricUtilities
                 return ((LawBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(shapeSkewLawControlTaggedAttribute)));
             }
         }
-#endif
               
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.ShapeSkewOption is built from its other declaration in this class
         /// <summary>
         /// Returns specified shape skew option value. 
         /// </summary>
@@ -956,8 +883,6 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.TransitionLinkFlag is built from its other declaration in this class
         /// <summary>
         /// Returns transition link flag. 
         /// </summary>
@@ -991,9 +916,7 @@ namespace NXOpen.GeometricUtilities
                     throw  NXException.Create(err);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: ConicCrossSection.Validate is built from its other declaration in this class
         /// <summary>
         /// Checks all of the parameters of the ConicCrossSection to insure that they are within specified ranges. 
         /// </summary>
@@ -1015,7 +938,6 @@ namespace NXOpen.GeometricUtilities
             // err is known to be 0.
             return valid;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ConicCrossSection.DefineMethod is built from its other declaration in this class
         /// <summary>

@@ -72,6 +72,7 @@ namespace NXOpen.GeometricUtilities
 
         #pragma warning restore 1591
 
+#if NXOPEN_REPEAT // repeat: FeatureOffset.SetStartOffset is built from its other declaration in this class
         /// <summary>
         /// <para>Provided for backwards compatbility only.</para>
         /// <para> The recommended way to modify the expression value is call GeometricUtilities.FeatureOffset.StartOffset to get the  expression object 
@@ -100,7 +101,9 @@ namespace NXOpen.GeometricUtilities
                 throw NXException.Create(hr);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureOffset.SetEndOffset is built from its other declaration in this class
         /// <summary>
         /// <para>Provided for backwards compatbility only.</para>
         /// <para> The recommended way to modify the expression value is call  GeometricUtilities.FeatureOffset.EndOffset to get the  expression object 
@@ -125,7 +128,9 @@ namespace NXOpen.GeometricUtilities
                 throw NXException.Create(hr);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: FeatureOffset.EndOffset is built from its other declaration in this class
         /// <summary>
         /// <para>Returns the End Expression.</para>
         /// </summary>
@@ -152,7 +157,9 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(valueExpression);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureOffset.Option is built from its other declaration in this class
         /// <summary>
         /// <para>Returns offset option, possible constant expression, single expression and dual 
         /// expressions (default).</para>
@@ -189,7 +196,9 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureOffset.StartOffset is built from its other declaration in this class
         /// <summary>
         /// <para>Returns the Start Expression.</para>
         /// </summary>
@@ -215,7 +224,9 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(valueExpression);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FeatureOffset.Validate is built from its other declaration in this class
         /// <summary>
         /// <para>When this method is called, the Offset is validated and the temporarily objects are deleted</para>
         /// </summary>
@@ -239,6 +250,7 @@ namespace NXOpen.GeometricUtilities
             // stay separate.
             return result;
         }
+#endif
 
         // Members
 

@@ -59,7 +59,6 @@ namespace NXOpen.GeometricUtilities
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: FeatureOffset.SetStartOffset is built from its other declaration in this class
         /// <summary>
         /// The locale string is freed in both branches. Without the free before the throw, a
         /// failing native call would leak the unmanaged buffer.
@@ -80,9 +79,7 @@ namespace NXOpen.GeometricUtilities
             }
             NXOpen.Utilities.JAM.FreeLocaleString(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureOffset.SetEndOffset is built from its other declaration in this class
         /// <summary>
         /// Mirrors SetStartOffset but calls the native end-offset setter, and frees the locale
         /// string in the same two places.
@@ -101,9 +98,7 @@ namespace NXOpen.GeometricUtilities
             }
             NXOpen.Utilities.JAM.FreeLocaleString(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureOffset.EndOffset is built from its other declaration in this class
         /// <summary>
         /// Returns the expression object behind the end offset by mapping the native tag through
         /// NXObjectManager.Get. The cast throws InvalidCastException if the mapped object is not an
@@ -124,9 +119,7 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXOpen.Utilities.NXObjectManager.Get(tag);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureOffset.Option is built from its other declaration in this class
         /// <summary>
         /// Inside this class the unqualified name Type resolves to the nested FeatureOffset.Type
         /// and not System.Type, because member lookup precedes using directives. The extern
@@ -160,9 +153,7 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureOffset.StartOffset is built from its other declaration in this class
         public Expression StartOffset
         {
             get
@@ -178,9 +169,7 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXOpen.Utilities.NXObjectManager.Get(tag);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FeatureOffset.Validate is built from its other declaration in this class
         /// <summary>
         /// Returns the native verdict only after a zero status; a failing call throws instead of
         /// returning false.
@@ -197,6 +186,5 @@ namespace NXOpen.GeometricUtilities
             }
             return flag;
         }
-#endif
     }
 }

@@ -480,6 +480,7 @@ namespace NXOpen.GeometricUtilities
         }
         #endregion
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.SetMotionToTwoDimensions is built from its other declaration in this class
         /// <summary>
         /// Performs SetMotionToTwoDimensions operation of NXOpen.GeometricUtilities.ModlMotion
         /// </summary>
@@ -497,7 +498,9 @@ namespace NXOpen.GeometricUtilities
             if (error != 0)
             throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.SetDependentView is built from its other declaration in this class
         /// <summary>
         /// Performs SetDependentView operation of NXOpen.GeometricUtilities.ModlMotion
         /// </summary>
@@ -513,7 +516,9 @@ namespace NXOpen.GeometricUtilities
             if (error != 0)
             throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.ResetMotionToThreeDimensions is built from its other declaration in this class
         /// <summary>
         /// Performs ResetMotionToThreeDimensions operation of NXOpen.GeometricUtilities.ModlMotion
         /// </summary>
@@ -526,7 +531,9 @@ namespace NXOpen.GeometricUtilities
             if (error != 0)
             throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.SetUpdateOption is built from its other declaration in this class
         /// <summary>
         /// Performs SetUpdateOption operation of NXOpen.GeometricUtilities.ModlMotion
         /// </summary>
@@ -542,7 +549,9 @@ namespace NXOpen.GeometricUtilities
             if (error != 0)
             throw NXException.Create(error);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.GetTransformation is built from its other declaration in this class
         /// <summary>
         /// Performs GetTransformation operation of NXOpen.GeometricUtilities.ModlMotion
         /// </summary>
@@ -563,7 +572,9 @@ namespace NXOpen.GeometricUtilities
             // returned pointer and the out parameter stays unassigned because the method throws.
             transformation = NXOpen.Utilities.JAM.ToDoubleArray(nums, transformationTmp);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.AlignVector is built from its other declaration in this class
         /// <summary>
         /// Returns the align vector for the builder <br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -599,7 +610,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.AlongCurveAngle is built from its other declaration in this class
         /// <summary>
         /// Return the modlAlongCurveAngle object. <br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -618,7 +631,9 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.GeometricUtilities.ModlAlongCurveAngle)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(modlAlongCurveAngleTmp));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.Angle is built from its other declaration in this class
         /// <summary>
         ///  Returns the angle of the move along its path. <br> <br> Created in NX7.0.0 <br> 
         /// </summary>
@@ -636,7 +651,9 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(angleTmp));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.AngularAxis is built from its other declaration in this class
         /// <summary>
         /// Returns the angular axis<br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -664,7 +681,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
                 
+#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaEnum is built from its other declaration in this class
         /// <summary>
         /// Returns the delta enum object.<br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -694,7 +713,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaX is built from its other declaration in this class
         /// <summary>
         /// Returns delta's x value for the x text box<br> <br> Created in NX7.0.0 <br> <br> 
         /// Deprecated in NX8.5.0. Obtain the expression using <see cref="NXOpen.GeometricUtilities.ModlMotion.DeltaXc"/> 
@@ -727,7 +748,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaXc is built from its other declaration in this class
         /// <summary>
         ///  Returns the D x c expression object pointer <br> <br> Created in NX8.5.0 <br> 
         /// </summary>
@@ -747,7 +770,9 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(deltaXTmp));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaY is built from its other declaration in this class
         /// <summary>
         /// Returns delta's y value for the Y text box <br> <br> Created in NX7.0.0 <br> <br> 
         /// Deprecated in NX8.5.0. Obtain the expression using <see cref="NXOpen.GeometricUtilities.ModlMotion.DeltaYc"/> 
@@ -778,7 +803,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaYc is built from its other declaration in this class
         /// <summary>
         ///  Returns the D y c expression object pointer <br> <br> Created in NX8.5.0 <br> 
         /// </summary>
@@ -798,7 +825,9 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(deltaYTmp));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaZ is built from its other declaration in this class
         /// <summary>
         /// Returns delta's z value for the Z text box <br> <br> Created in NX7.0.0 <br> <br> 
         /// Deprecated in NX8.5.0. Obtain the expression using <see cref="NXOpen.GeometricUtilities.ModlMotion.DeltaZc"/> 
@@ -829,7 +858,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaZc is built from its other declaration in this class
         /// <summary>
         ///  Returns the D z c expression object pointer <br> <br> Created in NX8.5.0 <br> 
         /// </summary>
@@ -849,7 +880,9 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(deltaZTmp));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceAngle is built from its other declaration in this class
         /// <summary>
         /// Return the modlDistanceAngle object.<br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -866,7 +899,9 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.GeometricUtilities.ModlDistanceAngle)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(modlDistanceAngleTmp));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceBetweenPointsDistance is built from its other declaration in this class
         /// <summary>
         ///  Returns distance value expression, \"Measured Distance\" box. <br> <br> Created in NX7.5.0 <br> 
         /// </summary>
@@ -884,7 +919,9 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(distanceTmp));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceBetweenPointsMeasurePoint is built from its other declaration in this class
         /// <summary>
         ///  Returns input measure point object. <br> <br> Created in NX7.5.0 <br> 
         /// </summary>
@@ -913,7 +950,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceBetweenPointsOriginDistance is built from its other declaration in this class
         /// <summary>
         ///  Returns Distance between origin point and measure point expression in origin distance box <br> <br> Created in NX7.5.0 <br> 
         /// </summary>
@@ -931,7 +970,9 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(distanceTmp));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceBetweenPointsOriginPoint is built from its other declaration in this class
         /// <summary>
         ///  Returns input origin point object. <br> <br> Created in NX7.5.0 <br> 
         /// </summary>
@@ -960,7 +1001,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceBetweenPointsVector is built from its other declaration in this class
         /// <summary>
         /// Returns the distance between points vector <br> <br> Created in NX7.5.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -988,7 +1031,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceValue is built from its other declaration in this class
         /// <summary>
         /// Returns the distance value expression. <br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -1005,7 +1050,9 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(distanceValueTmp));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceVector is built from its other declaration in this class
         /// <summary>
         /// Returns the distance vector <br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -1033,7 +1080,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.EndPoint is built from its other declaration in this class
         /// <summary>
         /// Returns the end point<br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -1061,7 +1110,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.FromCsys is built from its other declaration in this class
         /// <summary>
         ///  Returns the from csys. <br> <br> Created in NX7.0.0 <br> 
         /// </summary>
@@ -1090,7 +1141,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.FromPoint is built from its other declaration in this class
         /// <summary>
         ///  Return the from point. <br> <br> Created in NX7.0.0 <br> 
         /// </summary>
@@ -1119,7 +1172,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.ManipulatorMatrix is built from its other declaration in this class
         /// <summary>
         /// Returns the manipulator matrix.<br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -1149,7 +1204,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.ManipulatorOrigin is built from its other declaration in this class
         /// <summary>
         /// Returns the manipulator origin.<br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -1179,7 +1236,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.MoveHandle is built from its other declaration in this class
         /// <summary>
         /// Returns useroption for move<br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -1209,7 +1268,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.Option is built from its other declaration in this class
         /// <summary>
         /// Return useroption type.<br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -1241,7 +1302,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.OrientXpress is built from its other declaration in this class
         /// <summary>
         /// Returns the Orient Xpress Builder object.<br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -1260,7 +1323,9 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.GeometricUtilities.OrientXpressBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(orientationTmp));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.RadialAxis is built from its other declaration in this class
         /// <summary>
         /// Returns the radial axis<br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -1288,7 +1353,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
                 
+#if NXOPEN_REPEAT // repeat: ModlMotion.RadialDistance is built from its other declaration in this class
         /// <summary>
         ///  Returns radial distance value expression, \"Radial Distance\" box. <br> <br> Created in NX7.5.0 <br> 
         /// </summary>
@@ -1306,7 +1373,9 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(radialDistanceTmp));
             }
         }
+#endif
                 
+#if NXOPEN_REPEAT // repeat: ModlMotion.RadialMeasurePoint is built from its other declaration in this class
         /// <summary>
         /// Returns the radial measure point<br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -1334,7 +1403,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.RadialOriginDistance is built from its other declaration in this class
         /// <summary>
         ///  Returns the R a d i a l  O r i g i n  D i s t a n c e  O b j e c t <br> <br> Created in NX7.5.0 <br> 
         /// </summary>
@@ -1352,7 +1423,9 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(radialOriginDistanceTmp));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.RotateVector is built from its other declaration in this class
         /// <summary>
         /// Returns the rotate vector<br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -1380,7 +1453,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.StartPoint is built from its other declaration in this class
         /// <summary>
         /// Returns the start point.<br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -1408,7 +1483,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.ToCsys is built from its other declaration in this class
         /// <summary>
         /// Returns the toCsys<br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -1437,7 +1514,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.ToPoint is built from its other declaration in this class
         /// <summary>
         /// Returns the to point<br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -1465,7 +1544,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.ToVector is built from its other declaration in this class
         /// <summary>
         /// Returns the to vector<br> <br> Created in NX7.0.0 <br> </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1720")]
@@ -1493,7 +1574,9 @@ namespace NXOpen.GeometricUtilities
                     throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ModlMotion.Validate is built from its other declaration in this class
         /// <summary>
         /// Performs Validate operation of NXOpen.GeometricUtilities.ModlMotion
         /// </summary>
@@ -1512,5 +1595,6 @@ namespace NXOpen.GeometricUtilities
             // before the flag is read.
             return result;
         }
+#endif
     }
 }

@@ -638,7 +638,6 @@ namespace NXOpen.GeometricUtilities
         }
 #endif
         #region Methods
-#if NXOPEN_REPEAT // repeat: ModlMotion.SetMotionToTwoDimensions is built from its other declaration in this class
         /// <summary>
         /// 设置运动
         /// </summary>
@@ -659,8 +658,6 @@ namespace NXOpen.GeometricUtilities
                 throw NXException.Create(res);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.SetDependentView is built from its other declaration in this class
         /// <summary>
         /// 设置视图
         /// </summary>
@@ -678,8 +675,6 @@ namespace NXOpen.GeometricUtilities
                 throw NXException.Create(res);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.ResetMotionToThreeDimensions is built from its other declaration in this class
         /// <summary>
         /// 设置运动为三维
         /// </summary>
@@ -697,8 +692,6 @@ namespace NXOpen.GeometricUtilities
                 throw NXException.Create(res);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.SetUpdateOption is built from its other declaration in this class
         /// <summary>
         /// 设置图片更新选择
         /// </summary>
@@ -715,8 +708,6 @@ namespace NXOpen.GeometricUtilities
                 throw NXException.Create(res);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.GetTransformation is built from its other declaration in this class
         /// <summary>
         /// 获得转化矩阵
         /// </summary>
@@ -739,10 +730,8 @@ namespace NXOpen.GeometricUtilities
             }
             transformation = JAM.ToDoubleArray(nums, transformationtemp);
         }
-#endif
         #endregion
         #region Properties
-#if NXOPEN_REPEAT // repeat: ModlMotion.AlignVector is built from its other declaration in this class
         /// <summary>
         /// 与所提取的对齐轴矢量的运动重合
         /// 适用场景:
@@ -793,8 +782,6 @@ namespace NXOpen.GeometricUtilities
                 }                
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.AlongCurveAngle is built from its other declaration in this class
         /// <summary>
         /// 要沿着曲线提取角度的运动量
         /// 适用场景:
@@ -821,8 +808,6 @@ namespace NXOpen.GeometricUtilities
                 return (ModlAlongCurveAngle) NXObjectManager.Get(JAM.Lookup(modlAlongCurveAngleTemp));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.Angle is built from its other declaration in this class
         /// <summary>
         /// 提取的运动角度
         /// 适用场景:
@@ -848,8 +833,6 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(angleTemp));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.AngularAxis is built from its other declaration in this class
         /// <summary>
         /// 提取运动的角轴
         ///  适用场景:
@@ -893,8 +876,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaEnum is built from its other declaration in this class
         /// <summary>
         /// 三角运动提取坐标系获取
         /// 适用场景:
@@ -933,8 +914,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaX is built from its other declaration in this class
         /// <summary>
         /// 提取运动沿X轴个方向的变化值 
         /// 适用场景:
@@ -972,8 +951,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaXc is built from its other declaration in this class
         /// <summary>
         /// 提取的运动的X分量
         /// 适用场景:
@@ -999,8 +976,6 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(deltaXTemp));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaY is built from its other declaration in this class
         /// <summary>
         /// 提取运动沿Y轴个方向的变化值 
         /// 适用场景:
@@ -1036,8 +1011,6 @@ namespace NXOpen.GeometricUtilities
                 }
             } 
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaYc is built from its other declaration in this class
         /// <summary>
         /// 提取的运动的Y分量
         /// 适用场景:
@@ -1061,8 +1034,6 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(deltaYTemp));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaZ is built from its other declaration in this class
         /// <summary>
         /// 提取运动沿Z轴个方向的变化值 
         /// 适用场景:
@@ -1099,8 +1070,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.DeltaZc is built from its other declaration in this class
         /// <summary>
         /// 提取的运动的Z分量
         /// 适用场景:
@@ -1124,8 +1093,6 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(deltaZTemp));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceAngle is built from its other declaration in this class
         /// <summary>
         /// 提取与运动的距离角度
         /// 适用场景:
@@ -1151,8 +1118,6 @@ namespace NXOpen.GeometricUtilities
                 return (ModlDistanceAngle) NXObjectManager.Get(JAM.Lookup(modlDistanceAngleTemp));
             }
         }       
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceBetweenPointsDistance is built from its other declaration in this class
         /// <summary>
         /// 点到点的运动距离
         /// 适用场景:
@@ -1176,8 +1141,6 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(distanceTemp));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceBetweenPointsMeasurePoint is built from its other declaration in this class
         /// <summary>
         /// 距离用于度量距离的点
         /// 适用场景:
@@ -1221,8 +1184,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceBetweenPointsOriginDistance is built from its other declaration in this class
         /// <summary>
         /// 从用来度量距离的起始点的距离
         /// 适用场景:
@@ -1246,8 +1207,6 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(distanceTemp));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceBetweenPointsOriginPoint is built from its other declaration in this class
         /// <summary>
         /// 原点用于度量距离的点
         /// 适用场景:
@@ -1290,8 +1249,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }        
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceBetweenPointsVector is built from its other declaration in this class
         /// <summary>
         /// 距离用于度量距离的向量
         /// 适用场景:
@@ -1335,8 +1292,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceValue is built from its other declaration in this class
         /// <summary>
         /// 提取运动的总距离值 
         /// 适用场景:
@@ -1362,8 +1317,6 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(distanceValueTemp));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.DistanceVector is built from its other declaration in this class
         /// <summary>
         /// 提取总运动的总距离矢量方向
         /// 适用场景:
@@ -1405,8 +1358,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.EndPoint is built from its other declaration in this class
         /// <summary>
         /// 点到点提取结束点
         /// 适用场景:
@@ -1450,8 +1401,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.FromCsys is built from its other declaration in this class
         /// <summary>
         /// 提取运动来自坐标系
         /// 适用场景:
@@ -1494,8 +1443,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.FromPoint is built from its other declaration in this class
         /// <summary>
         /// 从点提取运动
         /// 适用场景:
@@ -1537,8 +1484,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.ManipulatorMatrix is built from its other declaration in this class
         /// <summary>
         ///显示对象的操纵器矩阵
         /// </summary>
@@ -1582,8 +1527,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.ManipulatorOrigin is built from its other declaration in this class
         /// <summary>
         /// 显示对象的操纵器原点
         /// </summary>
@@ -1626,8 +1569,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.MoveHandle is built from its other declaration in this class
         /// <summary>
         /// 允许在设置操纵器时查看拖动手柄的开关设置
         /// </summary>
@@ -1670,8 +1611,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.Option is built from its other declaration in this class
         /// <summary>
         /// 运动提取选项 
         /// </summary>
@@ -1714,8 +1653,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.OrientXpress is built from its other declaration in this class
         /// <summary>
         /// 拖拽提取运动
         /// 适用场景:
@@ -1739,8 +1676,6 @@ namespace NXOpen.GeometricUtilities
                 return (OrientXpressBuilder) NXObjectManager.Get(JAM.Lookup(orientationTemp));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.RadialAxis is built from its other declaration in this class
         /// <summary>
         /// 径向运动的径向轴 
         /// 适用场景:
@@ -1783,8 +1718,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.RadialDistance is built from its other declaration in this class
         /// <summary>
         /// 在沿轴的方向用运动提取径向距离
         /// 适用场景:
@@ -1808,8 +1741,6 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(radialDistanceTemp));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.RadialMeasurePoint is built from its other declaration in this class
         /// <summary>
         /// 距离用于度量距离的点
         /// 适用场景:
@@ -1851,8 +1782,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.RadialOriginDistance is built from its other declaration in this class
         /// <summary>
         /// 在径向方向提取与原点的距离
         /// 适用场景:
@@ -1875,8 +1804,6 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(JAM.Lookup(radialOriginDistanceTemp));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.RotateVector is built from its other declaration in this class
         /// <summary>
         /// 与也提取运动对象类似的旋转向量
         /// 适用场景:
@@ -1919,8 +1846,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.StartPoint is built from its other declaration in this class
         /// <summary>
         /// 点到点提取的起点 
         /// 适用场景:
@@ -1963,7 +1888,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
         /// <summary>
         /// 显示对象的操纵器原点
         /// 适用场景:
@@ -2010,7 +1934,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#if NXOPEN_REPEAT // repeat: ModlMotion.ToCsys is built from its other declaration in this class
         /// <summary>
         /// 到达坐标系运动
         /// 适用场景:
@@ -2052,8 +1975,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.ToPoint is built from its other declaration in this class
         /// <summary>
         /// 点到达运动。 
         /// 适用场景:
@@ -2095,8 +2016,6 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ModlMotion.ToVector is built from its other declaration in this class
         /// <summary>
         /// 向量运动到目标位置
         /// </summary>
@@ -2137,10 +2056,8 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
         #endregion
 
-#if NXOPEN_REPEAT // repeat: ModlMotion.Validate is built from its other declaration in this class
         /// <summary>
         /// 验证该构建器。
         /// </summary>
@@ -2166,6 +2083,5 @@ namespace NXOpen.GeometricUtilities
             // on the settings, not that the call failed.
             return result;
         }
-#endif
     }
 }

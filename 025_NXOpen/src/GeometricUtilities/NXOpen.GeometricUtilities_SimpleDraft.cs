@@ -40,6 +40,7 @@ namespace NXOpen.GeometricUtilities
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: SimpleDraft.SetDraftAngle is built from its other declaration in this class
         /// <summary>
         /// Kept for older callers; the angle is meant to be edited through the DraftAngle
         /// expression instead.
@@ -60,7 +61,9 @@ namespace NXOpen.GeometricUtilities
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SimpleDraft.DraftType is built from its other declaration in this class
         /// <summary>
         /// Setting the type goes through the same "solid_modeling" call context as the other
         /// modifying members.
@@ -88,7 +91,9 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SimpleDraft.Validate is built from its other declaration in this class
         public bool Validate()
         {
             bool flag;
@@ -100,7 +105,9 @@ namespace NXOpen.GeometricUtilities
             }
             return flag;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SimpleDraft.DraftAngle is built from its other declaration in this class
         /// <summary>
         /// Returns the managed Expression for the angle tag; changing its right-hand side is how
         /// the angle is edited.
@@ -119,6 +126,7 @@ namespace NXOpen.GeometricUtilities
                 return (Expression) NXObjectManager.Get(tag);
             }
         }
+#endif
 
         /// <summary>
         /// Marshalled by position: NoDraft is 0 and Asymmetric is 5, so member order must match the

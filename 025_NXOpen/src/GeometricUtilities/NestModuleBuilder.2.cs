@@ -32,6 +32,7 @@ namespace NXOpen.GeometricUtilities
         }
         #endregion
 
+#if NXOPEN_REPEAT // repeat: NestModuleBuilder.DestinationModule is built from its other declaration in this class
         /// <summary>
         /// Returns the destination feature selected for the operation
         /// </summary>
@@ -54,7 +55,9 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Features.SelectFeature)NXObjectManager.Get(JAM.Lookup(destinationModule), "NXOpen.Features.SelectFeature");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NestModuleBuilder.ModuleToNest is built from its other declaration in this class
         /// <summary>
         /// Returns the module selected to nest
         /// </summary>
@@ -75,5 +78,6 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Features.SelectFeature)NXObjectManager.Get(JAM.Lookup(moduleToNest), "NXOpen.Features.SelectFeature");
             }
         }
+#endif
     }
 }

@@ -74,7 +74,6 @@ namespace NXOpen.GeometricUtilities
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: NestModuleBuilder.DestinationModule is built from its other declaration in this class
         /// <summary>
         /// 
         /// Gets the design feature to be used as the destination module design feature for the Nest Module operation.
@@ -95,9 +94,7 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Features.SelectFeature)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__native_result__), @"NXOpen.Features.SelectFeature");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: NestModuleBuilder.ModuleToNest is built from its other declaration in this class
         /// <summary>
         /// 
         /// Gets the module to be nested for the Nest Module operation.
@@ -117,6 +114,5 @@ namespace NXOpen.GeometricUtilities
                 return (NXOpen.Features.SelectFeature)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__native_result__), @"NXOpen.Features.SelectFeature");
             }
         }
-#endif
     }
 }

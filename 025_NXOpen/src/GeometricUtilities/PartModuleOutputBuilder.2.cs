@@ -35,6 +35,7 @@ public partial class PartModuleOutputBuilder : Builder
         #endregion
 
 		
+#if NXOPEN_REPEAT // repeat: PartModuleOutputBuilder.Activate is built from its other declaration in this class
         /// <summary>
         /// Represents the option for selcting Activate 
         /// <para>
@@ -76,8 +77,10 @@ public partial class PartModuleOutputBuilder : Builder
                
             }
         }
+#endif
         
         
+#if NXOPEN_REPEAT // repeat: PartModuleOutputBuilder.Deactivate is built from its other declaration in this class
         /// <summary>
         /// Represents the option for selecting Deactivate 
         /// <para>
@@ -115,8 +118,10 @@ public partial class PartModuleOutputBuilder : Builder
                
             }
         }
+#endif
         
         
+#if NXOPEN_REPEAT // repeat: PartModuleOutputBuilder.OutputReferences is built from its other declaration in this class
         /// <summary>
         /// Represents the builder for defining output references when a part is created.
         /// <para>
@@ -146,6 +151,7 @@ public partial class PartModuleOutputBuilder : Builder
             
             
         }
+#endif
         
 
 		/// <summary>

@@ -78,7 +78,6 @@ namespace NXOpen.GeometricUtilities
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: PartModuleOutputBuilder.Activate is built from its other declaration in this class
         /// <summary>
         /// Represents the "Activate" option.
         /// </summary>
@@ -114,9 +113,7 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: PartModuleOutputBuilder.Deactivate is built from its other declaration in this class
         /// <summary>
         /// Represents the "Deactivate" option.
         /// </summary>
@@ -153,9 +150,7 @@ namespace NXOpen.GeometricUtilities
                 }
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: PartModuleOutputBuilder.OutputReferences is built from its other declaration in this class
         /// <summary>
         /// Represents the "Output References" table.
         /// </summary>
@@ -178,6 +173,5 @@ namespace NXOpen.GeometricUtilities
                 return (PartModuleReferencesBuilder) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__tmp1));
             }
         }
-#endif
     }
 }

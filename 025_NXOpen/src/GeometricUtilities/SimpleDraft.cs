@@ -85,7 +85,6 @@ namespace NXOpen.GeometricUtilities
         protected internal SimpleDraft(){}
 #endif
         #endregion
-#if NXOPEN_REPEAT // repeat: SimpleDraft.SetDraftAngle is built from its other declaration in this class
         /// <summary>
         ///  Solid Modeling license required to execute this function.
         ///</summary>
@@ -110,9 +109,7 @@ namespace NXOpen.GeometricUtilities
         	}
 
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SimpleDraft.DraftAngle is built from its other declaration in this class
         /// <summary>
         /// Returns the Expression object rather than a number. Edits made through that Expression
         /// change the angle without any call on this class.
@@ -137,9 +134,7 @@ namespace NXOpen.GeometricUtilities
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SimpleDraft.DraftType is built from its other declaration in this class
         /// <summary>
         ///  Solid Modeling license required to set this property.
         ///</summary>
@@ -177,7 +172,6 @@ namespace NXOpen.GeometricUtilities
         		}
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: SimpleDraft.SimpleDraftType is built from its other declaration in this class
         /// <summary>
@@ -196,7 +190,6 @@ namespace NXOpen.GeometricUtilities
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: SimpleDraft.Validate is built from its other declaration in this class
         /// <summary>
         /// Validates the Simple Draft component.
         /// </summary>
@@ -217,6 +210,5 @@ namespace NXOpen.GeometricUtilities
         	}
 
         }
-#endif
     }
 }

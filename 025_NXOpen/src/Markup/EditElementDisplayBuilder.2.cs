@@ -104,6 +104,7 @@ namespace NXOpen.Markup
             }
         }
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.LineColor is built from its other declaration in this class
         /// <summary>
         /// Gets and sets the line color of the display properties of the markup elements.
         /// </summary>
@@ -129,7 +130,9 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.LineFont is built from its other declaration in this class
         /// <summary>
         /// Gets and sets the line font of the display properties of the markup elements.
         /// </summary>
@@ -154,7 +157,9 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.LineWidth is built from its other declaration in this class
         /// <summary>
         /// Gets and sets the line width of the display properties of the markup elements.
         /// </summary>
@@ -179,7 +184,9 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.TextFont is built from its other declaration in this class
         /// <summary>
         /// Gets and sets the font file that will be used for all text in the markup (the font file is not affected by the font style).
         /// </summary>
@@ -211,7 +218,9 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.TextFontStyle is built from its other declaration in this class
         /// <summary>
         /// Gets and sets the font style that will be used for all text in the markup.
         /// </summary>
@@ -236,7 +245,9 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.TextScale is built from its other declaration in this class
         /// <summary>
         /// Gets and sets the text scale of the display properties of the markup.
         /// </summary>
@@ -263,5 +274,6 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
+#endif
     }
 }

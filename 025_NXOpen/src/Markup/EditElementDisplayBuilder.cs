@@ -209,7 +209,6 @@ namespace NXOpen.Markup
             }
         }
 
-#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.LineColor is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the element line color index.
         /// </summary>
@@ -242,9 +241,7 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.LineFont is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the element line font.
         /// </summary>
@@ -278,9 +275,7 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.LineWidth is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the element line width.
         /// </summary>
@@ -313,9 +308,7 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.TextFont is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the text font to be used.
         /// </summary>
@@ -351,9 +344,7 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.TextFontStyle is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the text font style.
         /// </summary>
@@ -386,9 +377,7 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: EditElementDisplayBuilder.TextScale is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the text scale
         /// </summary>
@@ -421,6 +410,5 @@ namespace NXOpen.Markup
                     throw NXException.Create(result);
             }
         }
-#endif
     }
 }

@@ -66,6 +66,7 @@ namespace NXOpen.Markup
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.GetComment is built from its other declaration in this class
         public string[] GetComment()
         {
             Utilities.JAM.StartCall();
@@ -80,7 +81,9 @@ namespace NXOpen.Markup
             // that many into managed strings.
             return Utilities.JAM.ToStringArrayFromText(num, comment);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.GetEllipseSize is built from its other declaration in this class
         public void GetEllipseSize(out double majorRadius, out double minorRadius)
         {
             Utilities.JAM.StartCall();
@@ -90,7 +93,9 @@ namespace NXOpen.Markup
                 throw NXException.Create(code);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.GetRectangleSize is built from its other declaration in this class
         public void GetRectangleSize(out double length, out double width)
         {
             Utilities.JAM.StartCall();
@@ -100,7 +105,9 @@ namespace NXOpen.Markup
                 throw NXException.Create(code);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.GetTextContent is built from its other declaration in this class
         public string[] GetTextContent()
         {
             Utilities.JAM.StartCall();
@@ -113,7 +120,9 @@ namespace NXOpen.Markup
             }
             return Utilities.JAM.ToStringArrayFromText(num, comment);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.SetComment is built from its other declaration in this class
         public void SetComment(string[] comment)
         {
             Utilities.JAM.StartCall("nx_markup");
@@ -130,7 +139,9 @@ namespace NXOpen.Markup
                 throw NXException.Create(code);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.SetEllipseSize is built from its other declaration in this class
         public void SetEllipseSize(double majorRadius, double minorRadius)
         {
             Utilities.JAM.StartCall("nx_markup");
@@ -140,7 +151,9 @@ namespace NXOpen.Markup
                 throw NXException.Create(code);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.SetFreehandShape is built from its other declaration in this class
         public void SetFreehandShape(Point3d[] controlPoints)
         {
             Utilities.JAM.StartCall("nx_markup");
@@ -153,7 +166,9 @@ namespace NXOpen.Markup
                 throw NXException.Create(code);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.SetRectangleSize is built from its other declaration in this class
         public void SetRectangleSize(double length, double width)
         {
             Utilities.JAM.StartCall("nx_markup");
@@ -163,7 +178,9 @@ namespace NXOpen.Markup
                 throw NXException.Create(code);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.SetTextContent is built from its other declaration in this class
         public void SetTextContent(string[] comment)
         {
             Utilities.JAM.StartCall("nx_markup");
@@ -179,7 +196,9 @@ namespace NXOpen.Markup
                 throw NXException.Create(code);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.CircleSize is built from its other declaration in this class
         public double CircleSize
         {
             set
@@ -206,7 +225,9 @@ namespace NXOpen.Markup
                 return radius;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.Geometries is built from its other declaration in this class
         public SelectDisplayableObjectList Geometries
         {
             get
@@ -224,7 +245,9 @@ namespace NXOpen.Markup
                 return (SelectDisplayableObjectList)(object)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(selectedGeometries), "NXOpen.SelectDisplayableObjectList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.IconName is built from its other declaration in this class
         public string IconName
         {
             get
@@ -252,6 +275,7 @@ namespace NXOpen.Markup
                 }
             }
         }
+#endif
 
         public double Offset
         {
@@ -278,6 +302,7 @@ namespace NXOpen.Markup
             }
         }
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.PinToScreen is built from its other declaration in this class
         public bool PinToScreen
         {
             set
@@ -302,6 +327,7 @@ namespace NXOpen.Markup
                 return pinToScreen;
             }
         }
+#endif
 
         public Point3d Position
         {
@@ -330,6 +356,7 @@ namespace NXOpen.Markup
             }
         }
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.Style is built from its other declaration in this class
         public NXOpen.Markup.ElementBuilder.Styles Style
         {
             set
@@ -356,7 +383,9 @@ namespace NXOpen.Markup
                 return markupStyle;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.TerminatingObjects is built from its other declaration in this class
         public SelectDisplayableObjectList TerminatingObjects
         {
             get
@@ -373,6 +402,7 @@ namespace NXOpen.Markup
                 return (SelectDisplayableObjectList)(object)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(selectedTerminatingGeometries), "NXOpen.SelectDisplayableObjectList");
             }
         }
+#endif
 
         /// <summary>
         /// Freehand is 0 through Icon as 5; inserting or reordering members changes the values

@@ -599,7 +599,6 @@ namespace NXOpen.Markup
 
 
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.GetComment is built from its other declaration in this class
         /// <summary>
         /// Retrieves the current comment associated with the note/label being edited.
         /// </summary>
@@ -628,9 +627,7 @@ namespace NXOpen.Markup
             // yields a two-element string array.
             return NXOpen.Utilities.JAM.ToStringArrayFromText(jA_nComments, jA_comment);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.SetComment is built from its other declaration in this class
         /// <summary>
         /// Sets the comment associated with the note/label being edited.
         /// </summary>
@@ -655,9 +652,7 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.GetEllipseSize is built from its other declaration in this class
         /// <summary>
         /// Gets the major and minor radii of the current ellipse being edited.
         /// </summary>
@@ -676,9 +671,7 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.SetEllipseSize is built from its other declaration in this class
         /// <summary>
         /// Sets the major and minor radii of the current ellipse being edited.
         /// </summary>
@@ -696,9 +689,7 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.SetFreehandShape is built from its other declaration in this class
         /// <summary>
         /// Controls the freehand shape being edited.
         /// </summary>
@@ -717,9 +708,7 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.GetRectangleSize is built from its other declaration in this class
         /// <summary>
         /// Gets the length and width of the current rectangle being edited.
         /// </summary>
@@ -736,9 +725,7 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.SetRectangleSize is built from its other declaration in this class
         /// <summary>
         /// Sets the length and width of the current rectangle being edited.
         /// </summary>
@@ -755,9 +742,7 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.GetTextContent is built from its other declaration in this class
         /// <summary>
         /// Retrieves the current text content of the note/label being edited.
         /// </summary>
@@ -778,9 +763,7 @@ namespace NXOpen.Markup
             // Rebuilds the lines from the count and pointer, the same way GetComment does.
             return NXOpen.Utilities.JAM.ToStringArrayFromText(jA_nComments, jA_comment);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.SetTextContent is built from its other declaration in this class
         /// <summary>
         /// Sets the text content of the note/label being edited.
         /// </summary>
@@ -803,9 +786,7 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.CircleSize is built from its other declaration in this class
         /// <summary>
         /// Radius of the circle.
         /// </summary>
@@ -840,7 +821,6 @@ namespace NXOpen.Markup
                     throw NXException.Create(error);
             }
         }
-#endif
 
         /// <summary>
         /// Background color is enabled or disabled.
@@ -876,7 +856,6 @@ namespace NXOpen.Markup
             }
         }
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.Geometries is built from its other declaration in this class
         /// <summary>
         /// Gets the geometries.
         /// </summary>
@@ -900,9 +879,7 @@ namespace NXOpen.Markup
                 return (NXOpen.SelectDisplayableObjectList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(jA_selectedGeometries), "NXOpen.SelectDisplayableObjectList");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.IconName is built from its other declaration in this class
         /// <summary>
         /// Bitmap file name.
         /// </summary>
@@ -940,7 +917,6 @@ namespace NXOpen.Markup
                     throw NXException.Create(error);
             }
         }
-#endif
 
         /// <summary>
         /// Gets the current leader line font.
@@ -1153,7 +1129,6 @@ namespace NXOpen.Markup
             }
         }
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.PinToScreen is built from its other declaration in this class
         /// <summary>
         /// Whether pin to screen is enabled.
         /// </summary>
@@ -1187,9 +1162,7 @@ namespace NXOpen.Markup
                     throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.Style is built from its other declaration in this class
         /// <summary>
         /// Style of the Element Builder output.
         /// </summary>
@@ -1225,9 +1198,7 @@ namespace NXOpen.Markup
                     throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.TerminatingObjects is built from its other declaration in this class
         /// <summary>
         /// Gets the terminating objects.
         /// </summary>
@@ -1249,7 +1220,6 @@ namespace NXOpen.Markup
                 return (NXOpen.SelectDisplayableObjectList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(jA_selectedTerminatingGeometries), "NXOpen.SelectDisplayableObjectList");
             }
         }
-#endif
 
         /// <summary>
         /// Text font alias.

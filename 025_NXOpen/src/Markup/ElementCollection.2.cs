@@ -141,6 +141,7 @@ namespace NXOpen.Markup
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: ElementCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Returns a markup element
         /// </summary>
@@ -167,7 +168,9 @@ namespace NXOpen.Markup
                JAM.TextFree(id_native);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementCollection.CreateCircle is built from its other declaration in this class
         /// <summary>
         /// Creates a markup circle
         /// </summary>
@@ -184,7 +187,9 @@ namespace NXOpen.Markup
             // wrapper.
             return ((Circle)NXObjectManager.Get(JAM.Lookup(circle)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementCollection.CreateEllipse is built from its other declaration in this class
         /// <summary>
         /// Creates a markup ellipse
         /// </summary>
@@ -199,7 +204,9 @@ namespace NXOpen.Markup
             if (ex != 0) { throw NXException.Create(ex); }
             return ((Ellipse)NXObjectManager.Get(JAM.Lookup(ellipse)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementCollection.CreateRectangle is built from its other declaration in this class
         /// <summary>
         /// Creates a markup rectangle
         /// </summary>
@@ -213,7 +220,9 @@ namespace NXOpen.Markup
             if (ex != 0) { throw NXException.Create(ex); }
             return ((Rectangle)NXObjectManager.Get(JAM.Lookup(rectangle)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementCollection.CreatePolyline is built from its other declaration in this class
         /// <summary>
         /// Creates a markup polyline
         /// </summary>
@@ -228,7 +237,9 @@ namespace NXOpen.Markup
             if (ex != 0) { throw NXException.Create(ex); }
             return ((Polyline)NXObjectManager.Get(JAM.Lookup(polyline)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementCollection.CreatePolygon is built from its other declaration in this class
         /// <summary>
         /// Creates a markup polygon
         /// </summary>
@@ -243,7 +254,9 @@ namespace NXOpen.Markup
             if (ex != 0) { throw NXException.Create(ex); }
             return ((Polygon)NXObjectManager.Get(JAM.Lookup(polyline)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementCollection.CreateFreehand is built from its other declaration in this class
         /// <summary>
         /// Creates a markup freehand
         /// </summary>
@@ -257,7 +270,9 @@ namespace NXOpen.Markup
             if (ex != 0) { throw NXException.Create(ex); }
             return ((Freehand)NXObjectManager.Get(JAM.Lookup(freehand)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementCollection.CreateText is built from its other declaration in this class
         /// <summary>
         /// Creates a markup text
         /// </summary>
@@ -281,7 +296,9 @@ namespace NXOpen.Markup
             if (ex != 0) { throw NXException.Create(ex); }
             return ((Text)NXObjectManager.Get(JAM.Lookup(text)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementCollection.CreateIcon is built from its other declaration in this class
         /// <summary>
         /// Creates a markup icon
         /// </summary>
@@ -305,7 +322,9 @@ namespace NXOpen.Markup
             if (ex != 0) { throw NXException.Create(ex); }
             return ((Icon)NXObjectManager.Get(JAM.Lookup(icon)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ElementCollection.CreateElementBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a markup element builder
         /// </summary>
@@ -319,6 +338,7 @@ namespace NXOpen.Markup
             if (ex != 0) { throw NXException.Create(ex); }
             return ((ElementBuilder)NXObjectManager.Get(JAM.Lookup(builder)));
         }
+#endif
 
     }
 }

@@ -52,7 +52,6 @@ namespace NXOpen.Markup
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: ElementCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Looks an element up by its id string and returns it as an Element. The id is converted
         /// to native text for the call and released before the status is checked, so it is freed on
@@ -80,9 +79,7 @@ namespace NXOpen.Markup
             // type. A null result passes through as null.
             return (Element)NXOpen.Utilities.NXObjectManager.Get(markupElement);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementCollection.CreateCircle is built from its other declaration in this class
         /// <summary>
         /// Creates a free circle from a 3D center and a radius, both passed to the native side
         /// unchanged. The struct goes by reference, but center is this method's own copy, so the
@@ -103,7 +100,6 @@ namespace NXOpen.Markup
             // cast fixes the return type to Circle.
             return (Circle)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(circle));
         }
-#endif
 
         /// <summary>
         /// Same as the 3D form but with a Point2d center. The type of the ref parameter is what
@@ -155,7 +151,6 @@ namespace NXOpen.Markup
             return (Circle)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(circle));
         }
 
-#if NXOPEN_REPEAT // repeat: ElementCollection.CreateEllipse is built from its other declaration in this class
         /// <summary>
         /// Ellipses follow the circle pattern exactly, with the major and minor axis lengths passed
         /// through as given.
@@ -172,7 +167,6 @@ namespace NXOpen.Markup
             }
             return (Ellipse)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ellipse));
         }
-#endif
 
         public Ellipse CreateEllipse(Point2d center, double major, double minor)
         {
@@ -216,7 +210,6 @@ namespace NXOpen.Markup
             return (Ellipse)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ellipse));
         }
 
-#if NXOPEN_REPEAT // repeat: ElementCollection.CreateRectangle is built from its other declaration in this class
         /// <summary>
         /// Rectangles repeat the four-overload pattern, with length and width as the size values.
         /// </summary>
@@ -232,7 +225,6 @@ namespace NXOpen.Markup
             }
             return (Rectangle)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(rectangle));
         }
-#endif
 
         public Rectangle CreateRectangle(Point2d center, double length, double width)
         {
@@ -273,7 +265,6 @@ namespace NXOpen.Markup
             return (Rectangle)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(rectangle));
         }
 
-#if NXOPEN_REPEAT // repeat: ElementCollection.CreatePolyline is built from its other declaration in this class
         /// <summary>
         /// Polyline through the given points. The count sent to the native side is points.Length,
         /// so a three-point array yields num 3. A null array throws NullReferenceException at
@@ -293,7 +284,6 @@ namespace NXOpen.Markup
             }
             return (Polyline)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(polyline));
         }
-#endif
 
         public Polyline CreatePolyline(Point2d[] points)
         {
@@ -338,7 +328,6 @@ namespace NXOpen.Markup
             return (Polyline)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(polyline));
         }
 
-#if NXOPEN_REPEAT // repeat: ElementCollection.CreatePolygon is built from its other declaration in this class
         /// <summary>
         /// Polygons take the same inputs as polylines. The local keeps the name polyline even
         /// though it holds the polygon handle.
@@ -355,7 +344,6 @@ namespace NXOpen.Markup
             }
             return (Polygon)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(polyline));
         }
-#endif
 
         public Polygon CreatePolygon(Point2d[] points)
         {
@@ -396,7 +384,6 @@ namespace NXOpen.Markup
             return (Polygon)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(polyline));
         }
 
-#if NXOPEN_REPEAT // repeat: ElementCollection.CreateFreehand is built from its other declaration in this class
         /// <summary>
         /// Freehand strokes take a point list like polylines do, with the same count and null
         /// handling.
@@ -413,7 +400,6 @@ namespace NXOpen.Markup
             }
             return (Freehand)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(freehand));
         }
-#endif
 
         public Freehand CreateFreehand(Point2d[] points)
         {
@@ -486,7 +472,6 @@ namespace NXOpen.Markup
             return (Line)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(line));
         }
 
-#if NXOPEN_REPEAT // repeat: ElementCollection.CreateText is built from its other declaration in this class
         /// <summary>
         /// Creates a text element at a 3D position. textContent is converted with ToText and freed
         /// with TextFree, and that pair must stay matched.
@@ -507,7 +492,6 @@ namespace NXOpen.Markup
             }
             return (Text)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(text));
         }
-#endif
 
         /// <summary>
         /// 2D position variant; the string handling is identical.
@@ -527,7 +511,6 @@ namespace NXOpen.Markup
             return (Text)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(text));
         }
 
-#if NXOPEN_REPEAT // repeat: ElementCollection.CreateIcon is built from its other declaration in this class
         /// <summary>
         /// Icons convert the name with ToLocaleString rather than ToText, so the release below uses
         /// the matching FreeLocaleString.
@@ -547,7 +530,6 @@ namespace NXOpen.Markup
             }
             return (Icon)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(icon));
         }
-#endif
 
         public Icon CreateIcon(Point2d position, string iconName, Icon.Size size)
         {
@@ -616,7 +598,6 @@ namespace NXOpen.Markup
             return (InsetImage)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(insetImage));
         }
 
-#if NXOPEN_REPEAT // repeat: ElementCollection.CreateElementBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns an editor for annotation, or for no element at all when annotation is null.
         /// </summary>
@@ -634,7 +615,6 @@ namespace NXOpen.Markup
             }
             return (ElementBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
-#endif
 
         /// <summary>
         /// Returns a display editor covering all elements in objects.

@@ -86,6 +86,7 @@ namespace NXOpen.Mechatronics
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: AngularLimitJointCollection.CreateAngularLimitJointBuilder is built from its other declaration in this class
         /// <summary>
         /// Null passes a zero handle to the native builder factory. A non-null joint is passed by
         /// its native handle.
@@ -102,7 +103,9 @@ namespace NXOpen.Mechatronics
             // The builder comes back as a raw handle and is mapped to a Tag before it is resolved.
             return (NXOpen.Mechatronics.AngularLimitJointBuilder) NXObjectManager.Get(JAM.Lookup(intPtr));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: AngularLimitJointCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Looks a joint up by name within the owner.
         /// </summary>
@@ -121,5 +124,6 @@ namespace NXOpen.Mechatronics
             }
             return (NXOpen.Mechatronics.AngularLimitJoint) NXObjectManager.Get(@object);
         }
+#endif
     }
 }

@@ -43,6 +43,7 @@ namespace NXOpen.Mechatronics
             base.initialize();
         }
         
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.AttachmentVector is built from its other declaration in this class
         public NXOpen.Direction AttachmentVector
         {
             get
@@ -70,7 +71,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.BaseVector is built from its other declaration in this class
         public NXOpen.Direction BaseVector
         {
             get
@@ -96,7 +99,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.Damping is built from its other declaration in this class
         /// <summary>
         /// Read-only. The damping is changed through the returned expression.
         /// </summary>
@@ -115,7 +120,9 @@ namespace NXOpen.Mechatronics
                 return (NXOpen.Expression) NXObjectManager.Get(JAM.Lookup(intPtr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.FeedbackPoint is built from its other declaration in this class
         public NXOpen.Point FeedbackPoint
         {
             get
@@ -141,7 +148,9 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.RelaxedPosition is built from its other declaration in this class
         /// <summary>
         /// Read-only. The rest angle is edited through the returned expression.
         /// </summary>
@@ -159,7 +168,9 @@ namespace NXOpen.Mechatronics
                 return (NXOpen.Expression) NXObjectManager.Get(JAM.Lookup(intPtr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.SpringConstant is built from its other declaration in this class
         /// <summary>
         /// Read-only. The stiffness is edited through the returned expression.
         /// </summary>
@@ -177,5 +188,6 @@ namespace NXOpen.Mechatronics
                 return (NXOpen.Expression) NXObjectManager.Get(JAM.Lookup(intPtr));
             }
         }
+#endif
     }
 }

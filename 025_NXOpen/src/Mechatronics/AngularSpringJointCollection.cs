@@ -80,6 +80,7 @@ namespace NXOpen.Mechatronics
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: AngularSpringJointCollection.CreateAngularSpringJointBuilder is built from its other declaration in this class
         /// <summary>
         /// Null passes a zero handle to the native factory. A non-null joint is passed by its
         /// native handle.
@@ -96,7 +97,9 @@ namespace NXOpen.Mechatronics
             // The raw builder handle is mapped to a Tag before it is resolved.
             return (NXOpen.Mechatronics.AngularSpringJointBuilder) NXObjectManager.Get(JAM.Lookup(intPtr));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: AngularSpringJointCollection.FindObject is built from its other declaration in this class
         public NXOpen.Mechatronics.AngularSpringJoint FindObject(string name)
         {
             JAM.StartCall("nx_mcd_core");
@@ -112,5 +115,6 @@ namespace NXOpen.Mechatronics
             }
             return (NXOpen.Mechatronics.AngularSpringJoint) NXObjectManager.Get(@object);
         }
+#endif
     }
 }

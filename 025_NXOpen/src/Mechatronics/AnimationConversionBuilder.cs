@@ -33,6 +33,7 @@ namespace NXOpen.Mechatronics
             base.initialize();
         }
         
+#if NXOPEN_REPEAT // repeat: AnimationConversionBuilder.GetTentativePhysics is built from its other declaration in this class
         /// <summary>
         /// The count and array pointer come back together. JAM.ToObjectArray builds the managed
         /// array from them.
@@ -51,7 +52,9 @@ namespace NXOpen.Mechatronics
             // When the count is 0 this yields an empty array, not null.
             physics = (NXObject[]) JAM.ToObjectArray(typeof(NXObject), num, physicsArray);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: AnimationConversionBuilder.EnableObjectsConversion is built from its other declaration in this class
         /// <summary>
         /// The same enable flag is applied to every object in the array.
         /// </summary>
@@ -66,7 +69,9 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(num);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: AnimationConversionBuilder.Associative is built from its other declaration in this class
         public bool Associative
         {
             get
@@ -91,5 +96,6 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
     }
 }

@@ -24,6 +24,7 @@ namespace NXOpen.Mechatronics
             base.initialize();
         }
         
+#if NXOPEN_REPEAT // repeat: BallJointBuilder.AnchorPoint is built from its other declaration in this class
         public NXOpen.Point AnchorPoint
         {
             get
@@ -51,5 +52,6 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
+#endif
     }
 }

@@ -100,6 +100,7 @@ namespace NXOpen.Mechatronics
             base.initialize();
         }
         
+#if NXOPEN_REPEAT // repeat: BallJointCollection.CreateBallJointBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a builder for creating and editing objects linked in this collection.
         /// </summary>
@@ -122,7 +123,9 @@ namespace NXOpen.Mechatronics
             // nonzero error code throws before this point.
             return ((BallJointBuilder)(NXObjectManager.Get(JAM.Lookup(builder))));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: BallJointCollection.FindObject is built from its other declaration in this class
         ///  Looks up an object in this collection by a name. 
         ///  Returns NULL if there is no object with the specified name in this collection.
         public BallJoint FindObject(string name)
@@ -142,5 +145,6 @@ namespace NXOpen.Mechatronics
             // rather than an exception.
             return ((BallJoint)(NXObjectManager.Get(object_)));
         }
+#endif
     }
 }

@@ -115,6 +115,7 @@ namespace NXOpen.Mechatronics
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: DisplayChangerCollection.CreateDisplayChangerBuilder is built from its other declaration in this class
         /**
         Creates a @link NXOpen::Mechatronics::DisplayChangerBuilder DisplayChangerBuilder@endlink object. If the input objectSrc is not NULL the @link NXOpen::Mechatronics::DisplayChangerBuilder DisplayChangerBuilder@endlink 
         object is initialized with the values from the objectSrc. Otherwise it is created with a default standard display changer.
@@ -138,6 +139,8 @@ namespace NXOpen.Mechatronics
             // NXObjectManager can map it.
             return (DisplayChangerBuilder) NXObjectManager.Get(JAM.Lookup(builderTemp));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: DisplayChangerCollection.FindObject is built from its other declaration in this class
         /** 
         Get Display changer object by name
         <param name="name"> </param>
@@ -161,5 +164,6 @@ namespace NXOpen.Mechatronics
             // The returned Tag is mapped directly, since it is already a Tag and not a pointer.
             return (DisplayChanger) NXObjectManager.Get(obj);
         }
+#endif
     }
 }

@@ -97,7 +97,6 @@ namespace NXOpen.Mechatronics
             base.initialize();
         }
 #endif
-#if NXOPEN_REPEAT // repeat: DisplayChangerCollection.CreateDisplayChangerBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new <see cref="NXOpen.Mechatronics.DisplayChangerBuilder"/>
         /// To create a new display changer, use <see cref="NXOpen.Mechatronics.DisplayChangerCollection.CreateDisplayChangerBuilder(NXOpen.Mechatronics.DisplayChanger)"/>  with <paramref name="objectSrc"/> set to null. 
@@ -120,8 +119,6 @@ namespace NXOpen.Mechatronics
             // directly.
             return (NXOpen.Mechatronics.DisplayChangerBuilder)NXObjectManager.Get(JAM.Lookup(builder));
         }
-#endif
-#if NXOPEN_REPEAT // repeat: DisplayChangerCollection.FindObject is built from its other declaration in this class
         public NXOpen.Mechatronics.DisplayChanger FindObject(string name)
         {
             JAM.StartCall("nx_mcd_core");
@@ -136,6 +133,5 @@ namespace NXOpen.Mechatronics
             if (__nxfuncRetVal__ != 0) throw NXException.Create(__nxfuncRetVal__);
             return (NXOpen.Mechatronics.DisplayChanger)NXObjectManager.Get(obj);
         }
-#endif
     }
 }

@@ -66,6 +66,7 @@ namespace NXOpen.Mechatronics
         {
         }
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Append is built from its other declaration in this class
         /// <summary>
         /// Passes the array length as the item count next to the tag array, so a null array throws
         /// NullReferenceException before any native call is made.
@@ -81,7 +82,9 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Append is built from its other declaration in this class
         public void Append(MATLABSignalConnectionBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -93,7 +96,9 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.ClearIndex is built from its other declaration in this class
         /// <summary>
         /// ClearIndex goes through a separate native routine from Erase(int), and it takes the raw
         /// tag instead of a looked-up pointer.
@@ -107,7 +112,9 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Clear is built from its other declaration in this class
         public void Clear()
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -117,7 +124,9 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Clear is built from its other declaration in this class
         /// <summary>
         /// The DeleteOption overloads pass the option to native code unchanged. The overloads
         /// without it leave the choice to the native default.
@@ -131,7 +140,9 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.FindIndex is built from its other declaration in this class
         /// <summary>
         /// The index is returned exactly as native code reports it. No bounds or "not found" value
         /// is checked here.
@@ -147,7 +158,9 @@ namespace NXOpen.Mechatronics
             }
             return num2;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.FindItem is built from its other declaration in this class
         /// <summary>
         /// A nonzero status throws. Otherwise the returned tag is mapped through NXObjectManager
         /// and cast, so a tag of an unexpected type fails with InvalidCastException.
@@ -163,7 +176,9 @@ namespace NXOpen.Mechatronics
             }
             return (MATLABSignalConnectionBuilder)NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.GetContents is built from its other declaration in this class
         /// <summary>
         /// The count and the pointer start at zero and IntPtr.Zero in case native code does not
         /// write them. JAM.ToObjectArray then builds the typed array from that count and block, so
@@ -181,7 +196,9 @@ namespace NXOpen.Mechatronics
             }
             return (MATLABSignalConnectionBuilder[])NXOpen.Utilities.JAM.ToObjectArray(typeof(MATLABSignalConnectionBuilder), numObjects, zero);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Erase is built from its other declaration in this class
         public void Erase(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -191,7 +208,9 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Erase is built from its other declaration in this class
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -201,7 +220,9 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// Erases by identity rather than by position. A null builder is passed as tag 0.
         /// </summary>
@@ -214,7 +235,9 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Erase is built from its other declaration in this class
         public void Erase(MATLABSignalConnectionBuilder obj, ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -224,12 +247,14 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(num);
             }
         }
+#endif
 
         internal void initialize()
         {
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Length is built from its other declaration in this class
         /// <summary>
         /// Queries native code on every read, so the value changes as soon as the list is modified
         /// through any route.
@@ -248,7 +273,9 @@ namespace NXOpen.Mechatronics
                 return length;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.MoveToBottom is built from its other declaration in this class
         public void MoveToBottom(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -258,7 +285,9 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.MoveToTop is built from its other declaration in this class
         public void MoveToTop(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -268,7 +297,9 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.SetContents is built from its other declaration in this class
         /// <summary>
         /// Replaces the whole contents with the given array, and a null array throws before the
         /// native call.
@@ -282,7 +313,9 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Swap is built from its other declaration in this class
         public void Swap(int index1, int index2)
         {
             NXOpen.Utilities.JAM.StartCall();
@@ -292,7 +325,9 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Swap is built from its other declaration in this class
         /// <summary>
         /// Swaps by identity. Either argument may be null and is then sent as tag 0.
         /// </summary>
@@ -305,7 +340,9 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Insert is built from its other declaration in this class
         /// <summary>
         /// The location is passed through unchecked, and a null builder is sent as tag 0.
         /// </summary>
@@ -318,5 +355,6 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(num);
             }
         }
+#endif
     }
 }

@@ -28,6 +28,7 @@ namespace NXOpen.Mechatronics
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: MCDSignalServerConfigurationBuilder.SHMSignalProvider is built from its other declaration in this class
         /// <summary>
         /// Each of the three getters fetches a native pointer, resolves it back to a tag with
         /// JAM.Lookup and maps that tag to a managed wrapper.
@@ -48,7 +49,9 @@ namespace NXOpen.Mechatronics
                 return (SHMSignalProviderBuilder)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MCDSignalServerConfigurationBuilder.TCPSignalServer is built from its other declaration in this class
         public TCPSignalServerBuilder TCPSignalServer
         {
             get
@@ -63,7 +66,9 @@ namespace NXOpen.Mechatronics
                 return (TCPSignalServerBuilder)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MCDSignalServerConfigurationBuilder.UDPSignalServer is built from its other declaration in this class
         public UDPSignalServerBuilder UDPSignalServer
         {
             get
@@ -78,5 +83,6 @@ namespace NXOpen.Mechatronics
                 return (UDPSignalServerBuilder)NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ptr));
             }
         }
+#endif
     }
 }

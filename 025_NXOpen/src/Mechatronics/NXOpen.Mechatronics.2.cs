@@ -184,7 +184,6 @@ namespace NXOpen.Mechatronics
 			base.initialize();
 		}
 #endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Append is built from its other declaration in this class
 		/// <summary>
 		/// Adds a set of objects to the end of the list
 		/// </summary>
@@ -209,8 +208,6 @@ namespace NXOpen.Mechatronics
 			// only error path, so partial native effects are not rolled back here.
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Append is built from its other declaration in this class
 		/// <summary>
 		/// Adds an object to the end of the list
 		/// </summary>
@@ -224,8 +221,6 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_append(this.Tag, @object == null ? NXOpen.Tag.Null : @object.Tag);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.ClearIndex is built from its other declaration in this class
 		/// <summary>
 		/// Clears the item from the index
 		/// </summary>
@@ -239,8 +234,6 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_clear_index(this.Tag, deleteIdx);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.FindIndex is built from its other declaration in this class
 		/// <summary>
 		/// Finds the index of an object in the list
 		/// </summary>
@@ -260,8 +253,6 @@ namespace NXOpen.Mechatronics
 			System.Int32 index = nextCallParameter2;
 			return index;
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.FindItem is built from its other declaration in this class
 		/// <summary>
 		/// Finds an object in the list given the index of the object in the list
 		/// </summary>
@@ -280,8 +271,6 @@ namespace NXOpen.Mechatronics
 			// InvalidCastException if that wrapper is not a MATLABSignalConnectionBuilder.
 			return (NXOpen.Mechatronics.MATLABSignalConnectionBuilder)NXOpen.Utilities.NXObjectManager.Get(obj);
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Erase is built from its other declaration in this class
 		/// <summary>
 		/// Erases the object at the given index from the list
 		/// </summary>
@@ -295,8 +284,6 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup( this.Tag), index);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Erase is built from its other declaration in this class
 		/// <summary>
 		/// Erases the object at the given index from the list
 		/// </summary>
@@ -311,8 +298,6 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup( this.Tag), index, deleteOption);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Erase is built from its other declaration in this class
 		/// <summary>
 		/// Search for an object in the list and erase it
 		/// </summary>
@@ -326,8 +311,6 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup( this.Tag), obj == null ? NXOpen.Tag.Null : obj.Tag);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Erase is built from its other declaration in this class
 		/// <summary>
 		/// Search for an object in the list and erase it
 		/// </summary>
@@ -341,8 +324,6 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup( this.Tag), obj == null ? NXOpen.Tag.Null : obj.Tag, deleteOption);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Clear is built from its other declaration in this class
 		/// <summary>
 		/// Clears all items from a list
 		/// </summary>
@@ -354,8 +335,6 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup( this.Tag));
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Clear is built from its other declaration in this class
 		/// <summary>
 		/// Clears all items from a list
 		/// </summary>
@@ -368,8 +347,6 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup( this.Tag), deleteOption);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.GetContents is built from its other declaration in this class
 		/// <summary>
 		/// Returns an array that contains the contents of the list
 		/// </summary>
@@ -389,15 +366,13 @@ namespace NXOpen.Mechatronics
 			// ToObjectArray is given the element type, the count and the native pointer, and
 			// builds a TaggedObject array of numObjects entries; for an empty list the count is
 			// zero.
-			NXOpen.TaggedObject[] nextCallParameter2 = NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Mechatronics.MATLABSignalConnectionBuilder), numObjects, nextCallParameter1);
+			NXOpen.TaggedObject[] nextCallParameter2 = (NXOpen.TaggedObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Mechatronics.MATLABSignalConnectionBuilder), numObjects, nextCallParameter1);
 			// This array cast is checked at run time and throws InvalidCastException unless the
 			// array's element type is MATLABSignalConnectionBuilder. The result is a snapshot, so
 			// later list edits do not change it.
 			NXOpen.Mechatronics.MATLABSignalConnectionBuilder[] objects = (NXOpen.Mechatronics.MATLABSignalConnectionBuilder[])(nextCallParameter2);
 			return objects;
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.SetContents is built from its other declaration in this class
 		/// <summary>
 		/// Sets the contents of the list from the array of objects
 		/// </summary>
@@ -418,8 +393,6 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_set_contents(objectList, nextCallParameter0, NXOpen.Utilities.JAM.ToTagArray(nextCallParameter1));
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Swap is built from its other declaration in this class
 		/// <summary>
 		/// Swap locations of two objects in the list.
 		/// </summary>
@@ -434,8 +407,6 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_swap(NXOpen.Utilities.JAM.Lookup( this.Tag), index1, index2);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Swap is built from its other declaration in this class
 		/// <summary>
 		/// Swap locations of two objects in the list
 		/// </summary>
@@ -450,8 +421,6 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_swap_objects(NXOpen.Utilities.JAM.Lookup( this.Tag), object1 == null ? NXOpen.Tag.Null : object1.Tag, object2 == null ? NXOpen.Tag.Null : object2.Tag);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Insert is built from its other declaration in this class
 		/// <summary>
 		/// Inserts the object to the location.
 		/// </summary>
@@ -466,8 +435,6 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_insert(NXOpen.Utilities.JAM.Lookup( this.Tag), location, @object == null ? NXOpen.Tag.Null : @object.Tag);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.MoveToTop is built from its other declaration in this class
 		/// <summary>
 		/// Move an item to the top of the list.
 		/// </summary>
@@ -480,8 +447,6 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_move_to_top(NXOpen.Utilities.JAM.Lookup( this.Tag), index);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.MoveToBottom is built from its other declaration in this class
 		/// <summary>
 		/// Move an item to the bottom of the list.
 		/// </summary>
@@ -494,8 +459,6 @@ namespace NXOpen.Mechatronics
 			int returnValue = JA_OBJECT_LIST_move_to_bottom(NXOpen.Utilities.JAM.Lookup( this.Tag), index);
 			if (returnValue != 0) throw NXOpen.NXException.Create(returnValue);
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MATLABSignalConnectionBuilderList.Length is built from its other declaration in this class
 		/// <summary>
 		/// Returns the number of objects in the list.
 		/// </summary>
@@ -515,7 +478,6 @@ namespace NXOpen.Mechatronics
 				return length; 
 			}
 		}
-#endif
 	}
 }
 namespace NXOpen.Mechatronics
@@ -772,7 +734,6 @@ namespace NXOpen.Mechatronics
 				return (NXOpen.Mechatronics.OPCUAServerBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup( pOPCUAServerBuilder));
 			}
 		}
-#if NXOPEN_REPEAT // repeat: MCDSignalServerConfigurationBuilder.SHMSignalProvider is built from its other declaration in this class
 		/// <summary>
 		/// Retrieves the SHM Signal Provider Configuration properties.
 		/// </summary>
@@ -793,8 +754,6 @@ namespace NXOpen.Mechatronics
 				return (NXOpen.Mechatronics.SHMSignalProviderBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup( pSHMSignalProviderBuilder));
 			}
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MCDSignalServerConfigurationBuilder.TCPSignalServer is built from its other declaration in this class
 		/// <summary>
 		/// Retrieves the TCP Signal Server Configuration properties.
 		/// </summary>
@@ -813,8 +772,6 @@ namespace NXOpen.Mechatronics
 				return (NXOpen.Mechatronics.TCPSignalServerBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup( pTCPSignalServerBuilder));
 			}
 		}
-#endif
-#if NXOPEN_REPEAT // repeat: MCDSignalServerConfigurationBuilder.UDPSignalServer is built from its other declaration in this class
 		/// <summary>
 		/// Retrieves the UDP Signal Server Configuration properties.
 		/// </summary>
@@ -833,7 +790,6 @@ namespace NXOpen.Mechatronics
 				return (NXOpen.Mechatronics.UDPSignalServerBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup( pUDPSignalServerBuilder));
 			}
 		}
-#endif
 	}
 }
 namespace NXOpen.Mechatronics

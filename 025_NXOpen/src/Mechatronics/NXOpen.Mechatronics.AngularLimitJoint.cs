@@ -127,7 +127,6 @@ namespace NXOpen.Mechatronics
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_LIMIT_JOINT_COLLECTION_create_angular_limit_joint_builder(Tag part, IntPtr angularLimit, out IntPtr builder );
 #endif
-#if NXOPEN_REPEAT // repeat: AngularLimitJointCollection.CreateAngularLimitJointBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates wrapper object for Angular Limit Joint
         /// </summary>
@@ -153,14 +152,12 @@ namespace NXOpen.Mechatronics
             // NXObjectManager resolves the wrapper.
             return (AngularLimitJointBuilder)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder_native)));
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: AngularLimitJointCollection.JA_ANGULAR_LIMIT_JOINT_COLLECTION_find_object is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANGULAR_LIMIT_JOINT_COLLECTION_find_object", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_LIMIT_JOINT_COLLECTION_find_object(Tag scenario, IntPtr name, out Tag @object );
 #endif
-#if NXOPEN_REPEAT // repeat: AngularLimitJointCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Returns object given its name
         /// </summary>
@@ -185,7 +182,6 @@ namespace NXOpen.Mechatronics
             // unlike the builder call.
             return (AngularLimitJoint)(NXOpen.Utilities.NXObjectManager.Get(object_native));
         }
-#endif
         
     }
 }

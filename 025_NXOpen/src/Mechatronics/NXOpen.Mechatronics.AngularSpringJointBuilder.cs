@@ -38,7 +38,6 @@ namespace NXOpen.Mechatronics
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_BUILDER_set_AttachmentVector(IntPtr builder, Tag attachmentVector );
 #endif
-#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.AttachmentVector is built from its other declaration in this class
         /// <summary>
         /// Returns spring's local attachment vector
         /// </summary>
@@ -79,7 +78,6 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.JA_ANGULAR_SPRING_JOINT_BUILDER_get_BaseVector is built from its other declaration in this class
         /// <summary>
@@ -95,7 +93,6 @@ namespace NXOpen.Mechatronics
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_BUILDER_set_BaseVector(IntPtr builder, Tag baseVector );
 #endif
-#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.BaseVector is built from its other declaration in this class
         /// <summary>
         /// Returns axial vector of base body
         /// </summary>
@@ -128,7 +125,6 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.JA_ANGULAR_SPRING_JOINT_BUILDER_get_Damping is built from its other declaration in this class
         /// <summary>
@@ -138,7 +134,6 @@ namespace NXOpen.Mechatronics
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_BUILDER_get_Damping(IntPtr builder, out IntPtr damping );
 #endif
-#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.Damping is built from its other declaration in this class
         /// <summary>
         /// Returns damping coefficient
         /// </summary>
@@ -164,7 +159,6 @@ namespace NXOpen.Mechatronics
                 return (Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(damping_native)));
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.JA_ANGULAR_SPRING_JOINT_BUILDER_get_FeedbackPoint is built from its other declaration in this class
         /// <summary>
@@ -179,7 +173,6 @@ namespace NXOpen.Mechatronics
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_BUILDER_set_FeedbackPoint(IntPtr builder, Tag feedback );
 #endif
-#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.FeedbackPoint is built from its other declaration in this class
         /// <summary>
         /// Returns feedback point
         /// </summary>
@@ -214,7 +207,6 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.JA_ANGULAR_SPRING_JOINT_BUILDER_get_RelaxedPosition is built from its other declaration in this class
         /// <summary>
@@ -224,7 +216,6 @@ namespace NXOpen.Mechatronics
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_BUILDER_get_RelaxedPosition(IntPtr builder, out IntPtr relaxedPosition );
 #endif
-#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.RelaxedPosition is built from its other declaration in this class
         /// <summary>
         /// Returns relaxed position of the spring
         /// </summary>
@@ -247,7 +238,6 @@ namespace NXOpen.Mechatronics
                 return (Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(relaxedPosition_native)));
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.JA_ANGULAR_SPRING_JOINT_BUILDER_get_SpringConstant is built from its other declaration in this class
         /// <summary>
@@ -257,7 +247,6 @@ namespace NXOpen.Mechatronics
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_BUILDER_get_SpringConstant(IntPtr builder, out IntPtr springConstant );
 #endif
-#if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.SpringConstant is built from its other declaration in this class
         /// <summary>
         /// Returns spring constant
         /// </summary>
@@ -280,7 +269,6 @@ namespace NXOpen.Mechatronics
                 return (Expression)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(springConstant_native)));
             }
         }
-#endif
         #region Internals
         
 #if NXOPEN_REPEAT // repeat: AngularSpringJointBuilder.AngularSpringJointBuilder is built from its other declaration in this class

@@ -125,7 +125,6 @@ namespace NXOpen.Mechatronics
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_COLLECTION_create_angular_spring_joint_builder(Tag part, IntPtr angularSpring, out IntPtr builder );
 #endif
-#if NXOPEN_REPEAT // repeat: AngularSpringJointCollection.CreateAngularSpringJointBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates wrapper object for angular spring
         /// </summary>
@@ -149,14 +148,12 @@ namespace NXOpen.Mechatronics
             // NXObjectManager finds the wrapper to cast.
             return (AngularSpringJointBuilder)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder_native)));
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: AngularSpringJointCollection.JA_ANGULAR_SPRING_JOINT_COLLECTION_find_object is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_ANGULAR_SPRING_JOINT_COLLECTION_find_object", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANGULAR_SPRING_JOINT_COLLECTION_find_object(Tag scenario, IntPtr name, out Tag @object );
 #endif
-#if NXOPEN_REPEAT // repeat: AngularSpringJointCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Returns object given its name
         /// </summary>
@@ -183,7 +180,6 @@ namespace NXOpen.Mechatronics
             // The object comes back as a Tag, so it is resolved and cast with no Lookup step.
             return (AngularSpringJoint)(NXOpen.Utilities.NXObjectManager.Get(object_native));
         }
-#endif
         
     }
 }

@@ -55,7 +55,6 @@ namespace NXOpen.Mechatronics
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANIMATION_CONVERSION_BUILDER_get_tentative_physics(IntPtr builder, out int numPhysics, out IntPtr physics );
 #endif
-#if NXOPEN_REPEAT // repeat: AnimationConversionBuilder.GetTentativePhysics is built from its other declaration in this class
         /// <summary>
         /// Returns an array of NX object physics constituents manually created in NX.
         /// They may be put on ignore list to instruct the converter
@@ -77,7 +76,6 @@ namespace NXOpen.Mechatronics
             // parameter is assigned only after a zero status.
             physics = (NXOpen.NXObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.NXObject), numPhysics_native, physics_native);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: AnimationConversionBuilder.JA_ANIMATION_CONVERSION_BUILDER_enable_objects_conversion is built from its other declaration in this class
         /// <summary>
@@ -88,7 +86,6 @@ namespace NXOpen.Mechatronics
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANIMATION_CONVERSION_BUILDER_enable_objects_conversion(IntPtr builder, int numPhysics, Tag[] physics, bool enable );
 #endif
-#if NXOPEN_REPEAT // repeat: AnimationConversionBuilder.EnableObjectsConversion is built from its other declaration in this class
         /// <summary>
         /// Changes whether the specified object should be converted.
         /// This can only be invoked via API only</summary>
@@ -108,7 +105,6 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(result);
             }
         }
-#endif
 
         /// <summary>
         /// The native function writes the struct through the out parameter, which relies on the
@@ -197,7 +193,6 @@ namespace NXOpen.Mechatronics
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_ANIMATION_CONVERSION_BUILDER_set_Associative(IntPtr builder, bool associative );
 #endif
-#if NXOPEN_REPEAT // repeat: AnimationConversionBuilder.Associative is built from its other declaration in this class
         /// <summary>
         /// Specifies whether the conversion should be derived from NX or not</summary>
         /// <returns>associative option</returns>
@@ -233,7 +228,6 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
         
         ///<summary>
         /// Structure that holds associative options

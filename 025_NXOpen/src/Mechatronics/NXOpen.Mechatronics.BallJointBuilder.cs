@@ -30,7 +30,6 @@ namespace NXOpen.Mechatronics
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BALL_JOINT_BUILDER_set_AnchorPoint(IntPtr builder, Tag anchorPoint );
 #endif
-#if NXOPEN_REPEAT // repeat: BallJointBuilder.AnchorPoint is built from its other declaration in this class
         /// <summary>
         /// Returns anchor point of ball joint
         /// </summary>
@@ -68,7 +67,6 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
         #region Internals
         
 #if NXOPEN_REPEAT // repeat: BallJointBuilder.BallJointBuilder is built from its other declaration in this class

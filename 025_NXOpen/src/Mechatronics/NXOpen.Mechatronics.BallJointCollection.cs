@@ -127,7 +127,6 @@ namespace NXOpen.Mechatronics
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BALL_JOINT_COLLECTION_create_ball_joint_builder(Tag part, IntPtr slide, out IntPtr builder );
 #endif
-#if NXOPEN_REPEAT // repeat: BallJointCollection.CreateBallJointBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates wrapper object for Ball Joint
         /// </summary>
@@ -150,14 +149,12 @@ namespace NXOpen.Mechatronics
             // before NXObjectManager resolves the wrapper for the cast.
             return (BallJointBuilder)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder_native)));
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: BallJointCollection.JA_BALL_JOINT_COLLECTION_find_object is built from its other declaration in this class
         [System.Runtime.InteropServices.DllImport("libmdphys", EntryPoint = "XJA_BALL_JOINT_COLLECTION_find_object", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_BALL_JOINT_COLLECTION_find_object(Tag scenario, IntPtr name, out Tag @object );
 #endif
-#if NXOPEN_REPEAT // repeat: BallJointCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Returns object given its name
         /// </summary>
@@ -183,7 +180,6 @@ namespace NXOpen.Mechatronics
             // A Tag comes back directly, so it is resolved and cast without a Lookup step.
             return (BallJoint)(NXOpen.Utilities.NXObjectManager.Get(object_native));
         }
-#endif
         
     }
 }

@@ -101,6 +101,7 @@ namespace NXOpen.Mechatronics
             return;
         }
 
+#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.CreateProxyObjectBuilder is built from its other declaration in this class
         public NXOpen.Mechatronics.ProxyObjectBuilder CreateProxyObjectBuilder(NXOpen.Mechatronics.ProxyObject proxyObject)
         {
             Utilities.JAM.StartCall("nx_mcd_core");
@@ -114,7 +115,9 @@ namespace NXOpen.Mechatronics
             }
             return (ProxyObjectBuilder) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(builder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.CreateProxyObjectParameterBuilder is built from its other declaration in this class
         public NXOpen.Mechatronics.ProxyObjectParameterBuilder CreateProxyObjectParameterBuilder()
         {
             Utilities.JAM.StartCall("nx_mcd_core");
@@ -128,7 +131,9 @@ namespace NXOpen.Mechatronics
             // comes back as a pointer.
             return (ProxyObjectParameterBuilder) Utilities.NXObjectManager.Get(builder);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Looks up a proxy object of this part by name. A nonzero native return code is raised as
         /// NXException.
@@ -150,6 +155,7 @@ namespace NXOpen.Mechatronics
             // Get treats tag 0.
             return (ProxyObject) Utilities.NXObjectManager.Get(@object);
         }
+#endif
 
         private Part M_owner;
     }

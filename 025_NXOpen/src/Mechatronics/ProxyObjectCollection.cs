@@ -131,7 +131,6 @@ namespace NXOpen.Mechatronics
             base.initialize();
         }
 #endif
-#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.CreateProxyObjectBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a proxy object builder for creating proxy object.
         /// </summary>
@@ -153,8 +152,6 @@ namespace NXOpen.Mechatronics
             // NXObjectManager.Get wraps it and the result is cast.
             return (NXOpen.Mechatronics.ProxyObjectBuilder)NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(builder));
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.CreateProxyObjectParameterBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a proxy object parameter builder for creating list of proxy object parameter.
         /// </summary>
@@ -173,8 +170,6 @@ namespace NXOpen.Mechatronics
                 throw NXException.Create(error);
             return (NXOpen.Mechatronics.ProxyObjectParameterBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ProxyObjectCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Searches for a proxy object by common name.
         /// </summary>
@@ -198,6 +193,5 @@ namespace NXOpen.Mechatronics
             // that name is decided by the native call and by Get.
             return (NXOpen.Mechatronics.ProxyObject)NXOpen.Utilities.NXObjectManager.Get(@object);
         }
-#endif
     }
 }

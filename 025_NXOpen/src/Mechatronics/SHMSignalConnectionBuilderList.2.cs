@@ -97,6 +97,7 @@ namespace NXOpen.Mechatronics
         }
 
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Append is built from its other declaration in this class
         ///<summary>
 
         /// Appends an array of MCD Signal Mapping connection builders to this list.
@@ -116,7 +117,9 @@ namespace NXOpen.Mechatronics
             if (result__ != 0)
                throw NXException.Create(result__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Append is built from its other declaration in this class
         ///<summary>
         /// Appends an MCD Signal Mapping connection builder to this list.
         /// </summary>
@@ -133,7 +136,9 @@ namespace NXOpen.Mechatronics
             if (result__ != 0)
                throw NXException.Create(result__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.ClearIndex is built from its other declaration in this class
         ///<summary>
         /// Clears the item at the specified index of this list
         /// </summary>
@@ -149,7 +154,9 @@ namespace NXOpen.Mechatronics
             if (result__ != 0)
                throw NXException.Create(result__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.FindIndex is built from its other declaration in this class
         ///<summary>
         /// Returns the index of the specified object
         /// </summary>
@@ -175,7 +182,9 @@ namespace NXOpen.Mechatronics
             // Erase or Swap.
             return index;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.FindItem is built from its other declaration in this class
         ///<summary>
         /// returns the item at the specified index from this list
         /// </summary>
@@ -198,7 +207,9 @@ namespace NXOpen.Mechatronics
             // a SHMSignalConnectionBuilder.
             return (NXOpen.Mechatronics.SHMSignalConnectionBuilder) NXOpen.Utilities.NXObjectManager.Get(obj);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Erase is built from its other declaration in this class
         ///<summary>
         /// Erases an MCD Signal Mapping connection builder from this list and deletes it.
         /// </summary>
@@ -215,7 +226,9 @@ namespace NXOpen.Mechatronics
             if (result__ != 0)
                throw NXException.Create(result__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Erase is built from its other declaration in this class
         ///<summary>
         /// Erases an MCD Signal Mapping connection builder from this list and deletes or cleans it according to the deleteOption parameter.
         /// </summary>
@@ -234,7 +247,9 @@ namespace NXOpen.Mechatronics
             if (result__ != 0)
                throw NXException.Create(result__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Erase is built from its other declaration in this class
         ///<summary>
         /// Erases an MCD Signal Mapping connection builder from this list and deletes it.
         /// If the object is not in the list, then nothing happens
@@ -252,7 +267,9 @@ namespace NXOpen.Mechatronics
             if (result__ != 0)
                throw NXException.Create(result__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Erase is built from its other declaration in this class
         ///<summary>
         /// Erases an MCD Signal Mapping connection builder from this list and deletes or cleans it according to the deleteOption parameter.
         /// If the object is not in the list, then nothing happens
@@ -272,7 +289,9 @@ namespace NXOpen.Mechatronics
             if (result__ != 0)
                throw NXException.Create(result__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Clear is built from its other declaration in this class
         ///<summary>
         /// Clears all items in this list and deletes all allocated memory
         /// </summary>
@@ -285,7 +304,9 @@ namespace NXOpen.Mechatronics
             if (result__ != 0)
                throw NXException.Create(result__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Clear is built from its other declaration in this class
         ///<summary>
         /// Clears all items in this list and deletes or cleans all the objects according to the deleteOption parameter.
         /// </summary>
@@ -300,7 +321,9 @@ namespace NXOpen.Mechatronics
             if (result__ != 0)
                throw NXException.Create(result__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.GetContents is built from its other declaration in this class
         ///<summary>
         /// Returns an array of the items in this list
         /// </summary>
@@ -321,7 +344,9 @@ namespace NXOpen.Mechatronics
                throw NXException.Create(result__);
             return (NXOpen.Mechatronics.SHMSignalConnectionBuilder[]) NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Mechatronics.SHMSignalConnectionBuilder), numObjects, objects);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.SetContents is built from its other declaration in this class
         ///<summary>
         /// Sets the contents of this list to the set of given objects
         /// </summary>
@@ -338,7 +363,9 @@ namespace NXOpen.Mechatronics
             if (result__ != 0)
                throw NXException.Create(result__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Swap is built from its other declaration in this class
         ///<summary>
         /// Swaps the MCD Signal Mapping connection builders at the specified indexes
         /// </summary>
@@ -357,7 +384,9 @@ namespace NXOpen.Mechatronics
             if (result__ != 0)
                throw NXException.Create(result__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Swap is built from its other declaration in this class
         ///<summary>
         /// Swaps the two MCD Signal Mapping connection builders
         /// </summary>
@@ -378,7 +407,9 @@ namespace NXOpen.Mechatronics
             if (result__ != 0)
                throw NXException.Create(result__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Insert is built from its other declaration in this class
         ///<summary>
         /// Inserts an MCD Signal Mapping connection builder at the specified index
         /// </summary>
@@ -399,7 +430,9 @@ namespace NXOpen.Mechatronics
             if (result__ != 0)
                throw NXException.Create(result__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.MoveToTop is built from its other declaration in this class
         ///<summary>
         /// Moves an MCD Signal Mapping connection builder to the top of this list
         /// </summary>
@@ -414,7 +447,9 @@ namespace NXOpen.Mechatronics
             if (result__ != 0)
                throw NXException.Create(result__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.MoveToBottom is built from its other declaration in this class
         ///<summary>
         /// Moves an MCD Signal Mapping connection builder to the bottom of this list
         /// </summary>
@@ -429,7 +464,9 @@ namespace NXOpen.Mechatronics
             if (result__ != 0)
                throw NXException.Create(result__);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Length is built from its other declaration in this class
         /// <summary>
         /// Returns the length of the list.
         /// </summary>
@@ -447,6 +484,7 @@ namespace NXOpen.Mechatronics
                 return length;
             }
         }
+#endif
 
     }
 }

@@ -156,7 +156,6 @@ namespace NXOpen.Mechatronics
         #endregion
 
         #region Instance methods
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Append is built from its other declaration in this class
         /// <summary>
         /// Appends a list of objects to the end of this object list. Added to the list are acceptable:  SHMSignalConnectionBuilder
         /// </summary>
@@ -186,9 +185,7 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Append is built from its other declaration in this class
         /// <summary>
         /// Appends an object to the end of the list. 
         /// Added to the list are acceptable:  SHMSignalConnectionBuilder
@@ -208,9 +205,7 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.ClearIndex is built from its other declaration in this class
         /// <summary>
         /// Delete object by index
         /// </summary>
@@ -229,9 +224,7 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.FindIndex is built from its other declaration in this class
         /// <summary>
         /// Find the index of a given object
         /// </summary>
@@ -254,9 +247,7 @@ namespace NXOpen.Mechatronics
                 return index;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.FindItem is built from its other declaration in this class
         /// <summary>
         /// Find the specified object by index
         /// </summary>
@@ -281,9 +272,7 @@ namespace NXOpen.Mechatronics
                 return (SHMSignalConnectionBuilder)NXOpen.Utilities.NXObjectManager.Get(obj);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// Deletes an object in this list by index
         /// </summary>
@@ -303,9 +292,7 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// Deletes an object in this list by index
         /// </summary>
@@ -326,9 +313,7 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// Deletes an object in this list
         /// </summary>
@@ -348,9 +333,7 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// Deletes an object in this list
         /// </summary>
@@ -371,9 +354,7 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Clear is built from its other declaration in this class
         /// <summary>
         /// Remove all objects from the list.
         /// </summary>
@@ -392,9 +373,7 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Clear is built from its other declaration in this class
         /// <summary>
         /// Remove all objects from the list.
         /// </summary>
@@ -414,9 +393,7 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.GetContents is built from its other declaration in this class
         /// <summary>
         /// Returns a list of objects in this list.
         /// </summary>
@@ -442,9 +419,7 @@ namespace NXOpen.Mechatronics
                 return (SHMSignalConnectionBuilder [])NXOpen.Utilities.JAM.ToObjectArray(typeof(SHMSignalConnectionBuilder), numObjects, objects);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.SetContents is built from its other declaration in this class
         /// <summary>
         /// Sets the contents of this list.
         /// </summary>
@@ -470,9 +445,7 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Swap is built from its other declaration in this class
         /// <summary>
         /// Swaps the positions of the objects by index
         /// </summary>
@@ -492,9 +465,7 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Swap is built from its other declaration in this class
         /// <summary>
         /// Swaps the positions of the objects.
         /// </summary>
@@ -515,9 +486,7 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Insert is built from its other declaration in this class
         /// <summary>
         /// Insert the object into the list.
         /// Added to the list are acceptable:  SHMSignalConnectionBuilder
@@ -539,9 +508,7 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.MoveToTop is built from its other declaration in this class
         /// <summary>
         /// Moves the object at the specified index to the top of list.
         /// </summary>
@@ -561,9 +528,7 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.MoveToBottom is built from its other declaration in this class
         /// <summary>
         /// Moves the object at the specified index to the bottom of the list.
         /// </summary>
@@ -582,9 +547,7 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionBuilderList.Length is built from its other declaration in this class
         /// <summary>
         /// Returns the number of elements in the list
         /// </summary>
@@ -610,7 +573,6 @@ namespace NXOpen.Mechatronics
                 }
             }
         }
-#endif
         #endregion
 
         #region Static properties

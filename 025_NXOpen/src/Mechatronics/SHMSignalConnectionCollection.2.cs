@@ -88,6 +88,7 @@ namespace NXOpen.Mechatronics
         }
 
 		
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionCollection.FindObject is built from its other declaration in this class
 		/// Use NXOpen.Mechatronics.SignalMappingConnectionCollection.FindObject instead. 
         ///<summary>
 
@@ -117,8 +118,10 @@ namespace NXOpen.Mechatronics
             // return rather than an exception.
             return (NXOpen.Mechatronics.SHMSignalConnection) NXOpen.Utilities.NXObjectManager.Get(object_);
         }
+#endif
 
 		
+#if NXOPEN_REPEAT // repeat: SHMSignalConnectionCollection.CreateSHMSignalConnectionBuilder is built from its other declaration in this class
 		/// Use NXOpen.Mechatronics.SignalMappingConnectionCollection.CreateConnectionBuilder instead. 
         ///<summary>
         /// Creates an  MCD Signal Mapping connection builder.
@@ -142,6 +145,7 @@ namespace NXOpen.Mechatronics
                throw NXException.Create(result__);
             return (NXOpen.Mechatronics.SHMSignalConnectionBuilder) NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
 
     }
 }

@@ -134,7 +134,6 @@ namespace NXOpen.Mechatronics
         #endregion
 
         #region Instance methods
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Find an object by name in the collection
         /// This method is deprecated. Use <see cref="NXOpen.Mechatronics.SignalMappingConnectionCollection.FindObject"/> instead.
@@ -167,9 +166,7 @@ namespace NXOpen.Mechatronics
                 return (SHMSignalConnection)NXOpen.Utilities.NXObjectManager.Get(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SHMSignalConnectionCollection.CreateSHMSignalConnectionBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns a SHMSignalConnectionBuilder.
         /// This method is deprecated. Use <see cref="NXOpen.Mechatronics.SignalMappingConnectionCollection.CreateConnectionBuilder"/> instead.
@@ -197,7 +194,6 @@ namespace NXOpen.Mechatronics
                 return (SHMSignalConnectionBuilder)NXOpen.Utilities.NXObjectManager.Get(__result);
             }
         }
-#endif
         #endregion
     }
 }

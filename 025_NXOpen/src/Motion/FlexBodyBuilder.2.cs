@@ -183,6 +183,7 @@ namespace NXOpen.Motion
             /// </summary>
             CentimeterDyne = 10
         }
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetOffsetPoints is built from its other declaration in this class
         /// <summary>
         /// Returns the offset points.
         /// </summary>
@@ -204,7 +205,9 @@ namespace NXOpen.Motion
                 return JAM.ToDoubleArray(numOffset, offsetPoints);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SetOffsetPoints is built from its other declaration in this class
         /// <summary>
         /// Set the offset points.
         /// </summary>
@@ -221,6 +224,7 @@ namespace NXOpen.Motion
             }
 
         }
+#endif
         /// <summary>
         /// Returns the offset orientations.
         /// </summary>
@@ -256,6 +260,7 @@ namespace NXOpen.Motion
             }
 
         }
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetOffsetOrientationMatrix is built from its other declaration in this class
         /// <summary>
         /// Returns the offset orientation matrix.
         /// </summary>
@@ -272,7 +277,9 @@ namespace NXOpen.Motion
                 return matrix;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SetOffsetOrientationMatrix is built from its other declaration in this class
         /// <summary>
         /// Set the offset orientation matrix.
         /// </summary>
@@ -289,6 +296,8 @@ namespace NXOpen.Motion
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetMarkerItems is built from its other declaration in this class
         /// <summary>
         /// Returns Marker to Node items.
         /// </summary>
@@ -327,7 +336,9 @@ namespace NXOpen.Motion
                 return __converted_result;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SetMarkerItems is built from its other declaration in this class
         /// <summary>
         /// Set the Marker to Node items.
         /// </summary>
@@ -344,6 +355,8 @@ namespace NXOpen.Motion
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.FindMarkerItem is built from its other declaration in this class
         /// <summary>
         /// Find Marker to Node by marker name.
         /// </summary>
@@ -365,6 +378,7 @@ namespace NXOpen.Motion
                 return (MarkerToNodeData)NXObjectManager.Get(JAM.Lookup(markerToNodeItem));
             }
         }
+#endif
         /// <summary>
         /// For MasterModal, set the new Marker to Node values.
         /// </summary>
@@ -385,6 +399,7 @@ namespace NXOpen.Motion
                 return (MarkerToNodeData)NXObjectManager.Get(JAM.Lookup(markerToNode));
             }
         }
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CreateMarkerToNode is built from its other declaration in this class
         /// <summary>
         /// For MasterModal, create a new Marker to Node.
         /// </summary>
@@ -403,6 +418,7 @@ namespace NXOpen.Motion
                 return (MarkerToNodeData)NXObjectManager.Get(JAM.Lookup(markerToNode));
             }
         }
+#endif
         /// <summary>
         /// Create a .rfi file from a modified result file.
         /// </summary>
@@ -431,6 +447,7 @@ namespace NXOpen.Motion
                 return JAM.ToStringFromLocale(localFileSpecRfi);
             }
         }
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.UpdateMassPropertiesFromLink is built from its other declaration in this class
         /// <summary>
         /// Update mass properties with linked mass properties.
         /// </summary>
@@ -445,7 +462,9 @@ namespace NXOpen.Motion
                 if (__return_value != 0) { throw NXException.Create(__return_value); }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.AddAdditionalModalFile is built from its other declaration in this class
         /// <summary>
         /// Add an additiona modal file.
         /// </summary>
@@ -463,7 +482,9 @@ namespace NXOpen.Motion
                 if (__return_value != 0) { throw NXException.Create(__return_value); }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.RemoveAdditionalModalFile is built from its other declaration in this class
         /// <summary>
         /// Remove an additional modal file.
         /// </summary>
@@ -478,6 +499,8 @@ namespace NXOpen.Motion
                 if (__return_value != 0) { throw NXException.Create(__return_value); }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetNumAdditionalModalFiles is built from its other declaration in this class
         /// <summary>
         /// Returns the number of additional modal files.
         /// </summary>
@@ -494,6 +517,8 @@ namespace NXOpen.Motion
                 return numFiles;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetAdditionalModalFileName is built from its other declaration in this class
         /// <summary>
         /// Returns the name of an additional modal file.
         /// </summary>
@@ -512,6 +537,8 @@ namespace NXOpen.Motion
                 return JAM.ToStringFromLocale(additionalModalFile);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SetAdditionalModalFileUnitSystem is built from its other declaration in this class
         /// <summary>
         /// Select the unit system of the modal file being specified.
         /// </summary>
@@ -526,6 +553,8 @@ namespace NXOpen.Motion
                 if (__return_value != 0) { throw NXException.Create(__return_value); }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetAdditionalModalFileUnitSystem is built from its other declaration in this class
         /// <summary>
         /// Returns the additional modal file unit system.
         /// </summary>
@@ -542,7 +571,9 @@ namespace NXOpen.Motion
                 return unitSystemID;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.AssociativeToLink is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.AssociativeToLink"/>.
         /// </summary>
@@ -575,6 +606,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CenterOfMass is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.CenterOfMass"/>.
         /// </summary>
@@ -607,6 +640,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CsysOfInertia is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.CsysOfInertia"/>.
         /// </summary>
@@ -636,6 +671,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CutoffDamping is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.CutoffDamping"/>.
         /// </summary>
@@ -655,7 +692,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CutoffFrequencyIncrement is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.CutoffFrequencyIncrement"/>.
         /// </summary>
@@ -675,7 +714,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CutoffLowerFrequency is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.CutoffLowerFrequency"/>.
         /// </summary>
@@ -695,7 +736,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CutoffUpperFrequency is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.CutoffUpperFrequency"/>.
         /// </summary>
@@ -715,7 +758,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.DistributionMethod is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.DistributionMethod"/>.
         /// </summary>
@@ -746,6 +791,7 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.FileTceName"/>.
         /// </summary>
@@ -782,6 +828,7 @@ namespace NXOpen.Motion
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.FrequencyLowerLimit is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.FrequencyLowerLimit"/>.
         /// </summary>
@@ -801,7 +848,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.FrequencyUpperLimit is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.FrequencyUpperLimit"/>.
         /// </summary>
@@ -819,7 +868,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIxx is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.InertiaIxx"/>.
         /// </summary>
@@ -839,7 +890,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIxy is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.InertiaIxy"/>.
         /// </summary>
@@ -857,7 +910,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIxz is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.InertiaIxz"/>.
         /// </summary>
@@ -875,7 +930,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIyy is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.InertiaIyy"/>.
         /// </summary>
@@ -893,7 +950,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIyz is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.InertiaIyz"/>.
         /// </summary>
@@ -911,7 +970,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIzz is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.InertiaIzz"/>.
         /// </summary>
@@ -929,7 +990,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.LumpLocation is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.LumpLocation"/>.
         /// </summary>
@@ -959,6 +1022,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.Mass is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.Mass"/>.
         /// </summary>
@@ -977,7 +1042,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrix0 is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.MassMatrix0"/>.
         /// </summary>
@@ -1008,6 +1075,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrix1 is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.MassMatrix1"/>.
         /// </summary>
@@ -1036,6 +1105,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrix2 is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.MassMatrix2"/>.
         /// </summary>
@@ -1064,6 +1135,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrix3 is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.MassMatrix3"/>.
         /// </summary>
@@ -1092,6 +1165,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrix4 is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.MassMatrix4"/>.
         /// </summary>
@@ -1120,6 +1195,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrixDistributionType is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.MassMatrixDistributionType"/>.
         /// </summary>
@@ -1152,7 +1229,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassScalar0 is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.MassScalar0"/>.
         /// </summary>
@@ -1181,6 +1260,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassScalar1 is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.MassScalar1"/>.
         /// </summary>
@@ -1209,6 +1290,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassScalar2 is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.MassScalar2"/>.
         /// </summary>
@@ -1237,6 +1320,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassSource is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.MassSource"/>.
         /// </summary>
@@ -1267,6 +1352,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassVector0 is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.MassVector0"/>.
         /// </summary>
@@ -1295,6 +1382,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassVector1 is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.MassVector1"/>.
         /// </summary>
@@ -1323,6 +1412,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassVector2 is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.MassVector2"/>.
         /// </summary>
@@ -1351,6 +1442,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassVector3 is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.MassVector3"/>.
         /// </summary>
@@ -1379,6 +1472,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassVector4 is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.MassVector4"/>.
         /// </summary>
@@ -1407,6 +1502,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MflxdbFileName is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.MflxdbFileName"/>.
         /// </summary>
@@ -1439,6 +1536,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.ModelDefineOption is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.ModelDefineOption"/>.
         /// </summary>
@@ -1468,6 +1567,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.Name is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.Name"/>.
         /// </summary>
@@ -1502,6 +1603,7 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.NativeRfiFileName"/>.
         /// </summary>
@@ -1568,6 +1670,7 @@ namespace NXOpen.Motion
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.NodeTolerance is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.NodeTolerance"/>.
         /// </summary>
@@ -1587,7 +1690,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.OrthoEnable is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.OrthoEnable"/>.
         /// </summary>
@@ -1617,6 +1722,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.PositionCSys is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.PositionCSys"/>.
         /// </summary>
@@ -1647,6 +1754,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.PositioningType is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.PositioningType"/>.
         /// </summary>
@@ -1677,6 +1786,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SelectionLink is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.SelectionLink"/>.
         /// </summary>
@@ -1696,6 +1807,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.DramerelSolutionName is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.DramerelSolutionName"/>.
         /// </summary>
@@ -1728,6 +1841,7 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.SourceOption"/>.
         /// </summary>
@@ -1759,6 +1873,7 @@ namespace NXOpen.Motion
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.TransientTime is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.TransientTime"/>.
         /// </summary>
@@ -1777,7 +1892,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.TreatAsErfem is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.TreatAsErfem"/>.
         /// </summary>
@@ -1807,6 +1924,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.TreatAsRigid is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.TreatAsRigid"/>.
         /// </summary>
@@ -1836,6 +1955,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.UnitSystem is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.UnitSystem"/>.
         /// </summary>
@@ -1866,6 +1987,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.UseFrequencyFiltering is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.FlexBodyBuilder.UseFrequencyFiltering"/>.
         /// </summary>
@@ -1896,6 +2019,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.UseTransientDamping is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="Motion.FlexBodyBuilder.UseTransientDamping"/>.
         /// </summary>
@@ -1926,7 +2051,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetExternalFileReferenceAdapter is built from its other declaration in this class
         /// <summary>
         /// Gets the external file reference adapter for the given reference object id by reference to see <see cref="NXOpen.ExternalFileReferenceAdapter"/>.
         /// </summary>
@@ -1945,6 +2072,8 @@ namespace NXOpen.Motion
                 return (ExternalFileReferenceAdapter)NXObjectManager.Get(adapter);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SetExternalFileReferenceAdapter is built from its other declaration in this class
         /// <summary>
         /// Sets the external file reference adapter for the given reference object id by reference to see <see cref="NXOpen.ExternalFileReferenceAdapter"/>.
         /// </summary>
@@ -1960,6 +2089,8 @@ namespace NXOpen.Motion
                 if (__return_value != 0) { throw NXException.Create(__return_value); }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetExternalFileDefinitionKey is built from its other declaration in this class
         /// <summary>
         /// Returns the external file definition key from the given external file reference adapter by reference to see <see cref="NXOpen.ExternalFileReferenceAdapter"/>.
         /// </summary>
@@ -1977,6 +2108,8 @@ namespace NXOpen.Motion
                 return JAM.ToStringFromText(externalFileDefinitionKey);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.EstablishReference is built from its other declaration in this class
         /// <summary>
         /// Establishes a reference on the given reference object using the given data by reference to see <see cref="NXOpen.ExternalFileReferenceAdapter"/>.
         /// </summary>
@@ -2001,6 +2134,7 @@ namespace NXOpen.Motion
                 return (ExternalFileReferenceAdapter)NXObjectManager.Get(adapter);
             }
         }
+#endif
         /// <summary>
         /// Every import uses the Cdecl convention and an entry point prefixed with X. A mismatch in
         /// name or convention would only fail at call time.

@@ -911,7 +911,6 @@ namespace NXOpen.Motion
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetOffsetPoints is built from its other declaration in this class
         /// <summary>
         /// Reads the offset points as one flat array of doubles. The result is a managed copy, so
         /// editing it changes nothing until it is passed to SetOffsetPoints.
@@ -934,9 +933,7 @@ namespace NXOpen.Motion
             var result = Utilities.JAM.ToDoubleArray(numITems, offsetPoints);
 	        return result;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SetOffsetPoints is built from its other declaration in this class
         /// <summary>
         /// Sends the whole array with its length. The array is pinned for the call by the default
         /// double[] marshalling and is not kept afterwards by this wrapper.
@@ -951,9 +948,7 @@ namespace NXOpen.Motion
             int error = FlexBodyBuilder.JA_FLEX_BODY_BUILDER_SetOffsetPoints(Utilities.JAM.Lookup(this.Tag), offsetPoints.Length, offsetPoints);
             if (error != 0) throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetOffsetOrientationMatrix is built from its other declaration in this class
         /// <summary>
         /// Matrix3x3 is a struct, so the returned value is a copy; changing it has no effect on the
         /// builder until it goes back through SetOffsetOrientationMatrix.
@@ -969,9 +964,7 @@ namespace NXOpen.Motion
             if (error != 0) throw NXException.Create(error);
 	        return matrix;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SetOffsetOrientationMatrix is built from its other declaration in this class
         /// <summary>
         /// Writes the orientation used with the offset points; it has no bearing on GetOffsetPoints
         /// or SetOffsetPoints in this wrapper.
@@ -986,9 +979,7 @@ namespace NXOpen.Motion
             int error = FlexBodyBuilder.JA_FLEX_BODY_BUILDER_SetOffsetOrientationMatrix(Utilities.JAM.Lookup(this.Tag), ref matrix);
             if (error != 0) throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetMarkerItems is built from its other declaration in this class
         /// <summary>
         /// Returns one MarkerToNodeData wrapper per native list entry, in the order the native
         /// array holds them.
@@ -1026,9 +1017,7 @@ namespace NXOpen.Motion
             Utilities.JAM.SMFree(markerToNodeListItem_);
             return markerToNodeListItem;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SetMarkerItems is built from its other declaration in this class
         /// <summary>
         /// Sends the given wrappers to the builder as one batch, with the count taken from the
         /// array.
@@ -1043,9 +1032,7 @@ namespace NXOpen.Motion
             int error = FlexBodyBuilder.JA_FLEX_BODY_BUILDER_SetMarkerItems(Utilities.JAM.Lookup(this.Tag), markerToNodeListItem.Length, Utilities.JAM.ToPointerArray(markerToNodeListItem));
             if (error != 0) throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.FindMarkerItem is built from its other declaration in this class
         /// <summary>
         /// Finds a single entry by marker name. The .NET string is converted to a native text
         /// buffer for the duration of the call.
@@ -1071,9 +1058,7 @@ namespace NXOpen.Motion
             // GetMarkerItems, and the cast demands a MarkerToNodeData.
             return (MarkerToNodeData) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(markerToNodeItem));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CreateMarkerToNode is built from its other declaration in this class
         /// <summary>
         /// Creates a marker-to-node entry on the native side and returns its wrapper.
         /// markerPosition and nodeID are not checked here, so out-of-range values are reported only
@@ -1094,9 +1079,7 @@ namespace NXOpen.Motion
             // NXObjectManager.Get like the other marker-to-node results.
             return (MarkerToNodeData) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(markerToNode));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.UpdateMassPropertiesFromLink is built from its other declaration in this class
         /// <summary>
         /// Returns no data of its own, only a status that becomes an NXException on failure.
         /// </summary>
@@ -1107,9 +1090,7 @@ namespace NXOpen.Motion
             int error = FlexBodyBuilder.JA_FLEX_BODY_BUILDER_UpdateMassPropertiesFromLink(Utilities.JAM.Lookup(this.Tag));
             if (error != 0) throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.AddAdditionalModalFile is built from its other declaration in this class
         /// <summary>
         /// Adds one entry to the additional modal file list that the index-based methods below
         /// address through fileIndex.
@@ -1128,9 +1109,7 @@ namespace NXOpen.Motion
             Utilities.JAM.FreeLocaleString(additionalModalFile_);
             if (error != 0) throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.RemoveAdditionalModalFile is built from its other declaration in this class
         /// <summary>
         /// fileIndex is forwarded unchecked; an invalid index is reported only through the native
         /// status and the resulting NXException.
@@ -1142,9 +1121,7 @@ namespace NXOpen.Motion
             int error = FlexBodyBuilder.JA_FLEX_BODY_BUILDER_RemoveAdditionalModalFile(Utilities.JAM.Lookup(this.Tag), fileIndex);
             if (error != 0) throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetNumAdditionalModalFiles is built from its other declaration in this class
         /// <summary>
         /// Gives the size of the additional modal file list, which a caller uses to bound the
         /// indices passed to the other per-file methods.
@@ -1160,9 +1137,7 @@ namespace NXOpen.Motion
             if (error != 0) throw NXException.Create(error);
 	        return numFiles;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetAdditionalModalFileName is built from its other declaration in this class
         /// <summary>
         /// Returns the stored name for one index, decoded with the locale conversion that mirrors
         /// the encoding used in AddAdditionalModalFile.
@@ -1182,9 +1157,7 @@ namespace NXOpen.Motion
             var additionalModalFile = Utilities.JAM.ToStringFromLocale(additionalModalFile_);
 	        return additionalModalFile;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SetAdditionalModalFileUnitSystem is built from its other declaration in this class
         /// <summary>
         /// Sets the unit system of one additional modal file, separately from the builder-wide
         /// UnitSystem property. The enum crosses as its integer, so MillimeterNewton is sent as 9.
@@ -1196,9 +1169,7 @@ namespace NXOpen.Motion
             int error = FlexBodyBuilder.JA_FLEX_BODY_BUILDER_SetAdditionalModalFileUnitSystem(Utilities.JAM.Lookup(this.Tag), fileIndex, unitSystemID);
             if (error != 0) throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetAdditionalModalFileUnitSystem is built from its other declaration in this class
         /// <summary>
         /// Reads back the per-file unit system. The same fileIndex rules apply as for the setter:
         /// no managed range check, with failure shown only by the status.
@@ -1212,7 +1183,6 @@ namespace NXOpen.Motion
             if (error != 0) throw NXException.Create(error);
 	        return unitSystemID;
         }
-#endif
 
         /// <summary>
         /// Like UpdateMassPropertiesFromLink, this sends only the builder handle and gets back only
@@ -1226,7 +1196,6 @@ namespace NXOpen.Motion
             if (error != 0) throw NXException.Create(error);
         }
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.AssociativeToLink is built from its other declaration in this class
         /// <summary>
         /// A plain bool stored natively. The getter reads it as one byte through UnmanagedType.U1,
         /// and the setter opens its call with "mechanisms".
@@ -1251,9 +1220,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CenterOfMass is built from its other declaration in this class
         /// <summary>
         /// Point and CoordinateSystem properties exchange Tags directly, so unlike the Expression
         /// properties they need no Lookup step on the way back.
@@ -1284,9 +1251,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CsysOfInertia is built from its other declaration in this class
         /// <summary>
         /// Follows the same Tag-based pattern as CenterOfMass, with a CoordinateSystem in place of
         /// a Point.
@@ -1315,9 +1280,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CutoffDamping is built from its other declaration in this class
         /// <summary>
         /// The cutoff, frequency-limit, inertia, mass, node-tolerance and transient-time properties
         /// are get-only. Each returns an Expression object rather than a number, and this class
@@ -1339,9 +1302,7 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(cutoffDamping));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CutoffFrequencyIncrement is built from its other declaration in this class
         /// <summary>
         /// Uses the same pointer, Lookup and object-manager path as CutoffDamping; only the export
         /// differs.
@@ -1359,9 +1320,7 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(cutoffFrequencyIncrement));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CutoffLowerFrequency is built from its other declaration in this class
         /// <summary>
         /// Forms a pair with CutoffUpperFrequency. This wrapper does not compare the two, so any
         /// ordering rule between them is left to native code.
@@ -1379,9 +1338,7 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(cutoffLowerFrequency));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.CutoffUpperFrequency is built from its other declaration in this class
         public Expression CutoffUpperFrequency
         {
             get
@@ -1395,9 +1352,7 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(cutoffUpperFrequency));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.DistributionMethod is built from its other declaration in this class
         /// <summary>
         /// Read and written as an enum that crosses as an integer, for example
         /// EquidistributeLumpedMassToAllNodes as 1.
@@ -1424,9 +1379,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.FrequencyLowerLimit is built from its other declaration in this class
         /// <summary>
         /// Read-only like the cutoff expressions. Filtering itself is switched by the separate
         /// UseFrequencyFiltering property, and this getter returns the expression whatever that
@@ -1445,9 +1398,7 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(frequencyLowerLimit));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.FrequencyUpperLimit is built from its other declaration in this class
         /// <summary>
         /// Pairs with FrequencyLowerLimit. As with the cutoff pair, nothing here checks that the
         /// lower value is below the upper one.
@@ -1465,9 +1416,7 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(frequencyUpperLimit));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIxx is built from its other declaration in this class
         /// <summary>
         /// Ixx, Ixy, Ixz, Iyy, Iyz and Izz each come from their own export and are read one at a
         /// time. No matrix is assembled here, so building the full tensor takes six calls.
@@ -1485,9 +1434,7 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(ixx));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIxy is built from its other declaration in this class
         public Expression InertiaIxy
         {
             get
@@ -1501,9 +1448,7 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(ixy));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIxz is built from its other declaration in this class
         public Expression InertiaIxz
         {
             get
@@ -1517,9 +1462,7 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(ixz));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIyy is built from its other declaration in this class
         public Expression InertiaIyy
         {
             get
@@ -1533,9 +1476,7 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(iyy));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIyz is built from its other declaration in this class
         public Expression InertiaIyz
         {
             get
@@ -1549,9 +1490,7 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(iyz));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.InertiaIzz is built from its other declaration in this class
         public Expression InertiaIzz
         {
             get
@@ -1565,9 +1504,7 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(izz));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.LumpLocation is built from its other declaration in this class
         /// <summary>
         /// Chooses between ClosestNode (0) and NewNodeAtCG (1). The getter and setter use the same
         /// enum, so a value written is read back in the same form.
@@ -1592,9 +1529,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.Mass is built from its other declaration in this class
         /// <summary>
         /// Returned as an Expression like the inertia components, and likewise without a setter on
         /// this class.
@@ -1612,9 +1547,7 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(mass));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrix0 is built from its other declaration in this class
         /// <summary>
         /// MassMatrix0 to MassMatrix4, MassScalar0 to MassScalar2 and MassVector0 to MassVector4
         /// are independent bool flags, each with its own native getter and setter. Setting one does
@@ -1644,9 +1577,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrix1 is built from its other declaration in this class
         public bool MassMatrix1
         {
             get
@@ -1667,9 +1598,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrix2 is built from its other declaration in this class
         public bool MassMatrix2
         {
             get
@@ -1690,9 +1619,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrix3 is built from its other declaration in this class
         public bool MassMatrix3
         {
             get
@@ -1713,9 +1640,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrix4 is built from its other declaration in this class
         public bool MassMatrix4
         {
             get
@@ -1736,9 +1661,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassMatrixDistributionType is built from its other declaration in this class
         /// <summary>
         /// Switches between LumpedAtOneNode (0) and DistributeToNodes (1). It is a separate setting
         /// from DistributionMethod and LumpLocation, and none of the three is cross-checked here.
@@ -1763,9 +1686,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassScalar0 is built from its other declaration in this class
         /// <summary>
         /// First of the three MassScalar flags; it follows the same get-with-U1 and
         /// set-with-"mechanisms" pattern as the MassMatrix flags.
@@ -1790,9 +1711,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassScalar1 is built from its other declaration in this class
         public bool MassScalar1
         {
             get
@@ -1813,9 +1732,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassScalar2 is built from its other declaration in this class
         public bool MassScalar2
         {
             get
@@ -1836,9 +1753,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassSource is built from its other declaration in this class
         /// <summary>
         /// Selects FlexibleModel (0), CustomizedValues (1) or Combined (2). The wrapper keeps no
         /// copy, so a read straight after a write returns whatever the native side stored.
@@ -1863,9 +1778,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassVector0 is built from its other declaration in this class
         /// <summary>
         /// First of the five MassVector flags, independent of the matrix and scalar families.
         /// </summary>
@@ -1889,9 +1802,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassVector1 is built from its other declaration in this class
         public bool MassVector1
         {
             get
@@ -1912,9 +1823,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassVector2 is built from its other declaration in this class
         public bool MassVector2
         {
             get
@@ -1935,9 +1844,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassVector3 is built from its other declaration in this class
         public bool MassVector3
         {
             get
@@ -1958,9 +1865,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MassVector4 is built from its other declaration in this class
         public bool MassVector4
         {
             get
@@ -1981,9 +1886,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.MflxdbFileName is built from its other declaration in this class
         /// <summary>
         /// The file name is stored natively and exchanged as locale-encoded text in both
         /// directions.
@@ -2019,9 +1922,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.ModelDefineOption is built from its other declaration in this class
         /// <summary>
         /// Chooses FEAresult (0) or FEAmodel (1), the same numbering as ExternalFileReferenceId.
         /// </summary>
@@ -2045,9 +1946,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.Name is built from its other declaration in this class
         /// <summary>
         /// The builder's own name, converted with the plain text functions (ToText and
         /// ToStringFromText) rather than the locale functions used for file and solution names.
@@ -2080,9 +1979,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.NodeTolerance is built from its other declaration in this class
         /// <summary>
         /// A get-only Expression. Unlike the other getters, this one passes "mechanisms" to
         /// StartCall.
@@ -2100,9 +1997,7 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(nodeTolerance));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.OrthoEnable is built from its other declaration in this class
         /// <summary>
         /// A plain flag with the usual U1 getter and "mechanisms" setter; nothing here links it to
         /// PositioningType or the offset orientation.
@@ -2127,9 +2022,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.PositionCSys is built from its other declaration in this class
         /// <summary>
         /// Follows the same Tag exchange as CsysOfInertia. PositioningType has an AtCSys choice,
         /// but this wrapper does not tie the two, so the coordinate system can be set whatever
@@ -2156,9 +2049,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.PositioningType is built from its other declaration in this class
         /// <summary>
         /// Picks AbsoluteOrigin (0), ComponentPosition (1), ThreePointMethod (2) or AtCSys (3).
         /// </summary>
@@ -2182,9 +2073,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SelectionLink is built from its other declaration in this class
         /// <summary>
         /// Get-only; it returns a SelectLink object rather than a value that can be replaced.
         /// </summary>
@@ -2203,9 +2092,7 @@ namespace NXOpen.Motion
 	            return (NXOpen.Motion.SelectLink)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(selectionLink), "NXOpen.Motion.SelectLink");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.DramerelSolutionName is built from its other declaration in this class
         /// <summary>
         /// Exchanged as locale-encoded text like MflxdbFileName, not with the plain text functions
         /// used by Name.
@@ -2237,9 +2124,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.TransientTime is built from its other declaration in this class
         /// <summary>
         /// A get-only Expression. Whether transient damping applies is held separately in
         /// UseTransientDamping, and this getter does not consult it.
@@ -2257,9 +2142,7 @@ namespace NXOpen.Motion
 	            return (NXOpen.Expression)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(transientTime));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.TreatAsErfem is built from its other declaration in this class
         /// <summary>
         /// An independent flag; the wrapper does not clear TreatAsRigid when this is set, or the
         /// reverse.
@@ -2284,9 +2167,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.TreatAsRigid is built from its other declaration in this class
         /// <summary>
         /// Set and read on its own export, with no interaction with TreatAsErfem enforced in
         /// managed code.
@@ -2311,9 +2192,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.UnitSystem is built from its other declaration in this class
         /// <summary>
         /// The builder-wide unit system. The per-file unit systems of additional modal files are
         /// set separately through SetAdditionalModalFileUnitSystem with the same enum.
@@ -2338,9 +2217,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.UseFrequencyFiltering is built from its other declaration in this class
         /// <summary>
         /// Switches frequency filtering on or off; the limits themselves stay readable through
         /// FrequencyLowerLimit and FrequencyUpperLimit either way.
@@ -2365,9 +2242,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.UseTransientDamping is built from its other declaration in this class
         /// <summary>
         /// Switches transient damping. Related values such as TransientTime and CutoffDamping are
         /// read-only expressions that are not gated by this flag in managed code.
@@ -2392,9 +2267,7 @@ namespace NXOpen.Motion
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetExternalFileReferenceAdapter is built from its other declaration in this class
         /// <summary>
         /// Part of IExternalFileReferencer. It returns the adapter stored for one reference id, for
         /// example (int)ExternalFileReferenceId.FEAmodel, which is 1.
@@ -2410,11 +2283,9 @@ namespace NXOpen.Motion
             if (error != 0) throw NXException.Create(error);
 	        // The returned Tag is resolved and cast to the Motion ExternalFileReferenceAdapter
 	        // type; another object type makes the cast throw InvalidCastException.
-	        return (NXOpen.Motion.ExternalFileReferenceAdapter)Utilities.NXObjectManager.Get(adapter);
+	        return (NXOpen.ExternalFileReferenceAdapter)Utilities.NXObjectManager.Get(adapter);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.SetExternalFileReferenceAdapter is built from its other declaration in this class
         /// <summary>
         /// Stores an adapter for one reference id through the shared referencer export.
         /// </summary>
@@ -2426,9 +2297,7 @@ namespace NXOpen.Motion
             int error = FlexBodyBuilder.JA_IEXTERNAL_FILE_REFERENCER_SetExternalFileReferenceAdapter(this.Tag, referenceObjectId, adapter == null ? 0 : adapter.Tag);
             if (error != 0) throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.GetExternalFileDefinitionKey is built from its other declaration in this class
         /// <summary>
         /// Returns the definition key the native side derives for an adapter of this referencer.
         /// </summary>
@@ -2446,9 +2315,7 @@ namespace NXOpen.Motion
 	        // conversion.
 	        return Utilities.JAM.ToStringFromText(externalFileDefinitionKey);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlexBodyBuilder.EstablishReference is built from its other declaration in this class
         /// <summary>
         /// Creates a reference of the given type to an external file and returns the adapter that
         /// now represents it.
@@ -2469,8 +2336,7 @@ namespace NXOpen.Motion
             if (error != 0) throw NXException.Create(error);
 	        // The new adapter's Tag is resolved and cast in the same way as in
 	        // GetExternalFileReferenceAdapter.
-	        return (NXOpen.Motion.ExternalFileReferenceAdapter)Utilities.NXObjectManager.Get(adapter);
+	        return (NXOpen.ExternalFileReferenceAdapter)Utilities.NXObjectManager.Get(adapter);
         }
-#endif
     }
 }

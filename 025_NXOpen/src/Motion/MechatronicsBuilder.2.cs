@@ -514,6 +514,7 @@ namespace NXOpen.Motion
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.ReadInterfaceFromFile is built from its other declaration in this class
         /// <summary>
         ///  Reads the interface file of the Mechatronics model from the given filePath. The file format depends on the Mechatronics model type <see cref="NXOpen.Motion.MechatronicsBuilder.MechatronicsType" />. <br />
         /// </summary>
@@ -545,7 +546,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(status);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.RefreshLists is built from its other declaration in this class
         /// <summary>
         /// Refreshes the lists in the Mechatronics Model.<br />
         /// </summary>
@@ -560,7 +563,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(status);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetParameterGroupNames is built from its other declaration in this class
         /// <summary>
         /// Gets the parameter group names and return the <code> standardNames[ numStandardNames]</code>list. <br />
         /// </summary>
@@ -585,7 +590,9 @@ namespace NXOpen.Motion
             // pointer is not read past the count.
             return Utilities.JAM.ToStringArrayFromText(numStandardNames, standardNames);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetPortVariableGroupNames is built from its other declaration in this class
         /// <summary>
         /// Gets the port variable group names and return the <code> standardNames[ numStandardNames]</code>list. <br />
         /// </summary>
@@ -609,7 +616,9 @@ namespace NXOpen.Motion
             // in the same way that GetParameterGroupNames feeds ActiveParameterGroupName.
             return Utilities.JAM.ToStringArrayFromText(numStandardNames, standardNames);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetInput is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.InputPortAssociation" /> from <see cref="NXOpen.Motion.MechatronicsBuilder.InputPortsListAmesimAndSimulink" />/<see cref="NXOpen.Motion.MechatronicsBuilder.InputPortsListGenericAndFMI" /> corresponding to the given inputName. <br />
         /// </summary>
@@ -638,7 +647,9 @@ namespace NXOpen.Motion
             // different object type would fail here with InvalidCastException.
             return (InputPortAssociation) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(jamArg3));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetOutput is built from its other declaration in this class
         /// <summary>
         /// Returns the <see cref="NXOpen.Motion.OutputPortAssociation" /> under <see cref="NXOpen.Motion.MechatronicsBuilder.OutputPortsListAmesimAndSimulink" />/<see cref="NXOpen.Motion.MechatronicsBuilder.OutputPortsListGenericAndFMI" /> corresponding to the name inputName passed as a parameter.<br />
         /// </summary>
@@ -665,7 +676,9 @@ namespace NXOpen.Motion
             // type for an output name.
             return (OutputPortAssociation) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(jamArg3));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetPortVariable is built from its other declaration in this class
         /// <summary>
         /// Returns the <see cref="NXOpen.Motion.PortVariable" /> from <see cref="NXOpen.Motion.MechatronicsBuilder.PortVariablesList" /> corresponding to the given inputName. <br />
         /// </summary>
@@ -691,7 +704,9 @@ namespace NXOpen.Motion
             // The cast assumes the native side returned a PortVariable for this name.
             return (PortVariable) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(jamArg3));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetConfigurationParameter is built from its other declaration in this class
         /// <summary>
         /// Gets <see cref="NXOpen.Motion.ConfigurationParameter" /> corresponding to the given inputName in <see cref="NXOpen.Motion.MechatronicsBuilder.ConfigurationParametersList" />.<br />
         /// </summary>
@@ -716,7 +731,9 @@ namespace NXOpen.Motion
             // The cast assumes a ConfigurationParameter came back for this name.
             return (ConfigurationParameter) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(jamArg3));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.NewOutputListItem is built from its other declaration in this class
         /// <summary>
         /// Adds an output port in the resulted <see cref="NXOpen.Motion.OutputPortAssociationList" />. Using this method allows user to add a new Output Port in the list and then return the newly added Output Port.<br />
         /// </summary>
@@ -738,6 +755,8 @@ namespace NXOpen.Motion
             // caller receives it already attached to the list.
             return (OutputPortAssociation) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(jamArg1));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.NewInputListItem is built from its other declaration in this class
         /// <summary>
         /// Adds an input port in the resulted <see cref="NXOpen.Motion.InputPortAssociationList" />. Using this method allows user to add a new Input Port in the list and then return the newly added Input Port.<br />
         /// </summary>
@@ -759,6 +778,8 @@ namespace NXOpen.Motion
             // one.
             return (InputPortAssociation) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(jamArg1));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.ActiveParameterGroupName is built from its other declaration in this class
         /// <summary>
         /// Returns the active group name of parameters. <br />
         /// </summary>
@@ -803,7 +824,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.ActivePortVariableGroupName is built from its other declaration in this class
         /// <summary>
         /// Returns the active port variable group name. <br />
         /// </summary>
@@ -844,7 +867,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.CommunicationInterval is built from its other declaration in this class
         /// <summary>
         /// Returns the communication interval of the mechatronics solver. Depending on the <see cref="NXOpen.Motion.MechatronicsBuilder.CommunicationIntervalType" /> it can be: <br />
         /// *If constant is chosen, the communication interval is constant along the whole simulation. <br />
@@ -890,7 +915,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.CommunicationIntervalType is built from its other declaration in this class
         /// <summary>
         /// Returns the type of communication interval of the mechatronics solver. Availabe interval types are listed in (see: NXOpen::Motion::SolverCommunicationIntervalType.) <br />
         /// </summary>
@@ -931,7 +958,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.CommunicationRunType is built from its other declaration in this class
         /// <summary>
         /// Returns the run type of the mechatronics solver communication. Availabe run types are listed in (see: NXOpen::Motion::SolverCommunicationRunType.) <br />
         /// </summary>
@@ -970,7 +999,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.ConfigurationParametersList is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.ConfigurationParameterList" /> objects of the mechatronics solver. <br />
         /// </summary>
@@ -994,7 +1025,9 @@ namespace NXOpen.Motion
                 return (ConfigurationParameterList) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(jamArg1), "NXOpen.Motion.ConfigurationParameterList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.FunctionName is built from its other declaration in this class
         /// <summary>
         /// Returns the function name of the beginning of the model file. This is used to identify which function is called in the model file. <br />
         /// </summary>
@@ -1039,6 +1072,7 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.InputPortAssociationList" /> of the mechatronics solver.<br />
@@ -1065,6 +1099,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.InputPortsListAmesimAndSimulink is built from its other declaration in this class
         /// <summary>
         /// Returns an <see cref="NXOpen.Motion.InputPortAssociationList" /> containing all ports that are available in Amesim and Simulink <see cref="NXOpen.Motion.MechatronicsBuilder.MechatronicsType" />.<br />
         /// </summary>
@@ -1087,6 +1122,7 @@ namespace NXOpen.Motion
                 return (InputPortAssociationList) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(jamArg1), "NXOpen.Motion.InputPortAssociationList");
             }
         }
+#endif
 
         /// <summary>
         /// Returns an <see cref="NXOpen.Motion.InputPortAssociationList" /> containing all ports that are available in FMI and Generic <see cref="NXOpen.Motion.MechatronicsBuilder.MechatronicsType" />.<br />
@@ -1152,6 +1188,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.IsMaster is built from its other declaration in this class
         /// <summary>
         /// Returns the mastership information of the mechatronics solver. If the mechatronics solver is the master or the slave.<br />
         /// </summary>
@@ -1191,7 +1228,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.MechatronicsType is built from its other declaration in this class
         /// <summary>
         /// Returns the model type (Amesim / Simulink / Generic / FMI) of the mechatronics model. <br />
         /// </summary>
@@ -1231,7 +1270,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.Name is built from its other declaration in this class
         /// <summary>
         /// Returns the unique name of the mechatronics model. <br />
         /// </summary>
@@ -1272,7 +1313,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.NumSolveIterations is built from its other declaration in this class
         /// <summary>
         /// Returns the maximum number of iterations the solver will perform at each solving step. <br />
         /// </summary>
@@ -1312,6 +1355,7 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.OutputPortAssociationList" /> of the mechatronics solver.<br />
@@ -1338,6 +1382,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.OutputPortsListAmesimAndSimulink is built from its other declaration in this class
         /// <summary>
         /// Returns an <see cref="NXOpen.Motion.OutputPortAssociationList" /> containing all ports that are available in Amesim and Simulink <see cref="NXOpen.Motion.MechatronicsBuilder.MechatronicsType" />.<br />
         /// </summary>
@@ -1360,6 +1405,7 @@ namespace NXOpen.Motion
                 return (OutputPortAssociationList) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(jamArg1), "NXOpen.Motion.OutputPortAssociationList");
             }
         }
+#endif
 
         /// <summary>
         /// Returns an <see cref="NXOpen.Motion.OutputPortAssociationList" /> containing all ports that are available in FMI and Generic <see cref="NXOpen.Motion.MechatronicsBuilder.MechatronicsType" />.<br />
@@ -1383,6 +1429,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.PortVariablesList is built from its other declaration in this class
         /// <summary>
         /// Returns <see cref="NXOpen.Motion.PortVariableList" /> objects of the mechatronics solver. <br />
         /// </summary>
@@ -1405,7 +1452,9 @@ namespace NXOpen.Motion
                 return (PortVariableList) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(jamArg1), "NXOpen.Motion.PortVariableList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.Purpose is built from its other declaration in this class
         /// <summary>
         /// Returns the purpose of the mechatronics model: Import or Export <see cref="NXOpen.Motion.MechatronicsBuilder.PurposeType" />. <br />
         /// </summary>
@@ -1443,7 +1492,9 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetExternalFileReferenceAdapter is built from its other declaration in this class
         /// <summary>
         /// Gets the reference file stored in this object.<br />
         /// </summary>
@@ -1471,6 +1522,8 @@ namespace NXOpen.Motion
             // NXObjectManager.Get, unlike the IntPtr results of the port and parameter getters.
             return (ExternalFileReferenceAdapter) Utilities.NXObjectManager.Get(jamArg1);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.SetExternalFileReferenceAdapter is built from its other declaration in this class
         /// <summary>
         /// Stores the reference file in this object.<br />
         /// </summary>
@@ -1488,6 +1541,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(status);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetExternalFileDefinitionKey is built from its other declaration in this class
         /// <summary>
         /// Get the key into the NX external file definition data which can be 'evaluated' into a real file name. <br />
         /// </summary>
@@ -1512,6 +1567,8 @@ namespace NXOpen.Motion
             // by FunctionName.
             return Utilities.JAM.ToStringFromText(jamArg2);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.EstablishReference is built from its other declaration in this class
         /// <summary>
         /// Creates a file reference adapter based on a reference file external to the part file and places it into this object. <br />
         /// </summary>
@@ -1543,5 +1600,6 @@ namespace NXOpen.Motion
             // one to pass later to GetExternalFileDefinitionKey.
             return (ExternalFileReferenceAdapter) Utilities.NXObjectManager.Get(jamArg3);
         }
+#endif
     }
 }

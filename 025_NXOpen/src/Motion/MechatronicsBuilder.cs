@@ -397,7 +397,6 @@ namespace NXOpen.Motion
         #endregion
 
         #region Class Methods
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.ReadInterfaceFromFile is built from its other declaration in this class
         /// <summary>
         /// Asks the native builder to read the model interface from filePath. The managed side only
         /// turns the path into native text, so any problem with the path or the file comes back as
@@ -426,9 +425,7 @@ namespace NXOpen.Motion
                     throw NXException.Create(__result);
             
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.RefreshLists is built from its other declaration in this class
         /// <summary>
         /// Has the native builder rebuild its lists; it takes no argument and returns nothing. List
         /// objects are fetched anew from native code on each property read, so reading them after
@@ -446,9 +443,7 @@ namespace NXOpen.Motion
                     throw NXException.Create(__result);
             
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetParameterGroupNames is built from its other declaration in this class
         /// <summary>
         /// Returns the parameter group names as a new managed array. The native call fills a count
         /// and a pointer to the names, and the conversion receives both so it reads exactly that
@@ -471,9 +466,7 @@ namespace NXOpen.Motion
                 return Utilities.JAM.ToStringArrayFromText(standardNames_length,__temp_standardNames);
             
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetPortVariableGroupNames is built from its other declaration in this class
         /// <summary>
         /// Same count-and-pointer path as GetParameterGroupNames, against the port variable group
         /// entry point.
@@ -491,9 +484,7 @@ namespace NXOpen.Motion
                 return Utilities.JAM.ToStringArrayFromText(standardNames_length,__temp_standardNames);
             
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetInput is built from its other declaration in this class
         /// <summary>
         /// Looks up an input association by name: the name becomes native text, the native builder
         /// returns a handle, and the handle is wrapped and cast to InputPortAssociation. A nonzero
@@ -519,9 +510,7 @@ namespace NXOpen.Motion
                 return (InputPortAssociation)NXObjectManager.Get(Utilities.JAM.Lookup(inpAssoc));
             
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetOutput is built from its other declaration in this class
         /// <summary>
         /// Mirror of GetInput against the output entry point; the name is converted and freed the
         /// same way and the result is cast to OutputPortAssociation.
@@ -540,9 +529,7 @@ namespace NXOpen.Motion
                 return (OutputPortAssociation)NXObjectManager.Get(Utilities.JAM.Lookup(outpAssoc));
             
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetPortVariable is built from its other declaration in this class
         /// <summary>
         /// Same lookup-by-name path as GetInput, returning the PortVariable the native builder
         /// finds for the name.
@@ -561,9 +548,7 @@ namespace NXOpen.Motion
                 return (PortVariable)NXObjectManager.Get(Utilities.JAM.Lookup(variable));
             
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetConfigurationParameter is built from its other declaration in this class
         /// <summary>
         /// Same lookup-by-name path, returning the ConfigurationParameter the native builder finds
         /// for the name.
@@ -582,9 +567,7 @@ namespace NXOpen.Motion
                 return (ConfigurationParameter)NXObjectManager.Get(Utilities.JAM.Lookup(parameter));
             
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.NewOutputListItem is built from its other declaration in this class
         /// <summary>
         /// Asks the native builder for a new output association and returns it cast to
         /// OutputPortAssociation. Unlike GetOutput there is no name, so no text is allocated or
@@ -602,9 +585,7 @@ namespace NXOpen.Motion
                 return (OutputPortAssociation)NXObjectManager.Get(Utilities.JAM.Lookup(listitem));
             
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.NewInputListItem is built from its other declaration in this class
         /// <summary>
         /// Input counterpart of NewOutputListItem: the new item's handle is wrapped and cast to
         /// InputPortAssociation.
@@ -621,7 +602,6 @@ namespace NXOpen.Motion
                 return (InputPortAssociation)NXObjectManager.Get(Utilities.JAM.Lookup(listitem));
             
         }
-#endif
         #region Classes and Enumerations
         /// <summary>
         /// Two-valued choice, CoSimulation as 0 and ModelExchange as 1. It shares member names and
@@ -712,7 +692,6 @@ namespace NXOpen.Motion
         #endregion
 
         #region Properties
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.ActiveParameterGroupName is built from its other declaration in this class
         /// <summary>
         /// The getter converts the native text it receives with ToStringFromText; the setter makes
         /// native text with ToText and frees it with TextFree right after the call, before the
@@ -747,9 +726,7 @@ namespace NXOpen.Motion
                 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.ActivePortVariableGroupName is built from its other declaration in this class
         /// <summary>
         /// Same text round trip as ActiveParameterGroupName, against the port variable group entry
         /// points.
@@ -783,9 +760,7 @@ namespace NXOpen.Motion
                 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.CommunicationInterval is built from its other declaration in this class
         /// <summary>
         /// Holds an Expression rather than a number. The getter wraps the returned Tag with
         /// NXObjectManager.Get and casts it; the setter sends the Expression's Tag.
@@ -819,9 +794,7 @@ namespace NXOpen.Motion
                 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.CommunicationIntervalType is built from its other declaration in this class
         /// <summary>
         /// Read and written as the enum's int value; no managed check is made, so any value the
         /// native side rejects surfaces as NXException.
@@ -852,9 +825,7 @@ namespace NXOpen.Motion
                 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.CommunicationRunType is built from its other declaration in this class
         /// <summary>
         /// Same by-value enum pattern as CommunicationIntervalType, for the Serial or Parallel
         /// choice.
@@ -885,9 +856,7 @@ namespace NXOpen.Motion
                 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.ConfigurationParametersList is built from its other declaration in this class
         /// <summary>
         /// Read-only: no setter exists. Each access asks native code for the list handle again, and
         /// the wrap passes the full type name to NXObjectManager.Get, unlike the single-object
@@ -908,9 +877,7 @@ namespace NXOpen.Motion
                 
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.FunctionName is built from its other declaration in this class
         /// <summary>
         /// Unlike Name, this property converts text with the locale routines: ToStringFromLocale on
         /// read, ToLocaleString and FreeLocaleString on write. A change to either direction has to
@@ -947,9 +914,7 @@ namespace NXOpen.Motion
                 
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.InputPortsListAmesimAndSimulink is built from its other declaration in this class
         /// <summary>
         /// Read-only list for the Amesim and Simulink model types, wrapped as
         /// InputPortAssociationList; the type name string and the cast must name the same type.
@@ -969,7 +934,6 @@ namespace NXOpen.Motion
                 
             }
         }
-#endif
         
         /// <summary>
         /// Wraps the handle as OutputPortAssociationList, the type named both in the cast and in
@@ -1030,7 +994,6 @@ namespace NXOpen.Motion
             }
         }
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.IsMaster is built from its other declaration in this class
         /// <summary>
         /// Get and set go through the Master enum; for example assigning Master.Yes sends 1 to the
         /// native setter.
@@ -1061,9 +1024,7 @@ namespace NXOpen.Motion
                 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.MechatronicsType is built from its other declaration in this class
         /// <summary>
         /// The value crosses as the MechatronicsModelType int, so setting Fmi sends 3 and reading
         /// back returns whatever the native side holds.
@@ -1094,9 +1055,7 @@ namespace NXOpen.Motion
                 
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.Name is built from its other declaration in this class
         /// <summary>
         /// Plain text round trip: ToStringFromText on read, ToText and TextFree on write, with the
         /// buffer freed before the status check.
@@ -1128,9 +1087,7 @@ namespace NXOpen.Motion
                 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.NumSolveIterations is built from its other declaration in this class
         /// <summary>
         /// A plain int passed straight through. No managed check rejects zero or negative values;
         /// any limit is left to the native setter and shows up only as a nonzero status.
@@ -1161,9 +1118,7 @@ namespace NXOpen.Motion
                 
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.OutputPortsListAmesimAndSimulink is built from its other declaration in this class
         /// <summary>
         /// Read-only output list for the Amesim and Simulink types, paired with
         /// InputPortsListAmesimAndSimulink.
@@ -1183,7 +1138,6 @@ namespace NXOpen.Motion
                 
             }
         }
-#endif
         
         /// <summary>
         /// Read-only output list for Export, wrapped as OutputPortAssociationList like
@@ -1243,7 +1197,6 @@ namespace NXOpen.Motion
             }
         }
         
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.PortVariablesList is built from its other declaration in this class
         /// <summary>
         /// Read-only list of port variables; individual entries can also be fetched by name through
         /// GetPortVariable.
@@ -1263,9 +1216,7 @@ namespace NXOpen.Motion
                 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.Purpose is built from its other declaration in this class
         /// <summary>
         /// Read and written as the PurposeType int, Import as 0 and Export as 1.
         /// </summary>
@@ -1295,7 +1246,6 @@ namespace NXOpen.Motion
                 
             }
         }
-#endif
 
         #endregion
 
@@ -1333,7 +1283,6 @@ private static extern int JA_IEXTERNAL_FILE_REFERENCER_GetExternalFileDefinition
 private static extern int JA_IEXTERNAL_FILE_REFERENCER_EstablishReference(Tag referencer, int referenceObjectId, ExternalFileReferenceAdapter.Type referenceType, IntPtr externalFileSpec, out Tag adapter);
 #endif
 
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetExternalFileReferenceAdapter is built from its other declaration in this class
         /// <summary>
         /// Fetches the adapter stored under one reference id on this builder and wraps it. The id
         /// is a bare int, so (int)ReferenceObjectId.ModalFile passes 0.
@@ -1350,9 +1299,7 @@ private static extern int JA_IEXTERNAL_FILE_REFERENCER_EstablishReference(Tag re
             // without a Lookup.
             return (NXOpen.ExternalFileReferenceAdapter) NXObjectManager.Get(adapter);
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.SetExternalFileReferenceAdapter is built from its other declaration in this class
         /// <summary>
         /// Stores an adapter under one reference id; a null adapter is sent as Tag.Null, and the
         /// native status decides whether that is accepted.
@@ -1365,9 +1312,7 @@ private static extern int JA_IEXTERNAL_FILE_REFERENCER_EstablishReference(Tag re
             if (__result != 0)
                 throw NXException.Create(__result);
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.GetExternalFileDefinitionKey is built from its other declaration in this class
         /// <summary>
         /// Returns the definition key native code gives for an adapter, converted with
         /// ToStringFromText. A null adapter is sent as Tag.Null rather than rejected on the managed
@@ -1383,9 +1328,7 @@ private static extern int JA_IEXTERNAL_FILE_REFERENCER_EstablishReference(Tag re
                 throw NXException.Create(__result);
             return Utilities.JAM.ToStringFromText(externalFileDefinitionKey);
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MechatronicsBuilder.EstablishReference is built from its other declaration in this class
         /// <summary>
         /// Creates a reference of the given type from this builder to the file named by
         /// externalFileSpec under one id, and returns the adapter that native code hands back,
@@ -1405,7 +1348,6 @@ private static extern int JA_IEXTERNAL_FILE_REFERENCER_EstablishReference(Tag re
                 throw NXException.Create(__result);
             return (NXOpen.ExternalFileReferenceAdapter) NXObjectManager.Get(adapter);
         }
-#endif
         #endregion
     }
 }

@@ -130,6 +130,7 @@ namespace NXOpen.Motion
                 return this.mechanismExport;
             }
         }
+#if NXOPEN_REPEAT // repeat: MotionSession.CloneSimulation is built from its other declaration in this class
         public string CloneSimulation(NXObject masterPart, string motionDramerelName)
         {
             JAM.StartCall("mechanisms");
@@ -150,7 +151,9 @@ namespace NXOpen.Motion
             // is never read.
             return JAM.ToStringFromLocale(ptr2);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.DeleteSimulation is built from its other declaration in this class
         public void DeleteSimulation(NXObject masterPart, string motionDramerelName)
         {
             JAM.StartCall("mechanisms");
@@ -162,6 +165,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(num);
             }
         }
+#endif
         [Obsolete("Deprecated in NX12.0.0.  Use NXOpen.FileNew and NXOpen.Motion.MotionSession.InitializeSimulation")]
         public string CreateSimulation(NXObject masterPart)
         {
@@ -176,6 +180,7 @@ namespace NXOpen.Motion
             return JAM.ToStringFromLocale(ptr);
         }
 
+#if NXOPEN_REPEAT // repeat: MotionSession.CreateNamingSimulation is built from its other declaration in this class
         public string CreateNamingSimulation(NXObject masterPart, string inputDramerelName)
         {
             JAM.StartCall("mechanisms");
@@ -189,6 +194,7 @@ namespace NXOpen.Motion
             }
             return JAM.ToStringFromLocale(ptr2);
         }
+#endif
         [Obsolete("Deprecated in NX12.0.0.  Use NXOpen.PartCollection.OpenDisplay and NXOpen.Motion.MotionSession.InitializeSimulation")]
         public void DirectOpenSimulation(string motionDramerelName)
         {
@@ -231,6 +237,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MotionSession.InitializeSimulation is built from its other declaration in this class
         /// <summary>
         /// This is the path the obsolete members name as their replacement. It takes a Part rather
         /// than a general NXObject.
@@ -244,7 +251,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.ConstraintsToMotionObject is built from its other declaration in this class
         public NXObject ConstraintsToMotionObject(NXObject scenarioPart, NXObject masterPart)
         {
             JAM.StartCall("mechanisms");
@@ -261,7 +270,9 @@ namespace NXOpen.Motion
             // an unrelated type.
             return (NXObject) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.FixLinkToGround is built from its other declaration in this class
         public NXObject FixLinkToGround(NXObject link)
         {
             JAM.StartCall("mechanisms");
@@ -275,7 +286,9 @@ namespace NXOpen.Motion
             }
             return (NXObject) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetScenarioNames is built from its other declaration in this class
         public string[] GetScenarioNames(NXObject masterPart)
         {
             JAM.StartCall("mechanisms");
@@ -292,7 +305,9 @@ namespace NXOpen.Motion
             // so the two must stay paired.
             return JAM.ToStringArrayFromLocale(numNames, names);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetUnsavedNewMotionParts is built from its other declaration in this class
         public BasePart[] GetUnsavedNewMotionParts(BasePart masterPart)
         {
             // Unlike most methods here, this call and GetMotionComponentPartNames start the call
@@ -309,7 +324,9 @@ namespace NXOpen.Motion
             // array.
             return (BasePart[]) JAM.ToObjectArray(typeof(BasePart), numParts, parts);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetMotionComponentPartNames is built from its other declaration in this class
         /// <summary>
         /// The component array and the name array share a single count, so index i of the result
         /// names the part of motionComponents[i].
@@ -332,7 +349,9 @@ namespace NXOpen.Motion
             // array therefore has the same length as motionComponents.
             return JAM.ToStringArrayFromLocale(numMotionComponents, motionComponentNamess);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetFullName is built from its other declaration in this class
         public string GetFullName(NXObject masterPart, string scenarioName)
         {
             JAM.StartCall("mechanisms");
@@ -348,7 +367,9 @@ namespace NXOpen.Motion
             }
             return JAM.ToStringFromLocale(ptr2);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.CreatePhysicsConversionBuilder is built from its other declaration in this class
         public PhysicsConversionBuilder CreatePhysicsConversionBuilder(NXObject scenarioPart)
         {
             JAM.StartCall("mechanisms");
@@ -362,7 +383,9 @@ namespace NXOpen.Motion
             // type would fail here with InvalidCastException.
             return (PhysicsConversionBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.CreateAnimationConversionBuilder is built from its other declaration in this class
         public AnimationConversionBuilder CreateAnimationConversionBuilder(NXObject scenarioPart)
         {
             JAM.StartCall("mechanisms");
@@ -375,7 +398,9 @@ namespace NXOpen.Motion
             // The same direct cast applies to AnimationConversionBuilder.
             return (AnimationConversionBuilder) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.ExportProcessSimulateKinematics is built from its other declaration in this class
         public void ExportProcessSimulateKinematics()
         {
             JAM.StartCall("mechanisms");
@@ -385,7 +410,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetReferencingMotionObjects is built from its other declaration in this class
         /// <summary>
         /// The next four methods take the same pair of arguments, a scenario part and an origin
         /// object. They differ only in direction (referencing or referenced) and in the kind of
@@ -405,7 +432,9 @@ namespace NXOpen.Motion
             }
             return (NXObject[]) JAM.ToObjectArray(typeof(NXObject), numObjects, referencingObjects);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetReferencedMotionObjects is built from its other declaration in this class
         public NXObject[] GetReferencedMotionObjects(NXObject scenarioPart, NXObject originObject)
         {
             JAM.StartCall("mechanisms");
@@ -418,7 +447,9 @@ namespace NXOpen.Motion
             }
             return (NXObject[]) JAM.ToObjectArray(typeof(NXObject), numObjects, referencedObjects);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetReferencingFunctions is built from its other declaration in this class
         public MotionFunction[] GetReferencingFunctions(NXObject scenarioPart, NXObject originObject)
         {
             JAM.StartCall("mechanisms");
@@ -433,7 +464,9 @@ namespace NXOpen.Motion
             // return plain NXObject.
             return (MotionFunction[]) JAM.ToObjectArray(typeof(MotionFunction), numFuncs, functionObjects);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetReferencedFunctions is built from its other declaration in this class
         public MotionFunction[] GetReferencedFunctions(NXObject scenarioPart, NXObject originObject)
         {
             JAM.StartCall("mechanisms");
@@ -446,7 +479,9 @@ namespace NXOpen.Motion
             }
             return (MotionFunction[]) JAM.ToObjectArray(typeof(MotionFunction), numFuncs, functionObjects);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetFunctionReferencingMotionObjects is built from its other declaration in this class
         /// <summary>
         /// These two methods start from a MotionFunction instead of a general object and return the
         /// motion objects linked to it.
@@ -463,7 +498,9 @@ namespace NXOpen.Motion
             }
             return (NXObject[]) JAM.ToObjectArray(typeof(NXObject), numObjects, referencingObjects);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.GetFunctionReferencedMotionObjects is built from its other declaration in this class
         public NXObject[] GetFunctionReferencedMotionObjects(NXObject scenarioPart, MotionFunction funcObject)
         {
             JAM.StartCall("mechanisms");
@@ -476,7 +513,9 @@ namespace NXOpen.Motion
             }
             return (NXObject[]) JAM.ToObjectArray(typeof(NXObject), numObjects, referencedObjects);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSession.CalculateDof is built from its other declaration in this class
         public int CalculateDof(NXObject dramerelPart, MotionSolution solution)
         {
             JAM.StartCall("mechanisms");
@@ -492,6 +531,7 @@ namespace NXOpen.Motion
             }
             return dof;
         }
+#endif
 
     }
 }

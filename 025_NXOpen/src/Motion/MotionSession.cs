@@ -257,7 +257,6 @@ namespace NXOpen.Motion
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.CloneSimulation is built from its other declaration in this class
         /// <summary>
         /// Passes the master part's tag and the existing simulation name to the native clone call.
         /// It returns the new simulation's name as reported by the native side, not a name chosen
@@ -290,9 +289,7 @@ namespace NXOpen.Motion
             // been confirmed as zero.
             return NXOpen.Utilities.JAM.ToStringFromLocale(_local1);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.DeleteSimulation is built from its other declaration in this class
         /// <summary>
         /// Same pipeline as CloneSimulation but with no output. Success is signalled only by the
         /// absence of an exception.
@@ -312,9 +309,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(_local1);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.CreateNamingSimulation is built from its other declaration in this class
         /// <summary>
         /// Sends a caller-supplied name and returns the name the native side reports back. The two
         /// may differ, so callers should use the returned string rather than their input.
@@ -338,9 +333,7 @@ namespace NXOpen.Motion
 
             return NXOpen.Utilities.JAM.ToStringFromLocale(_local1);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.InitializeSimulation is built from its other declaration in this class
         /// <summary>
         /// Unlike most wrappers here, this takes a Part rather than a general NXObject. A null part
         /// is still passed as Tag.Null.
@@ -357,9 +350,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(_local0);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.ConstraintsToMotionObject is built from its other declaration in this class
         /// <summary>
         /// Sends both part tags, nulls becoming Tag.Null, and receives one tag back. That tag is
         /// turned into a managed object only after a zero status.
@@ -380,9 +371,7 @@ namespace NXOpen.Motion
             // NXObject.
             return (NXOpen.NXObject)NXOpen.Utilities.NXObjectManager.Get(_local0);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.FixLinkToGround is built from its other declaration in this class
         /// <summary>
         /// Sends the link's tag and returns the object the native call reports in its out tag. A
         /// null link goes across as Tag.Null.
@@ -403,9 +392,7 @@ namespace NXOpen.Motion
             // cast rule as ConstraintsToMotionObject.
             return (NXOpen.NXObject)NXOpen.Utilities.NXObjectManager.Get(_local0);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.GetScenarioNames is built from its other declaration in this class
         /// <summary>
         /// Reads a count and a pointer from the native side and turns them into a managed string
         /// array.
@@ -430,9 +417,7 @@ namespace NXOpen.Motion
             // the returned array.
             return NXOpen.Utilities.JAM.ToStringArrayFromLocale(_local0, _local1);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.GetUnsavedNewMotionParts is built from its other declaration in this class
         /// <summary>
         /// Calls StartCall with no argument, unlike the wrappers that pass "mechanisms"; the rest
         /// of the pipeline is the same.
@@ -455,9 +440,7 @@ namespace NXOpen.Motion
             // the result is cast to BasePart[].
             return (NXOpen.BasePart[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.BasePart), _local0, _local1);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.GetMotionComponentPartNames is built from its other declaration in this class
         /// <summary>
         /// Returns two results from one native call: the names as the return value and the
         /// components through the out parameter.
@@ -485,9 +468,7 @@ namespace NXOpen.Motion
             motionComponents = (NXOpen.Assemblies.Component[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Assemblies.Component), _local0, _local1);
             return NXOpen.Utilities.JAM.ToStringArrayFromLocale(_local0, _local2);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.GetFullName is built from its other declaration in this class
         /// <summary>
         /// Converts the scenario name into a locale buffer, frees it after the native call, and
         /// returns the full name the native side produces for that scenario under the given master
@@ -512,9 +493,7 @@ namespace NXOpen.Motion
 
             return NXOpen.Utilities.JAM.ToStringFromLocale(_local1);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.CreatePhysicsConversionBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a builder on the native side for the given scenario part and returns it typed as
         /// PhysicsConversionBuilder.
@@ -535,9 +514,7 @@ namespace NXOpen.Motion
             // passes null through unchanged.
             return (NXOpen.Motion.PhysicsConversionBuilder)NXOpen.Utilities.NXObjectManager.Get(_local0);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.CreateAnimationConversionBuilder is built from its other declaration in this class
         /// <summary>
         /// Same pipeline as CreatePhysicsConversionBuilder, but through the animation entry point
         /// and cast to AnimationConversionBuilder.
@@ -556,9 +533,7 @@ namespace NXOpen.Motion
 
             return (NXOpen.Motion.AnimationConversionBuilder)NXOpen.Utilities.NXObjectManager.Get(_local0);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.ExportProcessSimulateKinematics is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments and returns nothing. The only observable outcome is whether the
         /// native status is zero or an exception is thrown.
@@ -574,9 +549,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(_local0);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.GetReferencingMotionObjects is built from its other declaration in this class
         /// <summary>
         /// Queries, within one scenario part, the motion objects related to originObject in the
         /// referencing direction. GetReferencedMotionObjects below differs only in which native
@@ -601,9 +574,7 @@ namespace NXOpen.Motion
             // The count and pointer become an NXObject array whose length equals the native count.
             return (NXOpen.NXObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.NXObject), _local0, _local1);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.GetReferencedMotionObjects is built from its other declaration in this class
         /// <summary>
         /// The counterpart of GetReferencingMotionObjects, calling the referenced entry point with
         /// the same arguments and the same conversion.
@@ -624,9 +595,7 @@ namespace NXOpen.Motion
 
             return (NXOpen.NXObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.NXObject), _local0, _local1);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.GetReferencingFunctions is built from its other declaration in this class
         /// <summary>
         /// Returns MotionFunction objects rather than general NXObjects. The element type given to
         /// ToObjectArray sets the array type that the cast expects.
@@ -647,9 +616,7 @@ namespace NXOpen.Motion
 
             return (NXOpen.Motion.MotionFunction[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Motion.MotionFunction), _local0, _local1);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.GetReferencedFunctions is built from its other declaration in this class
         /// <summary>
         /// The referenced-direction twin of GetReferencingFunctions; only the native entry point
         /// differs.
@@ -670,9 +637,7 @@ namespace NXOpen.Motion
 
             return (NXOpen.Motion.MotionFunction[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Motion.MotionFunction), _local0, _local1);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.GetFunctionReferencingMotionObjects is built from its other declaration in this class
         /// <summary>
         /// Reverses the direction of the function queries above: it starts from a MotionFunction
         /// and returns the motion objects related to it, typed as NXObject.
@@ -694,9 +659,7 @@ namespace NXOpen.Motion
 
             return (NXOpen.NXObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.NXObject), _local0, _local1);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.GetFunctionReferencedMotionObjects is built from its other declaration in this class
         /// <summary>
         /// The referenced-direction twin of GetFunctionReferencingMotionObjects, with identical
         /// marshalling and conversion.
@@ -717,9 +680,7 @@ namespace NXOpen.Motion
 
             return (NXOpen.NXObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.NXObject), _local0, _local1);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: MotionSession.CalculateDof is built from its other declaration in this class
         /// <summary>
         /// Sends the simulation part and solution tags and returns the integer the native side
         /// writes to its out parameter.
@@ -739,7 +700,6 @@ namespace NXOpen.Motion
             // exception and never as a returned number.
             return _local0;
         }
-#endif
 
         /// <summary>
         /// Sends the simulation part's tag and returns nothing. Any failure status from the native

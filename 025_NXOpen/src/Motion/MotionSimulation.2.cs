@@ -313,6 +313,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MotionSimulation.CalculateGrueblerCount is built from its other declaration in this class
         ///<summary>
         ///Throws NonUnlockableLibraryException to signal that this method requires a non-unlockable license and cannot be run in a batch or toolpad session
         /// without one.
@@ -337,7 +338,9 @@ namespace NXOpen.Motion
             // range or sign.
             return grueblerCount;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSimulation.ExportRecurdynSdk is built from its other declaration in this class
         ///<summary>
         /// <para>
         ///  Export Open Dynamics sdk file(*.cpp/*.h)<br /></para>
@@ -359,7 +362,9 @@ namespace NXOpen.Motion
                 throw NXOpen.NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSimulation.AddMaster is built from its other declaration in this class
         ///<summary>
         /// Add part occurrence to master part.<br /></summary>
         ///<param name="motionPart">the content motion part, must not be NULL_TAG. &#xA; </param>
@@ -376,7 +381,9 @@ namespace NXOpen.Motion
                 throw NXOpen.NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSimulation.RemoveMaster is built from its other declaration in this class
         ///<summary>
         /// Remove Master part occurrence to motion part.<br /></summary>
         ///<param name="motionPart">the content motion part. &#xA; </param>
@@ -392,7 +399,9 @@ namespace NXOpen.Motion
                 throw NXOpen.NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSimulation.GetMasterCadPart is built from its other declaration in this class
         ///<summary>
         /// Get the master part when it is not NULL_TAG.<br /></summary>
         ///<param name="motionPart">the content motion part, must not be NULL_TAG. &#xA; </param>
@@ -411,7 +420,9 @@ namespace NXOpen.Motion
             NXOpen.Part masterPart = (NXOpen.Part)NXOpen.Utilities.NXObjectManager.Get(masterPart__tmp);
             return masterPart;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSimulation.RenameSubmechanism is built from its other declaration in this class
         ///<summary>
         /// Renames a Submechanism<br /></summary>
         ///<param name="submechanism">The submechanism to be renamed. &#xA; </param>
@@ -433,7 +444,9 @@ namespace NXOpen.Motion
                 throw NXOpen.NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSimulation.ReadDeactivatedStates is built from its other declaration in this class
         ///<summary>
         /// Reads the deactivated states from the motion solution table in a simulation file and applies them to the provided submechanism.<br /></summary>
         ///<param name="sumbmechanism">The submechanism for which to read the deactivated states. &#xA; </param>
@@ -450,7 +463,9 @@ namespace NXOpen.Motion
                 throw NXOpen.NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSimulation.CreateAddSubmechanismBuilder is built from its other declaration in this class
         ///<summary>
         /// Creates an AddSubmechanism builder<br /></summary>
         public NXOpen.Motion.AddSubmechanismBuilder CreateAddSubmechanismBuilder(NXOpen.NXObject part)
@@ -468,7 +483,9 @@ namespace NXOpen.Motion
             // object found is an AddSubmechanismBuilder.
             return (NXOpen.Motion.AddSubmechanismBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSimulation.AddSuppressedObjectForAllSolutions is built from its other declaration in this class
         ///<summary>
         /// Add link or SD to suppression lookup table<br /></summary>
         ///<param name="motionPart">the motion part, must not be NULL_TAG. &#xA; </param>
@@ -485,7 +502,9 @@ namespace NXOpen.Motion
                 throw NXOpen.NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSimulation.RemoveSuppressedObjectForAllSolutions is built from its other declaration in this class
         ///<summary>
         /// Remove link or SD from suppression lookup table<br /></summary>
         ///<param name="motionPart">the motion part, must not be NULL_TAG. &#xA; </param>
@@ -502,7 +521,9 @@ namespace NXOpen.Motion
                 throw NXOpen.NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSimulation.ConvertTextBasedElements is built from its other declaration in this class
         ///<summary>
         /// Convert the text base element to geometry for STL exporting<br /></summary>
         ///<param name="motionPart">the motion part, must not be NULL_TAG. &#xA; </param>
@@ -518,7 +539,9 @@ namespace NXOpen.Motion
                 throw NXOpen.NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSimulation.SetAdamsStlParams is built from its other declaration in this class
         ///<summary>
         /// Sets the minimum and maximum facet chord length and the deviation between the polyhedra and the original surface for Adams STL export<br /></summary>
         ///<param name="minFacetEdgeLen">minimum facet edge length, 1e-5 &lt; minFacetEdgeLen &lt; maxFacetEdgeLen &#xA; </param>
@@ -537,7 +560,9 @@ namespace NXOpen.Motion
                 throw NXOpen.NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSimulation.WriteAdamsGeometryFile is built from its other declaration in this class
         ///<summary>
         /// Pull-down menu: Analysis->Mechanism Analysis->Export->Adams ...<br /></summary>
         ///<param name="fullFileName">the input full path filename &#xA; </param>
@@ -556,7 +581,9 @@ namespace NXOpen.Motion
                 throw NXOpen.NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSimulation.WriteAdamsAnlFile is built from its other declaration in this class
         ///<summary>
         /// Writes Adams a solver model including the Analysis Parts and Analysis Custom Parts.<br /></summary>
         ///<param name="fullFileName">the input full path filename &#xA; </param>
@@ -574,7 +601,9 @@ namespace NXOpen.Motion
                 throw NXOpen.NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSimulation.WriteRdsdkAdmFile is built from its other declaration in this class
         ///<summary>
         ///License requirements: mechanism_derivatives_integration ("Mech Dyn Derivatives Integration")
         /// </summary>
@@ -593,6 +622,7 @@ namespace NXOpen.Motion
                 throw NXOpen.NXException.Create(errorCode);
             }
         }
+#endif
 
         ///<exclude/>
         public enum JaMotionMotionExportAdamsGeometryFormat

@@ -185,7 +185,6 @@ namespace NXOpen.Motion
             base.initialize();
         }
 #endif
-#if NXOPEN_REPEAT // repeat: MotionSimulation.CalculateGrueblerCount is built from its other declaration in this class
         /// <summary>
         /// Returns the number of degrees-of-freedom within the Gruebler formula for the
         /// given motion part<para />
@@ -212,8 +211,6 @@ namespace NXOpen.Motion
             int _result = grueblerCount;
             return _result;
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSimulation.ExportRecurdynSdk is built from its other declaration in this class
         /// <summary>
         /// Exports the current model in RecurDyn format<para />
         /// 
@@ -237,8 +234,6 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSimulation.AddMaster is built from its other declaration in this class
         /// <summary>
         /// Deprecated in NX2007.0.0.  Use NXOpen.Motion.MotionSimulation.AddCADSourcePart
         /// <para />
@@ -261,8 +256,6 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSimulation.RemoveMaster is built from its other declaration in this class
         /// <summary>
         /// Deprecated in NX2007.0.0.  Use NXOpen.Motion.MotionSimulation.RemoveCADSourcePart
         /// <para />
@@ -284,8 +277,6 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSimulation.GetMasterCadPart is built from its other declaration in this class
         /// <summary>
         /// Deprecated in NX2007.0.0.  Use NXOpen.Motion.MotionSimulation.GetCADSourcePart
         /// <para />
@@ -312,8 +303,6 @@ namespace NXOpen.Motion
             Part _result = ((Part)(NXObjectManager.Get(masterPart)));
             return _result;
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSimulation.RenameSubmechanism is built from its other declaration in this class
         /// <summary>
         /// Submechanism is renamed if name is unique within the part<para />
         /// 
@@ -335,8 +324,6 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSimulation.ReadDeactivatedStates is built from its other declaration in this class
         /// <summary>
         /// Reads the deactivated dof states from the given submechanism object<para />
         /// 
@@ -355,8 +342,6 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSimulation.CreateAddSubmechanismBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns the add submechanism builder of the given part<para />
         /// 
@@ -380,8 +365,6 @@ namespace NXOpen.Motion
             AddSubmechanismBuilder _result = ((AddSubmechanismBuilder)(NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder))));
             return _result;
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSimulation.AddSuppressedObjectForAllSolutions is built from its other declaration in this class
         /// <summary>
         /// Suppresses the given object(s) for all solutions<para />
         /// Sets attribute to all children of obj recursively<para />
@@ -401,8 +384,6 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSimulation.RemoveSuppressedObjectForAllSolutions is built from its other declaration in this class
         /// <summary>
         /// Unsuppresses the given object(s) for all solutions<para />
         /// 
@@ -420,8 +401,6 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSimulation.ConvertTextBasedElements is built from its other declaration in this class
         /// <summary>
         /// Converts all text-based elements to geometry based<para />
         /// 
@@ -439,8 +418,6 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSimulation.SetAdamsStlParams is built from its other declaration in this class
         /// <summary>
         /// Sets facet options for Adams STL geometry files<para />
         /// 
@@ -460,8 +437,6 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSimulation.WriteAdamsGeometryFile is built from its other declaration in this class
         /// <summary>
         /// Writes Adam's geometry file from the model<para />
         /// 
@@ -483,8 +458,6 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSimulation.WriteAdamsAnlFile is built from its other declaration in this class
         /// <summary>
         /// Writes Adam's analysis file from the model<para />
         /// 
@@ -504,8 +477,6 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSimulation.WriteRdsdkAdmFile is built from its other declaration in this class
         /// <summary>
         /// Writes RecurDyn model file from the model<para />
         /// 
@@ -525,7 +496,6 @@ namespace NXOpen.Motion
                 throw NXException.Create(_retVal);
             }
         }
-#endif
         /// <summary>
         /// Upgrade routines for NX6 will add a CAD Source part after Motion<para />
         /// is updated to the new version.<para />

@@ -98,6 +98,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.AddSuppressedObject is built from its other declaration in this class
         public void AddSuppressedObject(NXObject @object)
         {
             JAM.StartCall("mechanisms");
@@ -109,7 +110,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.CalculateGrueblerCount is built from its other declaration in this class
         /// <summary>
         /// Returns the degree-of-freedom count computed by the native solver for this solution. A
         /// nonzero native status throws instead of returning a value.
@@ -127,7 +130,9 @@ namespace NXOpen.Motion
             }
             return num;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.EditRunsimulinkMfile is built from its other declaration in this class
         public void EditRunsimulinkMfile()
         {
             // These co-simulation calls start under the "nx_motion_cosim" context instead of
@@ -140,7 +145,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.ExportMotionHostCosimMfiles is built from its other declaration in this class
         public void ExportMotionHostCosimMfiles()
         {
             JAM.StartCall("nx_motion_cosim");
@@ -150,7 +157,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.ExportSimulinkHostCosimMfiles is built from its other declaration in this class
         public void ExportSimulinkHostCosimMfiles()
         {
             JAM.StartCall("nx_motion_cosim");
@@ -160,7 +169,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.ExportSolverInputFile is built from its other declaration in this class
         public void ExportSolverInputFile()
         {
             JAM.StartCall("mechanisms");
@@ -170,7 +181,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetAnimationControl is built from its other declaration in this class
         /// <summary>
         /// The native handle is resolved through JAM.Lookup and then cast. An object of another
         /// type would make the cast throw InvalidCastException.
@@ -186,7 +199,9 @@ namespace NXOpen.Motion
             }
             return (AnimationControl) NXObjectManager.Get(JAM.Lookup(ptr));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetArticulationControl is built from its other declaration in this class
         public ArticulationControl GetArticulationControl()
         {
             JAM.StartCall("mechanisms");
@@ -198,7 +213,9 @@ namespace NXOpen.Motion
             }
             return (ArticulationControl) NXObjectManager.Get(JAM.Lookup(ptr));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetEigenvectorAnimationControl is built from its other declaration in this class
         public EigenvectorAnimationControl GetEigenvectorAnimationControl()
         {
             JAM.StartCall("mechanisms");
@@ -210,7 +227,9 @@ namespace NXOpen.Motion
             }
             return (EigenvectorAnimationControl) NXObjectManager.Get(JAM.Lookup(ptr));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetGraphObjectResult is built from its other declaration in this class
         public void GetGraphObjectResult(Graph graph, out double[] resultPoints, out Unit unit)
         {
             JAM.StartCall("mechanisms");
@@ -230,7 +249,9 @@ namespace NXOpen.Motion
             resultPoints = JAM.ToDoubleArray(num, zero);
             unit = (Unit) NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetIsSuppressed is built from its other declaration in this class
         public bool GetIsSuppressed(NXObject objectTag)
         {
             JAM.StartCall("mechanisms");
@@ -244,7 +265,9 @@ namespace NXOpen.Motion
             }
             return flag;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetLoadTransferControl is built from its other declaration in this class
         public LoadTransferControl GetLoadTransferControl()
         {
             JAM.StartCall("mechanisms");
@@ -256,7 +279,9 @@ namespace NXOpen.Motion
             }
             return (LoadTransferControl) NXObjectManager.Get(JAM.Lookup(ptr));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetName is built from its other declaration in this class
         public string GetName()
         {
             JAM.StartCall("mechanisms");
@@ -269,7 +294,9 @@ namespace NXOpen.Motion
             // The native text pointer is converted into a managed string before returning.
             return JAM.ToStringFromText(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetPostToolsControl is built from its other declaration in this class
         public PostToolsControl GetPostToolsControl()
         {
             JAM.StartCall("mechanisms");
@@ -281,7 +308,9 @@ namespace NXOpen.Motion
             }
             return (PostToolsControl) NXObjectManager.Get(JAM.Lookup(ptr));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetSpreadsheetRunControl is built from its other declaration in this class
         /// <summary>
         /// The spreadsheet name is converted to native text for the duration of the call only.
         /// </summary>
@@ -302,7 +331,9 @@ namespace NXOpen.Motion
             // The returned handle is resolved the same way as the other control getters.
             return (SpreadsheetRunControl) NXObjectManager.Get(JAM.Lookup(ptr2));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.GetStaticModeAnimationControl is built from its other declaration in this class
         public StaticModeAnimationControl GetStaticModeAnimationControl()
         {
             JAM.StartCall("mechanisms");
@@ -314,7 +345,9 @@ namespace NXOpen.Motion
             }
             return (StaticModeAnimationControl) NXObjectManager.Get(JAM.Lookup(ptr));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.LoadResult is built from its other declaration in this class
         /// <summary>
         /// Loads results for this solution. A nonzero status is thrown as an NXException.
         /// </summary>
@@ -327,7 +360,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.RemoveSuppressedObject is built from its other declaration in this class
         public void RemoveSuppressedObject(NXObject @object)
         {
             JAM.StartCall("mechanisms");
@@ -341,7 +376,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.RemoveSuppressedObject is built from its other declaration in this class
         /// <summary>
         /// The forceOk flag goes to native code unchanged, with the default bool marshalling. It is
         /// the only difference from the single-argument overload.
@@ -355,7 +392,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.ReviewResult is built from its other declaration in this class
         public void ReviewResult(string fileName)
         {
             JAM.StartCall("mechanisms");
@@ -370,7 +409,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.SaveGraphObjectToAfu is built from its other declaration in this class
         public void SaveGraphObjectToAfu(string fileName, Graph xGraph, Graph yGraph)
         {
             JAM.StartCall("mechanisms");
@@ -384,7 +425,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.SaveGraphObjectToSpreadsheet is built from its other declaration in this class
         public void SaveGraphObjectToSpreadsheet(Graph xGraph, Graph[] yGraphs, bool showGraph, bool writeTime)
         {
             JAM.StartCall("mechanisms");
@@ -397,7 +440,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.SetName is built from its other declaration in this class
         /// <summary>
         /// When renameResultFile is true, the native side is also asked to rename the result file.
         /// </summary>
@@ -414,7 +459,9 @@ namespace NXOpen.Motion
                 throw NXException.Create(error);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolution.SolveNormalRunSolution is built from its other declaration in this class
         /// <summary>
         /// Runs the normal solve in native code. Failures surface only as an NXException built from
         /// the returned code.
@@ -428,6 +475,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(error);
             }
         }
+#endif
 
         /// <summary>
         /// This exposes the collection created in initialize. It is not rebuilt on each access.

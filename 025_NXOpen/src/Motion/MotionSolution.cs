@@ -349,7 +349,6 @@ namespace NXOpen.Motion
             // and plot methods below take as arguments.
             get { return graphs; }
         }
-#if NXOPEN_REPEAT // repeat: MotionSolution.SolveNormalRunSolution is built from its other declaration in this class
         /// <summary>
         /// Starts a NormalRunSolution.
         /// <br> License requirements : None </br>
@@ -368,7 +367,6 @@ namespace NXOpen.Motion
             // received zero from its native call.
             if (result != 0) throw NXException.Create(result);
         }
-#endif
         /// <summary>
         /// Export the Eigenvector Animations to External Platform(physical testing machine).
         /// <br> License requirements : nx_vis_exttst ("NX Export Vibration to External Test Platform") </br>
@@ -381,7 +379,6 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_export_to_external_platform(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (result != 0) throw NXException.Create(result);
         }
-#if NXOPEN_REPEAT // repeat: MotionSolution.ExportMotionHostCosimMfiles is built from its other declaration in this class
         /// <summary>
         /// This method exports Motion or Simulation host cosimulation mfiles.
         /// This file can be run within Matlab through simulink environments
@@ -397,8 +394,6 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_export_motion_host_cosim_mfiles(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (result != 0) throw NXException.Create(result);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.EditRunsimulinkMfile is built from its other declaration in this class
         /// <summary>
         /// This method Edit RunSimulink.m file for Simulink cosimulation.
         /// <br> License requirements : nx_motion_cosim("Motion Co-Simulation For CAM") </br>
@@ -412,8 +407,6 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_edit_runsimulink_mfile(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (result != 0) throw NXException.Create(result);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.ExportSimulinkHostCosimMfiles is built from its other declaration in this class
         /// <summary>
         /// This method exports Motion or Simulation host cosimulation mfiles for simulink.
         /// This file can be run within Matlab through simulink environments
@@ -429,8 +422,6 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_export_simulink_host_cosim_mfiles(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (result != 0) throw NXException.Create(result);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.CalculateGrueblerCount is built from its other declaration in this class
         /// <summary>
         /// Calculate and return Gruebler count(degree of freedom) for the Mechanism Model associated with 
         /// the solution.
@@ -450,8 +441,6 @@ namespace NXOpen.Motion
             // count reaches the caller as it is.
             return grueblerCount;
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.AddSuppressedObject is built from its other declaration in this class
         /// <summary>
         /// Suppress the current suppressible object that is provided as an input.
         /// <br> License requirements : None </br>
@@ -466,8 +455,6 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_add_suppressed_object(NXOpen.Utilities.JAM.Lookup(this.Tag), @object == null ? (Tag)0 : @object.Tag);
             if (result != 0) throw NXException.Create(result);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.RemoveSuppressedObject is built from its other declaration in this class
         /// <summary>
         /// Unsuppress the current suppressable object that is provided as an input.
         /// <br> License requirements : None </br>
@@ -481,8 +468,6 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_remove_suppressed_object(NXOpen.Utilities.JAM.Lookup(this.Tag), @object == null ? (Tag)0 : @object.Tag);
             if (result != 0) throw NXException.Create(result);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.RemoveSuppressedObject is built from its other declaration in this class
         /// <summary>
         /// Unsuppress the current suppressible object that is provided as an input.
         /// <br> License requirements : None </br>
@@ -498,8 +483,6 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_remove_suppressed_object(NXOpen.Utilities.JAM.Lookup(this.Tag), motionObject == null ? (Tag)0 : motionObject.Tag, forceOk);
             if (result != 0) throw NXException.Create(result);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.GetIsSuppressed is built from its other declaration in this class
         /// <summary>
         /// Provide the suppression status for the current suppressible object.
         /// <br> License requirements : None </br>
@@ -517,8 +500,6 @@ namespace NXOpen.Motion
             // The flag read back is for the object queried together with this solution's pointer.
             return isSuppressed;
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.GetName is built from its other declaration in this class
         /// <summary>
         /// Queries the name of the solution.
         /// <br> License requirements : None </br>
@@ -535,8 +516,6 @@ namespace NXOpen.Motion
             if (result != 0) throw NXException.Create(result);
             return NXOpen.Utilities.JAM.ToStringFromText(solutionName);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.SetName is built from its other declaration in this class
         /// <summary>
         /// To edit the solution except for an Analysis solution.
         /// <br> License requirements : None </br>
@@ -558,8 +537,6 @@ namespace NXOpen.Motion
             NXOpen.Utilities.JAM.TextFree(solutionName_jt);
             if (result != 0) throw NXException.Create(result);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.GetAnimationControl is built from its other declaration in this class
         /// <summary>
         /// Queries animation control associated with the mechanism solution.
         /// <br> License requirements : None </br>
@@ -577,8 +554,6 @@ namespace NXOpen.Motion
             // throw InvalidCastException at this cast.
             return (AnimationControl)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(animationControl));
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.GetArticulationControl is built from its other declaration in this class
         /// <summary>
         /// Queries the Articulation Control for the current solution.
         /// <br> License requirements : None </br>
@@ -594,8 +569,6 @@ namespace NXOpen.Motion
             // Resolved and cast in the same way as the animation control.
             return (ArticulationControl)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(articulationControl));
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.GetSpreadsheetRunControl is built from its other declaration in this class
         /// <summary>
         /// Queries the SpreadsheetRunControl for the current solution.
         /// By default, each solution will have one SpreadsheetRunControl named "Position" which is used to control 
@@ -621,8 +594,6 @@ namespace NXOpen.Motion
             // NXException rather than as a null result.
             return (SpreadsheetRunControl)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(spreadsheetRunControl));
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.GetLoadTransferControl is built from its other declaration in this class
         /// <summary>
         /// Query the LoadTransferControl for the current solution
         /// <br> License requirements : None </br>
@@ -637,8 +608,6 @@ namespace NXOpen.Motion
             if (result != 0) throw NXException.Create(result);
             return (LoadTransferControl)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(loadTransferControl));
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.GetPostToolsControl is built from its other declaration in this class
         /// <summary>
         /// Query the PostToolsControl for the current solution.
         /// <br> License requirements : None </br>
@@ -655,8 +624,6 @@ namespace NXOpen.Motion
             if (result != 0) throw NXException.Create(result);
             return (PostToolsControl)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(loadTransferControl));
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.GetEigenvectorAnimationControl is built from its other declaration in this class
         /// <summary>
         /// Query the Eigenvector AnimationControl.
         /// <br> License requirements : None </br>
@@ -672,8 +639,6 @@ namespace NXOpen.Motion
             // Resolved and cast to EigenvectorAnimationControl after the status check.
             return (EigenvectorAnimationControl)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(eigenvectorAnimationControl));
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.GetStaticModeAnimationControl is built from its other declaration in this class
         /// <summary>
         /// Query the StaticModeAnimationControl.
         /// <br> License requirements : None </br>
@@ -689,8 +654,6 @@ namespace NXOpen.Motion
             // Resolved and cast to StaticModeAnimationControl after the status check.
             return (StaticModeAnimationControl)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(staticModeAnimationControl));
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.GetGraphObjectResult is built from its other declaration in this class
         /// <summary>
         /// Get generated data and associated unit.
         /// <br> License requirements : None </br>
@@ -716,8 +679,6 @@ namespace NXOpen.Motion
             // control getters need.
             unit = (Unit)NXOpen.Utilities.NXObjectManager.Get(unit_ut);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.SaveGraphObjectToSpreadsheet is built from its other declaration in this class
         /// <summary>
         /// Saves the values of a set of graph objects to the simulation spreadsheet in NX.
         /// 
@@ -739,8 +700,6 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_save_graph_object_to_spreadsheet(NXOpen.Utilities.JAM.Lookup(this.Tag), xGraph == null ? IntPtr.Zero : NXOpen.Utilities.JAM.Lookup(xGraph.Tag), yGraphs.Length, NXOpen.Utilities.JAM.ToPointerArray(yGraphs), showGraph, writeTime);
             if (result != 0) throw NXException.Create(result);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.SaveGraphObjectToAfu is built from its other declaration in this class
         /// <summary>
         /// Export the graph data to an AFU file.
         /// <br> License requirements : None </br>
@@ -759,8 +718,6 @@ namespace NXOpen.Motion
             NXOpen.Utilities.JAM.TextFree(fileName_jt);
             if (result != 0) throw NXException.Create(result);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.LoadResult is built from its other declaration in this class
         /// <summary>
         /// Loads the mechanism result.
         /// <br> License requirements : None </br>
@@ -774,8 +731,6 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_load_result(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (result != 0) throw NXException.Create(result);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.ReviewResult is built from its other declaration in this class
         /// <summary>
         /// Review mechanism result.
         /// <br> License requirements : None </br>
@@ -794,8 +749,6 @@ namespace NXOpen.Motion
             NXOpen.Utilities.JAM.FreeLocaleString(fileName_jt);
             if (result != 0) throw NXException.Create(result);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MotionSolution.ExportSolverInputFile is built from its other declaration in this class
         /// <summary>
         /// Export the solver input file.
         /// <br> License requirements : nx_motion_batch ("Motion Batch") </br>
@@ -809,7 +762,6 @@ namespace NXOpen.Motion
             int result = JA_MOTION_SOLUTION_export_solver_input_file(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (result != 0) throw NXException.Create(result);
         }
-#endif
         /// <summary>
         /// Plot a graph in a viewport and File >Devices window.
         /// <br> License requirements : None </br>

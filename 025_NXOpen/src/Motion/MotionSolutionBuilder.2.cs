@@ -178,6 +178,7 @@ namespace NXOpen.Motion
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.AdamsSolverProperty is built from its other declaration in this class
         /// <summary>
         /// Gets and sets the Adams Solver Property associated with a motion solution.
         ///
@@ -230,7 +231,9 @@ namespace NXOpen.Motion
                 if (__returnValue != 0) throw NXException.Create(__returnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.AnalysisType is built from its other declaration in this class
         /// <summary>
         /// Gets and sets the analysis type of a motion solution, which can be
         /// dynamic, static or control.
@@ -255,7 +258,9 @@ namespace NXOpen.Motion
                 if (__returnValue != 0) throw NXException.Create(__returnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.Description is built from its other declaration in this class
         /// <summary>
         /// Gets and sets the description of a motion solution.
         /// </summary>
@@ -284,7 +289,9 @@ namespace NXOpen.Motion
                 if (__returnValue != 0) throw NXException.Create(__returnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.GravityValueExpression is built from its other declaration in this class
         /// <summary>
         /// Gets the gravity value expression associated with this motion solution,
         /// if the gravity option is set to userDefinedComponent.
@@ -304,7 +311,9 @@ namespace NXOpen.Motion
                 return ((Expression) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(gravityValueExp)));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.GravityVector is built from its other declaration in this class
         /// <summary>
         /// Gets and sets the gravity vector associated with this motion solution,
         /// if the gravity option is set to userDefinedVector
@@ -337,7 +346,9 @@ namespace NXOpen.Motion
                 if (__returnValue != 0) throw NXException.Create(__returnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.IsSkipStep is built from its other declaration in this class
         /// <summary>
         /// Gets and sets to YES to skip over steps of an analysis.
         /// </summary>
@@ -359,6 +370,7 @@ namespace NXOpen.Motion
                 if (__returnValue != 0) throw NXException.Create(__returnValue);
             }
         }
+#endif
 
         /// <summary>
         /// Gets and sets the LMS Solver Property associated with a motion solution.
@@ -405,6 +417,7 @@ namespace NXOpen.Motion
             }
         }
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.Name is built from its other declaration in this class
         /// <summary>
         /// Gets and sets the name of a motion solution.
         /// </summary>
@@ -433,7 +446,9 @@ namespace NXOpen.Motion
                 if (__returnValue != 0) throw NXException.Create(__returnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.RecurdynSolverProperty is built from its other declaration in this class
         /// <summary>
         /// Gets and sets the RecurDyn Solver Property associated with a motion solution.
         ///
@@ -476,7 +491,9 @@ namespace NXOpen.Motion
                 if (__returnValue != 0) throw NXException.Create(__returnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.SkipSteps is built from its other declaration in this class
         /// <summary>
         /// Gets and sets time steps at which to not print output. You can input a range
         /// of time steps in the form of:
@@ -509,7 +526,9 @@ namespace NXOpen.Motion
                 if (__returnValue != 0) throw NXException.Create(__returnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.SolutionType is built from its other declaration in this class
         /// <summary>
         /// Gets and sets the solution type of a motion solution.
         /// </summary>
@@ -533,7 +552,9 @@ namespace NXOpen.Motion
                 if (__returnValue != 0) throw NXException.Create(__returnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.StaticAnalysis is built from its other declaration in this class
         /// <summary>
         /// Gets and sets whether to perform a static analysis (YES)
         /// or not (NO).
@@ -556,7 +577,9 @@ namespace NXOpen.Motion
                 if (__returnValue != 0) throw NXException.Create(__returnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.Step is built from its other declaration in this class
         /// <summary>
         /// Gets and sets the number of steps to be taken in a simulation.
         /// </summary>
@@ -580,7 +603,9 @@ namespace NXOpen.Motion
                 if (__returnValue != 0) throw NXException.Create(__returnValue);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.TimeExpression is built from its other declaration in this class
         /// <summary>
         /// Gets the time expression that contains the end time for this motion
         /// solution.
@@ -598,6 +623,7 @@ namespace NXOpen.Motion
                 return ((Expression) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(timeExp)));
             }
         }
+#endif
 
         /// <summary>
         /// List of analysis types

@@ -297,7 +297,6 @@ namespace NXOpen.Motion
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_adams_solver_property(IntPtr builder, IntPtr adamsSolverProperty);
 #endif
-#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.AdamsSolverProperty is built from its other declaration in this class
         /// <summary>
         /// Represents Adams Solver Property
         /// </summary>
@@ -344,7 +343,6 @@ namespace NXOpen.Motion
                 }
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_analysis_type is built from its other declaration in this class
         /// <summary>
         /// The enum is marshaled as its underlying int, so the native side must use the same
@@ -359,7 +357,6 @@ namespace NXOpen.Motion
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_analysis_type(IntPtr builder, NXOpen.Motion.MotionSolutionBuilder.AnalysisTypes analysisType);
 #endif
-#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.AnalysisType is built from its other declaration in this class
         /// <summary>
         /// Represents which analysis to do
         /// </summary>
@@ -394,7 +391,6 @@ namespace NXOpen.Motion
                 }
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_description is built from its other declaration in this class
         /// <summary>
         /// Returns the description as a native text buffer that JAM.ToStringFromText converts,
@@ -409,7 +405,6 @@ namespace NXOpen.Motion
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_description(IntPtr builder, IntPtr description);
 #endif
-#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.Description is built from its other declaration in this class
         /// <summary>
         /// represents the description that user wrote on Description page of Solution dialog.
         /// </summary>
@@ -448,7 +443,6 @@ namespace NXOpen.Motion
                 }
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_gravity_value_expression is built from its other declaration in this class
         /// <summary>
         /// Only a getter entry point is declared, so GravityValueExpression has no setter and the
@@ -458,7 +452,6 @@ namespace NXOpen.Motion
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_get_gravity_value_expression(IntPtr builder, out IntPtr gravityValueExp);
 #endif
-#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.GravityValueExpression is built from its other declaration in this class
         /// <summary>
         /// Represents Gravity Value Expression
         /// </summary>
@@ -481,7 +474,6 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(value));
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_gravity_vector is built from its other declaration in this class
         /// <summary>
         /// Unlike the other object properties, the gravity vector crosses the boundary as an
@@ -497,7 +489,6 @@ namespace NXOpen.Motion
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_gravity_vector(IntPtr builder, NXOpen.Tag gravityVector);
 #endif
-#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.GravityVector is built from its other declaration in this class
         /// <summary>
         /// Represents Gravity Vector
         /// </summary>
@@ -532,7 +523,6 @@ namespace NXOpen.Motion
                 }
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_is_skip_step is built from its other declaration in this class
         /// <summary>
         /// The out bool is marshaled as a single byte (I1), so the native side writes one byte for
@@ -547,7 +537,6 @@ namespace NXOpen.Motion
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_is_skip_step(IntPtr builder, bool isSkipStep);
 #endif
-#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.IsSkipStep is built from its other declaration in this class
         /// <summary>
         /// Represents whether to skip some steps before writing result
         /// </summary>
@@ -582,7 +571,6 @@ namespace NXOpen.Motion
                 }
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_name is built from its other declaration in this class
         /// <summary>
         /// Name uses locale string conversion both ways: JAM.ToLocaleString to send and
@@ -597,7 +585,6 @@ namespace NXOpen.Motion
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_name(IntPtr builder, IntPtr name);
 #endif
-#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.Name is built from its other declaration in this class
         /// <summary>
         /// represents the name that user wrote on Name page of Solution dialog.
         /// </summary>
@@ -635,7 +622,6 @@ namespace NXOpen.Motion
                 }
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_recurdyn_solver_property is built from its other declaration in this class
         /// <summary>
         /// Follows the same handle pattern as AdamsSolverProperty: an IntPtr in both directions,
@@ -650,7 +636,6 @@ namespace NXOpen.Motion
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_recurdyn_solver_property(IntPtr builder, IntPtr recurdynSolverProperty);
 #endif
-#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.RecurdynSolverProperty is built from its other declaration in this class
         /// <summary>
         /// Represents recurdyn solver property
         /// </summary>
@@ -685,7 +670,6 @@ namespace NXOpen.Motion
                 }
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_skip_steps is built from its other declaration in this class
         /// <summary>
         /// SkipSteps is held as free text; the managed side does no parsing or format check, so an
@@ -700,7 +684,6 @@ namespace NXOpen.Motion
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_skip_steps(IntPtr builder, IntPtr skipSteps);
 #endif
-#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.SkipSteps is built from its other declaration in this class
         /// <summary>
         /// Represents the steps that are not written into the result file
         /// </summary>
@@ -735,7 +718,6 @@ namespace NXOpen.Motion
                 }
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_solution_type is built from its other declaration in this class
         /// <summary>
         /// The out parameter is the SolutionTypes enum marshaled as an int, so the native numbering
@@ -750,7 +732,6 @@ namespace NXOpen.Motion
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_solution_type(IntPtr builder, NXOpen.Motion.MotionSolutionBuilder.SolutionTypes solutionType);
 #endif
-#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.SolutionType is built from its other declaration in this class
         /// <summary>
         /// represents the solution type of the Solution dialog.
         /// </summary>
@@ -782,7 +763,6 @@ namespace NXOpen.Motion
                 }
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_static_analysis is built from its other declaration in this class
         /// <summary>
         /// StaticAnalysis is a separate boolean from AnalysisType; setting one here does not change
@@ -797,7 +777,6 @@ namespace NXOpen.Motion
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_static_analysis(IntPtr builder, bool staticAnalysis);
 #endif
-#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.StaticAnalysis is built from its other declaration in this class
         /// <summary>
         /// Represents whether a static analysis is done
         /// </summary>
@@ -829,7 +808,6 @@ namespace NXOpen.Motion
                 }
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_step is built from its other declaration in this class
         /// <summary>
         /// The step count crosses the boundary as a plain 32-bit int in both directions.
@@ -843,7 +821,6 @@ namespace NXOpen.Motion
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_set_step(IntPtr builder, int step);
 #endif
-#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.Step is built from its other declaration in this class
         /// <summary>
         /// Represents how many steps need to be run
         /// </summary>
@@ -876,7 +853,6 @@ namespace NXOpen.Motion
                 }
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.JA_MOTION_SOLUTION_BUILDER_get_time_expression is built from its other declaration in this class
         /// <summary>
         /// Only a getter is declared, so the end-time Expression cannot be replaced through this
@@ -886,7 +862,6 @@ namespace NXOpen.Motion
         [System.Security.SuppressUnmanagedCodeSecurityAttribute]
         private static extern int JA_MOTION_SOLUTION_BUILDER_get_time_expression(IntPtr builder, out IntPtr timeExp);
 #endif
-#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.TimeExpression is built from its other declaration in this class
         /// <summary>
         /// represents the end time that user wrote on Dialog
         /// </summary>
@@ -908,7 +883,6 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(value));
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.MotionSolutionBuilder is built from its other declaration in this class
         /// <summary>
         /// Parameterless and empty, with protected internal access, so only derived classes or code

@@ -356,6 +356,7 @@ namespace NXOpen.Motion
 
 
 
+#if NXOPEN_REPEAT // repeat: PostProcess.CaptureArrangement is built from its other declaration in this class
         /// <summary>
         /// Captures the current assembly arrangement and assembles its contents and stores them in the arrangement element. 
         /// </summary>
@@ -398,8 +399,10 @@ namespace NXOpen.Motion
             return (Arrangement)NXOpen.Utilities.NXObjectManager.Get(impl_assemblyArrangement);
 
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: PostProcess.CaptureArrangement is built from its other declaration in this class
         /// <summary>
         /// Captures the current assembly arrangement and assembles its contents and stores them in the arrangement element. 
         /// </summary>
@@ -431,8 +434,10 @@ namespace NXOpen.Motion
             return (Arrangement)NXOpen.Utilities.NXObjectManager.Get(impl_assemblyArrangement);
 
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: PostProcess.CreateEnvelope is built from its other declaration in this class
         /// <summary>
         /// Provides the ability to CreateEnvelope from the given selection of objects.
         /// 
@@ -490,6 +495,7 @@ namespace NXOpen.Motion
             failedObjs = (NXObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXObject), impl_numFailedObj, impl_failedObjs);
 
         }
+#endif
         /// <summary>
         /// Deprecated in NX12.0.0.  This functionality is no longer supported.
         /// </summary>
@@ -507,6 +513,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(ex);
             }
         }
+#if NXOPEN_REPEAT // repeat: PostProcess.CreateSequence is built from its other declaration in this class
         /// <summary>
         /// Provides the capability to create a named sequence object in the motion scene under the reports node.
         /// </summary>
@@ -538,6 +545,8 @@ namespace NXOpen.Motion
             return (NXObject)NXOpen.Utilities.NXObjectManager.Get(impl_sequenceTag);
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.TraceCurrentPosition is built from its other declaration in this class
         /// <summary>
         /// Provides the capability to trace current position of the system.
         /// </summary>
@@ -554,6 +563,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.TraceEntireMechanism is built from its other declaration in this class
         /// <summary>
         /// Provides the capability to trace the entire mechanism.
         /// </summary>
@@ -570,6 +581,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.TraceIntersectionCurve is built from its other declaration in this class
         /// <summary>
         /// Provides the capability to trace the intersection curve.
         /// </summary>
@@ -586,6 +599,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.ExplodeMechanism is built from its other declaration in this class
         /// <summary>
         /// Provides the ability to explode Mechanism.
         /// </summary>
@@ -615,6 +630,8 @@ namespace NXOpen.Motion
             return (Explosion)NXOpen.Utilities.NXObjectManager.Get(impl_explosionTag);
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.ExportToMovie is built from its other declaration in this class
         /// <summary>
         /// Provides the capability to export the simulation to movie.
         /// </summary>
@@ -636,6 +653,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.ListMeasure is built from its other declaration in this class
         /// <summary>
         /// Provides the ability to list measures.
         /// </summary>
@@ -652,6 +671,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.ListInterference is built from its other declaration in this class
         /// <summary>
         /// Provides the ability to list interference.
         /// </summary>
@@ -668,6 +689,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.GetInterferenceOption is built from its other declaration in this class
         /// <summary>
         /// Provides the ability to get the posting interference option.
         /// </summary>
@@ -696,6 +719,8 @@ namespace NXOpen.Motion
 
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.SetInterferenceOption is built from its other declaration in this class
         /// <summary>
         /// Provides the ability to set the posting interference option.
         /// </summary>
@@ -715,6 +740,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.GetMeasureOption is built from its other declaration in this class
         /// <summary>
         /// Provides the ability to get the Measure option.
         /// </summary>
@@ -743,6 +770,8 @@ namespace NXOpen.Motion
 
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.SetMeasureOption is built from its other declaration in this class
         /// <summary>
         /// Provides the ability to set the posting Measure option.
         /// </summary>
@@ -762,6 +791,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.GetTraceOption is built from its other declaration in this class
         /// <summary>
         /// Provides the ability to get the posting Trace option.
         /// </summary>
@@ -790,6 +821,8 @@ namespace NXOpen.Motion
 
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.SetTraceOption is built from its other declaration in this class
         /// <summary>
         /// Provides the ability to set the posting Trace option.
         /// </summary>
@@ -809,6 +842,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.GetStopOnEventOption is built from its other declaration in this class
         /// <summary>
         /// Provides the ability to get the posting Stop On Event option.
         /// </summary>
@@ -837,6 +872,8 @@ namespace NXOpen.Motion
 
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.SetStopOnEventOption is built from its other declaration in this class
         /// <summary>
         /// Provides the ability to set the posting Stop On Event option.
         /// </summary>
@@ -856,6 +893,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.GetSpeed is built from its other declaration in this class
         /// <summary>
         /// Provides the ability to get the posting Speed option.
         /// </summary>
@@ -884,6 +923,8 @@ namespace NXOpen.Motion
 
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.SetSpeed is built from its other declaration in this class
         /// <summary>
         /// Provides the ability to set the posting Speed option.
         /// </summary>
@@ -903,6 +944,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.RegisterUserButton is built from its other declaration in this class
         /// <summary>
         /// Provides the ability to register user button and script with the UI framework.
         /// </summary>
@@ -953,6 +996,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.ExportRealTimeMovie is built from its other declaration in this class
         /// <summary>
         /// Provides the capability to export the simulation to movie in real-time.
         /// </summary>
@@ -974,6 +1019,8 @@ namespace NXOpen.Motion
                 throw NXException.Create(ex);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: PostProcess.ExportAnimationToTeamcenter is built from its other declaration in this class
         /// <summary>
         /// Provides a way to export a simulation file to Teamcenter. Before calling this method, the user must login to Teamcenter using <see cref="NXOpen.Session.TeamcenterLogon(System.String,System.String,System.String,NXOpen.Session.TeamcenterComponentType)">NXOpen.Session.TeamcenterLogon(System.String,System.String,System.String,NXOpen.Session.TeamcenterComponentType)</see> .
         ///
@@ -1003,12 +1050,14 @@ namespace NXOpen.Motion
                 throw NXException.Create(ex);
             }
         }
+#endif
 
     }
 
 //------------------------------------------------------------------------------
 //Represents Business Logic for PostToolsControl
 //------------------------------------------------------------------------------
+#if NXOPEN_REPEAT // repeat: NXOpen.Motion.PostToolsControl is built from its other declaration in this class
     public class PostToolsControl : NXOpen.NXObject, IPostControl
     {
 
@@ -1111,4 +1160,5 @@ namespace NXOpen.Motion
         }
 
     }
+#endif
 }

@@ -224,7 +224,6 @@ namespace NXOpen.Motion
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.CaptureArrangement is built from its other declaration in this class
         /// <summary>
         /// The name buffer comes from ToLocaleString and is released with the matching
         /// FreeLocaleString. The other string-taking methods use the ToText and TextFree pair
@@ -248,9 +247,7 @@ namespace NXOpen.Motion
             // out tag is read only after the status check has passed.
             return (NXOpen.Assemblies.Arrangement) NXObjectManager.Get(assemblyArrangement);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.CaptureArrangement is built from its other declaration in this class
         /// <summary>
         /// Same sequence as the two-argument overload, with arrangementType forwarded as a plain
         /// int and no range check on the managed side.
@@ -269,9 +266,7 @@ namespace NXOpen.Motion
             }
             return (NXOpen.Assemblies.Arrangement) NXObjectManager.Get(assemblyArrangement);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.CreateEnvelope is built from its other declaration in this class
         /// <summary>
         /// Builds swept bodies for sourceObjs over the steps stepFrom to stepTo and reports three
         /// result groups: bodies created, objects skipped and objects that failed. The aborted flag
@@ -314,9 +309,7 @@ namespace NXOpen.Motion
             skipedObj = (NXObject[]) Utilities.JAM.ToObjectArray(typeof(NXObject), numSkipedObj, skipedObj1);
             failedObjs = (NXObject[]) Utilities.JAM.ToObjectArray(typeof(NXObject), numFailedObj, failedObjs1);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.CreateSequence is built from its other declaration in this class
         /// <summary>
         /// The returned object is what PrintSequence expects as its argument. Creating a sequence
         /// and then printing it is the intended pairing.
@@ -337,9 +330,7 @@ namespace NXOpen.Motion
             }
             return (NXObject) NXObjectManager.Get(sequenceTag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.ExportAnimationToTeamcenter is built from its other declaration in this class
         /// <summary>
         /// A null motionPart is sent as Tag.Null, and whether that is accepted is decided only by
         /// the native call's status. The snapshot name buffer is freed before the status check.
@@ -356,9 +347,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.ExportRealTimeMovie is built from its other declaration in this class
         /// <summary>
         /// Differs from ExportToMovie only in the entry point it calls. Both take just a name, and
         /// the buffer is freed before any exception is thrown.
@@ -375,9 +364,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.ExportToMovie is built from its other declaration in this class
         /// <summary>
         /// Takes a movie name only. Frame range, speed and other settings come from native-side
         /// state that is set through the option methods.
@@ -394,9 +381,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.ExplodeMechanism is built from its other declaration in this class
         /// <summary>
         /// Creates an explosion under the given name and returns it cast to Explosion. A returned
         /// object of another type throws InvalidCastException.
@@ -415,7 +400,6 @@ namespace NXOpen.Motion
             }
             return (NXOpen.Assemblies.Explosion) NXObjectManager.Get(explosionTag);
         }
-#endif
 
         /// <summary>
         /// The enum is marshalled as its underlying int, so the native values must match the
@@ -435,7 +419,6 @@ namespace NXOpen.Motion
             return speedControlType;
         }
 
-#if NXOPEN_REPEAT // repeat: PostProcess.GetInterferenceOption is built from its other declaration in this class
         /// <summary>
         /// Reads one native on/off setting, and SetInterferenceOption writes it. The out bool is
         /// marshalled as a single byte, and its value is returned only when the status is zero.
@@ -452,9 +435,7 @@ namespace NXOpen.Motion
             }
             return interferenceOn;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.GetMeasureOption is built from its other declaration in this class
         /// <summary>
         /// Counterpart of SetMeasureOption. It follows the same single-byte bool marshalling as the
         /// other option getters.
@@ -471,7 +452,6 @@ namespace NXOpen.Motion
             }
             return measureOn;
         }
-#endif
 
         /// <summary>
         /// Counterpart of SetRealTimeAnimationSpeedFactor. The double is returned exactly as native
@@ -506,7 +486,6 @@ namespace NXOpen.Motion
             return rigidOnlyAnimation;
         }
 
-#if NXOPEN_REPEAT // repeat: PostProcess.GetSpeed is built from its other declaration in this class
         /// <summary>
         /// Counterpart of SetSpeed. Neither method checks the range here, so any limit on speed can
         /// only surface as a nonzero status from the setter.
@@ -523,7 +502,6 @@ namespace NXOpen.Motion
             }
             return speed;
         }
-#endif
 
         /// <summary>
         /// Unlike the other getters, native code returns a pointer instead of a tag. JAM.Lookup
@@ -546,7 +524,6 @@ namespace NXOpen.Motion
             return (SolverPerformanceReport) obj1;
         }
 
-#if NXOPEN_REPEAT // repeat: PostProcess.GetStopOnEventOption is built from its other declaration in this class
         /// <summary>
         /// Counterpart of SetStopOnEventOption.
         /// </summary>
@@ -562,9 +539,7 @@ namespace NXOpen.Motion
             }
             return stopOnEventOn;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.GetTraceOption is built from its other declaration in this class
         /// <summary>
         /// Counterpart of SetTraceOption and reads the same native flag.
         /// </summary>
@@ -580,9 +555,7 @@ namespace NXOpen.Motion
             }
             return traceOn;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.ListInterference is built from its other declaration in this class
         /// <summary>
         /// Returns nothing to managed code. Any listing is produced on the native side, and only
         /// the status is checked here.
@@ -597,9 +570,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.ListMeasure is built from its other declaration in this class
         /// <summary>
         /// Same form as ListInterference. Only the status comes back.
         /// </summary>
@@ -613,7 +584,6 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostProcess.initialize is built from its other declaration in this class
         /// <summary>
@@ -654,7 +624,6 @@ namespace NXOpen.Motion
             }
         }
 
-#if NXOPEN_REPEAT // repeat: PostProcess.RegisterUserButton is built from its other declaration in this class
         /// <summary>
         /// Registers a named button with tooltip text and a menu script name, and attaches a
         /// managed callback that native code invokes later with an int argument.
@@ -684,7 +653,6 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
-#endif
 
         /// <summary>
         /// Writes the value that GetAnimationSpeedControlType reads, passing the enum as its int
@@ -701,7 +669,6 @@ namespace NXOpen.Motion
             }
         }
 
-#if NXOPEN_REPEAT // repeat: PostProcess.SetInterferenceOption is built from its other declaration in this class
         /// <summary>
         /// Each setter forwards its value unchanged and throws if the status is nonzero. The
         /// matching getter then reads back the stored setting.
@@ -716,9 +683,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.SetMeasureOption is built from its other declaration in this class
         /// <summary>
         /// Writes the flag that GetMeasureOption reads.
         /// </summary>
@@ -732,7 +697,6 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
-#endif
 
         /// <summary>
         /// Writes the factor that GetRealTimeAnimationSpeedFactor reads. No range check happens on
@@ -763,7 +727,6 @@ namespace NXOpen.Motion
             }
         }
 
-#if NXOPEN_REPEAT // repeat: PostProcess.SetSpeed is built from its other declaration in this class
         /// <summary>
         /// Writes the int that GetSpeed reads.
         /// </summary>
@@ -777,9 +740,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.SetStopOnEventOption is built from its other declaration in this class
         /// <summary>
         /// Writes the flag that GetStopOnEventOption reads.
         /// </summary>
@@ -793,9 +754,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.SetTraceOption is built from its other declaration in this class
         /// <summary>
         /// Writes the flag that GetTraceOption reads.
         /// </summary>
@@ -809,9 +768,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.TraceCurrentPosition is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments. The native call works from the current post-processing state, so any
         /// options it depends on must be set first.
@@ -826,9 +783,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.TraceEntireMechanism is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments, like the other trace calls. Only the status is returned.
         /// </summary>
@@ -842,9 +797,7 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: PostProcess.TraceIntersectionCurve is built from its other declaration in this class
         /// <summary>
         /// Takes no arguments and reports only a status.
         /// </summary>
@@ -858,7 +811,6 @@ namespace NXOpen.Motion
                 throw NXException.Create(num1);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostProcess.EnvelopeTolerance is built from its other declaration in this class
         /// <summary>

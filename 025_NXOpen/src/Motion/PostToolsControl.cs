@@ -12,7 +12,6 @@ using TaggedObject = NXOpen.TaggedObject;
 
 namespace NXOpen.Motion
 {
-#if NXOPEN_REPEAT // repeat: NXOpen.Motion.PostToolsControl is built from its other declaration in this class
     public class PostToolsControl : NXObject, IPostControl
     {
         /// <summary>
@@ -81,5 +80,4 @@ int __returnValue = JA_MOTION_POST_TOOLS_CONTROL_calculate_measures(Utilities.JA
             if (__returnValue != 0) throw NXException.Create(__returnValue);
         }
     }
-#endif
 }

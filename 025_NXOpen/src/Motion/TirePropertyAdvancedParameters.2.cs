@@ -165,6 +165,7 @@ namespace NXOpen.Motion
              base.initialize();
         }
         
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.AligningMomentArm is built from its other declaration in this class
         /// <summary>
         /// Every accessor below follows one pattern: JAM.StartCall("mechanisms") runs before the
         /// native call, the builder handle comes from JAM.Lookup(Tag), and any nonzero status
@@ -187,6 +188,8 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(expr));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.ConeIndex is built from its other declaration in this class
         public Expression ConeIndex
         {
             get
@@ -201,6 +204,8 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(expr));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.ContactAreaFunction is built from its other declaration in this class
         public MotionFunction ContactAreaFunction
         {
             get
@@ -229,6 +234,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.ContactAreaProfile is built from its other declaration in this class
         public SelectFieldData ContactAreaProfile
         {
             get
@@ -245,6 +252,8 @@ namespace NXOpen.Motion
                 return (SelectFieldData)NXObjectManager.Get(JAM.Lookup(profile), "NXOpen.Motion.SelectFieldData");
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.ContactAreaType is built from its other declaration in this class
         public ContactType ContactAreaType
         {
             get
@@ -270,6 +279,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.DistributedContact is built from its other declaration in this class
         public bool DistributedContact
         {
             get
@@ -294,6 +305,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.FrictionFunction is built from its other declaration in this class
         public MotionFunction FrictionFunction
         {
             get
@@ -319,6 +332,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.FrictionProfile is built from its other declaration in this class
         public SelectFieldData FrictionProfile
         {
             get
@@ -333,6 +348,7 @@ namespace NXOpen.Motion
                 return (SelectFieldData)NXObjectManager.Get(JAM.Lookup(profile), "NXOpen.Motion.SelectFieldData");
             }
         }
+#endif
         [Obsolete ("Deprecated in NX12.0.1.  FrictionSurfaceProfile")]
         public string FrictionSurfaceFile
         {
@@ -365,6 +381,7 @@ namespace NXOpen.Motion
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.FrictionSurfaceProfile is built from its other declaration in this class
         public SelectFieldData FrictionSurfaceProfile
         {
             get
@@ -379,6 +396,8 @@ namespace NXOpen.Motion
                 return (SelectFieldData)NXObjectManager.Get(JAM.Lookup(profile), "NXOpen.Motion.SelectFieldData");
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.FrictionType is built from its other declaration in this class
         public FrictType FrictionType
         {
             get
@@ -403,6 +422,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.NumDivisions is built from its other declaration in this class
         /// <summary>
         /// Like the other Expression properties, this has only a getter. The value is changed
         /// through the returned Expression object, not by replacing it.
@@ -421,6 +442,8 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(expr));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.RelaxationLength is built from its other declaration in this class
         public Expression RelaxationLength
         {
             get
@@ -435,6 +458,8 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(expr));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.RollingRadiusType is built from its other declaration in this class
         public RollingType RollingRadiusType
         {
             get
@@ -459,6 +484,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.RollingRadiusValue is built from its other declaration in this class
         public Expression RollingRadiusValue
         {
             get
@@ -473,6 +500,8 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(expr));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.SectionHeight is built from its other declaration in this class
         public Expression SectionHeight
         {
             get
@@ -487,6 +516,8 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(expr));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.SectionWidth is built from its other declaration in this class
         public Expression SectionWidth
         {
             get
@@ -501,6 +532,8 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(expr));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.StaticHold is built from its other declaration in this class
         public bool StaticHold
         {
             get
@@ -525,6 +558,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.SurfaceType is built from its other declaration in this class
         public SurfType SurfaceType
         {
             get
@@ -549,6 +584,8 @@ namespace NXOpen.Motion
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.TransDampingDeflection is built from its other declaration in this class
         public Expression TransDampingDeflection
         {
             get
@@ -563,6 +600,7 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(expr));
             }
         }
+#endif
         
         /// <summary>
         /// Enum members go to native code by position, starting at 0: Function is 0 and Profile is
@@ -608,6 +646,7 @@ namespace NXOpen.Motion
             VelFrictSurface,
             FrictSurface
         }
+#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.Validate is built from its other declaration in this class
         /// <summary>
         /// Implements IComponentBuilder validation. A nonzero status throws, and otherwise the
         /// native check's verdict is returned as is.
@@ -625,5 +664,6 @@ namespace NXOpen.Motion
             }
             return result;
         }
+#endif
     }
 }

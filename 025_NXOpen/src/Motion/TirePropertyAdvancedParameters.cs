@@ -471,7 +471,6 @@ namespace NXOpen.Motion
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.AligningMomentArm is built from its other declaration in this class
         /// <summary>
         /// Returns the aligning moment arm of an advanced parameters object.<br/>
         /// </summary>
@@ -523,9 +522,7 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(gen));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.ConeIndex is built from its other declaration in this class
         /// <summary>
         /// Returns the conicity index
         /// </summary>
@@ -568,9 +565,7 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(gen));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.ContactAreaFunction is built from its other declaration in this class
         /// <summary>
         /// Absolute value of the contact area output by the distributed contact model as a function of normal force.<br/>
         /// </summary>
@@ -627,9 +622,7 @@ namespace NXOpen.Motion
                 if (ex != 0) throw NXException.Create(ex);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.ContactAreaProfile is built from its other declaration in this class
         /// <summary>
         /// Absolute value of the contact area output by the distributed contact model as 1-d profile based on normal force.
         /// </summary>
@@ -673,9 +666,7 @@ namespace NXOpen.Motion
                 return (SelectFieldData)NXObjectManager.Get(JAM.Lookup(profile), "NXOpen.Motion.SelectFieldData");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.ContactAreaType is built from its other declaration in this class
         /// <value> default is Motion.TirePropertyAdvancedParameters.ContactType.Function </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -724,7 +715,6 @@ namespace NXOpen.Motion
                 if (ex != 0) throw NXException.Create(ex);
             }
         }
-#endif
 
         /// <value> default is Motion.TirePropertyAdvancedParameters.CustomizedSolverType.Function </value>
         /// 
@@ -904,7 +894,6 @@ namespace NXOpen.Motion
             }
         }
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.DistributedContact is built from its other declaration in this class
         /// <summary>
         /// The distributed tire model incorporates the effects of a distributed contact patch and contact patch offsets. Set to True to use the distributed tire model. 
         /// </summary>
@@ -952,9 +941,7 @@ namespace NXOpen.Motion
                 if (ex != 0) throw NXException.Create(ex);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.FrictionFunction is built from its other declaration in this class
         /// <summary>
         /// Tire grip coefficient as a function of tire wear.
         /// </summary>
@@ -1004,9 +991,7 @@ namespace NXOpen.Motion
                 if (ex != 0) throw NXException.Create(ex);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.FrictionProfile is built from its other declaration in this class
         /// <value> default is nullptr </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1040,9 +1025,7 @@ namespace NXOpen.Motion
                 return (SelectFieldData)NXObjectManager.Get(JAM.Lookup(profile), "NXOpen.Motion.SelectFieldData");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.FrictionSurfaceProfile is built from its other declaration in this class
         /// <value> default is nullptr </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1075,9 +1058,7 @@ namespace NXOpen.Motion
                 return (SelectFieldData)NXObjectManager.Get(JAM.Lookup(profile), "NXOpen.Motion.SelectFieldData");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.FrictionType is built from its other declaration in this class
         /// <value> default is Motion.TirePropertyAdvancedParameters.FrictType.Function </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1120,9 +1101,7 @@ namespace NXOpen.Motion
                 if (ex != 0) throw NXException.Create(ex);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.NumDivisions is built from its other declaration in this class
         /// <value> default is nullptr </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1159,9 +1138,7 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(gen));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.RelaxationLength is built from its other declaration in this class
         /// <value> default is nullptr </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1198,9 +1175,7 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(gen));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.RollingRadiusType is built from its other declaration in this class
         /// <value> default is Motion.TirePropertyAdvancedParameters.RollingType.None </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1243,9 +1218,7 @@ namespace NXOpen.Motion
                 if (ex != 0) throw NXException.Create(ex);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.RollingRadiusValue is built from its other declaration in this class
         /// <value> default is nullptr </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1282,9 +1255,7 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(gen));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.SectionHeight is built from its other declaration in this class
         /// <value> default is nullptr </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1321,9 +1292,7 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(gen));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.SectionWidth is built from its other declaration in this class
         /// <value> default is nullptr </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1360,9 +1329,7 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(gen));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.StaticHold is built from its other declaration in this class
         /// <summary>
         /// Set to True if the tire is stationary under ground and the ground-tire force calculations are stopped without any adjustment of tire or ground properties.
         /// </summary>
@@ -1409,9 +1376,7 @@ namespace NXOpen.Motion
                 if (ex != 0) throw NXException.Create(ex);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.SurfaceType is built from its other declaration in this class
         /// <summary>
         /// Type of surface.
         /// </summary>
@@ -1459,9 +1424,7 @@ namespace NXOpen.Motion
                 if (ex != 0) throw NXException.Create(ex);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.TransDampingDeflection is built from its other declaration in this class
         /// <value> default is nullptr </value>
         /// 
         /// <exception cref="NXOpen.NXException">
@@ -1498,7 +1461,6 @@ namespace NXOpen.Motion
                 return (Expression)NXObjectManager.Get(JAM.Lookup(gen));
             }
         }
-#endif
 
         /// <summary>
         /// Set to True to use utility curve
@@ -1548,7 +1510,6 @@ namespace NXOpen.Motion
         }
 
 
-#if NXOPEN_REPEAT // repeat: TirePropertyAdvancedParameters.Validate is built from its other declaration in this class
         /// <summary>
         /// Validates the builder.
         /// </summary>
@@ -1579,6 +1540,5 @@ namespace NXOpen.Motion
             // Returns the one-byte native verdict as a bool.
             return result;
         }
-#endif
     }
 }

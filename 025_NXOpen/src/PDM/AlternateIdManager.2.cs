@@ -270,6 +270,7 @@ namespace NXOpen.PDM
                 throw NXException.Create(result);
         }
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetContext is built from its other declaration in this class
         /// <summary>
         /// Sets the context to set/retrieve the alternate id type for that context
         /// </summary>
@@ -285,7 +286,9 @@ namespace NXOpen.PDM
             if (result != 0)
                 throw NXException.Create(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetContext is built from its other declaration in this class
         /// <summary>
         /// Gets the context to set/retrieve the alternate id type for that context
         /// </summary>
@@ -300,7 +303,9 @@ namespace NXOpen.PDM
             // Converted only after a zero status; on failure the out pointer is never read.
             return Utilities.JAM.ToStringFromLocale(context);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAllContexts is built from its other declaration in this class
         /// <summary>
         /// Gets the all contexts available in teamcenter
         /// </summary>
@@ -319,7 +324,9 @@ namespace NXOpen.PDM
             // count of zero gives an empty list of contexts.
             return Utilities.JAM.ToStringArrayFromLocale(numContexts, contexts);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetIdType is built from its other declaration in this class
         /// <summary>
         /// Sets the alternate id type
         /// </summary>
@@ -333,7 +340,9 @@ namespace NXOpen.PDM
             if (result != 0)
                 throw NXException.Create(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetIdType is built from its other declaration in this class
         /// <summary>
         /// Gets alternate id type
         /// </summary>
@@ -347,7 +356,9 @@ namespace NXOpen.PDM
 
             return Utilities.JAM.ToStringFromLocale(idType);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAllIdTypes is built from its other declaration in this class
         /// <summary>
         /// Gets all alternate id types
         /// </summary>
@@ -368,7 +379,9 @@ namespace NXOpen.PDM
 
             return Utilities.JAM.ToStringArrayFromLocale(numIdTypes, idTypes);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateItemId is built from its other declaration in this class
         /// <summary>
         /// Set alternate item id
         /// </summary>
@@ -382,7 +395,9 @@ namespace NXOpen.PDM
             if (result != 0)
                 throw NXException.Create(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.AssignAlternateId is built from its other declaration in this class
         /// <summary>
         /// Get alternate item id and revision id
         /// </summary>
@@ -402,7 +417,9 @@ namespace NXOpen.PDM
             alternateItemId = Utilities.JAM.ToStringFromLocale(cp_alternateItemId);
             alternateRevId = Utilities.JAM.ToStringFromLocale(cp_alternateRevId);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAlternateItemId is built from its other declaration in this class
         /// <summary>
         /// Gets alternate item id
         /// </summary>
@@ -416,7 +433,9 @@ namespace NXOpen.PDM
 
             return Utilities.JAM.ToStringFromLocale(alternateItemId);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateRevId is built from its other declaration in this class
         /// <summary>
         /// Sets the alternate revision id
         /// </summary>
@@ -430,7 +449,9 @@ namespace NXOpen.PDM
             if (result != 0)
                 throw NXException.Create(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.AssignAlternateRevId is built from its other declaration in this class
         /// <summary>
         /// Assigns alternate revision id
         /// </summary>
@@ -444,7 +465,9 @@ namespace NXOpen.PDM
 
             return Utilities.JAM.ToStringFromLocale(cp_alternateRevId);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAlternateRevId is built from its other declaration in this class
         /// <summary>
         /// Gets alternate rev id
         /// </summary>
@@ -458,7 +481,9 @@ namespace NXOpen.PDM
 
             return Utilities.JAM.ToStringFromLocale(alternateRevId);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateName is built from its other declaration in this class
         /// <summary>
         /// Set the alternate name
         /// </summary>
@@ -472,7 +497,9 @@ namespace NXOpen.PDM
             if (result != 0)
                 throw NXException.Create(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAlternateName is built from its other declaration in this class
         /// <summary>
         /// Gets alternate name
         /// </summary>
@@ -486,7 +513,9 @@ namespace NXOpen.PDM
 
             return Utilities.JAM.ToStringFromLocale(alternateName);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateDescription is built from its other declaration in this class
         /// <summary>
         /// Sets alternate description
         /// </summary>
@@ -500,7 +529,9 @@ namespace NXOpen.PDM
             if (result != 0)
                 throw NXException.Create(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAlternateDescription is built from its other declaration in this class
         /// <summary>
         /// Gets alternate description
         /// </summary>
@@ -514,7 +545,9 @@ namespace NXOpen.PDM
 
             return Utilities.JAM.ToStringFromLocale(alternateDescription);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateIdAsDefaultIndentifier is built from its other declaration in this class
         /// <summary>
         /// Sets alternate ID as IR Indentifier
         /// </summary>
@@ -528,7 +561,9 @@ namespace NXOpen.PDM
             if (result != 0)
                 throw NXException.Create(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAlternateIdAsDefaultIndentifier is built from its other declaration in this class
         /// <summary>
         /// Gets alternate ID as IR Indentifier
         /// </summary>
@@ -542,7 +577,9 @@ namespace NXOpen.PDM
 
             return alternateIdAsDefaultIndentifier;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateIdInformation is built from its other declaration in this class
         /// <summary>
         /// Sets alternate ID information
         /// </summary>
@@ -577,7 +614,9 @@ namespace NXOpen.PDM
             if (result != 0)
                 throw NXException.Create(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.CreateAlternateIdInformation is built from its other declaration in this class
         /// <summary>
         /// Creates alternate ID information
         /// </summary>
@@ -588,7 +627,9 @@ namespace NXOpen.PDM
             if (result != 0)
                 throw NXException.Create(result);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.AssignAlternateIds is built from its other declaration in this class
         /// <summary>
         /// Assigns alternate ids
         /// </summary>
@@ -621,7 +662,9 @@ namespace NXOpen.PDM
             altInfo.Modifiable = _altInfo.modifiable;
             return altInfo;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AlternateIdManager.AssignAlternateRevision is built from its other declaration in this class
         /// <summary>
         /// Assigns alternate revision
         /// </summary>
@@ -640,5 +683,6 @@ namespace NXOpen.PDM
             revInfo.Modifiable = _revInfo.modifiable;
             return revInfo;
         }
+#endif
     }
 }

@@ -57,7 +57,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetContext is built from its other declaration in this class
         /// <summary>
         /// Sets the context
         /// </summary>
@@ -82,7 +81,6 @@ namespace NXOpen.PDM
             }
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_set_context is built from its other declaration in this class
@@ -92,7 +90,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetContext is built from its other declaration in this class
         /// <summary>
         /// Returns the context
         /// </summary>
@@ -114,7 +111,6 @@ namespace NXOpen.PDM
             return JAM.ToStringFromLocale(context);
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_context is built from its other declaration in this class
@@ -124,7 +120,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAllContexts is built from its other declaration in this class
         /// <summary>
         /// Returns the all contexts
         /// </summary>
@@ -149,7 +144,6 @@ namespace NXOpen.PDM
             return JAM.ToStringArrayFromLocale(numContexts, contexts);
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_all_contexts is built from its other declaration in this class
@@ -159,7 +153,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetIdType is built from its other declaration in this class
         /// <summary>
         /// Sets the id type
         /// </summary>
@@ -179,7 +172,6 @@ namespace NXOpen.PDM
             }
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_set_id_type is built from its other declaration in this class
@@ -189,7 +181,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetIdType is built from its other declaration in this class
         /// <summary>
         /// Returns the id type
         /// </summary>
@@ -209,7 +200,6 @@ namespace NXOpen.PDM
             return JAM.ToStringFromLocale(idType);
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_id_type is built from its other declaration in this class
@@ -219,7 +209,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAllIdTypes is built from its other declaration in this class
         /// <summary>
         /// Returns all id types
         /// </summary>
@@ -244,7 +233,6 @@ namespace NXOpen.PDM
             return JAM.ToStringArrayFromLocale(numIdTypes, idTypes);
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_all_id_types is built from its other declaration in this class
@@ -254,7 +242,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateItemId is built from its other declaration in this class
         /// <summary>
         /// Sets the alternate item id
         /// </summary>
@@ -274,7 +261,6 @@ namespace NXOpen.PDM
             }
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_set_alternate_item_id is built from its other declaration in this class
@@ -284,7 +270,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.AssignAlternateId is built from its other declaration in this class
         /// <summary>
         /// Assigns the alternate id
         /// </summary>
@@ -309,7 +294,6 @@ namespace NXOpen.PDM
             alternateRevId = JAM.ToStringFromLocale(tmp_alternateRevId); ;
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_assign_alternate_id is built from its other declaration in this class
@@ -319,7 +303,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAlternateItemId is built from its other declaration in this class
         /// <summary>
         /// Returns the alternate item id
         /// </summary>
@@ -339,7 +322,6 @@ namespace NXOpen.PDM
             return JAM.ToStringFromLocale(alternateItemId);
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_alternate_item_id is built from its other declaration in this class
@@ -349,7 +331,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateRevId is built from its other declaration in this class
         /// <summary>
         /// Sets the alternate rev id
         /// </summary>
@@ -369,7 +350,6 @@ namespace NXOpen.PDM
             }
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_set_alternate_rev_id is built from its other declaration in this class
@@ -379,7 +359,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.AssignAlternateRevId is built from its other declaration in this class
         /// <summary>
         /// Assigns the alternate rev id
         /// </summary>
@@ -399,7 +378,6 @@ namespace NXOpen.PDM
             return JAM.ToStringFromLocale(alternateRevId);
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_assign_alternate_rev_id is built from its other declaration in this class
@@ -409,7 +387,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAlternateRevId is built from its other declaration in this class
         /// <summary>
         /// Returns the alternate rev id
         /// </summary>
@@ -428,7 +405,6 @@ namespace NXOpen.PDM
             return JAM.ToStringFromLocale(alternateRevId);
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_alternate_rev_id is built from its other declaration in this class
@@ -438,7 +414,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateName is built from its other declaration in this class
         /// <summary>
         /// Sets the alternate name
         /// </summary>
@@ -457,7 +432,6 @@ namespace NXOpen.PDM
             }
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_set_alternate_name is built from its other declaration in this class
@@ -467,7 +441,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAlternateName is built from its other declaration in this class
         /// <summary>
         /// Returns the alternate name
         /// </summary>
@@ -486,7 +459,6 @@ namespace NXOpen.PDM
             return JAM.ToStringFromLocale(alternateName);
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_alternate_name is built from its other declaration in this class
@@ -496,7 +468,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateDescription is built from its other declaration in this class
         /// <summary>
         /// Sets the alternate description
         /// </summary>
@@ -516,7 +487,6 @@ namespace NXOpen.PDM
             }
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_set_alternate_description is built from its other declaration in this class
@@ -526,7 +496,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAlternateDescription is built from its other declaration in this class
         /// <summary>
         /// Returns the alternate description
         /// </summary>
@@ -545,7 +514,6 @@ namespace NXOpen.PDM
             return JAM.ToStringFromLocale(alternateDescription);
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_alternate_description is built from its other declaration in this class
@@ -555,7 +523,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateIdAsDefaultIndentifier is built from its other declaration in this class
         /// <summary>
         ///Sets the alternate id to be the default identifier
         /// </summary>
@@ -572,7 +539,6 @@ namespace NXOpen.PDM
             }
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_set_alternate_id_as_default_indentifier is built from its other declaration in this class
@@ -586,7 +552,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.GetAlternateIdAsDefaultIndentifier is built from its other declaration in this class
         /// <summary>
         /// Returns the alternate id as default indentifier status
         /// </summary>
@@ -606,7 +571,6 @@ namespace NXOpen.PDM
             return alternateIdAsDefaultIndentifier;
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_get_alternate_id_as_default_indentifier is built from its other declaration in this class
@@ -620,7 +584,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.SetAlternateIdInformation is built from its other declaration in this class
         /// <summary>
         /// Sets the overall alternate id information
         /// </summary>
@@ -657,7 +620,6 @@ namespace NXOpen.PDM
             }
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_set_alternate_id_information is built from its other declaration in this class
@@ -667,7 +629,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.CreateAlternateIdInformation is built from its other declaration in this class
         /// <summary>
         /// Creates the alternate id information
         /// </summary>
@@ -685,7 +646,6 @@ namespace NXOpen.PDM
             }
 
         }
-#endif
 
         
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.JA_PDM_ALTIDS_create_alternate_id_information is built from its other declaration in this class
@@ -695,7 +655,6 @@ namespace NXOpen.PDM
 #endif
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.AssignAlternateIds is built from its other declaration in this class
         /// <summary>
         /// Assigns the alternate ids
         /// </summary>
@@ -734,7 +693,6 @@ namespace NXOpen.PDM
             return result;
 
         }
-#endif
 
         
         /// <summary>
@@ -806,7 +764,6 @@ namespace NXOpen.PDM
         }
 
         
-#if NXOPEN_REPEAT // repeat: AlternateIdManager.AssignAlternateRevision is built from its other declaration in this class
         /// <summary>
         /// Assigns the alternate revision
         /// </summary>
@@ -833,7 +790,6 @@ namespace NXOpen.PDM
             return result;
 
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: AlternateIdManager.AssignAlternateRevData is built from its other declaration in this class
         /// <summary>

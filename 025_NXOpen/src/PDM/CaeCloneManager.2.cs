@@ -30,6 +30,7 @@ namespace NXOpen.PDM
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.FreeResource is built from its other declaration in this class
         /// <summary>
         /// The native manager is released here; a nonzero code is thrown even during release.
         /// </summary>
@@ -43,7 +44,9 @@ namespace NXOpen.PDM
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.GetPartBuilderForClone is built from its other declaration in this class
         [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.PDM.PartOperationCopyBuilder instead..")]
         public PartFromPartBuilder GetPartBuilderForClone(CloneOption option)
         {
@@ -57,7 +60,9 @@ namespace NXOpen.PDM
             }
             return new PartFromPartBuilder(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.SetIncludeMaster is built from its other declaration in this class
         [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.PDM.PartOperationCopyBuilder instead..")]
         public void SetIncludeMaster(bool value)
         {
@@ -68,7 +73,9 @@ namespace NXOpen.PDM
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.GetContainer is built from its other declaration in this class
         [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.PDM.PartOperationCopyBuilder instead..")]
         public string GetContainer(CloneOption option)
         {
@@ -81,7 +88,9 @@ namespace NXOpen.PDM
             }
             return JAM.ToStringFromText(ptr);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.SetContainer is built from its other declaration in this class
         /// <summary>
         /// The container text is freed before the return code is checked, so the buffer is released
         /// even on failure.
@@ -98,7 +107,9 @@ namespace NXOpen.PDM
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.CommitClone is built from its other declaration in this class
         /// <summary>
         /// Applies the clone setup made by the earlier Set calls.
         /// </summary>
@@ -112,6 +123,7 @@ namespace NXOpen.PDM
                 throw NXException.Create(num);
             }
         }
+#endif
 
         /// <summary>
         /// The values are passed to native code unchanged, so the numbers must not change; None is

@@ -126,7 +126,6 @@ namespace  NXOpen.PDM
             /* CaeCloneManager  */  IntPtr  manager
         );
 #endif
-#if NXOPEN_REPEAT // repeat: CaeCloneManager.FreeResource is built from its other declaration in this class
         /// <summary>
         /// Frees the native resources of this object.
         /// </summary>
@@ -141,9 +140,7 @@ namespace  NXOpen.PDM
             if (jaResult != 0)
                 throw NXException.Create(jaResult);
         }
-#endif
         #region Methods
-#if NXOPEN_REPEAT // repeat: CaeCloneManager.GetPartBuilderForClone is built from its other declaration in this class
         /// <summary>
         ///     Returns the part builder for clone action specified by option.<br />
         ///  <br />  <br />  Deprecated: 
@@ -174,9 +171,7 @@ namespace  NXOpen.PDM
                 lresult = new NXOpen.PDM.PartFromPartBuilder(partBuilder);
             return lresult;
         }
-#endif
  
-#if NXOPEN_REPEAT // repeat: CaeCloneManager.SetIncludeMaster is built from its other declaration in this class
         /// <summary>
         ///     Sets whether master data is clone.<br />
         ///  <br />  <br />  Deprecated: 
@@ -197,9 +192,7 @@ namespace  NXOpen.PDM
             if (jaResult != 0)
                 throw NXException.Create(jaResult);
         }
-#endif
  
-#if NXOPEN_REPEAT // repeat: CaeCloneManager.GetContainer is built from its other declaration in this class
         /// <summary>
         ///     Gets the cloning container value specified by clone option.<br />
         ///  <br />  <br />  Deprecated: 
@@ -223,9 +216,7 @@ namespace  NXOpen.PDM
                 throw NXException.Create(jaResult);
             return JAM.ToStringFromText(container);
         }
-#endif
  
-#if NXOPEN_REPEAT // repeat: CaeCloneManager.SetContainer is built from its other declaration in this class
         /// <summary>
         ///     Sets a cloning container value specified by clone option.<br />
         ///  <br />  <br />  Deprecated: 
@@ -250,9 +241,7 @@ namespace  NXOpen.PDM
             if (jaResult != 0)
                 throw NXException.Create(jaResult);
         }
-#endif
  
-#if NXOPEN_REPEAT // repeat: CaeCloneManager.CommitClone is built from its other declaration in this class
         /// <summary>
         ///     All values are cloned.  Clone operation cannot be cleared after this has been called.<br />
         ///  <br />  <br />  Deprecated: 
@@ -269,7 +258,6 @@ namespace  NXOpen.PDM
             if (jaResult != 0)
                 throw NXException.Create(jaResult);
         }
-#endif
         #endregion
 
 

@@ -112,7 +112,6 @@ namespace NXOpen.PartFamily
             base.initialize();
         }
 #endif
-#if NXOPEN_REPEAT // repeat: FamilyAttribute.IsOptional is built from its other declaration in this class
         /// <summary>
         /// Returns TRUE if and only if the attribute is optional
         /// </summary>
@@ -145,9 +144,7 @@ namespace NXOpen.PartFamily
                 return isOptional;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FamilyAttribute.IsRequired is built from its other declaration in this class
         /// <summary>
         /// Returns TRUE if and only if the attribute is required (that is, not optional)
         /// </summary>
@@ -173,9 +170,7 @@ namespace NXOpen.PartFamily
                 return isRequired;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FamilyAttribute.Name is built from its other declaration in this class
         /// <summary>
         /// Returns the name of the attribute
         /// </summary>
@@ -202,9 +197,7 @@ namespace NXOpen.PartFamily
                 return attrName;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FamilyAttribute.Type is built from its other declaration in this class
         /// <summary>
         /// Returns the datatype of the attribute
         /// </summary>
@@ -231,9 +224,7 @@ namespace NXOpen.PartFamily
                 return attrType;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FamilyAttribute.Value is built from its other declaration in this class
         /// <summary>
         /// Returns the value of the attribute
         /// </summary>
@@ -259,9 +250,7 @@ namespace NXOpen.PartFamily
                 return attrValue;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FamilyAttribute.Version is built from its other declaration in this class
         /// <summary>
         /// Returns the version of the attribute
         /// </summary>
@@ -286,7 +275,6 @@ namespace NXOpen.PartFamily
                 return attrFamVersion;
             }
         }
-#endif
         #endregion
 
         #region Protected methods and typemaps

@@ -20,7 +20,6 @@ namespace NXOpen.PartFamily
     /// <unmanaged>Class 'Instance'</unmanaged>
     public partial class Instance : TaggedObject
     {
-#if NXOPEN_REPEAT // repeat: Instance.IsOutOfDate is built from its other declaration in this class
         /// <summary>
         /// Returns whether instance is out-of-date.
         /// </summary>
@@ -44,9 +43,7 @@ namespace NXOpen.PartFamily
             bool status = statusRet;
             return status;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Instance.Family is built from its other declaration in this class
         /// <summary>
         /// Returns the part family template corresponding to this instance.
         /// </summary>
@@ -73,9 +70,7 @@ namespace NXOpen.PartFamily
                 return family;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Instance.Version is built from its other declaration in this class
         /// <summary>
         /// Returns the version of the part family template corresponding to this instance.
         /// </summary>
@@ -101,7 +96,6 @@ namespace NXOpen.PartFamily
                 return version;
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Instance.initialize is built from its other declaration in this class
         internal void initialize()
         {

@@ -39,7 +39,6 @@ namespace NXOpen.PartFamily
             base.initialize();
         }
 #endif
-#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.GetCriteriaStrings is built from its other declaration in this class
         /// <summary>
         /// Returns the input criteria string array
         /// </summary>
@@ -60,9 +59,7 @@ namespace NXOpen.PartFamily
             // JAM.ToStringArrayFromText builds the managed array from that count and pointer.
             criteriaStringArray = NXOpen.Utilities.JAM.ToStringArrayFromText(numCriteriaStringsRet, criteriaStringArrayRet);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.SetPartFamilyInstanceSelectionCriteria is built from its other declaration in this class
         /// <summary>
         /// Sets the part family instance selection criteria with attribute/value pairs.
         /// </summary>
@@ -87,9 +84,7 @@ namespace NXOpen.PartFamily
                 throw NXException.Create(__jamresult);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.SetPartFamilyInstanceSelectionCriteria is built from its other declaration in this class
         /// <summary>
         /// Sets the part family instance selection criteria with a member name.
         /// </summary>
@@ -110,9 +105,7 @@ namespace NXOpen.PartFamily
                 throw NXException.Create(__jamresult);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.IsValidPartFamilyInstanceSelectionCriteria is built from its other declaration in this class
         /// <summary>
         /// Returns whether the current settings in the part family instance selection criteria
         /// object result in a unique part family member being selected.
@@ -136,9 +129,7 @@ namespace NXOpen.PartFamily
             bool isValidCriteria = isValidCriteriaRet;
             return isValidCriteria;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.Family is built from its other declaration in this class
         /// <summary>
         /// Returns the part family template that is associated with the part family instance that is
         /// used as the basis for creating a new part
@@ -165,9 +156,7 @@ namespace NXOpen.PartFamily
                 return family;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InstanceSelectionCriteria.Instance is built from its other declaration in this class
         /// <summary>
         /// Returns the part family instance that is associated with the member selection criteria
         /// and is used as the basis for creating a new part
@@ -193,7 +182,6 @@ namespace NXOpen.PartFamily
                 return instance;
             }
         }
-#endif
         #endregion
 
         #region Protected methods and typemaps

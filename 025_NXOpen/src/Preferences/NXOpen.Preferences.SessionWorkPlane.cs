@@ -78,6 +78,7 @@ namespace NXOpen.Preferences
         {
             base.initialize ();
         }
+#if NXOPEN_REPEAT // repeat: SessionWorkPlane.ObjectOffWorkPlane is built from its other declaration in this class
         /// <summary>
         /// <b>Deprecated in NX8.5.0.</b>
         /// <para> The display of objects off the work plane  </para>
@@ -122,6 +123,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
 
         protected internal SessionWorkPlane(SessionPreferences owner)
         {

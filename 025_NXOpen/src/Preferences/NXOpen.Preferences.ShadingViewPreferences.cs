@@ -132,6 +132,7 @@ namespace NXOpen.Preferences
         {
             base.initialize ();
         }
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.CustomAngleTolerance is built from its other declaration in this class
         /// <summary>
         /// <para>The Custom Angle Tolerance of the shading view.It shall takes effect when the 
         ///  Tolerance is set to "Custom".
@@ -176,7 +177,9 @@ namespace NXOpen.Preferences
                 }
            }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.CustomEdgeTolerance is built from its other declaration in this class
         /// <summary>
         /// <para>The Custom Edge Tolerance of the shading view.It shall takes effect when the 
         ///  Tolerance is set to "Custom".#### Exceptions: ####:NXException::OutOfRange</para>
@@ -212,7 +215,9 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.CustomFaceTolerance is built from its other declaration in this class
         /// <summary>
         /// <para>The Custom Face Tolerance of the shading view.It shall takes effect when the 
         ///  Tolerance is set to "Custom".#### Exceptions: ####:NXException::OutOfRange</para>
@@ -246,7 +251,9 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.OverrideHiddenWireframeColor is built from its other declaration in this class
         /// <summary>
         /// <para>Override Hidden Wireframe  Color</para>
         /// </summary>
@@ -279,7 +286,9 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.OverrideVisibleWireframeColor is built from its other declaration in this class
         /// <summary>
         /// <para> Override Visible Wireframe  Color                              </para>
         /// </summary>
@@ -311,7 +320,9 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.RenderingStyle is built from its other declaration in this class
         /// <summary>
         /// <para> The Rendering  Style of the shading view</para>
         /// </summary>
@@ -344,7 +355,9 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.ShadedCutFaceColor is built from its other declaration in this class
         /// <summary>
         /// <para> Shaded Cut Face  Color</para>
         /// </summary>
@@ -376,7 +389,9 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.ShadingTolerance is built from its other declaration in this class
         /// <summary>
         /// <para> The Tolerance of the shading view</para>
         /// </summary>
@@ -409,7 +424,9 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.Shininess is built from its other declaration in this class
         /// <summary>
         /// <para> Shininess</para>
         /// </summary>
@@ -441,7 +458,9 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.TwoSidedLight is built from its other declaration in this class
         /// <summary>
         /// <para> Two Sided  Light</para>
         /// </summary>
@@ -474,6 +493,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
 
         protected internal ShadingViewPreferences(ViewPreferences owner)
         {

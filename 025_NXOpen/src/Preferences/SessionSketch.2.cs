@@ -126,6 +126,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_auto_dimensions_to_arc_center", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_auto_dimensions_to_arc_center(bool toArcCenter);
+#if NXOPEN_REPEAT // repeat: SessionSketch.AutoDimensionsToArcCenter is built from its other declaration in this class
         /// <summary>
         /// Indicates whether arcs are to have their auto dimensions relative to arc center
         /// Default = false
@@ -171,6 +172,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Native names mix casing ("AutoReverse" here, snake_case elsewhere). EntryPoint must
         /// match the exported symbol exactly, or the first call fails with
@@ -182,6 +184,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_AutoReverse", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_AutoReverse(bool autoReverse);
+#if NXOPEN_REPEAT // repeat: SessionSketch.AutoReverse is built from its other declaration in this class
         /// <summary>
         /// Controls the creation behavior of auto-generated constraints when using the Mouse+QwerTY dynamic input mode
         /// Default = true
@@ -213,6 +216,7 @@ namespace NXOpen.Preferences
             }
              
         }
+#endif
         /// <summary>
         /// The enum is marshalled as its underlying int. Inherit is 0 and Plain is 1 by declaration
         /// order, so reordering BackgroundType changes what the native side receives.
@@ -227,6 +231,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_background_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_background_option(SessionSketch.BackgroundType backgroundType);
+#if NXOPEN_REPEAT // repeat: SessionSketch.BackgroundOption is built from its other declaration in this class
         /// <summary>
         /// Controls the kind of background used by the Sketch UI while sketching
         /// Default: Inherit
@@ -261,6 +266,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Out bool marshalled as a single byte. Changing the MarshalAs would make the managed side
         /// read a different width than is written.
@@ -271,6 +277,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_change_view_orientation", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_change_view_orientation(bool changeViewOrientation);
+#if NXOPEN_REPEAT // repeat: SessionSketch.ChangeViewOrientation is built from its other declaration in this class
         /// <summary>
         /// Controls whether or not Sketcher changes the view orientation during the creation of a new sketch or editing an existing sketch. If True, the view orientation is changed, otherwise it is not.
         /// Default: True
@@ -301,6 +308,7 @@ namespace NXOpen.Preferences
             }
              
         }
+#endif
         /// <summary>
         /// A double crosses the boundary by value. No conversion or unit scaling happens in this
         /// wrapper.
@@ -311,6 +319,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_constraint_symbol_size", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_constraint_symbol_size(double constraintSymbolSize);
+#if NXOPEN_REPEAT // repeat: SessionSketch.ConstraintSymbolSize is built from its other declaration in this class
         /// <summary>
         /// Controls the height of constraint symbols in terms model units
         /// 
@@ -346,6 +355,7 @@ namespace NXOpen.Preferences
             }
              
         }
+#endif
         /// <summary>
         /// Continuous auto-dimensioning flag. It is read and written through separate native
         /// functions.
@@ -356,6 +366,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_continuous_auto_dimensioning", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_continuous_auto_dimensioning(bool continAutoDim);
+#if NXOPEN_REPEAT // repeat: SessionSketch.ContinuousAutoDimensioning is built from its other declaration in this class
         /// <summary>
         /// Controls continuous auto dimensioning
         /// 
@@ -387,6 +398,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Controls whether constraints are inferred as geometry is added. The native side stores
         /// the flag.
@@ -397,6 +409,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_create_inferred_constraints", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_create_inferred_constraints(bool createInferredConstraints);
+#if NXOPEN_REPEAT // repeat: SessionSketch.CreateInferredConstraints is built from its other declaration in this class
         /// <summary>
         /// Controls whether to create inferred constraints when adding geometry to sketch.<br/>
         /// True - create inferred constraints; False - do not create inferred constraints.<br/>
@@ -426,6 +439,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// The string getter returns a native pointer. Ownership of that buffer stays with the
         /// native side, because nothing here frees it.
@@ -440,6 +454,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_default_arc_name_prefix", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_default_arc_name_prefix(IntPtr defaultArcNamePrefix);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultArcNamePrefix is built from its other declaration in this class
         /// <summary>
         /// Controls the default prefix for default name starting letters for arcs
         /// Default Prefix =:- "Arc"
@@ -486,6 +501,7 @@ namespace NXOpen.Preferences
             }
              
         }
+#endif
         /// <summary>
         /// Conic name prefix. Its get and set follow the same locale-string pattern as the arc
         /// prefix.
@@ -496,6 +512,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_default_conic_name_prefix", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_default_conic_name_prefix(IntPtr defaultConicNamePrefix);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultConicNamePrefix is built from its other declaration in this class
         /// <summary>
         /// Controls the default prefix for default name starting letters for conics
         /// Default Prefix =:- "Conic"
@@ -529,6 +546,7 @@ namespace NXOpen.Preferences
             }
              
         }
+#endif
         /// <summary>
         /// Line name prefix, handled through the same native string pattern.
         /// </summary>
@@ -538,6 +556,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_default_line_name_prefix", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_default_line_name_prefix(IntPtr defaultLineNamePrefix);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultLineNamePrefix is built from its other declaration in this class
         /// <summary>
         /// Controls the default prefix for default name starting letters for lines
         /// Default Prefix =:- "Line"
@@ -571,6 +590,7 @@ namespace NXOpen.Preferences
             }
              
         }
+#endif
         /// <summary>
         /// Sketch name prefix. Same ownership rules: the getter's buffer is not freed here, and the
         /// setter frees its own.
@@ -581,6 +601,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_default_sketch_name_prefix", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_default_sketch_name_prefix(IntPtr defaultSketchNamePrefix);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultSketchNamePrefix is built from its other declaration in this class
         /// <summary>
         /// Controls the default prefix for default name starting letters for sketches
         /// Default Prefix =:- "Sketch"
@@ -613,6 +634,7 @@ namespace NXOpen.Preferences
             }
              
         }
+#endif
         /// <summary>
         /// Spline name prefix, the same pattern again.
         /// </summary>
@@ -622,6 +644,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_default_spline_name_prefix", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_default_spline_name_prefix(IntPtr defaultSplineNamePrefix);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultSplineNamePrefix is built from its other declaration in this class
         /// <summary>
         /// Controls the default prefix for default name starting letters for splines
         /// Default Prefix =:- "Spline"
@@ -655,6 +678,7 @@ namespace NXOpen.Preferences
             }
              
         }
+#endif
         /// <summary>
         /// Vertex name prefix, the last of the six string preferences.
         /// </summary>
@@ -664,6 +688,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_default_vertex_name_prefix", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_default_vertex_name_prefix(IntPtr defaultVertexNamePrefix);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultVertexNamePrefix is built from its other declaration in this class
         /// <summary>
         /// Controls the default prefix for default name starting letters for vertices
         /// Default Prefix =:- "Vertex"
@@ -697,6 +722,7 @@ namespace NXOpen.Preferences
             }
              
         }
+#endif
         /// <summary>
         /// Delay-evaluation flag for the expressions that drive sketch dimensions.
         /// </summary>
@@ -706,6 +732,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_delay_evaluation", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_delay_evaluation(bool delayEvaluation);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DelayEvaluation is built from its other declaration in this class
         /// <summary>
         /// Controls the logic for evaluation of expressions to drive sketch dimensions
         /// Default = False
@@ -735,6 +762,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// The enum type comes from SketchPreferences, not this class. Its underlying int values
         /// must match what the native side uses.
@@ -745,6 +773,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_dimension_label", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_dimension_label(SketchPreferences.DimensionLabelType dimensionLabel);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DimensionLabel is built from its other declaration in this class
         /// <summary>
         /// Controls the symbol displayed with text on dimensions<br/>
         /// Default = DimensionLabelTypeRadius
@@ -774,6 +803,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Display flag for automatic dimensions. Reads and writes affect the whole session.
         /// </summary>
@@ -783,6 +813,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_display_auto_dimensions", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_display_auto_dimensions(bool displayAutoDimensions);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayAutoDimensions is built from its other declaration in this class
         /// <summary>
         /// Set this to true to display automatic dimensions.<br/>
         /// Default:True
@@ -811,6 +842,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Display flag for constraint symbols.
         /// </summary>
@@ -820,6 +852,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_display_constraint_symbols", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_display_constraint_symbols(bool displayConstraintSymbols);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayConstraintSymbols is built from its other declaration in this class
         /// <summary>
         /// Set this to true to display sketch constraints.<br/>
         /// Default:True
@@ -847,6 +880,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// The "d_o_f" spelling in the entry point must match the exported native name, even though
         /// the property is DisplayDOFArrows.
@@ -857,6 +891,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_display_d_o_f_arrows", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_display_d_o_f_arrows(bool displayDOFArrows);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayDOFArrows is built from its other declaration in this class
         /// <summary>
         /// Controls whether DOF arrows are in sketches .<br/>
         /// Default = True
@@ -885,6 +920,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// True shows sketch colours and false shows primary colours. Both are carried as a single
         /// one-byte bool.
@@ -895,6 +931,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_display_object_color", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_display_object_color(bool displayObjColor);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayObjectColor is built from its other declaration in this class
         /// <summary>
         /// Set this to true to display line sketch colors, false to display line primary colors .<br/>
         /// Default:True
@@ -922,6 +959,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Display flag for object names. The documented default is false.
         /// </summary>
@@ -931,6 +969,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_display_object_name", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_display_object_name(bool displayObjectName);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayObjectName is built from its other declaration in this class
         /// <summary>
         /// Controls whether the objects names are displayed .<br/>
         /// Default:False
@@ -958,6 +997,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Display flag for parentheses on reference dimensions.
         /// </summary>
@@ -967,6 +1007,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_display_parentheses_on_reference_dimensions", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_display_parentheses_on_reference_dimensions(bool displayParentheses);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayParenthesesOnReferenceDimensions is built from its other declaration in this class
         /// <summary>
         /// Set this to true to display parentheses on reference dimensions.<br/>
         /// Default:True
@@ -994,6 +1035,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Display flag for reference geometry, which is independent of the parentheses flag above.
         /// </summary>
@@ -1003,6 +1045,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_display_reference_geometry", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_display_reference_geometry(bool displayReferenceGeometry);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayReferenceGeometry is built from its other declaration in this class
         /// <summary>
         /// Set this to true to display reference dimensions and constraints in parentheses.<br/>
         /// Default:False
@@ -1030,6 +1073,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Section-mapping warning flag. Its setter passes no names to StartCall.
         /// </summary>
@@ -1039,6 +1083,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_display_section_mapping_warning", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_display_section_mapping_warning(bool displaySectionMappingWarning);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplaySectionMappingWarning is built from its other declaration in this class
         /// <summary>
         /// Set this to true to display section mapping warnings.<br/>
         /// Default:True
@@ -1066,6 +1111,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Display flag for shaded regions.
         /// </summary>
@@ -1075,6 +1121,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_display_shaded_regions", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_display_shaded_regions(bool displayShadedRegions);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayShadedRegions is built from its other declaration in this class
         /// <summary>
         /// Set this to true to display shaded regions.<br/>
         /// Default:True
@@ -1102,6 +1149,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Display flag for vertex points.
         /// </summary>
@@ -1111,6 +1159,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_display_vertices", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_display_vertices(bool displayVertices);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayVertices is built from its other declaration in this class
         /// <summary>
         /// Set this to true to display vertex points .<br/>
         /// Default:True
@@ -1138,6 +1187,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Controls the constraint recolour when the cursor moves over a sketch. Its setter passes
         /// no names.
@@ -1148,6 +1198,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_dynamic_constraint_display", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_dynamic_constraint_display(bool dynamicConstraintDisplay);
+#if NXOPEN_REPEAT // repeat: SessionSketch.DynamicConstraintDisplay is built from its other declaration in this class
         /// <summary>
         /// Controls the constraint symbols and geometry recolor when you move the cursor over a sketch.<br/>
         /// Default:True
@@ -1175,6 +1226,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// The native parameter name differs between get and set (editDimOnCreation and
         /// editDimensionOnCreation). Only the position and type matter for marshalling.
@@ -1185,6 +1237,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_edit_dimension_on_creation", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_edit_dimension_on_creation(bool editDimensionOnCreation);
+#if NXOPEN_REPEAT // repeat: SessionSketch.EditDimensionOnCreation is built from its other declaration in this class
         /// <summary>
         /// Controls whether the Edit Dimension dialog is automatically displayed when a dimension is created.<br/>
         /// Default:False
@@ -1212,6 +1265,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Fixed text height in model units. It is separate from the TextSizeFixed flag below.
         /// </summary>
@@ -1221,6 +1275,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_fixed_text_size", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_fixed_text_size(double fixedTextSize);
+#if NXOPEN_REPEAT // repeat: SessionSketch.FixedTextSize is built from its other declaration in this class
         /// <summary>
         /// Controls the height of dimensional text in terms of model units<br/>
         /// Range: .2 to 16.0<br/>
@@ -1251,6 +1306,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// GroupConstraintType is marshalled as an int: PreventConflict is 0 and PreserveAll is 1.
         /// The declaration order must stay in step with the native values.
@@ -1265,6 +1321,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_group_constraint_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_group_constraint_option(SessionSketch.GroupConstraintType constraintType);
+#if NXOPEN_REPEAT // repeat: SessionSketch.GroupConstraintOption is built from its other declaration in this class
         /// <summary>
         /// When applying the Group constraint in the sketcher, the allowed results can be defined as follows:
         /// 
@@ -1297,6 +1354,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Whether the blank status is kept after leaving the sketch.
         /// </summary>
@@ -1306,6 +1364,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_maintain_blank_status", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_maintain_blank_status(bool keepBlank);
+#if NXOPEN_REPEAT // repeat: SessionSketch.MaintainBlankStatus is built from its other declaration in this class
         /// <summary>
         /// Controls whether the sketch maintains its current blank/unblank status or the status prior to entering sketch.<br/>
         /// Default = True.
@@ -1333,6 +1392,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Whether the sketch stays on its assigned layer after leaving the sketching environment.
         /// </summary>
@@ -1342,6 +1402,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_maintain_layer_status", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_maintain_layer_status(bool maintainLayerStatus);
+#if NXOPEN_REPEAT // repeat: SessionSketch.MaintainLayerStatus is built from its other declaration in this class
         /// <summary>
         /// Controls whether the sketch remains on the layer to which user has assigned after exiting sketching environ, or it gets back to its original layer before sketching <br/>
         /// Default = True.
@@ -1369,6 +1430,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// OriginType marshalled by declaration order: InferFromPlaneSelection is 0 and
         /// ProjectWorkPartOrigin is 1.
@@ -1379,6 +1441,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_origin_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_origin_option(SessionSketch.OriginType originType);
+#if NXOPEN_REPEAT // repeat: SessionSketch.OriginOption is built from its other declaration in this class
         /// <summary>
         /// Controls the origin used by Sketcher when placing a sketch.
         /// Default: InferFromPlaneSelection
@@ -1411,6 +1474,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Whether conflicting constraints are deleted when new ones are added.
         /// </summary>
@@ -1420,6 +1484,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_override_constraints", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_override_constraints(bool overrideConstraints);
+#if NXOPEN_REPEAT // repeat: SessionSketch.OverrideConstraints is built from its other declaration in this class
         /// <summary>
         /// Controls whether conflicting constraints are deleted as new constraints are added.<br/>
         /// Description: Control whether conflicting constraints are deleted as new constraints are added.<br/>
@@ -1450,6 +1515,7 @@ namespace NXOpen.Preferences
             }
              
         }
+#endif
         /// <summary>
         /// Relax-dimensions flag, used when curve geometry is updated.
         /// </summary>
@@ -1459,6 +1525,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_relax_dimensions", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_relax_dimensions(bool relaxDimensions);
+#if NXOPEN_REPEAT // repeat: SessionSketch.RelaxDimensions is built from its other declaration in this class
         /// <summary>
         /// Allows tolerant maintenance of original dimension values when curve geometry is updated<br/>
         /// Default:False
@@ -1486,6 +1553,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// The property is marked Obsolete, but the native get and set are still wired up.
         /// </summary>
@@ -1495,6 +1563,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_retain_dimensions", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_retain_dimensions(bool retainDimensions);
+#if NXOPEN_REPEAT // repeat: SessionSketch.RetainDimensions is built from its other declaration in this class
         /// <summary>
         /// Allows retention of dimensions when a constraint is removed<br/>
         /// Default:False
@@ -1523,6 +1592,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// RigidSetConstraintType uses the same 0 and 1 layout as GroupConstraintType, but it is
         /// read and written through its own native functions.
@@ -1533,6 +1603,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_rigid_set_constraint_option", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_rigid_set_constraint_option(SessionSketch.RigidSetConstraintType constraintType);
+#if NXOPEN_REPEAT // repeat: SessionSketch.RigidSetConstraintOption is built from its other declaration in this class
         /// <summary>
         /// Controls the constraint result when applying a rigid set constraint<br/>
         /// 
@@ -1567,6 +1638,7 @@ namespace NXOpen.Preferences
             }
              
         }
+#endif
         /// <summary>
         /// Whether the first driving dimension scales the sketch curves.
         /// </summary>
@@ -1576,6 +1648,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_scale_on_first_driving_dimension", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_scale_on_first_driving_dimension(bool scaleOnFirstDrivingDimension);
+#if NXOPEN_REPEAT // repeat: SessionSketch.ScaleOnFirstDrivingDimension is built from its other declaration in this class
         /// <summary>
         /// Controls whether to use the first added driving dimension to scale the size of the sketch curves<br/>
         /// Default:False
@@ -1603,6 +1676,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// The entry point uses "SectionView" casing, which must match the native export exactly.
         /// </summary>
@@ -1612,6 +1686,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_SectionView", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_SectionView(bool sectionView);
+#if NXOPEN_REPEAT // repeat: SessionSketch.SectionView is built from its other declaration in this class
         /// <summary>
         /// Controls whether Sketcher stays in axonometric view or changes to a plan view when you enter viewing mode, True indicates plan view, and False indicates no change to the current view when you enter viewing mode<br/>
         /// Default = True
@@ -1639,6 +1714,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Whether movable-object controls are shown. It is a session-wide flag.
         /// </summary>
@@ -1684,6 +1760,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_SliceOption", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_SliceOption(bool sliceOption);
+#if NXOPEN_REPEAT // repeat: SessionSketch.SliceOption is built from its other declaration in this class
         /// <summary>
         /// Controls the option of sketch use as an active sectioning plane, True indicates sectioning, and False indicates no sectioning
         /// Default = True
@@ -1712,6 +1789,7 @@ namespace NXOpen.Preferences
             }
              
         }
+#endif
         /// <summary>
         /// Snap angle in degrees. It is passed through as a double without any conversion.
         /// </summary>
@@ -1721,6 +1799,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_snap_angle", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_snap_angle(double snapAngle);
+#if NXOPEN_REPEAT // repeat: SessionSketch.SnapAngle is built from its other declaration in this class
         /// <summary>
         /// Sets the angular slope to which curve keys are snapped.<br/>
         /// description  : Eg. snapAngle =5, then all curve keys glued to snap in increments of 5 degrees hence, the snapping resolution is snapAngle <br/>
@@ -1755,6 +1834,7 @@ namespace NXOpen.Preferences
             }
              
         }
+#endif
         /// <summary>
         /// Solving tolerance. The documented limits are given in millimetres.
         /// </summary>
@@ -1764,6 +1844,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_solving_tolerance", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_solving_tolerance(double tolerance);
+#if NXOPEN_REPEAT // repeat: SessionSketch.SolvingTolerance is built from its other declaration in this class
         /// <summary>
         /// Controls the tolerance used when evaluating and solving constraints in Sketcher<br/>
         /// Default = 0.0254 mm<br/>
@@ -1797,6 +1878,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Flag for fixed text size. The height itself is FixedTextSize above.
         /// </summary>
@@ -1806,6 +1888,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_text_size_fixed", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_text_size_fixed(bool textSizeFixed);
+#if NXOPEN_REPEAT // repeat: SessionSketch.TextSizeFixed is built from its other declaration in this class
         /// <summary>
         /// Controls the text dimensional size<br/>
         /// Default:False
@@ -1833,6 +1916,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// The native parameter is named delayModelUpdate. True means only the sketch is updated,
         /// and the documented default is true.
@@ -1843,6 +1927,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_update_sketch_only", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_update_sketch_only(bool delayModelUpdate);
+#if NXOPEN_REPEAT // repeat: SessionSketch.UpdateSketchOnly is built from its other declaration in this class
         /// <summary>
         /// Control the option of delay model update when updating sketch<br/>
         /// Default = True
@@ -1872,6 +1957,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
         /// <summary>
         /// Turns the use of SolvingTolerance on or off. The documented default is false, so the
         /// tolerance value has no effect until this is set.
@@ -1882,6 +1968,7 @@ namespace NXOpen.Preferences
         [DllImport("libpartutils", EntryPoint = "XJA_SESS_SKETCH_PREFS_set_use_solving_tolerance", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SESS_SKETCH_PREFS_set_use_solving_tolerance(bool useTolerance);
+#if NXOPEN_REPEAT // repeat: SessionSketch.UseSolvingTolerance is built from its other declaration in this class
         /// <summary>
         /// Controls whether to use tolerance to evaluating and solving constraints in Sketcher<br/>
         /// Default:False
@@ -1909,6 +1996,7 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
 
 
 

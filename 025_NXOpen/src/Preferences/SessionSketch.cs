@@ -69,7 +69,6 @@ namespace NXOpen.Preferences
 
 
 
-#if NXOPEN_REPEAT // repeat: SessionSketch.AutoDimensionsToArcCenter is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences auto dimensions to arc center option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -129,8 +128,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.AutoReverse is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences auto reverse option<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -172,7 +169,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: SessionSketch.BackgroundType is built from its other declaration in this class
         /// <summary>
         /// Specifies the possible sketch visibility types<br />  
@@ -195,7 +191,6 @@ namespace NXOpen.Preferences
             Plain = 1
         };
 #endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.BackgroundOption is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences background type<br />
         /// <br /> 
@@ -244,8 +239,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.ChangeViewOrientation is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences change view orientation  to the normal of the sketch plane upon sketch creation option<br />
         /// <br />  Created in NX5.0.5.  <br />
@@ -287,8 +280,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.ConstraintSymbolSize is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences constraint symbol size<br />
         /// Valid value must be greater than 0.0, but less than 1.0.<br />
@@ -333,8 +324,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.ContinuousAutoDimensioning is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences continuous auto dimensioning option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -380,7 +369,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
         ///<summary>
         /// Represents the Sketch Preferences create dimension for typed in values upon sketch creation option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -427,7 +415,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#if NXOPEN_REPEAT // repeat: SessionSketch.CreateInferredConstraints is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences create inferred constraints option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -471,7 +458,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
         ///<summary>
         /// Represents the Sketch Preferences create persistent relations option<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -516,7 +502,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultArcNamePrefix is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences default arc name prefix<br />
         /// Must not contain special characters or start with a digit.<br />
@@ -572,8 +557,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultConicNamePrefix is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences default conic name prefix<br />
         /// Must not contain special characters or start with a digit.<br />
@@ -622,8 +605,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultLineNamePrefix is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences default line name prefix<br />
         /// Must not contain special characters or start with a digit.<br />
@@ -670,8 +651,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultSketchNamePrefix is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences default sketch name prefix<br />
         /// Must not contain special characters or start with a digit.<br />
@@ -715,8 +694,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultSplineNamePrefix is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences default spline name prefix<br />
         /// Must not contain special characters or start with a digit.<br />
@@ -761,8 +738,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DefaultVertexNamePrefix is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences default vertex name prefix<br />
         /// Must not contain special characters or start with a digit.<br />
@@ -806,8 +781,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DelayEvaluation is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences delay evaluation option<br />
         /// Controls whether or not geometry updates immediately following geometry changes<br />
@@ -854,8 +827,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DimensionLabel is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences dimension label type<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -897,8 +868,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayAutoDimensions is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display auto dimensions option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -941,8 +910,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayConstraintSymbols is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display constraint symbols option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -985,8 +952,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayDOFArrows is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display d o f arrows<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -1025,8 +990,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayObjectColor is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display object color after solving option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1068,8 +1031,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayObjectName is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display object name option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1112,8 +1073,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayParenthesesOnReferenceDimensions is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display parentheses on reference dimensions option<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -1155,8 +1114,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayReferenceGeometry is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display reference geometry option<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -1197,8 +1154,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DisplaySectionMappingWarning is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display section mapping option<br />
         /// <br />  Created in NX9.0.1.  <br />
@@ -1236,8 +1191,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayShadedRegions is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display shaded regions option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1278,8 +1231,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DisplayVertices is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences display vertices option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1320,8 +1271,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.DynamicConstraintDisplay is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences dynamic constraint display option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1360,8 +1309,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.EditDimensionOnCreation is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences edit dimension on creation option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1403,7 +1350,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
         ///<summary>
         /// Represents the Sketch Preferences find movable objects option<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -1444,7 +1390,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#if NXOPEN_REPEAT // repeat: SessionSketch.FixedTextSize is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences fixed text size of fixed text in construction geometry feature<br />
         /// Valid value must be greater than 0.0.<br />
@@ -1484,7 +1429,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: SessionSketch.GroupConstraintType is built from its other declaration in this class
         /// <summary>
         /// Specifies the possible types for controlling group constraints<br />  
@@ -1504,7 +1448,6 @@ namespace NXOpen.Preferences
             PreserveAll = 1
         };
 #endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.GroupConstraintOption is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences group constraint option<br />
         /// <br />  Created in NX11.0.0.  <br />
@@ -1548,7 +1491,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
         ///<summary>
         /// Represents the Sketch Preferences layout dimension text mode<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -1588,7 +1530,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#if NXOPEN_REPEAT // repeat: SessionSketch.MaintainBlankStatus is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences maintain blank status option<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -1626,8 +1567,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.MaintainLayerStatus is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences maintain layer status option<br />
         /// <br />  Created in NX7.5.2.  <br />
@@ -1665,7 +1604,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: SessionSketch.OriginType is built from its other declaration in this class
         /// <summary>
         /// Specifies the possible types for method of locating sketch origin<br />  
@@ -1687,7 +1625,6 @@ namespace NXOpen.Preferences
             ProjectWorkPartOrigin = 1
         };
 #endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.OriginOption is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences origin type<br />
         /// <br /> 
@@ -1732,8 +1669,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.OverrideConstraints is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences override constraints option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1774,8 +1709,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.RelaxDimensions is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences relax dimensions on solving sketch option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1816,8 +1749,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.RetainDimensions is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences retain dimensions for driving dimensions deleted from sketch option<br />
         /// <br /> 
@@ -1859,7 +1790,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: SessionSketch.RigidSetConstraintType is built from its other declaration in this class
         /// <summary>
         /// Specifies the possible rigid set constraint options  
@@ -1884,7 +1814,6 @@ namespace NXOpen.Preferences
             PreserveAll = 1
         };
 #endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.RigidSetConstraintOption is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences rigid set constraint option<br />
         /// <br />  Deprecated in NX11.0.0.   <br />
@@ -1934,8 +1863,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.ScaleOnFirstDrivingDimension is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences scale on first driving dimension option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -1976,8 +1903,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.SectionView is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences section view<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -2015,8 +1940,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.SliceOption is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences slice option<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -2056,8 +1979,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.SnapAngle is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences snap angle<br />
         /// Valid value must be between 0.0 and 45.0.<br />
@@ -2099,8 +2020,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.SolvingTolerance is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences solving tolerance<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -2144,8 +2063,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.TextSizeFixed is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences text height mode of dimensions added to an sketch in place<br />
         /// <br />  Created in NX8.5.2.  <br />
@@ -2184,8 +2101,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.UpdateSketchOnly is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences update sketch only option<br />
         /// Delayed update mode can impact performance<br />
@@ -2227,8 +2142,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SessionSketch.UseSolvingTolerance is built from its other declaration in this class
         ///<summary>
         /// Represents the Sketch Preferences use solving tolerance option<br />
         /// <br />  Created in NX8.5.1.  <br />
@@ -2269,7 +2182,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: SessionSketch.m_owner is built from its other declaration in this class
         /// <summary>

@@ -68,6 +68,7 @@ namespace NXOpen.Preferences
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.EnableStereo is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the Enable stereo option.
         /// <br>  - On  = Display in RealD stereo mode </br>
@@ -100,6 +101,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.ParallaxFactor is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the ParallaxFactor option, which adjusts the offset in the RealD-stereo display mode.
         /// <br> License requirements: None </br>
@@ -127,6 +130,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.SupportStereo is built from its other declaration in this class
         /// <summary>
         /// Returns whether stereo is supported by graphics card on the machine running NX.
         /// <br> License requirements: None </br>
@@ -147,5 +152,6 @@ namespace NXOpen.Preferences
                 return supportStereo;
             }
         }
+#endif
     }
 }

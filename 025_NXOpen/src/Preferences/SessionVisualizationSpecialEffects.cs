@@ -164,7 +164,6 @@ namespace NXOpen.Preferences
 #endif
         #endregion 
 
-#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.EnableStereo is built from its other declaration in this class
         /// <summary>
         /// Represents the enable stereo preference. 
         /// 
@@ -203,10 +202,8 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.ParallaxFactor is built from its other declaration in this class
         /// <summary>
         /// Represents the Parallax Factor preference. 
         /// 
@@ -241,10 +238,8 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: SessionVisualizationSpecialEffects.SupportStereo is built from its other declaration in this class
         /// <summary>
         /// Represents the supported stereoscopic imaging mode. 
         /// 
@@ -269,6 +264,5 @@ namespace NXOpen.Preferences
                 return supportStereo;
 			}
 		}
-#endif
     }
 }

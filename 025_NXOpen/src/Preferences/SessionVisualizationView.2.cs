@@ -61,6 +61,7 @@ namespace NXOpen.Preferences
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: SessionVisualizationView.MaintainViewOriginWhenZooming is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the flag to turn on or off origin maintenance.  
         /// Valid values are True and False.
@@ -89,6 +90,8 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: SessionVisualizationView.SetViewOriginWhenRotationReferenceIsSet is built from its other declaration in this class
         /// <summary>
         /// Returns or sets the flag, 'Set View Origin When Rotation Reference is Set', to True or False.
         /// </summary>
@@ -117,5 +120,6 @@ namespace NXOpen.Preferences
                 }
             }
         }
+#endif
     }
 }

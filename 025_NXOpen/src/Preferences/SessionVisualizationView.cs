@@ -153,7 +153,6 @@ namespace NXOpen.Preferences
 #endif
         #endregion 
 
-#if NXOPEN_REPEAT // repeat: SessionVisualizationView.MaintainViewOriginWhenZooming is built from its other declaration in this class
         /// <summary>
         /// Represents the flag specifying whether the view origin should be maintained constant when 
         /// the view is zoomed. 
@@ -193,10 +192,8 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: SessionVisualizationView.SetViewOriginWhenRotationReferenceIsSet is built from its other declaration in this class
         /// <summary>
         /// Represents the flag specifying whether the view origin should be set to the rotation reference when 
         /// the rotation reference is set. 
@@ -234,6 +231,5 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
-#endif
     }
 }

@@ -155,7 +155,6 @@ namespace NXOpen.Preferences
 #endif
         #endregion 
 
-#if NXOPEN_REPEAT // repeat: SessionWorkPlane.ObjectOffWorkPlane is built from its other declaration in this class
         /// <summary>
         /// Represents the object display off the work plane. 
         /// 
@@ -201,6 +200,5 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
-#endif
     }
 }

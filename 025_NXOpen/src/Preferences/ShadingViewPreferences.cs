@@ -310,7 +310,6 @@ namespace NXOpen.Preferences
         #endregion 
         #region  Properties
 
-#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.CustomAngleTolerance is built from its other declaration in this class
         /// <summary>
         /// Represents the custom angle tolerance preference. <br>
         /// 
@@ -351,10 +350,8 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.CustomEdgeTolerance is built from its other declaration in this class
         /// <summary>
         /// Represents the custom edge tolerance. <br>
         /// 
@@ -388,10 +385,8 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.CustomFaceTolerance is built from its other declaration in this class
         /// <summary>
         /// Represents the custom face tolerance. <br>
         /// 
@@ -425,10 +420,8 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.OverrideHiddenWireframeColor is built from its other declaration in this class
         /// <summary>
         /// Represents the override hidden wireframe color. <br>
         /// 
@@ -463,10 +456,8 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.OverrideVisibleWireframeColor is built from its other declaration in this class
         /// <summary>
         /// Represents the override visible wireframe color. <br>
         /// 
@@ -500,10 +491,8 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.RenderingStyle is built from its other declaration in this class
         /// <summary>
         /// Represents the rendering style. <br>
         /// 
@@ -538,10 +527,8 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.ShadedCutFaceColor is built from its other declaration in this class
         /// <summary>
         /// Represents the shaded cut face color. <br>
         /// 
@@ -575,10 +562,8 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.ShadingTolerance is built from its other declaration in this class
         /// <summary>
         /// Represents the shading tolerance. <br>
         /// 
@@ -612,10 +597,8 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.Shininess is built from its other declaration in this class
         /// <summary>
         /// Represents the shininess preference. <br>
         /// 
@@ -649,10 +632,8 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: ShadingViewPreferences.TwoSidedLight is built from its other declaration in this class
         /// <summary>
         /// Represents the two sided light preference. <br>
         /// 
@@ -686,7 +667,6 @@ namespace NXOpen.Preferences
                 }
 			}
 		}
-#endif
 
 
         #endregion

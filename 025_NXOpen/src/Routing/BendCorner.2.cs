@@ -59,6 +59,7 @@ namespace NXOpen.Routing
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: BendCorner.GetSegment is built from its other declaration in this class
         /// <summary>
         /// Returns the segment this corner sits on. The native tag is resolved through
         /// NXObjectManager, so the result is the shared managed wrapper for that tag.
@@ -74,6 +75,8 @@ namespace NXOpen.Routing
                 throw NXException.Create(returnValue);
             return (NXOpen.Routing.ISegment)NXObjectManager.Get(segmentTemp);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BendCorner.FindSideSegments is built from its other declaration in this class
         /// <summary>
         /// Returns the curves on either side of the bend as an array. Its length comes from the
         /// native count, so a corner with no side segments gives the count the native side reports,
@@ -93,6 +96,8 @@ namespace NXOpen.Routing
             // element type must stay in step with the cast.
             return (NXOpen.Curve[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Curve), numSideSegsTemp, sideSegsTemp) ;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BendCorner.BendMethod is built from its other declaration in this class
         /// <summary>
         /// Chooses how the bend is sized, either by radius or by ratio. This property replaces the
         /// obsolete UseBendRatio, and the two set the same choice in different forms.
@@ -117,6 +122,8 @@ namespace NXOpen.Routing
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BendCorner.BendRadius is built from its other declaration in this class
         /// <summary>
         /// Bend radius in part units. No range is checked here, so the native call is the only
         /// place that rejects bad values, through a nonzero status.
@@ -141,6 +148,8 @@ namespace NXOpen.Routing
                     throw NXException.Create(returnValue);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BendCorner.BendRatio is built from its other declaration in this class
         /// <summary>
         /// Bend ratio, passed through unchecked like BendRadius. Whether it or the radius is
         /// applied depends on BendMethod.
@@ -165,6 +174,7 @@ namespace NXOpen.Routing
                     throw NXException.Create(returnValue);
             }
         }
+#endif
         /// <summary>
         /// Kept for older callers. New code should use BendMethod, which can express more than the
         /// two states this bool can.

@@ -134,7 +134,6 @@ namespace NXOpen.Routing
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: BendCorner.GetSegment is built from its other declaration in this class
         /// <summary>
         /// Gets the segment that owns this bend corner.
         /// </summary>
@@ -155,9 +154,7 @@ namespace NXOpen.Routing
             // ISegment.
             return (ISegment)NXObjectManager.Get(segment__);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BendCorner.FindSideSegments is built from its other declaration in this class
         /// <summary>
         /// Returns the side segments of the bend corner.
         /// </summary>
@@ -176,7 +173,6 @@ namespace NXOpen.Routing
             // buffer, and the result is cast to Curve[].
             return (Curve[])NXOpen.Utilities.JAM.ToObjectArray(typeof(Curve), numSideSegs__, sideSegs__);
         }
-#endif
 
         /// <summary>
         /// Gets or sets the bend attribute name of a bend corner.
@@ -210,7 +206,6 @@ namespace NXOpen.Routing
              }
         }
 
-#if NXOPEN_REPEAT // repeat: BendCorner.BendMethod is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the bending method of a bend corner.
         /// </summary>
@@ -240,9 +235,7 @@ namespace NXOpen.Routing
                     throw NXException.Create(__result);
                 }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BendCorner.BendRadius is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the bend radius of a bend corner.
         /// </summary>
@@ -273,9 +266,7 @@ namespace NXOpen.Routing
                     throw NXException.Create(__result);
                 }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BendCorner.BendRatio is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the bend ratio of a bend corner.
         /// </summary>
@@ -305,7 +296,6 @@ namespace NXOpen.Routing
                     throw NXException.Create(__result);
                 }
         }
-#endif
 
         /// <summary>
         /// Gets or sets the bend ratio to attribute of a bend corner.

@@ -105,6 +105,7 @@ public NXOpen.Tag Tag
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.CreateCorner is built from its other declaration in this class
         /// <summary>
         /// Creates a bend corner at the control point. A null rcp is passed to native code as
         /// Tag.Null, so the native side decides whether that is an error.
@@ -118,6 +119,7 @@ public NXOpen.Tag Tag
                 throw NXException.Create(returnValue);
             return (NXOpen.Routing.BendCorner)NXObjectManager.Get(bendTemp);
         }
+#endif
         /// <summary>
         /// Obsolete form of CreateCorner that takes a bool in place of a BendMethods value.
         /// </summary>
@@ -131,6 +133,7 @@ public NXOpen.Tag Tag
                 throw NXException.Create(returnValue);
             return (NXOpen.Routing.BendCorner)NXObjectManager.Get(bendTemp);
         }
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.AssignCornerByBendTable is built from its other declaration in this class
         public NXOpen.Routing.BendCorner AssignCornerByBendTable(NXOpen.Routing.ControlPoint rcp, string bendTable)
         {
             JAM.StartCall("routing_base");
@@ -146,6 +149,8 @@ public NXOpen.Tag Tag
                 throw NXException.Create(returnValue);
             return (NXOpen.Routing.BendCorner)NXObjectManager.Get(newCrnTemp);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.AssignCornerByBendRatio is built from its other declaration in this class
         /// <summary>
         /// Despite its name, bendCrn is a ControlPoint. The result is a new corner tag, which may
         /// differ from any existing corner at that point.
@@ -159,6 +164,8 @@ public NXOpen.Tag Tag
                 throw NXException.Create(returnValue);
             return (NXOpen.Routing.BendCorner)NXObjectManager.Get(newCrnTemp);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.AssignCornerByBendRadius is built from its other declaration in this class
         public NXOpen.Routing.BendCorner AssignCornerByBendRadius(NXOpen.Routing.ControlPoint bendCrn, double bendRadius)
         {
             JAM.StartCall("routing_base");
@@ -168,6 +175,8 @@ public NXOpen.Tag Tag
                 throw NXException.Create(returnValue);
             return (NXOpen.Routing.BendCorner)NXObjectManager.Get(newCrnTemp);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.GetBendAssociatedToSegment is built from its other declaration in this class
         /// <summary>
         /// Finds the bend corner for a segment. The segment interface is cast to TaggedObject to
         /// get its tag, so an ISegment implementation that is not a TaggedObject throws
@@ -182,6 +191,8 @@ public NXOpen.Tag Tag
                 throw NXException.Create(returnValue);
             return (NXOpen.Routing.BendCorner)NXObjectManager.Get(cornerTemp);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BendCornerCollection.GetBendCornersFromObjects is built from its other declaration in this class
         /// <summary>
         /// Maps any set of objects to their bend corners. A null array throws
         /// NullReferenceException on objects.Length before any native call.
@@ -197,5 +208,6 @@ public NXOpen.Tag Tag
                 throw NXException.Create(returnValue);
             return (NXOpen.Routing.BendCorner[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Routing.BendCorner), nCornersTemp, cornersTemp) ;
         }
+#endif
     }
 }

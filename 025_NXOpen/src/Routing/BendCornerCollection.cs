@@ -201,7 +201,6 @@ namespace NXOpen.Routing
         private static extern int JA_ROUTE_BCORNERC_get_bend_corners_from_objects(Tag objectInPart, int nObjects, Tag[] objects, out int nCorners, out IntPtr corners);
 #endif
 
-#if NXOPEN_REPEAT // repeat: BendCornerCollection.CreateCorner is built from its other declaration in this class
         // End of P/Invoke declarations. 
     
         /// <summary>
@@ -226,7 +225,6 @@ namespace NXOpen.Routing
             // creation never reaches this line because a non-zero status has already thrown.
             return (BendCorner)NXObjectManager.Get(bend__);
         }
-#endif
     
         /// <summary>
         /// Creates a bend corner based on a bend attribute at the given RCP.
@@ -254,7 +252,6 @@ namespace NXOpen.Routing
             return (BendCorner)NXObjectManager.Get(bend__);
         }
 
-#if NXOPEN_REPEAT // repeat: BendCornerCollection.AssignCornerByBendTable is built from its other declaration in this class
         /// <summary>
         /// Assigns a new bend to a given rcp by providing a bend table name.
         /// </summary>
@@ -274,9 +271,7 @@ namespace NXOpen.Routing
                 throw NXException.Create(__result);
             return (BendCorner)NXObjectManager.Get(newCrn__);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BendCornerCollection.AssignCornerByBendRatio is built from its other declaration in this class
         /// <summary>
         /// Assigns a new bend to a given bend rcp based on a bend ratio.
         /// </summary>
@@ -295,7 +290,6 @@ namespace NXOpen.Routing
             // control point passed in.
             return (BendCorner)NXObjectManager.Get(newCrn__);
         }
-#endif
     
         /// <summary>
         /// Assigns a new bend corner by ratio to bend attribute.
@@ -318,7 +312,6 @@ namespace NXOpen.Routing
             return (BendCorner)NXObjectManager.Get(newCrn__);
         }
 
-#if NXOPEN_REPEAT // repeat: BendCornerCollection.AssignCornerByBendRadius is built from its other declaration in this class
         /// <summary>
         /// Assigns a new bend corner by bend radius.
         /// </summary>
@@ -336,9 +329,7 @@ namespace NXOpen.Routing
                 throw NXException.Create(__result);
             return (BendCorner)NXObjectManager.Get(newCrn__);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BendCornerCollection.GetBendAssociatedToSegment is built from its other declaration in this class
         /// <summary>
         /// Gets the bend corner associated to the specified segment.
         /// </summary>
@@ -356,9 +347,7 @@ namespace NXOpen.Routing
                 throw NXException.Create(__result);
             return (BendCorner)NXObjectManager.Get(corner__);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BendCornerCollection.GetBendCornersFromObjects is built from its other declaration in this class
         /// <summary>
         /// Gets the bend corners from objects.
         /// </summary>
@@ -379,6 +368,5 @@ namespace NXOpen.Routing
             // holds two tags and the result is a two-element BendCorner array.
             return (BendCorner[])NXOpen.Utilities.JAM.ToObjectArray(typeof(BendCorner), nCorners__, corners__);
         }
-#endif
     }
 }

@@ -51,6 +51,7 @@ namespace NXOpen.Routing
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: LineSegment.LockLength is built from its other declaration in this class
         /// <summary>
         /// Returns the distance constraint the native call produces. The cast throws
         /// InvalidCastException if the returned tag maps to an object that is not a Constraint.
@@ -65,14 +66,18 @@ namespace NXOpen.Routing
             if (__jaResult != 0) throw NXException.Create(__jaResult);
             return (Constraint)(NXObjectManager.Get(result));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: LineSegment.UnlockLength is built from its other declaration in this class
         public void UnlockLength()
         { 
             NXOpen.Utilities.JAM.StartCall("routing_base");
             int __jaResult = JA_ROUTE_LSEG_unlock_length(this.Tag);
             if (__jaResult != 0) throw NXException.Create(__jaResult);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: LineSegment.IsLengthLocked is built from its other declaration in this class
         public bool IsLengthLocked()
         { 
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -81,6 +86,7 @@ namespace NXOpen.Routing
             if (__jaResult != 0) throw NXException.Create(__jaResult);
             return lengthLocked;
         }
+#endif
 
         /// <summary>
         /// logicalConsOnly is passed without a MarshalAs attribute, so it uses the default
@@ -89,6 +95,7 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_LSEG_lock_angle", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_LSEG_lock_angle(NXOpen.Tag lineSeg, NXOpen.Tag @object, bool logicalConsOnly, out NXOpen.Tag angleConstraint);
+#if NXOPEN_REPEAT // repeat: LineSegment.LockAngle is built from its other declaration in this class
         public Constraint LockAngle(NXObject @object, bool logicalConsOnly)
         { 
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -99,16 +106,19 @@ namespace NXOpen.Routing
             if (__jaResult != 0) throw NXException.Create(__jaResult);
             return (Constraint)(NXObjectManager.Get(result));
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_LSEG_unlock_angle", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_LSEG_unlock_angle(NXOpen.Tag lineSeg, NXOpen.Tag @object);
+#if NXOPEN_REPEAT // repeat: LineSegment.UnlockAngle is built from its other declaration in this class
         public void UnlockAngle(NXObject @object)
         { 
             NXOpen.Utilities.JAM.StartCall("routing_base");
             int __jaResult = JA_ROUTE_LSEG_unlock_angle(this.Tag, @object == null ? NXOpen.Tag.Null : @object.Tag);
             if (__jaResult != 0) throw NXException.Create(__jaResult);
         }
+#endif
         
         /// <summary>
         /// Same one-byte boolean rule as IsLengthLocked: the U1 attribute must match what the
@@ -117,6 +127,7 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_LSEG_is_angle_locked", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_LSEG_is_angle_locked(NXOpen.Tag lineSeg, NXOpen.Tag @object, [MarshalAs(UnmanagedType.U1)] out bool angleLocked);
+#if NXOPEN_REPEAT // repeat: LineSegment.IsAngleLocked is built from its other declaration in this class
         public bool IsAngleLocked(NXObject @object)
         { 
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -125,11 +136,13 @@ namespace NXOpen.Routing
             if (__jaResult != 0) throw NXException.Create(__jaResult);
             return angleLocked;
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_LSEG_GetGuid", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_LSEG_GetGuid(NXOpen.Tag segment, out IntPtr guid);
         
+#if NXOPEN_REPEAT // repeat: LineSegment.GetGuid is built from its other declaration in this class
         public string GetGuid()
         { 
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -140,11 +153,13 @@ namespace NXOpen.Routing
             // managed string here.
             return NXOpen.Utilities.JAM.ToStringFromLocale(guid);
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_end_rcps", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_ISEG_get_end_rcps(NXOpen.Tag segment, out NXOpen.Tag startRcp, out NXOpen.Tag endRcp);
         
+#if NXOPEN_REPEAT // repeat: LineSegment.GetEndRcps is built from its other declaration in this class
         /// <summary>
         /// Functions prefixed ISEG belong to both routing_advanced and routing_base, so both
         /// StartCall lines run before the native call. Functions prefixed LSEG and CHARX start only
@@ -163,11 +178,13 @@ namespace NXOpen.Routing
             startRcp = (ControlPoint)NXObjectManager.Get(startRcp_);
             endRcp = (ControlPoint)NXObjectManager.Get(endRcp_);
         }
+#endif
         
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_set_end_rcps", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_ISEG_set_end_rcps(NXOpen.Tag segment, NXOpen.Tag startRcp, NXOpen.Tag endRcp);
         
+#if NXOPEN_REPEAT // repeat: LineSegment.SetEndRcps is built from its other declaration in this class
         /// <summary>
         /// Either control point may be null and is then sent as Tag.Null. The native call decides
         /// whether a null end is allowed.
@@ -179,10 +196,12 @@ namespace NXOpen.Routing
             int __jaResult = JA_ROUTE_ISEG_set_end_rcps(this.Tag, startRcp == null ? NXOpen.Tag.Null : startRcp.Tag, endRcp == null ? NXOpen.Tag.Null : endRcp.Tag);
             if (__jaResult != 0) throw NXException.Create(__jaResult);
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_end_points", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_ISEG_get_end_points(NXOpen.Tag segment, out Point3d startPoint, out Point3d endPoint);
+#if NXOPEN_REPEAT // repeat: LineSegment.GetEndPoints is built from its other declaration in this class
         public void GetEndPoints(out Point3d startPoint, out Point3d endPoint)
         { 
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
@@ -192,10 +211,12 @@ namespace NXOpen.Routing
             int __jaResult = JA_ROUTE_ISEG_get_end_points(this.Tag, out startPoint, out endPoint);
             if (__jaResult != 0) throw NXException.Create(__jaResult);
         }
+#endif
         
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_set_end_points", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_ISEG_set_end_points(NXOpen.Tag segment, ref Point3d startPoint, ref Point3d endPoint);
+#if NXOPEN_REPEAT // repeat: LineSegment.SetEndPoints is built from its other declaration in this class
         /// <summary>
         /// startPoint and endPoint are by-value copies, so passing them by ref only gives the
         /// native side a pointer. The caller's variables never change, even if the native code
@@ -208,11 +229,13 @@ namespace NXOpen.Routing
             int __jaResult = JA_ROUTE_ISEG_set_end_points(this.Tag, ref startPoint, ref endPoint);
             if (__jaResult != 0) throw NXException.Create(__jaResult);
         }
+#endif
         
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_is_terminal_segment", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_ISEG_get_is_terminal_segment(NXOpen.Tag segment, out NXOpen.Routing.Terminal isTerminal);
         
+#if NXOPEN_REPEAT // repeat: LineSegment.GetIsTerminalSegment is built from its other declaration in this class
         public Terminal GetIsTerminalSegment()
         { 
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
@@ -222,11 +245,13 @@ namespace NXOpen.Routing
             if (__jaResult != 0) throw NXException.Create(__jaResult);
             return isTerminal;
         }
+#endif
         
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_set_is_terminal_segment", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_ISEG_set_is_terminal_segment(NXOpen.Tag segment, NXOpen.Routing.Terminal isTerminal);
         
+#if NXOPEN_REPEAT // repeat: LineSegment.SetIsTerminalSegment is built from its other declaration in this class
         public void SetIsTerminalSegment(Terminal isTerminal)
         { 
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
@@ -234,11 +259,13 @@ namespace NXOpen.Routing
             int __jaResult = JA_ROUTE_ISEG_set_is_terminal_segment(this.Tag, isTerminal);
             if (__jaResult != 0) throw NXException.Create(__jaResult);
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_is_segment_interior", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_ISEG_get_is_segment_interior(NXOpen.Tag segment, out NXOpen.Routing.Interior isInterior);
         
+#if NXOPEN_REPEAT // repeat: LineSegment.GetIsSegmentInterior is built from its other declaration in this class
         public Interior GetIsSegmentInterior()
         { 
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
@@ -248,11 +275,13 @@ namespace NXOpen.Routing
             if (__jaResult != 0) throw NXException.Create(__jaResult);
             return isInterior;
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_set_segment_interior_part", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_ISEG_set_segment_interior_part(NXOpen.Tag segment, NXOpen.Tag interiorPart);
         
+#if NXOPEN_REPEAT // repeat: LineSegment.SetSegmentInteriorPart is built from its other declaration in this class
         /// <summary>
         /// A null component is passed as Tag.Null.
         /// </summary>
@@ -263,11 +292,13 @@ namespace NXOpen.Routing
             int __jaResult = JA_ROUTE_ISEG_set_segment_interior_part(this.Tag, interiorPart == null ? NXOpen.Tag.Null : interiorPart.Tag);
             if (__jaResult != 0) throw NXException.Create(__jaResult);
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_segment_stock", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_ISEG_get_segment_stock(NXOpen.Tag segment, out System.Int32 noOfStocks, out IntPtr stocks);
         
+#if NXOPEN_REPEAT // repeat: LineSegment.GetSegmentStock is built from its other declaration in this class
         /// <summary>
         /// Unlike GetSegmentAllStocks, this calls get_segment_stock. The two native functions may
         /// return different sets, so do not merge them.
@@ -286,11 +317,13 @@ namespace NXOpen.Routing
             // element count of that buffer.
             return (Stock[])NXOpen.Utilities.JAM.ToObjectArray(typeof(Stock), noOfStocks, stocks);
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_segment_all_stocks", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_ISEG_get_segment_all_stocks(NXOpen.Tag segment, out System.Int32 noOfStocks, out IntPtr stocks);
         
+#if NXOPEN_REPEAT // repeat: LineSegment.GetSegmentAllStocks is built from its other declaration in this class
         public Stock[] GetSegmentAllStocks()
         { 
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
@@ -301,6 +334,7 @@ namespace NXOpen.Routing
             if (__jaResult != 0) throw NXException.Create(__jaResult);
             return (Stock[])NXOpen.Utilities.JAM.ToObjectArray(typeof(Stock), noOfStocks, stocks);
         }
+#endif
         
         /// <summary>
         /// The count and the buffer are returned together and must be read as a pair by
@@ -310,6 +344,7 @@ namespace NXOpen.Routing
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_ISEG_get_cableways_layout_views(NXOpen.Tag segment, out System.Int32 noOfViews, out IntPtr views);
         
+#if NXOPEN_REPEAT // repeat: LineSegment.GetCablewaysLayoutViews is built from its other declaration in this class
         public CablewaysLayoutView[] GetCablewaysLayoutViews()
         { 
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
@@ -320,11 +355,13 @@ namespace NXOpen.Routing
             if (__jaResult != 0) throw NXException.Create(__jaResult);
             return (CablewaysLayoutView[])NXOpen.Utilities.JAM.ToObjectArray(typeof(CablewaysLayoutView), noOfViews, views);
         }
+#endif
         
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_cable_devices", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_ISEG_get_cable_devices(NXOpen.Tag segment, out System.Int32 noOfCableDevices, out IntPtr cableDevices);
         
+#if NXOPEN_REPEAT // repeat: LineSegment.GetCableDevices is built from its other declaration in this class
         /// <summary>
         /// Same count-plus-pointer pattern as the stock queries, typed as CableDevice.
         /// </summary>
@@ -338,11 +375,13 @@ namespace NXOpen.Routing
             if (__jaResult != 0) throw NXException.Create(__jaResult);
             return (CableDevice[])NXOpen.Utilities.JAM.ToObjectArray(typeof(CableDevice), noOfCableDevices, cableDevices);
         }
+#endif
 
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_GetIsEccentricSegment", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_ISEG_GetIsEccentricSegment(NXOpen.Tag segment, out NXOpen.Routing.Eccentric isEccentric);
+#if NXOPEN_REPEAT // repeat: LineSegment.GetIsEccentricSegment is built from its other declaration in this class
         public Eccentric GetIsEccentricSegment()
         { 
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
@@ -352,10 +391,12 @@ namespace NXOpen.Routing
             if (__jaResult != 0) throw NXException.Create(__jaResult);
             return isEccentric;
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_ConvertLinearToEccentricLinear", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_ISEG_ConvertLinearToEccentricLinear(NXOpen.Tag segment, out NXOpen.Routing.ConvertLinearToEccentricLinear isConverted);
+#if NXOPEN_REPEAT // repeat: LineSegment.ConvertLinearToEccentricLinear is built from its other declaration in this class
         /// <summary>
         /// Returns the native status enum and does not throw for a segment that cannot be
         /// converted. Only a nonzero return code throws, so callers must check the returned value.
@@ -369,10 +410,12 @@ namespace NXOpen.Routing
             if (__jaResult != 0) throw NXException.Create(__jaResult);
             return isConverted;
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_ConvertEccentricLinearToLinear", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_ISEG_ConvertEccentricLinearToLinear(NXOpen.Tag segment, out NXOpen.Routing.ConvertEccentricLinearToLinear isConverted);
+#if NXOPEN_REPEAT // repeat: LineSegment.ConvertEccentricLinearToLinear is built from its other declaration in this class
         /// <summary>
         /// The reverse conversion follows the same rule: the outcome is in the returned enum, and
         /// the exception only covers call failures.
@@ -386,10 +429,12 @@ namespace NXOpen.Routing
             if (__jaResult != 0) throw NXException.Create(__jaResult);
             return isConverted;
         }
+#endif
         
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_CHARX_get_characteristics", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_CHARX_get_characteristics(NXOpen.Tag self, out IntPtr values);
+#if NXOPEN_REPEAT // repeat: LineSegment.GetCharacteristics is built from its other declaration in this class
         /// <summary>
         /// Wraps the returned native handle in a new CharacteristicList on every call, so two calls
         /// yield two separate wrappers.
@@ -402,10 +447,12 @@ namespace NXOpen.Routing
             if (__jaResult != 0) throw NXException.Create(__jaResult);
             return new CharacteristicList(values);
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_CHARX_set_characteristics", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_CHARX_set_characteristics(NXOpen.Tag self, IntPtr values);
+#if NXOPEN_REPEAT // repeat: LineSegment.SetCharacteristics is built from its other declaration in this class
         /// <summary>
         /// Marked Obsolete, so callers get a compile-time warning. SetCharacteristics2 further down
         /// calls a different native function.
@@ -418,10 +465,12 @@ namespace NXOpen.Routing
             int __jaResult = JA_ROUTE_CHARX_set_characteristics(this.Tag, values == null ? System.IntPtr.Zero : values.Handle);
             if (__jaResult != 0) throw NXException.Create(__jaResult);
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_CHARX_get_integer_characteristic", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_CHARX_get_integer_characteristic(NXOpen.Tag self, IntPtr name, out System.Int32 value);
+#if NXOPEN_REPEAT // repeat: LineSegment.GetIntegerCharacteristic is built from its other declaration in this class
         /// <summary>
         /// The name is converted to a native locale string that this method owns and must free.
         /// </summary>
@@ -437,6 +486,7 @@ namespace NXOpen.Routing
             if (__jaResult != 0) throw NXException.Create(__jaResult);
             return value;
         }
+#endif
 
         /// <summary>
         /// Three private externs share the name JA_ROUTE_CHARX_set_characteristic and differ only
@@ -446,6 +496,7 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint="X3JA_ROUTE_CHARX_set_characteristic", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_CHARX_set_characteristic(NXOpen.Tag self, IntPtr name, System.Int32 value);
+#if NXOPEN_REPEAT // repeat: LineSegment.SetCharacteristic is built from its other declaration in this class
         [Obsolete("Deprecated in NX11.0.0.  Use NXOpen.Routing.ICharacteristic.SetCharacteristic2 instead.")]
         public void SetCharacteristic(string name, int value)
         { 
@@ -455,10 +506,12 @@ namespace NXOpen.Routing
             NXOpen.Utilities.JAM.FreeLocaleString(name_);
             if (__jaResult != 0) throw NXException.Create(__jaResult);
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_CHARX_get_real_characteristic", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_CHARX_get_real_characteristic(NXOpen.Tag self, IntPtr name, out double value);
+#if NXOPEN_REPEAT // repeat: LineSegment.GetRealCharacteristic is built from its other declaration in this class
         public double GetRealCharacteristic(string name)
         { 
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -469,6 +522,7 @@ namespace NXOpen.Routing
             if (__jaResult != 0) throw NXException.Create(__jaResult);
             return value;
         }
+#endif
 
         /// <summary>
         /// Overload for double values, bound to its own export.
@@ -476,6 +530,7 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint="X5JA_ROUTE_CHARX_set_characteristic", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_CHARX_set_characteristic(NXOpen.Tag self, IntPtr name, double value);
+#if NXOPEN_REPEAT // repeat: LineSegment.SetCharacteristic is built from its other declaration in this class
         [Obsolete("Deprecated in NX11.0.0.  Use NXOpen.Routing.ICharacteristic.SetCharacteristic2 instead.")]
         public void SetCharacteristic(string name, double value)
         { 
@@ -485,10 +540,12 @@ namespace NXOpen.Routing
             NXOpen.Utilities.JAM.FreeLocaleString(name_);
             if (__jaResult != 0) throw NXException.Create(__jaResult);
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_CHARX_get_string_characteristic", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_CHARX_get_string_characteristic(NXOpen.Tag self, IntPtr name, out IntPtr value);
+#if NXOPEN_REPEAT // repeat: LineSegment.GetStringCharacteristic is built from its other declaration in this class
         public string GetStringCharacteristic(string name)
         { 
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -503,6 +560,7 @@ namespace NXOpen.Routing
             // buffer is released here, and value is left to the conversion helper.
             return NXOpen.Utilities.JAM.ToStringFromLocale(value);
         }
+#endif
 
         /// <summary>
         /// Overload for string values. Both the name and the value need a native buffer.
@@ -510,6 +568,7 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint="X7JA_ROUTE_CHARX_set_characteristic", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_CHARX_set_characteristic(NXOpen.Tag self, IntPtr name, IntPtr value);
+#if NXOPEN_REPEAT // repeat: LineSegment.SetCharacteristic is built from its other declaration in this class
         [Obsolete("Deprecated in NX11.0.0.  Use NXOpen.Routing.ICharacteristic.SetCharacteristic2 instead.")]
         public void SetCharacteristic(string name, string value)
         { 
@@ -525,6 +584,7 @@ namespace NXOpen.Routing
             NXOpen.Utilities.JAM.FreeLocaleString(value_);
             if (__jaResult != 0) throw NXException.Create(__jaResult);
         }
+#endif
 
         /// <summary>
         /// The export name keeps the spelling "characterstics", and DeleteCharacterstics matches
@@ -533,6 +593,7 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_CHARX_delete_characterstics", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_CHARX_delete_characterstics(NXOpen.Tag self, IntPtr values);
+#if NXOPEN_REPEAT // repeat: LineSegment.DeleteCharacterstics is built from its other declaration in this class
         public void DeleteCharacterstics(CharacteristicList values)
         { 
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -541,10 +602,12 @@ namespace NXOpen.Routing
             int __jaResult = JA_ROUTE_CHARX_delete_characterstics(this.Tag, values == null ? System.IntPtr.Zero : values.Handle);
             if (__jaResult != 0) throw NXException.Create(__jaResult);
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_CHARX_get_destination_characteristics", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_CHARX_get_destination_characteristics(NXOpen.Tag self, out IntPtr values);
+#if NXOPEN_REPEAT // repeat: LineSegment.GetDestinationCharacteristics is built from its other declaration in this class
         public CharacteristicList GetDestinationCharacteristics()
         { 
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -553,6 +616,7 @@ namespace NXOpen.Routing
             if (__jaResult != 0) throw NXException.Create(__jaResult);
             return new CharacteristicList(values);
         }
+#endif
 
         /// <summary>
         /// The set_characteristic2 externs also share one managed name. The numbered EntryPoints
@@ -561,6 +625,7 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint="X10JA_ROUTE_CHARX_set_characteristic2", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_CHARX_set_characteristic2(NXOpen.Tag referenceObject, IntPtr title, System.Int32 value);
+#if NXOPEN_REPEAT // repeat: LineSegment.SetCharacteristic2 is built from its other declaration in this class
         public void SetCharacteristic2(string title, int value)
         { 
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -570,10 +635,12 @@ namespace NXOpen.Routing
             NXOpen.Utilities.JAM.FreeLocaleString(title_);
             if (__jaResult != 0) throw NXException.Create(__jaResult);
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="X11JA_ROUTE_CHARX_set_characteristic2", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_CHARX_set_characteristic2(NXOpen.Tag referenceObject, IntPtr title, double value);
+#if NXOPEN_REPEAT // repeat: LineSegment.SetCharacteristic2 is built from its other declaration in this class
         public void SetCharacteristic2(string title, double value)
         { 
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -582,10 +649,12 @@ namespace NXOpen.Routing
             NXOpen.Utilities.JAM.FreeLocaleString(title_);
             if (__jaResult != 0) throw NXException.Create(__jaResult);
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="X12JA_ROUTE_CHARX_set_characteristic2", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_CHARX_set_characteristic2(NXOpen.Tag referenceObject, IntPtr title, IntPtr value);
+#if NXOPEN_REPEAT // repeat: LineSegment.SetCharacteristic2 is built from its other declaration in this class
         public void SetCharacteristic2(string title, string value)
         { 
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -600,10 +669,12 @@ namespace NXOpen.Routing
             NXOpen.Utilities.JAM.FreeLocaleString(value_);
             if (__jaResult != 0) throw NXException.Create(__jaResult);
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_CHARX_set_characteristics2", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
       private static extern int JA_ROUTE_CHARX_set_characteristics2(NXOpen.Tag referenceObject, IntPtr values);
+#if NXOPEN_REPEAT // repeat: LineSegment.SetCharacteristics2 is built from its other declaration in this class
         /// <summary>
         /// Same null-to-IntPtr.Zero rule as SetCharacteristics, but it calls the characteristics2
         /// export.
@@ -614,7 +685,9 @@ namespace NXOpen.Routing
             int __jaResult = JA_ROUTE_CHARX_set_characteristics2(this.Tag, values == null ? System.IntPtr.Zero : values.Handle);
             if (__jaResult != 0) throw NXException.Create(__jaResult);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: LineSegment.FollowCurve is built from its other declaration in this class
         /// <summary>
         /// Not cached. Every read makes a native call and looks up the object again, so it reflects
         /// the current model and can throw NXException.
@@ -628,6 +701,7 @@ namespace NXOpen.Routing
                 return (Curve)NXObjectManager.Get(this.GetFollowCurve());
             }
         }
+#endif
 
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_follow_curve", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    
@@ -646,6 +720,7 @@ namespace NXOpen.Routing
             return followCurve;
         }
 
+#if NXOPEN_REPEAT // repeat: LineSegment.Length is built from its other declaration in this class
         /// <summary>
         /// Computed by the native library on every read, with no caching. A failing call surfaces
         /// as NXException from a property getter.
@@ -657,6 +732,7 @@ namespace NXOpen.Routing
                 return this.LengthGet();
             }
         }
+#endif
         
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_length", CallingConvention=CallingConvention.Cdecl)]             
       [SuppressUnmanagedCodeSecurity]    

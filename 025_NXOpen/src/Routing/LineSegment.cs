@@ -58,7 +58,6 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_LSEG_lock_length", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_LSEG_lock_length(Tag lineSeg, out Tag distanceConstraint);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.LockLength is built from its other declaration in this class
         /// <summary>
         /// Asks the native side to fix the segment's length and returns the distance constraint it
         /// reports. The returned tag is resolved and cast to Constraint, so an object of another
@@ -82,13 +81,11 @@ namespace NXOpen.Routing
             }
             return (Constraint)NXObjectManager.Get(tag);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_LSEG_unlock_length is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_LSEG_unlock_length", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_LSEG_unlock_length(Tag lineSeg);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.UnlockLength is built from its other declaration in this class
         /// <summary>
         /// Releases the length lock through its own entry point and returns nothing; success is
         /// signalled only by the absence of an exception.
@@ -104,7 +101,6 @@ namespace NXOpen.Routing
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_LSEG_is_length_locked is built from its other declaration in this class
         /// <summary>
@@ -115,7 +111,6 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_LSEG_is_length_locked", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_LSEG_is_length_locked(Tag lineSeg, [MarshalAs(UnmanagedType.U1)] out bool lengthLocked);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.IsLengthLocked is built from its other declaration in this class
         /// <summary>
         /// Returns the lock flag only after the status check, so a failed query throws rather than
         /// reporting false.
@@ -133,13 +128,11 @@ namespace NXOpen.Routing
             }
             return flag;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_LSEG_lock_angle is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_LSEG_lock_angle", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_LSEG_lock_angle(Tag lineSeg, Tag @object, bool logicalConsOnly, out Tag angleConstraint);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.LockAngle is built from its other declaration in this class
         /// <summary>
         /// Passes the given object's tag, or Tag.Null when object is null, together with
         /// logicalConsOnly unchanged. What an absent object means is left to the native call. The
@@ -159,13 +152,11 @@ namespace NXOpen.Routing
             }
             return (Constraint)NXObjectManager.Get(tag);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_LSEG_unlock_angle is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_LSEG_unlock_angle", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_LSEG_unlock_angle(Tag lineSeg, Tag @object);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.UnlockAngle is built from its other declaration in this class
         /// <summary>
         /// Maps the object argument exactly as LockAngle does, including null to Tag.Null, and has
         /// no return value; a failure surfaces only as an exception.
@@ -181,13 +172,11 @@ namespace NXOpen.Routing
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_LSEG_is_angle_locked is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_LSEG_is_angle_locked", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_LSEG_is_angle_locked(Tag lineSeg, Tag @object, [MarshalAs(UnmanagedType.U1)] out bool angleLocked);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.IsAngleLocked is built from its other declaration in this class
         /// <summary>
         /// Queries the angle lock for the given object, mapping null to Tag.Null. The one-byte flag
         /// is returned only once the status is zero.
@@ -205,13 +194,11 @@ namespace NXOpen.Routing
             }
             return flag;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_LSEG_GetGuid is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_LSEG_GetGuid", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_LSEG_GetGuid(Tag segment, out IntPtr guid);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.GetGuid is built from its other declaration in this class
         /// <summary>
         /// Binds a different entry point from the Guid property and enters only the routing_base
         /// context, while Guid enters routing_advanced first. The returned pointer is turned into a
@@ -231,7 +218,6 @@ namespace NXOpen.Routing
             }
             return JAM.ToStringFromLocale(ptr);
         }
-#endif
 
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_LSEG_GenerateNewSegmentGuid", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_LSEG_GenerateNewSegmentGuid(Tag segment);
@@ -256,7 +242,6 @@ namespace NXOpen.Routing
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_end_rcps", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_ISEG_get_end_rcps(Tag segment, out Tag startRcp, out Tag endRcp);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.GetEndRcps is built from its other declaration in this class
         /// <summary>
         /// funcName is reused: StartCall first receives routing_advanced, then routing_base, and
         /// only then is SetLicenseContext called. That order repeats in every ISEG wrapper below.
@@ -280,13 +265,11 @@ namespace NXOpen.Routing
             startRcp = (ControlPoint)NXObjectManager.Get(tag);
             endRcp = (ControlPoint)NXObjectManager.Get(tag2);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_ISEG_set_end_rcps is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_set_end_rcps", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_ISEG_set_end_rcps(Tag segment, Tag startRcp, Tag endRcp);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.SetEndRcps is built from its other declaration in this class
         /// <summary>
         /// Each argument is mapped on its own, so one end can be sent as Tag.Null while the other
         /// carries a real control point tag. The native call decides whether a null end is
@@ -305,13 +288,11 @@ namespace NXOpen.Routing
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_ISEG_get_end_points is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_end_points", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_ISEG_get_end_points(Tag segment, out Point3d startPoint, out Point3d endPoint);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.GetEndPoints is built from its other declaration in this class
         /// <summary>
         /// Point3d is passed as an out struct, so the native call writes both coordinates straight
         /// into the caller's variables with no managed conversion step.
@@ -329,13 +310,11 @@ namespace NXOpen.Routing
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_ISEG_set_end_points is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_set_end_points", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_ISEG_set_end_points(Tag segment, ref Point3d startPoint, ref Point3d endPoint);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.SetEndPoints is built from its other declaration in this class
         /// <summary>
         /// The points are taken by value, so ref hands the native call the addresses of this
         /// method's own copies. Nothing the native side writes there can change the caller's
@@ -354,13 +333,11 @@ namespace NXOpen.Routing
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_ISEG_get_is_terminal_segment is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_is_terminal_segment", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_ISEG_get_is_terminal_segment(Tag segment, out Terminal isTerminal);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.GetIsTerminalSegment is built from its other declaration in this class
         /// <summary>
         /// The native call writes the Terminal enum value directly into the local, and it is
         /// returned unchanged once the status is zero.
@@ -380,13 +357,11 @@ namespace NXOpen.Routing
             }
             return terminal;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_ISEG_set_is_terminal_segment is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_set_is_terminal_segment", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_ISEG_set_is_terminal_segment(Tag segment, Terminal isTerminal);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.SetIsTerminalSegment is built from its other declaration in this class
         /// <summary>
         /// The Terminal value is passed to the native call as it stands, with no range check on the
         /// managed side.
@@ -404,13 +379,11 @@ namespace NXOpen.Routing
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_ISEG_get_is_segment_interior is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_is_segment_interior", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_ISEG_get_is_segment_interior(Tag segment, out Interior isInterior);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.GetIsSegmentInterior is built from its other declaration in this class
         /// <summary>
         /// Reports interior state as an Interior enum value. The matching setter,
         /// SetSegmentInteriorPart, takes a component instead of an Interior value.
@@ -430,13 +403,11 @@ namespace NXOpen.Routing
             }
             return interior;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_ISEG_set_segment_interior_part is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_set_segment_interior_part", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_ISEG_set_segment_interior_part(Tag segment, Tag interiorPart);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.SetSegmentInteriorPart is built from its other declaration in this class
         /// <summary>
         /// A null component is sent as Tag.Null, and the native call decides how that is treated.
         /// </summary>
@@ -453,13 +424,11 @@ namespace NXOpen.Routing
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_ISEG_get_segment_stock is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_segment_stock", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_ISEG_get_segment_stock(Tag segment, out int noOfStocks, out IntPtr stocks);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.GetSegmentStock is built from its other declaration in this class
         /// <summary>
         /// The native call reports a count and a pointer, and JAM.ToObjectArray builds the managed
         /// array from both. For example, a reported count of 2 yields a two-element Stock array,
@@ -483,13 +452,11 @@ namespace NXOpen.Routing
             }
             return (Stock[]) JAM.ToObjectArray(typeof(Stock), num, zero);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_ISEG_get_segment_all_stocks is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_segment_all_stocks", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_ISEG_get_segment_all_stocks(Tag segment, out int noOfStocks, out IntPtr stocks);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.GetSegmentAllStocks is built from its other declaration in this class
         /// <summary>
         /// Same shape as GetSegmentStock, but it calls its own entry point, so the two arrays can
         /// differ. The length again follows the reported count.
@@ -510,13 +477,11 @@ namespace NXOpen.Routing
             }
             return (Stock[]) JAM.ToObjectArray(typeof(Stock), num, zero);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_ISEG_get_cableways_layout_views is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_cableways_layout_views", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_ISEG_get_cableways_layout_views(Tag segment, out int noOfViews, out IntPtr views);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.GetCablewaysLayoutViews is built from its other declaration in this class
         /// <summary>
         /// Count-and-pointer pair converted through JAM.ToObjectArray with CablewaysLayoutView as
         /// the element type, then cast to an array of that type.
@@ -537,13 +502,11 @@ namespace NXOpen.Routing
             }
             return (CablewaysLayoutView[]) JAM.ToObjectArray(typeof(CablewaysLayoutView), num, zero);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_ISEG_get_cable_devices is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_cable_devices", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_ISEG_get_cable_devices(Tag segment, out int noOfCableDevices, out IntPtr cableDevices);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.GetCableDevices is built from its other declaration in this class
         /// <summary>
         /// Uses the same conversion as the stock readers, with CableDevice as the element type. A
         /// failed status throws before any array is built.
@@ -564,13 +527,11 @@ namespace NXOpen.Routing
             }
             return (CableDevice[]) JAM.ToObjectArray(typeof(CableDevice), num, zero);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_ISEG_GetIsEccentricSegment is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_GetIsEccentricSegment", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_ISEG_GetIsEccentricSegment(Tag segment, out Eccentric isEccentric);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.GetIsEccentricSegment is built from its other declaration in this class
         /// <summary>
         /// The native call writes the Eccentric enum value directly, and it is returned after the
         /// status check.
@@ -590,13 +551,11 @@ namespace NXOpen.Routing
             }
             return eccentric;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_ISEG_ConvertLinearToEccentricLinear is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_ConvertLinearToEccentricLinear", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_ISEG_ConvertLinearToEccentricLinear(Tag segment, out ConvertLinearToEccentricLinear isConverted);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.ConvertLinearToEccentricLinear is built from its other declaration in this class
         /// <summary>
         /// Asks the native side to convert the segment and returns its report as a
         /// ConvertLinearToEccentricLinear value. A call that returns without throwing still carries
@@ -617,13 +576,11 @@ namespace NXOpen.Routing
             }
             return linear;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_ISEG_ConvertEccentricLinearToLinear is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_ConvertEccentricLinearToLinear", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_ISEG_ConvertEccentricLinearToLinear(Tag segment, out ConvertEccentricLinearToLinear isConverted);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.ConvertEccentricLinearToLinear is built from its other declaration in this class
         /// <summary>
         /// The reverse of ConvertLinearToEccentricLinear, with its own entry point and result enum.
         /// A nonzero status throws before any result is returned.
@@ -643,7 +600,6 @@ namespace NXOpen.Routing
             }
             return linear;
         }
-#endif
 
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_generate_new_guid", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_ISEG_generate_new_guid(Tag segment);
@@ -669,7 +625,6 @@ namespace NXOpen.Routing
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_CHARX_get_characteristics", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_CHARX_get_characteristics(Tag self, out IntPtr values);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.GetCharacteristics is built from its other declaration in this class
         /// <summary>
         /// A zero pointer from the native call yields null rather than an empty list, so callers
         /// must check for null. For example, a segment reporting IntPtr.Zero returns null, while
@@ -699,13 +654,11 @@ namespace NXOpen.Routing
             }
             return list;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_CHARX_set_characteristics is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_CHARX_set_characteristics", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_CHARX_set_characteristics(Tag self, IntPtr values);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.SetCharacteristics is built from its other declaration in this class
         /// <summary>
         /// A null list is sent as IntPtr.Zero and a non-null list as its Handle. The managed list
         /// is only read here and is not released by this method.
@@ -722,13 +675,11 @@ namespace NXOpen.Routing
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_CHARX_get_integer_characteristic is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_CHARX_get_integer_characteristic", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_CHARX_get_integer_characteristic(Tag self, IntPtr name, out int value);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.GetIntegerCharacteristic is built from its other declaration in this class
         /// <summary>
         /// The name is converted with JAM.ToLocaleString and freed right after the native call,
         /// before the status is checked, so the buffer is released even when the call fails and
@@ -749,7 +700,6 @@ namespace NXOpen.Routing
             }
             return num;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_CHARX_set_characteristic is built from its other declaration in this class
         /// <summary>
@@ -760,7 +710,6 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint="X3JA_ROUTE_CHARX_set_characteristic", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_CHARX_set_characteristic(Tag self, IntPtr name, int value);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.SetCharacteristic is built from its other declaration in this class
         [Obsolete("Deprecated in NX11.0.0.  Use NXOpen.Routing.ICharacteristic.SetCharacteristic2 instead.")]
         public void SetCharacteristic(string name, int value)
         {
@@ -775,13 +724,11 @@ namespace NXOpen.Routing
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_CHARX_get_real_characteristic is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_CHARX_get_real_characteristic", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_CHARX_get_real_characteristic(Tag self, IntPtr name, out double value);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.GetRealCharacteristic is built from its other declaration in this class
         /// <summary>
         /// Same name handling as GetIntegerCharacteristic; the double written by the native call is
         /// returned only on a zero status.
@@ -801,13 +748,11 @@ namespace NXOpen.Routing
             }
             return num;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_CHARX_set_characteristic is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="X5JA_ROUTE_CHARX_set_characteristic", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_CHARX_set_characteristic(Tag self, IntPtr name, double value);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.SetCharacteristic is built from its other declaration in this class
         [Obsolete("Deprecated in NX11.0.0.  Use NXOpen.Routing.ICharacteristic.SetCharacteristic2 instead.")]
         public void SetCharacteristic(string name, double value)
         {
@@ -822,13 +767,11 @@ namespace NXOpen.Routing
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_CHARX_get_string_characteristic is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_CHARX_get_string_characteristic", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_CHARX_get_string_characteristic(Tag self, IntPtr name, out IntPtr value);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.GetStringCharacteristic is built from its other declaration in this class
         /// <summary>
         /// Only the name buffer is freed here. The returned value pointer is handed to
         /// JAM.ToStringFromLocale after the status check, so a failed call never converts it.
@@ -848,13 +791,11 @@ namespace NXOpen.Routing
             }
             return JAM.ToStringFromLocale(ptr2);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_CHARX_set_characteristic is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="X7JA_ROUTE_CHARX_set_characteristic", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_CHARX_set_characteristic(Tag self, IntPtr name, IntPtr value);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.SetCharacteristic is built from its other declaration in this class
         [Obsolete("Deprecated in NX11.0.0.  Use NXOpen.Routing.ICharacteristic.SetCharacteristic2 instead.")]
         public void SetCharacteristic(string name, string value)
         {
@@ -871,13 +812,11 @@ namespace NXOpen.Routing
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_CHARX_delete_characterstics is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_CHARX_delete_characterstics", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_CHARX_delete_characterstics(Tag self, IntPtr values);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.DeleteCharacterstics is built from its other declaration in this class
         /// <summary>
         /// The list names the characteristics to remove. A null list is passed as IntPtr.Zero, and
         /// the native side decides what that removes.
@@ -893,13 +832,11 @@ namespace NXOpen.Routing
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_CHARX_get_destination_characteristics is built from its other declaration in this class
         [DllImport("libroutja", EntryPoint="XJA_ROUTE_CHARX_get_destination_characteristics", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_CHARX_get_destination_characteristics(Tag self, out IntPtr values);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.GetDestinationCharacteristics is built from its other declaration in this class
         /// <summary>
         /// Same null handling as GetCharacteristics: a zero pointer gives null, and any other
         /// pointer is wrapped in a new CharacteristicList once the status is zero.
@@ -926,7 +863,6 @@ namespace NXOpen.Routing
             }
             return list;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_CHARX_set_characteristic2 is built from its other declaration in this class
         /// <summary>
@@ -936,7 +872,6 @@ namespace NXOpen.Routing
         [DllImport("libroutja", EntryPoint="X10JA_ROUTE_CHARX_set_characteristic2", CallingConvention=CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_ROUTE_CHARX_set_characteristic2(Tag referenceObject, IntPtr title, int value);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.SetCharacteristic2 is built from its other declaration in this class
         /// <summary>
         /// The title is converted to a locale string, passed with the int value, and freed before
         /// the status check.
@@ -954,13 +889,11 @@ namespace NXOpen.Routing
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_CHARX_set_characteristic2 is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="X11JA_ROUTE_CHARX_set_characteristic2", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_CHARX_set_characteristic2(Tag referenceObject, IntPtr title, double value);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.SetCharacteristic2 is built from its other declaration in this class
         /// <summary>
         /// The double value selects the double-typed extern. The title buffer is freed before any
         /// exception is thrown.
@@ -978,13 +911,11 @@ namespace NXOpen.Routing
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_CHARX_set_characteristic2 is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="X12JA_ROUTE_CHARX_set_characteristic2", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_CHARX_set_characteristic2(Tag referenceObject, IntPtr title, IntPtr value);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.SetCharacteristic2 is built from its other declaration in this class
         /// <summary>
         /// Both title and value are converted and freed in that order right after the call, before
         /// a nonzero status is turned into an exception.
@@ -1004,13 +935,11 @@ namespace NXOpen.Routing
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_CHARX_set_characteristics2 is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_CHARX_set_characteristics2", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_CHARX_set_characteristics2(Tag referenceObject, IntPtr values);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.SetCharacteristics2 is built from its other declaration in this class
         /// <summary>
         /// The list's Handle is passed, or IntPtr.Zero for null, to the entry point that the
         /// obsolete SetCharacteristics points callers to.
@@ -1026,13 +955,11 @@ namespace NXOpen.Routing
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: LineSegment.JA_ROUTE_ISEG_get_follow_curve is built from its other declaration in this class
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_follow_curve", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_ISEG_get_follow_curve(Tag segment, out Tag followCurve);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.FollowCurve is built from its other declaration in this class
         /// <summary>
         /// Each read makes a new native call and resolves the returned tag to a Curve. Nothing is
         /// cached, so two reads can differ if the segment changes between them, and the cast throws
@@ -1056,7 +983,6 @@ namespace NXOpen.Routing
                 return (Curve) NXObjectManager.Get(tag);
             }
         }
-#endif
 
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_guid", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_ISEG_get_guid(Tag segment, out IntPtr guid);
@@ -1087,7 +1013,6 @@ namespace NXOpen.Routing
         [SuppressUnmanagedCodeSecurity, DllImport("libroutja", EntryPoint="XJA_ROUTE_ISEG_get_length", CallingConvention=CallingConvention.Cdecl)]
         private static extern int JA_ROUTE_ISEG_get_length(Tag segment, out double length);
 #endif
-#if NXOPEN_REPEAT // repeat: LineSegment.Length is built from its other declaration in this class
         /// <summary>
         /// Every read calls the native side again, so the value reflects the segment's current
         /// geometry. A failed query makes the getter itself throw NXException.
@@ -1110,6 +1035,5 @@ namespace NXOpen.Routing
                 return num;
             }
         }
-#endif
     }
 }

@@ -12,6 +12,7 @@ namespace NXOpen.Routing {
     ///  <br>  Created in NX1890.0.0.  </br>
     /// </summary>
     public partial class RouteManager : NXRemotableObject {
+#if NXOPEN_REPEAT // repeat: RouteManager.CreatePathStockBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates PathStock Builder.
         /// </summary>
@@ -35,7 +36,9 @@ namespace NXOpen.Routing {
             // exists.
             return ((PathStockBuilder)(NXObjectManager.Get(routeManagerTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateLinearPathSettings is built from its other declaration in this class
         /// <summary>
         /// <br> This function is used to create LinearPathSettings within a route part tags. </br>
         /// <br>Created in NX1926.0.0</br>
@@ -49,7 +52,9 @@ namespace NXOpen.Routing {
             }
             return ((LinearPathSettings)(NXObjectManager.Get(linearPathSettingsTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateQuickPathBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates Quick Path Builder
@@ -69,7 +74,9 @@ namespace NXOpen.Routing {
             }
             return ((QuickPathBuilder)(NXObjectManager.Get(quickPathBuilder)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateDesignRuleViolationViewer is built from its other declaration in this class
         /// <summary>
         /// 
         ///     This is to create a DesignRuleViolationViewer object attributed to a part.
@@ -91,7 +98,9 @@ namespace NXOpen.Routing {
             }
             return ((DesignRuleViolationViewer)(NXObjectManager.Get(viewer)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateDesignRuleViolationViewer is built from its other declaration in this class
         /// <summary>
         /// 
         ///     This is to create a DesignRuleViolationViewer object attributed to a part.
@@ -115,7 +124,9 @@ namespace NXOpen.Routing {
             }
             return ((DesignRuleViolationViewer)(NXObjectManager.Get(viewer)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateDeleteObjectsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates Delete Objects Builder.
         /// </summary>
@@ -131,7 +142,9 @@ namespace NXOpen.Routing {
             }
             return ((DeleteObjectsBuilder)(NXObjectManager.Get(deleteObjectsTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateInfoObjectsBuilder is built from its other declaration in this class
         /// <summary>
         /// creates Info Objects Builders
         /// </summary>
@@ -145,7 +158,9 @@ namespace NXOpen.Routing {
             }
             return ((InfoObjectsBuilder)(NXObjectManager.Get(infoTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateConnectedCurvesBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates Connected Curves Builder.
         /// </summary>
@@ -158,7 +173,9 @@ namespace NXOpen.Routing {
             }
             return ((ConnectedCurvesBuilder)(NXObjectManager.Get(connBuilderTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateSimplifyPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates Simplify Path Builder.
         /// </summary>
@@ -174,6 +191,7 @@ namespace NXOpen.Routing {
             }
             return ((SimplifyPathBuilder)(NXObjectManager.Get(simplifyTag)));
         }
+#endif
         
         /// <summary>
         /// Creates `NXOpen.Routing.SimplifyPathBuilder` to simplify a list of `NXOpen.Routing.ISegment`. This method can only be invoked for creating a simplification builder of learned route's segments.
@@ -192,6 +210,7 @@ namespace NXOpen.Routing {
             return ((SimplifyPathBuilder)(NXObjectManager.Get(simplifyBuilder)));
         }
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateEditLineSegmentBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates Edit Line Segment Builder.
         /// </summary>
@@ -208,7 +227,9 @@ namespace NXOpen.Routing {
             }
             return ((EditLineSegmentBuilder)(NXObjectManager.Get(editTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateSubdivideSegmentBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates Subdivide Segment Builder.
         /// </summary>
@@ -225,7 +246,9 @@ namespace NXOpen.Routing {
             }
             return ((SubdivideSegmentBuilder)(NXObjectManager.Get(splitTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateSplinePathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates Spline Path Builder.
         /// </summary>
@@ -239,7 +262,9 @@ namespace NXOpen.Routing {
             }
             return ((SplinePathBuilder)(NXObjectManager.Get(splineTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateStockOffsetPointBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Create Stock Offset Point Builder.
@@ -257,7 +282,9 @@ namespace NXOpen.Routing {
             }
             return ((StockOffsetPointBuilder)(NXObjectManager.Get(stockOffsetTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateTransformPathBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Create Transform Path Builder.
@@ -274,7 +301,9 @@ namespace NXOpen.Routing {
             }
             return ((TransformPathBuilder)(NXObjectManager.Get(transformTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateAssignCornerBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates an assign corner builder.
         /// </summary>
@@ -287,7 +316,9 @@ namespace NXOpen.Routing {
             }
             return ((AssignCornerBuilder)(NXObjectManager.Get(assignCornerBuilder)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateAssignCornerBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates an assign corner builder.
         /// </summary>
@@ -301,7 +332,9 @@ namespace NXOpen.Routing {
             }
             return ((AssignCornerBuilder)(NXObjectManager.Get(assignCornerBuilder)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateSpaceReservationBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates SpaceReservationBuilder.
@@ -317,7 +350,9 @@ namespace NXOpen.Routing {
             }
             return ((SpaceReservationBuilder)(NXObjectManager.Get(resvTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateOverstockBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates Overstock Builder.
@@ -335,7 +370,9 @@ namespace NXOpen.Routing {
             }
             return ((OverstockBuilder)(NXObjectManager.Get(osTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateFillerStockBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates Filler Stock Builder.
@@ -353,7 +390,9 @@ namespace NXOpen.Routing {
             }
             return ((FillerStockBuilder)(NXObjectManager.Get(fillertag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateStockStyleBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates Stock Style Builder.
@@ -369,7 +408,9 @@ namespace NXOpen.Routing {
             }
             return ((StockStyleBuilder)(NXObjectManager.Get(ssTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateStockBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Create Stock Builder.
@@ -385,7 +426,9 @@ namespace NXOpen.Routing {
             }
             return ((StockBuilder)(NXObjectManager.Get(stBuilder)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateStockBrowserBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates Stock Browser Builder.
@@ -400,7 +443,9 @@ namespace NXOpen.Routing {
             }
             return ((StockBrowserBuilder)(NXObjectManager.Get(ssTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CopyOverstock is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Copies Overstock.
@@ -421,7 +466,9 @@ namespace NXOpen.Routing {
             // is never read.
             return JAM.ToStringFromText(name);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateRouteSweptTwistBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Create Route Swept Twist Builder.
@@ -440,7 +487,9 @@ namespace NXOpen.Routing {
             }
             return ((RouteSweptTwistBuilder)(NXObjectManager.Get(stwistTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateRouteSweptFoldBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates the route swept fold builder.
         /// </summary>
@@ -456,7 +505,9 @@ namespace NXOpen.Routing {
             }
             return ((RouteSweptFoldBuilder)(NXObjectManager.Get(tagResult)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateStockColorBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Create Stock Color Builder.
@@ -472,6 +523,7 @@ namespace NXOpen.Routing {
             }
             return ((StockColorBuilder)(NXObjectManager.Get(stColorBuilder)));
         }
+#endif
         
         /// <summary>
         /// 
@@ -494,6 +546,7 @@ namespace NXOpen.Routing {
             return ((CopeCornerBuilder)(NXObjectManager.Get(copeTag)));
         }
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateRemoveDiscontinuityBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates Remove Discontinuity Builder.
@@ -510,7 +563,9 @@ namespace NXOpen.Routing {
             }
             return ((RemoveDiscontinuityBuilder)(NXObjectManager.Get(rdTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateUnifyPathBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates unify path builder
@@ -528,7 +583,9 @@ namespace NXOpen.Routing {
             }
             return ((UnifyPathBuilder)(NXObjectManager.Get(up)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateClockPartBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     This is a convinience builder for changing the style of the stocks.
@@ -544,7 +601,9 @@ namespace NXOpen.Routing {
             }
             return ((ClockPartBuilder)(NXObjectManager.Get(cp)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateConnectPathBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates Connect Path Builder.
@@ -559,7 +618,9 @@ namespace NXOpen.Routing {
             }
             return ((ConnectPathBuilder)(NXObjectManager.Get(previewTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateOverstockFacesBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates Overstock Faces builder.
         /// </summary>
@@ -573,7 +634,9 @@ namespace NXOpen.Routing {
             }
             return ((OverstockFacesBuilder)(NXObjectManager.Get(osf)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateCablewaysBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates Cableways builder.
@@ -600,7 +663,9 @@ namespace NXOpen.Routing {
             }
             return ((NXOpen.Routing.Electrical.CablewaysBuilder)(NXObjectManager.Get(builderTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateCablewaysBuilderWithObjects is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates Cableways builder with objects.
@@ -626,7 +691,9 @@ namespace NXOpen.Routing {
             }
             return ((NXOpen.Routing.Electrical.CablewaysBuilder)(NXObjectManager.Get(builderTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateCablewaysLayoutBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates Cableways layout builder.
@@ -648,7 +715,9 @@ namespace NXOpen.Routing {
             }
             return ((NXOpen.Routing.Electrical.CablewaysLayoutBuilder)(NXObjectManager.Get(builderTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateEditCharacteristicsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates Edit Characteristics Builder.
         /// </summary>
@@ -662,7 +731,9 @@ namespace NXOpen.Routing {
             }
             return ((EditCharacteristicsBuilder)(NXObjectManager.Get(thebuilder)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateRoutingPlacePartBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a routing place part builder
         /// <br>Created in NX1847.0.0</br>
@@ -681,7 +752,9 @@ namespace NXOpen.Routing {
             }
             return ((PlacePartBuilder)(NXObjectManager.Get(thebuilder)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreatePlacePartBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates Place Part Builder.
         /// </summary>
@@ -704,7 +777,9 @@ namespace NXOpen.Routing {
             }
             return ((PlacePartBuilder)(NXObjectManager.Get(thebuilder)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreatePlacePartBuilderFS is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates Place Part Builder in File Select mode.
@@ -730,7 +805,9 @@ namespace NXOpen.Routing {
             }
             return ((PlacePartBuilder)(NXObjectManager.Get(thebuilder)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreatePlacePartBuilderPTS is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates Place Part Builder in PTS mode.
@@ -753,7 +830,9 @@ namespace NXOpen.Routing {
             }
             return ((PlacePartBuilder)(NXObjectManager.Get(thebuilder)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateEditPlacePartBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates Edit Place Part Builder.
@@ -770,7 +849,9 @@ namespace NXOpen.Routing {
             }
             return ((EditPlacePartBuilder)(NXObjectManager.Get(editTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreatePlacementSolutionsBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates Placement Solutions Builder.
@@ -785,7 +866,9 @@ namespace NXOpen.Routing {
             }
             return ((PlacementSolutionsBuilder)(NXObjectManager.Get(solutionsTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateStockTransitionBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates StockStyle Transition Builder.
@@ -803,7 +886,9 @@ namespace NXOpen.Routing {
             }
             return ((StockTransitionBuilder)(NXObjectManager.Get(ssTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateFittingOverstockBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates Fitting Overstock Builder.
@@ -821,7 +906,9 @@ namespace NXOpen.Routing {
             }
             return ((FittingOverstockBuilder)(NXObjectManager.Get(osTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.ModelTerminalsBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates Model Terminals Builder.
@@ -845,7 +932,9 @@ namespace NXOpen.Routing {
             }
             return ((ModelTerminalsBuilder)(NXObjectManager.Get(mmTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.TerminalPortBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Create TerminalPort Builder.
@@ -868,7 +957,9 @@ namespace NXOpen.Routing {
             }
             return ((TerminalPortBuilder)(NXObjectManager.Get(terminalPortTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateAssignDiscontinuityBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Create Assign Discontinuity Builder.
@@ -887,7 +978,9 @@ namespace NXOpen.Routing {
             }
             return ((AssignDiscontinuityBuilder)(NXObjectManager.Get(tgBuilder)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateManualRouteBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     This function is used to create a manual route builder. The builder is used to maintain a list of manual created routes.
@@ -908,7 +1001,9 @@ namespace NXOpen.Routing {
             }
             return ((ManualRouteBuilder)(NXObjectManager.Get(procBuilder)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateSplitDuctBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Creates SplitDuct Builder.
@@ -925,7 +1020,9 @@ namespace NXOpen.Routing {
             }
             return ((SplitDuctBuilder)(NXObjectManager.Get(sdTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateHandrailBuilder is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Create Handrail Builder.
@@ -945,7 +1042,9 @@ namespace NXOpen.Routing {
             // pointer.
             return ((HandrailBuilder)(NXObjectManager.Get(JAM.Lookup(builder))));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateDivisionsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates Divisions Builder.
         /// </summary>
@@ -961,7 +1060,9 @@ namespace NXOpen.Routing {
             }
             return ((DivisionsBuilder)(NXObjectManager.Get(thebuilder)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.CreateEditBendAngleBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates Edit Bend Angle Builder.
         /// </summary>
@@ -976,7 +1077,9 @@ namespace NXOpen.Routing {
             }
             return ((EditBendAngleBuilder)(NXObjectManager.Get(editTag)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.GenerateCablewaysLayoutData is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Generates cableways layout data.
@@ -1018,7 +1121,9 @@ namespace NXOpen.Routing {
             // parameter is assigned when the call throws.
             cables = ((NXOpen.Routing.Electrical.CableDevice[])(JAM.ToObjectArray(typeof(NXOpen.Routing.Electrical.CableDevice), cablesN, cablesO)));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: RouteManager.GetAllBIPComponents is built from its other declaration in this class
         /// <summary>
         /// 
         ///     Gets all BIP components.
@@ -1039,5 +1144,6 @@ namespace NXOpen.Routing {
             // array, not null.
             components = ((NXOpen.Assemblies.Component[])(JAM.ToObjectArray(typeof(NXOpen.Assemblies.Component), componentsSize, componentsArray)));
         }
+#endif
     }
 }

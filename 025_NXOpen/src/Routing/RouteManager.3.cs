@@ -191,7 +191,6 @@ namespace NXOpen.Routing
             return ((NXOpen.Routing.ElbowSnapSettings)(NXOpen.Utilities.NXObjectManager.Get(elbowSnaSettings)));
         }
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreatePathStockBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates the Path Stock Builder for the given Routing Part.
         /// </summary>
@@ -211,9 +210,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.PathStockBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateLinearPathSettings is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Linear Path Settings
         /// </summary>
@@ -233,9 +230,7 @@ namespace NXOpen.Routing
             // manager.
             return ((NXOpen.Routing.LinearPathSettings)(NXOpen.Utilities.NXObjectManager.Get(LPSettings)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateQuickPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Quick Path Builder
         /// </summary>
@@ -257,9 +252,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.QuickPathBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateDesignRuleViolationViewer is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Design Rule Violation Viewer
         /// </summary>
@@ -285,9 +278,7 @@ namespace NXOpen.Routing
             // depend on which overload built it.
             return ((NXOpen.Routing.DesignRuleViolationViewer)(NXOpen.Utilities.NXObjectManager.Get(theViewer)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateDesignRuleViolationViewer is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Design Rule Violation Viewer
         /// </summary>
@@ -309,9 +300,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.DesignRuleViolationViewer)(NXOpen.Utilities.NXObjectManager.Get(theViewer)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateDeleteObjectsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Delete Objects Builder
         /// </summary>
@@ -332,9 +321,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.DeleteObjectsBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateInfoObjectsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Information Objects Builder
         /// </summary>
@@ -356,9 +343,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.InfoObjectsBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateConnectedCurvesBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Connected Curves Builder.
         /// </summary>
@@ -377,9 +362,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.ConnectedCurvesBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateSimplifyPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Simplify Path Builder.
         /// </summary>
@@ -404,7 +387,6 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.SimplifyPathBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
         /// <summary>
         /// Creates a new instance of Simplify Path Builder.
@@ -430,7 +412,6 @@ namespace NXOpen.Routing
             return ((NXOpen.Routing.SimplifyPathBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateEditLineSegmentBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Edit Line Segment builder
         /// </summary>
@@ -451,9 +432,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.EditLineSegmentBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateSubdivideSegmentBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Subdivide Segment Builder
         /// </summary>
@@ -476,9 +455,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.SubdivideSegmentBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateSplinePathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Spline Path Builder.
         /// </summary>
@@ -499,9 +476,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.SplinePathBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateStockOffsetPointBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Stock Offset Point Builder.
         /// </summary>
@@ -523,9 +498,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.StockOffsetPointBuilder)(NXOpen.Utilities.NXObjectManager.Get(point)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateTransformPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates the Transform Path Builder for the given Routing part.
         /// </summary>
@@ -547,9 +520,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.TransformPathBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateAssignCornerBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Assign Corner Builder
         /// </summary>
@@ -569,9 +540,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.AssignCornerBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateAssignCornerBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Assign Corner Builder
         /// </summary>
@@ -592,9 +561,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.AssignCornerBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateSpaceReservationBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Space Reservation Builder
         /// </summary>
@@ -615,9 +582,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.SpaceReservationBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateOverstockBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Force Controlled Overstock Builder.
         /// </summary>
@@ -639,9 +604,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.OverstockBuilder)(NXOpen.Utilities.NXObjectManager.Get(overstockBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateFillerStockBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Filler Stock Builder.
         /// </summary>
@@ -663,9 +626,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.FillerStockBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateStockStyleBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates the Stock Style Builder for the given Routing part.
         /// </summary>
@@ -687,9 +648,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.StockStyleBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateStockBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Stock Builder.
         /// </summary>
@@ -710,9 +669,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.StockBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateStockBrowserBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of StockBrowserBuilder.
         /// </summary>
@@ -730,9 +687,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.StockBrowserBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CopyOverstock is built from its other declaration in this class
         /// <summary>
         /// Copies the given indicated overstock object and adds it in the database.
         /// </summary>
@@ -756,9 +711,7 @@ namespace NXOpen.Routing
             // file that returns a string rather than an object.
             return NXOpen.Utilities.JAM.ToStringFromText(handleOut);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateRouteSweptTwistBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of TWisted StockBuilder.
         /// </summary>
@@ -779,9 +732,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.RouteSweptTwistBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateRouteSweptFoldBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Route Swept Fold Builder.
         /// </summary>
@@ -803,9 +754,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.RouteSweptFoldBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateStockColorBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Stock Color Builder.
         /// </summary>
@@ -823,9 +772,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.StockColorBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateRemoveDiscontinuityBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Remove Discontinuity Builder.
         /// </summary>
@@ -847,9 +794,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.RemoveDiscontinuityBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateUnifyPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Unify Path Builder.
         /// </summary>
@@ -871,9 +816,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.UnifyPathBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateClockPartBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a Clock Part Builder.
         /// </summary>
@@ -894,9 +837,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.ClockPartBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateConnectPathBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates the Connect Path Builder for the given Routing Part.
         /// </summary>
@@ -914,9 +855,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.ConnectPathBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateOverstockFacesBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Overstock Faces Builder.
         /// </summary>
@@ -936,9 +875,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.OverstockFacesBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateCablewaysBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of a CablewaysBuilder for the current work part.
         /// </summary>
@@ -957,9 +894,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.Electrical.CablewaysBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateCablewaysBuilderWithObjects is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of a CablewaysBuilder for the current work part, sets the selected objects on the created CablewaysBuilder object and performs selection processing.
         /// </summary>
@@ -981,9 +916,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.Electrical.CablewaysBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateCablewaysLayoutBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of a CablewaysLayoutBuilder for the current work part.
         /// </summary>
@@ -1002,9 +935,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.Electrical.CablewaysLayoutBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateEditCharacteristicsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Edit Characteristics Builder
         /// </summary>
@@ -1025,9 +956,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.EditCharacteristicsBuilder)(NXOpen.Utilities.NXObjectManager.Get(theBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateRoutingPlacePartBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Place Part Builder.
         /// </summary>
@@ -1052,9 +981,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.PlacePartBuilder)(NXOpen.Utilities.NXObjectManager.Get(placePartBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreatePlacePartBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Place Part Builder.
         /// </summary>
@@ -1085,9 +1012,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.PlacePartBuilder)(NXOpen.Utilities.NXObjectManager.Get(placePartBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreatePlacePartBuilderFS is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Place Part Builder.
         /// </summary>
@@ -1119,9 +1044,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.PlacePartBuilder)(NXOpen.Utilities.NXObjectManager.Get(placePartBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreatePlacePartBuilderPTS is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Place Part Builder.
         /// </summary>
@@ -1147,9 +1070,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.PlacePartBuilder)(NXOpen.Utilities.NXObjectManager.Get(ptsPartBuilder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateEditPlacePartBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Edit Place Part Builder.
         /// </summary>
@@ -1170,9 +1091,7 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.EditPlacePartBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreatePlacementSolutionsBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a new instance of Placement Solutions Builder.
         /// </summary>
@@ -1192,6 +1111,5 @@ namespace NXOpen.Routing
             }
             return ((NXOpen.Routing.PlacementSolutionsBuilder)(NXOpen.Utilities.NXObjectManager.Get(builder)));
         }
-#endif
     }
 }

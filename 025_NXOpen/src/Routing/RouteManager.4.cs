@@ -17,7 +17,6 @@ namespace NXOpen.Routing
     /// </summary>
     public partial class RouteManager : NXOpen.Utilities.NXRemotableObject
     {
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateStockTransitionBuilder is built from its other declaration in this class
         ///  <summary>Creates a stock transition builder, given an array of components and/or segments to transition. 
         ///  </summary>
         /// 
@@ -47,9 +46,7 @@ namespace NXOpen.Routing
             // than return a mismatched object.
             return (StockTransitionBuilder) NXOpen.Utilities.NXObjectManager.Get(ret_tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateFittingOverstockBuilder is built from its other declaration in this class
         ///  <summary>Creates a FittingOverstock builder, given a FittingOverstock object.  The FittingOverstock builder is used for overstocking SegmentFittings.  If the user Selected a FittingOverstock, this object can be passed into this function to create the builder.
         ///  </summary>
         /// 
@@ -71,9 +68,7 @@ namespace NXOpen.Routing
             if (_error != 0) throw NXException.Create(_error);
             return (FittingOverstockBuilder) NXOpen.Utilities.NXObjectManager.Get(ret_tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.ModelTerminalsBuilder is built from its other declaration in this class
         ///  <summary>Creates a Model Terminals builder. </summary>
         /// 
         ///  <returns> Model Terminals builder </returns>
@@ -91,9 +86,7 @@ namespace NXOpen.Routing
             if (_error != 0) throw NXException.Create(_error);
             return (ModelTerminalsBuilder) NXOpen.Utilities.NXObjectManager.Get(ret_tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.TerminalPortBuilder is built from its other declaration in this class
         ///  <summary>Creates a Terminal Port builder.
         ///  </summary>
         /// 
@@ -110,9 +103,7 @@ namespace NXOpen.Routing
             if (_error != 0) throw NXException.Create(_error);
             return (TerminalPortBuilder) NXOpen.Utilities.NXObjectManager.Get(ret_tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateAssignDiscontinuityBuilder is built from its other declaration in this class
         ///  <summary>Creates an assign discontinuity builder. 
         ///  </summary>
         /// 
@@ -134,9 +125,7 @@ namespace NXOpen.Routing
             if (_error != 0) throw NXException.Create(_error);
             return (AssignDiscontinuityBuilder) NXOpen.Utilities.NXObjectManager.Get(ret_tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateManualRouteBuilder is built from its other declaration in this class
         ///  <summary>Creates manual route builder. </summary>
         /// 
         ///  <returns> ManualRouteBuilder </returns>
@@ -159,9 +148,7 @@ namespace NXOpen.Routing
             if (_error != 0) throw NXException.Create(_error);
             return (ManualRouteBuilder) NXOpen.Utilities.NXObjectManager.Get(ret_tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateSplitDuctBuilder is built from its other declaration in this class
         ///  <summary>Creates a SplitDuct builder. The SplitDuct builder is used for splitting a connector into two sections. </summary>
         /// 
         ///  <returns> SplitDuct builder </returns>
@@ -177,9 +164,7 @@ namespace NXOpen.Routing
             if (_error != 0) throw NXException.Create(_error);
             return (SplitDuctBuilder) NXOpen.Utilities.NXObjectManager.Get(ret_tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateHandrailBuilder is built from its other declaration in this class
         ///  <summary>Creates a Handrail builder: The Handrail builder is used to add a new handrail or update an existing handrail feature.
         ///  </summary>
         /// 
@@ -198,9 +183,7 @@ namespace NXOpen.Routing
             // resolves it. Skipping that step would hand a raw pointer where a Tag is expected.
             return (HandrailBuilder) NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ret_tag));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateDivisionsBuilder is built from its other declaration in this class
         ///  <summary>Creates a Split Flow builder. The Split Flow builder is used for setting flow direction around split ducts.
         ///  </summary>
         /// 
@@ -225,8 +208,6 @@ namespace NXOpen.Routing
             if (_error != 0) throw NXException.Create(_error);
             return (DivisionsBuilder) NXOpen.Utilities.NXObjectManager.Get(ret_tag);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: RouteManager.CreateEditBendAngleBuilder is built from its other declaration in this class
         ///  <summary>Creates a Edit Bend Angle builder, given the required information. 
         ///  </summary>
         /// 
@@ -249,9 +230,7 @@ namespace NXOpen.Routing
             if (_error != 0) throw NXException.Create(_error);
             return (EditBendAngleBuilder) NXOpen.Utilities.NXObjectManager.Get(ret_tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.GenerateCablewaysLayoutData is built from its other declaration in this class
         ///  <summary>Given a segment, a transformation and layout width and height, it returns a list of points and a list of cable routes that make up the cableways schematic. 
         ///  </summary>
         /// 
@@ -300,9 +279,7 @@ namespace NXOpen.Routing
             cables = (NXOpen.Routing.Electrical.CableDevice[]) NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Routing.Electrical.CableDevice), cablesSize, tempCables);
         
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RouteManager.GetAllBIPComponents is built from its other declaration in this class
         ///  <summary>Gets the BIP components loaded in the current session. 
         ///  </summary>
         /// 
@@ -324,7 +301,6 @@ namespace NXOpen.Routing
             components = (NXOpen.Assemblies.Component[]) NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Assemblies.Component), componentsSize, tempComponents);
         
         }
-#endif
 
         ///  <summary>Checks if the selected BIP component has Line and Symbol side geometry setup. 
         ///  </summary>

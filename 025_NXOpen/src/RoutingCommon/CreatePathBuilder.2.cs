@@ -64,6 +64,7 @@ namespace NXOpen.RoutingCommon
         {
         }
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.BendCornerSettings is built from its other declaration in this class
         [Obsolete("Deprecated in NX11.0.1.  Use NXOpen.RoutingCommon.CreatePathBuilder.CornerSettings instead.")]
         public BendCornerTypeBuilder BendCornerSettings
         {
@@ -83,7 +84,9 @@ namespace NXOpen.RoutingCommon
                 return (BendCornerTypeBuilder) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.CornerSettings is built from its other declaration in this class
         public CornerBuilder CornerSettings
         {
             get
@@ -98,7 +101,9 @@ namespace NXOpen.RoutingCommon
                 return (CornerBuilder) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.CreatePathTransitionManagerBuilder is built from its other declaration in this class
         /// <summary>
         /// Any of the three parts may be null; a null is passed to the native side as tag 0 rather
         /// than rejected here.
@@ -116,7 +121,9 @@ namespace NXOpen.RoutingCommon
             // lookup is needed before fetching the wrapper.
             return (PathTransitionListManagerBuilder) Utilities.NXObjectManager.Get(tag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.GetBendCornerAttributes is built from its other declaration in this class
         /// <summary>
         /// Copies a native array of attribute records into managed structs, then frees the native
         /// block; if the native call fails nothing is allocated and the out array stays unassigned.
@@ -190,7 +197,9 @@ namespace NXOpen.RoutingCommon
                 Utilities.JAM.SMFree(ptr3);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.GetLogicalObjects is built from its other declaration in this class
         public void GetLogicalObjects(out LogicalObject[] logicalObjects)
         {
             Utilities.JAM.StartCall("routing_base");
@@ -204,12 +213,14 @@ namespace NXOpen.RoutingCommon
             // The native tag list is turned into LogicalObject wrappers using the returned count.
             logicalObjects = (LogicalObject[]) Utilities.JAM.ToObjectArray(typeof(LogicalObject), num, ptr);
         }
+#endif
 
         internal void initialize()
         {
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.PreCommit is built from its other declaration in this class
         /// <summary>
         /// This is forwarded to the native side only; its result is checked like every other call.
         /// </summary>
@@ -222,7 +233,9 @@ namespace NXOpen.RoutingCommon
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.RemoveBendCornerAttributes is built from its other declaration in this class
         public void RemoveBendCornerAttributes(Corner[] corners)
         {
             Utilities.JAM.StartCall("routing_base");
@@ -233,7 +246,9 @@ namespace NXOpen.RoutingCommon
                 throw NXException.Create(num);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.PathTransitionListManagerBuilder is built from its other declaration in this class
         /// <summary>
         /// This property returns the builder the native side already owns, whereas
         /// CreatePathTransitionManagerBuilder asks for one made for the given parts.
@@ -252,6 +267,7 @@ namespace NXOpen.RoutingCommon
                 return (PathTransitionListManagerBuilder) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(ptr));
             }
         }
+#endif
 
         public bool PlaceDefaultElbow
         {
@@ -353,6 +369,7 @@ namespace NXOpen.RoutingCommon
             }
         }
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.StockSettings is built from its other declaration in this class
         public StockBlockBuilder StockSettings
         {
             get
@@ -367,7 +384,9 @@ namespace NXOpen.RoutingCommon
                 return (StockBlockBuilder) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CreatePathBuilder.SetBendCornerAttributes is built from its other declaration in this class
         /// <summary>
         /// Converts the managed attributes into native records, makes the call, and frees every
         /// native string before any error is raised.
@@ -423,5 +442,6 @@ namespace NXOpen.RoutingCommon
                 throw NXException.Create(num2);
             }
         }
+#endif
     }
 }

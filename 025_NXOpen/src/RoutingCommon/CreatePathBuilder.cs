@@ -96,7 +96,6 @@ namespace NXOpen.RoutingCommon
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: CreatePathBuilder.CreatePathTransitionManagerBuilder is built from its other declaration in this class
         /// <summary>
         /// Any of the three arguments may be null, and each null is sent as Tag.Null for the native
         /// routine to interpret. The result is resolved straight from the returned tag without
@@ -114,9 +113,7 @@ namespace NXOpen.RoutingCommon
             }
             return (PathTransitionListManagerBuilder) NXObjectManager.Get(tag);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CreatePathBuilder.PreCommit is built from its other declaration in this class
         public void PreCommit()
         {
             JAM.StartCall("routing_base");
@@ -128,9 +125,7 @@ namespace NXOpen.RoutingCommon
                 throw NXException.Create(num);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CreatePathBuilder.GetLogicalObjects is built from its other declaration in this class
         /// <summary>
         /// The count and the buffer come back together, and JAM.ToObjectArray builds the
         /// LogicalObject array from both.
@@ -148,9 +143,7 @@ namespace NXOpen.RoutingCommon
             }
             logicalObjects = (LogicalObject[]) JAM.ToObjectArray(typeof(LogicalObject), num, ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CreatePathBuilder.GetBendCornerAttributes is built from its other declaration in this class
         /// <summary>
         /// Copies each native attribute record into a managed AttributeInformation by reading every
         /// field at the offset Marshal.OffsetOf reports for the _AttributeInformation layout.
@@ -221,9 +214,7 @@ namespace NXOpen.RoutingCommon
             // The native buffer is released once, after every record has been copied out of it.
             JAM.SMFree(ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CreatePathBuilder.SetBendCornerAttributes is built from its other declaration in this class
         /// <summary>
         /// Converts each managed attribute into the native record layout, sends the whole array in
         /// one call, then frees the native text made for it. A null attributes array throws
@@ -284,9 +275,7 @@ namespace NXOpen.RoutingCommon
                 throw NXException.Create(num2);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CreatePathBuilder.RemoveBendCornerAttributes is built from its other declaration in this class
         /// <summary>
         /// The corners are turned into a tag array and sent with their count. A null array throws
         /// NullReferenceException when corners.Length is read.
@@ -301,7 +290,6 @@ namespace NXOpen.RoutingCommon
                 throw NXException.Create(num2);
             }
         }
-#endif
 
         public void SetLogicalConnection(TaggedObject connection)
         {
@@ -330,7 +318,6 @@ namespace NXOpen.RoutingCommon
             return NXObjectManager.Get(tag);
         }
 
-#if NXOPEN_REPEAT // repeat: CreatePathBuilder.BendCornerSettings is built from its other declaration in this class
         /// <summary>
         /// Marked obsolete in favour of CornerSettings, whose CornerBuilder chooses among none,
         /// bend and miter corners and exposes its own BendCornerSettings.
@@ -351,9 +338,7 @@ namespace NXOpen.RoutingCommon
                 return (BendCornerTypeBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CreatePathBuilder.CornerSettings is built from its other declaration in this class
         /// <summary>
         /// The sub-builder getters share one pattern. The native routine returns a pointer,
         /// JAM.Lookup maps it to a tag, and NXObjectManager resolves the managed wrapper, which is
@@ -374,7 +359,6 @@ namespace NXOpen.RoutingCommon
                 return (CornerBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
-#endif
 
         /// <summary>
         /// This is a separate native property from StockSettings, which returns a StockBlockBuilder
@@ -396,7 +380,6 @@ namespace NXOpen.RoutingCommon
             }
         }
 
-#if NXOPEN_REPEAT // repeat: CreatePathBuilder.PathTransitionListManagerBuilder is built from its other declaration in this class
         /// <summary>
         /// Reads this builder's own transition manager, whereas CreatePathTransitionManagerBuilder
         /// asks the native side to create one for given parts.
@@ -416,9 +399,7 @@ namespace NXOpen.RoutingCommon
                 return (PathTransitionListManagerBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CreatePathBuilder.StockSettings is built from its other declaration in this class
         /// <summary>
         /// The fully qualified NXOpen.Routing name selects the routing StockBlockBuilder
         /// explicitly.
@@ -438,6 +419,5 @@ namespace NXOpen.RoutingCommon
                 return (NXOpen.Routing.StockBlockBuilder) NXObjectManager.Get(JAM.Lookup(ptr));
             }
         }
-#endif
     }
 }

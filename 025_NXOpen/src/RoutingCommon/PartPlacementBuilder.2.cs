@@ -160,6 +160,7 @@ namespace NXOpen.RoutingCommon
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetFileSpecificationOfPartToPlace is built from its other declaration in this class
         ///<summary>
         ///This method sets the file specification to the given file name in the builder.
         ///</summary>
@@ -185,7 +186,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetClassificationObjectIdentifier is built from its other declaration in this class
         ///<summary>
         ///This method sets the item identifier of the part occurrence to be placed.
         ///</summary>
@@ -207,7 +210,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetReferenceObjectForPlacement is built from its other declaration in this class
         ///<summary>
         ///This method sets the reference for placing the given part.
         ///</summary>
@@ -231,7 +236,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.LoadPart is built from its other declaration in this class
         ///<summary>
         ///This method loads the specified part file and returns a handle to the loaded part object.
         ///</summary>
@@ -257,7 +264,9 @@ namespace NXOpen.RoutingCommon
             // cast throws InvalidCastException if the tag resolves to some other type.
             return (NXOpen.BasePart)NXOpen.Utilities.NXObjectManager.Get(part);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.CreatePartOccurrenceToPlace is built from its other declaration in this class
         ///<summary>
         ///This method creates a new part occurrence, which is referenced with the given reference part, to be placed on a specified layer.
         ///</summary>
@@ -286,7 +295,9 @@ namespace NXOpen.RoutingCommon
             // managed wrapper for the native occurrence.
             return (NXOpen.Assemblies.Component)NXOpen.Utilities.NXObjectManager.Get(partOccurrence);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ProcessComponentsForEdit is built from its other declaration in this class
         ///<summary>
         ///This method processes the components for edit.
         ///</summary>
@@ -301,7 +312,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.InitializePlacementEngineBuilder is built from its other declaration in this class
         ///<summary>
         ///This method initializes the placement solver.
         ///</summary>
@@ -323,7 +336,9 @@ namespace NXOpen.RoutingCommon
             // path.
             return (NXOpen.Placement.PlacementEngineBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(placementEngineBuilder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.PreCommitThisPlacement is built from its other declaration in this class
         ///<summary>
         ///This method pre commits this placement
         ///</summary>
@@ -346,7 +361,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ProcessPlacedPart is built from its other declaration in this class
         ///<summary>
         ///This method places the specified part.
         ///</summary>
@@ -361,7 +378,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ProcessPostPlaceParts is built from its other declaration in this class
         ///<summary>
         ///This method processes the components named post-place.
         ///</summary>
@@ -384,7 +403,9 @@ namespace NXOpen.RoutingCommon
             // nComponents.
             return (NXOpen.Assemblies.Component[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Assemblies.Component), nComponents, postPlaceComponents);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetCoincidentPortForCompatibility is built from its other declaration in this class
         ///<summary>
         ///This method gets the coincident port from the specified port.
         ///</summary>
@@ -406,7 +427,9 @@ namespace NXOpen.RoutingCommon
                 throw NXOpen.NXException.Create(ex);
             return (NXOpen.Routing.Port)NXOpen.Utilities.NXObjectManager.Get(compatiblePort);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ProcessCompatibilityPostPlaceParts is built from its other declaration in this class
         ///<summary>
         ///This method processes the parts with the compatibility connection.
         ///</summary>
@@ -427,7 +450,9 @@ namespace NXOpen.RoutingCommon
             // anything on the managed side.
             return (NXOpen.Assemblies.Component[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Assemblies.Component), nComponents, compatibilityPostPlaceComponents);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.PrepareDataForConnectivity is built from its other declaration in this class
         ///<summary>
         ///This method prepares the data that is required to determine the placement solution.
         ///</summary>
@@ -442,7 +467,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.CommitThisPlacement is built from its other declaration in this class
         ///<summary>
         ///This method commits the placement.
         ///</summary>
@@ -463,7 +490,9 @@ namespace NXOpen.RoutingCommon
             // returned status as well as catching exceptions.
             return placementValidationStatus;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetPrimarySolutionsFlag is built from its other declaration in this class
         ///<summary>
         ///This method sets the show primary solutions flag.
         ///</summary>
@@ -481,7 +510,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetFilteredPlacementSolutions is built from its other declaration in this class
         ///<summary>
         ///This method gets the filtered placement solutions.
         ///</summary>
@@ -503,7 +534,9 @@ namespace NXOpen.RoutingCommon
             // numberOfPlacementSolutions.
             return (NXOpen.Placement.PlacementSolution[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Placement.PlacementSolution), numberOfPlacementSolutions, placementSolutions);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetPortOfPlaceableObject is built from its other declaration in this class
         ///<summary>
         ///This method sets the port of placeable object.
         ///</summary>
@@ -523,7 +556,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetPositionAsOption is built from its other declaration in this class
         ///<summary>
         ///This method sets the placement option.
         ///</summary>
@@ -543,7 +578,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.RotatePlaceableObjectByAngle is built from its other declaration in this class
         ///<summary>
         ///This method rotates placeable object.
         ///</summary>
@@ -563,7 +600,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetClassificationObjectIdentifierOfPartToPostPlace is built from its other declaration in this class
         ///<summary>
         ///This method sets the item identifier of the post place part.
         ///</summary>
@@ -585,7 +624,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetClassificationObjectIdentifierOfCompatibilityPart is built from its other declaration in this class
         ///<summary>
         ///This method sets the item identifier of the compatibility part.
         ///</summary>
@@ -617,7 +658,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.UpdateReferenceSet is built from its other declaration in this class
         ///<summary>
         ///This method updates the reference set.
         ///</summary>
@@ -639,7 +682,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.UpdateLayer is built from its other declaration in this class
         ///<summary>
         ///This method updates the layer.
         ///</summary>
@@ -658,7 +703,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.AutoAssignAttributes is built from its other declaration in this class
         ///<summary>
         ///Assigns the attributes to the part being placed, if the logical object of the part has attribute mapping for the attribute(s).
         ///</summary>
@@ -673,7 +720,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetLogicalObjectsHavingUnassignedRequiredAttributes is built from its other declaration in this class
         ///<summary>
         ///This method returns the logical object that contain unassigned attributes which are required by the logical object.
         ///</summary>
@@ -697,7 +746,9 @@ namespace NXOpen.RoutingCommon
             // Builds a LogicalObject array of nObjects elements from the native pointer.
             logicalObjects = (NXOpen.PDM.LogicalObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.PDM.LogicalObject), nObjects, intPtr_logicalObjects);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetLogicalObjects is built from its other declaration in this class
         ///<summary>
         ///This method returns the logical objects.
         ///</summary>
@@ -719,7 +770,9 @@ namespace NXOpen.RoutingCommon
                 throw NXOpen.NXException.Create(ex);
             logicalObjects = (NXOpen.PDM.LogicalObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.PDM.LogicalObject), nObjects, intPtr_logicalObjects);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetErrorCodeForPlacementSolution is built from its other declaration in this class
         ///<summary>
         ///This method returns error code for required connection in the placement build.
         ///</summary>
@@ -743,7 +796,9 @@ namespace NXOpen.RoutingCommon
             // ex, which only reports whether the query itself failed.
             return errorCode;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetAddUnconnectedEquipmentToActiveRunOption is built from its other declaration in this class
         ///<summary>
         ///This method sets the option to add unconnected equipment part to the active route.
         ///</summary>
@@ -761,6 +816,7 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
         ///<summary>
         ///This method gets the cutside port of the elbow which is being placed or modified.
@@ -780,6 +836,7 @@ namespace NXOpen.RoutingCommon
             return (NXOpen.Routing.Port)NXOpen.Utilities.NXObjectManager.Get(cutSidePort);
         }
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetLibraryDefinedAttributeHolder is built from its other declaration in this class
         ///<summary>
         ///This method gets the AttributeHolder containing the library defined attributes to associate to the part before creation.
         ///</summary>
@@ -797,7 +854,9 @@ namespace NXOpen.RoutingCommon
                 throw NXOpen.NXException.Create(ex);
             return (NXOpen.Routing.AttributeHolder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(libraryDefinedAttributeHolder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetLibraryDefinedPostPlacementAttributeHolder is built from its other declaration in this class
         ///<summary>
         ///This method gets the AttributeHolder containing the library defined attributes to associate to the post place part before creation.
         ///</summary>
@@ -816,7 +875,9 @@ namespace NXOpen.RoutingCommon
                 throw NXOpen.NXException.Create(ex);
             return (NXOpen.Routing.AttributeHolder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(libraryDefinedPostPlacementAttributeHolder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.CopyAttributesToPartToPlace is built from its other declaration in this class
         ///<summary>
         ///This method copies the attributes of the source component to the part to place.
         ///</summary>
@@ -835,7 +896,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ResetAttributesOnLibraryDefinedAttributeHolder is built from its other declaration in this class
         ///<summary>
         ///This method resets the attributes on the AttributeHolder containing the library defined attributes to associate to the part before creation.
         ///</summary>
@@ -850,7 +913,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ResetAttributesOnPostPlaceLibraryDefinedAttributeHolder is built from its other declaration in this class
         ///<summary>
         ///This method resets the attributes on the post place AttributeHolder containing the library defined attributes to associate to the part before creation.
         ///</summary>
@@ -865,7 +930,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.DesignateComponentForPlacementSolutionComputation is built from its other declaration in this class
         ///<summary>
         ///This method designates component for placement solution computation.
         ///</summary>
@@ -884,7 +951,9 @@ namespace NXOpen.RoutingCommon
             if (ex != 0)
                 throw NXOpen.NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ComponentsToEditCollector is built from its other declaration in this class
         ///<summary>
         ///This member specifies a Routing.RouteObjectCollector object representing collection of  all selected routing components to edit.
         ///</summary>
@@ -911,7 +980,9 @@ namespace NXOpen.RoutingCommon
                 return (NXOpen.Routing.RouteObjectCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(componentsToEditCollector));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.LogicalDesignObject is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the logical design object.
         /// </summary>
@@ -940,6 +1011,7 @@ namespace NXOpen.RoutingCommon
                     throw NXOpen.NXException.Create(ex);
             }
         }
+#endif
 
         /// <summary>
         /// <p> 

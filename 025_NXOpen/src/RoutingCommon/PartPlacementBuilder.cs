@@ -357,7 +357,6 @@ public partial class PartPlacementBuilder : Builder
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetFileSpecificationOfPartToPlace is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetFileSpecificationOfPartToPlace
     //------------------------------------------------------------------------------
@@ -389,8 +388,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetClassificationObjectIdentifier is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetClassificationObjectIdentifier
     //------------------------------------------------------------------------------
@@ -413,8 +410,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetReferenceObjectForPlacement is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetReferenceObjectForPlacement
     //------------------------------------------------------------------------------
@@ -433,8 +428,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.LoadPart is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder LoadPart
     //------------------------------------------------------------------------------
@@ -459,8 +452,6 @@ public partial class PartPlacementBuilder : Builder
             return (BasePart)NXOpen.Utilities.NXObjectManager.Get(tagpart);
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.CreatePartOccurrenceToPlace is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder CreatePartOccurrenceToPlace
     //------------------------------------------------------------------------------
@@ -492,8 +483,6 @@ public partial class PartPlacementBuilder : Builder
             return (NXOpen.Assemblies.Component)NXOpen.Utilities.NXObjectManager.Get(tagpartOccurrence);
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ProcessComponentsForEdit is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder ProcessComponentsForEdit
     //------------------------------------------------------------------------------
@@ -511,8 +500,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.InitializePlacementEngineBuilder is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder InitializePlacementEngineBuilder
     //------------------------------------------------------------------------------
@@ -536,8 +523,6 @@ public partial class PartPlacementBuilder : Builder
             return (NXOpen.Placement.PlacementEngineBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(intPtr_placementEngineBuilder));
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.PreCommitThisPlacement is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder PreCommitThisPlacement
     //------------------------------------------------------------------------------
@@ -557,8 +542,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ProcessPlacedPart is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder ProcessPlacedPart
     //------------------------------------------------------------------------------
@@ -576,8 +559,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ProcessPostPlaceParts is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder ProcessPostPlaceParts
     //------------------------------------------------------------------------------
@@ -604,8 +585,6 @@ public partial class PartPlacementBuilder : Builder
             return (NXOpen.Assemblies.Component[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Assemblies.Component), nComponents, postPlaceComponents);
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetCoincidentPortForCompatibility is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder GetCoincidentPortForCompatibility
     //------------------------------------------------------------------------------
@@ -627,8 +606,6 @@ public partial class PartPlacementBuilder : Builder
             return (NXOpen.Routing.Port)NXOpen.Utilities.NXObjectManager.Get(tagcompatiblePort);
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ProcessCompatibilityPostPlaceParts is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder ProcessCompatibilityPostPlaceParts
     //------------------------------------------------------------------------------
@@ -652,8 +629,6 @@ public partial class PartPlacementBuilder : Builder
             return (NXOpen.Assemblies.Component[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Assemblies.Component), nComponents, compatibilityPostPlaceComponents);
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.PrepareDataForConnectivity is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder PrepareDataForConnectivity
     //------------------------------------------------------------------------------
@@ -671,8 +646,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.CommitThisPlacement is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder CommitThisPlacement
     //------------------------------------------------------------------------------
@@ -696,8 +669,6 @@ public partial class PartPlacementBuilder : Builder
             return placementValidationStatus;
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetPrimarySolutionsFlag is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetPrimarySolutionsFlag
     //------------------------------------------------------------------------------
@@ -715,8 +686,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetFilteredPlacementSolutions is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder GetFilteredPlacementSolutions
     //------------------------------------------------------------------------------
@@ -739,8 +708,6 @@ public partial class PartPlacementBuilder : Builder
             return (NXOpen.Placement.PlacementSolution[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Placement.PlacementSolution), numberOfPlacementSolutions, placementSolutions);
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetPortOfPlaceableObject is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetPortOfPlaceableObject
     //------------------------------------------------------------------------------
@@ -759,8 +726,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetPositionAsOption is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetPositionAsOption
     //------------------------------------------------------------------------------
@@ -778,8 +743,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.RotatePlaceableObjectByAngle is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder RotatePlaceableObjectByAngle
     //------------------------------------------------------------------------------
@@ -797,8 +760,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetClassificationObjectIdentifierOfPartToPostPlace is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetClassificationObjectIdentifierOfPartToPostPlace
     //------------------------------------------------------------------------------
@@ -820,8 +781,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetClassificationObjectIdentifierOfCompatibilityPart is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetClassificationObjectIdentifierOfCompatibilityPart
     //------------------------------------------------------------------------------
@@ -847,8 +806,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.UpdateReferenceSet is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder UpdateReferenceSet
     //------------------------------------------------------------------------------
@@ -871,8 +828,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.UpdateLayer is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder UpdateLayer
     //------------------------------------------------------------------------------
@@ -890,8 +845,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.AutoAssignAttributes is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder AutoAssignAttributes
     //------------------------------------------------------------------------------
@@ -909,8 +862,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetLogicalObjectsHavingUnassignedRequiredAttributes is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder GetLogicalObjectsHavingUnassignedRequiredAttributes
     //------------------------------------------------------------------------------
@@ -936,8 +887,6 @@ public partial class PartPlacementBuilder : Builder
             logicalObjects = (NXOpen.PDM.LogicalObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.PDM.LogicalObject), nObjects, logicalObjects_ParamValue);
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetLogicalObjects is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder GetLogicalObjects
     //------------------------------------------------------------------------------
@@ -961,8 +910,6 @@ public partial class PartPlacementBuilder : Builder
             logicalObjects = (NXOpen.PDM.LogicalObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.PDM.LogicalObject), nObjects, logicalObjects_ParamValue);
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetErrorCodeForPlacementSolution is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder GetErrorCodeForPlacementSolution
     //------------------------------------------------------------------------------
@@ -986,8 +933,6 @@ public partial class PartPlacementBuilder : Builder
             return errorCode;
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.SetAddUnconnectedEquipmentToActiveRunOption is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder SetAddUnconnectedEquipmentToActiveRunOption
     //------------------------------------------------------------------------------
@@ -1005,8 +950,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetLibraryDefinedAttributeHolder is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder GetLibraryDefinedAttributeHolder
     //------------------------------------------------------------------------------
@@ -1028,8 +971,6 @@ public partial class PartPlacementBuilder : Builder
             return (NXOpen.Routing.AttributeHolder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(intPtr_libraryDefinedAttributeHolder));
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.GetLibraryDefinedPostPlacementAttributeHolder is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder GetLibraryDefinedPostPlacementAttributeHolder
     //------------------------------------------------------------------------------
@@ -1051,8 +992,6 @@ public partial class PartPlacementBuilder : Builder
             return (NXOpen.Routing.AttributeHolder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(intPtr_libraryDefinedPostPlacementAttributeHolder));
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.CopyAttributesToPartToPlace is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder CopyAttributesToPartToPlace
     //------------------------------------------------------------------------------
@@ -1070,8 +1009,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ResetAttributesOnLibraryDefinedAttributeHolder is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder ResetAttributesOnLibraryDefinedAttributeHolder
     //------------------------------------------------------------------------------
@@ -1091,8 +1028,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ResetAttributesOnPostPlaceLibraryDefinedAttributeHolder is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder ResetAttributesOnPostPlaceLibraryDefinedAttributeHolder
     //------------------------------------------------------------------------------
@@ -1109,8 +1044,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.DesignateComponentForPlacementSolutionComputation is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder DesignateComponentForPlacementSolutionComputation
     //------------------------------------------------------------------------------
@@ -1128,7 +1061,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#endif
     //------------------------------------------------------------------------------
     //Operation: PartPlacementBuilder PerformOperationsAfterPlacement
     //------------------------------------------------------------------------------
@@ -1146,7 +1078,6 @@ public partial class PartPlacementBuilder : Builder
             }
     
         }
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.ComponentsToEditCollector is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Attribute: ComponentsToEditCollector
     //------------------------------------------------------------------------------
@@ -1172,8 +1103,6 @@ public partial class PartPlacementBuilder : Builder
                 return (NXOpen.Routing.RouteObjectCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(intPtr_componentsToEditCollector));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: PartPlacementBuilder.LogicalDesignObject is built from its other declaration in this class
     //------------------------------------------------------------------------------
     //Attribute: LogicalDesignObject
     //------------------------------------------------------------------------------
@@ -1214,6 +1143,5 @@ public partial class PartPlacementBuilder : Builder
                 }
             }
         }
-#endif
 }
 }

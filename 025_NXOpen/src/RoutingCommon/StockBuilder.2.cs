@@ -68,6 +68,7 @@ namespace NXOpen.RoutingCommon
             base.initialize();
         }
         
+#if NXOPEN_REPEAT // repeat: StockBuilder.PreCommit is built from its other declaration in this class
         /// <summary>
         /// Throws instead of returning a status, so a failed pre-commit leaves the builder
         /// uncommitted and the exception carries the native code.
@@ -81,7 +82,9 @@ namespace NXOpen.RoutingCommon
 
             if (errorCode != 0) throw NXException.Create(errorCode);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: StockBuilder.GetLogicalObjects is built from its other declaration in this class
         public void GetLogicalObjects(out NXOpen.PDM.LogicalObject[] logicalObjects)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
@@ -95,6 +98,7 @@ namespace NXOpen.RoutingCommon
             // empty array, not null.
             logicalObjects = (NXOpen.PDM.LogicalObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.PDM.LogicalObject), nObjects, logicalObjects_native);
         }
+#endif
         public Direction CrossSectionDirection
         {
             get
@@ -154,6 +158,7 @@ namespace NXOpen.RoutingCommon
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(angle));
             }
         }        
+#if NXOPEN_REPEAT // repeat: StockBuilder.SegmentCollector is built from its other declaration in this class
         public NXOpen.Routing.RouteObjectCollector SegmentCollector
         {
             get
@@ -165,6 +170,7 @@ namespace NXOpen.RoutingCommon
                 return (NXOpen.Routing.RouteObjectCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(segmentCollector));
             }
         }        
+#endif
         public string StockAnchor
         {
             get
@@ -188,6 +194,7 @@ namespace NXOpen.RoutingCommon
             }
         }
         
+#if NXOPEN_REPEAT // repeat: StockBuilder.StockSettings is built from its other declaration in this class
         /// <summary>
         /// Returns the nested stock settings builder owned by this builder. Edit it in place; there
         /// is no setter.
@@ -203,5 +210,6 @@ namespace NXOpen.RoutingCommon
                 return (NXOpen.Routing.StockBlockBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(settingsBuilder));
             }
         }
+#endif
     }
 }

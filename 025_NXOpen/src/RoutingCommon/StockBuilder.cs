@@ -94,7 +94,6 @@ namespace NXOpen.RoutingCommon
             base.initialize();
         }
 #endif
-#if NXOPEN_REPEAT // repeat: StockBuilder.PreCommit is built from its other declaration in this class
         /// <summary>
         /// <para>The PreCommit method is invoked by NX immediately after the Commit() method.  You would not normally need to call or override this method.</para>
         /// </summary>
@@ -112,8 +111,6 @@ namespace NXOpen.RoutingCommon
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: StockBuilder.GetLogicalObjects is built from its other declaration in this class
         /// <summary>
         /// <para>This is the override method for logical objects of a builder.</para>
         /// </summary>
@@ -137,7 +134,6 @@ namespace NXOpen.RoutingCommon
                 logicalObjects = ( NXOpen.PDM.LogicalObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof( NXOpen.PDM.LogicalObject), jannObjects, janlogicalObjects);
             }
         }
-#endif
         /// <summary>
         /// <para>Tells whether the stock is non-circular</para>
         /// </summary>
@@ -176,7 +172,6 @@ namespace NXOpen.RoutingCommon
                 }
             }
         }
-#if NXOPEN_REPEAT // repeat: StockBuilder.SegmentCollector is built from its other declaration in this class
         /// <summary>
         /// <para>Returns the Routing Object Collector. It is used to select the segments for the stock. </para>
         /// </summary>
@@ -200,8 +195,6 @@ namespace NXOpen.RoutingCommon
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: StockBuilder.StockSettings is built from its other declaration in this class
         /// <summary>
         /// <para>Returns the associated StockBlockBuilder which holds the stock settings.</para>
         /// </summary>
@@ -224,6 +217,5 @@ namespace NXOpen.RoutingCommon
                 }
             }
         }
-#endif
     }
 }

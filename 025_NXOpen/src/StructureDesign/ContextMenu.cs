@@ -45,6 +45,7 @@ namespace NXOpen.StructureDesign
             }
         }
 
+#if NXOPEN_REPEAT // repeat: ContextMenu.PackMemberNodes is built from its other declaration in this class
         /// <summary>
         /// This method packs the member nodes to the frame part 
         /// </summary>
@@ -62,7 +63,9 @@ namespace NXOpen.StructureDesign
                 throw NXException.Create(__jalError__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ContextMenu.UnpackMemberNodes is built from its other declaration in this class
         /// <summary>
         /// This method unpacks the member nodes 
         /// </summary>
@@ -80,6 +83,7 @@ namespace NXOpen.StructureDesign
                 throw NXException.Create(__jalError__);
             }
         }
+#endif
 
         protected internal ContextMenu(StructureDesignSession owner)
         {

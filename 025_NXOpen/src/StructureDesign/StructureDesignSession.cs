@@ -151,7 +151,6 @@ namespace NXOpen.StructureDesign
 				throw NXException.Create(returnValue);
 		}
 
-#if NXOPEN_REPEAT // repeat: ContextMenu.PackMemberNodes is built from its other declaration in this class
 		/// <summary>Packages member nodes in the member group.
 		/// <para>
 		/// Member group can be in a sheet (non-active work part) or in the work part.
@@ -182,9 +181,7 @@ namespace NXOpen.StructureDesign
 			if (returnValue != 0)
 				throw NXException.Create(returnValue);
 		}
-#endif
 
-#if NXOPEN_REPEAT // repeat: ContextMenu.UnpackMemberNodes is built from its other declaration in this class
 		/// <summary>Unpackages member nodes in the member group.
 		/// <para>
 		/// Member group can be in a sheet (non-active work part) or in the work part.
@@ -214,7 +211,6 @@ namespace NXOpen.StructureDesign
 			if (returnValue != 0)
 				throw NXException.Create(returnValue);
 		}
-#endif
 
 		/// <summary>Removes consolidate sequence list node in assembly view.
 		/// <para>

@@ -12,6 +12,7 @@ namespace NXOpen.Tooling
     //----------------------------------------------------------------------------
     public partial class CompDrawingBuilder : Builder
     {
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.Component is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Returns the selection of component on the Comp Drawing Builder dialog
         //----------------------------------------------------------------------------
@@ -30,7 +31,9 @@ namespace NXOpen.Tooling
                 return (NXOpen.Assemblies.SelectComponent)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(selComponent), "NXOpen.Assemblies.SelectComponent");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.ComponentType is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Returns or sets the selection of type of component on the Comp Drawing Builder
         //  dialog
@@ -58,7 +61,9 @@ namespace NXOpen.Tooling
                     throw NXException.Create(inputRes);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DrawingFileNamingRule is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Returns or sets the naming rule of the drawing file
         //----------------------------------------------------------------------------
@@ -89,7 +94,9 @@ namespace NXOpen.Tooling
                     throw NXException.Create(inputRes);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DrawingFilter is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Returns or sets the drawing filter on Comp Drawing Builder dialog.
         //----------------------------------------------------------------------------
@@ -113,7 +120,9 @@ namespace NXOpen.Tooling
                     throw NXException.Create(inputRes);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DrawingSheetNamingRule is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Returns or sets the naming rule of the drawing sheet.
         //----------------------------------------------------------------------------
@@ -140,7 +149,9 @@ namespace NXOpen.Tooling
                     throw NXException.Create(inputRes);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.Filter is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Returns or sets the filter on Comp Drawing Builder dialog
         //----------------------------------------------------------------------------
@@ -164,7 +175,9 @@ namespace NXOpen.Tooling
                     throw NXException.Create(inputRes);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.IsKeepDrawingOpen is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Returns or sets keep drawing open after operation on Comp Drawing Builder dialog
         //----------------------------------------------------------------------------
@@ -188,7 +201,9 @@ namespace NXOpen.Tooling
                     throw NXException.Create(inputRes);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.Margin is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Returns or sets the Margin field value in page setup.
         //----------------------------------------------------------------------------
@@ -216,7 +231,9 @@ namespace NXOpen.Tooling
                     throw NXException.Create(inputRes);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.MarginForView is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Returns or sets the Margin For View field value in page setup.
         //----------------------------------------------------------------------------
@@ -242,7 +259,9 @@ namespace NXOpen.Tooling
                     throw NXException.Create(inputRes);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.Projection is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Returns or sets the Projection option of page setup.
         // Valid values are FirstAngleProjection and ThirdAngleProjection.
@@ -267,7 +286,9 @@ namespace NXOpen.Tooling
                     throw NXException.Create(inputRes);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.WizardType is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Returns or sets the Wizard Type on Comp Drawing Builder dialog
         //----------------------------------------------------------------------------
@@ -293,6 +314,7 @@ namespace NXOpen.Tooling
                     throw NXException.Create(inputRes);
             }
         }
+#endif
         /// <summary>
         /// Instances are created by the framework from a native tag rather than by callers.
         /// </summary>
@@ -449,6 +471,7 @@ namespace NXOpen.Tooling
             ThirdAngleProjection = 1
         }
 
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.CreateAll is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Creates all component drawings.
         //----------------------------------------------------------------------------
@@ -461,6 +484,7 @@ namespace NXOpen.Tooling
             if(inputRes != 0)
                 throw NXException.Create(inputRes);
         }
+#endif
         //----------------------------------------------------------------------------
         //Deprecated in NX8.5.0. Use CreateCompDrawing instead.
         //----------------------------------------------------------------------------
@@ -483,6 +507,7 @@ namespace NXOpen.Tooling
             if(inputRes != 0)
                 throw NXException.Create(inputRes);
         }
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DeleteDrawing is built from its other declaration in this class
         //----------------------------------------------------------------------------
         //Deprecated in NX8.5.0. Use DeleteCompDrawing instead.
         //----------------------------------------------------------------------------
@@ -502,6 +527,8 @@ namespace NXOpen.Tooling
             if(inputRes != 0)
                 throw NXException.Create(inputRes);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.OpenDrawing is built from its other declaration in this class
         //----------------------------------------------------------------------------
         //Deprecated in NX8.5.0. Use OpenCompDrawing instead.
         //----------------------------------------------------------------------------
@@ -521,6 +548,8 @@ namespace NXOpen.Tooling
             if(inputRes != 0)
                 throw NXException.Create(inputRes);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.EditDrawing is built from its other declaration in this class
         //----------------------------------------------------------------------------
         //Deprecated in NX8.5.0. Use EditCompDrawing instead.
         //----------------------------------------------------------------------------
@@ -540,6 +569,8 @@ namespace NXOpen.Tooling
             if(inputRes != 0)
                 throw NXException.Create(inputRes);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.InitConstructor is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Initializes the dialog.
         //----------------------------------------------------------------------------
@@ -552,6 +583,7 @@ namespace NXOpen.Tooling
             if(inputRes != 0)
                 throw NXException.Create(inputRes);
         }
+#endif
         //----------------------------------------------------------------------------
         // Deprecated in NX10.0.0.  Use CreateComponentDrawingCopyAttribute instead.
         // Creates a component drawing based on the inputs.
@@ -577,6 +609,7 @@ namespace NXOpen.Tooling
             if(inputRes != 0)
                 throw NXException.Create(inputRes);
         }
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DeleteCompSheet is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Delete a component drawing sheet based on the inputs.
         //----------------------------------------------------------------------------
@@ -597,6 +630,8 @@ namespace NXOpen.Tooling
             if(inputRes != 0)
                 throw NXException.Create(inputRes);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.OpenCompDrawing is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Open a component drawing based on the inputs.
         //----------------------------------------------------------------------------
@@ -616,6 +651,8 @@ namespace NXOpen.Tooling
             if(inputRes != 0)
                 throw NXException.Create(inputRes);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.EditCompDrawing is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Edit a component drawing sheet based on the inputs.
         // <param name="oldSheetName">current sheet's name of the drawing to be edited</param> 
@@ -641,6 +678,7 @@ namespace NXOpen.Tooling
             if(inputRes != 0)
                 throw NXException.Create(inputRes);
         }
+#endif
         //----------------------------------------------------------------------------
         // Add a component drawing sheet based on the inputs.
         //----------------------------------------------------------------------------
@@ -660,6 +698,7 @@ namespace NXOpen.Tooling
             if(inputRes != 0)
                 throw NXException.Create(inputRes);
         }
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DeleteCompDrawing is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Delete a component drawing file based on the inputs.
         //----------------------------------------------------------------------------
@@ -680,6 +719,7 @@ namespace NXOpen.Tooling
             if(inputRes != 0)
                 throw NXException.Create(inputRes);
         }
+#endif
         //----------------------------------------------------------------------------
         // Use this to create a component drawing based on attribute setting.
         // <param name="attributeTitles">The attribute titles</param>
@@ -713,6 +753,7 @@ namespace NXOpen.Tooling
             if(inputRes != 0)
                 throw NXException.Create(inputRes);
         }
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.SetDisplayState is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // This is used to set display option on created sheet
         // <param name="displayState">Display state</param>
@@ -732,6 +773,8 @@ namespace NXOpen.Tooling
             if(inputRes != 0)
                 throw NXException.Create(inputRes);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.AssignAttribute is built from its other declaration in this class
         //----------------------------------------------------------------------------
         // Assigns attribute to a specified object.
         // <param name="objectTag">The object will be assigned attribute</param>
@@ -751,5 +794,6 @@ namespace NXOpen.Tooling
             if(inputRes != 0)
                 throw NXException.Create(inputRes);
         }
+#endif
     }
 }

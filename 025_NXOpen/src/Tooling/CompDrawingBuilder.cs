@@ -437,7 +437,6 @@ namespace NXOpen.Tooling
 #endif
 #pragma warning restore 1591
 
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.CreateAll is built from its other declaration in this class
         /// <returns> void</returns>
         public void CreateAll(
         )
@@ -458,8 +457,6 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DeleteDrawing is built from its other declaration in this class
         /// <summary> 
         /// Deletes drawing sheet.<br />
         ///  @deprecated Deprecated in NX8.5.0. Use NXOpen.Tooling.CompDrawingBuilder.DeleteCompDrawing instead.<br /> 
@@ -498,8 +495,6 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.OpenDrawing is built from its other declaration in this class
         /// <summary> 
         /// Open Drawing. <br />
         ///  @deprecated Deprecated in NX8.5.0. Use NXOpen.Tooling.CompDrawingBuilder.OpenCompDrawing instead.<br /> 
@@ -536,8 +531,6 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.EditDrawing is built from its other declaration in this class
         /// <summary> 
         /// Edits a drawing view.<br />
         ///  @deprecated Deprecated in NX8.5.0. Use NXOpen.Tooling.CompDrawingBuilder.EditCompDrawing instead.<br /> 
@@ -575,8 +568,6 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.InitConstructor is built from its other declaration in this class
         /// <summary> 
         /// Initializes constructor.<br />
         /// </summary> 
@@ -595,8 +586,6 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DeleteCompSheet is built from its other declaration in this class
         /// <summary> 
         /// Added to correct Annotation in Old drawing (part number).<br />
         /// </summary> 
@@ -634,8 +623,6 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.OpenCompDrawing is built from its other declaration in this class
         /// <summary> 
         /// Open Comp Drawings.<br />
         /// </summary> 
@@ -671,8 +658,6 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.EditCompDrawing is built from its other declaration in this class
         /// <summary> 
         /// Edits a drawing view. <br />
         /// </summary> 
@@ -714,8 +699,6 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DeleteCompDrawing is built from its other declaration in this class
         /// <summary> 
         /// Deletes components drawing.<br />
         /// </summary> 
@@ -751,8 +734,6 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.SetDisplayState is built from its other declaration in this class
         /// <summary> 
         /// This function is used to update owner and ALL entities of sheet1.<br />
         /// </summary> 
@@ -781,8 +762,6 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.AssignAttribute is built from its other declaration in this class
         /// <summary> 
         /// Assigns an attribute.<br />
         /// </summary> 
@@ -812,7 +791,6 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
-#endif
         /// <summary> 
         /// Function: To create the component drawing  <br />
         /// </summary> 
@@ -1023,7 +1001,6 @@ namespace NXOpen.Tooling
                 throw NXException.Create(result);
             }
         }
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.Component is built from its other declaration in this class
         /// <summary> 
         /// Returns the <see cref="NXOpen.Assemblies.SelectComponent"/> object.<br />
         /// </summary> 
@@ -1055,8 +1032,6 @@ namespace NXOpen.Tooling
                 return (NXOpen.Assemblies.SelectComponent)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(selComponent), "NXOpen.Assemblies.SelectComponent");
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.ComponentType is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets <see cref="NXOpen.Tooling.CompDrawingBuilder.ComponentTypeSelection"/> object.<br />
         /// A sentinel enum value with ComponentTypeSelection.All = 0.<br />
@@ -1101,7 +1076,6 @@ namespace NXOpen.Tooling
                 }
             }
         }
-#endif
         /// <summary> 
         /// Returns and sets destination folder.<br />
         ///  The destination Folder.<br />
@@ -1186,7 +1160,6 @@ namespace NXOpen.Tooling
                 }
             }
         }
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DrawingFileNamingRule is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets drawing filename naming rule. <br />
         ///  This is the name of the drawing template's setup field. If null or empty string, then the do not change as is the default setting.<br />
@@ -1227,8 +1200,6 @@ namespace NXOpen.Tooling
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DrawingFilter is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets <see cref="NXOpen.Tooling.CompDrawingBuilder.DrawingType"/> object.<br />
         /// The type of drawing being filtered for.<br />
@@ -1268,8 +1239,6 @@ namespace NXOpen.Tooling
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.DrawingSheetNamingRule is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets drawing sheet naming rule. <br />
         ///  This indicates the name given to the drawing owner and entities. If null will be same as the drawing name which is the default setting.<br />
@@ -1310,7 +1279,6 @@ namespace NXOpen.Tooling
                 }
             }
         }
-#endif
         /// <summary> 
         /// Returns and sets <see cref="NXOpen.Tooling.CompDrawingBuilder.ReferenceSet"/> object.<br />
         /// The reference set to be used for the engineering drawing view.<br />
@@ -1389,7 +1357,6 @@ namespace NXOpen.Tooling
                 }
             }
         }
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.Filter is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets <see cref="NXOpen.Tooling.CompDrawingBuilder.FilterSelection"/> object.<br />
         /// Specifies what to filter on when creating components drawings.<br />
@@ -1429,8 +1396,6 @@ namespace NXOpen.Tooling
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.IsKeepDrawingOpen is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets   keep drawing open?<br />
         ///  Select true to keep drawing open, or false to not keep drawing open.<br />
@@ -1470,8 +1435,6 @@ namespace NXOpen.Tooling
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.Margin is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets margin.<br />
         ///  The border margin to use for the drawing sheet.<br />
@@ -1510,8 +1473,6 @@ namespace NXOpen.Tooling
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.MarginForView is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets margin for view.<br />
         ///  The border view margin to use for the drawing sheet.<br />
@@ -1549,8 +1510,6 @@ namespace NXOpen.Tooling
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.Projection is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets <see cref="NXOpen.Tooling.CompDrawingBuilder.ProjectionType"/> object.<br />
         /// The projection type for the drawing templates that do not have this as a setup field.<br />
@@ -1592,8 +1551,6 @@ namespace NXOpen.Tooling
                 }
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: CompDrawingBuilder.WizardType is built from its other declaration in this class
         /// <summary> 
         /// Returns and sets component drawings wizard type.<br />
         /// </summary> 
@@ -1631,7 +1588,6 @@ namespace NXOpen.Tooling
                 }
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: CompDrawingBuilder.ComponentTypeSelection is built from its other declaration in this class
         /// <summary>
         /// Represents the component type selection.

@@ -91,6 +91,7 @@ namespace NXOpen.Tooling
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.GetAttributeData is built from its other declaration in this class
         /// <summary>
         /// For a new feature, returns a new ConceptRecord.  For edits to an existing feature, sets values in the new ConceptRecord using  the existing attribute values.
         ///<para>Returns:  Concept record </para>
@@ -118,8 +119,10 @@ namespace NXOpen.Tooling
             // each call yields a separate record the caller should dispose.
             return new NXOpen.Tooling.ConceptStandardPartRecord(conceptRecord);
         }
+#endif
 
     
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.SetAttributeData is built from its other declaration in this class
         /// <summary>
         /// Sets the vary variables in the feature record. Frees the Concept record
         ///</summary>
@@ -139,8 +142,10 @@ namespace NXOpen.Tooling
             int retErr = JA_CONCEPT_POSITION_BUILDER_SetAttributeData(Utilities.JAM.Lookup(Tag), conceptRecord == null ? System.IntPtr.Zero : conceptRecord.Handle);
             if (retErr != 0 ) throw NXException.Create(retErr);
         }
+#endif
 
     
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.GetSelectedPoints is built from its other declaration in this class
         /// <summary>
         /// Returns the points created from the feature or replays
         ///</summary>
@@ -165,8 +170,10 @@ namespace NXOpen.Tooling
             // The count and pointer are converted together; a count of zero gives an empty array.
             selectedPoints = (NXOpen.Point[])Utilities.JAM.ToObjectArray(typeof(Point), numselectedPoints, selectedPointstemp);
         }
+#endif
 
     
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.AddToSelectedPoints is built from its other declaration in this class
         /// <summary>
         /// Add point to selected points.
         ///</summary>
@@ -185,8 +192,10 @@ namespace NXOpen.Tooling
             int retErr = JA_CONCEPT_POSITION_BUILDER_AddToSelectedPoints(Utilities.JAM.Lookup(Tag), point == null ? 0 : point.Tag);
             if (retErr != 0 ) throw NXException.Create(retErr);
         }
+#endif
 
     
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.InsertSymbol is built from its other declaration in this class
         /// <summary>
         /// Insert the Symbol.
         ///</summary>
@@ -206,8 +215,10 @@ namespace NXOpen.Tooling
             int retErr = JA_CONCEPT_POSITION_BUILDER_InsertSymbol(Utilities.JAM.Lookup(Tag), attachPoint == null ? 0 : attachPoint.Tag);
             if (retErr != 0 ) throw NXException.Create(retErr);
         }
+#endif
 
     
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.AddLinkFeature is built from its other declaration in this class
         /// <summary>
         /// Adds a Link Feature. 
         ///<para>Returns:  Created points </para>
@@ -234,9 +245,11 @@ namespace NXOpen.Tooling
             // GetSelectedPoints.
             return (NXOpen.Point[])Utilities.JAM.ToObjectArray(typeof(Point), numcreatedPoints, createdPointstemp);
         }
+#endif
 
 
     
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.Clear is built from its other declaration in this class
         /// <summary>
         /// CLears the Created Symbol and the Link Feature created. 
         ///</summary>
@@ -254,6 +267,8 @@ namespace NXOpen.Tooling
             int retErr = JA_CONCEPT_POSITION_BUILDER_Clear(Utilities.JAM.Lookup(Tag));
             if (retErr != 0 ) throw NXException.Create(retErr);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.LocatedPoint is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the located point 
         ///<para> Valid Values : See NXOpen.Point </para> 
@@ -282,7 +297,9 @@ namespace NXOpen.Tooling
                 if (retErr != 0) throw NXException.Create(retErr);
             }
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.PartPosition is built from its other declaration in this class
         /// <summary>
         /// Gets the part position section 
         ///<para> Valid Values : Sectionlist </para> 
@@ -300,5 +317,6 @@ namespace NXOpen.Tooling
                 return (NXOpen.Section)NXObjectManager.Get( NXOpen.Utilities.JAM.Lookup(section0));
             }
         }
+#endif
     }
 }

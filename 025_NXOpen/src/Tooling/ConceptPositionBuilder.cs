@@ -45,7 +45,6 @@ namespace NXOpen.Tooling
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONCEPT_POSITION_BUILDER_GetAttributeData(IntPtr builder, out IntPtr conceptRecord);
 #endif
-#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.GetAttributeData is built from its other declaration in this class
         /// <summary>
         /// Wraps the returned pointer in a new ConceptStandardPartRecord, whose FreeResource later
         /// passes that same pointer to the record's dispose entry point, so each returned record
@@ -74,7 +73,6 @@ namespace NXOpen.Tooling
             }
             return record;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.JA_CONCEPT_POSITION_BUILDER_SetAttributeData is built from its other declaration in this class
         [DllImport("libmwdes", 
@@ -82,7 +80,6 @@ namespace NXOpen.Tooling
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONCEPT_POSITION_BUILDER_SetAttributeData(IntPtr builder, IntPtr conceptRecord);
 #endif
-#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.SetAttributeData is built from its other declaration in this class
         /// <summary>
         /// Passes the record's Handle to the builder, or IntPtr.Zero when conceptRecord is null; a
         /// non-zero code raises before the method returns.
@@ -97,7 +94,6 @@ namespace NXOpen.Tooling
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.JA_CONCEPT_POSITION_BUILDER_GetSelectedPoints is built from its other declaration in this class
         [DllImport("libmwdes", 
@@ -105,7 +101,6 @@ namespace NXOpen.Tooling
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONCEPT_POSITION_BUILDER_GetSelectedPoints(IntPtr builder, out int numPoints, out IntPtr selectedPoints);
 #endif
-#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.GetSelectedPoints is built from its other declaration in this class
         /// <summary>
         /// Returns the selection through an out array: the native call yields a count and a
         /// pointer, and JAM.ToObjectArray turns them into a Point array of numPoints entries. The
@@ -124,7 +119,6 @@ namespace NXOpen.Tooling
             }
             selectedPoints = (Point[]) JAM.ToObjectArray(typeof(Point), numPoints, ptr);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.JA_CONCEPT_POSITION_BUILDER_AddToSelectedPoints is built from its other declaration in this class
         [DllImport("libmwdes", 
@@ -132,7 +126,6 @@ namespace NXOpen.Tooling
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONCEPT_POSITION_BUILDER_AddToSelectedPoints(IntPtr builder, Tag point);
 #endif
-#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.AddToSelectedPoints is built from its other declaration in this class
         /// <summary>
         /// Appends one point to the selection that GetSelectedPoints reads back; a null point is
         /// sent as tag 0 rather than rejected, so this method itself does no check for null or
@@ -148,7 +141,6 @@ namespace NXOpen.Tooling
                 throw NXException.Create(error);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.JA_CONCEPT_POSITION_BUILDER_InsertSymbol is built from its other declaration in this class
         [DllImport("libmwdes", 
@@ -156,7 +148,6 @@ namespace NXOpen.Tooling
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONCEPT_POSITION_BUILDER_InsertSymbol(IntPtr builder, Tag attachPoint);
 #endif
-#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.InsertSymbol is built from its other declaration in this class
         /// <summary>
         /// Places a symbol at attachPoint through the native builder; as with the other point
         /// inputs, null becomes tag 0.
@@ -171,7 +162,6 @@ namespace NXOpen.Tooling
                 throw NXException.Create(error);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.JA_CONCEPT_POSITION_BUILDER_AddLinkFeature is built from its other declaration in this class
         [DllImport("libmwdes", 
@@ -179,7 +169,6 @@ namespace NXOpen.Tooling
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONCEPT_POSITION_BUILDER_AddLinkFeature(IntPtr builder, Tag sketch, out int numPoints, out IntPtr createdPoints);
 #endif
-#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.AddLinkFeature is built from its other declaration in this class
         /// <summary>
         /// Passes the sketch's tag, or tag 0 for null, and returns the points the native call
         /// reports, built from the count and pointer in the same way as GetSelectedPoints.
@@ -197,7 +186,6 @@ namespace NXOpen.Tooling
             }
             return (Point[]) JAM.ToObjectArray(typeof(Point), numPoints, ptr);
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.JA_CONCEPT_POSITION_BUILDER_Clear is built from its other declaration in this class
         [DllImport("libmwdes", 
@@ -205,7 +193,6 @@ namespace NXOpen.Tooling
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CONCEPT_POSITION_BUILDER_Clear(IntPtr builder);
 #endif
-#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.Clear is built from its other declaration in this class
         /// <summary>
         /// Forwards to the native clear entry point with only the builder handle and uses the same
         /// three-name StartCall as the other editing members.
@@ -220,9 +207,7 @@ namespace NXOpen.Tooling
                 throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.LocatedPoint is built from its other declaration in this class
         /// <summary>
         /// The getter resolves the native tag through NXObjectManager.Get and casts it to Point;
         /// the setter sends a null value as tag 0. Unlike the other editing members, the setter
@@ -254,9 +239,7 @@ namespace NXOpen.Tooling
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.PartPosition is built from its other declaration in this class
         public Section PartPosition
         {
             get
@@ -275,7 +258,6 @@ namespace NXOpen.Tooling
                 return (Section) NXObjectManager.Get(JAM.Lookup(section0));
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ConceptPositionBuilder.JA_CONCEPT_POSITION_BUILDER_get_LocatedPoint is built from its other declaration in this class
         [DllImport("libmwdes", 

@@ -56,6 +56,7 @@ namespace NXOpen.Tooling
             if (retErr != 0 ) throw NXException.Create(retErr);
         }
 
+#if NXOPEN_REPEAT // repeat: ConceptStandardPartRecord.UpdateValues is built from its other declaration in this class
         /// <summary>
         /// Updates the record values from the given entity.
         ///</summary>
@@ -76,6 +77,7 @@ namespace NXOpen.Tooling
             int retErr = JA_TOOLING_CONCEPT_STANDARDPART_RECORD_UpdateValues(Handle, entity == null ? (NXOpen.Tag)0 : entity.Tag);
             if (retErr != 0 ) throw NXException.Create(retErr);
         }
+#endif
 
     
     }

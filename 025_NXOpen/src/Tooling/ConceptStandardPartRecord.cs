@@ -59,7 +59,6 @@ namespace NXOpen.Tooling
         CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
         private static extern int JA_TOOLING_CONCEPT_STANDARDPART_RECORD_UpdateValues(IntPtr conceptSTDRecord, Tag entity);
 #endif
-#if NXOPEN_REPEAT // repeat: ConceptStandardPartRecord.UpdateValues is built from its other declaration in this class
         /// <summary>
         /// Sends the record handle with the entity's tag, or tag 0 for a null entity, to the native
         /// update call.
@@ -74,7 +73,6 @@ namespace NXOpen.Tooling
                 throw NXException.Create(error);
             }
         }
-#endif
 
         [DllImport("libmwdes", 
         EntryPoint = "XJA_TOOLING_CONCEPT_STANDARDPART_RECORD_AddConceptObject", CharSet = CharSet.Ansi,

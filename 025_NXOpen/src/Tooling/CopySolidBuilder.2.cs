@@ -49,6 +49,7 @@ namespace NXOpen.Tooling
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.CloneObject is built from its other declaration in this class
         /// <summary>
         /// Returns the clone object
         /// </summary>
@@ -75,6 +76,7 @@ namespace NXOpen.Tooling
                 return new CloneObject(ptr);
             }
         }
+#endif
 
         /// <summary>
         /// Returns indication if to link to new components
@@ -112,6 +114,7 @@ namespace NXOpen.Tooling
             }
         }
 
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.MultipleComponents is built from its other declaration in this class
         /// <summary>
         /// Returns indication of multiple components
         /// </summary>
@@ -145,7 +148,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.SelectBodies is built from its other declaration in this class
         /// <summary>
         /// Returns the select bodies
         /// </summary>
@@ -169,7 +174,9 @@ namespace NXOpen.Tooling
                 return (SelectBodyList) NXObjectManager.Get(JAM.Lookup(ptr), "NXOpen.SelectBodyList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.SelectParentPartOcc is built from its other declaration in this class
         /// <summary>
         /// Returns the select parent part occurrence
         /// </summary>
@@ -193,7 +200,9 @@ namespace NXOpen.Tooling
                 return (SelectComponent) NXObjectManager.Get(JAM.Lookup(ptr), "NXOpen.Assemblies.SelectComponent");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: CopySolidBuilder.WizardType is built from its other declaration in this class
         /// <summary>
         /// Returns the wizard type name
         /// </summary>
@@ -227,5 +236,6 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
     }
 }

@@ -284,7 +284,6 @@ namespace NXOpen.Tooling
             }
         }
 
-#if NXOPEN_REPEAT // repeat: CopySolidBuilder.CloneObject is built from its other declaration in this class
         /// <summary>
         /// Read-only handle to the builder's clone object, or null when the native side has none.
         /// </summary>
@@ -318,7 +317,6 @@ namespace NXOpen.Tooling
                 return __return_value;
             }
         }
-#endif
 
         /// <summary>
         /// Chooses where copies go; the value is stored and read only through the native builder.
@@ -413,7 +411,6 @@ namespace NXOpen.Tooling
             }
         }
 
-#if NXOPEN_REPEAT // repeat: CopySolidBuilder.MultipleComponents is built from its other declaration in this class
         /// <summary>
         /// Flag stored on the native builder, read and written with the same pattern as
         /// Associative.
@@ -447,7 +444,6 @@ namespace NXOpen.Tooling
                 }
             }
         }
-#endif
 
         /// <summary>
         /// Layer number for the original bodies, kept as a plain int on the native builder.
@@ -518,7 +514,6 @@ namespace NXOpen.Tooling
             }
         }
 
-#if NXOPEN_REPEAT // repeat: CopySolidBuilder.SelectBodies is built from its other declaration in this class
         /// <summary>
         /// Read-only list of bodies chosen for copying; callers work through the returned
         /// SelectBodyList rather than replacing it.
@@ -541,9 +536,7 @@ namespace NXOpen.Tooling
                 return __return_value;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: CopySolidBuilder.SelectParentPartOcc is built from its other declaration in this class
         /// <summary>
         /// Read-only parent component selection, obtained the same way as DestinationComponent but
         /// through its own native getter.
@@ -564,7 +557,6 @@ namespace NXOpen.Tooling
                 return __return_value;
             }
         }
-#endif
 
         /// <summary>
         /// Template name stored on the native builder, converted with the text helpers in both
@@ -605,7 +597,6 @@ namespace NXOpen.Tooling
             }
         }
 
-#if NXOPEN_REPEAT // repeat: CopySolidBuilder.WizardType is built from its other declaration in this class
         /// <summary>
         /// Unlike most properties here, both the getter and the setter pass the two context strings
         /// to StartCall.
@@ -639,7 +630,6 @@ namespace NXOpen.Tooling
                 }
             }
         }
-#endif
 
         /// <summary>
         /// The explicit numbers are what crosses to native, so they must not be renumbered or

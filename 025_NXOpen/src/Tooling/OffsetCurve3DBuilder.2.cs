@@ -15,6 +15,7 @@ namespace NXOpen.Tooling {
 		internal new void initialize() {
             base.initialize();
         }
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.GetAllReverseDirectionFlags is built from its other declaration in this class
 		/// <summary>
         /// Get all reverse direction flags; one flag for each curve to be constructed
         /// </summary>
@@ -37,12 +38,14 @@ namespace NXOpen.Tooling {
 			// zero curves give an empty array.
 			allReverseDirectionFlags = NXOpen.Utilities.JAM.ToBoolArray(numReverseFlags, allReverseDirectionFlags1__);
 		}
+#endif
         /// <exclude />
 
         [DllImportAttribute("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_GetAllReverseDirectionFlags", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.I4)]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		private static extern int JA_OFFSET_CURVE3D_BUILDER_GetAllReverseDirectionFlags(IntPtr builder, out Int32 numReverseFlags, out IntPtr allReverseDirectionFlags);
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.SetAllReverseDirectionFlags is built from its other declaration in this class
 		/// <summary>
         /// Set all reverse direction flags; one flag for each curve to be constructed
         /// </summary>
@@ -60,12 +63,14 @@ namespace NXOpen.Tooling {
 				throw NXException.Create(error__);
 			}
 		}
+#endif
         /// <exclude />
 
         [DllImportAttribute("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_SetAllReverseDirectionFlags", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.I4)]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		private static extern int JA_OFFSET_CURVE3D_BUILDER_SetAllReverseDirectionFlags(IntPtr builder, Int32 numReverseFlags, byte[] allReverseDirectionFlags);
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.DistanceTolerance is built from its other declaration in this class
 		/// <summary>
         /// The distance tolerance to use when constructing the 3D curve.
         /// </summary>
@@ -95,6 +100,7 @@ namespace NXOpen.Tooling {
 				}
 			}
 		}
+#endif
         /// <exclude />
         [DllImportAttribute("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_get_DistanceTolerance", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.I4)]
@@ -106,6 +112,7 @@ namespace NXOpen.Tooling {
         [return: MarshalAs(UnmanagedType.I4)]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		private static extern int JA_OFFSET_CURVE3D_BUILDER_set_DistanceTolerance(IntPtr builder, double distanceTolerance);
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.OffsetCurves is built from its other declaration in this class
 		/// <summary>
         /// The constructed curves.
         /// </summary>
@@ -125,11 +132,13 @@ namespace NXOpen.Tooling {
 				return (NXOpen.Section)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(offsetCurves__));
 			}
 		}
+#endif
         /// <exclude />
         [DllImportAttribute("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_get_OffsetCurves", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.I4)]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		private static extern int JA_OFFSET_CURVE3D_BUILDER_get_OffsetCurves(IntPtr builder, out IntPtr offsetCurves);
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.OffsetDistance is built from its other declaration in this class
 		/// <summary>
         /// The distance that the profile curves will be offset to create the new 3D curves.
         /// </summary>
@@ -157,6 +166,7 @@ namespace NXOpen.Tooling {
 				}
 			}
 		}
+#endif
         /// <exclude />
         [DllImportAttribute("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_get_OffsetDistance", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.I4)]
@@ -168,6 +178,7 @@ namespace NXOpen.Tooling {
         [return: MarshalAs(UnmanagedType.I4)]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		private static extern int JA_OFFSET_CURVE3D_BUILDER_set_OffsetDistance(IntPtr builder, double offsetDistance);
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.OffsetViewDirection is built from its other declaration in this class
 		/// <summary>
         /// The direction to offset on
         /// </summary>
@@ -197,6 +208,7 @@ namespace NXOpen.Tooling {
 				}
 			}
 		}
+#endif
         /// <exclude />
         [DllImportAttribute("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_get_OffsetViewDirection", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.I4)]
@@ -208,6 +220,7 @@ namespace NXOpen.Tooling {
         [return: MarshalAs(UnmanagedType.I4)]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		private static extern int JA_OFFSET_CURVE3D_BUILDER_set_OffsetViewDirection(IntPtr builder, Tag offsetViewDirection);
+#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.ReverseDirection is built from its other declaration in this class
 		/// <summary>
         /// Option whether to reverse the side of the offset
         /// </summary>
@@ -238,6 +251,7 @@ namespace NXOpen.Tooling {
 			}
 
 		}	
+#endif
         /// <exclude />
         [DllImportAttribute("libautomotivebuilders", EntryPoint = "XJA_OFFSET_CURVE3D_BUILDER_get_ReverseDirection", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.I4)]

@@ -97,7 +97,6 @@ namespace NXOpen.Tooling
 #endif
         #region Members
 
-#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.GetAllReverseDirectionFlags is built from its other declaration in this class
         /// <summary>
         /// Returns a set of flags indicating whether each offset curve should be created in the reverse direction.
         ///
@@ -123,9 +122,7 @@ namespace NXOpen.Tooling
             allReverseDirectionFlags = NXOpen.Utilities.JAM.ToBoolArray(numReverseFlags, allReverseDirectionFlagsNative);
         
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.SetAllReverseDirectionFlags is built from its other declaration in this class
         /// <summary>
         /// Sets a reverse direction flag for each offset curve to be created.
         ///
@@ -145,9 +142,7 @@ namespace NXOpen.Tooling
             }
         
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.DistanceTolerance is built from its other declaration in this class
         /// <summary>
         /// Distance tolerance
         /// </summary>
@@ -186,8 +181,6 @@ namespace NXOpen.Tooling
 
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.OffsetCurves is built from its other declaration in this class
         /// <summary>
         /// Output curve
         /// </summary>
@@ -211,8 +204,6 @@ namespace NXOpen.Tooling
             return (Section)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(offsetCurves));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.OffsetDistance is built from its other declaration in this class
         /// <summary>
         /// Offset distance
         /// </summary>
@@ -248,8 +239,6 @@ namespace NXOpen.Tooling
 
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.OffsetViewDirection is built from its other declaration in this class
         /// <summary>
         /// Offset vector
         /// </summary>
@@ -287,8 +276,6 @@ namespace NXOpen.Tooling
 
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: OffsetCurve3DBuilder.ReverseDirection is built from its other declaration in this class
         /// <summary>
         /// Reverse direction
         /// </summary>
@@ -327,7 +314,6 @@ namespace NXOpen.Tooling
 
             }
         }
-#endif
         #endregion
     }
 }

@@ -113,6 +113,7 @@ using System;
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_SCRAP_DESIGN_create_scrap_design_builder(NXOpen.Tag part, out NXOpen.Tag builder);
         
+#if NXOPEN_REPEAT // repeat: ScrapDesignCollection.CreateScrapDesignBuilder is built from its other declaration in this class
         /// <summary> <p>
         /// Creates scrap design builder. <br/> 
         /// </p> </summary>
@@ -132,6 +133,7 @@ using System;
             // so the tag is expected to be valid here.
             return (ScrapDesignBuilder)NXOpen.Utilities.NXObjectManager.Get(builder);
         }
+#endif
         #endregion
         #endregion
     }

@@ -75,7 +75,6 @@ namespace NXOpen.Tooling
             base.initialize();
         }
 #endif
-#if NXOPEN_REPEAT // repeat: ScrapDesignCollection.CreateScrapDesignBuilder is built from its other declaration in this class
         public ScrapDesignBuilder CreateScrapDesignBuilder()
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
@@ -90,6 +89,5 @@ namespace NXOpen.Tooling
             }
             return (ScrapDesignBuilder)NXOpen.Utilities.NXObjectManager.Get(tag);
         }
-#endif
     }
 }

@@ -13,6 +13,7 @@ namespace NXOpen.Tooling
     public partial class SpecifyBaffleBuilder : Builder
     {
 #region Public Functions
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.GetChannelColor is built from its other declaration in this class
         /// <summary> 
         /// Returns the RGB values that compose the current cooling requirement channel color.
         /// </summary>
@@ -35,7 +36,9 @@ namespace NXOpen.Tooling
                 throw NXException.Create(returnCode);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.SetChannelColor is built from its other declaration in this class
         /// <summary> 
         /// Sets the RGB values that compose the cooling requirement channel color. 
         /// </summary>
@@ -64,7 +67,9 @@ namespace NXOpen.Tooling
                 throw NXException.Create(returnCode);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.SetColorModified is built from its other declaration in this class
         /// <summary> 
         /// Specifies whether a color has been modified. 
         /// </summary>
@@ -81,8 +86,10 @@ namespace NXOpen.Tooling
                 throw NXException.Create(returnCode);
             }
         }
+#endif
 #endregion
 #region Accessors
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.AttributeType is built from its other declaration in this class
         /// <summary> 
         /// See <c>AttributeTypes</c> for description.
         /// </summary>
@@ -115,7 +122,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.ChannelColor is built from its other declaration in this class
         /// <summary> 
         /// Returns or sets the current cooling requirement color.
         /// </summary>
@@ -148,7 +157,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.ChannelType is built from its other declaration in this class
         /// <summary> 
         /// Returns or sets the type of the cooling requirement channel.
         /// </summary>
@@ -185,7 +196,9 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.Channels is built from its other declaration in this class
         /// <summary> 
         /// Returns the list of cooling requirement channels.
         /// </summary>
@@ -205,7 +218,9 @@ namespace NXOpen.Tooling
                 return (NXOpen.SelectBodyList)NXObjectManager.Get(Utilities.JAM.Lookup(returnValue), "NXOpen.SelectBodyList");
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.Layer is built from its other declaration in this class
         /// <summary> 
         /// Returns or sets the layer of the new cooling requirement channels.
         /// </summary>
@@ -235,6 +250,7 @@ namespace NXOpen.Tooling
                 }
             }
         }
+#endif
 #endregion
 #region Enumerations
         /// <summary> 

@@ -185,7 +185,6 @@ public partial class SpecifyBaffleBuilder : NXOpen.Builder
         BodyAsBaffle,
     }
 #endif
-#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.GetChannelColor is built from its other declaration in this class
     ///<summary>
     /// Return the current color of the channel being
     /// created in the BAFFLES tool. 
@@ -213,8 +212,6 @@ public partial class SpecifyBaffleBuilder : NXOpen.Builder
             throw NXException.Create(__result);
         }
     }
-#endif
-#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.SetChannelColor is built from its other declaration in this class
     ///<summary>
     /// This function sets the current color of the channel being
     /// created in the BAFFLES Tools. It is recommended to have a valid
@@ -238,9 +235,7 @@ public partial class SpecifyBaffleBuilder : NXOpen.Builder
             throw NXException.Create(__result);
         }
     }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.SetColorModified is built from its other declaration in this class
     ///<summary>Sets the color modified flag after the channel color is set.</summary>
     ///<param name="modified">Modified flag</param>
     ///<returns>New channel color modified flag</returns>
@@ -257,8 +252,6 @@ public partial class SpecifyBaffleBuilder : NXOpen.Builder
             throw NXException.Create(__result);
         }
     }
-#endif
-#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.AttributeType is built from its other declaration in this class
     ///<summary>
     /// baffle type.
     ///</summary>
@@ -298,8 +291,6 @@ public partial class SpecifyBaffleBuilder : NXOpen.Builder
             }
         }
     }
-#endif
-#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.ChannelColor is built from its other declaration in this class
     ///<summary>
     /// channel color.
     ///</summary>
@@ -337,8 +328,6 @@ public partial class SpecifyBaffleBuilder : NXOpen.Builder
             }
         }
     }
-#endif
-#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.ChannelType is built from its other declaration in this class
     ///<summary>
     /// channel type.
     ///</summary>
@@ -381,8 +370,6 @@ public partial class SpecifyBaffleBuilder : NXOpen.Builder
             }
         }
     }
-#endif
-#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.Channels is built from its other declaration in this class
     ///<summary>
     /// channel bodies
     ///</summary>
@@ -406,11 +393,9 @@ public partial class SpecifyBaffleBuilder : NXOpen.Builder
             // The pointer is mapped to a tag with JAM.Lookup, resolved by the object manager under
             // the given type name, then cast through object to the Tooling list type; an object of
             // another type would raise InvalidCastException.
-            return (NXOpen.Tooling.SelectBodyList)(object)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__result2), "NXOpen.SelectBodyList");
+            return (NXOpen.SelectBodyList)(object)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(__result2), "NXOpen.SelectBodyList");
         }
     }
-#endif
-#if NXOPEN_REPEAT // repeat: SpecifyBaffleBuilder.Layer is built from its other declaration in this class
     ///<summary>
     /// layer
     ///</summary>
@@ -448,6 +433,5 @@ public partial class SpecifyBaffleBuilder : NXOpen.Builder
             }
         }
     }
-#endif
 }
 }

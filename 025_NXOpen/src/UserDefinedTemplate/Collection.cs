@@ -21,7 +21,6 @@ using NXOpen.Utilities;
 #region NXOpen.UserDefinedTemplate namespace
 namespace NXOpen.UserDefinedTemplate
 {
-#if NXOPEN_REPEAT // repeat: NXOpen.UserDefinedTemplate.Collection is built from its other declaration in this class
     ///<summary>
     ///Represents a collection class . You obtain collection class instances by using properties on another class.  @UI_Licensed
     ///</summary>
@@ -372,6 +371,5 @@ namespace NXOpen.UserDefinedTemplate
 
         #endregion
     }
-#endif
 }
 #endregion

@@ -48,7 +48,6 @@ namespace NXOpen.UserDefinedTemplate
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: Instantiation.GetFeature is built from its other declaration in this class
         /// <summary>
         /// Returns the instantiation's feature
         ///     <para>
@@ -74,8 +73,6 @@ namespace NXOpen.UserDefinedTemplate
             // The cast throws InvalidCastException if the mapped object is not a Feature.
             return (NXOpen.Features.Feature)NXObjectManager.Get(feature);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: Instantiation.GetExpressions is built from its other declaration in this class
         /// <summary>
         /// Returns a list of the instantiation's expressions.
         ///     <para>
@@ -103,8 +100,6 @@ namespace NXOpen.UserDefinedTemplate
             // Expression[].
             return (Expression[])JAM.ToObjectArray(typeof(Expression), nExpressions, expressions);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: Instantiation.GetPmis is built from its other declaration in this class
         /// <summary>
         /// Returns a list of the instantiation's PMIs.
         ///     <para>
@@ -131,7 +126,6 @@ namespace NXOpen.UserDefinedTemplate
             // Annotation[].
             return (NXOpen.Annotations.Annotation[])JAM.ToObjectArray(typeof(NXOpen.Annotations.Annotation), nPmis, pmis);
         }
-#endif
         /// <summary>
         /// Returns a list of objects from the instantiation.
         ///     <para>

@@ -169,7 +169,6 @@ namespace NXOpen.UserDefinedTemplate
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: InstantiationBuilder.LoadAuthoringPart is built from its other declaration in this class
         /// <summary>
         /// Loads the template part to be instantiated. The template must have no linked geometry and
         /// there must be no version difference between the application creating the template and
@@ -201,9 +200,7 @@ namespace NXOpen.UserDefinedTemplate
             // Part.
             return (Part)NXObjectManager.Get(_authroingTemplatePart);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InstantiationBuilder.GetExpressions is built from its other declaration in this class
         /// <summary>
         /// Returns expressions defined in authoring template part.
         /// Users select new expressions from the returned expressions for the datum system.
@@ -224,9 +221,7 @@ namespace NXOpen.UserDefinedTemplate
             // yields an Expression[] of length 3, one element per native tag.
             return (Expression[])JAM.ToObjectArray(typeof(Expression), _numExpressions, _expressions);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InstantiationBuilder.GetMatchedExpression is built from its other declaration in this class
         /// <summary>
         /// Returns matched expressions in template part.
         /// Users modified expressions in template part with the returned values.
@@ -248,9 +243,7 @@ namespace NXOpen.UserDefinedTemplate
             // not an Expression.
             return (Expression)NXObjectManager.Get(_matchedExpression);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InstantiationBuilder.GetReferences is built from its other declaration in this class
         /// <summary>
         /// Returns references defined in authoring template part.
         /// Users select new references from the returned references for the object.
@@ -271,9 +264,7 @@ namespace NXOpen.UserDefinedTemplate
             // check each element's concrete type before casting.
             return (NXObject[])JAM.ToObjectArray(typeof(NXObject), _numReferences, _references);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InstantiationBuilder.GetMatchedReference is built from its other declaration in this class
         /// <summary>
         /// Returns matched references in template part.
         /// Users modified references in template part with the returned values.
@@ -293,9 +284,7 @@ namespace NXOpen.UserDefinedTemplate
 
             return (NXObject)NXObjectManager.Get(_matchedReference);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: InstantiationBuilder.SetMatchedReference is built from its other declaration in this class
         /// <summary>
         /// Assigns new reference to template part reference.
         /// </summary>
@@ -312,7 +301,6 @@ namespace NXOpen.UserDefinedTemplate
             }
 
         }
-#endif
 
         /// <summary>
         /// No caching: each get and each set is a separate native call. Reading right after writing
@@ -435,7 +423,6 @@ namespace NXOpen.UserDefinedTemplate
 
             }
         }
-#if NXOPEN_REPEAT // repeat: InstantiationBuilder.Explosion is built from its other declaration in this class
         /// <summary>
         /// Still calls the native get_explosion and set_explosion entry points, which are separate
         /// from ExplodeFlag. Setting one never writes the other through this class.
@@ -469,8 +456,6 @@ namespace NXOpen.UserDefinedTemplate
 
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: InstantiationBuilder.LayerNumber is built from its other declaration in this class
         /// <summary>
         /// Passed as a plain int with no range check here. For example, 0 or -5 goes straight to
         /// the native call, and only a nonzero status turns it into an exception.
@@ -504,8 +489,6 @@ namespace NXOpen.UserDefinedTemplate
 
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: InstantiationBuilder.LayerOption is built from its other declaration in this class
         /// <summary>
         /// LayerOption and LayerNumber are independent native calls, and the wrapper neither orders
         /// them nor checks one against the other. For Work (0) or Specify (2), the number has to be
@@ -540,6 +523,5 @@ namespace NXOpen.UserDefinedTemplate
 
             }
         }
-#endif
     }
 }

@@ -107,6 +107,7 @@ namespace NXOpen.Validate
 
         #endregion
 
+#if NXOPEN_REPEAT // repeat: ResultObject.CreateOverrideBuilder is built from its other declaration in this class
         ///<summary>
         ///Creates a <see cref="NXOpen.Validate.OverrideBuilder"/> object to set overrides on the validation result. The <see cref="NXOpen.Validate.OverrideBuilder.IsNew"/> property can be used to determine whether an existing override exists. All values set on the builder will apply to either the new override request or the one that already exists. If an existing requirement cannot be modified, an error will be thrown.  License requirements : check_pre_prog (Check Pre Prog) or design_veri (Design Verification)
         ///</summary>
@@ -132,6 +133,8 @@ namespace NXOpen.Validate
             // just as CreateRequirementBuilder does it.
             return (NXOpen.Validate.OverrideBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(_p0));
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultObject.DeleteOverride is built from its other declaration in this class
         ///<summary>
         ///Deletes any existing override on the item. <br>  License requirements : design_veri (Design Verification)  </br>
         ///</summary>
@@ -146,6 +149,8 @@ namespace NXOpen.Validate
                 throw NXException.Create(ugerr);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultObject.CategoryName is built from its other declaration in this class
         ///<summary>
         ///The name of the category that was checked to generate the result object [Read-Only] <br>  License requirements : design_veri (Design Verification)  </br>
         ///</summary>
@@ -165,6 +170,8 @@ namespace NXOpen.Validate
                 return NXOpen.Utilities.JAM.ToStringFromText(_p0);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultObject.ClassName is built from its other declaration in this class
         ///<summary>
         ///The class name of the object that created this check result [Read-Only] <br>  License requirements : design_veri (Design Verification)  </br>
         ///</summary>
@@ -184,6 +191,8 @@ namespace NXOpen.Validate
                 return NXOpen.Utilities.JAM.ToStringFromText(_p0);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultObject.Disabled is built from its other declaration in this class
         ///<summary>
         ///Disabled state. <br>  License requirements : design_veri (Design Verification)  </br>
         ///</summary>
@@ -202,6 +211,7 @@ namespace NXOpen.Validate
                 return _p0;
             }
         }
+#endif
         ///<summary>
         ///Obsolete.  Use NXObject.Name instead.
         ///</summary>
@@ -232,6 +242,7 @@ namespace NXOpen.Validate
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: ResultObject.Object is built from its other declaration in this class
         ///<summary>
         ///The object that we are checking, i.e. part, profile, feature, etc. [Read-Only] (See <see cref="NXOpen.NXObject"/>) <br>  License requirements : design_veri (Design Verification)  </br>
         ///</summary>
@@ -251,6 +262,8 @@ namespace NXOpen.Validate
                 return (NXOpen.NXObject)NXOpen.Utilities.NXObjectManager.Get(_p0);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultObject.OutOfDate is built from its other declaration in this class
         ///<summary>
         ///Determines if any part of the object has changed since the last validation [Read-Only] <br>  License requirements : design_veri (Design Verification)  </br>
         ///</summary>
@@ -268,6 +281,8 @@ namespace NXOpen.Validate
                 return _p0;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultObject.Override is built from its other declaration in this class
         ///<summary>
         ///The override info for the object; null if there is no override. [Read-Only] <br>  License requirements : design_veri (Design Verification)  </br>
         ///</summary>
@@ -286,6 +301,8 @@ namespace NXOpen.Validate
                 return (NXOpen.Validate.Override)NXOpen.Utilities.NXObjectManager.Get(_p0);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultObject.Status is built from its other declaration in this class
         ///<summary>
         ///The status of the result object. <br>  License requirements : design_veri (Design Verification)  </br>
         ///</summary>
@@ -316,6 +333,8 @@ namespace NXOpen.Validate
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultObject.TotalObjectsCount is built from its other declaration in this class
         ///<summary>
         ///The number of objects checked [Read-Only] <br>  License requirements : design_veri (Design Verification)  </br>
         ///</summary>
@@ -335,6 +354,8 @@ namespace NXOpen.Validate
                 return _p0;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: ResultObject.Type is built from its other declaration in this class
         ///<summary>
         ///The result object type <br>  License requirements : design_veri (Design Verification)  </br>
         ///</summary>
@@ -365,6 +386,7 @@ namespace NXOpen.Validate
                 }
             }
         }
+#endif
         ///<summary>
         ///Contained by <see cref="NXOpen.Validate.ResultObject"/> <br> Added in NX9.0.0 </br> <br>  License requirements : design_veri (Design Verification)  </br>
         ///</summary>

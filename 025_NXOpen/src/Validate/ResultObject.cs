@@ -19,7 +19,6 @@ namespace NXOpen.Validate
     ///    of a check.</summary>
     public partial class ResultObject : NXObject
     {
-#if NXOPEN_REPEAT // repeat: ResultObject.CreateOverrideBuilder is built from its other declaration in this class
         /// <summary>Creates an Override Builder.</summary>
         /// <returns>Returns
         ///  Override Builder object</returns>
@@ -48,9 +47,7 @@ namespace NXOpen.Validate
             // resolved object is not an OverrideBuilder.
             return (OverrideBuilder)NXObjectManager.Get(JAM.Lookup(builder));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ResultObject.DeleteOverride is built from its other declaration in this class
         /// <summary>Deletes overrides associated with the result object.</summary>
         public void DeleteOverride()
         {
@@ -66,7 +63,6 @@ namespace NXOpen.Validate
                 throw NXException.Create(err531);
             }
         }
-#endif
 
         /// <summary>Retrieves the attribute of result object, specified by name, from the collection of attributes.
         /// This attribute information contains type, category, title alias, value. Value corresponding to actual
@@ -207,7 +203,6 @@ namespace NXOpen.Validate
             JAM.SMFree(jaAttributes);
         }
 
-#if NXOPEN_REPEAT // repeat: ResultObject.CategoryName is built from its other declaration in this class
         /// <summary>Returns the category name to which the check object belongs.</summary>
         public string CategoryName
         {
@@ -228,9 +223,7 @@ namespace NXOpen.Validate
                 return JAM.ToStringFromText(categoryName);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ResultObject.ClassName is built from its other declaration in this class
         /// <summary>Returns the class to which the object verified by the check belongs.</summary>
         public string ClassName
         {
@@ -251,9 +244,7 @@ namespace NXOpen.Validate
                 return JAM.ToStringFromText(className);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ResultObject.Disabled is built from its other declaration in this class
         /// <summary>Returns false if this check was enabled since the last Check run. Returns true if the 
         ///    check was disabled since the last Check run.</summary>
         public bool Disabled
@@ -275,9 +266,7 @@ namespace NXOpen.Validate
                 return disabled;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ResultObject.Object is built from its other declaration in this class
         /// <summary>Returns the verified object to which this result is related.</summary>
         public NXOpen.NXObject Object
         {
@@ -298,9 +287,7 @@ namespace NXOpen.Validate
                 return (NXOpen.NXObject)NXObjectManager.Get(objectTag);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ResultObject.OutOfDate is built from its other declaration in this class
         /// <summary>Returns true if this result is out of date and a check must be run again to get up to date results.</summary>
         public bool OutOfDate
         {
@@ -319,9 +306,7 @@ namespace NXOpen.Validate
                 return outOfDate;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ResultObject.Override is built from its other declaration in this class
         /// <summary>Returns the Override object associated with the result. Returns null, if no override is
         ///    associated with the result.</summary>
         public NXOpen.Validate.Override Override
@@ -343,9 +328,7 @@ namespace NXOpen.Validate
                 return (NXOpen.Validate.Override)NXObjectManager.Get(overrideRequest);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ResultObject.Status is built from its other declaration in this class
         /// <summary>Returns/sets the status associated with this check result.</summary>
         public Validation.Result Status
         {
@@ -380,9 +363,7 @@ namespace NXOpen.Validate
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ResultObject.TotalObjectsCount is built from its other declaration in this class
         /// <summary>Returns the total number of verified objects to which this result object is related.</summary>
         public int TotalObjectsCount
         {
@@ -403,9 +384,7 @@ namespace NXOpen.Validate
                 return totalObjectsCount;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ResultObject.Type is built from its other declaration in this class
         /// <summary>Returns/sets the result type.  This indicates if the result is for a part, an individual object or a group of objects.</summary>
         public NXOpen.Validate.ResultObject.ResultTypes Type
         {
@@ -442,7 +421,6 @@ namespace NXOpen.Validate
                 }
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: ResultObject.ResultTypes is built from its other declaration in this class
         /// <summary>Values to set different types of result objects</summary>
         public enum ResultTypes

@@ -321,6 +321,7 @@ namespace NXOpen.Weld
         }
         #endregion
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetFirstFacesetStartAdjacentFaces is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  This functionality is no longer supported.", false)]
         public void SetFirstFacesetStartAdjacentFaces(NXOpen.Face[] objects)
         {
@@ -333,7 +334,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetFirstFacesetStartAdjacentFaces is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  This functionality is no longer supported.", false)]
         public NXOpen.Face[] GetFirstFacesetStartAdjacentFaces()
         {
@@ -351,7 +354,9 @@ namespace NXOpen.Weld
 
             return ret;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetFirstFacesetEndAdjacentFaces is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  This functionality is no longer supported.", false)]
         public void SetFirstFacesetEndAdjacentFaces(NXOpen.Face[] objects)
         {
@@ -362,7 +367,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetFirstFacesetEndAdjacentFaces is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  This functionality is no longer supported.", false)]
         public NXOpen.Face[] GetFirstFacesetEndAdjacentFaces()
         {
@@ -378,7 +385,9 @@ namespace NXOpen.Weld
 
             return ret;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetSecondFacesetStartAdjacentFaces is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  This functionality is no longer supported.", false)]
         public void SetSecondFacesetStartAdjacentFaces(NXOpen.Face[] objects)
         {
@@ -388,7 +397,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetSecondFacesetStartAdjacentFaces is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  This functionality is no longer supported.", false)]
         public NXOpen.Face[] GetSecondFacesetStartAdjacentFaces()
         {
@@ -402,7 +413,9 @@ namespace NXOpen.Weld
 
             return ret;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetSecondFacesetEndAdjacentFaces is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  This functionality is no longer supported.", false)]
         public void SetSecondFacesetEndAdjacentFaces(NXOpen.Face[] objects)
         {
@@ -412,7 +425,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetSecondFacesetEndAdjacentFaces is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  This functionality is no longer supported.", false)]
         public NXOpen.Face[] GetSecondFacesetEndAdjacentFaces()
         {
@@ -426,7 +441,9 @@ namespace NXOpen.Weld
 
             return ret;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetContourHeight is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.ContourHeight instead.", false)]
         public NXOpen.Expression GetContourHeight()
         {
@@ -442,7 +459,9 @@ namespace NXOpen.Weld
 
             return ret;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetContourHeight is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.ContourHeight instead.", false)]
         public void SetContourHeight(string contourHeight)
         {
@@ -457,7 +476,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetRootOpening is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.RootOpening instead.", false)]
         public NXOpen.Expression GetRootOpening()
         {
@@ -470,7 +491,9 @@ namespace NXOpen.Weld
 
             return ret;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetRootOpening is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.RootOpening instead.", false)]
         public void SetRootOpening(string rootOpening)
         {
@@ -484,7 +507,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetRootPenetration is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.RootPenetration instead.", false)]
         public NXOpen.Expression GetRootPenetration()
         {
@@ -497,7 +522,9 @@ namespace NXOpen.Weld
 
             return ret;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetRootPenetration is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.RootPenetration instead.", false)]
         public void SetRootPenetration(string rootPenetration)
         {
@@ -508,7 +535,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetGrooveAngle is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.GrooveAngle instead.", false)]
         public NXOpen.Expression GetGrooveAngle()
         {
@@ -521,7 +550,9 @@ namespace NXOpen.Weld
 
             return ret;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetGrooveAngle is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.GrooveAngle instead.", false)]
         public void SetGrooveAngle(string grooveAngle)
         {
@@ -532,7 +563,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetGrooveRadius is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.GrooveRadius instead.", false)]
         public NXOpen.Expression GetGrooveRadius()
         {
@@ -546,7 +579,9 @@ namespace NXOpen.Weld
 
             return ret;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetGrooveRadius is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.GrooveRadius instead.", false)]
         public void SetGrooveRadius(string grooveAngle)
         {
@@ -560,7 +595,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetPenetrationDepth is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.PenetrationDepth instead.", false)]
         public NXOpen.Expression GetPenetrationDepth()
         {
@@ -573,7 +610,9 @@ namespace NXOpen.Weld
 
             return ret;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetPenetrationDepth is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.PenetrationDepth instead.", false)]
         public void SetPenetrationDepth(string penetrationDepth)
         {
@@ -584,7 +623,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetSecondPenetrationDepth is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.SecondPenetrationDepth instead.", false)]
         public NXOpen.Expression GetSecondPenetrationDepth()
         {
@@ -597,7 +638,9 @@ namespace NXOpen.Weld
 
             return ret;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetSecondPenetrationDepth is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.SecondPenetrationDepth instead.", false)]
         public void SetSecondPenetrationDepth(string secondPenetrationDepth)
         {
@@ -608,7 +651,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetDistanceFromStart is built from its other declaration in this class
         /// <summary>
         /// This is a write-only method. The value is read back through the DistanceFromStart
         /// property as an Expression.
@@ -623,7 +668,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetDistanceFromEnd is built from its other declaration in this class
         /// <summary>
         /// Write-only. The value is read back through DistanceFromEnd.
         /// </summary>
@@ -637,7 +684,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetTaperAtStart is built from its other declaration in this class
         /// <summary>
         /// Write-only. The value is read back through TaperAtStart.
         /// </summary>
@@ -651,7 +700,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetTaperAtEnd is built from its other declaration in this class
         /// <summary>
         /// Write-only. The value is read back through TaperAtEnd.
         /// </summary>
@@ -665,7 +716,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetSpacingDistance is built from its other declaration in this class
         /// <summary>
         /// Write-only. The value is read back through SpacingDistance.
         /// </summary>
@@ -679,7 +732,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetNumberOfSegments is built from its other declaration in this class
         /// <summary>
         /// The segment count is sent as text like the lengths, so it can be an expression rather
         /// than a plain integer. It is read back through NumberOfSegments.
@@ -694,7 +749,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetSegmentLength is built from its other declaration in this class
         /// <summary>
         /// Write-only. The value is read back through the SegmentLength property.
         /// </summary>
@@ -708,7 +765,9 @@ namespace NXOpen.Weld
             if (inException != 0)
                 throw NXException.Create(inException);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.BottomExtension is built from its other declaration in this class
         /// <summary>
         /// Enum properties pass the enum straight through, so the managed enum values must match
         /// the native ones.
@@ -737,7 +796,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.ContourShape is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.ContourType instead.", false)]
         public WeldContourShape ContourShape
         {
@@ -759,7 +820,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.DistanceFromEnd is built from its other declaration in this class
         /// <summary>
         /// This property is read-only. It is written through SetDistanceFromStart and
         /// SetDistanceFromEnd, which take text.
@@ -779,7 +842,9 @@ namespace NXOpen.Weld
                 return ret;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.DistanceFromStart is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.StartDistance instead.", false)]
         public NXOpen.Expression DistanceFromStart
         {
@@ -795,7 +860,9 @@ namespace NXOpen.Weld
                 return ret;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.FirstFaceset is built from its other declaration in this class
         /// <summary>
         /// Object-valued setters accept null and send Tag.Null in its place.
         /// </summary>
@@ -822,7 +889,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.FirstFacesetBottomEdges is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.EdgeSet1 instead.", false)]
         public NXOpen.Section FirstFacesetBottomEdges
         {
@@ -846,7 +915,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.FirstFacesetHelpPoint is built from its other declaration in this class
         /// <summary>
         /// Because Point3d is a struct, the getter returns a copy. Changing the returned point does
         /// nothing until it is assigned back.
@@ -874,7 +945,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.FirstFacesetTopEdges is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.EdgeSet1 instead.", false)]
         public NXOpen.Section FirstFacesetTopEdges
         {
@@ -898,7 +971,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GrooveShape is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.Types instead.", false)]
         public WeldGrooveShape GrooveShape
         {
@@ -920,7 +995,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.GrooveType is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.EdgeType instead.", false)]
         public WeldGrooveType GrooveType
         {
@@ -942,7 +1019,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsFieldWeld is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.Characteristics instead.", false)]
         public bool IsFieldWeld
         {
@@ -967,7 +1046,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsFirstFacesetNormalReversed is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  This functionality is no longer supported.", false)]
         public bool IsFirstFacesetNormalReversed
         {
@@ -991,7 +1072,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsNumberOfSegments is built from its other declaration in this class
         /// <summary>
         /// IsNumberOfSegments, IsSegmentLength and IsSpacing are three separate flags that each
         /// have their own native call.
@@ -1017,7 +1100,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsSecondFacesetNormalReversed is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  This functionality is no longer supported.", false)]
         public bool IsSecondFacesetNormalReversed
         {
@@ -1039,7 +1124,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsSegmentLength is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.Method instead.", false)]
         public bool IsSegmentLength
         {
@@ -1061,7 +1148,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsSpacing is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.Method instead.", false)]
         public bool IsSpacing
         {
@@ -1083,7 +1172,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.Method is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.CreateSkipWelds instead.", false)]
         public WeldArcMethod Method
         {
@@ -1105,7 +1196,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.NumberOfSegments is built from its other declaration in this class
         /// <summary>
         /// Read-only. It is written through SetNumberOfSegments.
         /// </summary>
@@ -1124,7 +1217,9 @@ namespace NXOpen.Weld
                 return ret;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.NumberRequiredFaceSets is built from its other declaration in this class
         /// <summary>
         /// A plain int is passed through unchanged, so any range rule is enforced on the native
         /// side.
@@ -1150,7 +1245,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.OutputGeometryType is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  This functionality is no longer supported.", false)]
         public WeldFeatureOutput OutputGeometryType
         {
@@ -1172,7 +1269,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.OutputType is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  This functionality is no longer supported.", false)]
         public OutputType OutputType
         {
@@ -1194,7 +1293,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.PrepareEdges is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.PrepareEdges instead.", false)]
         public WeldPrepareEdges PrepareEdges
         {
@@ -1216,7 +1317,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.RootUpdate is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  This functionality is no longer supported.", false)]
         public WeldRootUpdate RootUpdate
         {
@@ -1238,7 +1341,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SecondFaceset is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.FaceSet2 instead.", false)]
         public NXOpen.ScCollector SecondFaceset
         {
@@ -1262,7 +1367,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SecondFacesetBottomEdges is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.EdgeSet2 instead.", false)]
         public NXOpen.Section SecondFacesetBottomEdges
         {
@@ -1286,7 +1393,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SecondFacesetHelpPoint is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.SeedPoint2 instead.", false)]
         public NXOpen.Point3d SecondFacesetHelpPoint
         {
@@ -1309,7 +1418,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SecondFacesetTopEdges is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.EdgeSet2 instead.", false)]
         public NXOpen.Section SecondFacesetTopEdges
         {
@@ -1333,7 +1444,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SegmentLength is built from its other declaration in this class
         /// <summary>
         /// Read-only. It is written through SetSegmentLength.
         /// </summary>
@@ -1352,7 +1465,9 @@ namespace NXOpen.Weld
                 return ret;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SequenceNumber is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  This functionality is no longer supported.", false)]
         public int SequenceNumber
         {
@@ -1374,7 +1489,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.SpacingDistance is built from its other declaration in this class
         /// <summary>
         /// Read-only. It is written through SetSpacingDistance.
         /// </summary>
@@ -1393,7 +1510,9 @@ namespace NXOpen.Weld
                 return ret;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.TaperAtEnd is built from its other declaration in this class
         /// <summary>
         /// Read-only. It is written through SetTaperAtEnd.
         /// </summary>
@@ -1412,7 +1531,9 @@ namespace NXOpen.Weld
                 return ret;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.TaperAtStart is built from its other declaration in this class
         /// <summary>
         /// Read-only. It is written through SetTaperAtStart.
         /// </summary>
@@ -1431,7 +1552,9 @@ namespace NXOpen.Weld
                 return ret;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.TaperMethod is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  Use NXOpen.Weld.WeldGrooveBuilder.TaperMethod instead.", false)]
         public WeldTaperMethod TaperMethod
         {
@@ -1453,7 +1576,9 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: GrooveBuilder.TopExtension is built from its other declaration in this class
         [Obsolete("Deprecated in NX9.0.0.  This functionality is no longer supported.", false)]
         public WeldGrooveExtension TopExtension
         {
@@ -1475,5 +1600,6 @@ namespace NXOpen.Weld
                     throw NXException.Create(inException);
             }
         }
+#endif
     }
 }

@@ -1211,7 +1211,6 @@ namespace NXOpen.Weld
             NXOpen.Weld.WeldGrooveExtension extensionType
         );
 #endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetFirstFacesetStartAdjacentFaces is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// </summary>
@@ -1247,8 +1246,6 @@ namespace NXOpen.Weld
             // that code, and whatever the native side did before failing is not undone here.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetFirstFacesetStartAdjacentFaces is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// </summary>
@@ -1277,8 +1274,6 @@ namespace NXOpen.Weld
             // none. The cast to Face[] relies on the requested element type.
             return (NXOpen.Face[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Face), numObjects, objects);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetFirstFacesetEndAdjacentFaces is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// </summary>
@@ -1308,8 +1303,6 @@ namespace NXOpen.Weld
             // the managed side, so nothing needs cleaning up.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetFirstFacesetEndAdjacentFaces is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// </summary>
@@ -1337,8 +1330,6 @@ namespace NXOpen.Weld
             // an empty array.
             return (NXOpen.Face[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Face), numObjects, objects);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetSecondFacesetStartAdjacentFaces is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// </summary>
@@ -1367,8 +1358,6 @@ namespace NXOpen.Weld
             // Failure becomes an NXException carrying the native code.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetSecondFacesetStartAdjacentFaces is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// </summary>
@@ -1394,8 +1383,6 @@ namespace NXOpen.Weld
             // the native list.
             return (NXOpen.Face[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Face), numObjects, objects);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetSecondFacesetEndAdjacentFaces is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// </summary>
@@ -1422,8 +1409,6 @@ namespace NXOpen.Weld
             // Any nonzero native result becomes an exception, and the method returns nothing.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetSecondFacesetEndAdjacentFaces is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// </summary>
@@ -1450,8 +1435,6 @@ namespace NXOpen.Weld
             // reaches this conversion.
             return (NXOpen.Face[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Face), numObjects, objects);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetContourHeight is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the <see cref="NXOpen.Weld.WeldGrooveBuilder.ContourHeight" />.
@@ -1476,8 +1459,6 @@ namespace NXOpen.Weld
             // InvalidCastException if that object is not an Expression.
             return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(contourHeight);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetContourHeight is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.ContourHeight" />.
@@ -1508,8 +1489,6 @@ namespace NXOpen.Weld
             // buffer behind.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetRootOpening is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.RootOpening" />.
@@ -1534,8 +1513,6 @@ namespace NXOpen.Weld
             // shows up as a cast exception here.
             return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(rootOpening);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetRootOpening is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.RootOpening" />.
@@ -1562,8 +1539,6 @@ namespace NXOpen.Weld
             // A nonzero code is raised as an NXException after cleanup.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetRootPenetration is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the <see cref="NXOpen.Weld.WeldGrooveBuilder.RootPenetration" />.
@@ -1587,8 +1562,6 @@ namespace NXOpen.Weld
             // The same tag-to-Expression mapping as the other dimension getters.
             return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(rootPenetration);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetRootPenetration is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.RootPenetration" />.
@@ -1614,8 +1587,6 @@ namespace NXOpen.Weld
             // An error surfaces only after the buffer is gone.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetGrooveAngle is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.GrooveAngle" />.
@@ -1640,8 +1611,6 @@ namespace NXOpen.Weld
             // object.
             return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(grooveAngle);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetGrooveAngle is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.GrooveAngle" />.
@@ -1667,8 +1636,6 @@ namespace NXOpen.Weld
             // Failure is reported as an NXException built from the native code.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetGrooveRadius is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.GrooveRadius" />.
@@ -1693,8 +1660,6 @@ namespace NXOpen.Weld
             // The radius object is returned as an Expression after the tag lookup.
             return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(grooveAngle);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetGrooveRadius is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.GrooveRadius" />.
@@ -1720,8 +1685,6 @@ namespace NXOpen.Weld
             // A nonzero result becomes an exception.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetPenetrationDepth is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the <see cref="NXOpen.Weld.WeldGrooveBuilder.PenetrationDepth" />.
@@ -1745,8 +1708,6 @@ namespace NXOpen.Weld
             // The tag is resolved into an Expression through the object manager.
             return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(penetrationDepth);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetPenetrationDepth is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.PenetrationDepth" />.
@@ -1771,8 +1732,6 @@ namespace NXOpen.Weld
             // A nonzero code turns into an NXException.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.GetSecondPenetrationDepth is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.SecondPenetrationDepth" />.
@@ -1797,8 +1756,6 @@ namespace NXOpen.Weld
             // The second depth's tag resolves to an Expression.
             return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(secondPenetrationDepth);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetSecondPenetrationDepth is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.SecondPenetrationDepth" />.
@@ -1823,8 +1780,6 @@ namespace NXOpen.Weld
             // A failure is reported after cleanup.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetDistanceFromStart is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.StartDistance" />.
@@ -1850,8 +1805,6 @@ namespace NXOpen.Weld
             // A nonzero native result becomes an NXException.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetDistanceFromEnd is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EndDistance" />.
@@ -1877,8 +1830,6 @@ namespace NXOpen.Weld
             // An error is thrown only after the release.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetTaperAtStart is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the <see cref="NXOpen.Weld.WeldGrooveBuilder.StartAngle" />.
@@ -1904,8 +1855,6 @@ namespace NXOpen.Weld
             // A failure becomes an exception.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetTaperAtEnd is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EndAngle" />.
@@ -1930,8 +1879,6 @@ namespace NXOpen.Weld
             // A nonzero code is raised as an NXException.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetSpacingDistance is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.Spacing" />.
@@ -1957,8 +1904,6 @@ namespace NXOpen.Weld
             // An error surfaces as an exception.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetNumberOfSegments is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.NumberOfWelds" />.
@@ -1984,8 +1929,6 @@ namespace NXOpen.Weld
             // A nonzero code becomes an NXException.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SetSegmentLength is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.SegmentLength" />.
@@ -2012,8 +1955,6 @@ namespace NXOpen.Weld
             // A failure is reported after cleanup.
             if (error != 0) throw NXException.Create(error);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.BottomExtension is built from its other declaration in this class
         /// <summary>
         /// Returns the Bottom extension type. This method is not supported in NX.
         /// </summary>
@@ -2060,8 +2001,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.ContourShape is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.ContourType" />.
@@ -2105,8 +2044,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.DistanceFromEnd is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EndDistance" />.
@@ -2134,8 +2071,6 @@ namespace NXOpen.Weld
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(endDistance);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.DistanceFromStart is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.StartDistance" />.
@@ -2163,8 +2098,6 @@ namespace NXOpen.Weld
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(startDistance);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.FirstFaceset is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.FaceSet1" />.
@@ -2209,8 +2142,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.FirstFacesetBottomEdges is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EdgeSet1" />.
@@ -2255,8 +2186,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.FirstFacesetHelpPoint is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.SeedPoint1" />.
@@ -2300,8 +2229,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.FirstFacesetTopEdges is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EdgeSet1" />.
@@ -2344,8 +2271,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.GrooveShape is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the   <see cref="NXOpen.Weld.WeldGrooveBuilder.Types" />.
@@ -2388,8 +2313,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.GrooveType is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EdgeType" />.
@@ -2432,8 +2355,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsFieldWeld is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.Characteristics" />.
@@ -2476,8 +2397,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsFirstFacesetNormalReversed is built from its other declaration in this class
         /// <summary>
         /// Returns if the first faceset normal is reversed. This method is not supported in NX.
         /// </summary>
@@ -2519,8 +2438,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsNumberOfSegments is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.Method" />.
@@ -2565,8 +2482,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsSecondFacesetNormalReversed is built from its other declaration in this class
         /// <summary>
         /// Returns if the second faceset normal is reversed. This method is not supported in NX.
         /// </summary>
@@ -2608,8 +2523,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsSegmentLength is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.Method" />.
@@ -2654,8 +2567,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.IsSpacing is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.Method" />.
@@ -2699,8 +2610,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.Method is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.CreateSkipWelds" />.
@@ -2743,8 +2652,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.NumberOfSegments is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.NumberOfWelds" />.
@@ -2772,8 +2679,6 @@ namespace NXOpen.Weld
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(numSegments);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.NumberRequiredFaceSets is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the   <see cref="NXOpen.Weld.WeldGrooveBuilder.SingleFaceSet" />.
@@ -2817,8 +2722,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.OutputGeometryType is built from its other declaration in this class
         /// <summary>
         /// Returns the output geometry type. This method is not supported in NX.
         /// </summary>
@@ -2860,8 +2763,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.OutputType is built from its other declaration in this class
         /// <summary>
         /// Output type. This method is not supported in NX.
         /// </summary>
@@ -2903,8 +2804,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.PrepareEdges is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.PrepareEdges" />.
@@ -2947,8 +2846,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.RootUpdate is built from its other declaration in this class
         /// <summary>
         /// Returns the root update status. This method is not supported in NX.
         /// </summary>
@@ -2990,8 +2887,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SecondFaceset is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.FaceSet2" />.
@@ -3034,8 +2929,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SecondFacesetBottomEdges is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EdgeSet2" />.
@@ -3078,8 +2971,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SecondFacesetHelpPoint is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.SeedPoint2" />.
@@ -3122,8 +3013,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SecondFacesetTopEdges is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EdgeSet2" />.
@@ -3166,8 +3055,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SegmentLength is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.SegmentLength" />.
@@ -3194,8 +3081,6 @@ namespace NXOpen.Weld
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(segmentLength);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SequenceNumber is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.
         /// </summary>
@@ -3238,8 +3123,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.SpacingDistance is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.Spacing" />.
@@ -3266,8 +3149,6 @@ namespace NXOpen.Weld
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(spacingDistance);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.TaperAtEnd is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX.For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.EndAngle" />.
         /// </summary>
@@ -3293,8 +3174,6 @@ namespace NXOpen.Weld
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(endTaper);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.TaperAtStart is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.StartAngle" />.
@@ -3321,8 +3200,6 @@ namespace NXOpen.Weld
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(startTaper);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.TaperMethod is built from its other declaration in this class
         /// <summary>
         /// This method is not supported in NX. 
         /// For the updated instructions on how to access these attributes, see the  <see cref="NXOpen.Weld.WeldGrooveBuilder.TaperMethod" />.
@@ -3366,8 +3243,6 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: GrooveBuilder.TopExtension is built from its other declaration in this class
         /// <summary>
         /// Returns the Top extension type. This method is not supported in NX.
         /// </summary>
@@ -3412,6 +3287,5 @@ namespace NXOpen.Weld
                 if (error != 0) throw NXException.Create(error);
             }
         }
-#endif
     }
 }

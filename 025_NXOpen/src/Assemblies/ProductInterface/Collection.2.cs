@@ -81,6 +81,7 @@ namespace NXOpen.Assemblies.ProductInterface
             base.initialize();
         } 
 #pragma warning restore 1591
+#if NXOPEN_REPEAT // repeat: Collection.CreateObjectBuilder is built from its other declaration in this class
         /// <summary>
         /// Deprecated in NX11.0.1.  Please use NXOpen.Assemblies.ProductInterface.Collection.CreateObjectBuilderWithVersion
         ///  instead.
@@ -106,7 +107,9 @@ namespace NXOpen.Assemblies.ProductInterface
             // other than an ObjectBuilder.
             return (ObjectBuilder)NXOpen.Utilities.NXObjectManager.Get(builder_tmp);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Collection.CreateObjectBuilderWithVersion is built from its other declaration in this class
         /// <summary>
         /// Deprecated in NX1872.0.0.  Please use NXOpen.Assemblies.ProductInterface.Collection.CreateObjectBuilderWithBuilderVersion
         ///  instead.
@@ -126,7 +129,9 @@ namespace NXOpen.Assemblies.ProductInterface
             }
             return (ObjectBuilder)NXOpen.Utilities.NXObjectManager.Get(builder_tmp);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Collection.CreateObjectBuilderWithBuilderVersion is built from its other declaration in this class
         /// <summary>
         /// Creates an object builder for product interfaces in the collection.
         /// </summary>
@@ -145,7 +150,9 @@ namespace NXOpen.Assemblies.ProductInterface
             }
             return (ObjectBuilder)NXOpen.Utilities.NXObjectManager.Get(builder_tmp);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Collection.CreatePropertyBuilder is built from its other declaration in this class
         /// <summary>
         /// Creates a property builder for product interfaces in the collection.
         /// </summary>
@@ -164,7 +171,9 @@ namespace NXOpen.Assemblies.ProductInterface
             // was created.
             return (PropertyBuilder)NXOpen.Utilities.NXObjectManager.Get(builder_tmp);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Collection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Finds the object using the journal identifier.
         /// </summary>
@@ -190,7 +199,9 @@ namespace NXOpen.Assemblies.ProductInterface
             // concrete type they expect.
             return (NXObject)NXOpen.Utilities.NXObjectManager.Get(found_tmp);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: Collection.GetProductInterfaces is built from its other declaration in this class
         /// <summary>
         /// Lists every product interface in the owning part; an empty part gives a count of zero.
         /// </summary>
@@ -211,6 +222,7 @@ namespace NXOpen.Assemblies.ProductInterface
             // InterfaceObject through the object manager.
             return (InterfaceObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(InterfaceObject), nInterfaceObjects_tmp, interfaceObjects_tmp);
         }
+#endif
 
     }
 }

@@ -104,7 +104,6 @@ namespace NXOpen.Assemblies.ProductInterface
             base.initialize();
         }
 #endif
-#if NXOPEN_REPEAT // repeat: Collection.CreateObjectBuilder is built from its other declaration in this class
         /// <summary> 
         /// Creates an @link NXOpen::Assemblies::ProductInterface::ObjectBuilder NXOpen::Assemblies::ProductInterface::ObjectBuilder@endlink  for objects
         /// </summary>    
@@ -128,9 +127,7 @@ namespace NXOpen.Assemblies.ProductInterface
             // InvalidCastException if that wrapper is not an ObjectBuilder.
             return (ObjectBuilder) NXObjectManager.Get(jaResult);
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: Collection.CreateObjectBuilderWithVersion is built from its other declaration in this class
         /// <summary> 
         /// Creates an @link NXOpen::Assemblies::ProductInterface::ObjectBuilder NXOpen::Assemblies::ProductInterface::ObjectBuilder@endlink  for objects. The builder creation flow will be based on the version provided.
         /// </summary>    
@@ -150,9 +147,7 @@ namespace NXOpen.Assemblies.ProductInterface
                 throw NXException.Create(jaState);
             return (ObjectBuilder) NXObjectManager.Get(jaResult);
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: Collection.CreateObjectBuilderWithBuilderVersion is built from its other declaration in this class
         /// <summary> 
         /// Creates an @link NXOpen::Assemblies::ProductInterface::ObjectBuilder NXOpen::Assemblies::ProductInterface::ObjectBuilder@endlink  for objects. The builder creation flow will be based on the version provided.
         /// </summary>    
@@ -171,9 +166,7 @@ namespace NXOpen.Assemblies.ProductInterface
                 throw NXException.Create(jaState);
             return (ObjectBuilder) NXObjectManager.Get(jaResult);
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: Collection.CreatePropertyBuilder is built from its other declaration in this class
         ///<summary>Creates an @link NXOpen::Assemblies::ProductInterface::PropertyBuilder NXOpen::Assemblies::ProductInterface::PropertyBuilder@endlink  for objects</summary>
         public PropertyBuilder CreatePropertyBuilder()
         {
@@ -187,9 +180,7 @@ namespace NXOpen.Assemblies.ProductInterface
             // difference from the object builder methods.
             return (PropertyBuilder) NXObjectManager.Get(jaResult);
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: Collection.FindObject is built from its other declaration in this class
         /// <summary> Query an object that has been saved in the currently active journal.<br /> 
         /// </summary>
         /// <param name="journalIdentifier">Unique journal identifier for the object<br /> 
@@ -215,9 +206,7 @@ namespace NXOpen.Assemblies.ProductInterface
             // NXObject type, so callers cast further themselves.
             return (NXObject) NXObjectManager.Get(jaResult);
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: Collection.GetProductInterfaces is built from its other declaration in this class
         ///<summary>Returns an array of @link NXOpen::Assemblies::ProductInterface::InterfaceObject NXOpen::Assemblies::ProductInterface::InterfaceObject@endlink  for the @link NXOpen::Part   NXOpen::Part@endlink </summary>
         ///<returns> The product interface objects </returns>
         public InterfaceObject[] GetProductInterfaces()
@@ -234,6 +223,5 @@ namespace NXOpen.Assemblies.ProductInterface
             // resolving each element as an InterfaceObject.
             return (InterfaceObject[]) JAM.ToObjectArray(typeof(InterfaceObject), jaNInterfaceObjects, jaInterfaceObjects);
         }
-#endif
     }
 }

@@ -672,6 +672,7 @@ namespace NXOpen.CAE.AeroStructures {
             base.initialize();
         }
         
+#if NXOPEN_REPEAT // repeat: MarginSolutionBuilder.Description is built from its other declaration in this class
         /// <summary>Returns or sets the description of the margin solution.</summary>
         /// <returns> Returns the description of the margin solution. </returns>
         /// <param name="description">Description of the margin solution.</param>
@@ -705,7 +706,9 @@ namespace NXOpen.CAE.AeroStructures {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolutionBuilder.Name is built from its other declaration in this class
         /// <summary>Returns or sets the name of the margin solution.</summary>
         /// <returns> Returns the name of the margin solution. </returns>
         /// <param name="title">Name of the margin solution.</param>
@@ -738,7 +741,9 @@ namespace NXOpen.CAE.AeroStructures {
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: MarginSolutionBuilder.ReferenceSolution is built from its other declaration in this class
         /// <summary>Returns or sets the reference solution of the margin solution.</summary>
         /// <returns> Returns the reference solution of the margin solution. </returns>
         /// <param name="referenceSolution">Reference solution of the margin solution.</param>
@@ -775,5 +780,6 @@ namespace NXOpen.CAE.AeroStructures {
                 }
             }
         }
+#endif
     }
 }

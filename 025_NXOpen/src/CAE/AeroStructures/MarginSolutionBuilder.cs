@@ -72,7 +72,6 @@ namespace NXOpen.CAE.AeroStructures
             base.initialize ();
         }
 #endif
-#if NXOPEN_REPEAT // repeat: MarginSolutionBuilder.Description is built from its other declaration in this class
         public string Description
         {
             get
@@ -108,8 +107,6 @@ namespace NXOpen.CAE.AeroStructures
                     throw NXException.Create(_error_code);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MarginSolutionBuilder.Name is built from its other declaration in this class
         /// <summary>
         /// Works exactly like Description, differing only in the native entry points it calls.
         /// </summary>
@@ -138,8 +135,6 @@ namespace NXOpen.CAE.AeroStructures
                     throw NXException.Create(_error_code);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: MarginSolutionBuilder.ReferenceSolution is built from its other declaration in this class
         public DramerelSolution ReferenceSolution
         {
             get
@@ -168,7 +163,6 @@ namespace NXOpen.CAE.AeroStructures
                     throw NXException.Create(_error_code);
             }
         }
-#endif
         /// <summary>
         /// The unit system travels as plain text in both directions, like Name and Description, and
         /// not as a unit object.

@@ -104,6 +104,7 @@ namespace NXOpen.CAE.Optimization
         [SuppressUnmanagedCodeSecurity]
         internal static extern int XJA_CAE_OPT_SOL_COLL_find_object(Tag simulation, IntPtr solutionName, out Tag found);
         
+#if NXOPEN_REPEAT // repeat: TBSOptimizationSolutionCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Finds the named optimization solution for this simulation.
         /// If the named solution can't be found, a null object is returned.   
@@ -129,11 +130,13 @@ namespace NXOpen.CAE.Optimization
             // the caller gets null back.
             return ((TBSOptimizationSolution)NXOpen.Utilities.NXObjectManager.Get(found_local));
         }
+#endif
         
         [DllImport("libtoscaopt", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         internal static extern int XJA_CAE_OPT_SOL_COLL_clone_solution(Tag simulation, Tag sourceSolution, [MarshalAs(UnmanagedType.Bool)] bool cloneResult, out Tag newSolution);
         
+#if NXOPEN_REPEAT // repeat: TBSOptimizationSolutionCollection.CloneSolution is built from its other declaration in this class
         /// <summary>
         /// Clones an existing solution.
         /// </summary>
@@ -156,5 +159,6 @@ namespace NXOpen.CAE.Optimization
             // its results were copied.
             return ((TBSOptimizationSolution)NXOpen.Utilities.NXObjectManager.Get(newSolution_local));
         }
+#endif
     }
 }

@@ -121,7 +121,6 @@ namespace NXOpen.CAE.Optimization
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: TBSOptimizationSolutionCollection.FindObject is built from its other declaration in this class
         /// <summary>Finds a solution object</summary>
         /// <param name="solutionName">Solution name</param>
         public TBSOptimizationSolution FindObject(string solutionName)
@@ -145,10 +144,8 @@ namespace NXOpen.CAE.Optimization
             // tag is a solution.
             return (TBSOptimizationSolution)NXObjectManager.Get(found);
         }
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: TBSOptimizationSolutionCollection.CloneSolution is built from its other declaration in this class
         /// <summary>Clones a given Optimization solution.
         /// Solution objects are retrieved via the enumerator operations of the TBSOptimizationManager class.</summary>
         /// <returns>the new solution</returns>
@@ -169,6 +166,5 @@ namespace NXOpen.CAE.Optimization
 
             return (TBSOptimizationSolution)NXObjectManager.Get(newSolution);
         }
-#endif
     }
 }

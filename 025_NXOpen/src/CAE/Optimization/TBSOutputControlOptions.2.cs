@@ -70,6 +70,7 @@ namespace NXOpen.CAE.Optimization
         
         #endregion
         
+#if NXOPEN_REPEAT // repeat: TBSOutputControlOptions.CustomScratchDirectory is built from its other declaration in this class
         /// <summary>
         /// Returns the custom scratch directory
         /// </summary>
@@ -102,7 +103,9 @@ namespace NXOpen.CAE.Optimization
                     throw NXException.Create(error);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: TBSOutputControlOptions.HasCustomScratchDirectory is built from its other declaration in this class
         /// <summary>
         /// Returns whether to use custom scratch directory
         /// </summary>
@@ -128,7 +131,9 @@ namespace NXOpen.CAE.Optimization
                     throw NXException.Create(error);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: TBSOutputControlOptions.IsJobRunInForeground is built from its other declaration in this class
         /// <summary>
         /// Returns whether to run the job in foreground
         /// </summary>
@@ -152,7 +157,9 @@ namespace NXOpen.CAE.Optimization
                     throw NXException.Create(error);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: TBSOutputControlOptions.Op2OutputOption is built from its other declaration in this class
         /// <summary>
         /// Returns the OP2 output option
         /// </summary>
@@ -178,5 +185,6 @@ namespace NXOpen.CAE.Optimization
                     throw NXException.Create(error);
             }
         }
+#endif
     }
 }

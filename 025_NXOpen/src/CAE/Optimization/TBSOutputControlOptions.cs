@@ -86,7 +86,6 @@ namespace NXOpen.CAE.Optimization
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: TBSOutputControlOptions.CustomScratchDirectory is built from its other declaration in this class
         /// <summary>Returns the file path of the custom scratch directory</summary>
         /// <value>the file path of the custom scratch directory</value>
         public string CustomScratchDirectory
@@ -134,9 +133,7 @@ namespace NXOpen.CAE.Optimization
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TBSOutputControlOptions.HasCustomScratchDirectory is built from its other declaration in this class
         /// <summary>Tells if the custom scratch director is defined</summary>
         public bool HasCustomScratchDirectory
         {
@@ -181,9 +178,7 @@ namespace NXOpen.CAE.Optimization
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TBSOutputControlOptions.IsJobRunInForeground is built from its other declaration in this class
         /// <summary>Tells if the job is run in foreground</summary>
         /// <value>a boolean indicating whether the optimization jobs should be run in foreground</value>
         public bool IsJobRunInForeground
@@ -227,9 +222,7 @@ namespace NXOpen.CAE.Optimization
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TBSOutputControlOptions.Op2OutputOption is built from its other declaration in this class
         /// <summary>Defines how the op2 file should be output.</summary>
         /// <value>a output option</value>
         public  TBSOutputControlOptions.Op2Option Op2OutputOption
@@ -275,6 +268,5 @@ namespace NXOpen.CAE.Optimization
 
             }
         }
-#endif
     }
 }

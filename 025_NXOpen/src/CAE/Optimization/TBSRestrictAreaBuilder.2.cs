@@ -27,6 +27,7 @@ namespace NXOpen.CAE.Optimization
         
         #endregion
         
+#if NXOPEN_REPEAT // repeat: TBSRestrictAreaBuilder.NameDescription is built from its other declaration in this class
         /// <summary>
         /// Returns the name description of an object
         /// <br> License requirements: None.</br> 
@@ -47,6 +48,7 @@ namespace NXOpen.CAE.Optimization
                 return (NameDescription)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(nameDescription_local));
             }
         }
+#endif
         [DllImport("libtoscaopt", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         internal static extern int XJA_CAE_OPT_RST_AREA_BUILDER_get_name_description(IntPtr builder, out IntPtr nameDescription);

@@ -35,7 +35,6 @@ namespace NXOpen.CAE.Optimization
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: TBSRestrictAreaBuilder.NameDescription is built from its other declaration in this class
         /// <summary>Returns name description.</summary>
         /// <value>the name description</value>
         /// <returns>the name description</returns>
@@ -60,6 +59,5 @@ namespace NXOpen.CAE.Optimization
                 return (NameDescription)NXObjectManager.Get(JAM.Lookup(nameDescription));
             }
         }
-#endif
     }
 }

@@ -102,6 +102,7 @@ namespace NXOpen.CAE.Optimization
         [SuppressUnmanagedCodeSecurity]
         internal static extern int XJA_CAE_OPT_RST_AREA_COLL_find_object(Tag optimizationSolution, IntPtr name, out Tag found);
         
+#if NXOPEN_REPEAT // repeat: TBSRestrictAreaCollection.FindObject is built from its other declaration in this class
         /// <summary>
         /// Finds the named restrict area in the collection
         /// If a restrict area with the specified name is not found in the collection, then Null is returned.
@@ -124,5 +125,6 @@ namespace NXOpen.CAE.Optimization
             // An unknown name gives a null tag, and the caller gets null rather than an exception.
             return ((TBSRestrictArea)NXOpen.Utilities.NXObjectManager.Get(found_local));
         }
+#endif
     }
 }

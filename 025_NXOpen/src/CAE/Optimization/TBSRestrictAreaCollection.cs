@@ -104,7 +104,6 @@ namespace NXOpen.CAE.Optimization
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: TBSRestrictAreaCollection.FindObject is built from its other declaration in this class
         /// <summary>Finds a named object.</summary>
         /// <param name="name">Restrict area defintion name</param>
         public TBSRestrictArea FindObject(string name)
@@ -127,6 +126,5 @@ namespace NXOpen.CAE.Optimization
             // TBSRestrictArea.
             return (TBSRestrictArea)NXObjectManager.Get(found);
         }
-#endif
     }
 }

@@ -98,6 +98,7 @@ namespace NXOpen.CAE.Optimization
         
         #endregion
         
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.Angle is built from its other declaration in this class
         /// <summary>
         /// Returns the angle of the dominant direction for stamp, turn, or drill manufacturing methods.
         /// <br> License requirements: None</br> 
@@ -118,7 +119,9 @@ namespace NXOpen.CAE.Optimization
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(angle_local));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.DemoldGroup is built from its other declaration in this class
         /// <summary>
         /// Returns the node group to use with surface demold manufacturing method
         /// <br> License requirements: None</br> 
@@ -137,7 +140,9 @@ namespace NXOpen.CAE.Optimization
                 return (TBSGroupDefinition)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(demoldNodesGroup_local));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.Direction is built from its other declaration in this class
         /// <summary>
         /// Returns the dominant direction for stamp, turn, or drill manufacturing methods.
         /// </summary>
@@ -165,7 +170,9 @@ namespace NXOpen.CAE.Optimization
                     throw NXException.Create(error);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.ManufacturingType is built from its other declaration in this class
         /// <summary>
         /// Returns type of manufacturing process
         /// </summary>
@@ -191,7 +198,9 @@ namespace NXOpen.CAE.Optimization
                     throw NXException.Create(error);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.SymmetryPlane is built from its other declaration in this class
         /// <summary>
         /// Returns the symmetry plane direction of plane symmetry manufacturing method.
         /// </summary>
@@ -216,7 +225,9 @@ namespace NXOpen.CAE.Optimization
                     throw NXException.Create(error);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.Tolerance is built from its other declaration in this class
         /// <summary>
         /// Returns the tolerance to construct cylindrical coordinate systems for surface stamp, turn, and drill manufacturing methods.
         /// <br> License requirements: None</br> 
@@ -235,7 +246,9 @@ namespace NXOpen.CAE.Optimization
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(tolerance_local));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.UndercutTolerance is built from its other declaration in this class
         /// <summary>
         /// Returns the tolerance to determine minimum undercut for surface stamp, turn, and drill manufacturing methods.
         /// <br> License requirements: None</br> 
@@ -254,7 +267,9 @@ namespace NXOpen.CAE.Optimization
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(undercutTolerance_local));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.UseCylindricalCsys is built from its other declaration in this class
         /// <summary>
         /// Returns if use cylindrical CSYS for surface turn, drill, or defined by spline manufacturing methods.
         /// </summary>
@@ -280,7 +295,9 @@ namespace NXOpen.CAE.Optimization
                     throw NXException.Create(error);
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.UseSplineToDefineSurface is built from its other declaration in this class
         /// <summary>
         /// Returns if use spline to define surface in cylindrical CSYS for defined by spline manufacturing methods.
         /// </summary>
@@ -306,5 +323,6 @@ namespace NXOpen.CAE.Optimization
                     throw NXException.Create(error);
             }
         }
+#endif
     }
 }

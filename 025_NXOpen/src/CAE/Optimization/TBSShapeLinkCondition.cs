@@ -136,7 +136,6 @@ namespace NXOpen.CAE.Optimization
 #endif
 
 
-#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.Angle is built from its other declaration in this class
         /// <summary>The angle expression used when a special criteria is
         ///  specified with the direction</summary>
         /// <value>the angle expression</value>
@@ -162,10 +161,8 @@ namespace NXOpen.CAE.Optimization
                 return (Expression)NXObjectManager.Get(JAM.Lookup(angle));
             }
         }
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.DemoldGroup is built from its other declaration in this class
         /// <summary>The input group contains all the nodes on which the condition is applied.
         ///  The label of the group in the design object allows to recognize
         ///  where it comes from.</summary>
@@ -190,10 +187,8 @@ namespace NXOpen.CAE.Optimization
                 return (TBSGroupDefinition)NXObjectManager.Get(JAM.Lookup(demoldNodesGroup));
             }
         }
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.Direction is built from its other declaration in this class
         /// <summary>It is a normalized vector which defines the direction
         /// used for constrained optimization</summary>
         /// <value>the direction</value>
@@ -235,10 +230,8 @@ namespace NXOpen.CAE.Optimization
                 }
             }
         }
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.ManufacturingType is built from its other declaration in this class
         /// <summary>It defines the manufacturing process to be applied for the condition.</summary>
         /// <value>the manufacturing type</value>
         /// <returns>the manufacturing type</returns>
@@ -278,10 +271,8 @@ namespace NXOpen.CAE.Optimization
                 }
             }
         }
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.SymmetryPlane is built from its other declaration in this class
         /// <summary>Defines the plane to be used in the manufacturing direction
         ///  defintion (in surface manufacturing only).
         ///  It can be the Xy Plane, Yz Plane or Zx Plane of the work coordinate system (WCS) or any user
@@ -325,10 +316,8 @@ namespace NXOpen.CAE.Optimization
                 }
             }
         }
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.Tolerance is built from its other declaration in this class
         /// <summary>It defines the angle tolerance expression used when a manufacturing type
         ///  is selected between 2 elements.
         ///  When computing the normal of an element (like an edge or a face),
@@ -354,10 +343,8 @@ namespace NXOpen.CAE.Optimization
                 return (Expression)NXObjectManager.Get(JAM.Lookup(tolerance));
             }
         }
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.UndercutTolerance is built from its other declaration in this class
         /// <summary>It defines the maximum thickness in z direction for a stamped
         ///  component (z direction is the opposite of the punch z axis).</summary>
         /// <value>the undercut tolerance</value>
@@ -381,10 +368,8 @@ namespace NXOpen.CAE.Optimization
                 return (Expression)NXObjectManager.Get(JAM.Lookup(undercutTolerance));
             }
         }
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.UseCylindricalCsys is built from its other declaration in this class
         /// <summary>It is for rotation symmetry only. If use cylinder
         /// coordinate system is checked,
         /// the translational degrees of freedom of nodes in the id group are
@@ -426,10 +411,8 @@ namespace NXOpen.CAE.Optimization
                 }
             }
         }
-#endif
 
 
-#if NXOPEN_REPEAT // repeat: TBSShapeLinkCondition.UseSplineToDefineSurface is built from its other declaration in this class
         /// <summary>Specifies whether the resultant is a uniform reusable
         /// rational B spline (Nurb) or if it is piecewise  polynomial (Poly)</summary>
         /// <value>Uniform Reusable Rational B-Spline (Nurb) or Piecewise Polynomial (Poly)</value>
@@ -468,6 +451,5 @@ namespace NXOpen.CAE.Optimization
                 }
             }
         }
-#endif
     }
 }

@@ -73,6 +73,7 @@ namespace NXOpen.CAE.QualityAudit
             MeshLevelFlatnessCheck = 17,
             ConnectionSynthesis = 18
         }
+#if NXOPEN_REPEAT // repeat: Action.Perform is built from its other declaration in this class
         /// <summary>
         /// A null array throws NullReferenceException at objects.Length before any native call; an
         /// empty array sends a count of zero.
@@ -89,6 +90,8 @@ namespace NXOpen.CAE.QualityAudit
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Action.GetResults is built from its other declaration in this class
         public NXOpen.CAE.QualityAudit.Result[] GetResults()
         {
             JAM.StartCall();
@@ -116,6 +119,8 @@ namespace NXOpen.CAE.QualityAudit
             JAM.SMFree(pResults);
             return ret0;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Action.ExportResults is built from its other declaration in this class
         public void ExportResults(string resultsFIle)
         {
             JAM.StartCall();
@@ -131,6 +136,8 @@ namespace NXOpen.CAE.QualityAudit
             }
 
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Action.ActionId is built from its other declaration in this class
         public NXOpen.CAE.QualityAudit.Action.Id ActionId
         {
             get
@@ -145,6 +152,8 @@ namespace NXOpen.CAE.QualityAudit
                 return pId;
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Action.Description is built from its other declaration in this class
         public string Description
         {
             get
@@ -161,6 +170,8 @@ namespace NXOpen.CAE.QualityAudit
                 return JAM.ToStringFromText(description);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Action.Settings is built from its other declaration in this class
         public NXOpen.CAE.QualityAudit.ActionSettings Settings
         {
             get
@@ -175,6 +186,7 @@ namespace NXOpen.CAE.QualityAudit
                 return (NXOpen.CAE.QualityAudit.ActionSettings)NXObjectManager.Get(JAM.Lookup(pSettings));
             }
         }
+#endif
 
     }
 }

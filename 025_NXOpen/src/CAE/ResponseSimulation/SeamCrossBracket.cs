@@ -722,7 +722,6 @@ namespace NXOpen.CAE.QualityAudit
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: Action.Perform is built from its other declaration in this class
         /// <summary>
         /// Starts the call before reading objects.Length, so a null array throws
         /// NullReferenceException after StartCall has run. An empty array sends a count of zero and
@@ -747,9 +746,7 @@ namespace NXOpen.CAE.QualityAudit
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Action.GetResults is built from its other declaration in this class
         /// <summary>
         /// Returns a new managed array on each call. A count of zero gives an empty array, and the
         /// native block is still released.
@@ -779,9 +776,7 @@ namespace NXOpen.CAE.QualityAudit
             JAM.SMFree(resultPointers);
             return results;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Action.ExportResults is built from its other declaration in this class
         /// <summary>
         /// Converts the path to native text, hands it to the export binding and then frees that
         /// text.
@@ -800,9 +795,7 @@ namespace NXOpen.CAE.QualityAudit
                 throw NXException.Create(errorCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Action.ActionId is built from its other declaration in this class
         /// <summary>
         /// Reports which kind of check this action runs, as one of the Id values defined below.
         /// </summary>
@@ -821,9 +814,7 @@ namespace NXOpen.CAE.QualityAudit
                 return actionId;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Action.Description is built from its other declaration in this class
         /// <summary>
         /// The native text is converted with JAM.ToStringFromText, and a nonzero status throws
         /// before any conversion happens.
@@ -843,9 +834,7 @@ namespace NXOpen.CAE.QualityAudit
                 return JAM.ToStringFromText(description);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: Action.Settings is built from its other declaration in this class
         /// <summary>
         /// Maps the returned native handle through Lookup and NXObjectManager and casts it to
         /// ActionSettings; each read asks native again.
@@ -865,7 +854,6 @@ namespace NXOpen.CAE.QualityAudit
                 return (ActionSettings)NXObjectManager.Get(JAM.Lookup(settings));
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: Action.Id is built from its other declaration in this class
         /// <summary>

@@ -78,6 +78,7 @@ namespace NXOpen.CAE.Xyplot
             return (NXOpen.CAE.Xyplot.TextStyleSetting)NXOpen.Utilities.NXObjectManager.Get((Utilities.JAM.Lookup(resultPtr)));
         }
     
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GetDBSettings is built from its other declaration in this class
         /// <summary>
         /// Get the decibel settings.
         /// </summary>
@@ -97,7 +98,9 @@ namespace NXOpen.CAE.Xyplot
             // The object is cast to the CAE namespace type, not to an Xyplot type.
             return (NXOpen.CAE.SignalProcessingDBSettings)NXOpen.Utilities.NXObjectManager.Get((Utilities.JAM.Lookup(resultPtr)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GetFixedLimits is built from its other declaration in this class
         /// <summary>
         /// Get the fixed limits for axis.
         /// </summary>
@@ -116,7 +119,9 @@ namespace NXOpen.CAE.Xyplot
                 throw NXException.Create(errorCode);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.SetFixedLimits is built from its other declaration in this class
         /// <summary>
         /// Set the fixed limits for axis.
         /// </summary>
@@ -135,7 +140,9 @@ namespace NXOpen.CAE.Xyplot
                 throw NXException.Create(errorCode);
             }
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.LogUnitChangedEvent is built from its other declaration in this class
         /// <summary>
         /// Logs a unit changed event for the axis.
         /// </summary>
@@ -151,7 +158,9 @@ namespace NXOpen.CAE.Xyplot
                 throw NXException.Create(errorCode);
             }
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GetDisplayUnit is built from its other declaration in this class
         /// <summary>
         /// Get the display unit of the axis.
         /// </summary>
@@ -169,7 +178,9 @@ namespace NXOpen.CAE.Xyplot
             // The cast throws if the native display unit is not wrapped as an FTK BaseUnit.
             return (NXOpen.CAE.FTK.BaseUnit)NXOpen.Utilities.NXObjectManager.Get((Utilities.JAM.Lookup(resultPtr)));
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.AxisType is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value for type of axis.<br /><br />
         ///
@@ -208,6 +219,7 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
+#endif
     
         /// <summary>
         /// Deprecated in NX12.0.0.
@@ -318,6 +330,7 @@ namespace NXOpen.CAE.Xyplot
             }
         }
     
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GraphOverhead is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value for graph encompasses.<br /><br />
         ///
@@ -351,7 +364,9 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.LimitsType is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the type of limits used in the axis.
         /// </summary>
@@ -387,7 +402,9 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.LogDecades is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value for number of decades.<br /><br />
         ///
@@ -424,6 +441,7 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
+#endif
     
         /// <summary>
         /// Deprecated in NX12.0.0.
@@ -461,6 +479,7 @@ namespace NXOpen.CAE.Xyplot
             }
         }
     
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.UnitSystemType is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value for unit system.<br /><br />
         ///
@@ -495,7 +514,9 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
+#endif
     
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GetAnnotationStyle is built from its other declaration in this class
         /// <summary>
         /// Get a TextStyleSetting object containing the style for all values shown 
         /// on this axis.
@@ -517,7 +538,9 @@ namespace NXOpen.CAE.Xyplot
             // The cast throws if the native annotation style is not wrapped as a TextStyleSetting.
             return (NXOpen.CAE.Xyplot.TextStyleSetting)NXOpen.Utilities.NXObjectManager.Get((Utilities.JAM.Lookup(resultPtr)));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GetLabelDisplayStyle is built from its other declaration in this class
         /// <summary>
         /// Get a CustomTextStyleSetting object containing the style for all the label 
         /// information shown on this axis.
@@ -537,6 +560,7 @@ namespace NXOpen.CAE.Xyplot
 
             return (NXOpen.CAE.Xyplot.CustomTextStyleSetting)NXOpen.Utilities.NXObjectManager.Get((Utilities.JAM.Lookup(resultPtr)));
         }
+#endif
                 
         /// <summary>
         /// All imports use cdecl and an entry point name prefixed with X. The managed method names

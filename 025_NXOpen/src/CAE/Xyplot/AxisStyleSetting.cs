@@ -243,8 +243,7 @@ namespace NXOpen.CAE.Xyplot
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GetDBSettings is built from its other declaration in this class
-        public NXOpen.CAE.Xyplot.SignalProcessingDBSettings GetDBSettings()
+        public NXOpen.CAE.SignalProcessingDBSettings GetDBSettings()
         {
             // StartCall and then SetLicenseContext run before every native call in this file,
             // always in this order.
@@ -263,11 +262,9 @@ namespace NXOpen.CAE.Xyplot
             // The native handle is mapped back to a Tag and then to its managed wrapper; the cast
             // throws InvalidCastException if the object registered for that handle is not a
             // SignalProcessingDBSettings.
-            return (NXOpen.CAE.Xyplot.SignalProcessingDBSettings) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(hArg_dBSettings));
+            return (NXOpen.CAE.SignalProcessingDBSettings) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(hArg_dBSettings));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GetFixedLimits is built from its other declaration in this class
         /// <summary>
         /// On a nonzero return the out values are discarded because the method throws, so callers
         /// only see limits from a successful call.
@@ -282,9 +279,7 @@ namespace NXOpen.CAE.Xyplot
                 throw NXException.Create(ret_val);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: AxisStyleSetting.SetFixedLimits is built from its other declaration in this class
         /// <summary>
         /// The managed code passes both values unchanged and does not check them; for example,
         /// lower 10 and upper 1 reach the native side as given, and any rejection comes back as a
@@ -300,9 +295,7 @@ namespace NXOpen.CAE.Xyplot
                 throw NXException.Create(ret_val);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: AxisStyleSetting.LogUnitChangedEvent is built from its other declaration in this class
         /// <summary>
         /// The call sends only this object's handle and returns no data; its effect is visible only
         /// through later reads of this object's state.
@@ -317,9 +310,7 @@ namespace NXOpen.CAE.Xyplot
                 throw NXException.Create(ret_val);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GetDisplayUnit is built from its other declaration in this class
         /// <summary>
         /// The returned handle is resolved to a BaseUnit the same way GetDBSettings resolves its
         /// result, and the cast fails if the object is of another type.
@@ -336,9 +327,7 @@ namespace NXOpen.CAE.Xyplot
             }
             return (NXOpen.CAE.FTK.BaseUnit) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(hArg_dispUnit));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: AxisStyleSetting.AxisType is built from its other declaration in this class
         /// <summary>
         /// The getter and the setter are separate native calls with no caching, so reading AxisType
         /// twice queries the native object twice.
@@ -371,9 +360,7 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GraphOverhead is built from its other declaration in this class
         /// <summary>
         /// The int is passed through both ways untouched; range rules, if any, are enforced only
         /// natively and show up as an exception.
@@ -404,9 +391,7 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: AxisStyleSetting.LimitsType is built from its other declaration in this class
         /// <summary>
         /// This follows the same get/set pattern as AxisType, with the enum value passed straight
         /// to the native side.
@@ -437,9 +422,7 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: AxisStyleSetting.LogDecades is built from its other declaration in this class
         /// <summary>
         /// A value such as 0 or -3 is not rejected here; it reaches the native setter as is, and
         /// any refusal surfaces as an NXException.
@@ -470,20 +453,18 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: AxisStyleSetting.UnitSystemType is built from its other declaration in this class
         /// <summary>
         /// The unit system is stored natively, and GetDisplayUnit reads back the resulting unit
         /// object through a separate call.
         /// </summary>
-        public NXOpen.CAE.Xyplot.XyFunctionUnitSystem UnitSystemType
+        public NXOpen.CAE.XyFunctionUnitSystem UnitSystemType
         {
             get
             {
                 Utilities.JAM.StartCall();
                 Utilities.JAM.SetLicenseContext();
-                NXOpen.CAE.Xyplot.XyFunctionUnitSystem unitSystemType;
+                NXOpen.CAE.XyFunctionUnitSystem unitSystemType;
                 int ret_val = JA_XYPLOT_AXIS_STYLE_get_UnitSystemType(Utilities.JAM.Lookup(this.Tag), out unitSystemType);
                 if (ret_val != 0)
                 {
@@ -495,7 +476,7 @@ namespace NXOpen.CAE.Xyplot
             {
                 Utilities.JAM.StartCall();
                 Utilities.JAM.SetLicenseContext();
-                NXOpen.CAE.Xyplot.XyFunctionUnitSystem unitSystemType = value;
+                NXOpen.CAE.XyFunctionUnitSystem unitSystemType = value;
                 int ret_val = JA_XYPLOT_AXIS_STYLE_set_UnitSystemType(Utilities.JAM.Lookup(this.Tag), unitSystemType);
                 if (ret_val != 0)
                 {
@@ -503,7 +484,6 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
-#endif
 
         /// <summary>
         /// The getter reads a one-byte flag; the setter passes the managed bool with default
@@ -536,7 +516,6 @@ namespace NXOpen.CAE.Xyplot
             }
         }
 
-#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GetAnnotationStyle is built from its other declaration in this class
         /// <summary>
         /// The result is resolved through NXObjectManager and cast to TextStyleSetting, so a
         /// different registered type raises InvalidCastException.
@@ -555,9 +534,7 @@ namespace NXOpen.CAE.Xyplot
             }
             return (NXOpen.CAE.Xyplot.TextStyleSetting) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(hArg_annotationStyle));
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: AxisStyleSetting.GetLabelDisplayStyle is built from its other declaration in this class
         /// <summary>
         /// This follows the same pattern as GetAnnotationStyle but casts the result to
         /// CustomTextStyleSetting.
@@ -574,6 +551,5 @@ namespace NXOpen.CAE.Xyplot
             }
             return (NXOpen.CAE.Xyplot.CustomTextStyleSetting) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(hArg_labelStyle));
         }
-#endif
     }
 }

@@ -124,6 +124,7 @@ namespace NXOpen.CAE.Xyplot
             base.initialize();
         }
         
+#if NXOPEN_REPEAT // repeat: Graph.GetPointCount is built from its other declaration in this class
         public int GetPointCount(int recordIndex)
         {
             // Index validity is not checked here; an out-of-range recordIndex reaches the native
@@ -139,7 +140,9 @@ namespace NXOpen.CAE.Xyplot
             
             return pointCount;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.CreateMarker is built from its other declaration in this class
         public MarkerModel CreateMarker(int recordIndex, int pointIndex)
         {
             JAM.StartCall();
@@ -155,7 +158,9 @@ namespace NXOpen.CAE.Xyplot
             // InvalidCastException if the object is not a MarkerModel.
             return (MarkerModel)NXObjectManager.Get(JAM.Lookup(marker));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.CreateMarker is built from its other declaration in this class
         /// <summary>
         /// Interpolated marker between two points of one record; linearInterpoScale is passed
         /// unchanged, so any range rule on it is enforced natively.
@@ -173,7 +178,9 @@ namespace NXOpen.CAE.Xyplot
             
             return (MarkerModel)NXObjectManager.Get(JAM.Lookup(marker));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.CreateAssociativeMarker is built from its other declaration in this class
         public MarkerModel CreateAssociativeMarker(int recordIndex, AnchorType attachType, double absPercentage)
         {
             JAM.StartCall();
@@ -187,7 +194,9 @@ namespace NXOpen.CAE.Xyplot
             
             return (MarkerModel)NXObjectManager.Get(JAM.Lookup(marker));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.GetMarkers is built from its other declaration in this class
         /// <summary>
         /// The array is filled through the out parameter rather than returned; when numMarkers is
         /// zero it is an empty array, never null.
@@ -222,7 +231,9 @@ namespace NXOpen.CAE.Xyplot
             // the block is not freed.
             JAM.SMFree(markersPtr);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.GetAnchorPointOfRecord is built from its other declaration in this class
         /// <summary>
         /// The return value tells whether the record has an anchor of this type; the out point is
         /// whatever the native call wrote, so check the result before using it.
@@ -242,7 +253,9 @@ namespace NXOpen.CAE.Xyplot
             
             return hasAnchorPoint;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.GetRecordName is built from its other declaration in this class
         public string GetRecordName(int recordIndex)
         {
             JAM.StartCall();
@@ -258,7 +271,9 @@ namespace NXOpen.CAE.Xyplot
             // by JAM.ToStringFromText.
             return JAM.ToStringFromText(recordName);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.GetGridBoundingBox is built from its other declaration in this class
         public void GetGridBoundingBox(out Point3d leftBottom, out Point3d rightTop)
         {
             JAM.StartCall();
@@ -269,6 +284,7 @@ namespace NXOpen.CAE.Xyplot
             if (error != 0)
             	throw NXException.Create(error);
         }
+#endif
         
         [Obsolete("Deprecated in NX1847.0.0.  Use NXOpen.CAE.Xyplot.Graph.GetAbscissaAxes")]
         public BasicModel GetAbscissaAxis()
@@ -285,6 +301,7 @@ namespace NXOpen.CAE.Xyplot
             return (BasicModel)NXObjectManager.Get(JAM.Lookup(xAxis));
         }
         
+#if NXOPEN_REPEAT // repeat: Graph.GetAbscissaAxes is built from its other declaration in this class
         /// <summary>
         /// Same copy-then-free pattern as GetMarkers: one handle per axis, then the native array is
         /// released with SMFree.
@@ -317,7 +334,9 @@ namespace NXOpen.CAE.Xyplot
             
             return xAxes;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.GetOrdinateAxes is built from its other declaration in this class
         /// <summary>
         /// Ordinate counterpart of GetAbscissaAxes with the same allocation and release rules.
         /// </summary>
@@ -347,7 +366,9 @@ namespace NXOpen.CAE.Xyplot
             
             return yAxes;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.GetZAxis is built from its other declaration in this class
         public BasicModel GetZAxis()
         {
             JAM.StartCall();
@@ -361,7 +382,9 @@ namespace NXOpen.CAE.Xyplot
             
             return (BasicModel)NXObjectManager.Get(JAM.Lookup(zAxis));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.GetDisplayStyleOfRecord is built from its other declaration in this class
         public int GetDisplayStyleOfRecord(int recordIndex)
         {
             JAM.StartCall();
@@ -375,7 +398,9 @@ namespace NXOpen.CAE.Xyplot
             
             return displayStyleIndex;
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.SetDisplayStyleOfRecord is built from its other declaration in this class
         /// <summary>
         /// Pairs with GetDisplayStyleOfRecord; both use the same record index and style index, and
         /// neither index is checked before the native call.
@@ -390,7 +415,9 @@ namespace NXOpen.CAE.Xyplot
             if (error != 0)
             	throw NXException.Create(error);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.RestoreStyleAssignments is built from its other declaration in this class
         public void RestoreStyleAssignments()
         {
             JAM.StartCall();
@@ -401,7 +428,9 @@ namespace NXOpen.CAE.Xyplot
             if (error != 0)
             	throw NXException.Create(error);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.SaveStyleAssignmentsToTemplate is built from its other declaration in this class
         public void SaveStyleAssignmentsToTemplate()
         {
             JAM.StartCall();
@@ -412,7 +441,9 @@ namespace NXOpen.CAE.Xyplot
             if (error != 0)
             	throw NXException.Create(error);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.ZoomAlongX is built from its other declaration in this class
         /// <summary>
         /// Start and end scales are forwarded unchanged; their meaning and allowed range are
         /// decided by the native call.
@@ -427,7 +458,9 @@ namespace NXOpen.CAE.Xyplot
             if (error != 0)
             	throw NXException.Create(error);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.ZoomAlongY is built from its other declaration in this class
         public void ZoomAlongY(double startScale, double endScale)
         {
             JAM.StartCall();
@@ -438,7 +471,9 @@ namespace NXOpen.CAE.Xyplot
             if (error != 0)
             	throw NXException.Create(error);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.ZoomAlongZ is built from its other declaration in this class
         public void ZoomAlongZ(double startScale, double endScale)
         {
             JAM.StartCall();
@@ -449,7 +484,9 @@ namespace NXOpen.CAE.Xyplot
             if (error != 0)
             	throw NXException.Create(error);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.ZoomAlongXY is built from its other declaration in this class
         /// <summary>
         /// Zooms both axes in one native call rather than through two separate per-axis calls.
         /// </summary>
@@ -463,7 +500,9 @@ namespace NXOpen.CAE.Xyplot
             if (error != 0)
             	throw NXException.Create(error);
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.Unzoom is built from its other declaration in this class
         public void Unzoom()
         {
             JAM.StartCall();
@@ -474,6 +513,7 @@ namespace NXOpen.CAE.Xyplot
             if (error != 0)
             	throw NXException.Create(error);
         }
+#endif
         
         [Obsolete("Deprecated in NX12.0.0.  Use NXOpen.INXObject.FindObject")]
         public NXOpen.TaggedObject Find(string journalIdentifier)
@@ -498,6 +538,7 @@ namespace NXOpen.CAE.Xyplot
             return NXObjectManager.Get(found);
         }
         
+#if NXOPEN_REPEAT // repeat: Graph.CreateOverallMarker is built from its other declaration in this class
         public OverallMarkerModel CreateOverallMarker(int recordIndex)
         {
             JAM.StartCall();
@@ -511,7 +552,9 @@ namespace NXOpen.CAE.Xyplot
             
             return (OverallMarkerModel)NXObjectManager.Get(JAM.Lookup(marker));
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: Graph.RecordCount is built from its other declaration in this class
         /// <summary>
         /// Read from the native side on every access; a loop over records that calls this in its
         /// condition makes one native call per iteration.
@@ -532,5 +575,6 @@ namespace NXOpen.CAE.Xyplot
                 return recordCount;
             }
         }
+#endif
     }
 }

@@ -42,7 +42,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.GetPointCount is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // This method is used to get the total point number of a record in the Graph. 
         //  
@@ -64,7 +63,6 @@ namespace NXOpen.CAE.Xyplot
             if (__result2 != 0) throw NXException.Create(__result2);
             return __result;
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetPointCount is built from its other declaration in this class
         /// <summary>
         /// As with every extern here, binding uses the EntryPoint string, not the C# name. The two
@@ -80,7 +78,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.CreateMarker is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents the method used to create a NXObject of type XyPlot MarkerModel. 
         // 
@@ -104,7 +101,6 @@ namespace NXOpen.CAE.Xyplot
             // type.
             return (MarkerModel)NXObjectManager.Get(JAM.Lookup(__result));
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_CreateMarker is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="X2JA_XYPLOT_GRAPH_CreateMarker", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -117,7 +113,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.CreateMarker is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents the method used to create a NXObject of type XyPlot MarkerModel. 
         // 
@@ -137,7 +132,6 @@ namespace NXOpen.CAE.Xyplot
             if (__result2 != 0) throw NXException.Create(__result2);
             return (MarkerModel)NXObjectManager.Get(JAM.Lookup(__result));
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_CreateMarker_ByDualPointIndex is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="X3JA_XYPLOT_GRAPH_CreateMarker_ByDualPointIndex", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -153,7 +147,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.CreateAssociativeMarker is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents the method used to create a NXObject of type XyPlot MarkerModel. 
         // 
@@ -177,7 +170,6 @@ namespace NXOpen.CAE.Xyplot
             // The handle is converted and cast the same way as in CreateMarker.
             return (MarkerModel)NXObjectManager.Get(JAM.Lookup(__result));
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_CreateAssociativeMarker is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_CreateAssociativeMarker", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -191,7 +183,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.GetMarkers is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Gets the orientation markers of the graph. 
         // 
@@ -224,7 +215,6 @@ namespace NXOpen.CAE.Xyplot
             // earlier would leave the loop reading released memory.
             JAM.SMFree(__marrayOut);
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetMarkers is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_GetMarkers", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -236,7 +226,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.GetAnchorPointOfRecord is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Gets the anchor point of the record to attach. The returned point may not on the graph and must 
         // be checked using the returned hasAnchorPoint. 
@@ -259,7 +248,6 @@ namespace NXOpen.CAE.Xyplot
             // Only the flag is returned; a nonzero status throws before it is read.
             return __result;
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetAnchorPointOfRecord is built from its other declaration in this class
         /// <summary>
         /// hasAnchorPoint is marshalled as a one-byte value (UnmanagedType.U1) rather than the
@@ -278,7 +266,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.GetRecordName is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // This method is used to get the name of a record in the XyPlot Graph. 
         //  
@@ -299,7 +286,6 @@ namespace NXOpen.CAE.Xyplot
             // returned.
             return JAM.ToStringFromText(__result);
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetRecordName is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_GetRecordName", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -311,7 +297,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.GetGridBoundingBox is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents the method to get X-Y coordinates of the left-bottom point and right-top point 
         // of the graph area.
@@ -330,7 +315,6 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_GetGridBoundingBox(JAM.Lookup(this.Tag), out leftBottom, out rightTop);
             if (__result != 0) throw NXException.Create(__result);
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetGridBoundingBox is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_GetGridBoundingBox", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -342,7 +326,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.GetAbscissaAxes is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents the method to get the X Axes of the GraphModel. 
         //  
@@ -374,7 +357,6 @@ namespace NXOpen.CAE.Xyplot
             JAM.SMFree(__marrayOut);
             return __result;
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetAbscissaAxes is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_GetAbscissaAxes", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -386,7 +368,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.GetOrdinateAxes is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents the method to return the Y Axes of the GraphModel. 
         //  
@@ -415,7 +396,6 @@ namespace NXOpen.CAE.Xyplot
             JAM.SMFree(__marrayOut);
             return __result;
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetOrdinateAxes is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_GetOrdinateAxes", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -427,7 +407,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.GetZAxis is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents the method to return the Z Axis(colorbar) of the GraphModel. 
         //  
@@ -448,7 +427,6 @@ namespace NXOpen.CAE.Xyplot
             // Converted and cast like the other single handles in this class.
             return (BasicModel)NXObjectManager.Get(JAM.Lookup(__result));
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetZAxis is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_GetZAxis", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -459,7 +437,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.GetDisplayStyleOfRecord is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Get assigned display style of certain record. 
         // @return  If return -1, the record doesn't have any style to assign it.  
@@ -479,7 +456,6 @@ namespace NXOpen.CAE.Xyplot
             if (__result2 != 0) throw NXException.Create(__result2);
             return __result;
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_GetDisplayStyleOfRecord is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_GetDisplayStyleOfRecord", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -491,7 +467,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.SetDisplayStyleOfRecord is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Set display style of certain record. 
         // @return  none 
@@ -509,7 +484,6 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_SetDisplayStyleOfRecord(JAM.Lookup(this.Tag), recordIndex, displayStyleIndex);
             if (__result != 0) throw NXException.Create(__result);
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_SetDisplayStyleOfRecord is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_SetDisplayStyleOfRecord", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -521,7 +495,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.RestoreStyleAssignments is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Restore the styles as the definition of the current template.  
         //  @return  none 
@@ -538,7 +511,6 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_RestoreStyleAssignments(JAM.Lookup(this.Tag));
             if (__result != 0) throw NXException.Create(__result);
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_RestoreStyleAssignments is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_RestoreStyleAssignments", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -547,7 +519,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.SaveStyleAssignmentsToTemplate is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Save current definition of group style assignments to template.
         //  @return  none 
@@ -564,7 +535,6 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_SaveStyleAssignmentsToTemplate(JAM.Lookup(this.Tag));
             if (__result != 0) throw NXException.Create(__result);
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_SaveStyleAssignmentsToTemplate is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_SaveStyleAssignmentsToTemplate", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -574,7 +544,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.ZoomAlongX is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents zooming along axes of the graph.
         //  
@@ -592,7 +561,6 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_ZoomAlongX(JAM.Lookup(this.Tag), startScale, endScale);
             if (__result != 0) throw NXException.Create(__result);
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_ZoomAlongX is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_ZoomAlongX", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -602,7 +570,6 @@ namespace NXOpen.CAE.Xyplot
             double endScale);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Graph.ZoomAlongY is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents zooming along axes of the graph.
         //  
@@ -620,7 +587,6 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_ZoomAlongY(JAM.Lookup(this.Tag), startScale, endScale);
             if (__result != 0) throw NXException.Create(__result);
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_ZoomAlongY is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_ZoomAlongY", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -630,7 +596,6 @@ namespace NXOpen.CAE.Xyplot
             double endScale);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Graph.ZoomAlongZ is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents zooming along axes of the graph.
         //  
@@ -648,7 +613,6 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_ZoomAlongZ(JAM.Lookup(this.Tag), startScale, endScale);
             if (__result != 0) throw NXException.Create(__result);
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_ZoomAlongZ is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_ZoomAlongZ", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -658,7 +622,6 @@ namespace NXOpen.CAE.Xyplot
             double endScale);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Graph.ZoomAlongXY is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents zooming along the XY axes of the graph.
         //  
@@ -679,7 +642,6 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_ZoomAlongXY(JAM.Lookup(this.Tag), xStartScale, xEndScale, yStartScale, yEndScale);
             if (__result != 0) throw NXException.Create(__result);
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_ZoomAlongXY is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_ZoomAlongXY", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -694,7 +656,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.Unzoom is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents a unzooming operation to the original data in the graph.
         // 	 
@@ -709,14 +670,12 @@ namespace NXOpen.CAE.Xyplot
             int __result = JA_XYPLOT_GRAPH_Unzoom(JAM.Lookup(this.Tag));
             if (__result != 0) throw NXException.Create(__result);
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_Unzoom is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_Unzoom", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_XYPLOT_GRAPH_Unzoom(IntPtr graph);
 #endif
 
-#if NXOPEN_REPEAT // repeat: Graph.CreateOverallMarker is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Represents the method to create an overall marker for recordIndex-th record.
         // 
@@ -738,7 +697,6 @@ namespace NXOpen.CAE.Xyplot
             // makes the cast throw InvalidCastException.
             return (OverallMarkerModel)NXObjectManager.Get(JAM.Lookup(__result));
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_CreateOverallMarker is built from its other declaration in this class
         [DllImport("libxyplot", EntryPoint="XJA_XYPLOT_GRAPH_CreateOverallMarker", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -815,7 +773,6 @@ namespace NXOpen.CAE.Xyplot
 
 
 
-#if NXOPEN_REPEAT // repeat: Graph.RecordCount is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // Returns the total number of curves in this graph. 
         //   
@@ -839,7 +796,6 @@ namespace NXOpen.CAE.Xyplot
                 return __result;
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: Graph.JA_XYPLOT_GRAPH_get_RecordCount is built from its other declaration in this class
         /// <summary>
         /// Like the other getters, the value comes back through an out int while the function's

@@ -84,6 +84,7 @@ namespace NXOpen.CAE.Xyplot
         #endregion
         
         #region Public Methods
+#if NXOPEN_REPEAT // repeat: Preference.Save is built from its other declaration in this class
         /// <summary>
         /// Persists the current preference values through the native library. Setting a property
         /// alone does not persist it here.
@@ -101,9 +102,11 @@ namespace NXOpen.CAE.Xyplot
                 throw NXException.Create(__tempReturn61);
             }
         }
+#endif
         #endregion
 
         #region Public Properties
+#if NXOPEN_REPEAT // repeat: Preference.AfuRecordZValue is built from its other declaration in this class
         /// <summary>
         /// The property has the same name as its type. Inside this class, AfuRecordZValue can mean
         /// either one, depending on context.
@@ -132,6 +135,8 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Preference.MaximumDisplayableColumnsInMatrix is built from its other declaration in this class
         /// <summary>
         /// The value passes to the native side unchecked. Any range rule for zero or negative
         /// counts is enforced only by the native call, through its status code.
@@ -160,6 +165,8 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Preference.MaximumDisplayableRowsInMatrix is built from its other declaration in this class
         public  int MaximumDisplayableRowsInMatrix
         {
             get 
@@ -184,6 +191,7 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
+#endif
         /// <summary>
         /// Still readable and writable, but callers get an obsolete warning that points to the
         /// legend-table style as the replacement.
@@ -213,6 +221,7 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
+#if NXOPEN_REPEAT // repeat: Preference.MaximumSubGraphsInStack is built from its other declaration in this class
         public  int MaximumSubGraphsInStack
         {
             get 
@@ -237,6 +246,8 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Preference.NewWindowSetting is built from its other declaration in this class
         public  Preference.NewWindowChoice NewWindowSetting
         {
             get 
@@ -261,6 +272,8 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: Preference.TargetWindowSetting is built from its other declaration in this class
         /// <summary>
         /// Backed by TargetGraphicWindowOption, whose three values are marshalled as integers 0, 1
         /// and 2 in declaration order.
@@ -289,6 +302,7 @@ namespace NXOpen.CAE.Xyplot
                 }
             }
         }
+#endif
         /// <summary>
         /// Marked obsolete while still calling the native getter and setter, so existing callers
         /// keep compiling with a warning.

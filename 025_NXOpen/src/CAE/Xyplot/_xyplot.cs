@@ -613,7 +613,6 @@ namespace NXOpen.CAE.Xyplot
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: Preference.Save is built from its other declaration in this class
         /// <summary>
         ///Saves the preference file immediately.<br></br> 
         ///</summary>
@@ -628,9 +627,7 @@ namespace NXOpen.CAE.Xyplot
             if (__result != 0) {throw NXException.Create(__result);}
             }
 		}
-#endif
         
-#if NXOPEN_REPEAT // repeat: Preference.AfuRecordZValue is built from its other declaration in this class
         /// <summary>
         ///Gets or sets the AfuRecordZValue. 
         ///</summary>
@@ -666,9 +663,7 @@ namespace NXOpen.CAE.Xyplot
                 }
 			}
 		}
-#endif
         
-#if NXOPEN_REPEAT // repeat: Preference.MaximumDisplayableColumnsInMatrix is built from its other declaration in this class
         /// <summary>
         ///Gets or sets the maximum number of columns displayed for a matrix. 
         ///</summary>
@@ -701,9 +696,7 @@ namespace NXOpen.CAE.Xyplot
                 }
 			}
 		}
-#endif
         
-#if NXOPEN_REPEAT // repeat: Preference.MaximumDisplayableRowsInMatrix is built from its other declaration in this class
         /// <summary>
         ///Gets or sets the maximum number of rows displayed for a matrix. 
         ///</summary>
@@ -736,9 +729,7 @@ namespace NXOpen.CAE.Xyplot
                 }
 			}
 		}
-#endif
         
-#if NXOPEN_REPEAT // repeat: Preference.MaximumSubGraphsInStack is built from its other declaration in this class
         /// <summary>
         ///Gets or sets the maximum subgraphs allowed in a stack. 
         ///</summary>
@@ -772,9 +763,7 @@ namespace NXOpen.CAE.Xyplot
                 }
 			}
 		}
-#endif
         
-#if NXOPEN_REPEAT // repeat: Preference.NewWindowSetting is built from its other declaration in this class
         /// <summary>
         ///Gets or sets the new window setting for NX/Xyplot. 
         ///</summary>
@@ -810,9 +799,7 @@ namespace NXOpen.CAE.Xyplot
                 }
 			}
 		}
-#endif
         
-#if NXOPEN_REPEAT // repeat: Preference.TargetWindowSetting is built from its other declaration in this class
         /// <summary>
         ///Gets or sets the target graphic window setting for NX/Xyplot. 
         ///</summary>
@@ -848,7 +835,6 @@ namespace NXOpen.CAE.Xyplot
                 }
 			}
 		}
-#endif
 
         #region P/Invokes
 

@@ -99,6 +99,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             base.initialize();
         }
         #endregion
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Append is built from its other declaration in this class
         /// <summary>
         /// Appends array of objects to end of list.  Objects may only belong once to list.  An object may be moved within list by appending it to different location in the list.
         /// 
@@ -115,6 +116,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             int error = JA_OBJECT_LIST_append(Tag, objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Append is built from its other declaration in this class
         /// <summary>
         /// Appends an object to end of list.  Objects may only belong once to list.  An object may be moved within list by appending it to different location in the list.
         /// 
@@ -130,6 +133,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             int error = JA_OBJECT_LIST_append(Tag, (object)@object == null ? NXOpen.Tag.Null : @object.Tag);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.ClearIndex is built from its other declaration in this class
         /// <summary>
         /// Deletes the object at specified index from list.  Object will not be deleted from objectsList's parent object.
         /// 
@@ -144,6 +149,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             int error = JA_OBJECT_LIST_clear_index(Tag, deleteIdx);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.FindIndex is built from its other declaration in this class
         /// <summary>
         /// Searches list for object.  Returns the index of the object.
         /// 
@@ -159,6 +166,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             if (error != 0) throw NXException.Create(error);
             return index;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.FindItem is built from its other declaration in this class
         /// <summary>
         /// Retrieves the object at specified index from list.
         /// 
@@ -177,6 +186,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             // An object that is not a UdeParameterBuilder throws InvalidCastException.
             return (UdeParameterBuilder)NXOpen.Utilities.NXObjectManager.Get(obj);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// Removes the object at specified index from ObjectList.  When last object is removed the ObjectList is deleted.  The object is not deleted.
         /// 
@@ -193,6 +204,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             int error = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), index);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// ObjectList.DeleteOption specifies whether the object or ObjectList gets deleted as well.  When last object is removed the ObjectList is deleted.  This version is only available in NX 2.01 and above be used for NX 2.0.1.x programs.
         /// 
@@ -208,6 +221,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             int error = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), index, deleteOption);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// Removes the first occurence of object from ObjectList.  When last object is removed the ObjectList is deleted.  The object is not deleted.
         /// 
@@ -223,6 +238,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             int error = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), (object)obj == null ? NXOpen.Tag.Null : obj.Tag);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Erase is built from its other declaration in this class
         /// <summary>
         /// ObjectList.DeleteOption specifies whether the object or ObjectList gets deleted as well.  When last object is removed the ObjectList is deleted. This version is only available in NX 2.01 and above be used for NX 2.0.1.x programs.
         /// 
@@ -238,6 +255,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             int error = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), (object)obj == null ? NXOpen.Tag.Null : obj.Tag, deleteOption);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Clear is built from its other declaration in this class
         /// <summary>
         /// Removes all objects from list and deletes the list.  The object is not deleted
         /// 
@@ -252,6 +271,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             int error = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(Tag));
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Clear is built from its other declaration in this class
         /// <summary>
         /// ObjectList.DeleteOption specifies whether the object or ObjectList gets deleted as well.  When last object is removed the ObjectList is deleted. This version is only available in NX 2.01 and above be used for NX 2.0.1.x programs.
         /// 
@@ -265,6 +286,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             int error = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(Tag), deleteOption);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.GetContents is built from its other declaration in this class
         /// <summary>
         /// Returns the contents of the ObjectList.
         /// 
@@ -282,6 +305,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             // count of 0 gives an empty array.
             return (UdeParameterBuilder[])NXOpen.Utilities.JAM.ToObjectArray(typeof(UdeParameterBuilder), numObjects, objects);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.SetContents is built from its other declaration in this class
         /// <summary>
         /// Removes all objects in list without deleting list or its objects.  Uses array of objects to set list contents.  Objects may only belong once to list.  An object may be moved within list by appending it to different location in the list.
         /// 
@@ -296,6 +321,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             int error = JA_OBJECT_LIST_set_contents(NXOpen.Utilities.JAM.Lookup(Tag), objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Swap is built from its other declaration in this class
         /// <summary>
         /// Interchanges the position of two specified objects in the list.  The values of index1 and index2 must both be non-negative integers less than the number of objects in the list.
         /// 
@@ -310,6 +337,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             int error = JA_OBJECT_LIST_swap(NXOpen.Utilities.JAM.Lookup(Tag), index1, index2);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Swap is built from its other declaration in this class
         /// <summary>
         /// Interchanges the positions of two objects in the list.
         /// 
@@ -323,6 +352,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             int error = JA_OBJECT_LIST_swap_objects(NXOpen.Utilities.JAM.Lookup(Tag), (object)object1 == null ? NXOpen.Tag.Null : object1.Tag, (object)object2 == null ? NXOpen.Tag.Null : object2.Tag);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Insert is built from its other declaration in this class
         /// <summary>
         /// Inserts an object at the specified location in the list.
         /// 
@@ -338,6 +369,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             int error = JA_OBJECT_LIST_insert(NXOpen.Utilities.JAM.Lookup(Tag), location, (object)@object == null ? NXOpen.Tag.Null : @object.Tag);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.MoveToTop is built from its other declaration in this class
         /// <summary>
         /// Moves the object to the begining of the ObjectList.
         /// 
@@ -352,6 +385,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             int error = JA_OBJECT_LIST_move_to_top(NXOpen.Utilities.JAM.Lookup(Tag), index);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.MoveToBottom is built from its other declaration in this class
         /// <summary>
         /// Moves the object to the end of the ObjectList.
         /// 
@@ -364,6 +399,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             int error = JA_OBJECT_LIST_move_to_bottom(NXOpen.Utilities.JAM.Lookup(Tag), index);
             if (error != 0) throw NXException.Create(error);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Length is built from its other declaration in this class
         /// <summary>
         /// Returns the length of the ObjectList.
         /// 
@@ -383,5 +420,6 @@ namespace NXOpen.DRAMEREL.PostConfigurator
                 return length;
             }
         }
+#endif
     }
 }

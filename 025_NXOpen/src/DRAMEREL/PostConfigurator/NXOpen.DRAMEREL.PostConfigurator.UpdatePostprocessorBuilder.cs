@@ -67,6 +67,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             base.initialize();
         }
         #endregion
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.CreateBackup is built from its other declaration in this class
         /// <summary>
         /// Returns the attribute created backup postprocessor If false upgrade is made in place
         /// 
@@ -93,6 +94,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.CurrentPostprocessorVersion is built from its other declaration in this class
         /// <summary>
         /// Returns the string of the current post processor version
         /// 
@@ -123,6 +126,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.PostRegistryPath is built from its other declaration in this class
         /// <summary>
         /// Returns the Post Registry file name
         /// 
@@ -150,6 +155,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.UpdatePostprocessor is built from its other declaration in this class
         /// <summary>
         /// Returns the choice attribute for the postprocessor
         /// 
@@ -174,6 +181,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.UpdateToVersion is built from its other declaration in this class
         /// <summary>
         /// Returns the string of the version to update to
         /// 
@@ -200,5 +209,6 @@ namespace NXOpen.DRAMEREL.PostConfigurator
                 if (error != 0) throw NXException.Create(error);
             }
         }
+#endif
     }
 }

@@ -201,7 +201,6 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
         }
 #endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Append is built from its other declaration in this class
         /// <summary> 
         /// Appends an <see cref="NXOpen.DRAMEREL.PostConfigurator.UdeParameterBuilder">NXOpen.DRAMEREL.PostConfigurator.UdeParameterBuilder</see> array to the end of this list
         /// </summary>
@@ -227,9 +226,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Append is built from its other declaration in this class
         /// <summary> 
         /// Appends an <see cref="NXOpen.DRAMEREL.PostConfigurator.UdeParameterBuilder">NXOpen.DRAMEREL.PostConfigurator.UdeParameterBuilder</see> to the end of this list
         /// </summary>
@@ -245,9 +242,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.ClearIndex is built from its other declaration in this class
         /// <summary> 
         /// Erases the entry at the given index.
         /// </summary>
@@ -263,9 +258,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.FindIndex is built from its other declaration in this class
         /// <summary> 
         /// Returns the index of the object in a list, or -1 if it's not in the list.
         /// </summary>
@@ -285,9 +278,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
             }
             return __temp_index;
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.FindItem is built from its other declaration in this class
         /// <summary> 
         /// Returns the object from the list at the specified list index
         /// </summary>
@@ -309,9 +300,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
             // null result through unchanged.
             return ((UdeParameterBuilder)(NXObjectManager.Get(__temp_obj)));
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Erase is built from its other declaration in this class
         /// <summary> 
         /// Erases the list member found at the designated index.  This is pretty dangerous because there are no checks done to insure another part of the system isn't counting on this object!!
         /// </summary>
@@ -327,9 +316,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Erase is built from its other declaration in this class
         /// <summary> 
         /// Erases the list member found at the designated index.  This is pretty dangerous because there are no checks done to insure another part of the system isn't counting on this object!!
         /// </summary>
@@ -346,9 +333,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Erase is built from its other declaration in this class
         /// <summary> 
         /// Erases the specified member from the list.  This is pretty dangerous because there are no checks done to insure another part of the system isn't counting on this object!!
         /// </summary>
@@ -364,9 +349,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Erase is built from its other declaration in this class
         /// <summary> 
         /// Erases the specified member from the list.  This is pretty dangerous because there are no checks done to insure another part of the system isn't counting on this object!!
         /// </summary>
@@ -383,9 +366,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Clear is built from its other declaration in this class
         /// <summary> 
         /// Empties the list
         /// </summary> 
@@ -400,9 +381,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Clear is built from its other declaration in this class
         /// <summary> 
         /// Empties the list
         /// </summary>
@@ -418,9 +397,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.GetContents is built from its other declaration in this class
         /// <summary> 
         /// Returns the contents of the list
         /// </summary>
@@ -441,9 +418,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
             // from the native pointer; for example, a count of 3 yields a three-element array.
             return ((UdeParameterBuilder[])(NXOpen.Utilities.JAM.ToObjectArray(typeof(UdeParameterBuilder), __temp_numObjects, __temp_objects)));
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.SetContents is built from its other declaration in this class
         /// <summary> 
         /// Sets the contents of the list
         /// </summary>
@@ -467,9 +442,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Swap is built from its other declaration in this class
         /// <summary> 
         /// Swaps two list items
         /// </summary>
@@ -486,9 +459,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Swap is built from its other declaration in this class
         /// <summary> 
         /// Swaps two list items
         /// </summary>
@@ -505,9 +476,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Insert is built from its other declaration in this class
         /// <summary> 
         /// Inserts an object into the list at a particular location
         /// </summary>
@@ -523,9 +492,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.MoveToTop is built from its other declaration in this class
         /// <summary> 
         /// Moves an item in the list to the top of the list.
         /// </summary>
@@ -541,9 +508,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.MoveToBottom is built from its other declaration in this class
         /// <summary> 
         /// Moves an item in the list to the bottom of the list.
         /// </summary>
@@ -558,9 +523,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 throw NXException.Create(ugerror);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UdeParameterBuilderList.Length is built from its other declaration in this class
         /// <summary> 
         /// Returns the length of the list
         /// </summary>
@@ -580,6 +543,5 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 return __temp_length;
             }
         }
-#endif
     }
 }

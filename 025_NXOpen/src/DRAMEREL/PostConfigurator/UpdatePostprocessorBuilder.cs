@@ -144,7 +144,6 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
         }
 #endif
         
-#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.CreateBackup is built from its other declaration in this class
         /// <summary>
         ///  Returns or sets a switch to create a backup or overwrite the existing tcl file<br /> 
         /// </summary>
@@ -182,9 +181,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 }
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.CurrentPostprocessorVersion is built from its other declaration in this class
         /// <summary>
         ///  Returns or sets the current version number of an NX Post Configurator postprocessor to be updated<br /> 
         /// </summary>
@@ -224,9 +221,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 }
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.PostRegistryPath is built from its other declaration in this class
         /// <summary>
         ///  Returns or sets the post registry path of the postprocessor to update from<br /> 
         /// </summary>
@@ -264,9 +259,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 }
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.UpdatePostprocessor is built from its other declaration in this class
         /// <summary>
         ///  Returns or sets the type of postprocessor to be updated from a list of options<br /> 
         /// </summary>
@@ -302,9 +295,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 }
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: UpdatePostprocessorBuilder.UpdateToVersion is built from its other declaration in this class
         /// <summary>
         ///  Returns or sets the version number of the current postprocessor to update to<br /> 
         /// </summary>
@@ -342,6 +333,5 @@ namespace NXOpen.DRAMEREL.PostConfigurator {
                 }
             }
         }
-#endif
     }
 }

@@ -84,6 +84,7 @@ namespace NXOpen.Features.SheetMetal
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.SetValue is built from its other declaration in this class
         /// <summary>
         /// Sets the radius value of the corner fillet or break corner depending on the type specified
         /// @deprecated Deprecated in NX10.0.0. Use <see cref="NXOpen.Expression.RightHandSide" /> on the Expression object returned from <see cref="NXOpen.Features.SheetMetal.BreakCornerBuilder.Value" /> instead.
@@ -109,7 +110,9 @@ namespace NXOpen.Features.SheetMetal
                 throw NXException.Create(fnResult);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.SetEdges is built from its other declaration in this class
         /// <summary>
         /// Sets the edges on which corner fillet or break corner needs to be generated
         /// </summary>
@@ -124,6 +127,8 @@ namespace NXOpen.Features.SheetMetal
                 throw NXException.Create(fnResult);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.GetEdges is built from its other declaration in this class
         /// <summary>
         /// Retrieves the edges selected for corner fillet or break corner
         /// </summary>
@@ -142,7 +147,9 @@ namespace NXOpen.Features.SheetMetal
             // gets exactly edges_len elements, and a count of zero gives an empty array.
             return (NXOpen.Edge[])NXOpen.Utilities.JAM.ToObjectArray (typeof(NXOpen.Edge), edges_len, edges);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.SetFaces is built from its other declaration in this class
         /// <summary>
         /// Sets the faces to get edges for corner fillet or break corner 
         /// </summary>
@@ -157,6 +164,8 @@ namespace NXOpen.Features.SheetMetal
                 throw NXException.Create(fnResult);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.GetFaces is built from its other declaration in this class
         /// <summary>
         /// Retrieves the faces selected to get edges for corner fillet or break corner 
         /// </summary>
@@ -174,7 +183,9 @@ namespace NXOpen.Features.SheetMetal
             // array.
             return (NXOpen.Face[])NXOpen.Utilities.JAM.ToObjectArray (typeof(NXOpen.Face), faces_len, faces);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.ValidateBuilderData is built from its other declaration in this class
         /// <summary>
         /// Validates the builder data of the break corner builder<br />
         /// </summary>
@@ -191,6 +202,8 @@ namespace NXOpen.Features.SheetMetal
             // exception, so an invalid result still comes back as a plain integer.
             return builderDataValidity;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.Type is built from its other declaration in this class
         /// <summary>
         /// Retrieves or Sets the break corner type
         /// </summary>
@@ -217,6 +230,8 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.Value is built from its other declaration in this class
         /// <summary>
         /// Retrieves the parameterized value of the corner fillet or break corner depending on the type specified
         /// <br />To get information about the object used to edit this property see <see cref="NXOpen.Expression" />
@@ -237,5 +252,6 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(filletRadiusOrSetback);
             }
         }
+#endif
     }
 }

@@ -133,7 +133,6 @@ namespace NXOpen.Features.SheetMetal
 #endif
         #endregion
 
-#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.SetValue is built from its other declaration in this class
         /// <summary>
         /// Sets the value for the <see cref="NXOpen.Features.SheetMetal.BreakCornerBuilder.Value">Value</see> property.
         /// </summary>
@@ -163,9 +162,7 @@ namespace NXOpen.Features.SheetMetal
                 throw __ex;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.SetEdges is built from its other declaration in this class
         /// <summary>
         /// Sets the edges to be processed.
         /// </summary>
@@ -184,9 +181,7 @@ namespace NXOpen.Features.SheetMetal
                 throw __ex;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.GetEdges is built from its other declaration in this class
         /// <summary>
         /// Gets the edges to be processed.
         /// </summary>
@@ -208,9 +203,7 @@ namespace NXOpen.Features.SheetMetal
             // three Edge objects built from the tags at edges_ptr.
             return (NXOpen.Edge[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Edge), numberOfEdges_val, edges_ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.SetFaces is built from its other declaration in this class
         /// <summary>
         /// Sets the faces to be processed.
         /// </summary>
@@ -228,9 +221,7 @@ namespace NXOpen.Features.SheetMetal
                 throw __ex;
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.GetFaces is built from its other declaration in this class
         /// <summary>
         /// Gets the faces to be processed.
         /// </summary>
@@ -250,9 +241,7 @@ namespace NXOpen.Features.SheetMetal
             // GetEdges builds its result.
             return (NXOpen.Face[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Face), numberOfFaces_val, faces_ptr);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.ValidateBuilderData is built from its other declaration in this class
         /// <summary>
         /// Validates the builder data.
         /// </summary>
@@ -276,9 +265,7 @@ namespace NXOpen.Features.SheetMetal
             // nonzero meaning is up to the caller.
             return builderDataValidity;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.Type is built from its other declaration in this class
         /// <summary>
         /// Gets the <see cref="NXOpen.Features.SheetMetal.BreakCornerBuilder.TypeOptions">BreakCornerBuilder.TypeOptions</see>.
         /// <br />Sets the <see cref="NXOpen.Features.SheetMetal.BreakCornerBuilder.TypeOptions">BreakCornerBuilder.TypeOptions</see>.
@@ -316,9 +303,7 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: BreakCornerBuilder.Value is built from its other declaration in this class
         /// <summary>
         /// Gets the expression representing the fillet radius or setback.
         /// </summary>
@@ -344,6 +329,5 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(filletRadiusOrSetback_val);
             }
         }
-#endif
     }
 }

@@ -26,6 +26,7 @@ namespace NXOpen.Features.SheetMetal
             // The base builder must be initialized before this builder's own state.
             base.initialize();
         }
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.SetOffset is built from its other declaration in this class
 // Methods    
         /// <summary>Deprecated in NX10.0.0.  Use 
         /// <see cref="Offset"/>
@@ -50,6 +51,8 @@ namespace NXOpen.Features.SheetMetal
             // carrying that code.
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.SetLength is built from its other declaration in this class
         /// <summary>Deprecated in NX10.0.0.  Use 
         /// <see cref="Length"/>
         /// to get the Length Expression and change the value there.</summary>
@@ -64,6 +67,8 @@ namespace NXOpen.Features.SheetMetal
             NXOpen.Utilities.JAM.FreeLocaleString(lengthLS);
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.SetFirstDistance is built from its other declaration in this class
         /// <summary>Deprecated in NX10.0.0.  Use 
         /// <see cref="FirstDistance"/>
         /// to get the FirstDistance Expression and change the value there.</summary>
@@ -77,6 +82,8 @@ namespace NXOpen.Features.SheetMetal
             NXOpen.Utilities.JAM.FreeLocaleString(firstDistanceLS);
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.SetSecondDistance is built from its other declaration in this class
         /// <summary>Deprecated in NX10.0.0.  Use 
         /// <see cref="SecondDistance"/>
         /// to get the SecondDistance Expression and change the value there.</summary>
@@ -90,6 +97,8 @@ namespace NXOpen.Features.SheetMetal
             NXOpen.Utilities.JAM.FreeLocaleString(secondDistanceLS);
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.SetBendAngle is built from its other declaration in this class
         /// <summary>Deprecated in NX10.0.0.  Use 
         /// <see cref="BendAngle"/>
         /// to get the BendAngle Expression and change the value there.</summary>
@@ -103,6 +112,8 @@ namespace NXOpen.Features.SheetMetal
             NXOpen.Utilities.JAM.FreeLocaleString(bendAngleLS);
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.ValidateBuilderData is built from its other declaration in this class
         /// <summary> Validate the builder data for setting the model data. 
         ///     <para>
         /// 
@@ -125,6 +136,8 @@ namespace NXOpen.Features.SheetMetal
             // validation errors.
             return builderDataValidity;
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.GetSketch is built from its other declaration in this class
         /// <summary> Gets teh sketch for flange feature
         ///     <para> If the user has a value stored in the Process Settings for the session
         /// option Open Sketch, the sketch will already be in a state where the user may
@@ -151,6 +164,8 @@ namespace NXOpen.Features.SheetMetal
             // NXException.
             return (NXOpen.Sketch) NXOpen.Utilities.NXObjectManager.Get(sketch);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.EditSketch is built from its other declaration in this class
         /// <summary> Edit the sketch contained in this builder. The sketch will be opened
         /// for editing if necessary.
         ///     <para>
@@ -176,6 +191,8 @@ namespace NXOpen.Features.SheetMetal
             int result = JA_SM_FLANGE_BUILDER_edit_sketch(this.Tag);
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.DeleteSketch is built from its other declaration in this class
         /// <summary> Deletes the sketch created for the Flange feature
         /// </summary>
         public  void DeleteSketch()
@@ -186,6 +203,8 @@ namespace NXOpen.Features.SheetMetal
             int result = JA_SM_FLANGE_BUILDER_delete_sketch(this.Tag);
             if (result != 0) throw NXException.Create(result);
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.BendAngle is built from its other declaration in this class
         /// <summary>
         /// Returns the 
         /// <see cref="NXOpen.Expression"/>
@@ -206,6 +225,8 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(bendAngle);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.BendOptions is built from its other declaration in this class
         /// <summary>
         /// Returns the Bend options of the Flange feature builder.
         /// </summary>
@@ -225,6 +246,8 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Features.SheetMetal.BendOptions)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(jaret_bend_options));
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.Edge is built from its other declaration in this class
         /// <summary>
         /// Returns the three-dimensional 
         /// <see cref="NXOpen.Edge"/>
@@ -250,6 +273,8 @@ namespace NXOpen.Features.SheetMetal
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.FirstDistance is built from its other declaration in this class
         /// <summary>
         /// Returns the 
         /// <see cref="NXOpen.Expression"/>
@@ -267,6 +292,8 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(firstDistance);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.InsetType is built from its other declaration in this class
         /// <summary> Returns the Inset Type option
         /// </summary>
         public  InsetTypeOptions InsetType
@@ -291,6 +318,8 @@ namespace NXOpen.Features.SheetMetal
                 if (result != 0) throw NXException.Create(result);
              }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.Length is built from its other declaration in this class
         /// <summary>
         /// Returns the 
         /// <see cref="NXOpen.Expression"/>
@@ -308,6 +337,8 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(length);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.LengthType is built from its other declaration in this class
         /// <summary> Returns the Length Type option
         /// </summary>
         public  LengthTypeOptions LengthType
@@ -330,6 +361,8 @@ namespace NXOpen.Features.SheetMetal
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.MatchFaceOption is built from its other declaration in this class
         /// <summary>Returns the Match Face Option option
         ///     <para>Valid option values are 
         ///     <see cref="NXOpen.Features.SheetMetal.FlangeBuilder.MatchFaceOptions.None"/>
@@ -358,6 +391,8 @@ namespace NXOpen.Features.SheetMetal
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.MatchPlane is built from its other declaration in this class
         /// <summary>Returns the Match Plane option
         ///     <para>Valid when MatchFace option is 
         ///     <see cref="NXOpen.Features.SheetMetal.FlangeBuilder.MatchFaceOptions.UntilSelected"/>
@@ -385,6 +420,8 @@ namespace NXOpen.Features.SheetMetal
                 if (result != 0) throw NXException.Create(result);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.Offset is built from its other declaration in this class
         /// <summary>
         /// Returns the 
         /// <see cref="NXOpen.Expression"/>
@@ -402,6 +439,8 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(offset);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.OffsetType is built from its other declaration in this class
         /// <summary> Returns the Offset Type option
         /// </summary>
         public  OffsetTypeOptions OffsetType
@@ -424,6 +463,8 @@ namespace NXOpen.Features.SheetMetal
                 if (result != 0) throw NXException.Create(result);
              }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.SecondDistance is built from its other declaration in this class
         /// <summary>
         /// Returns the 
         /// <see cref="NXOpen.Expression"/>
@@ -441,6 +482,8 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(secondDistance);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.Vertex is built from its other declaration in this class
         /// <summary>
         /// Returns the 
         /// <see cref="NXOpen.Point3d"/>
@@ -468,6 +511,8 @@ namespace NXOpen.Features.SheetMetal
                 if (result != 0) throw NXException.Create(result);
              }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: FlangeBuilder.WidthType is built from its other declaration in this class
         /// <summary> Returns the Width Type option
         /// </summary>
         public  WidthTypeOptions WidthType
@@ -490,6 +535,7 @@ namespace NXOpen.Features.SheetMetal
                 if (result != 0) throw NXException.Create(result);
              }
         }
+#endif
          /// <summary> Represents the options for Inset Type option
         /// </summary> 
         public enum InsetTypeOptions

@@ -340,7 +340,6 @@ namespace NXOpen.Features.SheetMetal
 #endif
         #endregion
         
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.SetOffset is built from its other declaration in this class
         /// <summary>
         /// Sets Offset. Offset is used to move the sketch plane, it could be negative or positive.
         /// With Offset defined, offset type should also be set via OffsetType method. 
@@ -373,9 +372,7 @@ namespace NXOpen.Features.SheetMetal
             if (errorCode != 0) throw NXException.Create(errorCode);
         
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.SetLength is built from its other declaration in this class
         /// <summary>
         /// Sets Length of the Flange/Hem.
         /// <para>
@@ -404,9 +401,7 @@ namespace NXOpen.Features.SheetMetal
             if (errorCode != 0) throw NXException.Create(errorCode);
         
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.SetFirstDistance is built from its other declaration in this class
         /// <summary>
         /// Sets First Distance. First Distance is the offset from the bend line
         /// to the vertex of the conic end. It could be positive or negative.
@@ -434,9 +429,7 @@ namespace NXOpen.Features.SheetMetal
             if (errorCode != 0) throw NXException.Create(errorCode);
         
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.SetSecondDistance is built from its other declaration in this class
         /// <summary>
         /// Sets Second Distance. Second  Distance is the offset from the bend line
         /// to the end of the flange/hem. It could be positive or negative
@@ -464,9 +457,7 @@ namespace NXOpen.Features.SheetMetal
             if (errorCode != 0) throw NXException.Create(errorCode);
         
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.SetBendAngle is built from its other declaration in this class
         /// <summary>
         /// Sets Bend Angle. Bend Angle is the bend from the face to the end of the flange/hem
         /// <para>
@@ -493,9 +484,7 @@ namespace NXOpen.Features.SheetMetal
             if (errorCode != 0) throw NXException.Create(errorCode);
         
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.ValidateBuilderData is built from its other declaration in this class
         /// <summary>
         /// Validates the data in the  Create Flange/Hem dialog.
         /// </summary>
@@ -514,9 +503,7 @@ namespace NXOpen.Features.SheetMetal
             return builderDataValidity;
         
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.GetSketch is built from its other declaration in this class
         /// <summary>
         /// Returns Sketch. It contains bend profile (a line normally) and flange/hem profile (1 or 2 lines)
         /// Return value sketch will be NULL tag if the sketch needs to be created
@@ -537,9 +524,7 @@ namespace NXOpen.Features.SheetMetal
             return (NXOpen.Sketch)NXOpen.Utilities.NXObjectManager.Get(sketch);
         
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.EditSketch is built from its other declaration in this class
         /// <summary>
         /// Edits sketch
         /// </summary>
@@ -553,9 +538,7 @@ namespace NXOpen.Features.SheetMetal
             if (errorCode != 0) throw NXException.Create(errorCode);
         
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.DeleteSketch is built from its other declaration in this class
         /// <summary>
         /// Deletes sketch
         /// </summary>
@@ -569,9 +552,7 @@ namespace NXOpen.Features.SheetMetal
             if (errorCode != 0) throw NXException.Create(errorCode);
         
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.BendAngle is built from its other declaration in this class
         /// <summary>
         /// Returns NXOpen.Expression associated to Bend Angle.
         /// </summary>
@@ -592,9 +573,7 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(bendAngle);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.BendOptions is built from its other declaration in this class
         /// <summary>
         /// Returns bend options
         /// </summary>
@@ -616,9 +595,7 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Features.SheetMetal.BendOptions)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(bendOptions));
             }
         }
-#endif
          
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.Edge is built from its other declaration in this class
         /// <summary>
         /// Returns edge.
         /// </summary>
@@ -652,9 +629,7 @@ namespace NXOpen.Features.SheetMetal
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.FirstDistance is built from its other declaration in this class
         /// <summary>
         /// Returns NXOpen.Expression associated to First Distance.
         /// </summary>
@@ -674,7 +649,6 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(firstDistance);
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FlangeBuilder.InsetTypeOptions is built from its other declaration in this class
         /// <remarks>
@@ -696,7 +670,6 @@ namespace NXOpen.Features.SheetMetal
             BendOutside = 2
         }
 #endif
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.InsetType is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Returns Inset type of the Flange/Hem. This keeps the edge between bend and flange. The bend could be 
@@ -732,9 +705,7 @@ namespace NXOpen.Features.SheetMetal
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.Length is built from its other declaration in this class
         /// <summary>
         /// Returns NXOpen.Expression associated to Length.
         /// </summary>
@@ -753,7 +724,6 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(length);
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FlangeBuilder.LengthTypeOptions is built from its other declaration in this class
         /// <remarks>
@@ -775,7 +745,6 @@ namespace NXOpen.Features.SheetMetal
             WebDimension = 2
         }
 #endif
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.LengthType is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Returns Length Type of the Flange/Hem.
@@ -809,7 +778,6 @@ namespace NXOpen.Features.SheetMetal
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FlangeBuilder.MatchFaceOptions is built from its other declaration in this class
         /// <remarks>
@@ -827,7 +795,6 @@ namespace NXOpen.Features.SheetMetal
             UntilSelected = 1
         }
 #endif
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.MatchFaceOption is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Returns match face options.
@@ -863,9 +830,7 @@ namespace NXOpen.Features.SheetMetal
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.MatchPlane is built from its other declaration in this class
         /// <summary>
         /// Returns the match plane.
         /// </summary>
@@ -895,9 +860,7 @@ namespace NXOpen.Features.SheetMetal
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.Offset is built from its other declaration in this class
         /// <summary>
         /// Returns NXOpen.Expression associated to Offset.
         /// </summary>
@@ -916,7 +879,6 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(offset);
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FlangeBuilder.OffsetTypeOptions is built from its other declaration in this class
         /// <remarks>
@@ -934,7 +896,6 @@ namespace NXOpen.Features.SheetMetal
             Outside = 1
         }
 #endif
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.OffsetType is built from its other declaration in this class
         /// <summary>
         /// Offset type.
         /// <para>
@@ -966,9 +927,7 @@ namespace NXOpen.Features.SheetMetal
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.SecondDistance is built from its other declaration in this class
         /// <summary>
         /// Returns NXOpen.Expression associated to Second Distance.
         /// </summary>
@@ -988,9 +947,7 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(secondDistance);
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.Vertex is built from its other declaration in this class
         /// <summary>
         /// Returns point.
         /// </summary>
@@ -1027,7 +984,6 @@ namespace NXOpen.Features.SheetMetal
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
         
 #if NXOPEN_REPEAT // repeat: FlangeBuilder.WidthTypeOptions is built from its other declaration in this class
         /// <remarks>
@@ -1061,7 +1017,6 @@ namespace NXOpen.Features.SheetMetal
             Custom = 5
         }
 #endif
-#if NXOPEN_REPEAT // repeat: FlangeBuilder.WidthType is built from its other declaration in this class
         /// <summary>
         /// <para>
         /// Returns width type of the Flange/Hem.
@@ -1096,6 +1051,5 @@ namespace NXOpen.Features.SheetMetal
                 if (errorCode != 0) throw NXException.Create(errorCode);
             }
         }
-#endif
     }
 }

@@ -245,6 +245,7 @@ namespace NXOpen.Features.SheetMetal
 
         #region Methods
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.SetDepth is built from its other declaration in this class
         /// <summary>
         /// Sets the depth to the builder object. 
         /// <br> Created in NX10.0.0.  </br>
@@ -272,7 +273,9 @@ namespace NXOpen.Features.SheetMetal
                 throw NXException.Create(__result);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.ValidateBuilderData is built from its other declaration in this class
         /// <summary>
         /// Validates the builder data. 
         /// <br> Created in NX10.0.0.  </br>
@@ -292,10 +295,12 @@ namespace NXOpen.Features.SheetMetal
             // its meaning from the kernel's codes.
             return builderDataValidity;
         }
+#endif
 
         #endregion
 
 #pragma warning disable 1591 // Disables the warning for not providing comments for members of 'public' declaration space
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.CutType is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the Cut type.
         /// </summary>
@@ -325,6 +330,8 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.Depth is built from its other declaration in this class
         /// <summary>
         /// Gets the Depth.
         /// </summary>
@@ -345,6 +352,8 @@ namespace NXOpen.Features.SheetMetal
                 return (Expression)NXOpen.Utilities.NXObjectManager.Get(depth);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.DepthSide is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the Depth side.
         /// </summary>
@@ -372,6 +381,8 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.DepthType is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the Depth type.
         /// </summary>
@@ -399,6 +410,8 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.From is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the From.
         /// </summary>
@@ -431,6 +444,8 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.Section is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the Section.
         /// </summary>
@@ -459,6 +474,8 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.SectionSide is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the Section side.
         /// </summary>
@@ -486,6 +503,8 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.Sketch is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the Sketch.
         /// </summary>
@@ -515,6 +534,8 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.TargetBody is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the Target body.
         /// </summary>
@@ -543,6 +564,8 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.To is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the To.
         /// </summary>
@@ -572,6 +595,8 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.Type is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the Type.
         /// </summary>
@@ -601,6 +626,7 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
 #pragma warning restore 1591 // Re-enables  the warning for not providing comments for members of 'public' declaration space
     }
 }

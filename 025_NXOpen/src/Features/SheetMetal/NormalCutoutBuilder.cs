@@ -43,7 +43,6 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_depth", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_depth(Tag builder, IntPtr depth);
 #endif
-#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.SetDepth is built from its other declaration in this class
         /// <summary>
         /// Sends the depth as text; the string is converted to a native buffer first and released
         /// once the native call returns.
@@ -67,13 +66,11 @@ namespace NXOpen.Features.SheetMetal
                 throw NXException.Create(par);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_validate_builder_data is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_validate_builder_data", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_validate_builder_data(Tag builder, out int builderDataValidity);
 #endif
-#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.ValidateBuilderData is built from its other declaration in this class
         /// <summary>
         /// Asks the native builder to check its current settings and returns the integer it
         /// reports; if the check call itself fails, an exception is thrown instead of a code being
@@ -93,7 +90,6 @@ namespace NXOpen.Features.SheetMetal
             }
             return builderDataValidity;
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_cut_type is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_cut_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
@@ -103,7 +99,6 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_cut_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_cut_type(Tag builder, NormalCutoutBuilder.CutTypeOptions cutType);
 #endif
-#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.CutType is built from its other declaration in this class
         /// <summary>
         /// Reads and writes the cut style as a CutTypeOptions value; the enum travels to native
         /// code as its underlying integer, so the value only keeps its meaning while both sides
@@ -137,13 +132,11 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_depth is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_depth", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_get_depth(Tag builder, out Tag depth);
 #endif
-#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.Depth is built from its other declaration in this class
         /// <summary>
         /// Has no setter: the getter returns the Expression object held by the native builder, and
         /// the depth is changed through that object rather than through this property.
@@ -165,7 +158,6 @@ namespace NXOpen.Features.SheetMetal
                 return (Expression) Utilities.NXObjectManager.Get(depth);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_depth_side is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_depth_side", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
@@ -175,7 +167,6 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_depth_side", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_depth_side(Tag builder, NormalCutoutBuilder.DepthSideOptions depthSide);
 #endif
-#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.DepthSide is built from its other declaration in this class
         /// <summary>
         /// Reads and writes a DepthSideOptions value; like the other enum properties, it is stored
         /// only in the native builder.
@@ -206,7 +197,6 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_depth_type is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_depth_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
@@ -216,7 +206,6 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_depth_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_depth_type(Tag builder, NormalCutoutBuilder.DepthTypeOptions type);
 #endif
-#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.DepthType is built from its other declaration in this class
         /// <summary>
         /// The setter copies value into a local and passes it straight through without a range
         /// check, so an integer cast to DepthTypeOptions outside the declared members reaches
@@ -248,7 +237,6 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_from is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_from", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
@@ -258,7 +246,6 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_from", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_from(Tag builder, Tag ffrom);
 #endif
-#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.From is built from its other declaration in this class
         /// <summary>
         /// Exposed as ISurface, but the native side works with Tags, so both directions go through
         /// TaggedObject.
@@ -294,7 +281,6 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_section is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_section", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
@@ -304,7 +290,6 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_section", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_section(Tag ncutoutBuilder, Tag section);
 #endif
-#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.Section is built from its other declaration in this class
         /// <summary>
         /// The profile curves for the cutout, exchanged with native code as a Tag.
         /// </summary>
@@ -336,7 +321,6 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_section_side is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_section_side", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
@@ -346,7 +330,6 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_section_side", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_section_side(Tag builder, NormalCutoutBuilder.SectionSideOptions sectionSide);
 #endif
-#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.SectionSide is built from its other declaration in this class
         /// <summary>
         /// Stores which side of the section profile is chosen, Left or Right, as a
         /// SectionSideOptions value in the native builder.
@@ -377,7 +360,6 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_sketch is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_sketch", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
@@ -387,7 +369,6 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_sketch", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_sketch(Tag ncutoutBuilder, Tag sketch);
 #endif
-#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.Sketch is built from its other declaration in this class
         /// <summary>
         /// The sketch feature that supplies the profile; Type is a separate setting, and this
         /// setter does not change it.
@@ -422,7 +403,6 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_target_body is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_target_body", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
@@ -432,7 +412,6 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_target_body", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_target_body(Tag builder, Tag targetBody);
 #endif
-#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.TargetBody is built from its other declaration in this class
         /// <summary>
         /// The body the cutout is applied to, stored natively as a Tag.
         /// </summary>
@@ -463,7 +442,6 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_to is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_to", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
@@ -473,7 +451,6 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_to", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_to(Tag builder, Tag to);
 #endif
-#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.To is built from its other declaration in this class
         /// <summary>
         /// The surface paired with From, handled exactly like From, including the TaggedObject cast
         /// in the setter.
@@ -504,7 +481,6 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.JA_SM_NORMAL_CUTOUT_BUILDER_get_type is built from its other declaration in this class
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_get_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
@@ -514,7 +490,6 @@ namespace NXOpen.Features.SheetMetal
         [DllImport("libsbsm", EntryPoint="XJA_SM_NORMAL_CUTOUT_BUILDER_set_type", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_SM_NORMAL_CUTOUT_BUILDER_set_type(Tag builder, NormalCutoutBuilder.TypeOptions type);
 #endif
-#if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.Type is built from its other declaration in this class
         /// <summary>
         /// Chooses between a sketch profile and a non-planar curve profile as a TypeOptions value;
         /// Sketch and Section remain separate properties kept alongside it.
@@ -545,7 +520,6 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: NormalCutoutBuilder.CutTypeOptions is built from its other declaration in this class
         /// <summary>

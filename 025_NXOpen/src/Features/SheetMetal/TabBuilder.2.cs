@@ -134,6 +134,7 @@ namespace NXOpen.Features.SheetMetal
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.SetThickness is built from its other declaration in this class
         /// <summary>
         /// Sets the thickness of the tab from a string value.
         /// </summary>
@@ -158,7 +159,9 @@ namespace NXOpen.Features.SheetMetal
                 throw NXException.Create(ex);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.ValidateBuilderData is built from its other declaration in this class
         /// <summary	>	Validates the sheet metal tab base builder data </summary>
         ///
         /// <returns>	Validity value for the tab builder data </returns>
@@ -177,7 +180,9 @@ namespace NXOpen.Features.SheetMetal
             // never throws on a nonzero validity, only on a nonzero error code.
             return builderDataValidity;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.UpdateReferenceCurves is built from its other declaration in this class
         /// <summary>
         /// Updates the reference curve while editing the feature
         /// </summary>
@@ -196,7 +201,9 @@ namespace NXOpen.Features.SheetMetal
             NXOpen.Features.Feature featureObject = (NXOpen.Features.Feature)NXOpen.Utilities.NXObjectManager.Get(featureTag);
             return featureObject;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.IsSecondary is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the secondary flag of the section.
         /// </summary>
@@ -225,7 +232,9 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.MaterialSide is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets a enum specifying enumeration of SectionSideOptions type 
         /// by which material cross-section will be created with respect to section.
@@ -253,7 +262,9 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.MultiBendPropertiesList is built from its other declaration in this class
         /// <summary>
         /// Returns the <see cref="NXOpen.Features.SheetMetal.FeatureBendPropertiesListBuilder" /> object that holds MultiBend Parameters	
         /// </summary>
@@ -276,7 +287,9 @@ namespace NXOpen.Features.SheetMetal
                 return multiBendPropertiesListObject;
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.Section is built from its other declaration in this class
         /// <summary>
         /// Returns/sets the Section that defines tab geometry.
         /// </summary>
@@ -313,8 +326,10 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.Sketch is built from its other declaration in this class
         /// <summary>
         ///Returns/Sets the Sketch feature for profile curves.
         /// </summary>
@@ -347,8 +362,10 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
 
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.TargetBody is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the targetbody
         /// </summary>
@@ -381,9 +398,11 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
 
 
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.Thickness is built from its other declaration in this class
         /// <summary>
         /// Returns the expression thickness for the tab's section
         /// </summary>
@@ -403,7 +422,9 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(thickness);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: TabBuilder.ThicknessSide is built from its other declaration in this class
         /// <summary>
         ///  Returns/Sets the side for the thickness of the section curve.
         ///  Valid options are TabBuilder.ThicknessSideOptions
@@ -433,5 +454,6 @@ namespace NXOpen.Features.SheetMetal
                 }
             }
         }
+#endif
     }
 }

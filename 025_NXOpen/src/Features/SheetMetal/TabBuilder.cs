@@ -199,7 +199,6 @@ namespace NXOpen.Features.SheetMetal
 
         #region Exposed Public Properties
 
-#if NXOPEN_REPEAT // repeat: TabBuilder.IsSecondary is built from its other declaration in this class
         /// <summary>
         /// Gets or sets whether the tab is secondary.
         /// </summary>
@@ -233,9 +232,7 @@ namespace NXOpen.Features.SheetMetal
                 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TabBuilder.MaterialSide is built from its other declaration in this class
         /// <summary>
         /// The side of the section on which the tab material is created.
         /// </summary>
@@ -267,9 +264,7 @@ namespace NXOpen.Features.SheetMetal
                 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TabBuilder.MultiBendPropertiesList is built from its other declaration in this class
         /// <summary>
         /// The bend properties list builder.
         /// </summary>
@@ -294,7 +289,6 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Features.SheetMetal.FeatureBendPropertiesListBuilder)Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(returnValue));
             }
         }
-#endif
 
         /// <summary>
         /// The multi-thickness builder.
@@ -318,7 +312,6 @@ namespace NXOpen.Features.SheetMetal
             }
         }
 
-#if NXOPEN_REPEAT // repeat: TabBuilder.Section is built from its other declaration in this class
         /// <summary>
         /// The section used to create the tab.
         /// </summary>
@@ -351,9 +344,7 @@ namespace NXOpen.Features.SheetMetal
                 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TabBuilder.Sketch is built from its other declaration in this class
         /// <summary>
         /// The sketch used to create the tab.
         /// </summary>
@@ -369,13 +360,13 @@ namespace NXOpen.Features.SheetMetal
                     throw NXException.Create(__jaErr__);
                 
                 // The cast requires the mapped object to be a SketchFeature.
-                return (NXOpen.SketchFeature)Utilities.NXObjectManager.Get(returnValue);
+                return (NXOpen.Features.SketchFeature)Utilities.NXObjectManager.Get(returnValue);
             }
             set
             {
                 Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb");
                 Utilities.JAM.SetLicenseContext();
-                NXOpen.SketchFeature __value = value;
+                NXOpen.Features.SketchFeature __value = value;
                 // A null sketch is sent as Tag.Null, the same null handling that Section and
                 // TargetBody use.
                 int __jaErr__ = JA_SM_TAB_BUILDER_set_sketch(this.Tag, __value == null ? NXOpen.Tag.Null : __value.Tag);
@@ -384,9 +375,7 @@ namespace NXOpen.Features.SheetMetal
                 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TabBuilder.TargetBody is built from its other declaration in this class
         /// <summary>
         /// Target body.
         /// </summary>
@@ -417,9 +406,7 @@ namespace NXOpen.Features.SheetMetal
                 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TabBuilder.Thickness is built from its other declaration in this class
         /// <summary>
         /// The tab thickness.
         /// </summary>
@@ -439,9 +426,7 @@ namespace NXOpen.Features.SheetMetal
                 return (NXOpen.Expression)Utilities.NXObjectManager.Get(returnValue);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TabBuilder.ThicknessSide is built from its other declaration in this class
         /// <summary>
         /// The side of the section on which the thickness is applied.
         /// </summary>
@@ -473,7 +458,6 @@ namespace NXOpen.Features.SheetMetal
                 
             }
         }
-#endif
         #endregion
 
         #region Internal protected builder constructors
@@ -500,7 +484,6 @@ namespace NXOpen.Features.SheetMetal
 
         #endregion
         #region Exposed Public Methods
-#if NXOPEN_REPEAT // repeat: TabBuilder.SetThickness is built from its other declaration in this class
         /// <summary>
         /// This method sets the thickness of the builder to a new value given a string.
         /// </summary>
@@ -521,9 +504,7 @@ namespace NXOpen.Features.SheetMetal
                 throw NXException.Create(__jaErr__);
             
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TabBuilder.ValidateBuilderData is built from its other declaration in this class
         /// <summary>
         /// Checks whether the builder data is valid and returns the validity code.
         /// </summary>
@@ -542,9 +523,7 @@ namespace NXOpen.Features.SheetMetal
             // integer directly.
             return builderDataValidity;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: TabBuilder.UpdateReferenceCurves is built from its other declaration in this class
         /// <summary>
         /// Updates the reference curves in this feature.
         /// </summary>
@@ -563,7 +542,6 @@ namespace NXOpen.Features.SheetMetal
             // Feature subclass satisfies the cast.
             return (Feature)Utilities.NXObjectManager.Get(transformer);
         }
-#endif
 
         #endregion
     }

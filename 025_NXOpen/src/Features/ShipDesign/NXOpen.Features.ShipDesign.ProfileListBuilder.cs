@@ -92,6 +92,7 @@ namespace NXOpen.Features.ShipDesign
 		[System.Runtime.InteropServices.DllImport("libshipja", EntryPoint = "XJA_PROFILE_LIST_BUILDER_set_ventilation_holes", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
 		[System.Security.SuppressUnmanagedCodeSecurity]
 		private static extern int JA_PROFILE_LIST_BUILDER_set_ventilation_holes(System.IntPtr builder, bool ventilationHoles);
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.Component is built from its other declaration in this class
 		/// <summary>
 		/// Read-only, returns the selection object the builder owns. The native handle is mapped
 		/// back to a managed object through NXObjectManager under the given type name.
@@ -111,7 +112,9 @@ namespace NXOpen.Features.ShipDesign
 				return (SelectDisplayableObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(error), "NXOpen.SelectDisplayableObject");
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.CuttingInterfaceConfigFile is built from its other declaration in this class
 		public string CuttingInterfaceConfigFile
 		{
 			get
@@ -139,7 +142,9 @@ namespace NXOpen.Features.ShipDesign
 				return;
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.CuttingInterfaceOutputFile is built from its other declaration in this class
 		public string CuttingInterfaceOutputFile
 		{
 			get
@@ -161,7 +166,9 @@ namespace NXOpen.Features.ShipDesign
 				return;
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.InverseBending is built from its other declaration in this class
 		/// <summary>
 		/// The getter and setter go to separate native entries. The value is sent on each set and
 		/// read back from the native side on each get, with no managed copy in between.
@@ -186,7 +193,9 @@ namespace NXOpen.Features.ShipDesign
 				return;
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.KnuckledProfile is built from its other declaration in this class
 		public bool KnuckledProfile
 		{
 			get
@@ -207,7 +216,9 @@ namespace NXOpen.Features.ShipDesign
 				return;
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.ListFile is built from its other declaration in this class
 		public string ListFile
 		{
 			get
@@ -231,7 +242,9 @@ namespace NXOpen.Features.ShipDesign
 				return;
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.ManufacturingCollector is built from its other declaration in this class
 		public NXOpen.Assemblies.SelectComponent ManufacturingCollector
 		{
 			get
@@ -243,7 +256,9 @@ namespace NXOpen.Features.ShipDesign
 				return (NXOpen.Assemblies.SelectComponent)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(error), "NXOpen.Assemblies.SelectComponent");
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.OutputType is built from its other declaration in this class
 		/// <summary>
 		/// The enum value is passed straight across to native code, so the member order of
 		/// OutputTypes must keep its underlying values 0, 1 and 2.
@@ -269,7 +284,9 @@ namespace NXOpen.Features.ShipDesign
 				return;
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.PartSet is built from its other declaration in this class
 		public NXOpen.Assemblies.SelectComponentList PartSet
 		{
 			get
@@ -283,7 +300,9 @@ namespace NXOpen.Features.ShipDesign
 				return (NXOpen.Assemblies.SelectComponentList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(error), "NXOpen.Assemblies.SelectComponentList");
 			}
 		}
+#endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.VentilationHoles is built from its other declaration in this class
 		public bool VentilationHoles
 		{
 			get
@@ -304,6 +323,7 @@ namespace NXOpen.Features.ShipDesign
 				return;
 			}
 		}
+#endif
 
 		/// <summary>
 		/// Represents the output type

@@ -69,7 +69,6 @@ namespace NXOpen.Features.ShipDesign
 
         #region Properties
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.Component is built from its other declaration in this class
         /// <summary>
         /// Getter only: a script cannot assign a different selection object here, it can only use
         /// the one the native builder returns.
@@ -99,9 +98,7 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.SelectDisplayableObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(component), "NXOpen.SelectDisplayableObject");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.CuttingInterfaceConfigFile is built from its other declaration in this class
         [Obsolete("Deprecated in NX2007.0.0.  Use NXOpen.Features.ShipDesign.ManufacturingOut instead.")]
         public string CuttingInterfaceConfigFile
         {
@@ -145,9 +142,7 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.CuttingInterfaceOutputFile is built from its other declaration in this class
         [Obsolete("Deprecated in NX2007.0.0.  Use NXOpen.Features.ShipDesign.ManufacturingOut instead.")]
         public string CuttingInterfaceOutputFile
         {
@@ -184,7 +179,6 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
-#endif
 
         public bool IncludePlateTemplates
         {
@@ -222,7 +216,6 @@ namespace NXOpen.Features.ShipDesign
             }
         }
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.InverseBending is built from its other declaration in this class
         public bool InverseBending
         {
             get
@@ -257,9 +250,7 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.KnuckledProfile is built from its other declaration in this class
         public bool KnuckledProfile
         {
             get
@@ -294,9 +285,7 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.ListFile is built from its other declaration in this class
         public string ListFile
         {
             get
@@ -332,9 +321,7 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.ManufacturingCollector is built from its other declaration in this class
         /// <summary>
         /// Getter only, like Component; it resolves a SelectComponent rather than a
         /// SelectDisplayableObject, so the cast below must name that type.
@@ -359,9 +346,7 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Assemblies.SelectComponent)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(manufacturingCollector), "NXOpen.Assemblies.SelectComponent");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.OutputType is built from its other declaration in this class
         public ProfileListBuilder.OutputTypes OutputType
         {
             get
@@ -396,9 +381,7 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.PartSet is built from its other declaration in this class
         public NXOpen.Assemblies.SelectComponentList PartSet
         {
             get
@@ -421,9 +404,7 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Assemblies.SelectComponentList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(partSet), "NXOpen.Assemblies.SelectComponentList");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.VentilationHoles is built from its other declaration in this class
         public bool VentilationHoles
         {
             get
@@ -457,7 +438,6 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
-#endif
 
         #region NXOpenInternals
 

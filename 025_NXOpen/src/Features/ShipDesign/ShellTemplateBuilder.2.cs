@@ -257,6 +257,7 @@ namespace NXOpen.Features.ShipDesign
             base.initialize();
         }
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.AngleTolerance is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the angle tolerance
         /// </summary>
@@ -300,7 +301,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.CoordinateSystem is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the coordinate system
         /// </summary>
@@ -339,7 +342,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.CornerCutType is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the corner cut type
         /// </summary>
@@ -376,7 +381,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.CreateSeparateParts is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the boolean for creating separate parts with repeated templates
         /// </summary>
@@ -412,7 +419,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.DistanceTolerance is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the distance tolerance
         /// </summary>
@@ -449,7 +458,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.EndXTemplateOffset is built from its other declaration in this class
         /// <summary>
         /// Gets the template offset for the end side in the X direction
         /// </summary>
@@ -475,7 +486,9 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.EndYTemplateOffset is built from its other declaration in this class
         /// <summary>
         /// Gets the template offset for the end side in the Y direction
         /// </summary>
@@ -500,7 +513,9 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.MarkingLinesDirectionType is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the marking lines direction type
         /// 
@@ -537,7 +552,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.PlaneAutomatic is built from its other declaration in this class
         /// <summary>
         /// Gets the plane automatic planes
         /// 
@@ -565,7 +582,9 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.SelectIBasePlaneList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ptr), "NXOpen.SelectIBasePlaneList");
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.PlaneMethod is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the plane method for creating planes
         /// 
@@ -602,7 +621,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.SightLineCutType is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the sight line cut type of either none, towards start side, or towards end side
         /// 
@@ -639,7 +660,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.SpecifyXPlane is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the x plane or the yz plane
         /// </summary>
@@ -677,7 +700,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.SpecifyYPlane is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the y plane or the xz plane
         /// </summary>
@@ -713,7 +738,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.StartXTemplateOffset is built from its other declaration in this class
         /// <summary>
         /// Gets the template offset for the starting side in the X direction
         /// </summary>
@@ -738,7 +765,9 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.StartYTemplateOffset is built from its other declaration in this class
         /// <summary>
         /// Gets the template offset for the starting side in the Y direction
         /// </summary>
@@ -762,7 +791,9 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.Surface is built from its other declaration in this class
         /// <summary>
         /// Gets the surface collector
         /// 
@@ -788,7 +819,9 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.TemplateSetName is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the template set name
         /// 
@@ -832,7 +865,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.Thickness is built from its other declaration in this class
         /// <summary>
         /// Gets the thickness
         /// </summary>
@@ -857,7 +892,9 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.Type is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the type of coordinate system
         /// </summary>
@@ -894,7 +931,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.XOffset is built from its other declaration in this class
         /// <summary>
         /// Gets the X offset for the specified x-plane location
         /// 
@@ -920,7 +959,9 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.XPlaneUserDefined is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the boolean for allowing the user to specify the X plane
         /// </summary>
@@ -956,7 +997,9 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.YOffset is built from its other declaration in this class
         /// <summary>
         /// Gets the Y offset for the specified y-plane location
         /// 
@@ -981,7 +1024,9 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(ptr));
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.YPlaneUserDefined is built from its other declaration in this class
         /// <summary>
         /// Gets or sets the boolean for allowing the user to specify the Y plane
         /// </summary>
@@ -1017,5 +1062,6 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
+#endif
     }
 }

@@ -23,7 +23,6 @@ namespace NXOpen.Features.ShipDesign
     /// </summary>
     public partial class ShellTemplateBuilder : FeatureBuilder
     {
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.AngleTolerance is built from its other declaration in this class
         /// <summary>
         /// Returns the angle tolerance
         /// </summary>
@@ -68,8 +67,6 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.CoordinateSystem is built from its other declaration in this class
         /// <summary>
         /// Returns the Coordinate System
         /// </summary>
@@ -107,7 +104,6 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.CornerCutTypes is built from its other declaration in this class
         /// <summary>
         /// Represents the value options of the corner cut type.
@@ -122,7 +118,6 @@ namespace NXOpen.Features.ShipDesign
             End = 2,
         }
 #endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.CornerCutType is built from its other declaration in this class
         /// <summary>
         /// Returns the Corner Cut Type value
         /// </summary>
@@ -156,8 +151,6 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.CreateSeparateParts is built from its other declaration in this class
         /// <summary>
         /// Returns the create separate parts
         /// </summary>
@@ -188,8 +181,6 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.DistanceTolerance is built from its other declaration in this class
         /// <summary>
         /// Returns the distance tolerance
         /// </summary>
@@ -219,8 +210,6 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.EndXTemplateOffset is built from its other declaration in this class
         /// <summary>
         /// Returns the end X template offset value
         /// </summary>
@@ -242,8 +231,6 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(endXTemplateOffset));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.EndYTemplateOffset is built from its other declaration in this class
         /// <summary>
         /// Returns the end Y template offset value
         /// </summary>
@@ -263,7 +250,6 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(endYTemplateOffset));
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.MarkingTypes is built from its other declaration in this class
         /// <summary>
         /// Represents the value options of the type of marking method.
@@ -280,7 +266,6 @@ namespace NXOpen.Features.ShipDesign
             XandYDirections = 3,
         }
 #endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.MarkingLinesDirectionType is built from its other declaration in this class
         /// <summary>
         /// Returns the marking type.
         /// </summary>
@@ -311,8 +296,6 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.PlaneAutomatic is built from its other declaration in this class
         /// <summary> 
         /// Represent the <see cref="NXOpen.Features.ShipDesign.ShellTemplateBuilder.PlaneLocationTypes.Offset">Offset Planes</see> value of the PlaneMethod property. <br/> 
         /// Returns the Mutple Plane list. This is required if the PlaneMethod is Offset.
@@ -335,7 +318,6 @@ namespace NXOpen.Features.ShipDesign
                 return (SelectIBasePlaneList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(planeAutomatic), "NXOpen.SelectIBasePlaneList");
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.PlaneLocationTypes is built from its other declaration in this class
         /// <summary>
         /// Represents the value options of the plane method options.
@@ -348,7 +330,6 @@ namespace NXOpen.Features.ShipDesign
             Offset = 1,
         }
 #endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.PlaneMethod is built from its other declaration in this class
         /// <summary>
         /// Returns the Plane Method value
         /// </summary>
@@ -379,7 +360,6 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.SightLineCutTypes is built from its other declaration in this class
         /// <summary>
         /// Represents the value options of the sight line cut type options.
@@ -394,7 +374,6 @@ namespace NXOpen.Features.ShipDesign
             TowardEnd = 2,
         }
 #endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.SightLineCutType is built from its other declaration in this class
         /// <summary>
         /// Returns the Sight Line Cut Type value
         /// </summary>
@@ -423,8 +402,6 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.SpecifyXPlane is built from its other declaration in this class
         /// <summary> 
         /// Represent the <see cref="NXOpen.Features.ShipDesign.ShellTemplateBuilder.PlaneLocationTypes.Existing">Existing Plane</see> value of the PlaneMethod property. <br/> 
         /// Returns the X plane when the plane method is specified as a Existing
@@ -456,8 +433,6 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.SpecifyYPlane is built from its other declaration in this class
         /// <summary> 
         /// Represent the <see cref="NXOpen.Features.ShipDesign.ShellTemplateBuilder.PlaneLocationTypes.Existing">Existing Plane</see> value of the PlaneMethod property. <br/> 
         /// Returns the Y plane when the plane method is specified as a Existing
@@ -489,8 +464,6 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.StartXTemplateOffset is built from its other declaration in this class
         /// <summary>
         /// Returns the start X template offset values
         /// </summary>
@@ -509,8 +482,6 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(startXTemplateOffset));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.StartYTemplateOffset is built from its other declaration in this class
         /// <summary>
         /// Returns the start Y template offset values
         /// </summary>
@@ -529,8 +500,6 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(startYTemplateOffset));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.Surface is built from its other declaration in this class
         /// <summary>
         /// Returns the Surface Set item collector
         /// </summary>
@@ -550,8 +519,6 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.ScCollector)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(surface));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.TemplateSetName is built from its other declaration in this class
         /// <summary>
         /// The Template Set Name
         /// </summary>
@@ -591,8 +558,6 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.Thickness is built from its other declaration in this class
         /// <summary>
         /// Returns the Thickness value
         /// </summary>
@@ -611,7 +576,6 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(thickness));
             }
         }
-#endif
 #if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.Types is built from its other declaration in this class
         /// <summary>
         /// Represents the value options for the type of template.
@@ -624,7 +588,6 @@ namespace NXOpen.Features.ShipDesign
             InferCoordinateSystem = 1,
         }
 #endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.Type is built from its other declaration in this class
         /// <summary>
         /// Returns the template type
         /// </summary>
@@ -655,8 +618,6 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.XOffset is built from its other declaration in this class
         /// <summary>
         /// Returns the X Plane offset value
         /// </summary>
@@ -675,8 +636,6 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(xOffset));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.XPlaneUserDefined is built from its other declaration in this class
         /// <summary>
         /// Returns the user defined X plane
         /// </summary>
@@ -705,8 +664,6 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.YOffset is built from its other declaration in this class
         /// <summary>
         /// Returns the Y Plane offset value
         /// </summary>
@@ -725,8 +682,6 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Expression)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(yOffset));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.YPlaneUserDefined is built from its other declaration in this class
         /// <summary>
         /// Returns the user defined Y plane
         /// </summary>
@@ -755,7 +710,6 @@ namespace NXOpen.Features.ShipDesign
                 if (__result != 0) throw NXException.Create(__result);
             }
         }
-#endif
 #pragma warning disable 1591
 #if NXOPEN_REPEAT // repeat: ShellTemplateBuilder.JA_SHELL_TEMPLATE_BUILDER_get_AngleTolerance is built from its other declaration in this class
         /// <summary>

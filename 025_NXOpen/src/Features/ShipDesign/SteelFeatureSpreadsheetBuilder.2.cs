@@ -26,6 +26,7 @@ namespace NXOpen.Features.ShipDesign
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetContextEntity is built from its other declaration in this class
         /// <summary>
         /// Sets Context entity of SteelFeatureSpreadsheetBuilder
         /// </summary>
@@ -45,11 +46,13 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region SetPossibleContextAttributeCount
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetPossibleContextAttributeCount is built from its other declaration in this class
         /// <summary>
         /// Sets PossibleContext attribute count
         /// </summary>
@@ -65,11 +68,13 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region SetPossibleContextAttribute
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetPossibleContextAttribute is built from its other declaration in this class
         /// <summary>
         /// Sets PossibleContext attribute 
         /// </summary>
@@ -89,11 +94,13 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region SetSectionType
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetSectionType is built from its other declaration in this class
         /// <summary>
         /// Sets Section Type 
         /// </summary>
@@ -111,11 +118,13 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region SetSectionSubType1
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetSectionSubType1 is built from its other declaration in this class
         /// <summary>
         /// Sets Section Sub-Type enum 1
         /// </summary>
@@ -131,11 +140,13 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region SetSectionSubType2
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetSectionSubType2 is built from its other declaration in this class
         /// <summary>
         /// Sets Section Sub-Type enum 2
         /// </summary>
@@ -151,11 +162,13 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region SetsDefaultTypesFromContext
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetsDefaultTypesFromContext is built from its other declaration in this class
         /// <summary>
         /// Sets's Default Section Type and Sub-Types from the Context item
         /// </summary>
@@ -171,11 +184,13 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region ImportSketch
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.ImportSketch is built from its other declaration in this class
         /// <summary>
         /// Initiates the import sketch process.
         /// </summary>
@@ -189,11 +204,13 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region GetImportedSketches
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.GetImportedSketches is built from its other declaration in this class
         /// <summary>
         /// Returns the list of imported sketches for the profile handle generated.
         /// </summary>
@@ -212,11 +229,13 @@ namespace NXOpen.Features.ShipDesign
             // array.
             return (NXOpen.Features.Feature[])(NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Features.Feature), pnCount, ppSketchTag));
         }
+#endif
         #endregion
         #region EditPrimaryParameter
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.EditPrimaryParameter is built from its other declaration in this class
         /// <summary>
         /// Sets parameter values. Applicable only for standard sections.
         /// </summary>
@@ -236,11 +255,13 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region EditParameter
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.EditParameter is built from its other declaration in this class
         /// <summary>
         /// Sets custom section parameter values.
         /// </summary>
@@ -258,11 +279,13 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region GetParameterValues
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.GetParameterValues is built from its other declaration in this class
         /// <summary>
         /// Returns the parameter values and the list index is same as logic execution.
         /// </summary>
@@ -287,11 +310,13 @@ namespace NXOpen.Features.ShipDesign
             NXOpen.Utilities.JAM.SMFree(parameters);
             return __jamreturn0;
         }
+#endif
         #endregion
         #region GetSpreadsheetData
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.GetSpreadsheetData is built from its other declaration in this class
         /// <summary>
         /// Returns spreadsheet data of the current builder.
         /// </summary>
@@ -308,11 +333,13 @@ namespace NXOpen.Features.ShipDesign
             // may hold IntPtr.Zero if the native side returns none.
             return new NXOpen.Tooling.SpreadsheetData(pKRUData);
         }
+#endif
         #endregion
         #region SetSpreadsheetData
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetSpreadsheetData is built from its other declaration in this class
         /// <summary>
         /// Sets spreadsheet data for this KRSB.
         /// </summary>
@@ -329,11 +356,13 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region ResetBuilderData
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.ResetBuilderData is built from its other declaration in this class
         /// <summary>
         /// Resets builder data.
         /// </summary>
@@ -347,11 +376,13 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region CacheSpreadsheetData
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.CacheSpreadsheetData is built from its other declaration in this class
         /// <summary>
         /// Caches spreadsheet data for this KRSB.
         /// </summary>
@@ -367,11 +398,13 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region UpdateSpreadsheetData
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.UpdateSpreadsheetData is built from its other declaration in this class
         /// <summary>
         /// Updates spreadsheet parameter data.
         /// </summary>
@@ -395,11 +428,13 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region SetSpreadsheetDataStatus
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetSpreadsheetDataStatus is built from its other declaration in this class
         /// <summary>
         /// Sets the status of spreadsheet parameter data.
         /// </summary>
@@ -417,11 +452,13 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region RestoreSpreadsheetData
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.RestoreSpreadsheetData is built from its other declaration in this class
         /// <summary>
         /// Restore spreadsheet data.
         /// </summary>
@@ -436,9 +473,11 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region GetAvailableSectionTypes
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.GetAvailableSectionTypes is built from its other declaration in this class
         /// <summary>
         /// Returns back the list of available section types.
         /// </summary>
@@ -454,11 +493,13 @@ namespace NXOpen.Features.ShipDesign
             // Builds managed strings from the returned count and text pointer.
             return NXOpen.Utilities.JAM.ToStringArrayFromText(numSectionTypes, sectionTypes);
         }
+#endif
         #endregion
         #region SetRuleInputs
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetRuleInputs is built from its other declaration in this class
         /// <summary>
         /// Sets rule inputs.
         /// </summary>
@@ -478,9 +519,11 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region UpdateParametersUsingRules
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.UpdateParametersUsingRules is built from its other declaration in this class
         /// <summary>
         /// Update parameters using rule.
         /// </summary>
@@ -495,11 +538,13 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region DeleteImportedSketch
 
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.DeleteImportedSketch is built from its other declaration in this class
         /// <summary>
         /// Deletes the imported sketch.
         /// </summary>
@@ -513,10 +558,12 @@ namespace NXOpen.Features.ShipDesign
             }
 
         }
+#endif
         #endregion
         #region SectionType
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SectionType is built from its other declaration in this class
         /// <summary>
         /// Section Type.
         /// <br/> Since NX8.5.0.  Deprecated in NX8.5.0.  Removed with no replacement 
@@ -551,10 +598,12 @@ namespace NXOpen.Features.ShipDesign
 
             }
         }
+#endif
         #endregion
         #region SteelFeatureType
 
 
+#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SteelFeatureType is built from its other declaration in this class
         /// <summary>
         /// The type of the generated steel solid feature for this builder.
         /// </summary>
@@ -589,6 +638,7 @@ namespace NXOpen.Features.ShipDesign
 
             }
         }
+#endif
         #endregion
         #region DllImports
 #pragma warning disable 1591

@@ -208,7 +208,6 @@ namespace NXOpen.Features.ShipDesign
             base.initialize();
         }
 #endif
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetContextEntity is built from its other declaration in this class
         /// <summary>
         /// Represents the Context for this builder. <br />
         /// Default value is when "steel_spreadseet_contextual" is 0.
@@ -227,9 +226,7 @@ namespace NXOpen.Features.ShipDesign
             // every wrapper below.
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetPossibleContextAttributeCount is built from its other declaration in this class
         /// <summary>
         /// Sets the count of possible context attributes
         /// </summary>
@@ -242,9 +239,7 @@ namespace NXOpen.Features.ShipDesign
             int __jret = JA_STEEL_FEATURE_SPREADSHEET_BUILDER_SetPossibleContextAttributeCount(JAM.Lookup(Tag), possibleContextAttributeCount);
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetPossibleContextAttribute is built from its other declaration in this class
         /// <summary>
         /// Sets the possible context attribute at a specified index.
         /// </summary>
@@ -261,9 +256,7 @@ namespace NXOpen.Features.ShipDesign
             JAM.TextFree(p_possibleContextAttribute);
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetSectionType is built from its other declaration in this class
         /// <summary>
         ///<para> Sets the type of section built with the builder. </para> 
         ///<para> Default value is "Profile" </para> 
@@ -279,9 +272,7 @@ namespace NXOpen.Features.ShipDesign
             JAM.TextFree(p_strSectionType);
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetSectionSubType1 is built from its other declaration in this class
         /// <summary>
         /// Sets the section subtype for a section of type "FlangedSection"
         /// </summary>
@@ -296,9 +287,7 @@ namespace NXOpen.Features.ShipDesign
             JAM.TextFree(p_strSectionType);
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetSectionSubType2 is built from its other declaration in this class
         /// <summary>
         /// Sets the section subtype for a section of type "FlangedSection"
         /// </summary>
@@ -311,9 +300,7 @@ namespace NXOpen.Features.ShipDesign
             JAM.TextFree(p_strSectionType);
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetsDefaultTypesFromContext is built from its other declaration in this class
         /// <summary>
         /// <para> Sets the type of section and sub-type of section when contextual is 1. </para> 
         ///<para> Default value is 0 </para> 
@@ -327,9 +314,7 @@ namespace NXOpen.Features.ShipDesign
             int __jret = JA_STEEL_FEATURE_SPREADSHEET_BUILDER_SetsDefaultTypesFromContext(JAM.Lookup(Tag));
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.ImportSketch is built from its other declaration in this class
         /// <summary>
         ///<para> Imports All feature sketches into the part of type 'Profile' (Path sketches are considered as carrier entities) </para> 
         ///<para> This function also sets the first available section type as the section type and stores the sketches </para> 
@@ -343,9 +328,7 @@ namespace NXOpen.Features.ShipDesign
             int __jret = JA_STEEL_FEATURE_SPREADSHEET_BUILDER_ImportSketch(JAM.Lookup(Tag));
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.GetImportedSketches is built from its other declaration in this class
         /// <summary>
         /// Gets the sketches imported. This function returns the recent imported sketches successfully.
         /// </summary>
@@ -363,9 +346,7 @@ namespace NXOpen.Features.ShipDesign
             // wrappers. For example, a count of 2 gives a two-element Feature array.
             return (NXOpen.Features.Feature[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Features.Feature), __jret1, __jret2);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.EditPrimaryParameter is built from its other declaration in this class
         /// <summary>
         /// <para> Edits the valle of a primary parameter. </para> 
         ///<para> Value can be an expression, for example: "p=1" or "p>=1" or "=1" </para> 
@@ -384,9 +365,7 @@ namespace NXOpen.Features.ShipDesign
             JAM.TextFree(p_parameterValue);
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.EditParameter is built from its other declaration in this class
         /// <summary>
         /// <para> Required before a logic driven parameter is updated..New in NX 4 </para> 
         ///<para> Value can be an expression, for example: "p=1" or "p>=1" or "=1" </para> 
@@ -403,9 +382,7 @@ namespace NXOpen.Features.ShipDesign
             JAM.TextFree(p_parameterValue);
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.GetParameterValues is built from its other declaration in this class
         /// <summary>
         /// Gets and returns the parameters from the spreadsheet.
         /// </summary>
@@ -443,9 +420,7 @@ namespace NXOpen.Features.ShipDesign
             NXOpen.Utilities.JAM.SMFree(__jret2);
             return __jretMarshalled;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.GetSpreadsheetData is built from its other declaration in this class
         /// <summary>
         ///<para> This method is called by the Utility driver function 'GetSpreadSheetData'. </para> 
         ///<para> This method returns the pointer to spreadsheet data structure given by the user. </para> 
@@ -463,9 +438,7 @@ namespace NXOpen.Features.ShipDesign
             NXOpen.Tooling.SpreadsheetData __jretNx = ((IntPtr)__jret1 == IntPtr.Zero) ? null : new NXOpen.Tooling.SpreadsheetData((IntPtr)__jret1);
             return __jretNx;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetSpreadsheetData is built from its other declaration in this class
         /// <summary>
         ///<para> This method is called by the Utility driver function 'PutSpreadSheetData'. </para> 
         ///<para> Fills the spreadsheet data structure in the data base as attributes. </para> 
@@ -478,9 +451,7 @@ namespace NXOpen.Features.ShipDesign
             int __jret = JA_STEEL_FEATURE_SPREADSHEET_BUILDER_SetSpreadsheetData(JAM.Lookup(Tag), pKRUData == null ? IntPtr.Zero : pKRUData.Handle);
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.ResetBuilderData is built from its other declaration in this class
         /// <summary>
         /// Makes the builder to reset all the data
         /// </summary>
@@ -493,9 +464,7 @@ namespace NXOpen.Features.ShipDesign
             int __jret = JA_STEEL_FEATURE_SPREADSHEET_BUILDER_ResetBuilderData(JAM.Lookup(Tag));
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.CacheSpreadsheetData is built from its other declaration in this class
         /// <summary>
         /// This method caches the spreadsheet data of NXopen Part .It copies the primary, secondary and reference parameters
         /// </summary>
@@ -508,9 +477,7 @@ namespace NXOpen.Features.ShipDesign
             int __jret = JA_STEEL_FEATURE_SPREADSHEET_BUILDER_CacheSpreadsheetData(JAM.Lookup(Tag));
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.UpdateSpreadsheetData is built from its other declaration in this class
         /// <summary>
         ///<para> Method to update the spreadsheet data in builder. </para> 
         ///<para> Checks if the parameter name sent by user is present in builder. If present sets the value </para> 
@@ -531,9 +498,7 @@ namespace NXOpen.Features.ShipDesign
             JAM.FreeTextArray(p_paramValues);
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetSpreadsheetDataStatus is built from its other declaration in this class
         /// <summary>
         /// <para> Method to set the state of the spreadsheet data. </para> 
         ///<para> This method will set status ACTIVE or INACTIVE for the spreadsheet data. </para> 
@@ -551,9 +516,7 @@ namespace NXOpen.Features.ShipDesign
             JAM.FreeTextArray(p_paramNames);
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.RestoreSpreadsheetData is built from its other declaration in this class
         /// <summary>
         /// Restores the builder data
         /// </summary>
@@ -566,9 +529,7 @@ namespace NXOpen.Features.ShipDesign
             int __jret = JA_STEEL_FEATURE_SPREADSHEET_BUILDER_RestoreSpreadsheetData(JAM.Lookup(Tag));
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.GetAvailableSectionTypes is built from its other declaration in this class
         /// <summary>
         /// <para> Gets the available section types of the builder. </para> 
         /// </summary>
@@ -586,9 +547,7 @@ namespace NXOpen.Features.ShipDesign
            // example, a count of 2 gives two strings.
            return  NXOpen.Utilities.JAM.ToStringArrayFromText(__jret1,__jret2);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SetRuleInputs is built from its other declaration in this class
         /// <summary>
         ///<para> Method will set the value for the rule. </para> 
         ///<para> Rule represents name of the spreadsheet. </para> 
@@ -606,9 +565,7 @@ namespace NXOpen.Features.ShipDesign
             JAM.FreeTextArray(p_inputValues);
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.UpdateParametersUsingRules is built from its other declaration in this class
         /// <summary>
         /// Updates the parameters based on the rule
         /// </summary>
@@ -621,9 +578,7 @@ namespace NXOpen.Features.ShipDesign
             int __jret = JA_STEEL_FEATURE_SPREADSHEET_BUILDER_UpdateParametersUsingRules(JAM.Lookup(Tag));
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.DeleteImportedSketch is built from its other declaration in this class
         /// <summary>
         /// <para> Delets the imported sketch if any. </para> 
         ///<para> The Imported sketches will be reset to NULL </para> 
@@ -637,9 +592,7 @@ namespace NXOpen.Features.ShipDesign
             int __jret = JA_STEEL_FEATURE_SPREADSHEET_BUILDER_DeleteImportedSketch(JAM.Lookup(Tag));
             if (__jret != 0) throw NXException.Create(__jret);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SectionType is built from its other declaration in this class
         /// <summary>
         /// The Obsolete attribute makes every use of this property raise a compiler warning, and
         /// its text names no replacement.
@@ -670,9 +623,7 @@ namespace NXOpen.Features.ShipDesign
                 if (__jret != 0) throw NXException.Create(__jret);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SteelFeatureSpreadsheetBuilder.SteelFeatureType is built from its other declaration in this class
         /// <summary>
         /// <para> Gets and Sets the steelfeature type. </para> 
         ///<para> This property sets the type of steel feature to be created </para> 
@@ -703,7 +654,6 @@ namespace NXOpen.Features.ShipDesign
                 if (__jret != 0) throw NXException.Create(__jret);
             }
         }
-#endif
 
     }
 }

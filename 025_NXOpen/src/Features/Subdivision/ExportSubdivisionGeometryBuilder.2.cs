@@ -51,6 +51,7 @@ namespace NXOpen.Features.Subdivision
         ///  </para>
         ///</summary>
 #pragma warning disable 618
+#if NXOPEN_REPEAT // repeat: ExportSubdivisionGeometryBuilder.FeatureSet is built from its other declaration in this class
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjCreator instead.")]
         public NXOpen.Features.SelectFeatureList FeatureSet
         {
@@ -72,6 +73,7 @@ namespace NXOpen.Features.Subdivision
                 }
             }
         }
+#endif
 #pragma warning restore 618
 
         ///<summary> 
@@ -81,6 +83,7 @@ namespace NXOpen.Features.Subdivision
         ///  </para>
         ///</summary>
 #pragma warning disable 618
+#if NXOPEN_REPEAT // repeat: ExportSubdivisionGeometryBuilder.FileName is built from its other declaration in this class
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjCreator instead.")]
         public string FileName
         {
@@ -116,6 +119,7 @@ namespace NXOpen.Features.Subdivision
                 }
             }
         }
+#endif
 #pragma warning restore 618
     }
 }

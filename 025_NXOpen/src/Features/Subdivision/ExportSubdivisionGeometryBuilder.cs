@@ -45,7 +45,6 @@ namespace NXOpen.Features.Subdivision
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: ExportSubdivisionGeometryBuilder.FeatureSet is built from its other declaration in this class
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjCreator instead")]
         public SelectFeatureList FeatureSet
         {
@@ -65,9 +64,7 @@ namespace NXOpen.Features.Subdivision
                 return (SelectFeatureList) NXObjectManager.Get(JAM.Lookup(ptr), "NXOpen.Features.SelectFeatureList");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ExportSubdivisionGeometryBuilder.FileName is built from its other declaration in this class
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjCreator instead")]
         public string FileName
         {
@@ -102,6 +99,5 @@ namespace NXOpen.Features.Subdivision
                 }
             }
         }
-#endif
     }
 }

@@ -53,6 +53,7 @@ namespace NXOpen.Features.Subdivision
         ///  </para>
         ///</summary>
 #pragma warning disable 618
+#if NXOPEN_REPEAT // repeat: ImportSubdivisionGeometryBuilder.CanCreateSingleFeature is built from its other declaration in this class
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjImporter instead.")]
         public bool CanCreateSingleFeature
         {
@@ -83,6 +84,7 @@ namespace NXOpen.Features.Subdivision
                 }
             }
         }
+#endif
 #pragma warning restore 618
 
         ///<summary> 
@@ -92,6 +94,7 @@ namespace NXOpen.Features.Subdivision
         ///  </para>
         ///</summary>
 #pragma warning disable 618
+#if NXOPEN_REPEAT // repeat: ImportSubdivisionGeometryBuilder.FileName is built from its other declaration in this class
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjImporter instead.")]
         public string FileName
         {
@@ -123,6 +126,7 @@ namespace NXOpen.Features.Subdivision
                 }
             }
         }
+#endif
 #pragma warning restore 618
     }
 }

@@ -52,7 +52,6 @@ namespace NXOpen.Features.Subdivision
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: ImportSubdivisionGeometryBuilder.CanCreateSingleFeature is built from its other declaration in this class
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjImporter instead")]
         public bool CanCreateSingleFeature
         {
@@ -81,9 +80,7 @@ namespace NXOpen.Features.Subdivision
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ImportSubdivisionGeometryBuilder.FileName is built from its other declaration in this class
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.WavefrontObjImporter instead")]
         public string FileName
         {
@@ -118,6 +115,5 @@ namespace NXOpen.Features.Subdivision
                 }
             }
         }
-#endif
     }
 }

@@ -156,6 +156,7 @@ namespace NXOpen.Features.Subdivision
         
         #region Methods
         
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.UpdateMesh is built from its other declaration in this class
         /// <summary> 
         /// Deprecated in NX11.0.0.  Use <see cref="NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx" /> instead.<br />
         /// Recalculate the mesh geometry.
@@ -174,9 +175,11 @@ namespace NXOpen.Features.Subdivision
                 throw NXException.Create(__temp_nx_exception);
             }
         }
+#endif
         #endregion
         #region Properties
         
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.CircularSegments is built from its other declaration in this class
         /// <summary> 
         /// Deprecated in NX11.0.0.  Use <see cref="NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx" /> instead.<br />
         /// Represents the number of segments which should be generated around the circumference of the cylinder.
@@ -208,7 +211,9 @@ namespace NXOpen.Features.Subdivision
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.Height is built from its other declaration in this class
         /// <summary> 
         /// Deprecated in NX11.0.0.  Use <see cref="NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx" /> instead.<br />
         /// Represents the height of the cylinder in the direction of its axis. If it is not already there,
@@ -232,7 +237,9 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(height));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.HeightZ is built from its other declaration in this class
         /// <summary> 
         /// Deprecated in NX11.0.0.  Use <see cref="NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx" /> instead.<br />
         /// Represents the height of the cylinder, the size of the block along its z-axis, the height of
@@ -256,7 +263,9 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(heightZ));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.InnerSize is built from its other declaration in this class
         /// <summary> 
         /// Deprecated in NX11.0.0.  Use <see cref="NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx" /> instead.<br />
         /// Represents the inner diameter of the torus in its x-direction which is always 0 for all the other primitive
@@ -278,7 +287,9 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(innerSize));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.LengthX is built from its other declaration in this class
         /// <summary> 
         /// Deprecated in NX11.0.0.  Use <see cref="NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx" /> instead.<br />
         /// Represents the size of the block along its x-axis. It is not used by any other primitive objects.
@@ -301,7 +312,9 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(lengthX));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.Origin is built from its other declaration in this class
         /// <summary> 
         /// Deprecated in NX11.0.0.  Use <see cref="NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx" /> instead.<br />
         /// Represents the origin point (i.e. center) of the primitive solid or 2D section profile. If this
@@ -338,7 +351,9 @@ namespace NXOpen.Features.Subdivision
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.OuterSize is built from its other declaration in this class
         /// <summary> 
         /// Deprecated in NX11.0.0.  Use <see cref="NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx" /> instead.<br />
         /// Represents the outer diameter of the sphere which is twice its radius, the outer diameter of
@@ -363,7 +378,9 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(outerSize));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.RadialSegments is built from its other declaration in this class
         /// <summary> 
         /// Deprecated in NX11.0.0.  Use <see cref="NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx" /> instead.<br />
         /// Represents the number of segments which should be generated along the radial direction of the sphere,
@@ -397,7 +414,9 @@ namespace NXOpen.Features.Subdivision
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.Size is built from its other declaration in this class
         /// <summary> 
         /// Deprecated in NX11.0.0.  Use <see cref="NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx" /> instead.<br />
         /// Represents the radius of the sphere, the base radius of the cylinder, the radius of the torus'
@@ -421,7 +440,9 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(size));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.Transformer is built from its other declaration in this class
         /// <summary> 
         /// Deprecated in NX11.0.0.  Use <see cref="NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx" /> instead.<br />
         /// A transformation matrix.
@@ -443,7 +464,9 @@ namespace NXOpen.Features.Subdivision
                 return (NXOpen.GeometricUtilities.TransformerData)NXObjectManager.Get(JAM.Lookup(transformer));
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.Type is built from its other declaration in this class
         /// <summary> 
         /// Deprecated in NX11.0.0.  Use <see cref="NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx" /> instead.<br />
         /// Represents the primitive shape type.
@@ -475,7 +498,9 @@ namespace NXOpen.Features.Subdivision
                 }
             }
         }
+#endif
         
+#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.WidthY is built from its other declaration in this class
         /// <summary> 
         /// Deprecated in NX11.0.0.  Use <see cref="NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx" /> instead.<br />
         /// Represents the size of the block along its y-axis. It is not used by any other primitive objects.
@@ -498,6 +523,7 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(widthY));
             }
         }
+#endif
         
         #endregion
     }

@@ -191,7 +191,6 @@ namespace NXOpen.Features.Subdivision
             Torus
         }
 #endif
-#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.UpdateMesh is built from its other declaration in this class
         ///  <summary>
         ///  Updates the CAGE body of this feature. <br /> 
         ///  </summary>
@@ -208,8 +207,6 @@ namespace NXOpen.Features.Subdivision
             if (_jaerr != 0)
                 throw NXException.Create(_jaerr);
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.CircularSegments is built from its other declaration in this class
         ///  <summary>Gets or sets the number of circular segments for this feature.<br /> 
         ///  </summary>
         ///  <returns>  Circular Segments </returns>
@@ -241,8 +238,6 @@ namespace NXOpen.Features.Subdivision
                     throw NXException.Create(_jaerr);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.Height is built from its other declaration in this class
         ///  <summary>Gets Height parameter expression for this builder.<br /> 
         ///  </summary>
         ///  <returns>   Height </returns>
@@ -264,8 +259,6 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(_jatag__return_value));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.HeightZ is built from its other declaration in this class
         ///  <summary>Gets HeightZ parameter expression for this builder.<br /> 
         ///  </summary>
         ///  <returns>   HeightZ </returns>
@@ -287,8 +280,6 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(_jatag__return_value));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.InnerSize is built from its other declaration in this class
         ///  <summary>Gets InnerSize parameter expression for this builder.<br /> 
         ///  </summary>
         ///  <returns>   InnerSize </returns>
@@ -310,8 +301,6 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(_jatag__return_value));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.LengthX is built from its other declaration in this class
         ///  <summary>Gets LengthX parameter expression for this builder.<br /> 
         ///  </summary>
         ///  <returns>   LengthX </returns>
@@ -331,9 +320,7 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(_jatag__return_value));
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.Origin is built from its other declaration in this class
         [Obsolete("Deprecated in NX11.0.0.  Use NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx instead.")]
         public Point Origin
         {
@@ -364,8 +351,6 @@ namespace NXOpen.Features.Subdivision
                     throw NXException.Create(_jaerr);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.OuterSize is built from its other declaration in this class
         ///  <summary>Gets OuterSize parameter expression for this builder.<br /> 
         ///  </summary>
         ///  <returns>   OuterSize </returns>
@@ -385,8 +370,6 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(_jatag__return_value));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.RadialSegments is built from its other declaration in this class
         ///  <summary>Gets or sets the number of radial segments for this feature.<br /> 
         ///  </summary>
         ///  <returns>  Radial Segments </returns>
@@ -417,8 +400,6 @@ namespace NXOpen.Features.Subdivision
                     throw NXException.Create(_jaerr);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.Size is built from its other declaration in this class
         ///  <summary>Gets Size parameter expression for this builder.<br /> 
         ///  </summary>
         ///  <returns>   Size </returns>
@@ -438,8 +419,6 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(_jatag__return_value));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.Transformer is built from its other declaration in this class
         ///  <summary>Gets Transformer data for this builder.</summary>
         ///  <seealso cref="NXOpen.GeometricUtilities.TransformerData" />
         [Obsolete("Deprecated in NX11.0.0.  Use NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx instead.")]
@@ -460,8 +439,6 @@ namespace NXOpen.Features.Subdivision
                 return (NXOpen.GeometricUtilities.TransformerData)NXObjectManager.Get(JAM.Lookup(_jatag__return_value));
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.Type is built from its other declaration in this class
         ///  <summary>Primitive Type </summary>
         ///  <returns>   Type </returns>
         [Obsolete("Deprecated in NX11.0.0.  Use NXOpen.Features.Subdivision.SubdivisionPrimitiveShapeBuilderEx instead.")]
@@ -491,8 +468,6 @@ namespace NXOpen.Features.Subdivision
                     throw NXException.Create(_jaerr);
             }
         }
-#endif
-#if NXOPEN_REPEAT // repeat: SubdivisionPrimitiveShapeBuilder.WidthY is built from its other declaration in this class
         ///  <summary>Gets WidthY parameter expression for this builder.<br /> 
         ///  </summary>
         ///  <returns>   WidthY </returns>
@@ -514,7 +489,6 @@ namespace NXOpen.Features.Subdivision
                 return (Expression)NXObjectManager.Get(JAM.Lookup(_jatag__return_value));
             }
         }
-#endif
 
 
     }

@@ -183,6 +183,7 @@ namespace NXOpen.Routing.Electrical
         protected internal ConnectorDevice()
         {
         }
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.GetPartDefinition is built from its other declaration in this class
         public NXOpen.Routing.Electrical.ElectricalPartDefinitionShadow GetPartDefinition()
         {
             // Both StartCall lines come before the native call in every member of this class. Keep
@@ -199,7 +200,9 @@ namespace NXOpen.Routing.Electrical
             // The cast throws InvalidCastException if the tag maps to an object of another type.
             return (NXOpen.Routing.Electrical.ElectricalPartDefinitionShadow)result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.SetPartDefinition is built from its other declaration in this class
         public void SetPartDefinition(NXOpen.Routing.Electrical.ElectricalPartDefinitionShadow elecPartDefinitionShadow)
         {
             JAM.StartCall("routing_advanced");
@@ -210,7 +213,9 @@ namespace NXOpen.Routing.Electrical
             if (jamResult != 0)
                 throw NXException.Create(jamResult);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.GetTerminals is built from its other declaration in this class
         public LogicalTerminal[] GetTerminals()
         {
             JAM.StartCall("routing_advanced");
@@ -223,7 +228,9 @@ namespace NXOpen.Routing.Electrical
             // With a count of 0 the result is an empty array.
             return (LogicalTerminal[])JAM.ToObjectArray(typeof(LogicalTerminal), routeTerminalsSize, routeTerminals);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.RemoveTerminal is built from its other declaration in this class
         public bool RemoveTerminal(LogicalTerminal routeTerminalToRemove)
         {
             JAM.StartCall("routing_advanced");
@@ -236,7 +243,9 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(jamResult);
             return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.GetAssignMethod is built from its other declaration in this class
         public NXOpen.Routing.Electrical.ConnectorDevice.Assign GetAssignMethod()
         {
             JAM.StartCall("routing_advanced");
@@ -247,7 +256,9 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(jamResult);
             return elecConnectorDeviceAssignMethod;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindNearestHarnessDevice is built from its other declaration in this class
         public HarnessDevice FindNearestHarnessDevice()
         {
             JAM.StartCall("routing_advanced");
@@ -261,7 +272,9 @@ namespace NXOpen.Routing.Electrical
             object result = NXObjectManager.Get(elecNearestHarnessDeviceTag);
             return (NXOpen.Routing.Electrical.HarnessDevice)result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindNearestCableDevice is built from its other declaration in this class
         public CableDevice FindNearestCableDevice()
         {
             JAM.StartCall("routing_advanced");
@@ -273,7 +286,9 @@ namespace NXOpen.Routing.Electrical
             object result = NXObjectManager.Get(elecNearestCableDeviceTag);
             return (NXOpen.Routing.Electrical.CableDevice)result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.IsNxDevice is built from its other declaration in this class
         public bool IsNxDevice(HarnessDevice elecHarnessDevice)
         {
             JAM.StartCall("routing_advanced");
@@ -286,7 +301,9 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(jamResult);
             return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.IsNxConnector is built from its other declaration in this class
         public bool IsNxConnector(HarnessDevice elecHarnessDevice)
         {
             JAM.StartCall("routing_advanced");
@@ -297,7 +314,9 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(jamResult);
             return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.IsUsedInRoutedConnection is built from its other declaration in this class
         public bool IsUsedInRoutedConnection(HarnessDevice elecHarnessDevice)
         {
             JAM.StartCall("routing_advanced");
@@ -308,7 +327,9 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(jamResult);
             return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.UnassignConnector is built from its other declaration in this class
         public void UnassignConnector()
         {
             JAM.StartCall("routing_advanced");
@@ -319,7 +340,9 @@ namespace NXOpen.Routing.Electrical
             if (jamResult != 0)
                 throw NXException.Create(jamResult);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.ManuallyAssignConnector is built from its other declaration in this class
         public void ManuallyAssignConnector(NXOpen.Assemblies.Component elecConnectorPartOccurrence)
         {
             JAM.StartCall("routing_advanced");
@@ -330,7 +353,9 @@ namespace NXOpen.Routing.Electrical
             if (jamResult != 0)
                 throw NXException.Create(jamResult);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.ManuallyAssignConnectorGroup is built from its other declaration in this class
         public void ManuallyAssignConnectorGroup(Group elecConnectorGroup)
         {
             JAM.StartCall("routing_advanced");
@@ -341,7 +366,9 @@ namespace NXOpen.Routing.Electrical
             if (jamResult != 0)
                 throw NXException.Create(jamResult);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindRoutedStockDevices is built from its other declaration in this class
         public ElectricalStockDevice[] FindRoutedStockDevices()
         {
             JAM.StartCall("routing_advanced");
@@ -354,7 +381,9 @@ namespace NXOpen.Routing.Electrical
             // differs from FindStockDevices.
             return (ElectricalStockDevice[])JAM.ToObjectArray(typeof(ElectricalStockDevice), routedStockDevicesSize, routedStockDevices);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.IsAssigned is built from its other declaration in this class
         public bool IsAssigned()
         {
             JAM.StartCall("routing_advanced");
@@ -365,7 +394,9 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(jamResult);
             return result;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindStockDevices is built from its other declaration in this class
         public ElectricalStockDevice[] FindStockDevices()
         {
             JAM.StartCall("routing_advanced");
@@ -376,7 +407,9 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(jamResult);
             return (ElectricalStockDevice[])JAM.ToObjectArray(typeof(ElectricalStockDevice), stockDevicesSize, stockDevices);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindConnections is built from its other declaration in this class
         public Connection[] FindConnections()
         {
             JAM.StartCall("routing_advanced");
@@ -387,7 +420,9 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(jamResult);
             return (Connection[])JAM.ToObjectArray(typeof(Connection), connectionsSize, connections);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.GetTerminal is built from its other declaration in this class
         public LogicalTerminal GetTerminal(string terminalName, bool createTerminal)
         {
             JAM.StartCall("routing_advanced");
@@ -404,7 +439,9 @@ namespace NXOpen.Routing.Electrical
             // depends on NXObjectManager.Get.
             return (NXOpen.Routing.LogicalTerminal)NXObjectManager.Get(terminalTag);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindMatchingParts is built from its other declaration in this class
         public CharacteristicList[] FindMatchingParts()
         {
             JAM.StartCall("routing_advanced");
@@ -438,7 +475,9 @@ namespace NXOpen.Routing.Electrical
             }
             return returnValue;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindPlacer is built from its other declaration in this class
         public Port FindPlacer(out double placerPos)
         {
             JAM.StartCall("routing_advanced");
@@ -452,7 +491,9 @@ namespace NXOpen.Routing.Electrical
             object placer = NXObjectManager.Get(placerTag);
             return (NXOpen.Routing.Port)placer;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.PlaceConnectorOnPort is built from its other declaration in this class
         public NXOpen.Assemblies.Component PlaceConnectorOnPort(CharacteristicList match, Port placer)
         {
             JAM.StartCall("routing_advanced");
@@ -468,7 +509,9 @@ namespace NXOpen.Routing.Electrical
             object nxComp = NXObjectManager.Get(nxCompTag);
             return (NXOpen.Assemblies.Component)nxComp;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.ProxyAssignConnector is built from its other declaration in this class
         public void ProxyAssignConnector(Port proxy)
         {
             JAM.StartCall("routing_advanced");
@@ -478,7 +521,9 @@ namespace NXOpen.Routing.Electrical
             if (jamResult != 0)
                 throw NXException.Create(jamResult);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.ComponentName is built from its other declaration in this class
         public string ComponentName
         {
             get
@@ -506,7 +551,9 @@ namespace NXOpen.Routing.Electrical
                     throw NXException.Create(jamResult);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: ConnectorDevice.ConnectorType is built from its other declaration in this class
         public NXOpen.Routing.Electrical.ConnectorDevice.ComponentType ConnectorType
         {
             get
@@ -531,5 +578,6 @@ namespace NXOpen.Routing.Electrical
                     throw NXException.Create(jamResult);
             }
         }
+#endif
     }
 }

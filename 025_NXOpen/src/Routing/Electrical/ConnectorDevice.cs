@@ -175,7 +175,6 @@ namespace NXOpen.Routing.Electrical
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.GetPartDefinition is built from its other declaration in this class
         /// <summary>
         /// Returns the part-definition shadow that the native side reports for this device, wrapped
         /// through NXObjectManager.Get. The explicit cast throws InvalidCastException if the object
@@ -198,9 +197,7 @@ namespace NXOpen.Routing.Electrical
             }
             return (ElectricalPartDefinitionShadow)NXOpen.Utilities.NXObjectManager.Get(elecPartDefinitionShadow);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.SetPartDefinition is built from its other declaration in this class
         /// <summary>
         /// A null argument is sent as Tag.Null instead of being rejected here. The native side
         /// decides what that means, and a nonzero status becomes an NXException.
@@ -216,9 +213,7 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(returnCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.GetTerminals is built from its other declaration in this class
         /// <summary>
         /// Reads the count and the tag block in one native call and builds a LogicalTerminal array
         /// from them. A count of 0 gives ToObjectArray nothing to convert.
@@ -239,9 +234,7 @@ namespace NXOpen.Routing.Electrical
             }
             return (LogicalTerminal[])NXOpen.Utilities.JAM.ToObjectArray(typeof(LogicalTerminal), noOfRouteTerminals, routeTerminals);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.RemoveTerminal is built from its other declaration in this class
         /// <summary>
         /// Returns the native result flag, which is separate from failure. A nonzero status throws,
         /// while a zero status can still return false. A null terminal is sent as Tag.Null.
@@ -259,9 +252,7 @@ namespace NXOpen.Routing.Electrical
             }
             return result;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.GetAssignMethod is built from its other declaration in this class
         /// <summary>
         /// Reports the connector's assign method as an Assign value copied straight from the native
         /// output. C# does not range-check enums, so an integer outside 0 to 2 would still come
@@ -280,9 +271,7 @@ namespace NXOpen.Routing.Electrical
             }
             return elecConnectorDeviceAssignMethod;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindNearestHarnessDevice is built from its other declaration in this class
         /// <summary>
         /// Lets the native side pick the harness device and wraps its tag. The result has the
         /// HarnessDevice type that IsNxDevice, IsNxConnector and IsUsedInRoutedConnection take.
@@ -300,9 +289,7 @@ namespace NXOpen.Routing.Electrical
             }
             return (HarnessDevice)NXOpen.Utilities.NXObjectManager.Get(elecNearestHarnessDevice);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindNearestCableDevice is built from its other declaration in this class
         /// <summary>
         /// Same flow as FindNearestHarnessDevice, but the tag is cast to CableDevice, and a
         /// mismatched type throws InvalidCastException.
@@ -320,9 +307,7 @@ namespace NXOpen.Routing.Electrical
             }
             return (CableDevice)NXOpen.Utilities.NXObjectManager.Get(elecNearestCableDevice);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.IsNxDevice is built from its other declaration in this class
         /// <summary>
         /// Asks the native side about this device relative to the given harness device. A null
         /// harness device is passed as Tag.Null rather than rejected.
@@ -340,9 +325,7 @@ namespace NXOpen.Routing.Electrical
             }
             return result;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.IsNxConnector is built from its other declaration in this class
         /// <summary>
         /// Same call shape as IsNxDevice, using the is_nx_connector entry point instead.
         /// </summary>
@@ -359,9 +342,7 @@ namespace NXOpen.Routing.Electrical
             }
             return result;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.IsUsedInRoutedConnection is built from its other declaration in this class
         /// <summary>
         /// Same shape again. The answer comes from the routed-connection entry point for this
         /// device and the given harness device.
@@ -379,9 +360,7 @@ namespace NXOpen.Routing.Electrical
             }
             return result;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.UnassignConnector is built from its other declaration in this class
         /// <summary>
         /// Takes no argument beyond this device's tag and returns nothing. The only signal of
         /// failure is the NXException thrown for a nonzero status.
@@ -397,7 +376,6 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(returnCode);
             }
         }
-#endif
 
         /// <summary>
         /// Passes the given component occurrence to the automatic assignment entry point. A null
@@ -415,7 +393,6 @@ namespace NXOpen.Routing.Electrical
             }
         }
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.ManuallyAssignConnector is built from its other declaration in this class
         /// <summary>
         /// Same signature as AutomaticallyAssignConnector; the only difference is that it calls the
         /// manual entry point.
@@ -431,9 +408,7 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(returnCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.ManuallyAssignConnectorGroup is built from its other declaration in this class
         /// <summary>
         /// Takes a Group instead of a single occurrence and passes its tag to the manual group
         /// entry point.
@@ -449,9 +424,7 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(returnCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindRoutedStockDevices is built from its other declaration in this class
         /// <summary>
         /// Builds ElectricalStockDevice objects from a count-and-pointer pair, the same way
         /// GetTerminals builds its array.
@@ -470,9 +443,7 @@ namespace NXOpen.Routing.Electrical
             }
             return (ElectricalStockDevice[])NXOpen.Utilities.JAM.ToObjectArray(typeof(ElectricalStockDevice), noOfRoutedStockDevices, routedStockDevices);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.IsAssigned is built from its other declaration in this class
         /// <summary>
         /// Returns the native one-byte flag for this device alone; unlike the Is* checks above, it
         /// takes no harness-device argument.
@@ -490,9 +461,7 @@ namespace NXOpen.Routing.Electrical
             }
             return result;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindStockDevices is built from its other declaration in this class
         /// <summary>
         /// Same pattern as FindRoutedStockDevices, but it calls the find_stock_devices entry point.
         /// </summary>
@@ -510,9 +479,7 @@ namespace NXOpen.Routing.Electrical
             }
             return (ElectricalStockDevice[])NXOpen.Utilities.JAM.ToObjectArray(typeof(ElectricalStockDevice), noOfStockDevices, stockDevices);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindConnections is built from its other declaration in this class
         /// <summary>
         /// Builds a Connection array from the native count and block. A nonzero status throws
         /// before ToObjectArray runs, so the pointer is never converted on failure.
@@ -531,9 +498,7 @@ namespace NXOpen.Routing.Electrical
             }
             return (Connection[])NXOpen.Utilities.JAM.ToObjectArray(typeof(Connection), noOfConnections, connections);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.GetTerminal is built from its other declaration in this class
         /// <summary>
         /// Looks up a terminal by name and passes createTerminal through unchanged to the native
         /// call. The name is first converted to a native locale string.
@@ -555,9 +520,7 @@ namespace NXOpen.Routing.Electrical
             }
             return (LogicalTerminal)NXOpen.Utilities.NXObjectManager.Get(terminal);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindMatchingParts is built from its other declaration in this class
         /// <summary>
         /// Unlike the tag lists, each match here is a native pointer that must be wrapped in a
         /// CharacteristicList. So the method walks the block itself in unsafe code instead of using
@@ -592,9 +555,7 @@ namespace NXOpen.Routing.Electrical
             NXOpen.Utilities.JAM.SMFree(matches);
             return checkedMatches;
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.FindPlacer is built from its other declaration in this class
         /// <summary>
         /// Marked obsolete in favor of FindPlacementPort. It returns the port and gives its
         /// position as a single double through placerPos, where FindPlacementPort gives a Point3d.
@@ -613,7 +574,6 @@ namespace NXOpen.Routing.Electrical
             }
             return (Port)NXOpen.Utilities.NXObjectManager.Get(placer);
         }
-#endif
 
         /// <summary>
         /// Returns the port and its position from one native call; portPosition is filled directly
@@ -633,7 +593,6 @@ namespace NXOpen.Routing.Electrical
             return (Port)NXOpen.Utilities.NXObjectManager.Get(port);
         }
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.PlaceConnectorOnPort is built from its other declaration in this class
         /// <summary>
         /// Places a matching part, a CharacteristicList such as FindMatchingParts returns, on a
         /// port and returns the new component. The match travels as its Handle pointer, with null
@@ -652,9 +611,7 @@ namespace NXOpen.Routing.Electrical
             }
             return (NXOpen.Assemblies.Component)NXOpen.Utilities.NXObjectManager.Get(nxComp);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.ProxyAssignConnector is built from its other declaration in this class
         /// <summary>
         /// Assigns the connector through a port instead of a component occurrence or group. A null
         /// port is sent as Tag.Null.
@@ -670,9 +627,7 @@ namespace NXOpen.Routing.Electrical
                 throw NXException.Create(returnCode);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.ComponentName is built from its other declaration in this class
         /// <summary>
         /// Reads and writes the component name as a locale string through a pair of native calls.
         /// </summary>
@@ -710,9 +665,7 @@ namespace NXOpen.Routing.Electrical
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ConnectorDevice.ConnectorType is built from its other declaration in this class
         /// <summary>
         /// Gets and sets the ComponentType value, which is passed as a plain integer on both sides
         /// of the native call.
@@ -747,7 +700,6 @@ namespace NXOpen.Routing.Electrical
                 }
             }
         }
-#endif
 
 
 #if NXOPEN_REPEAT // repeat: ConnectorDevice.Assign is built from its other declaration in this class
